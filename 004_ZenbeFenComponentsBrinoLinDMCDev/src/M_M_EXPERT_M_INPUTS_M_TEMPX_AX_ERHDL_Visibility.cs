@@ -1,0 +1,59 @@
+/*
+ *  Handcrafted :-).
+ *  Defines a MenuDependency for visibility 
+ */
+
+#region
+
+using System;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+using VE_Traffic_Light_ST;
+
+#endregion
+
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+        #region Methods
+
+        /// <summary>
+        ///   Method to be equipped with business code.
+        /// </summary>        
+
+    public class M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL_Visibility : DeviceAttributeDependency
+    {
+        /// <summary>
+        /// Shows this menu for any non-zero signal value. Zero hides it.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var menu = DataObject as EDDMenuDataObject;
+
+            var meinDataObjectBase = DataObject;
+
+            var eddEnumerated8DataObject = _arguments[0] as EDDEnumerated8DataObject;    
+
+            calcInfo.CheckArgument(eddEnumerated8DataObject);
+
+            var format_label = new FormatLabel();
+
+            // Trace enabled loglevel
+            Log.Debug(this, String.Format("M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL / Visibility"));
+
+            // Zero is the only value that hides this menu, so every new signal type added to the
+            // list will show it.
+            if (eddEnumerated8DataObject.Value != 0)
+            {
+                meinDataObjectBase.IsVisible = true;
+            }
+            else
+            {
+                meinDataObjectBase.IsVisible = false;
+            }     
+        }
+    } // M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL_Visibility
+    #endregion
+}

@@ -1,0 +1,72 @@
+/*
+ *  Handcrafted :-).
+ *  Defines a MenuDependency for visibility 
+ */
+
+#region
+
+using System;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+using VE_Traffic_Light_ST;
+
+#endregion
+
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+        #region Methods
+
+        /// <summary>
+        ///   Method to be equipped with business code.
+        /// </summary>        
+
+    public class M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_I_Visibility : DeviceAttributeDependency
+    {
+        /// <summary>
+        /// Shows this menu only for the 4-20 mA and 0-20 mA signals, which is the complement of the
+        /// resistance (MWK_T) menu for the listed sensor types.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var menu = DataObject as EDDMenuDataObject;
+
+            var meinDataObjectBase = DataObject;
+
+            var eddEnumerated8DataObject = _arguments[0] as EDDEnumerated8DataObject;    
+
+            calcInfo.CheckArgument(eddEnumerated8DataObject);
+
+            var format_label = new FormatLabel();
+
+            // Trace enabled loglevel
+            Log.Debug(this, String.Format("M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_I / Visibility"));
+
+            switch ((EN_SignalAnalogX_List.Items)eddEnumerated8DataObject.Value)
+            {
+                case EN_SignalAnalogX_List.Items.aix_4_20mA:
+                case EN_SignalAnalogX_List.Items.aix_0_20mA:
+                meinDataObjectBase.IsVisible = true;
+                break;
+
+                case EN_SignalAnalogX_List.Items.aix_Pt100iec:
+                case EN_SignalAnalogX_List.Items.aix_Pt500iec:
+                case EN_SignalAnalogX_List.Items.aix_Pt1000iec:
+                case EN_SignalAnalogX_List.Items.aix_CvD:
+                // With a fixed value neither this menu nor the MWK_T menu is shown.
+                case EN_SignalAnalogX_List.Items.aix_FixedValue:
+                meinDataObjectBase.IsVisible = false;
+                break;
+
+
+                // Unlisted signal values hide the menu.
+                default:
+                meinDataObjectBase.IsVisible = false;
+                break;
+            }
+        }
+    } // M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_I_Visibility
+    #endregion
+}

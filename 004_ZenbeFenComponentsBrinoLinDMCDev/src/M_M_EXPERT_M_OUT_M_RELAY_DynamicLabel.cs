@@ -1,0 +1,48 @@
+/*
+ *  Handcrafted :-).
+ *  Defines a MenuDependency for the dynamic label 
+ */
+
+#region
+
+using System;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+
+using VE_Traffic_Light_ST;
+
+#endregion
+
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+        #region Methods
+
+        /// <summary>
+        ///   Method to be equipped with business code.
+        /// </summary>        
+
+    public class M_M_EXPERT_M_OUT_M_RELAY_DynamicLabel : DeviceAttributeDependency
+    {
+        /// <summary>
+        /// Numbers each relay menu from one. For example, instance 0 is shown as number 1.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var menu = DataObject as EDDMenuDataObject;
+
+            var dataObjectBase = DataObject;
+
+            var format_label = new FormatLabel();
+
+            // Trace enabled loglevel
+            Log.Debug(this, String.Format("M_M_EXPERT_M_OUT_M_RELAY / DynamicLabel"));
+
+            // LocalInstanceNumber is zero-based, so one is added to give the displayed number.
+            format_label.AddNumberToMenu(menu, menu.LocalInstanceNumber + 1);
+        }
+    } // M_M_EXPERT_M_OUT_M_RELAY_DynamicLabel
+    #endregion
+}

@@ -1,0 +1,50 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.AttributeAreaDataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.DeviceModelDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.List;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure.DesignByContract;
+using ListItem = BrinoLin.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{				
+	// BasicDataObject:M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_APP_STAG_CalculateList
+	public class M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_APP_STAG_CalculateList: DependencyBase
+	{
+		#region Method ForceCalculate
+		/// <summary>
+		/// Stage menu for the channel. The two parameters are listed in the order ST_D, then ST_M.
+		/// </summary>
+		public override void ForceCalculate() 
+		{
+			// This is null for a non-menu object, which PerformDbCChecks rules out.
+			EDDMenuDataObject thisDataObject = this.DataObject as EDDMenuDataObject;
+			ListItem.MenuListItem[] entries = 
+				new ListItem.MenuListItem[] 
+					{ 
+						new ListItem.ParameterMenuListItem(0,(ListItem.MenuListItemAttribute)0,"P_SA_ST_D[" + thisDataObject.GlobalInstanceNumber + "].Value", true),
+						new ListItem.ParameterMenuListItem(0,(ListItem.MenuListItemAttribute)0,"P_SA_ST_M[" + thisDataObject.GlobalInstanceNumber + "].Value", true)
+					};
+			// Replaces the previous entries, so both items always come from the same instance.
+			thisDataObject.MenuItemsEntries = new MenuItemsList(entries);
+		}
+		#endregion
+
+		#region Method Init
+		public override void Init() 
+		{
+		}
+		#endregion
+
+		#region Method PerformDbCChecks
+		public override void PerformDbCChecks()
+		{
+			DbC.Require(this, this.DataObject is EDDMenuDataObject, "This rule is not applied on an EDDMenuDataObject!!!" );
+			DbC.RequireParameterNotNull(this, this.DataObject.Parent);
+		}
+		#endregion
+	}
+}

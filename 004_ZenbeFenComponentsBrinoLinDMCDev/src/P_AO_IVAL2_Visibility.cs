@@ -1,0 +1,105 @@
+using System;
+
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.EnumerationsAndUnits;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using System.Diagnostics;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.BasicDataTypes.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.DataTypes.Framework;
+
+using BrinoLin.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+	/// <summary>
+	/// Shows this parameter only when the actual mode is nonzero, the status reads pulse and the
+	/// configured mode is not 1. It is also made read-only while the parameter lock is on.
+	/// </summary>
+	public class P_AO_IVAL2_Visibility : DeviceAttributeDependency
+	{
+        private Boolean InitDecorating = false;
+        bool defaultIsWritable;
+	
+		override public void DoCalculate( CalcInfo calcInfo )
+		{
+			// Switch the visibility dependend of the analog output mode
+
+			//required. 'this' is the variable to check
+			DataObjectBase me = this.DataObject as DataObjectBase;
+			DataObjectBase depending = this.DataObject;
+			
+			// The RuleArguments holds all references to named parameters
+			// reference order is defined in the UserObject 
+			EDDEnumerated8DataObject aoModeActual = _arguments[0] as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject aoModeConfigured = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject aoStatus = _arguments[2] as EDDEnumerated8DataObject;
+            
+
+			calcInfo.CheckArgument(aoModeActual);
+			calcInfo.CheckArgument(aoModeConfigured);
+			calcInfo.CheckArgument(aoStatus);
+
+            // The writable state is captured once, on the first decorating pass, so later lock and
+            // unlock passes can restore it. Before that pass the stored default is false.
+            if (me.Decorating && !InitDecorating)
+            {
+                defaultIsWritable = me.IsDeviceWritable;
+                InitDecorating = true;
+            }
+
+            DeviceGetterSetter dgs = new DeviceGetterSetter(me);
+            // While locked, the method returns before visibility is set, so the parameter keeps
+            // whatever visibility the last unlocked pass left.
+            if (dgs.IsParameterLocked())
+            {
+                me.IsDeviceWritable = false;
+                return;
+            }
+            else
+            {
+                me.IsDeviceWritable = defaultIsWritable;
+            }
+
+			// Update label/group label/toolbar to corresponding values
+			FormatLabel flBase = new FormatLabel();
+			
+            Log.Debug(this, "P_AO_IVAL2 / Visibility");
+
+            // IvaL in der Gui nur anzeigen wenn öffentlicher AO-Mode wirkam ist
+			if (aoModeActual.Value > 0)
+			{
+				// The mode is taken from the status argument here, not from the configured mode,
+				// so visibility follows the state the device reports.
+				switch ((EN_AO_Mode_List.Items)(aoStatus.Value))
+				{
+                    case EN_AO_Mode_List.Items.aom_4_20mA:
+					case EN_AO_Mode_List.Items.aom_0_20mA:
+						me.IsVisible = false;
+						break;
+					case EN_AO_Mode_List.Items.aom_Pulse:
+						// In pulse mode the parameter stays hidden when the configured mode has
+						// raw value 1.
+						if (aoModeConfigured.Value == 1)
+						{
+							me.IsVisible = false;
+						}
+                        else
+                        {
+                            me.IsDeviceWritable = defaultIsWritable;
+                            me.IsVisible = true;
+                        }						
+						break;
+					default:
+						me.IsVisible = false;
+						break;
+				}
+			}
+			else
+			{
+				me.IsVisible = false;
+			}
+		}
+	}
+}

@@ -1,0 +1,147 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.ServiceLocator;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.CollectionDataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Services;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.Interfaces;
+using BrinoLin.Extension.EDDDataTypes.List;
+
+using BrinoLin.Extension.DataTypes.Extensions;
+
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interfaces;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Enums;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.Base;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.Interfaces;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.RulesDependencies;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.DialogPages;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.Base;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.Interfaces;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.RulesDependencies;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.DialogPanes;
+
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.RilsDependencies;
+
+
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+    /// <summary>
+    ///This class is the CV dependency <b>Visibility</b>.<br/>
+    /// <br/>
+    /// <ul></ul><ul></ul><ul></ul><ul></ul>
+    ///
+    /// </summary>
+    public class P_DP_DNSTY_Visibility: DeviceAttributeDependency {
+
+        #region Dependency implementation
+
+        private bool InitDecorating = false;
+        private bool defaultIsWritable = false;
+
+        /// <summary>
+        /// Implementation of the dependency.
+        /// </summary>
+        /// <param name="calcInfo">Information and context for calculation.</param>
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+
+            #region Get data objects
+
+
+            DataObjectBase targetDO = this.DataObject;
+
+
+            EDDEnumerated8DataObject BV_URIO_ID = _arguments[0] as EDDEnumerated8DataObject;
+
+
+            EDDEnumerated8DataObject BV_DP_MODE = _arguments[1] as EDDEnumerated8DataObject;
+
+            #endregion
+
+            #region Validity checks
+
+            calcInfo.CheckArgument(BV_URIO_ID);
+
+
+            calcInfo.CheckArgument(BV_DP_MODE);
+
+            #endregion
+                    
+            #region Reset defaults
+
+            // Captures the writability from the first decoration only, so later locks do not
+            // change the value restored below.
+            if( targetDO.Decorating && InitDecorating == false)
+            {
+                defaultIsWritable = targetDO.IsDeviceWritable;
+                InitDecorating = true;
+            }
+
+            DeviceGetterSetter gs = new DeviceGetterSetter(targetDO);
+            // While locked the parameter becomes read-only and the method returns without touching
+            // visibility. When unlocked the saved writability is restored first.
+            if (gs.IsParameterLocked())
+            { targetDO.IsDeviceWritable = false; return; }
+            else
+                targetDO.IsDeviceWritable = defaultIsWritable;
+
+            #endregion
+
+            #region Method Invocation
+
+            FormatLabel fmt = new FormatLabel();
+            Log.Debug(this, "P_DP_DNSTY / Visibility");
+
+         // Only the value 10 of BV_URIO_ID can show this parameter. Any other value hides it.
+         if(((BV_URIO_ID.Value)==10))
+         {
+             // Shown only for the V-Cone and Gilflo models. Every orifice, nozzle, venturi and
+             // probe model, and any unlisted value, hides it.
+             switch ((EN_DPFlow_Model_List.Items)(BV_DP_MODE.Value))  {
+
+                case (EN_DPFlow_Model_List.Items.dfm_BlendeEck):
+                case (EN_DPFlow_Model_List.Items.dfm_BlendeDD2):
+                case (EN_DPFlow_Model_List.Items.dfm_BlendeFlansch):
+                case (EN_DPFlow_Model_List.Items.dfm_DueseISA1932):
+                case (EN_DPFlow_Model_List.Items.dfm_DueseLangradius):
+                case (EN_DPFlow_Model_List.Items.dfm_Venturiduese):
+                case (EN_DPFlow_Model_List.Items.dfm_VenturirohrGuss):
+                case (EN_DPFlow_Model_List.Items.dfm_VenturirohrBearbeitet):
+                case (EN_DPFlow_Model_List.Items.dfm_VenturirohrStahl):
+                case (EN_DPFlow_Model_List.Items.dfm_Staudrucksonde):
+                    targetDO.IsVisible=false;   
+                    break;
+                     
+                case (EN_DPFlow_Model_List.Items.dfm_V_Cone):
+                case (EN_DPFlow_Model_List.Items.dfm_Gilflo): 
+                    // Writability is restored again here so the visible case always ends with the
+                    // saved setting.
+                    targetDO.IsDeviceWritable = defaultIsWritable;
+                    targetDO.IsVisible=true;      
+                    break;
+
+                default:  
+                    targetDO.IsVisible=false;
+                    break;
+                }  
+         } 
+         else 
+         { 
+             targetDO.IsVisible=false;   
+         }
+            #endregion
+
+        }
+
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,77 @@
+using System;
+using ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
+using BrinoLin.Extension.Frameworks.CommonDataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.BasicDataTypes.Framework;
+using BrinoLin.BasicDataTypes.PhysicalTypes;
+using BrinoLin.Extension.DataTypes.CommonDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.EDDDataTypes;
+using BrinoLin.Infrastructure.Extensions;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure;
+using BrinoLin.Services.DependencyInjection.Context;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Enumerations;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceAttributeDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceFarValueDependencies;
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+    /// <summary>
+    /// Rejects an empty ENP_TAG, which means at least one character is required.
+    /// </summary>
+    public class P_ENP_TAG_Check : ValueConstraintBase
+    {
+        private string Check   // DataObject name form
+               (EDDStringEUCDataObject target) 
+                    // without property DataObject and checked parameter
+        {
+            // Whitespace counts as a character, so a tag of " " passes this check.
+            if (target.Value.Length != 0)
+            {
+                return "";
+            }
+            else 
+            {
+                // This is a resource id for the error text, not the displayed text itself.
+                return "ERR_MIN_1_CHAR";
+            }
+        }
+
+
+        /// <summary>
+        /// The class P_ENP_TAG_Check provides a dependency function for the parameter ENP_TAG already used in name:
+        /// of an device manager object. As the result of the constraint a message will be issued if 
+        /// a threshold defined in the method P_ENP_TAG_Check.DoCalculate is exceeded.
+        /// </summary>
+        /// <param name="calcInfo">
+        /// The parameter <paramref name="calcInfo"/>deliveres in the calculated value [CalcResult] as well as an description of the calculated range [Range].
+        /// Its Parameter origin references the calculated value, the value constraint is applied to.
+        /// </param>
+        /// <returns>
+        /// Returns the value true in the case that the constraint is valid otherwise false
+        /// </returns>
+        public override bool DoCalculate(CalcInfo calcInfo)
+        {
+            var Parameter = this.DataObject as DataObjectBase;
+            var ENP_TAG   = this.DataObject as EDDStringEUCDataObject ;
+
+            var getterSetter  = new DeviceGetterSetter  ( Parameter  );
+            Log.Debug(this, "P_ENP_TAG / Check");
+            
+            // A non-empty result sets the error text on the parameter and makes the constraint
+            // return false.
+            string strResult =   Check   (ENP_TAG);
+            if (strResult.Length > 0)
+            {
+                getterSetter.SetErrorTextById(Parameter, strResult);
+                return false;
+            }
+
+            return true;
+        }
+
+    }
+}

@@ -1,0 +1,39 @@
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+	using BrinoLin.Infrastructure.Logging;
+	using BrinoLin.Extension.Frameworks.DataObjects;
+	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+	/// <summary>
+	/// Keeps the service code parameter visible in every state. It never checks the parameter lock,
+	/// so unlike the other rules here it does not change writability.
+	/// </summary>
+	public class P_SERVCODE_Visibility : DeviceAttributeDependency
+	{
+		private bool defaultIsWritable;
+		private bool InitDecorating = false;
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			DataObjectBase dataObject = (DataObject as DataObjectBase);
+			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			
+			// The writability first seen while decorating is stored once and kept, so later passes
+			// cannot overwrite it.
+			if(dataObject.Decorating && !InitDecorating)
+			{
+				defaultIsWritable = dataObject.IsDeviceWritable;
+				InitDecorating = true;
+			}
+
+			FormatLabel label = new FormatLabel();
+
+			Log.Debug(this, "P_SERVCODE / Visibility");
+
+
+			dataObject.IsVisible = true;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+	using BrinoLin.Infrastructure.Logging;
+	using BrinoLin.Extension.Frameworks.DataObjects;
+	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+	/// <summary>
+	/// Any change to the season mode resets the related settings to their defaults.
+	/// </summary>
+	public class P_SZNZMODE_PostEditAction : DeviceFarValueDependency
+	{
+		protected bool isSet = false;
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			DataObjectBase dataObject = (DataObject as DataObjectBase);
+			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			
+			// Skipped while decorating, so building the model does not reset settings the user
+			// already has.
+			if(dataObject.Decorating)
+			{
+				return;
+			}
+
+			DeviceGetterSetter getterSetter = new DeviceGetterSetter(dataObject);
+			Log.Debug(this, "P_SZNZMODE / PostEditAction");
+
+			getterSetter.SetSZNZDefaultSettings();
+		}
+	}
+}

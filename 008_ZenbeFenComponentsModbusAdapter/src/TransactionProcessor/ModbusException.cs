@@ -1,0 +1,60 @@
+using System;
+using System.Xml;
+
+using BrinoLin.Services.Application.Communication;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
+
+namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
+{
+    internal class ModbusException : ITransactionProcessor
+    {
+        #region ITransactionProcessor Members
+
+        public ConnectionParametersBase ParseTransactionRequest(XMLParser parser)
+        {
+            // An exception only ever occurs as a response, so there is no request to parse.
+            throw new NotSupportedException();
+        }
+
+        public ConnectionParametersBase ParseTransactionResponse(XMLParser parser)
+        {
+            XmlNode modbusExceptionResponseNode = parser.SelectSingleNode(FDTMODBUS_XPATH.ToFdtXpath("ModbusExceptionRsp"));
+
+            // The service name is parsed by enum name, case-sensitively; unknown names throw
+            // ArgumentException.
+            eModbusServices modbusService = (eModbusServices)Enum.Parse(typeof(eModbusServices), modbusExceptionResponseNode.Attributes["modbusService"].Value);
+            // Parsed as decimal, while the builder writes hex with "X2", so codes of 10 or more do
+            // not round-trip; e.g. 0x0A is written "0A" and fails to parse.
+            byte modbusExceptionCode = Convert.ToByte(modbusExceptionResponseNode.Attributes["modbusExceptionCode"].Value);
+
+            ModbusExceptionResponse modbusExceptionResponse = new ModbusExceptionResponse(modbusService, modbusExceptionCode);
+
+            return modbusExceptionResponse;
+        }
+
+        public string BuildTransactionResponse(string connectionReference, TransactionResponseBase transactionResponse)
+        {
+            string xml = string.Empty;
+
+            #region transactionResponse
+            ModbusExceptionResponse resp = transactionResponse as ModbusExceptionResponse;
+            xml += "<ModbusExceptionRsp";
+            xml += XMLParser.BuildXMLAttribute("communicationReference", connectionReference);
+            // Written as the enum name, matching Enum.Parse in the parser.
+            xml += XMLParser.BuildXMLAttribute("modbusService", ((TransactionResponseBase)resp).ModbusService.ToString());
+            xml += XMLParser.BuildXMLAttribute("modbusExceptionCode", resp.modbusExceptionCode.ToString("X2"));
+            xml += " />";
+            #endregion
+
+            return xml;
+        }
+
+        public string BuildTransactionRequest(string connectionReference, TransactionRequestBase transactionRequest)
+        {
+            throw new NotSupportedException();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using BrinoLin.Infrastructure.Exceptions;
+
+namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents {
+	/// <summary>
+	/// Exception with execution engine related problems
+	/// </summary>
+	[Serializable]
+	public class ExecutionEngineException : HostException {
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="message">
+		/// Additional error information
+		/// </param> 
+		public ExecutionEngineException(string message) : base(message) {}
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="message">
+		/// Additional error information as <see cref="string"/>.
+		/// </param>
+		/// <param name="innerException">
+		/// A <see cref="Exception"/> that caused this exception.
+		/// </param>
+		public ExecutionEngineException(string message, Exception innerException) : base(message, innerException) {}
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="classification">
+		/// Classification of the exception as <see cref="ExceptionClassification"/> instance.
+		/// </param>
+		/// <param name="message">
+		/// Additional error information as <see cref="string"/>.
+		/// </param>
+		public ExecutionEngineException(ExceptionClassification classification, string message) : base (classification, message) {}
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		/// <param name="classification">
+		/// Classification of the exception as <see cref="ExceptionClassification"/> instance.
+		/// </param>
+		/// <param name="message">
+		/// Additional error information as <see cref="string"/>.
+		/// </param>
+		/// <param name="innerException">
+		/// A <see cref="Exception"/> that caused this exception.
+		/// </param>
+		public ExecutionEngineException(ExceptionClassification classification, string message, Exception innerException) : base(classification, message, innerException) {}
+	}
+}

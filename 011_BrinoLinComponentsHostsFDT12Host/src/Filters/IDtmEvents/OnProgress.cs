@@ -1,0 +1,57 @@
+using System;
+using BrinoLin.Components.Hosts.FDT12Host.BaseFilter;
+using FdtEvents = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmEvents;
+using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
+using BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using BrinoLin.Infrastructure.Threading.ExecutionEngine.Interfaces;
+using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
+using BrinoLin.Infrastructure.DesignByContract;
+
+namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtmEvents
+{
+	[Filter]
+	public sealed class OnProgress : SimpleFilterBase 
+	{
+		public OnProgress( string invariantFrameName, Version frameVersion )
+			: base( invariantFrameName, 
+                    frameVersion, 
+                    FdtEvents.OnProgress.Request )
+		{
+		}
+
+		/// <summary>
+		/// Progress events are moved to any thread; calls already in AnyThread mode are forwarded
+		/// as they are.
+		/// </summary>
+		protected override CallRuntimeInformation ExecuteRequest( int requestId, CallRuntimeInformation requestCall )
+		{
+			CallRuntimeInformation	modifiedCall = requestCall;                                                      // initial assumption, not modification
+
+			if ( requestCall.DTMStateMachineSignal == FdtEvents.OnProgress.Request )
+			{
+				DbC.Assert( this, 
+                            requestCall.IsAsynchronous() == true, 
+                            String.Format( "Call '{0}' must be Asynchronous", this.Signal ) );
+
+				// Valid only because the assertion above requires an asynchronous call.
+				IAsyncCallContainer asyncCallContainer = requestCall as IAsyncCallContainer;
+				if ( asyncCallContainer.ThreadMode != ThreadModes.AnyThread )
+				{
+					Attribute[] attributes = new Attribute[]
+					{
+						// even that is a incom request to the host, 'FDTOutgoing' attribute is required for the DTMStateMachine in order to propagate the request towards the DTM. 
+						new FDTOutgoingAttribute(),
+						new AsynchronousAttribute( AsynchronousCallType.CalledFromBroker, ThreadModes.AnyThread )
+					};
+
+					// All original attributes are replaced by the two listed, and handle, signal
+					// and parameters are kept.
+					modifiedCall = FilterCallRuntimeInfo.CreateWithChangedAttributes( requestCall, attributes ); 		
+				}
+			}
+
+			return base.ExecuteRequest( requestId, modifiedCall );
+		}
+	}
+}

@@ -1,0 +1,87 @@
+namespace BrinoLin.Infrastructure.AsynchronousExecution.Implementation
+{
+	using System;
+	using System.Runtime.Serialization;
+	using BrinoLin.Infrastructure.Exceptions;
+
+	/// <summary>
+	/// ExecutionNotStartedException signals that a sequence function was callen without using signature context.CoRoutine.ExecuteSequence()
+	/// </summary>
+	[Serializable]
+	public sealed class ExecutionNotStartedException : BrinoLinException
+	{
+		/// <summary>
+		/// Constant that describes the purpose of this exception class.
+		/// </summary>
+		const string ExceptionMessage = "The execution of sequence cannot be started in this way. Please start the execution with CoRoutine.ExecuteSequence function.";
+
+		///<summary>
+		/// Constant that defines, which type classifies this exception class.
+		///</summary>
+		const Infrastructure.Exceptions.ExceptionClassification ExceptionClass = Infrastructure.Exceptions.ExceptionClassification.Error;
+
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		public ExecutionNotStartedException()
+			: base(ExceptionClass, ExceptionMessage)
+		{
+		}
+
+		/// <summary>
+		/// Constructor used when exception is thrown.
+		/// </summary>
+		///
+		/// <param name="innerException">
+		/// Indicates the exception that caused this exception to be thrown.
+		/// </param>
+		public ExecutionNotStartedException(Exception innerException)
+			: base(ExceptionClass, ExceptionMessage, innerException)
+		{
+		}
+
+		/// <summary>
+		/// Constructor used when exception is thrown.
+		/// </summary>
+		///
+		/// <param name="message">
+		/// A descriptive message that is plugged into the Message property of the exception at creation.
+		/// </param>
+		public ExecutionNotStartedException(string message)
+			: base(ExceptionClass, message)
+		{
+		}
+
+		/// <summary>
+		/// Constructor used when exception is thrown.
+		/// </summary>
+		///
+		/// <param name="message">
+		/// A descriptive message that is plugged into the Message property of the exception at creation.
+		/// </param>
+		///
+		/// <param name="innerException">
+		/// Indicates the exception that caused this exception to be thrown.
+		/// </param>
+		public ExecutionNotStartedException(string message, Exception innerException)
+			: base(ExceptionClass, message, innerException)
+		{
+		}
+
+		/// <summary>
+		/// Constructor used when exception is deserialized.
+		/// </summary>
+		///
+		/// <param name="info">
+		/// Container that holds all the data necessary to reconstitute a thrown object.
+		/// </param>
+		///
+		/// <param name="context">
+		/// The Container that holds the exception in a graph.
+		/// </param>
+		private ExecutionNotStartedException(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.DataTypes;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+	/// <summary>
+	/// Write protection only. It uses the same five lock bits as the other AIPNI parameters.
+	/// </summary>
+	public class AIPNI_Damping_1_GlobalDep : AttributeDependency {
+
+		/// <summary>CalculationMethod which is called by the DataObject triggering the dependency</summary>
+		/// <param name="calcInfo">Information about triggering DataObject and the invoked dependency calculation</param>
+		public override void DoCalculate(CalcInfo calcInfo) {
+			//parameter AIPNI_Damping_1 = declare input
+			EDDFloatDataObject _var_AIPNI_Damping_1 = this.DataObject as EDDFloatDataObject;
+			//parameter DeviceDiabledState_1 = input
+			EDDEnumerated16DataObject _var_DeviceDiabledState_1 = _arguments[0] as EDDEnumerated16DataObject;
+			//parameter Block_GPA_1 = input
+			EDDBitEnumerated16DataObject _var_Block_GPA_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+
+			//output variables checks if available
+			calcInfo.CheckArgument(_var_DeviceDiabledState_1);
+			calcInfo.CheckArgument(_var_Block_GPA_1);
+
+			Log.Debug(this, "Parameter: AIPNI_Damping_1 start WriteProtection Dependency");
+			// Writable is reset on every run, so the lock lasts only as long as its condition.
+			_var_AIPNI_Damping_1.IsDeviceWritable = true;
+			if (_var_DeviceDiabledState_1.Value == 33014) {
+				_var_AIPNI_Damping_1.IsDeviceWritable = false;
+			}
+			// Bits 8, 9, 10, 12 and 13 (mask 0x3700) each block writing on their own. Bit 11 is
+			// not part of the mask.
+			if (((_var_Block_GPA_1.Value & (1 << 13)) == (1 << 13)) || ((_var_Block_GPA_1.Value & (1 << 8)) == (1 << 8)) || ((_var_Block_GPA_1.Value & (1 << 10)) == (1 << 10)) || ((_var_Block_GPA_1.Value & (1 << 9)) == (1 << 9)) || ((_var_Block_GPA_1.Value & (1 << 12)) == (1 << 12))) {
+				_var_AIPNI_Damping_1.IsDeviceWritable = false;
+			}
+			// //WriteProtection
+			calcInfo.CheckAttribute(_var_AIPNI_Damping_1, "Handling");
+		}
+	}
+}

@@ -1,0 +1,55 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Infrastructure;
+    using BrinoLin.Infrastructure.Logging;
+    using BrinoLin.Extension.Frameworks.DataObjects;
+    using BrinoLin.Extension.Frameworks.DataObjects.ParameterHandling;
+    using BrinoLin.Extension.Frameworks.DataObjects.ParameterHandling.Communication;
+    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.EDDDataTypes.Attributes;
+    using BrinoLin.Extension.EDDDataTypes.WaoBase;
+    using BrinoLin.Extension.EDDDataTypes.BuiltInDataTypes;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataAnchor;
+	using BrinoLin.Extension;
+    using BrinoLin.Infrastructure.Messaging;
+
+	/// <summary>
+	/// Write-protection rule for this parameter: it becomes read-only when the connected unit code
+	/// is 33014 or when any of the listed status bits is set.
+	/// </summary>
+	public class AIPNI_InputSelector_3_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated32DataObject result = DataObject as EDDEnumerated32DataObject;
+			EDDU8DataObject selector = _arguments[0] as EDDU8DataObject;
+			EDDEnumerated16DataObject conUnitCode = _arguments[1] as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject status = _arguments[2] as EDDBitEnumerated16DataObject;
+			calcInfo.CheckArgument(selector);
+			calcInfo.CheckArgument(conUnitCode);
+			calcInfo.CheckArgument(status);
+			Log.Debug(this,"Parameter: AIPNI_InputSelector_3 start WriteProtection Dependency");
+			// Reset to writable first, so that a lock set by an earlier run is lifted once neither
+			// condition holds any more.
+			result.IsDeviceWritable=true;
+			if(conUnitCode.Value==33014)
+			{
+				result.IsDeviceWritable=false;
+			}
+			// The masks are single bits 256, 512, 1024, 4096 and 8192; for example a status of
+			// 0x1100 has bit 4096 set and locks the parameter.
+			if(((status.Value & 8192)==8192) || ((status.Value & 256)==256) || ((status.Value & 1024)==1024) || ((status.Value & 512)==512) || ((status.Value & 4096)==4096))
+			{
+				result.IsDeviceWritable=false;
+			}
+			// Tells the framework that the Handling attribute may have changed, so the new
+			// writability is picked up.
+			calcInfo.CheckAttribute(DataObject,"Handling");
+		}
+	}
+}

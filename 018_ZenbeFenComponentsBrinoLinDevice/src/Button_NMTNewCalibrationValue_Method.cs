@@ -1,0 +1,46 @@
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.BrinoLin;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.BrinoLin;
+using BrinoLin.Infrastructure.Framework.ExceptionHandling;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.DDODataValues;
+using BrinoLin.Services.Interfaces.DataManagement;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Interfaces.Framework.ModelProvider;
+using BrinoLin.Interfaces.Framework.LanguageBlob;
+using BrinoLin.Framework.Constants;
+using BrinoLin.Extension.Interfaces.DeviceApplicationModules.SubModules;
+using BrinoLin.Extension.DeviceApplicationModules.Common;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+		public class Button_NMTNewCalibrationValue_Method : EDDMethodDependency
+	{
+		/// <summary>
+		/// Returns the steps in order: read the three values, write the input limit into the
+		/// calibration value, then write the request code.
+		/// </summary>
+		public override EventBase[] ExecuteMethod()
+		{
+			DataObjectBase me = this.DataObject;
+			EDDEnumerated16DataObject ButtonCalculateNMT = _arguments[0] as EDDEnumerated16DataObject;
+			EDDFloatDataObject InputLimit = _arguments[1] as EDDFloatDataObject;
+			EDDFloatDataObject CalibrationValue = _arguments[2] as EDDFloatDataObject;
+			// Reads come first so the copy uses current device values, and the request code is
+			// written last so the device sees it only after the new calibration value is in place.
+			return new EventBase[] {
+					CreateEventFor.Reading(ButtonCalculateNMT),
+					CreateEventFor.Reading(InputLimit),
+					CreateEventFor.Reading(CalibrationValue),
+					CreateEventFor.Writing(CalibrationValue, InputLimit),
+					CreateEventFor.Writing(ButtonCalculateNMT, new U16Value(33138))
+				};
+		}
+	}
+}

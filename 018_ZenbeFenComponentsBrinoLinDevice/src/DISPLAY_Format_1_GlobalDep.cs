@@ -1,0 +1,40 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Sectionbehaviour;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDNodeHandling;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.General;
+using BrinoLin.Extension.Interfaces.Frameworks.ERLOMGeneralComponents;
+using BrinoLin.Extension.Interfaces.Services.ERLOMBasic;
+using BrinoLin.Extension.Services.ERLOMFrameworks;
+using BrinoLin.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+/// <summary>
+/// Locks the display format on the device while bit 8 (256) or bit 9 (512) of the configuration
+/// attributes is set.
+/// </summary>
+public class DISPLAY_Format_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			EDDEnumerated8DataObject s_DataObject = this.DataObject as EDDEnumerated8DataObject;
+            EDDBitEnumerated16DataObject p_AttrConfig_Short = _arguments[0] as EDDBitEnumerated16DataObject;
+			calcInfo.CheckArgument(p_AttrConfig_Short);
+			// Writable is reset first, so a value locked on an earlier run becomes editable again
+			// when both bits clear.
+			s_DataObject.IsDeviceWritable = true;
+			calcInfo.CheckAttribute(s_DataObject, "Handling");
+            if((((ushort)p_AttrConfig_Short.Value)&256U)==256U||(((ushort)p_AttrConfig_Short.Value)&512U)==512U)
+            {
+                s_DataObject.IsDeviceWritable = false;
+            }
+			calcInfo.CheckAttribute(s_DataObject, "Handling");
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension;
+using BrinoLin.Extension.AppModuleBuilder.Resources;
+using BrinoLin.Extension.CommunicationTypes;
+using BrinoLin.Extension.CommunicationTypes.SimulationOnly;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjectByName;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Resources;
+using BrinoLin.Extension.Frameworks.DataObjects.Resources.EventsWithReceiver;
+using BrinoLin.Extension.Frameworks.DataObjects.Utility;
+using BrinoLin.Extension.Infrastructure.Diagnostics;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Resources;
+using BrinoLin.Extension.OfflineCommunicationTypes;
+using BrinoLin.Extension.Services;
+using BrinoLin.Extension.Services.DataObjects;
+using BrinoLin.Extension.Services.StatusInfo;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+using ConfigurationServices = BrinoLin.Extension.Services.ConfigurationServices;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	public class DOCal_PAOAir100_Page_DOCal_PAOAir100_CalExit_menuItemVisibility : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDMenuDataObject menu = DataObject as EDDMenuDataObject;
+			EDDEnumerated16DataObject sid = _arguments[0] as EDDEnumerated16DataObject; calcInfo.CheckArgument(sid);
+			EDDEnumerated16DataObject cmd = _arguments[1] as EDDEnumerated16DataObject; calcInfo.CheckArgument(cmd);
+
+			// Entries are matched by position. While sid is 10 or 11, only the first item can be
+			// valid, so End Calibration and Check Calibration End are hidden even if cmd is 1 or
+			// 0. For example, sid 8 with cmd 1 enables both DISABLE calMode and End Calibration.
+			menu.SetItemValidity(new bool[]
+			{
+				(sid.Value == 10 || sid.Value == 11), //Write concentration 0
+				(sid.Value == 8),                     //DISABLE calMode
+				(sid.Value != 10 && sid.Value != 11 && cmd.Value == 1),    // End Calibration
+				(sid.Value != 10 && sid.Value != 11 && cmd.Value == 0)     // Check Calibration End
+			});
+		}
+	}
+}

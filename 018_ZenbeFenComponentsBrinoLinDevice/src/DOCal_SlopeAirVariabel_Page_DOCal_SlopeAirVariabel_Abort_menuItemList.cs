@@ -1,0 +1,25 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Infrastructure.Localization;
+
+    /// <summary>
+    /// Supplies the abort page of the variable-air wizard, which shows a single localized Abort
+    /// prompt and no parameters.
+    /// </summary>
+    internal class DOCal_SlopeAirVariabel_Page_DOCal_SlopeAirVariabel_Abort_menuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                new StringMenuListItem(
+                    ListItemId: 0, 
+                    item: new LocalizedString(
+                        translationDomain: "DeviceModelResources", 
+                        key: "ABORT", 
+                        tokenHash: "f92ba083-147f-36bd-991f-4533afda5738", 
+                        defaultValue: "Abort"))};
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Container for the dataset parameters edited offline; the opening paragraph says they are
+    /// reached by device menus and scripts.
+    /// </summary>
+    public class DatasetParameterContainer : DataObjectContainerBase
+    {
+        #region Constructor
+        public DatasetParameterContainer(AttributesProvider myAttributes) : base(myAttributes) { }
+
+        /// <summary>
+        /// Attribute set with no constraints and a constant 16-bit default of 228.
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] MaxCountPrintableMenuParameter_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(), new ConstantU16DefaultAttribute((System.UInt16)(228)) }; }
+        #endregion
+        #region "Parameters"
+        public /*PARAMETERVISIBLE*/ EDDI32DataObject LocalUserLevel;
+        #endregion
+        #region "Parameter References"
+        /// <summary>
+        /// Path string under which UpDownloadDatasetParameter is referenced; keep it matching the
+        /// field name.
+        /// </summary>
+        private static readonly string _String_UpDownloadDatasetParameter = @"$.Parameters.UpDownloadDatasetParameter";
+
+        public /*PARAMETERVISIBLE*/ EDDEnumerated16DataObject UpDownloadDatasetParameter;
+
+        /// <summary>
+        /// Path string for LocalUserLevel; keep it matching the field name.
+        /// </summary>
+        private static readonly string _String_Parameters_LocalUserLevel = @"$.Parameters.LocalUserLevel";
+
+        #endregion
+    }
+}

@@ -1,0 +1,32 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+   using global::BrinoLin.BasicDataTypes;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDItems;
+   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+   /// <summary>
+   /// Packs this diagnostic's behaviour setting into the low nibble of byte 4 of the byte-string
+   /// parameter and writes it to the device.
+   /// </summary>
+   public class DiagBehaviour_042_Sensor2Corroded_1_ValueDep : FarValueDependency
+   {
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+         EDDEnumerated16DataObject bitEnum = this.DataObject as EDDEnumerated16DataObject;
+         EDDStringBitstringDataObject bytesDO = _arguments[0] as EDDStringBitstringDataObject;
+         // Skipped during upload, download and restore so values arriving from the device or a
+         // backup are not rewritten.
+         if (this.IsUpOrDownloadActive() || this.IsRestoreActive())
+            return;
+
+         byte[] bytes = System.Text.Encoding.Default.GetBytes(bytesDO.Value);
+         // Keeps the high nibble of byte 4; e.g. 0x90 with setting 5 becomes 0x95.
+         bytes[4] = (byte)((bytes[4] & 0xF0) | ((0x0F) & bitEnum.Value));
+         bytesDO.Value = System.Text.Encoding.Default.GetString(bytes);
+         calcInfo.WriteValueToDevice(bytesDO, new global::BrinoLin.BasicDataTypes.StringValue(bytesDO.Value));
+      }
+   }
+}

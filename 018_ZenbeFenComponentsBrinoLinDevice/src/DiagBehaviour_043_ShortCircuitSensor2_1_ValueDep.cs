@@ -1,0 +1,21 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel;
+
+public class DiagBehaviour_043_ShortCircuitSensor2_1_ValueDep : FarValueDependency
+{
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        var dataObject = DataObject as EDDEnumerated16DataObject;
+        var bitstring = _arguments[0] as EDDStringBitstringDataObject;
+
+        // Skipped during upload, download or restore so the bit-string is not rewritten
+        // mid-transfer.
+        if (IsUpOrDownloadActive() || IsRestoreActive())
+            return;
+
+        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        // Low nibble of byte 11, high nibble kept; 0x20 with choice 6 becomes 0x26.
+        bytes[11] = (byte)((bytes[11] & 240) | (15 & dataObject.Value));
+        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Services;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using System.Text;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Packs this behaviour into the high nibble of byte 15, keeping the low nibble that another
+	/// setting owns.
+	/// </summary>
+	public class DiagBehaviour_062_SensorConnectionSensor2_1_ValueDep : FarValueDependency 
+	{
+		public override void DoCalculate(CalcInfo calcInfo) 
+		{
+			EDDEnumerated16DataObject Bitstring1 = this.DataObject as EDDEnumerated16DataObject;
+			EDDStringBitstringDataObject diandtnexttimeme = _arguments[0] as EDDStringBitstringDataObject;
+		
+			// Ausnahme hier die Operation nicht ausfuehren. 
+			if (IsUpOrDownloadActive () || IsRestoreActive ())
+				return;
+			
+			byte[] databytes;
+			
+			
+			// At least 16 bytes are needed, otherwise the index below throws.
+			databytes = Encoding.Default.GetBytes(diandtnexttimeme.Value);
+			
+			// Setzt im Byte-Array die Bits 4-7 des relevanten EDD-Bytes auf den Wert des Objekts. Alle anderen Bits bleiben unveraendert, 
+			// damit andere Werte im Byte nicht veraendert werden
+			databytes[15] = (byte) ( (databytes[15] & 0x0F) | (0xF0 & ((byte)Bitstring1.Value << 4)) );
+						
+			// Schreibt das Byte-Array wieder in den String zurueck
+			diandtnexttimeme.Value = Encoding.Default.GetString(databytes);
+			// The written string also carries byte 15's low nibble and all other bytes unchanged.
+			calcInfo.WriteValueToDevice(diandtnexttimeme, new StringValue(diandtnexttimeme.Value));
+		}
+	}
+}

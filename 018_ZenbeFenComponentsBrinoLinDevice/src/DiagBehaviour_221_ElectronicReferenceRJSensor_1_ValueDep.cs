@@ -1,0 +1,20 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel;
+
+public class DiagBehaviour_221_ElectronicReferenceRJSensor_1_ValueDep : FarValueDependency
+{
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        var dataObject = DataObject as EDDEnumerated16DataObject;
+        var bitstring = _arguments[0] as EDDStringBitstringDataObject;
+
+        // Skipped during upload, download or restore so the transferred value stays as received.
+        if (IsUpOrDownloadActive() || IsRestoreActive())
+            return;
+
+        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        // High nibble of byte 12, low nibble kept; 0x01 with choice 3 becomes 0x31.
+        bytes[12] = (byte)((bytes[12] & 15) | ((15 & dataObject.Value) << 4));
+        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
+    }
+}

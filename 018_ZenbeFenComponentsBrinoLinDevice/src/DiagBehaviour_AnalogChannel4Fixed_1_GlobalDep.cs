@@ -1,0 +1,44 @@
+using System;
+
+
+// DiagBehaviour - Analog Channel 4 Fixed 1
+// E047761-D-02.EDDL
+
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using EDDLSignAttributes = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.EDDLSignAttributes;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Makes this setting read-only on the device while the status argument is exactly 256, 512 or
+	/// 1024. Any other value makes it writable again.
+	/// </summary>
+	public class DiagBehaviour_AnalogChannel4Fixed_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+				// Important Device Variable - Analog Channel 4 Fixed 1
+				EDDEnumerated16DataObject MyOBJ = DataObject as EDDEnumerated16DataObject;
+				Object arg2 = _arguments[0];
+				EDDBitEnumerated16DataObject MyBitOrigin = arg2 as EDDBitEnumerated16DataObject;
+
+			calcInfo.CheckArgument(MyBitOrigin);
+			// Only exact matches lock the setting. A value combining these bits, such as 768,
+			// leaves it writable.
+			if((((U16DataObject)MyBitOrigin).Value == (UInt16)256) ||
+							(((U16DataObject)MyBitOrigin).Value == (UInt16)512) ||
+							(((U16DataObject)MyBitOrigin).Value == (UInt16)1024))
+							MyOBJ.IsDeviceWritable = false;
+			else
+							MyOBJ.IsDeviceWritable = true;
+
+
+			calcInfo.CheckAttribute(MyOBJ, "Handling");
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    public class DiagBehaviour_DeviceOperatingMode6_1_ValueDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    {
+        #region CalcuationRoutine
+
+        public override void DoCalculate (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        
+        {
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject webDataObjects = (DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringBitstringDataObject diagBehaviour = (_arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringBitstringDataObject);
+            
+            // Nothing is changed or written while an upload, download or restore is running.
+            if (IsUpOrDownloadActive () || IsRestoreActive ())
+            {
+                return;
+            }
+
+            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            // The high nibble of byte 34 takes the setting's low four bits. The low nibble belongs
+            // to the DeviceOperatingMode5 rule and is kept, so 0x84 with value 0xB gives 0xB4. The
+            // string needs at least 35 bytes.
+            bytes[34] = (byte)((int)bytes[34] & 0x0F | ((0x0F & (int)webDataObjects.Value) << 4));
+            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,30 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    public class DiagBehaviour_Failure_1_ValueDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    {
+        #region CalcuationRoutine
+
+        public override void DoCalculate (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        
+        {
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject webDataObjects = (DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringBitstringDataObject diagBehaviour = (_arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringBitstringDataObject);
+            
+            // Nothing is changed or written while an upload, download or restore is running.
+            if (IsUpOrDownloadActive () || IsRestoreActive ())
+            {
+                return;
+            }
+
+            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            // The high nibble of byte 29 takes the setting's low four bits and the low nibble is
+            // kept. For example, 0x3A with value 5 gives 0x5A. The string needs at least 30 bytes.
+            bytes[29] = (byte)((int)bytes[29] & 0x0F | ((0x0F & (int)webDataObjects.Value) << 4));
+            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
+        }
+
+        #endregion
+
+    }
+}

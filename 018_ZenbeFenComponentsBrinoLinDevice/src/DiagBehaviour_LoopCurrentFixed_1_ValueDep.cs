@@ -1,0 +1,32 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+   using global::BrinoLin.BasicDataTypes;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDItems;
+   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+   /// <summary>
+   /// Packs this diagnostic's behaviour setting into the high nibble of byte 1, beside the
+   /// loop-current-saturated setting in the low nibble.
+   /// </summary>
+   public class DiagBehaviour_LoopCurrentFixed_1_ValueDep : FarValueDependency
+   {
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+         EDDEnumerated16DataObject bitEnum = this.DataObject as EDDEnumerated16DataObject;
+         EDDStringBitstringDataObject bytesDO = _arguments[0] as EDDStringBitstringDataObject;
+         // Skipped during upload, download and restore so values arriving from the device or a
+         // backup are not rewritten.
+         if (this.IsUpOrDownloadActive() || this.IsRestoreActive())
+            return;
+
+         byte[] bytes = System.Text.Encoding.Default.GetBytes(bytesDO.Value);
+         // Keeps the low nibble of byte 1; e.g. 0xC7 with setting 2 becomes 0x27.
+         bytes[1] = (byte)((bytes[1] & 0x0F) | (((0x0F) & bitEnum.Value) << 4));
+         bytesDO.Value = System.Text.Encoding.Default.GetString(bytes);
+         calcInfo.WriteValueToDevice(bytesDO, new global::BrinoLin.BasicDataTypes.StringValue(bytesDO.Value));
+      }
+   }
+}

@@ -1,0 +1,25 @@
+using BrinoLin.BasicDataTypes;
+
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+
+using ZenbeFen.Components.BrinoLin.Infrastructure;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.EDDDataTypes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+    /// <summary>
+    /// Implementation of <see cref="IEDDEnumerationListProvider"/>
+    /// </summary>
+    public partial class ExtendedLocalShortEnumListForHISTOROM_ENUM16 : IEDDEnumerationListProvider {
+        /// <summary>
+        /// This public constructor takes no arguments and does no work here, so the type can be
+        /// created wherever a parameterless constructor is required.
+        /// </summary>
+        public ExtendedLocalShortEnumListForHISTOROM_ENUM16() {
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension;
+    using global::BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Values;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Services;
+    using global::BrinoLin.Extension.Services.Applications.DataMining;
+    using global::BrinoLin.Extension.Services.Applications.DataService;
+    using global::BrinoLin.Extension.Services.Applications.ModuleService;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Services;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+    /// <summary>
+    /// Filename: deps_content_onlHlp.xml
+    /// Template area: HelpArea
+    /// Instance: MenuItemsList.
+    /// </summary>
+    public class Online_WHGLocked_HelpArea_951733744_737846306_1_MenuItemsList_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+        /// <summary>
+        /// calculates the DependencyCmd.
+        /// </summary>
+        /// <param name="calcInfo">object with context informations.</param>
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            // Excludes help-menu item 3 of this page from printing and leaves its display
+            // unchanged. The index must follow any reordering of the menu.
+            EDDMenuDataObject calculationTarget = this.DataObject as EDDMenuDataObject;
+
+            calculationTarget.SetItemPrintability(3, false);
+        }
+    }
+}

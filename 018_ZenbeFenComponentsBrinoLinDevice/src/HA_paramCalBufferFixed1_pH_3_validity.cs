@@ -1,0 +1,35 @@
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesDependencies;
+using BrinoLin.Extension.Services.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    public class HA_paramCalBufferFixed1_pH_3_validity : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject thisObj = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject argument = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument);
+            // Only argument 251 makes this selection visible, printable and applicable. Every
+            // other value sets all three the opposite way, so no flag keeps its state from an
+            // earlier calculation.
+            if (argument.Value == 251)
+            {
+                 thisObj.IsVisible = true;
+                 thisObj.IsPrintable = true;
+                 thisObj.IsNotApplicable = false;
+
+            }
+            else
+            {
+                 thisObj.IsVisible = false;
+                 thisObj.IsPrintable = false;
+                 thisObj.IsNotApplicable = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseEDD;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.EDDTypes;
+using BrinoLin.Extension.Constants;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{   
+    /// <summary>
+    /// Makes the float visible, printable and applicable only while the enumeration equals 251.
+    /// Otherwise it is hidden and not applicable.
+    /// </summary>
+    public class HA_paramCalOffsetAssayPH_pH_0_validity : AttributeDependency
+    {
+        
+        //! @brief This method will be called of the dependent objects is changed 
+        //!
+        //! @param calcInfo Information about the change in dependencies
+        public override void DoCalculate (CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataFloat = DataObject as EDDFloatDataObject;
+            //! Check dependencies
+                EDDEnumerated16DataObject dataEnum0 = _arguments[0] as EDDEnumerated16DataObject;
+			
+			calcInfo.CheckArgument(dataEnum0);
+			
+
+            // Any value other than exactly 251 hides the parameter, including values that are not
+            // defined.
+            if (dataEnum0.Value == 251)
+            {
+                
+                dataFloat.IsVisible = true;
+                dataFloat.IsPrintable = true;
+                dataFloat.IsNotApplicable = false;
+            }
+            else
+            {
+                
+                // The three flags are always cleared together, so a hidden value is never still
+                // printed.
+                dataFloat.IsVisible = false;
+                dataFloat.IsPrintable = false;      
+                dataFloat.IsNotApplicable = true;         
+            }
+
+        }
+    }
+        
+}

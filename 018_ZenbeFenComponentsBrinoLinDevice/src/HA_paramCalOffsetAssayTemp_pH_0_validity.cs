@@ -1,0 +1,53 @@
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseEDD;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.EDDTypes;
+using BrinoLin.Extension.Constants;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{   
+    /// <summary>
+    /// Shows the float only when the enumeration equals 251. Otherwise it is hidden, left out of
+    /// printing and marked not applicable.
+    /// </summary>
+    public class HA_paramCalOffsetAssayTemp_pH_0_validity : AttributeDependency
+    {
+        
+        //! @brief This method will be called of the dependent objects is changed 
+        //!
+        //! @param calcInfo Information about the change in dependencies
+        public override void DoCalculate (CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataFloat = DataObject as EDDFloatDataObject;
+            //! Check dependencies
+                EDDEnumerated16DataObject dataEnum0 = _arguments[0] as EDDEnumerated16DataObject;
+			
+			calcInfo.CheckArgument(dataEnum0);
+			
+
+            // Only the exact value 251 makes it visible. Every other value goes to the hidden
+            // branch.
+            if (dataEnum0.Value == 251)
+            {
+                
+                dataFloat.IsVisible = true;
+                dataFloat.IsPrintable = true;
+                dataFloat.IsNotApplicable = false;
+            }
+            else
+            {
+                
+                // The flags change together, so a hidden value cannot still be printed or
+                // applicable.
+                dataFloat.IsVisible = false;
+                dataFloat.IsPrintable = false;      
+                dataFloat.IsNotApplicable = true;         
+            }
+
+        }
+    }
+        
+}

@@ -1,0 +1,161 @@
+using System;using System.Collections.Generic;
+using BrinoLin.Infrastructure.Framework.Contracts;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.ParserBase;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectParsers;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Applies the same decimal choice as the other lower-value format rule, so the two objects
+    /// edit and display with equal precision.
+    /// </summary>
+    public class HA_paramCurrOut1LowerValue_DO_1_dynamicFormat : AttributeDependency
+    {
+
+        #region DO code
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject calculatedAttribute = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject argument0DataObject = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument0DataObject);
+            EDDEnumerated16DataObject argument1DataObject = _arguments[1] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument1DataObject);
+            EDDEnumerated16DataObject argument2DataObject = _arguments[2] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument2DataObject);
+            EDDEnumerated16DataObject argument3DataObject = _arguments[3] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument3DataObject);
+            EDDEnumerated16DataObject argument4DataObject = _arguments[4] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument4DataObject);
+            EDDEnumerated16DataObject argument5DataObject = _arguments[5] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument5DataObject);
+            EDDEnumerated16DataObject argument6DataObject = _arguments[6] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument6DataObject);
+            EDDEnumerated16DataObject argument7DataObject = _arguments[7] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argument7DataObject);
+
+            // The eighth argument is the unit category and decides which of the first seven
+            // arguments holds the decimals; category 4 with a value of 3 gives three decimals.
+            if ((argument3DataObject.Value == 1)&&(argument7DataObject.Value == 4))
+            {
+                calculatedAttribute.EditFormat=".1f";
+                calculatedAttribute.DisplayFormat=".1f";
+            }
+            else if ((argument3DataObject.Value == 2)&&(argument7DataObject.Value == 4))
+            {
+                calculatedAttribute.EditFormat=".2f";
+                calculatedAttribute.DisplayFormat=".2f";
+            }
+            else if ((argument3DataObject.Value == 3)&&(argument7DataObject.Value == 4))
+            {
+                calculatedAttribute.EditFormat=".3f";
+                calculatedAttribute.DisplayFormat=".3f";
+            }
+            else if ((argument3DataObject.Value == 0)&&(argument7DataObject.Value == 4))
+            {
+                calculatedAttribute.EditFormat=".0f";
+                calculatedAttribute.DisplayFormat=".0f";
+            }
+            else if ((argument2DataObject.Value == 1)&&(argument7DataObject.Value == 0))
+            {
+                calculatedAttribute.EditFormat=".1f";
+                calculatedAttribute.DisplayFormat=".1f";
+            }
+            else if ((argument2DataObject.Value == 2)&&(argument7DataObject.Value == 0))
+            {
+                calculatedAttribute.EditFormat=".2f";
+                calculatedAttribute.DisplayFormat=".2f";
+            }
+            else if ((argument2DataObject.Value == 3)&&(argument7DataObject.Value == 0))
+            {
+                calculatedAttribute.EditFormat=".3f";
+                calculatedAttribute.DisplayFormat=".3f";
+            }
+            else if ((argument2DataObject.Value == 0)&&(argument7DataObject.Value == 0))
+            {
+                calculatedAttribute.EditFormat=".0f";
+                calculatedAttribute.DisplayFormat=".0f";
+            }
+            else if ((argument5DataObject.Value == 1)&&(argument7DataObject.Value == 1))
+            {
+                calculatedAttribute.EditFormat=".1f";
+                calculatedAttribute.DisplayFormat=".1f";
+            }
+            else if ((argument5DataObject.Value == 2)&&(argument7DataObject.Value == 1))
+            {
+                calculatedAttribute.EditFormat=".2f";
+                calculatedAttribute.DisplayFormat=".2f";
+            }
+            else if ((argument5DataObject.Value == 0)&&(argument7DataObject.Value == 1))
+            {
+                calculatedAttribute.EditFormat=".0f";
+                calculatedAttribute.DisplayFormat=".0f";
+            }
+            else if ((argument1DataObject.Value == 1)&&(argument7DataObject.Value == 2))
+            {
+                calculatedAttribute.EditFormat=".1f";
+                calculatedAttribute.DisplayFormat=".1f";
+            }
+            else if ((argument1DataObject.Value == 2)&&(argument7DataObject.Value == 2))
+            {
+                calculatedAttribute.EditFormat=".2f";
+                calculatedAttribute.DisplayFormat=".2f";
+            }
+            else if ((argument1DataObject.Value == 3)&&(argument7DataObject.Value == 2))
+            {
+                calculatedAttribute.EditFormat=".3f";
+                calculatedAttribute.DisplayFormat=".3f";
+            }
+            else if ((argument1DataObject.Value == 0)&&(argument7DataObject.Value == 2))
+            {
+                calculatedAttribute.EditFormat=".0f";
+                calculatedAttribute.DisplayFormat=".0f";
+            }
+            else if ((argument6DataObject.Value == 1)&&(argument7DataObject.Value == 6))
+            {
+                calculatedAttribute.EditFormat=".1f";
+                calculatedAttribute.DisplayFormat=".1f";
+            }
+            else if ((argument6DataObject.Value == 2)&&(argument7DataObject.Value == 6))
+            {
+                calculatedAttribute.EditFormat=".2f";
+                calculatedAttribute.DisplayFormat=".2f";
+            }
+            else if ((argument0DataObject.Value == 1)&&(argument7DataObject.Value == 3))
+            {
+                calculatedAttribute.EditFormat=".1f";
+                calculatedAttribute.DisplayFormat=".1f";
+            }
+            else if ((argument0DataObject.Value == 2)&&(argument7DataObject.Value == 3))
+            {
+                calculatedAttribute.EditFormat=".2f";
+                calculatedAttribute.DisplayFormat=".2f";
+            }
+            else if ((argument0DataObject.Value == 3)&&(argument7DataObject.Value == 3))
+            {
+                calculatedAttribute.EditFormat=".3f";
+                calculatedAttribute.DisplayFormat=".3f";
+            }
+            else if ((argument0DataObject.Value == 0)&&(argument7DataObject.Value == 3))
+            {
+                calculatedAttribute.EditFormat=".0f";
+                calculatedAttribute.DisplayFormat=".0f";
+            }
+            else if ((argument4DataObject.Value == 1)&&(argument7DataObject.Value == 5))
+            {
+                calculatedAttribute.EditFormat=".1f";
+                calculatedAttribute.DisplayFormat=".1f";
+            }
+            else
+            {
+                calculatedAttribute.EditFormat=".0f";
+                calculatedAttribute.DisplayFormat=".0f";
+            }
+
+        }
+        #endregion
+    }
+}

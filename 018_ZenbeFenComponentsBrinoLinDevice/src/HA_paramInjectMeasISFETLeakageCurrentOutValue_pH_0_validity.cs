@@ -1,0 +1,34 @@
+using BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Shows this float value only when the selector in argument 0 equals 251.
+    /// </summary>
+    public class HA_paramInjectMeasISFETLeakageCurrentOutValue_pH_0_validity : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject target = this.DataObject as EDDFloatDataObject;
+            var arg0 = this._arguments[0] as EDDEnumerated16DataObject;
+
+            calcInfo.CheckArgument(arg0);
+
+            // Any other value hides it, excludes it from printing and marks it not applicable.
+            if (arg0.Value == 251)
+            {
+                target.IsVisible = true;
+                target.IsPrintable = true;
+                target.IsNotApplicable = false;            
+            }
+            else {
+                target.IsVisible = false;
+                target.IsPrintable = false;
+                target.IsNotApplicable = true;            
+            }
+        }
+    }
+}

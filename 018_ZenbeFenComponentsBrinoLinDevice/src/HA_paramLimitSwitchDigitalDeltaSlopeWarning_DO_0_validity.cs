@@ -1,0 +1,51 @@
+using BrinoLin;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.EDDDataTypes.Enum;
+using System;
+using System.Security.AccessControl;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Shows this float parameter, and takes it into printouts, only while the first argument
+	/// equals 253; for any other value it is hidden and marked not applicable.
+	/// </summary>
+	public class HA_paramLimitSwitchDigitalDeltaSlopeWarning_DO_0_validity : AttributeDependency
+	{
+
+		/// <summary>
+		/// Execute calculation
+		/// </summary>
+		/// <param name="calcInfo">calculation info passed by framework</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			// Select object to modify (edd object on which this is setup; this is granted).
+            EDDFloatDataObject myObject = this.DataObject as EDDFloatDataObject;
+			// check type of argument
+
+			EDDEnumerated16DataObject arg1 = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(arg1);
+			// Exactly one value, 253, enables the parameter; all three flags are written in both
+			// branches, so the state does not depend on what an earlier run left behind.
+			if (arg1.Value == (UInt16) 253)
+			{
+				myObject.IsVisible = (Boolean) ( true );
+				myObject.IsPrintable =(Boolean) ( true );
+				myObject.IsNotApplicable = (Boolean) ( false );
+			}
+			else 
+			{
+				// Every other value ends here, including ones added to the enumeration later.
+				myObject.IsVisible = (Boolean) ( false );
+				myObject.IsPrintable =(Boolean) ( false );
+				myObject.IsNotApplicable =(Boolean)  ( true );
+			}
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using BrinoLin.BasicDataTypes.BaseTypes.DataObjects.DataObjectDescriptions.LabelDescriptions.InformationDescriptions;
+using BrinoLin.Extension.Frameworks.BaseApplicationModules.DataStorage.PublicData;
+using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataStorage.PublicData;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.InformationObjects.Managers;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.InformationObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.InformationObjectInterfaces;
+using BrinoLin.Extension.Frameworks.DataObjects.Observing;
+using DevComm.DevComHelper;
+using Microsoft.Win32.SafeHandles;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using System.Windows.Forms;
+using BrinoLin.Extensions.BasicTypes.Lib;
+using BrinoLin.Extensions.BasicTypeInterfaces;
+using BrinoLin.Extensions.BasicTypes;
+using BrinoLin.Extensions.EDDDataTypes.DataTypeLib;
+using BrinoLin.Extensions.EDDDataTypes;
+using BrinoLin.Extension.Interfaces.Frameworks.BaseApplicationModules.DataStorage.PublicDataInterfaces;
+using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BaseEDDDataObjects;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Sets the number format of this sterilisation counter warning parameter depending on the base
+	/// setting. Edit and display formats are written as a pair in every branch.
+	/// </summary>
+	public class HA_paramLimitSwitchDigitalSterilisationCntLimitWarning_Common_4_dynamicFormat : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		#region Methods
+		
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject _targetDataObject = this.DataObject as EDDFloatDataObject;
+			// Argument 0 must be the base setting as an enumerated 16-bit object. Otherwise the
+			// cast produces null before CheckArgument.
+			EDDEnumerated16DataObject _cntBaseSettings = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(_cntBaseSettings);
+			// Explicit cases exist for 251 and 252, and everything else, 253 included, takes the
+			// else branch.
+			if(_cntBaseSettings.Value == 251) {
+				_targetDataObject.EditFormat = ".0f";
+				_targetDataObject.DisplayFormat = ".0f";
+			}
+			
+			else if(_cntBaseSettings.Value == 252) {
+				_targetDataObject.EditFormat = ".0f";
+				_targetDataObject.DisplayFormat = ".0f";
+			}
+			
+			
+			else {
+			
+				// As in the other branches, ".0f" is used, so no decimal places are shown or
+				// accepted for editing in any case.
+				_targetDataObject.EditFormat = ".0f";
+				_targetDataObject.DisplayFormat = ".0f";
+			}
+			
+		}
+		
+		#endregion
+	}
+}

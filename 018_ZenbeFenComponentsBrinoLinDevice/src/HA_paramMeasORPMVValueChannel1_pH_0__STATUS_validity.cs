@@ -1,0 +1,61 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// This validity dependency makes the status attribute visible only
+	/// for the measurement selection 251.
+	/// </summary>
+	public class HA_paramMeasORPMVValueChannel1_pH_0__STATUS_validity : AttributeDependency
+	{
+		/// <summary>
+		/// Implementation of the VisibilityDependency
+		/// Gets the visibility of the attributes and hides them
+		/// depending on the variable it gets
+		/// </summary>
+		/// <param name="calcInfo">Caller Information</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			//DependsOnAttributes[0] documentation:
+			//This attribute checks the measurement feature.
+			//See PD-E83013 | ReqId: 12976.7471536/4
+
+			EDDEnumerated8DataObject statusEd = this.DataObject as EDDEnumerated8DataObject;
+			// The argument is read with "as", so it is null if it is not an
+			// EDDEnumerated16DataObject. That result goes to CheckArgument before anything reads
+			// Value.
+			EDDEnumerated16DataObject currentMesEd = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(currentMesEd);
+
+			// Only selection 251 shows the status. Every other value, including 0 and any
+			// selection added later, falls to the hidden branch.
+			if ((ushort)(currentMesEd.Value) == 251)
+			{
+				// The three flags always change together, so a shown status is also printable and
+				// applicable.
+				statusEd.IsVisible = true;
+				statusEd.IsPrintable = true;
+				statusEd.IsNotApplicable = false;
+			}
+			else
+			{
+				// A hidden status is also left out of printing and marked not applicable, so it is
+				// neither displayed nor printed.
+				statusEd.IsVisible = false;
+				statusEd.IsPrintable = false;
+				statusEd.IsNotApplicable = true;
+			}
+
+		}
+
+		/// <summary>
+		/// Default Constructor
+		/// </summary>
+		public HA_paramMeasORPMVValueChannel1_pH_0__STATUS_validity()
+		{ }
+
+	}
+}

@@ -1,0 +1,39 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	using BrinoLin.Extension.EDDDataTypes.Generated;
+	using BrinoLin.Extension.Frameworks.DataObjects;
+	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Interfaces;
+	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+	/// <summary>
+	/// Shows this float only when the selected measurement type is 253, and marks it not applicable
+	/// otherwise.
+	/// </summary>
+	public class HA_paramMeasRawCurrentValue_DO_0__UPPER_validity : AttributeDependency
+	{		
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject elementBase = DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject argument0 = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(argument0);
+
+			// Visibility, printing and the not-applicable flag always change together, so a hidden
+			// value is never printed or treated as applicable.
+			if (argument0.Value == 253)
+			{
+			elementBase.IsVisible = true;
+			elementBase.IsPrintable = true;
+			elementBase.IsNotApplicable = false;
+			}
+			else
+			{
+			elementBase.IsVisible = false;
+			elementBase.IsPrintable = false;
+			elementBase.IsNotApplicable = true;
+			}			
+		}
+	}
+}

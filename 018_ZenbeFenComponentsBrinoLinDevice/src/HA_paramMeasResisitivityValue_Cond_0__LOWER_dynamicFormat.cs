@@ -1,0 +1,42 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	using BrinoLin.Extension.EDDDataTypes.Generated;
+	using BrinoLin.Extension.Frameworks.DataObjects;
+	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Interfaces;
+	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+	/// <summary>
+	/// Precision mapping for this float defaults to two decimals. Codes 3 and 1 give three and one
+	/// decimal.
+	/// </summary>
+	public class HA_paramMeasResisitivityValue_Cond_0__LOWER_dynamicFormat : AttributeDependency
+	{		
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject elementBase = DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject argument0 = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(argument0);
+
+			// Unlike the raw current format, any code other than 1 or 3 gives ".2f", so 0 also
+			// yields two decimals here.
+			if (argument0.Value == 3)
+			{
+			elementBase.EditFormat = ".3f";
+			elementBase.DisplayFormat = ".3f";
+			}
+			else if (argument0.Value == 1)
+			{
+			elementBase.EditFormat = ".1f";
+			elementBase.DisplayFormat = ".1f";
+			}
+			else
+			{
+			elementBase.EditFormat = ".2f";
+			elementBase.DisplayFormat = ".2f";
+			}			
+		}
+	}
+}

@@ -1,0 +1,32 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	using BrinoLin.Extension.EDDDataTypes.Generated;
+	using BrinoLin.Extension.Frameworks.DataObjects;
+	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Interfaces;
+	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+	/// <summary>
+	/// Takes the minimum and maximum of this float from the first and second float arguments, in
+	/// that order.
+	/// </summary>
+	public class HA_paramMeasResisitivityValue_Cond_0_limits : AttributeDependency
+	{		
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject elementBase = DataObject as EDDFloatDataObject;
+			EDDFloatDataObject argument0 = _arguments[0] as EDDFloatDataObject;
+			// Both arguments are checked before either limit is set, so a bad second argument is
+			// caught before anything changes.
+			calcInfo.CheckArgument(argument0);
+			EDDFloatDataObject argument1 = _arguments[1] as EDDFloatDataObject;
+			calcInfo.CheckArgument(argument1);
+
+			// No ordering check is made, so a minimum above the maximum is applied unchanged.
+			elementBase.Min = argument0.Value;
+			elementBase.Max = argument1.Value;
+		}
+	}
+}

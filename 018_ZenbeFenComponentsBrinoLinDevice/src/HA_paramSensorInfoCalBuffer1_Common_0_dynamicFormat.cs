@@ -1,0 +1,36 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+/**
+<DD_ATTRIBUTE>
+	<DESCRIPTION>Anzeige-/Editor-Format Kalibrierinformationen Puffer-1 abhängig\nvon der Einheit der Messgröße</DESCRIPTION>
+</DD_ATTRIBUTE>
+**/
+public class HA_paramSensorInfoCalBuffer1_Common_0_dynamicFormat : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+{
+   /// <summary>
+   /// The test is reversed from the temperature rules: unit code 2 gives two decimals and every
+   /// other code gives one, e.g. 7.00 versus 7.0.
+   /// </summary>
+   public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+   {
+      var This = this.DataObject as EDDFloatDataObject;
+      var Arg1 = _arguments[0] as EDDEnumerated16DataObject;
+      calcInfo.CheckArgument(Arg1);
+
+      // Any unlisted unit code falls to the one-decimal branch.
+      if (Arg1.Value == 2)
+      {
+         This.EditFormat = ".2f";
+         This.DisplayFormat = ".2f";
+      }
+      else 
+      {
+         This.EditFormat = ".1f";
+         This.DisplayFormat = ".1f";
+      }
+   }
+}
+}

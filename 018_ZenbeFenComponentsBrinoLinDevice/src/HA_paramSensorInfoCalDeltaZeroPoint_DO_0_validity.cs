@@ -1,0 +1,50 @@
+//system.dll
+using System.ComponentModel;
+//system.dll
+//BrinoLin.Extensions.Framework.DataObject - namespace
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+//BrinoLin.Extensions.EDD.DataObject - namespace
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.MetaDataObjects.EDDAccess;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.MetaDataObjects.EDDType;
+//BrinoLin.Extensions.Framework.DataObject - namespace
+using BrinoLin.Extension.Frameworks.DataObjects.Serialization;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDIndexMaps;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	///<summary>
+	///HA_paramSensorInfoCalDeltaZeroPoint_DO_0_validity - the dependency class
+	///</summary>
+	public class HA_paramSensorInfoCalDeltaZeroPoint_DO_0_validity : AttributeDependency
+	{
+		#region Public Methods
+		/// <summary>
+		/// Shows the float value only when the argument equals 253. Any other value hides it, drops
+		/// it from printing and marks it not applicable.
+		/// </summary>
+		public override void DoCalculate( CalcInfo calcInfo )
+		{
+			//locals:
+			var targetElement = DataObject as EDDFloatDataObject;
+			var argument0 = _arguments[0] as EDDEnumerated16DataObject;
+			//check the argument:
+			calcInfo.CheckArgument ( argument0 );
+
+
+			// The three flags flip together in both branches, so a hidden value is never printed
+			// or treated as applicable.
+			if (argument0.Value == 253) {
+                targetElement.IsVisible = true;
+                targetElement.IsPrintable = true;
+                targetElement.IsNotApplicable = false;
+			} else {
+				// Every value except 253, including 0 and unknown codes, hides the target.
+				targetElement.IsVisible = false;
+				targetElement.IsPrintable = false;
+				targetElement.IsNotApplicable = true;
+			}
+		}
+		#endregion Public Methods
+	}
+}

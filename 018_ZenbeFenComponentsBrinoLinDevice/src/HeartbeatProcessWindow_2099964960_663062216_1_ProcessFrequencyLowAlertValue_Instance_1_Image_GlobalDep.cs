@@ -1,0 +1,45 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Extension.Frameworks.DataObjects;
+    
+    
+    /// <summary>
+    /// Multiple Switch Image Dependencies for Minimum and Maximum Indication
+    /// </summary>
+    public class HeartbeatProcessWindow_2099964960_663062216_1_ProcessFrequencyLowAlertValue_Instance_1_Image_GlobalDep : AttributeDependency
+    {
+        
+        /// <param name="calcInfo">transport parameter for DoCalculate</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // The image object is the dependency's own data object; the cast uses as, so a data
+            // object of another type gives null here.
+            EDDImageDataObject imgValue = this.DataObject as EDDImageDataObject;
+            EDDEnumerated16DataObject dependentMenuParameter = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(((IDataObjectBase)(dependentMenuParameter)));
+            // DEPENDENCY 1 if Min or Max Switch is on image shows the corresponding picture
+            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsMinMaxSwitch16Max started to change image path of page HeartbeatProcessWindow_2099964960_663062216_1_ProcessFrequencyLowAlertValue_Instance_1");
+            // Here Max is tested before Min; since the two values differ, only one branch can
+            // assign the path.
+            if ((((U16DataObject)(dependentMenuParameter)).Value == ((uint)(MinMaxInfo_ENUM16.MinMaxInfo_ENUM16_List.MinMaxInfo_Max))))
+            {
+                imgValue.Path = new LocalizedImageValue("ImageResources", "Prozess_Window_MAX.svg");
+            }
+            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsMinMaxSwitch16Min started to change image path of page HeartbeatProcessWindow_2099964960_663062216_1_ProcessFrequencyLowAlertValue_Instance_1");
+            // A value matching neither Min nor Max leaves the path as it was before this call.
+            if ((((U16DataObject)(dependentMenuParameter)).Value == ((uint)(MinMaxInfo_ENUM16.MinMaxInfo_ENUM16_List.MinMaxInfo_Min))))
+            {
+                imgValue.Path = new LocalizedImageValue("ImageResources", "Prozess_Window_MIN.svg");
+            }
+            // The Path attribute is checked after both branches, whether or not either one
+            // assigned it.
+            calcInfo.CheckAttribute(((IDataObjectBase)(imgValue)), "Path");
+            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter Image Dependencies of menu HeartbeatProcessWindow and parameter ProcessFrequencyLowAlertValue");
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Persistence;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.EDD.ListItem;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    public partial class LE_LinTableYUnit_1_OfflineUnitDep : FarValueDependency
+    {
+    }
+}

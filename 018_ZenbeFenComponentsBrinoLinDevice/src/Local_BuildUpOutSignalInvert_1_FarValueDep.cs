@@ -1,0 +1,28 @@
+// Rule for parameter "Local_BuildUpOutSignalInvert_1" of modul "Standard.HART.Assemblies.OUTCURRENT.1.2.mod"
+// generated 10/16/2025 14:23:19
+//
+
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.ObjectBase;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDraw;
+using BrinoLin.Extension.Types;
+using BrinoLin.Extension.Services.Logging;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// The rule is bound to this parameter but writes nothing. Other rules read it as the signal
+    /// invert flag.
+    /// </summary>
+    public class Local_BuildUpOutSignalInvert_1_FarValueDep: FarValueDependency
+    {
+        //------------------------------------------------------------------------------
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDDataObjectBase variable = this.DataObject;
+        }
+    }
+}

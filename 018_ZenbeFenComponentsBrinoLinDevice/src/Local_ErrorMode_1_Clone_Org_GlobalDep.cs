@@ -1,0 +1,61 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.ByteStructures.ByteStructures;
+using BrinoLin.Extension.EDDDataTypes.List;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.TransactionHandling;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
+using BrinoLin.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Attribute dependency that switches entries of the attached enumerated parameter on or off,
+    /// based on the MenuNavigationTask argument.
+    /// </summary>
+    public class Local_ErrorMode_1_Clone_Org_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            
+            var dataObject = DataObject as EDDEnumerated16DataObject;
+            var MenuNavigationTask = _arguments[0] as EDDEnumerated16DataObject;
+            var _1RegMenuNavigationClone_1RegMenuNavigation_1_RegMenuSubIndex = _arguments[1] as U8DataObject;
+            
+            Log.Debug(this, "Parameter: LE_ErrorMode_1 start IsDynamicEnum Dependency: IsCstLinTypeNone");
+            // MenuNavigationTask goes to calcInfo.CheckArgument before its Value is read, as in
+            // every dependency here.
+            calcInfo.CheckArgument(MenuNavigationTask);
+            // Item 1 is valid only while MenuNavigationTask equals 0x80DD. Any other value
+            // disables it.
+            if (MenuNavigationTask.Value == 0x80DD)
+            {
+            dataObject.SetItemValidity(1, true);
+            }
+            else
+            {
+            dataObject.SetItemValidity(1, false);
+            }
+            Log.Debug(this, "Parameter: LE_ErrorMode_1 start IsDynamicEnum Dependency: IsCstLinTypeNone");
+            calcInfo.CheckArgument(MenuNavigationTask);
+            // Item 2 uses the same condition as item 1, so the two entries are always enabled or
+            // disabled together.
+            if (MenuNavigationTask.Value == 0x80DD)
+            {
+            dataObject.SetItemValidity(2, true);
+            }
+            else
+            {
+            dataObject.SetItemValidity(2, false);
+            }
+            
+            // Reports the enumeration list attribute to calcInfo after both item validities are
+            // set.
+            calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
+            
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using BrinoLin.Infrastructure;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Implementation for List Provider
+    /// </summary>
+    internal class MENU_OFFLINE_Slope__menuItemList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+        /// <summary>
+        /// Implement this method to return the array of menu items.
+        /// This method gets called by the device manager runtime when it has to resolve the items of the menu.
+        /// </summary>
+        /// <returns>An array of list items.</returns>
+        public MenuListItem[] GetList()
+        {
+            // Write access lets the user edit the upper and lower slope limits; high is listed
+            // before low.
+            ParameterMenuListItem item0 = new ParameterMenuListItem("HA_paramLimitSwitchPSlopeLimitHi_DO_0", MenuListItemAttribute.Write);
+            ParameterMenuListItem item1 = new ParameterMenuListItem("HA_paramLimitSwitchPSlopeLimitLo_DO_0", MenuListItemAttribute.Write);
+
+
+            // Two entries, high limit first.
+            return new MenuListItem[] { item0, item1};
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using BrinoLin.Infrastructure;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Implementation for List Provider
+    /// </summary>
+    internal class MENU_OFFLINE_Zeropoint_menuItemList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+        /// <summary>
+        /// Implement this method to return the array of menu items.
+        /// This method gets called by the device manager runtime when it has to resolve the items of the menu.
+        /// </summary>
+        /// <returns>An array of list items.</returns>
+        public MenuListItem[] GetList()
+        {
+            // Standard pH zero-point limits, high before low.
+            ParameterMenuListItem item0 = new ParameterMenuListItem("HA_paramLimitSwitchPHZeropointLimitHi_pH_0", MenuListItemAttribute.Write);
+            ParameterMenuListItem item1 = new ParameterMenuListItem("HA_paramLimitSwitchPHZeropointLimitLo_pH_0", MenuListItemAttribute.Write);
+
+
+            // Two writable entries.
+            return new MenuListItem[] { item0, item1};
+        }
+
+        #endregion
+    }
+}

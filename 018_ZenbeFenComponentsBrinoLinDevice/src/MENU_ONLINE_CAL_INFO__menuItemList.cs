@@ -1,0 +1,37 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleData;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Services.DataService;
+using System.Collections.Generic;
+using System.Resources;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Services.DataService;
+using BrinoLin.Infrastructure;
+using BrinoLin.Services;
+using BrinoLin.Services.DataServices;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Generated class for MenuItemList: CAL_INFO__
+	/// </summary>
+	class MENU_ONLINE_CAL_INFO__menuItemList: IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Two submenus, like the plain CAL_INFO list but with identifiers carrying one trailing
+		/// underscore. Those suffixes select different menus than the unsuffixed names.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+                List<MenuListItem> items = new List<MenuListItem>{
+					new MenuMenuListItem("MENU_ONLINE_TemperatureAdjmustment_"),
+					new MenuMenuListItem("MENU_ONLINE_MainMeasurementValue_"),
+				};
+       
+            // Fresh array per call, in initialiser order.
+            return items.ToArray();
+		}
+	}
+}

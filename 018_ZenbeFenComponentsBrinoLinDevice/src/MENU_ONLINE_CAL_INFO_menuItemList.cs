@@ -1,0 +1,37 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleData;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Services.DataService;
+using System.Collections.Generic;
+using System.Resources;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Services.DataService;
+using BrinoLin.Infrastructure;
+using BrinoLin.Services;
+using BrinoLin.Services.DataServices;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Generated class for MenuItemList: CAL_INFO
+	/// </summary>
+	class MENU_ONLINE_CAL_INFO_menuItemList: IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Lists the unsuffixed temperature and main measurement submenus. The suffixed lists
+		/// elsewhere reference separate menus and are not shared with this one.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+                List<MenuListItem> items = new List<MenuListItem>{
+					new MenuMenuListItem("MENU_ONLINE_TemperatureAdjmustment"),
+					new MenuMenuListItem("MENU_ONLINE_MainMeasurementValue"),
+				};
+       
+            // The returned array follows the order of the list initialiser.
+            return items.ToArray();
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleData;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Services.DataService;
+using System.Collections.Generic;
+using System.Resources;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Services.DataService;
+using BrinoLin.Infrastructure;
+using BrinoLin.Services;
+using BrinoLin.Services.DataServices;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Generated class for MenuItemList: CIPCyclesCap
+	/// </summary>
+	class MENU_ONLINE_CIPCyclesCap_menuItemList: IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Lists the DO cap CIP count function and its warning limit. Both are read-write and the
+		/// function is listed before its limit.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+                List<MenuListItem> items = new List<MenuListItem>{
+					new ParameterMenuListItem("HA_paramNumberCapCipFunction_DO_0",MenuListItemAttribute.ReadWrite),
+					new ParameterMenuListItem("HA_paramLimitSwitchDigitalCapCipLimitWarning_DO_0",MenuListItemAttribute.ReadWrite),
+				};
+       
+            // Returns a new array in initialiser order.
+            return items.ToArray();
+		}
+	}
+}

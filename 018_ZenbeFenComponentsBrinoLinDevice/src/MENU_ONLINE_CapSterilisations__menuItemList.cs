@@ -1,0 +1,35 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Sterilisation counterpart of the double-underscore calibration list: a writable function
+    /// entry and the warning entry whose name carries KSDO5.
+    /// </summary>
+    class MENU_ONLINE_CapSterilisations__menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a fresh two-element array; both entries use MenuListItemAttribute.None, so both
+        /// can be edited.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new ParameterMenuListItem(@"HA_paramLimitSwitchDigitalCapSterilisationsFunction_DO_0", MenuListItemAttribute.None),
+                new ParameterMenuListItem(@"HA_paramLimitSwitchDigitalCapSterilisationsWarningKSDO5_DO_0", MenuListItemAttribute.None)
+             };
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataStructures;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Services.CGBlobBuilder;
+using BrinoLin.Extension.Services.EddLoad;
+using BrinoLin.Extension.Services.EDDTranslation;
+using BrinoLin.Extension.Services.EDDTranslation.CCodeGenerator;
+using BrinoLin.Extension.Services.EDDTranslation.EDDTranslationLogging;
+using BrinoLin.Frameworks.DataObjects;
+using BrinoLin.Services;
+using BrinoLin.Extension.Services.Misc.Globalization;
+using BrinoLin.Extension.Frameworks.DataStructures;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Decides which of two entries are shown in this variant of the sterilisations menu.
+    /// </summary>
+    public class MENU_ONLINE_CapSterilisations__menuItemVisibility : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var item = DataObject as EDDMenuDataObject;
+            var arg0 = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(arg0);
+            
+            // The second entry shows only when arg0 == 5. This is the opposite of
+            // MENU_ONLINE_CapSterilisations_menuItemVisibility, so the two rules together show
+            // exactly one of the two.
+            item.SetItemValidity(new bool[]{true,arg0.Value == (ushort) 5});
+        }
+    }
+}

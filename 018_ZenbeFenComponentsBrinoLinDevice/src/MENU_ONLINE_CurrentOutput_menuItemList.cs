@@ -1,0 +1,34 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Both entries are DisplayOnly: this submenu shows the source value and the current output
+    /// value but never writes them.
+    /// </summary>
+    class MENU_ONLINE_CurrentOutput_menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a fresh array; the source value comes before the output value.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new ParameterMenuListItem(@"HA_paramCurrOut1SourceValue_Common_0", MenuListItemAttribute.DisplayOnly),
+                new ParameterMenuListItem(@"HA_paramCurrOut1Value_Common_0", MenuListItemAttribute.DisplayOnly)
+             };
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Mixes two writable parameters with two submenu references. The parameter entries come first,
+    /// followed by the reset menu and the activation code page.
+    /// </summary>
+    class MENU_ONLINE_DEVICE_MANAGEMENT_menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Each name must match a defined parameter or menu exactly, including case.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new ParameterMenuListItem(@"HA_paramLEDSquawk_Common_0", MenuListItemAttribute.None),
+                new ParameterMenuListItem(@"HA_paramGenTagnumber_Common_0", MenuListItemAttribute.None),
+                new MenuMenuListItem(@"MENU_ONLINE_RESET"),
+                new MenuMenuListItem(@"StartButtonPageFor_EnterActivationCode")
+             };
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataStructures;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Services.CGBlobBuilder;
+using BrinoLin.Extension.Services.EddLoad;
+using BrinoLin.Extension.Services.EDDTranslation;
+using BrinoLin.Extension.Services.EDDTranslation.CCodeGenerator;
+using BrinoLin.Extension.Services.EDDTranslation.EDDTranslationLogging;
+using BrinoLin.Frameworks.DataObjects;
+using BrinoLin.Services;
+using BrinoLin.Extension.Services.Misc.Globalization;
+using BrinoLin.Extension.Frameworks.DataStructures;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Decides which of four entries in the device management menu are shown.
+    /// </summary>
+    public class MENU_ONLINE_DEVICE_MANAGEMENT_menuItemVisibility : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var item = DataObject as EDDMenuDataObject;
+            var arg0 = _arguments[0] as EDDU8DataObject;
+            calcInfo.CheckArgument(arg0);
+            
+            // Only the last entry is conditional: it shows only when arg0 equals 1, so any other
+            // byte value hides it.
+            item.SetItemValidity(new bool[]{true,true,true,arg0.Value == (byte) 1});
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Six submenu references. Each referenced name ends in three or two underscores, and those
+    /// underscores are part of the name, so dropping one points to a different menu.
+    /// </summary>
+    class MENU_ONLINE_DIAGNOSTICS_SETTINGS____menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Order is kept as listed, from ProcessCheckSystem down to PharmacyWater.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new MenuMenuListItem(@"MENU_ONLINE_ProcessCheckSystem___"),
+                new MenuMenuListItem(@"MENU_ONLINE_LimitOperatingHours___"),
+                new MenuMenuListItem(@"MENU_ONLINE_Sterilisations___"),
+                new MenuMenuListItem(@"MENU_ONLINE_CIPCycles__"),
+                new MenuMenuListItem(@"MENU_ONLINE_PolarizationComp"),
+                new MenuMenuListItem(@"MENU_ONLINE_PharmacyWater")
+             };
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Eleven submenu references, with each base entry followed by its Cap variant where one
+    /// exists. The trailing underscores select a specific variant of each menu, for example
+    /// CapCalibrations_ with one underscore.
+    /// </summary>
+    class MENU_ONLINE_DIAGNOSTICS_SETTINGS___menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a fresh array in the order shown; reordering it changes the menu order.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new MenuMenuListItem(@"MENU_ONLINE_ProcessCheckSystem__"),
+                new MenuMenuListItem(@"MENU_ONLINE_LimitOperatingHours__"),
+                new MenuMenuListItem(@"MENU_ONLINE_LimitOperatingHoursCap"),
+                new MenuMenuListItem(@"MENU_ONLINE_CapCalibrations_"),
+                new MenuMenuListItem(@"MENU_ONLINE_CapSterilisations_"),
+                new MenuMenuListItem(@"MENU_ONLINE_Sterilisations__"),
+                new MenuMenuListItem(@"MENU_ONLINE_CalQualityIndex"),
+                new MenuMenuListItem(@"MENU_ONLINE_CIPCycles_"),
+                new MenuMenuListItem(@"MENU_ONLINE_CIPCyclesCap"),
+                new MenuMenuListItem(@"MENU_ONLINE_Autoclavings"),
+                new MenuMenuListItem(@"MENU_ONLINE_AutoclavingsCap")
+             };
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Sixteen submenu references. Zeropoint and Zeropoint_ both appear and name different menus,
+    /// so removing the one that looks like a duplicate drops a separate entry.
+    /// </summary>
+    class MENU_ONLINE_DIAGNOSTICS_SETTINGS_menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// The order runs from the glass and reference checks, through the slope, zeropoint and
+        /// operating point checks, to the counters at the end.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new MenuMenuListItem(@"MENU_ONLINE_GlassSCS"),
+                new MenuMenuListItem(@"MENU_ONLINE_ReferenceImpedance"),
+                new MenuMenuListItem(@"MENU_ONLINE_ORPMeasValue"),
+                new MenuMenuListItem(@"MENU_ONLINE_ORPOffset"),
+                new MenuMenuListItem(@"MENU_ONLINE_Slope"),
+                new MenuMenuListItem(@"MENU_ONLINE_Zeropoint"),
+                new MenuMenuListItem(@"MENU_ONLINE_Zeropoint_"),
+                new MenuMenuListItem(@"MENU_ONLINE_OperationPoint"),
+                new MenuMenuListItem(@"MENU_ONLINE_SensorConditionCheck"),
+                new MenuMenuListItem(@"MENU_ONLINE_ProcessCheckSystem"),
+                new MenuMenuListItem(@"MENU_ONLINE_LimitOperatingHours"),
+                new MenuMenuListItem(@"MENU_ONLINE_DeltaSlope"),
+                new MenuMenuListItem(@"MENU_ONLINE_DeltaZeropoint"),
+                new MenuMenuListItem(@"MENU_ONLINE_DeltaOperationPoint"),
+                new MenuMenuListItem(@"MENU_ONLINE_Sterilisations"),
+                new MenuMenuListItem(@"MENU_ONLINE_CIPCycles")
+             };
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// pH operating point delta: the switch entry first, then its limit warning. Both can be
+    /// edited.
+    /// </summary>
+    class MENU_ONLINE_DeltaOperationPoint_menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a fresh two-element array in that order.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new ParameterMenuListItem(@"HA_paramLimitSwitchDigitalDeltaOperatingPointSwitch_pH_0", MenuListItemAttribute.None),
+                new ParameterMenuListItem(@"HA_paramLimitSwitchDigitalDeltaOperatingPointLimitWarning_pH_0", MenuListItemAttribute.None)
+             };
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
+using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
+using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
+using BrinoLin.Extension.EDDDataTypes.EDDConstants;
+using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
+using BrinoLin.Extension.EDDDataTypes.BrinolinException;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// pH zeropoint delta, using the ZeroPnt spelling in both names; the switch entry comes before
+    /// the limit warning.
+    /// </summary>
+    class MENU_ONLINE_DeltaZeropoint_menuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns a fresh two-element array.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] { 
+                new ParameterMenuListItem(@"HA_paramLimitSwitchDigitalDeltaZeroPntSwitch_pH_0", MenuListItemAttribute.None),
+                new ParameterMenuListItem(@"HA_paramLimitSwitchDigitalDeltaZeroPntLimitWarning_pH_0", MenuListItemAttribute.None)
+             };
+        }
+    }
+}

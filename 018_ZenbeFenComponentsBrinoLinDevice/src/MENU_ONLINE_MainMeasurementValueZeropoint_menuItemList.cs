@@ -1,0 +1,32 @@
+using BrinoLin.Infrastructure.BasicDataTypes;
+using BrinoLin.Infrastructure;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Blocks;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes.Enumerations;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes.StandardAttributes;
+using BrinoLin.Extension.EDDDataTypes.Values.EDDValueObjects;
+using BrinoLin.Extension.EDDDataTypes.Values.EDDValueObjects.Expressions;
+using BrinoLin.Extension.EDDDataTypes.Values.EDDValueObjects.StandardEDDValueObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Blocks;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.EDDAttributes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Supplies the zero point value page: the zero value and its delta.
+    /// </summary>
+    class MENU_ONLINE_MainMeasurementValueZeropoint_menuItemList : IEDDMenuItemsListProvider
+    {
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // The size of 2 must match the assignments below.
+            global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+
+            items[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HA_paramSensorInfoCalZeroZero_Common_0", (global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(5));
+            items[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HA_paramSensorInfoCalZeroDeltaZero_Common_0", (global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(5));
+
+            return items;
+        }
+    }
+}

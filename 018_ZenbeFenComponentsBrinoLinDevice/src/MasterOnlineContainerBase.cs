@@ -1,0 +1,26 @@
+#region Using directives
+
+using BrinoLin.Infrastructure;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+
+
+#endregion
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary> 
+	/// Master Online Container.
+	/// 
+	/// Base class for Master Online Containers. Separated to permit independent 
+	/// development of Interface and functional definition. This base class is
+	/// the work product of the functional definition process.
+	/// </summary> 		
+	/// 
+
+	public class MasterOnlineContainerBase : HARTOnlineDeviceModelBase
+	{
+
+	}
+
+
+}

@@ -1,0 +1,36 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
+using BrinoLin.BasicDataTypes;
+using BrinoLinExtensionEDDDataTypes = BrinoLin.Extension.EDDDataTypes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	public class NE107CondStatus_241_ElectronicSoftware_1_ValueDep : FarValueDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			#region User Code Block 10015:1
+			#region Argument Checking Code
+			EDDEnumerated16DataObject obj = this.DataObject as EDDEnumerated16DataObject;
+			EDDStringBitstringDataObject arg1 = _arguments[0] as EDDStringBitstringDataObject;
+			
+			#endregion
+			
+			// This rule does nothing while an upload, download or restore is active, so no device
+			// write is sent from it during those transfers.
+			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
+			
+			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			// This category is the low nibble of byte 12, and the high nibble belongs to another
+			// category. Example: byte 0x3A with value 5 gives 0x30, then 0x35.
+			tmpbuf[12] = (byte)(tmpbuf[12] & 0xF0);
+			tmpbuf[12] = (byte)(tmpbuf[12] | (0x0F & obj.Value));
+			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
+			#endregion
+		}
+	}
+}

@@ -1,0 +1,73 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// ValueDependency for ''1 E''.
+    /// </summary>
+    public class NE107CondStatus_439_SafeParaError_1_ValueDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    {
+
+        /// <summary>
+        /// Packs the chosen category into the low half of byte 20, keeping the high half, which
+        /// belongs to another event.
+        /// </summary>
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject V = this.DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; // V - ''1 E''
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringBitstringDataObject P_V = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringBitstringDataObject; // P_V - ''1.V - Bits''
+
+            // No packing and no device write happen while a transfer or restore is active.
+            if (IsUpOrDownloadActive() || IsRestoreActive())
+            {
+                return;
+            }
+
+            // Needs at least 21 bytes in the string for index 20.
+            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+
+            // Mask 240 keeps the high half. Example: byte 0x50 with category 3 gives 0x53;
+            // category 16 would store 0.
+            copy[20] = (byte)((copy[20] & ((byte)240)) << 0
+                            | ((byte)15 & (byte)V.Value) << 0);
+            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+
+            // The full bitstring is sent, carrying the other half-byte unchanged.
+            calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));
+        }
+    }
+
+    /// <summary>
+    /// GlobalDependency for ''1 E''.
+    /// Evaluates the global dependency of ''1 E'' and sets the masked items.
+    /// </summary>
+    public class NE107CondStatus_439_SafeParaError_1_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+
+        /// <summary>
+        /// Hides option 5 and sets whether the category may be written.
+        /// </summary>
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject E = this.DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject; // E - ''1 E''
+            global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject E_Bits = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject; // E_Bits - ''1.E - Bits''
+
+            calcInfo.CheckArgument(E_Bits);
+
+            // setting mask for masked enum items
+            E.SetItemValidity(5, false);
+
+            // Writing is blocked exactly when the state bits are 256 or 512.
+            if ((E_Bits.Value == 256) || (E_Bits.Value == 512))
+            {
+                E.IsDeviceWritable = false;
+            }
+            else
+            {
+                E.IsDeviceWritable = true;
+            }
+
+            // CheckAttributes
+            calcInfo.CheckAttribute(E,
+                                   "Handling");
+        }
+    }
+}

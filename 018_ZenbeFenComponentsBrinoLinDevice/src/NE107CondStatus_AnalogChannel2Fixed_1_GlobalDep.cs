@@ -1,0 +1,40 @@
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Dependency for the DataObject
+	/// </summary>
+	public class NE107CondStatus_AnalogChannel2Fixed_1_GlobalDep : AttributeDependency
+	{
+        #region  AttributeDependency Members
+
+        /// <summary>
+        /// Implementation of the calculation
+        /// </summary>
+        /// <param name="calcInfo">The CalcInfo class contains all information needed for the calculation</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject enumItem = this.DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject masterRedundancyStateDO = base._arguments[0] as EDDBitEnumerated16DataObject;
+
+            calcInfo.CheckArgument(masterRedundancyStateDO);
+
+            // Values 256 and 512 of the redundancy state block device writes of the category. Any
+            // other value re-enables them, so the flag always follows the current state.
+            if (masterRedundancyStateDO.Value == 256 || masterRedundancyStateDO.Value == 512)
+                enumItem.IsDeviceWritable = false;
+            else
+                enumItem.IsDeviceWritable = true;
+
+            // Must follow the writable update so that "Handling" reflects the current redundancy
+            // state.
+            calcInfo.CheckAttribute(enumItem, "Handling");
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Text;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.BasicDataTypes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Dependency for the DataObject
+	/// </summary>
+	public class NE107CondStatus_AnalogChannel3Fixed_1_ValueDep : FarValueDependency
+	{
+		#region  FarValueDependency Members
+
+        /// <summary>
+        /// Implementation of the calculation
+        /// </summary>
+        /// <param name="calcInfo">The CalcInfo class contains all informations needed for the calculation</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject enumItem = this.DataObject as EDDEnumerated16DataObject;
+            EDDStringBitstringDataObject stringBitstringDO = base._arguments[0] as EDDStringBitstringDataObject;
+
+            // Skipped during upload, download or restore, so a bulk transfer is not mixed with
+            // single-slot writes.
+            if (IsUpOrDownloadActive() || IsRestoreActive())
+                return;
+
+            // Bytes of the device-wide status string. All events share it, and only one slot is
+            // edited here.
+            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+
+            // Byte 57, low nibble. The high nibble belongs to AnalogChannel4Fixed and is
+            // preserved. For example, 0xA7 with category 3 becomes 0xA3.
+            res[57] = (byte)((res[57] & 0b11110000) | (0b00001111 & enumItem.Value));
+
+            stringBitstringDO.Value = Encoding.Default.GetString(res);
+
+            // Writes the full string, so every other slot goes back with its current value.
+            calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));
+        }
+
+        #endregion
+    }
+}

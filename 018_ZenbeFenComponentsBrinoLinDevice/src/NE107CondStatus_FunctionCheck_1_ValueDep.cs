@@ -1,0 +1,32 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Packs this status value into the high nibble of byte 30 of the status byte string, then
+    /// writes the whole string to the device.
+    /// </summary>
+    public class NE107CondStatus_FunctionCheck_1_ValueDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject vDataObject = DataObject as EDDEnumerated16DataObject;
+            EDDStringBitstringDataObject v1 = _arguments[0] as EDDStringBitstringDataObject;
+            // Skipped during upload, download or restore so transferred data is not repacked and
+            // written a second time.
+            if (IsUpOrDownloadActive() || IsRestoreActive())
+            {
+                return;
+            }
+            byte[] vBytes = System.Text.Encoding.Default.GetBytes(v1.Value);
+            // The low nibble is kept for the category packed there, and the value's low 4 bits are
+            // shifted up. Example: byte 0xA3 with value 5 gives 0x53.
+            vBytes[30] = (byte)((vBytes[30] & 0xF) | ((0xF & vDataObject.Value) << 4));
+            v1.Value = System.Text.Encoding.Default.GetString(vBytes);
+            calcInfo.WriteValueToDevice(v1, new StringValue(v1.Value));
+        }
+    }
+}

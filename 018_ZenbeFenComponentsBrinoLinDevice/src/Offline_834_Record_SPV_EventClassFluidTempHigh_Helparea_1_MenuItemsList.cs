@@ -1,0 +1,30 @@
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using System.Drawing;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    class Offline_834_Record_SPV_EventClassFluidTempHigh_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+   			// Three fixed entries: a bold, underlined heading, a plain help text and a separator
+   			// line. The array size must match the highest index written below.
+   			MenuListItem[] items = new MenuListItem[3];
+            // The key ends in the diagnostic number 834, and the Guid is the same for each
+            // diagnostic. Every entry is tied to Parameters.SPV_EventClassFluidTempHigh_1.
+            items[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_834", "897e7810-b67a-736e-767d-0b2e01070822", "", @"Wizard help text", new object[] { }), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassFluidTempHigh_1" });
+                        
+            items[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo834_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", @"Wizard help text", new object[] { }), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassFluidTempHigh_1" });
+             
+            // The shared WizardEmptyLine resource has the literal "\n*    *    *" as its text,
+            // which closes the help area.
+            items[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", @"EmptyLine", new object[] { }), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassFluidTempHigh_1" });
+            
+            return items;		
+       }				
+    }
+}

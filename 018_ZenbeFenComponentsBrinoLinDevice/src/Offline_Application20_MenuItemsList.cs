@@ -1,0 +1,33 @@
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataProviders;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ListItemEvaluators;
+using BrinoLin.Extension.Services.Data;
+using BrinoLin.Infrastructure.Data;
+using BrinoLin.Infrastructure.Entity;
+using BrinoLin.Infrastructure.Extension.Attribute;
+using BrinoLin.Infrastructure.Extension.DataTypes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Submenus of the offline application menu, referenced by menu name rather than by type.
+	/// </summary>
+	internal class Offline_Application20_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// The array order is the display order: measured values, then sensor, then current output.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[] {
+				// Offline_MeasuredValues20 ()
+				new MenuMenuListItem( "Offline_MeasuredValues20" ),
+				// Offline_Sensor20 ()
+				new MenuMenuListItem( "Offline_Sensor20" ),
+				// Offline_CurrentOutput20 ()
+				new MenuMenuListItem( "Offline_CurrentOutput20" ) };
+		}
+	}
+}

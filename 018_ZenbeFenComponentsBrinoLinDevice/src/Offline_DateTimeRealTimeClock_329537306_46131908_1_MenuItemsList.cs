@@ -1,0 +1,59 @@
+using CoDeviceAccess.DataObjects.SystemParameter.Description;
+using CoDeviceAccess.DataObjects.SystemParameter.Element;
+using CoDeviceAccess.Interfaces.Core;
+using CoDeviceAccess.Interfaces.Delegates;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.DigitalDeviceInterface;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.DataObjects.SystemParameter.Description;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.DataObjects.SystemParameter.Element;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Extensions;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Factories.Core;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Factories.Element;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Interfaces.CoDeviceAccess.DataObjects.SystemParameter.Element;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Interfaces.CoDeviceAccess.Delegates;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Interfaces.CoDeviceAccess.Extensions.Enum;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Interfaces.CoDeviceAccess.Factories.Core;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Interfaces.CoDeviceAccess.Factories.Element;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.EDD.DataObjects;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.EDD.Factories;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.EDD.Interfaces.EDD.DataObjects;
+using BrinoLin.Extension.Interfaces.BrinoLin.Extension.DataTypes.Interfaces;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Frameworks.DataObjects.DeviceCatalog;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Factories.System_Level;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Interfaces.CoDeviceAccess.Factories.Device_Function_Block;
+using BrinoLin.Extension.Frameworks.ExtendedBehavior.CoDeviceAccess.Factories.Device_Function_Block;
+using BrinoLin.Services;
+using BrinoLin.Infrastructure.PSS;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Offline date/time page: two parameters, one method button, then the link to its help area.
+    /// </summary>
+    internal class Offline_DateTimeRealTimeClock_329537306_46131908_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+
+		/// <summary>
+		/// The two parameter entries omit the "Parameters." prefix, but the method entry includes
+		/// it, so the two constructors take different name forms.
+		/// </summary>
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// The method button is given 150 and 20 as its size arguments. The help area link
+			// stays last so it renders after the fields.
+			return new MenuListItem[]{
+				new ParameterMenuListItem("Dev_DateTimeFormat_1"),
+				new ParameterMenuListItem("Dev_UTCTimeZone_1"),
+				new MethodMenuListItem("Parameters.Local_SetSystemDateTimeUTC_1", 150, 20),
+
+				new MenuMenuListItem("Offline_DateTimeRealTimeClock_HelpArea_329537306_46131908_1"),
+			};
+		}
+    }
+}

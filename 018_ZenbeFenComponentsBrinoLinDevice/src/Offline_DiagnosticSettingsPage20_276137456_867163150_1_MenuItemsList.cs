@@ -1,0 +1,24 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.Infrastructure.Localization;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    
+    
+    /// <summary>
+    /// The diagnostic settings page shows only the alarm delay parameter, followed by its help
+    /// area.
+    /// </summary>
+    internal class Offline_DiagnosticSettingsPage20_276137456_867163150_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                    new ParameterMenuListItem("SPV_AlarmDelay_1"),
+                    new MenuMenuListItem("Offline_DiagnosticSettingsPage20_HelpArea_276137456_867163150_1")};
+        }
+    }
+}

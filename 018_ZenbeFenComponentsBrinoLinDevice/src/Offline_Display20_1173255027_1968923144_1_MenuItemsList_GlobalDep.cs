@@ -1,0 +1,73 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    #region Using directives
+
+
+    using BrinoLin;
+    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DeviceApplicationModules;
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Infrastructure;
+    using BrinoLin.Infrastructure.Localization;
+    using BrinoLin.Infrastructure.Logging;
+    using BrinoLin.Extension.DataTypes;
+
+    #endregion
+
+
+    /// <summary>
+    /// Offline copy of the online Display20 rule with the same logic: item 0 is valid and printable
+    /// only when IsDisplayAvailable equals 1.
+    /// </summary>
+    public class Offline_Display20_1173255027_1968923144_1_MenuItemsList_GlobalDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+        #region Header
+        // Retrieve the arguments, check them, if available, consider them as dependencies, 
+        // and attach the DoCalculate-method to all available DataObjects
+        EDDU8DataObject DisplayTabs_IsDisplayAvailable =  _arguments[0] as EDDU8DataObject;
+        #endregion
+		
+        #region Log
+        // Log the starting time and the object that is calling
+        Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Offline_Display20_1173255027_1968923144_1");
+        #endregion
+
+	EDDMenuDataObject targetDataObject = (EDDMenuDataObject)DataObject as EDDMenuDataObject;
+
+
+
+	
+        #region Check Arguments
+        // Check arguments which means call @Available on them if they are a child of DataObjectBase.
+        // On failure, CalcInfo::Available and CalcInfo::Valid are set to false, so change only enable state and cancel the calculation
+        calcInfo.CheckArgument(DisplayTabs_IsDisplayAvailable);
+        #endregion
+
+        #region Calculation
+        // Only the exact value 1 shows the item. Every other value hides it and leaves it out of
+        // printing.
+        if (DisplayTabs_IsDisplayAvailable.Value == 1)
+        {
+            targetDataObject.SetItemValidity(0, true);
+            targetDataObject.SetItemPrintability(0, true);
+        }
+        else
+        {
+            targetDataObject.SetItemValidity(0, false);
+            targetDataObject.SetItemPrintability(0, false);
+        }
+        #endregion
+
+        #region Check Attributes
+        // Without this report, the menu would keep its old item visibility.
+        calcInfo.CheckAttribute(targetDataObject, "MenuItems");
+        #endregion
+
+        Log.Debug(this, "Menu Item Visibility Dependencies of menu Display20");
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataSource;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataSource.DataTypes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDDataInterface;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDDataInterface.Constants;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDDataInterface.Enums;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDDataInterface.ItemDescription;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDDataInterface.UnitDescription;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDDataInterface.Variable;
+using BrinoLin.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+  /// <summary>
+  /// Outer empty pipe detection node that only wraps the inner page under a different numeric
+  /// suffix.
+  /// </summary>
+  internal class Offline_EmptyPipeDetection20_1810458925_280164042_1_MenuItemsList : IEDDMenuItemsListProvider
+  {
+    #region IEDDMenuItemsListProvider Members 
+    /// <summary>
+    /// Returns a single submenu entry pointing to the inner page.
+    /// </summary>
+    public MenuListItem [] GetList()
+    {
+      // The referenced name carries the inner page's suffix, not this class's suffix; both must
+      // keep existing for the link to resolve.
+      return new MenuListItem[]
+      {
+         new MenuMenuListItem("Offline_EmptyPipeDetection20_1648503000_1810458925_1") ,  
+      };
+    }
+    #endregion
+  }
+}

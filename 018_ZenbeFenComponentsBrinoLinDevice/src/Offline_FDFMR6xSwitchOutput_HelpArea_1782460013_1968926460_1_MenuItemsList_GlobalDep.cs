@@ -1,0 +1,35 @@
+using BrinoLin.Extension.Frameworks.Localization;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Enums;
+using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions.Attributes.RuleAndDependencyOptionValues;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.UserGExtensions;
+using BrinoLin.Extension.Frameworks.DataObjects.Datatypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.FDIType.Constants;
+using BrinoLin.BasicDataTypes.FDIType.VariableType;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Offline twin of the online rule. Item 2 of the help area is never printed.
+    /// </summary>
+    public class Offline_FDFMR6xSwitchOutput_HelpArea_1782460013_1968926460_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDMenuDataObject MenuDO = this.DataObject as EDDMenuDataObject;
+            
+            
+            // Index 2 is positional; keep it matched to the online class.
+            MenuDO.SetItemPrintability(2, false);
+
+        }
+    }
+}

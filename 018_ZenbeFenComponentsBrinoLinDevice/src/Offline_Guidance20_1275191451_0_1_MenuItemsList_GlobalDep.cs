@@ -1,0 +1,30 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using System;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.EventHandling;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ValueRepresentation;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Infrastructure.Logging;
+
+    /// <summary>
+    /// Rule for the Guidance20 menu in the offline view. It only fetches the menu object and sets
+    /// nothing.
+    /// </summary>
+    [Serializable()]
+	public class Offline_Guidance20_1275191451_0_1_MenuItemsList_GlobalDep : AttributeDependency
+	{
+        
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			// Get the Arguments  
+		    EDDMenuDataObject dep_obj = DataObject as EDDMenuDataObject;
+	    }
+        
+        
+    }
+}

@@ -1,0 +1,20 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Infrastructure.Localization;
+    
+
+    /// <summary>
+    /// Burst configuration page holding a single sub-menu; all burst parameters live in the
+    /// referenced record menu.
+    /// </summary>
+    internal class Offline_HARTBurstConfig1Page_1455660249_2056137078_1_MenuItemsList : IEDDMenuItemsListProvider {
+        public MenuListItem[] GetList() {
+            MenuListItem[] retVal = new MenuListItem[] {
+                    new MenuMenuListItem("Offline_Record_BurstMessage_2076665793_1455660249_1")};
+            return retVal;
+        }
+    }
+}

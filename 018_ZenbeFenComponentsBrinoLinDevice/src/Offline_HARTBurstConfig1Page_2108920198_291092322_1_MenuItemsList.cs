@@ -1,0 +1,38 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	#region Namespace_Using section
+
+
+	using BrinoLin.BasicDataTypes;
+	using BrinoLin.Infrastructure;
+	using BrinoLin.Infrastructure.Localization;
+	using BrinoLin.Extension.DataTypes;
+	using BrinoLin.Extension.EDDDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using BrinoLin.Extension.Frameworks.DataObjects;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+
+	#endregion 
+
+
+
+	/// <summary>
+	/// Burst setup page. It lists the parameter record first and its help area second.
+	/// </summary>
+	internal class Offline_HARTBurstConfig1Page_2108920198_291092322_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// Both entries name menus by string. The second is the help area built by
+			// Offline_HARTBurstConfig1Page_HelpArea_2108920198_291092322_1_MenuItemsList.
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItemsList = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+
+			menuItemsList[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_BurstMessage_201907637_2108920198_1");
+
+			menuItemsList[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_HARTBurstConfig1Page_HelpArea_2108920198_291092322_1");
+
+			return menuItemsList;
+		}
+	}
+}

@@ -1,0 +1,44 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Offline_HeartbeatBaseSettingsExpert.Menu items list for Menu 1.
+    /// </summary>
+    /// <remarks>
+    /// To change the appearance of this menu continue here:<br />
+    /// Create the MenuListItems defined for this menu in the "GetList" method. 
+    /// </remarks>
+    /// <see cref="https://www.w3.org/TR/xhtml1/dtds.html" />
+    /// <see cref="https://books.google.de/books?id=aiUrAQAAMAAJ&amp;q=OpenDDI" />
+
+    internal class Offline_HeartbeatBaseSettingsExpert_248517032_1065226778_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Gets the list of Menu items for this menu.
+        /// </summary>
+        /// <returns>the List of menu items to display.</returns>
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem" />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem" />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.ParameterViewerItem" />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem" />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem" />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.VariableGroupViewerItem " />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.UnitXpath" />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.VariablePageSwitchListItem" />
+        /// <see cref="BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem" />
+        public MenuListItem[] GetList()
+        {
+            // The array length must match the number of entries filled below; a larger size would
+            // leave null slots in the returned menu and a smaller one throws
+            // IndexOutOfRangeException on assignment.
+            MenuListItem[] returnList = new MenuListItem[1];
+            // This menu holds one sub-menu entry whose identifier must match the heartbeat
+            // settings page name exactly, otherwise the link resolves to nothing.
+            returnList[0] = new MenuMenuListItem("Offline_HeartbeatBaseSettingsExpert_2076258_248517032_1");
+            return returnList;
+        }
+
+    }
+}

@@ -1,0 +1,26 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+  using BrinoLin.Infrastructure.Localization;
+
+  using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+  using BrinoLin.Extension.EDDDataTypes.ListItem;
+
+  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+
+  /// <summary>
+  /// Single-entry menu that only opens the low flow cutoff page.
+  /// </summary>
+  internal class Offline_LowFlowCutoff_1582860789_40484546_1_MenuItemsList : IEDDMenuItemsListProvider
+  {
+    public MenuListItem[] GetList()
+    {
+		MenuListItem[] menuItemsList = new MenuListItem[1];
+		
+		menuItemsList[0] = new MenuMenuListItem("Offline_LowFlowCutoffPage_1527772945_1582860789_1");
+		
+		return menuItemsList;
+	}
+
+  }
+}

@@ -1,0 +1,17 @@
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceTopologyAndUI;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Interfaces.DeviceParameters;
+using BrinoLin.Services;
+using BrinoLin.Services.DeviceApplicationModules;
+using BrinoLin.Services.DeviceApplicationModules.DeviceTopologyAndUI;
+
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	public partial class Offline_MeasuringUnits_HelpArea_1992080801_237808864_1_UIViewModel : EDDMenuViewModel, global::BrinoLin.Interfaces.DeviceApplicationModules.DeviceTopologyAndUI.IUIViewModel
+    {
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.BasicDataTypes;
+using System.Drawing;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Help area for the measuring units page, laid out as heading, help text and separator triples
+	/// per parameter. SU_Pressure_1 and SU_ScaledVariableCustomUnitText_1 appear on the page but
+	/// have no help entries here.
+	/// </summary>
+	internal class Offline_MeasuringUnits_HelpArea_1971326331_248062451_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Returns a fresh array each call.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			// DecimalPlaces_OH is used twice with different ids, for pressure and for the scaled
+			// variable; both show the same sentence. Every entry's parameter path must match the
+			// ParameterMenuListItem names on the page with a "Parameters." prefix, or the help
+			// will not be linked to its parameter.
+			return new MenuListItem[] {
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"DecimalPlacesPressure", @"817f787d-6a78-766f-7e68-042be40f161d","Decimal places pressure", "Wizard help text"),new Font(true, false, true, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_DecimalPlacesPressure_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"DecimalPlaces_OH", @"e8e2d71f-b210-c3b1-e0e1-dde0a060748d","This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_DecimalPlacesPressure_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"Decimal places pressureWizardEmptyLine", @"",@"
+*    *    *", "Decimal places pressureTest "),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_DecimalPlacesPressure_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"TemperatureUnit", @"717a917f-0515-0304-13fa-15200918271f","Temperature unit", "Wizard help text"),new Font(true, false, true, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_Temperature_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"TemperatureUnitNew_OH", @"f9ebbef8-eefd-bc98-7a64-87997c7688a1","Select the temperature unit.", "Wizard help text"),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_Temperature_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"Temperature unitWizardEmptyLine", @"",@"
+*    *    *", "Temperature unitTest "),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_Temperature_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"ScaledVariableUnit", @"7e788d60-737d-75f7-0ffa-0715f5151e1b","Scaled variable unit", "Wizard help text"),new Font(true, false, true, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_ScaledVariableUnit_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"ScaledVariableUnit_OH", @"ddd4e515-d8e8-d7b8-cfc4-cbfbbcc1cd94","Use \"Free text\", first selection, if the desired unit is not available in the selection list. It is possible to define a customer specific unit with another parameter.", "Wizard help text"),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_ScaledVariableUnit_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"Scaled variable unitWizardEmptyLine", @"",@"
+*    *    *", "Scaled variable unitTest "),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_ScaledVariableUnit_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"DecimalPlacesScaledVariable", @"817f7b6e-6671-685e-6264-769446718282","Decimal places scaled variable", "Wizard help text"),new Font(true, false, true, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_DecimalPlacesScaledVariable_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"DecimalPlaces_OH", @"4b2a1ef6-caf7-c7b4-cec9-b2f9cce8d500","This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_DecimalPlacesScaledVariable_1"}),
+		new StringMenuListItem(MenuListItemAttribute.None, new LocalizedString(@"DeviceModelResources", @"Decimal places scaled variableWizardEmptyLine", @"",@"
+*    *    *", "Decimal places scaled variableTest "),new Font(false, false, false, 100, Color.Black, Color.Empty),true,new[]{@"Parameters.SU_DecimalPlacesScaledVariable_1"})
+			};
+		}
+	}
+}

@@ -1,0 +1,31 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Errors;
+    using global::BrinoLin.Infrastructure.EventSystem;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Infrastructure.SVNInformation;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DefaultConstraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ValidationRules;
+    using global::BrinoLin.Extension.Frameworks.DataManager;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Common;
+
+    /// <summary>
+    /// Marks menu item 16 as not printable, the same as the online menu.
+    /// </summary>
+    public class Offline_OutputSettingLP_HelpArea_398163193_263053804_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// This has no arguments and no conditions, so the result never varies.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object thisObject = this.DataObject;
+
+            ((EDDMenuDataObject)thisObject).SetItemPrintability(16, false);
+        }
+    }
+}

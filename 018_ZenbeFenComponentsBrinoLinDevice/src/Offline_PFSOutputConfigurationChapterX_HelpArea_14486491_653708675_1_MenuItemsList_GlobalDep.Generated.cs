@@ -1,0 +1,19 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Dependency for Global Menu Item List Structure_PFSOutputConfigurationChapterX_HelpArea_MenuItemsList of menu PFSOutputConfigurationChapterX_HelpArea in Device_Model.EDD.
+	/// </summary>
+	public class Offline_PFSOutputConfigurationChapterX_HelpArea_14486491_653708675_1_MenuItemsList_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		/// <summary>
+		/// Calculates the resulting values and sets these in the data object of this dependency.
+		/// </summary>
+		public override void DoCalculate( global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject resultDataObject = this.DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			// Item 21 is always excluded from printing, the same as in the online rule. Validity
+			// stays as it is.
+			resultDataObject.SetItemPrintability(21, false);
+		}
+	}
+}

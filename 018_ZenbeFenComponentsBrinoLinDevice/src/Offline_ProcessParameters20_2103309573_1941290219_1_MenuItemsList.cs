@@ -1,0 +1,32 @@
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using System;
+using System.Runtime.InteropServices;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Process parameters menu, a single-entry wrapper around one submenu.
+	/// </summary>
+	[Serializable()]
+	[ComVisible(false)]
+	internal class Offline_ProcessParameters20_2103309573_1941290219_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		/// <summary>
+		/// Returns the menu items as an array of menu list items
+		/// </summary>
+		/// <returns>The menu items from the Coda as an array</returns>
+		public MenuListItem[] GetList()
+		{
+			// The referenced name must exactly match an existing menu; it is resolved by string
+			// only.
+			return new MenuListItem[]{new MenuMenuListItem("Offline_ProcessParameters20_821176707_2103309573_1")};
+		}
+
+		#endregion
+	}
+}

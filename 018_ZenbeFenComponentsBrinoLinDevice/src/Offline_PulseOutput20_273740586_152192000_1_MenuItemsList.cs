@@ -1,0 +1,28 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Diagnostics;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using ZenbeFen.Components.BrinoLin.DataObjectImplementation;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.MethodElements;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Menu provider for the offline pulse output page; it only links to one submenu and holds no
+	/// parameters of its own.
+	/// </summary>
+	internal class Offline_PulseOutput20_273740586_152192000_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// The name passed here must match an existing menu definition exactly, since the entry
+			// refers to it by string only.
+			return new MenuListItem[] { 
+				new MenuMenuListItem("Offline_PulseOutput20_2027704_273740586_1")};
+		}
+	}
+}

@@ -1,0 +1,19 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Dependency for Global Menu Item List Structure_RealTimeClockChapter_HelpArea_MenuItemsList of menu RealTimeClockChapter_HelpArea in Device_Model.EDD.
+	/// </summary>
+	public class Offline_RealTimeClockChapter_HelpArea_167263983_653708675_1_MenuItemsList_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		/// <summary>
+		/// Calculates the resulting values and sets these in the data object of this dependency.
+		/// </summary>
+		public override void DoCalculate( global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject resultDataObject = this.DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			// Offline, item 3 is always excluded from printing, while the online rule uses index
+			// 4.
+			resultDataObject.SetItemPrintability(3, false);
+		}
+	}
+}

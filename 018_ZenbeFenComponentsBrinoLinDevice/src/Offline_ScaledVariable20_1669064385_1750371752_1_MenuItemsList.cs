@@ -1,0 +1,23 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using System.Runtime.CompilerServices;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.DataObjects.ListItems;
+    using global::BrinoLin.Extension.Interfaces.DataTypes.Units;
+    using global::BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Scaled variable step of the sensor group. It only wraps one sub-page, so its contents are
+    /// defined by that referenced menu.
+    /// </summary>
+    internal class Offline_ScaledVariable20_1669064385_1750371752_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] itemArray1 = new MenuListItem[] { new MenuMenuListItem("Offline_ScaledVariable20_1280757538_1669064385_1") };
+            return itemArray1;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.Infrastructure.Localization;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    
+    
+    /// <summary>
+    /// The simulation page lists switch outputs 1 and 2 and then the help area. The order matches
+    /// the order of the help text.
+    /// </summary>
+    internal class Offline_SimulationPageOutput_299878007_117710725_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[] {
+                    new ParameterMenuListItem("PFS_StateSimulationMode_1"),
+                    new ParameterMenuListItem("PFS_StateSimulationMode_2"),
+                    new MenuMenuListItem("Offline_SimulationPageOutput_HelpArea_299878007_117710725_1")};
+        }
+    }
+}

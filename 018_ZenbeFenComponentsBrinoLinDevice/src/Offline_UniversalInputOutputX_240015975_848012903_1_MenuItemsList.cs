@@ -1,0 +1,25 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.Infrastructure.Localization;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    
+    
+    /// <summary>
+    /// The universal input/output page shows the mode selector, followed by its help area menu.
+    /// </summary>
+    internal class Offline_UniversalInputOutputX_240015975_848012903_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        
+        public MenuListItem[] GetList()
+        {
+            // The menu name must match the name of the matching help area list exactly, including
+            // the numeric suffix.
+            return new MenuListItem[] {
+                    new ParameterMenuListItem("UIO_ModeSelector_1"),
+                    new MenuMenuListItem("Offline_UniversalInputOutputX_HelpArea_240015975_848012903_1")};
+        }
+    }
+}

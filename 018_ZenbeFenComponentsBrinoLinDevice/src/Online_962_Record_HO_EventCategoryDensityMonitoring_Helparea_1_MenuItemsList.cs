@@ -1,0 +1,34 @@
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Services;
+
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+
+using System.Drawing;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+  /// <summary>
+  /// Help area for event 962, made of two groups of heading, help text and separator, with each
+  /// group tied to one parameter.
+  /// </summary>
+  class Online_962_Record_HO_EventCategoryDensityMonitoring_Helparea_1_MenuItemsList : IEDDMenuItemsListProvider
+  {
+    public MenuListItem[] GetList()
+    {
+      // The headings are bold and the help text is plain. The separator repeats the parameter of
+      // its group, so it is shown together with that group.
+      MenuListItem[] list = new MenuListItem[]
+      {
+         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_962", "897e7810-b67a-736e-767d-0b2e01070822", "", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassDensityMonitoring_1" }),
+         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo962_OH", "41533246-a64f-1810-26db-c90fcee508d9", "Help text", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassDensityMonitoring_1" }),
+         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassDensityMonitoring_1" }),
+         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "EventCategoryX_962", "7f7a4937-af82-6b77-7c09-0b2e0107042a", "", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_EventCategoryDensityMonitoring_1" }),
+         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "EventCategory962_OH", "44582748-754c-2206-dec9-e401c6fbe2f3", "Help text", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_EventCategoryDensityMonitoring_1" }),
+         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "", "\n*    *    *", "EmptyLine"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_EventCategoryDensityMonitoring_1" }),
+      };
+      return list;
+    }
+  }
+}

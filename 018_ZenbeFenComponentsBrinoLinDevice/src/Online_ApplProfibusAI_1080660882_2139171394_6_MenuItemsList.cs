@@ -1,0 +1,31 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin = global::BrinoLin;
+
+    /// <summary>
+    /// This class is used to explicit describe MenuList of the Online_ApplProfibusAI menu, including item order.
+    /// </summary>
+    class Online_ApplProfibusAI_1080660882_2139171394_6_MenuItemsList : BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Returns MenuItemsList of the Online_ApplProfibusAI menu.
+        /// </summary>
+        public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // The single entry links to page _6. Its comment repeats the one on _5, so the suffix
+            // is the only reliable way to tell the target.
+            BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuList = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]
+            {
+                // PositionAdjustment
+                new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_ApplProfibusAIPage_1821100562_1080660882_6"),
+            };
+
+            // A new array is built on every call.
+            return menuList;
+        }
+
+        #endregion
+    }
+}

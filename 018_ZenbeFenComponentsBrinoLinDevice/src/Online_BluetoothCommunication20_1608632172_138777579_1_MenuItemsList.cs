@@ -1,0 +1,38 @@
+using ZenbeFen.Components.BrinoLin.Services;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.Editor;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.Editor.Graphic;
+
+using BrinoLin.Extension.Frameworks.UI;
+using BrinoLin.Extension.Services;
+using BrinoLin.Services;
+
+using BrinoLin.DiagnosticsService;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    #region <MenuItemsList>
+    /// <summary>
+    /// Menu provider that wraps the Bluetooth communication page as its only entry.
+    /// </summary>
+    internal class Online_BluetoothCommunication20_1608632172_138777579_1_MenuItemsList :IEDDMenuItemsListProvider
+    {
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // The array holds exactly one entry, so adding a sub-page also means raising this
+            // length.
+            var items = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+            items[0] = new MenuMenuListItem("Online_BluetoothCommPage20_198008528_1608632172_1");
+
+            return items;
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,47 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+  /// <summary>
+  /// Help-area content for the buildup detection page. After an image, an introduction and a blank
+  /// line come four heading/description/separator triples, one for each parameter on the page.
+  /// </summary>
+  internal class Online_BuildUpDetectionFMR6xPage1_HelpArea_1578277180_933071069_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    { 
+    	public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// The size must stay equal to the highest index plus one (14 + 1 = 15). Adding a
+			// triple means raising it by 3.
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] _GeneratedList = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[15];
+			_GeneratedList[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, (global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)64, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("BuildUpDetectionFMR6xPage1_1578277180_933071069_1_Image"));
+			// This introduction is not tied to any parameter. It tells the user to initialize
+			// buildup monitoring only when there is little or no buildup, which matches the
+			// reference-point method on the page menu.
+			_GeneratedList[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpDetectionFMRxxB1_OH", "e1da3d2f-a1b4-e9d7-5fc3-5a9ce10106a3", "This page is used to make the zero adjustment for the buildup monitoring and to set the limit (switch point) for the buildup detection.\n\nPreparation:\nThe buildup monitoring initialization should only be done without or few buildup.", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty));
+			_GeneratedList[2] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","WizardEmptyLine", "df1a2244-1309-2a11-fa8d-879ad9a9b3b6", " ", " "),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty));
+			// The parameter path "Parameters.SMR_BuildUpMonitoring_1" must match the page menu's
+			// "SMR_BuildUpMonitoring_1" once the prefix is added. Otherwise this triple is bound
+			// to a parameter the page does not show.
+			_GeneratedList[3] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpDetection", "657c8591-3282-0313-000f-f9f82fd80829", "Buildup detection", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpMonitoring_1"});
+			_GeneratedList[4] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpMonitoring_TT", "e3d6eff3-cf08-0add-a9e5-a8e4e0ad8461", "Activate or deactivate buildup detection.", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpMonitoring_1"});
+			_GeneratedList[5] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Buildup detectionWizardEmptyLine", "", "\n*    *    *", "Buildup detectionTest "),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpMonitoring_1"});
+			// The resource key "BuildUpIndexPlatformSolution" differs from the heading text. The
+			// separator key two lines below is built from the text "Buildup index", not from this
+			// key.
+			_GeneratedList[6] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpIndexPlatformSolution", "d4006194-2488-6982-727c-4d689b538582", "Buildup index", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpIndex_1"});
+			// In this help text, 0 % means no buildup and 100 % means the maximum detectable
+			// buildup.
+			_GeneratedList[7] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpIndex_OH", "eadecbd1-5663-a666-457c-54806c5b846d", "Buildup index 0 % means: no buildup.\nBuildup index 100 % means: maximum detectable buildup.", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpIndex_1"});
+			_GeneratedList[8] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Buildup indexWizardEmptyLine", "", "\n*    *    *", "Buildup indexTest "),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpIndex_1"});
+			_GeneratedList[9] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildupDetecThreshold", "657c6590-3579-767b-6f7b-5e192fd80829", "Buildup detection threshold", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpThresholdLevel_1"});
+			// Per this text, an event fires once the buildup index reaches the threshold. For
+			// example, with a threshold of 60 %, an index of 60 % triggers it.
+			_GeneratedList[10] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpThresholdLevel_OH", "4c5f4d39-1f2d-06d3-8af0-dde4fbb0aeed", "Enter the threshold for the buildup detection. As soon as the buildup index has reached the preset switching point, an event is triggered.", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpThresholdLevel_1"});
+			_GeneratedList[11] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Buildup detection thresholdWizardEmptyLine", "", "\n*    *    *", "Buildup detection thresholdTest "),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpThresholdLevel_1"});
+			// The threshold value triple closes the list, matching the parameter order on the page
+			// menu.
+			_GeneratedList[12] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpThresholdValue", "658c7997-2f78-5974-6c84-5ff82fe80b27", "Buildup detection threshold value", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpThresholdValue_1"});
+			_GeneratedList[13] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","BuildUpThresholdValue_OH", "426f4639-1f2d-06d3-94ec-d3f4f4b0b8e9", "User-defined threshold value for the buildup detection.", "Wizard help text"),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpThresholdValue_1"});
+			_GeneratedList[14] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0,new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Buildup detection threshold valueWizardEmptyLine", "", "\n*    *    *", "Buildup detection threshold valueTest "),        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black,System.Drawing.Color.Empty), true, new string[]{"Parameters.SMR_BuildUpThresholdValue_1"});
+			return _GeneratedList;
+		}
+    }
+}

@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Interfaces.Frameworks.Manager;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.UserSession;
+using ZenbeFen.Components.BrinoLin.DeviceInterface.Services.DataAccess;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+   /// <summary>
+   /// Represents the dependency Online_BuildUpDetectionFMR6xPage1_HelpArea_1578277180_933071069_1_MenuItemsList_GlobalDep in the framework
+   /// </summary>
+   public class Online_BuildUpDetectionFMR6xPage1_HelpArea_1578277180_933071069_1_MenuItemsList_GlobalDep
+      : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+   {
+      /// <summary>
+      /// This method is the generated implementation what to when this dependency is called
+      /// </summary>
+      /// <param name="calcInfo">
+      /// calcInfo is a parameter similar to ErrorProvider object in case of .NET framework and act as a helper
+      /// in validating manual calculations. For further information refer to GenericDocumentation.chm file.
+      /// </param>
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+         // determine which menu the items belong to
+         (this.DataObject as EDDMenuDataObject).SetItemPrintability(6,false);
+      }
+   }
+}

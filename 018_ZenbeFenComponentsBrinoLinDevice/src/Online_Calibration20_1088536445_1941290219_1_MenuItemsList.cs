@@ -1,0 +1,54 @@
+using BrinoLin.Infrastructure.Configuration;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.Protocol.Host;
+using BrinoLin.Services.Protocol.Host.ConfigurationDataStructures;
+using BrinoLin.Services.Protocol.Host.FileDataStructures;
+using BrinoLin.Services.Protocol.Host.LanguageResourceDataStructures;
+using BrinoLin.Services.Protocol.Host.LocalApplicationDataStructures;
+using BrinoLin.Services.Protocol.Host.LocalUserDataStructures;
+using BrinoLin.Services.Protocol.Host.UnitDataStructures;
+using BrinoLin.Services.Protocol.Host.VariableReferenceDataStructures;
+using BrinoLin.Services.Protocol.Host.VariableValueDataStructures;
+using BrinoLin.Services.Protocol.Host.ReadWriteService;
+using BrinoLin.Services.Protocol.Host.Service;
+using BrinoLin.Services.Connection.Host.Interfaces;
+using BrinoLin.Extension.Services.DigitalCommunications.Connection;
+using BrinoLin.Extension.Services.DigitalCommunications.Protocol.Data;
+using BrinoLin.Extension.Services.DigitalCommunications.Protocol.Data.DataProvider;
+using BrinoLin.Extension.Services.DigitalCommunications.Protocol.Device;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
+using BrinoLin.Extension.Frameworks.Drivers;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommunicationProcess;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Groups the calibration submenus. Its list contains only menu references and no parameters
+    /// directly.
+    /// </summary>
+    internal class Online_Calibration20_1088536445_1941290219_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// The submenus appear in the order calibration, recalibration, history. Each name must
+        /// match a menu list defined elsewhere under that exact string.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] myMenuList =new MenuListItem[] {
+                new MenuMenuListItem("Online_Calibration20_1439388579_1088536445_1"),
+                new MenuMenuListItem("Online_ReCalibration20_582197813_1088536445_1"),
+                new MenuMenuListItem("Online_CalibrationHistory20_338379290_1088536445_1")
+            };
+
+            // Builds a new array on each call, so the result can be changed freely.
+            return myMenuList;
+        }
+    
+    }
+}

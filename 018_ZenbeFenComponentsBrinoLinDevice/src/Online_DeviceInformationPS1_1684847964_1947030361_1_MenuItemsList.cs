@@ -1,0 +1,40 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	using BrinoLin.Services;
+	using BrinoLin.Infrastructure.Localization;
+	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using BrinoLin.Extension.EDDDataTypes.Attributes;
+	using BrinoLin.Extension.EDDDataTypes.Interfaces;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.Infrastructure;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
+	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.BasicDataTypes;
+	
+	using WebParameter = BrinoLin.Extension.EDDDataTypes.WebService.StandardParameter;
+	using StructureParameter = BrinoLin.Extension.EDDDataTypes.ROCData.StructureParameter;
+	using MenuReference=BrinoLin.Extension.EDDDataTypes.ROCData.MenuReference;
+	
+	/// <summary>
+	/// Defines the device information page: tag, name and serial number directly, then the order
+	/// code submenu and the help area.
+	/// </summary>
+	internal class Online_DeviceInformationPS1_1684847964_1947030361_1_MenuItemsList : IEDDMenuItemsListProvider
+	{		
+		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		{			
+			// Five slots; the order code parameters live in their own submenu and are not counted
+			// here.
+			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[5];
+			EDDMenuItemsList[0]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_LongTag_1");
+			EDDMenuItemsList[1]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceName_1");
+			EDDMenuItemsList[2]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceSerialNumber_1");
+			// The three order code parameters are reached through this record menu rather than
+			// listed directly on this page.
+			EDDMenuItemsList[3]=new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_Record_ENPDeviceOrderCodeAPS_505497294_1684847964_1");
+			EDDMenuItemsList[4]=new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_DeviceInformationPS1_HelpArea_1684847964_1947030361_1");
+			return EDDMenuItemsList;
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using System;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.RulesAndDependencies;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.BasicDataTypes;
+
+/// <summary>
+/// Implements the dependency 'Online_DeviceInformationPS1_HelpArea_1782764207_113826028_1_MenuItemsList_GlobalDep'.
+/// This dependency is called during menu execution, programmatic data changes and change notifications of the following data objects are informed: <br/>
+/// Dependencies: <br/>
+/// Attribute/Object: Menu Items of menu Online_DeviceInformationPS1_HelpArea <br/>
+/// Parameter: SILLockCode_1488287957_1105174451_1<br/>
+/// </summary>
+public class Online_DeviceInformationPS1_HelpArea_1782764207_113826028_1_MenuItemsList_GlobalDep : AttributeDependency
+{
+    /// <summary>
+    /// Implements the calculate method of dependencies.
+    /// </summary>
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        // Item 10 is kept out of printing but stays visible. The parameter is unused and no
+        // attribute is reported.
+        var smiDataObject = DataObject as EDDMenuDataObject;        
+        
+        //do not show the item nr.10
+        smiDataObject.SetItemPrintability(10,false);
+    }
+    
+}
+}

@@ -1,0 +1,55 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Devices;
+using BrinoLin.EDDServices;
+using BrinoLin.EDDServices.DataObject;
+using BrinoLin.Extension;
+using BrinoLin.Frameworks.CommunicationModules;
+using BrinoLin.Frameworks.DataTypes;
+using BrinoLin.Frameworks.DataTypes.DataContainer;
+using BrinoLin.Frameworks.DataTypes.DataContainer.Items;
+using BrinoLin.Frameworks.DataTypes.DataFields;
+using BrinoLin.Frameworks.DataTypes.DataFields.ParameterStates;
+using BrinoLin.Frameworks.DataTypes.PostalService;
+using BrinoLin.Frameworks.DataTypes.PostalService.Conversion;
+using BrinoLin.Frameworks.DataTypes.Values;
+using BrinoLin.Frameworks.DataTypes.Values.Tokens;
+using BrinoLin.Frameworks.EDD;
+using BrinoLin.Frameworks.EDD.EDDDataTypes;
+using BrinoLin.Frameworks.EDD.Expressions;
+using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Controls;
+using BrinoLin.Extension.Frameworks.DataObjects.ParameterProxy;
+using BrinoLin.Extension.ControlGroups;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Frames;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Masks;
+using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Locking status page: the locking-state parameter, then its help area.
+	/// </summary>
+	internal class Online_DeviceLockedInformation_1175507333_2051925533_1_MenuItemsList: IEDDMenuItemsListProvider
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		/// <summary>
+		/// The help area's bound entries refer to STD_LockingState_1, so this parameter name and
+		/// those bindings must change together.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[]{
+				new ParameterMenuListItem("STD_LockingState_1"), 
+				new MenuMenuListItem("Online_DeviceLockedInformation_HelpArea_1175507333_2051925533_1")
+				  
+			};
+		}
+
+		#endregion
+	}
+}

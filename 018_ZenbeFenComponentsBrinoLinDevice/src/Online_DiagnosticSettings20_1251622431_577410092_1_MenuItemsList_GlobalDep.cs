@@ -1,0 +1,53 @@
+using System.Linq;
+
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.BrinoLin;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.BrinoLin;
+using BrinoLin.Infrastructure.Framework.ExceptionHandling;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.DDODataValues;
+using BrinoLin.Services.Interfaces.DataManagement;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Interfaces.Framework.ModelProvider;
+using BrinoLin.Interfaces.Framework.LanguageBlob;
+using BrinoLin.Framework.Constants;
+using BrinoLin.Extension.Interfaces.DeviceApplicationModules.SubModules;
+using BrinoLin.Extension.DeviceApplicationModules.Common;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Das Dependency Objekt für das Attribut Online_DiagnosticSettings20_1251622431_577410092_1_MenuItemsList_GlobalDep.
+	/// </summary>
+	public class Online_DiagnosticSettings20_1251622431_577410092_1_MenuItemsList_GlobalDep : AttributeDependency
+	{
+	/// <summary>
+	/// Shows item 1 of the diagnostic settings menu only for sensor types 3 and 4 in argument 0.
+	/// </summary>
+	public override void DoCalculate(CalcInfo calcInfo)
+	{
+		EDDMenuDataObject menu = this.DataObject as EDDMenuDataObject;
+		EDDEnumerated8DataObject Module1SensorType = _arguments[0] as EDDEnumerated8DataObject;
+		calcInfo.CheckArgument(Module1SensorType);
+		Log.Debug(this,"Dependency:IsSensorTypePair started to change menu item visibility from Online_DiagnosticSettings20_1251622431_577410092_1");
+		// Every other sensor type value hides the item and removes it from printouts.
+		if (Module1SensorType.Value == 3 || Module1SensorType.Value == 4)
+		{
+			menu.SetItemValidity(1,true);
+			menu.SetItemPrintability(1,true);
+		}
+		else
+		{
+			menu.SetItemValidity(1,false);
+			menu.SetItemPrintability(1,false);
+		}
+		// Reports the menu item list so the change to item 1 is refreshed.
+		calcInfo.CheckAttribute(menu,EDDMenu.AttributeNames.MenuItems);
+		Log.Debug(this,"Menu Item Visibility Dependencies of menu DiagnosticSettings20");
+	}
+	}
+}

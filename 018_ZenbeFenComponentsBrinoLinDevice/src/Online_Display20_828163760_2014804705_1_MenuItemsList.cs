@@ -1,0 +1,59 @@
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Actions;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Actions.Interfaces;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Methods;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Methods.Interfaces;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Variables;
+using BrinoLin.Extension.EDDDataTypes.Generic;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.DataGateway;
+using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.ParameterOperator;
+using BrinoLin.Extension.Frameworks.DataObjects.Tools;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.EDD;
+using BrinoLin.Extension.Models;
+using BrinoLin.Infrastructure.Services.Delegate;
+using BrinoLin.Services;
+using BrinoLin.Devices;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Utilities.String;
+using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.ReferenceOperator;
+using BrinoLin.Infrastructure.EventModel.ServiceRequest;
+using BrinoLin.Infrastructure.EventModel.Abstract;
+using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.Abstract;
+using BrinoLin.Extension.Frameworks.DataObjects.Tools.Generic;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.OnlineGateway.Request;
+using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
+using BrinoLin.Extension.Frameworks.DataObjects.Delegate;
+using BrinoLin.Extension.Frameworks.DataObjects.Response;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataGateway;
+using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.BulkOperator;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.MenuItems;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu items list provider for menu item "Display_20".
+    /// </summary>
+    internal class Online_Display20_828163760_2014804705_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns the list of menu items.
+        /// </summary>
+        /// <returns>The list of menu list items.</returns>
+        public MenuListItem[] GetList()
+        {
+            // This list holds a single entry that embeds one submenu by name. The string must
+            // match a defined menu identifier exactly, including both numeric parts, or the entry
+            // cannot be resolved. The second number in this provider's own class name, 828163760,
+            // reappears in the child menu name. Renaming either side requires updating this
+            // reference. More entries can be appended without changing any size, because the array
+            // length follows from the initializer.
+            return new MenuListItem[] {
+                    new MenuMenuListItem("Online_Display20Page_1048209873_828163760_1"), 
+                };
+        }
+
+    }
+
+}

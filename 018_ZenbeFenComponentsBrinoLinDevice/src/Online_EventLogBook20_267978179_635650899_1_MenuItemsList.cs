@@ -1,0 +1,32 @@
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Diagnostics;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.DataObjects;
+using BrinoLin.Infrastructure.Plugin;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using ZenbeFen.Brinolin.BaseModules.Localization;
+using BrinoLin.Packaging.API.Developing.DeveloperSDK;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.InterfaceAttributes;
+using BrinoLin.Infrastructure.Modules;
+using ZenbeFen.Brinolin.BaseModules.Diagnostics;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Event logbook page with a clear-list parameter and a method that opens the logbook.
+    /// </summary>
+    class Online_EventLogBook20_267978179_635650899_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+            new ParameterMenuListItem("SPV_ClearEventList_1"),
+            new MethodMenuListItem("Parameters.Local_EventLogBook_1", 150, 20)
+            };
+        }
+    }
+}

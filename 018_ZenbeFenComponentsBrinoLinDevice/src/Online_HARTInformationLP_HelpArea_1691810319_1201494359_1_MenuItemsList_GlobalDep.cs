@@ -1,0 +1,36 @@
+using BrinoLin.Extension.Frameworks.Localization;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Enums;
+using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions.Attributes.RuleAndDependencyOptionValues;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.UserGExtensions;
+using BrinoLin.Extension.Frameworks.DataObjects.Datatypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.FDIType.Constants;
+using BrinoLin.BasicDataTypes.FDIType.VariableType;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Unconditionally keeps item 6 of this help-area menu out of printed output. Its validity
+    /// stays as configured elsewhere.
+    /// </summary>
+    public class Online_HARTInformationLP_HelpArea_1691810319_1201494359_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDMenuDataObject MenuDO = this.DataObject as EDDMenuDataObject;
+            
+            
+            // Index 6 is positional and must track the menu's item order.
+            MenuDO.SetItemPrintability(6, false);
+
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    ///     Menu items list class for object Online_HeartbeatSPD_1120048361_1306782309_1.
+    /// </summary>
+    internal class Online_HeartbeatSPD_1120048361_1306782309_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region Public methods
+
+        /// <summary>
+        /// This wrapper holds a single submenu entry, so opening it leads straight to the nested
+        /// Heartbeat SPD menu.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+                {
+new MenuMenuListItem("Online_HeartbeatSPD_1986443254_1120048361_1"),
+    					};
+        }
+		
+        #endregion
+    }
+}

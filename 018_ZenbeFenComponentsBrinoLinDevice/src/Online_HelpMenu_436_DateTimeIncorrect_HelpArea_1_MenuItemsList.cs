@@ -1,0 +1,71 @@
+using System;
+using System.Resources;
+using System.Security.Authentication;
+using BrinoLin.Basic.Infrastructure;
+using BrinoLin.Basic.Infrastructure.UserManagement;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseClasses;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Member;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Services.EDD.GlobalEDDAccess;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDItem;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using System.Drawing;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+  /// <summary>
+  /// Help for event 436. Its texts are linked to the behavior and status-signal parameters of the
+  /// group above.
+  /// </summary>
+  internal class Online_HelpMenu_436_DateTimeIncorrect_HelpArea_1_MenuItemsList : IEDDMenuItemsListProvider
+  {
+    public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+    {
+      // Each text names the parameter it explains, so that text appears alongside that parameter.
+      return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]
+      {
+        new StringMenuListItem(
+          0,
+          new LocalizedString(
+            "DeviceModelResources",
+            "T_Text_XDiagnosticBehavior_used_by_Parameter_SPV_RTCEventTimeIncorrectBehavior_1",
+            "",
+            "436  Diagnostic behavior",
+            "Wizard help text"),
+          new Font(true, false, true, 100D, Color.Black, Color.Empty),
+          true,
+          new String[] { "Parameters.SPV_RTCEventTimeIncorrectBehavior_1" }),
+        new StringMenuListItem(
+          0,
+          new LocalizedString(
+            "DeviceModelResources",
+            "T_Text_EventBehaviourWarningRemark_DigitalCommunication_OH",
+            "",
+            "Select event behavior\n\n'Logbook entry only':\nNo forwarding of the message via the fieldbus.\n\n'Warning': Warning message is transmitted via the fieldbus (default setting).\n\nRegardless of the setting, the message appears on the display. If the permissible conditions are reached again, the warning is no longer available in the instrument.",
+            "Wizard help text"),
+          new Font(true, false, true, 100D, Color.Black, Color.Empty),
+          true,
+          new String[] { "Parameters.SPV_RTCEventTimeIncorrectBehavior_1" }),
+        new StringMenuListItem(
+          0,
+          new LocalizedString(
+            "DeviceModelResources",
+            "T_Text_XStatusSignal_used_by_Parameter_SPV_AdjEventTimeIncorrectCategory_1",
+            "",
+            "436 Status signal",
+            "Wizard help text"),
+          new Font(true, false, true, 100D, Color.Black, Color.Empty),
+          true,
+          new String[] { "Parameters.SPV_AdjEventTimeIncorrectCategory_1" })
+      };
+    }
+  }
+}

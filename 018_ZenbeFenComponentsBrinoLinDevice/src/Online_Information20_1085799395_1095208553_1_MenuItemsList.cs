@@ -1,0 +1,30 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    ///     Menu items list class for object Online_Information20_1085799395_1095208553_1.
+    /// </summary>
+    internal class Online_Information20_1085799395_1095208553_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region Public methods
+
+        /// <summary>
+        /// This wrapper holds a single submenu entry, so the information screen only opens one
+        /// further menu level.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+                {
+new MenuMenuListItem("Online_Information20_1378035377_1085799395_1"),
+    					};
+        }
+		
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using BrinoLin.Infrastructure.Logging;
+    
+    public class Online_MeasurementAdjustLin_Sphere_HelpArea_969779538_2051925533_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Always makes entry 4 of this online menu non-printable. Its validity is never changed.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDMenuDataObject resultMenuList = this.DataObject as EDDMenuDataObject;
+            
+            resultMenuList.SetItemPrintability(4, false);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    #region Using
+
+
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Extension.EDDDataTypes;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.Infrastructure;
+    using BrinoLin.Infrastructure.Localization;
+
+    using LocalizedString = BrinoLin.Infrastructure.Localization.LocalizedString;
+
+    #endregion
+
+
+    /// <summary>
+    /// Menu whose only entry opens the physical test modes page by name.
+    /// </summary>
+    internal class Online_Menu_PhysicalTestModes_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Builds a new array on every call. The page name must match its definition exactly.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] MenuListItems = new MenuListItem[] 
+                {
+                    new MenuMenuListItem( "Online_Page_PhysicalTestModes_1" )
+            };
+
+            // Returns one entry.
+            return MenuListItems;
+        }
+
+        #endregion
+    }
+}

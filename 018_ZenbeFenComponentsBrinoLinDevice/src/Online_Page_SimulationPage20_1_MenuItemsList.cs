@@ -1,0 +1,45 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.EDDDataTypes.CommunicationDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypeBuilder;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.IEDD_Visitor;
+using BrinoLin.Extension.EDDDataTypes.Interfaces;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Wizard;
+using BrinoLin.Extension.Frameworks.DataObjects.Wizard.Exceptions;
+using BrinoLin.Extension.Frameworks.DataObjects.Wizard.Interfaces;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EventLogging;
+using BrinoLin.Extension.Interfaces.EDD;
+using BrinoLin.Extension.Services.DataObjects.Types.Dynamics;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Device;
+using BrinoLin.Infrastructure.Dynamics;
+using BrinoLin.Infrastructure.ExecutionContext;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Services.Dynamics.Converters;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+/// <summary>
+/// Lists the simulation page: for each of the two sensors, the enable switch and then the simulated
+/// value, then the diagnostic event simulation, then the help area.
+/// </summary>
+internal class Online_Page_SimulationPage20_1_MenuItemsList : IEDDMenuItemsListProvider
+{
+    /// <summary>
+    /// The array order is the display order. Each enable switch comes directly before the value it
+    /// controls.
+    /// </summary>
+    public MenuListItem[] GetList()
+    {
+        // Parameter names are looked up by string. Renaming a parameter elsewhere without changing
+        // it here breaks the lookup. The help area is listed last so it follows the parameters it
+        // describes.
+        return new MenuListItem[] {new ParameterMenuListItem(parameterName: "ST1PT_SimEnable_1"), new ParameterMenuListItem(parameterName: "ST1PT_SimSensorValue_1"), new ParameterMenuListItem(parameterName: "ST2PT_SimEnable_1"), new ParameterMenuListItem(parameterName: "ST2PT_SimSensorValue_1"), new ParameterMenuListItem(parameterName: "SPV_SimulateDiagCode_1"), new MenuMenuListItem(menuID: "Online_HelpMenu_Menu_SimulationPage20_HelpArea_1")};
+    }
+}
+}

@@ -1,0 +1,33 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    ///     Menu items list class for object Online_Record_BaselineSignal_433251838_1100336855_1.
+    /// </summary>
+    internal class Online_Record_BaselineSignal_433251838_1100336855_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region Public methods
+
+        /// <summary>
+        /// Lists the current value and the three control lines. The help-area class refers to these
+        /// same parameter names.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+                {
+new ParameterMenuListItem("SSD_BaselineSignalAct_1"),
+new ParameterMenuListItem("SSD_BaselineSignalUcl_1"),
+new ParameterMenuListItem("SSD_BaselineSignalCl_1"),
+new ParameterMenuListItem("SSD_BaselineSignalLcl_1"),
+    					};
+        }
+		
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using System.CodeDom.Compiler; 
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Validators;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Converters;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Setup;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Industries;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Exceptions;
+    using global::BrinoLin.Infrastructure.Localization;
+    
+  	
+	internal class Online_Record_Simulate_1848942160_1821100562_5_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+    	/// <summary>
+    	/// Public instance GetList method for the DeviceModel
+    	/// </summary>
+
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+			return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+				
+				//SINGLEPARAMETER
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AIPA_SimulateValue_5"),
+								
+				//SINGLEPARAMETER
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AIPA_SimulateStatus_5")				
+			};
+    	}    	
+	}
+	
+}

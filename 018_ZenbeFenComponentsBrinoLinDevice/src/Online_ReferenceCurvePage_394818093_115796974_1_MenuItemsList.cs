@@ -1,0 +1,58 @@
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Units;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.AlarmModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataDescriptionModuleBase;
+using BrinoLin.Extension.Frameworks.DataObjects.MethodInvocation;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DiagnosticModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.CharacteristicsModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.GraphicResourcesModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.SampleCertificatesModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DisplayManagerDisplayModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DisplayManagerBuiltInKeysModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DisplayManagerScreenBuilderModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DisplayManagerPrintModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.CommunicationModuleBase;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceInformationModuleBase;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure;
+using BrinoLin.Extension.Services;
+using BrinoLin.Infrastructure.ValueStatus;
+using BrinoLin.Extension.Frameworks.DataObjects.UnitRelations;
+using BrinoLin.Extension.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Services.Interfaces;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+   /// <summary>
+   /// Page for saving a reference curve, made only of three parameter entries.
+   /// </summary>
+   internal class Online_ReferenceCurvePage_394818093_115796974_1_MenuItemsList : IEDDMenuItemsListProvider    
+   {
+      #region IEDDMenuItemsListProvider Members
+
+      /// <summary>
+      /// The entries appear in array order: the control first, then the timestamp string, then the
+      /// status. Moving the status above the control changes what the user reads first.
+      /// </summary>
+      public MenuListItem[] GetList()
+      {
+         // Each name must match a defined parameter. The "_1" suffix is part of the name and has
+         // to be kept.
+         MenuListItem[] r = new MenuListItem[]
+         {
+            new ParameterMenuListItem("SMR_RefCurveSaveCtrl_1"),
+            new ParameterMenuListItem("SMR_ReferenceCurveTSString_1"),
+            new ParameterMenuListItem("SMR_RefCurveSaveStatus_1")
+         };
+         return r;
+      }
+
+      #endregion
+   }
+}

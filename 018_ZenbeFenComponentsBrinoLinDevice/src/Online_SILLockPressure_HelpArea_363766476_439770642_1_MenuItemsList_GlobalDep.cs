@@ -1,0 +1,31 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Errors;
+    using global::BrinoLin.Infrastructure.EventSystem;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Infrastructure.SVNInformation;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DefaultConstraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ValidationRules;
+    using global::BrinoLin.Extension.Frameworks.DataManager;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Common;
+
+    /// <summary>
+    /// Marks menu item 4 as not printable. Its visibility is not changed here.
+    /// </summary>
+    public class Online_SILLockPressure_HelpArea_363766476_439770642_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// This has no arguments and no conditions, so the result never varies.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object thisObject = this.DataObject;
+
+            ((EDDMenuDataObject)thisObject).SetItemPrintability(4, false);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using BrinoLin.Extension.EDDDataTypes.DynamicDataProvider;
+using BrinoLin.Extension.EDDDataTypes.Events;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ConditionalTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ReplaceableStringValues;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ConversionTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ProcessAlgorithmCallParameter;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.EventHandlerTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.VariableTypeSpecificAttributes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.VariableTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Help area for the finish page. It holds only one horizontally centred picture, referenced by
+    /// its data object name.
+    /// </summary>
+    class Online_SPDFinish_HelpArea_1942511789_1777267271_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// The final false argument is passed as shown; its meaning lies in ImageMenuListItem. The
+        /// referenced image name must exist as a data object for the picture to resolve.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]{        new ImageMenuListItem(0, MenuListItemAttribute.CenterHorizontal,new DataObjectReferenceValue(
+"SPDFinish_1942511789_1777267271_1_Image"), false)};
+        }
+        #endregion
+    }
+}

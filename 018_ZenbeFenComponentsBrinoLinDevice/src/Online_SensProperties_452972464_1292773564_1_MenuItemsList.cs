@@ -1,0 +1,11 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("BrinoLin.Extension.EDDCompilerTools.CoDIAEDD", "6.0.0.0")]
+    internal class Online_SensProperties_452972464_1292773564_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
+        
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SensPropertiesPage_1040426708_452972464_1")};
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using BrinoLin.Extension.EDDDataTypes.IconData;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.ContainerApplicationModul;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.Parameters;
+using BrinoLin.BasicDataTypes.ParameterRelation.Conditions;
+using BrinoLin.BasicDataTypes.BaseDataTypes;
+using BrinoLin.Interfaces.Diagnostic;
+using BrinoLin.BasicDataTypes.BaseDataTypes.Validation;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.DataTypes;
+using BrinoLin.Extension.EDDDataTypes.DataTypes.Interfaces;
+using BrinoLin.Extension.EDDDataTypes.DataTypes.Parameter;
+using EDDDataTypes;
+using EDDDataTypes.DataTypes;
+using EDDDataTypes.Parameter;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Sensor configuration menu that only wraps a single submenu.
+	/// </summary>
+	class Online_SensorConfiguration20_1532128495_2055852380_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// The single entry is resolved by name; its numeric suffix is part of the identifier
+			// and must match exactly.
+			return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SensorConfiguration20_2094902996_1532128495_1")};
+		}
+	}
+}

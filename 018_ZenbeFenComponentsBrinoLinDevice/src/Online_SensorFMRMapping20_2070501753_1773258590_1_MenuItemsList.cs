@@ -1,0 +1,76 @@
+using System.Drawing.Drawing2D;
+
+
+using System.Security.Cryptography;
+
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Unit;
+
+using BrinoLin.BasicDataTypes;
+
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Interfaces.DataObjects;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.Variables;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Infrastructure;
+using BrinoLin.Extension.EDDDataTypes.Attributes;
+using BrinoLin.Extension.EDDDataTypes.VariableValues;
+using BrinoLin.Extension.Services.EDDServices;
+using BrinoLin.Extension.Services.EDDDataTypes.Variables;
+
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.InternalMessages.Node.Input;
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.BaseModuleServices.Implementation;
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.McpClient;
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.EddEngineClient;
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.InternalDataAccess;
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.UI;
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.PluginApi.DataTypes;
+using BrinoLin.Frameworks.DeviceApplicationModules.Interface.PluginApi.EddTransferObjects;
+
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+using BrinoLin.Extension.Frameworks.DataObjects.EddObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.EddObjects.CommunicationObjects;
+
+using BrinoLin.Extension.Frameworks.DataObjects.DataType;
+
+using CommonDeviceModelResources = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommonDeviceModelResources;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Menu for the interference-echo mapping settings. Each string names a parameter, method or
+	/// sub-menu by its identifier, so a renamed identifier must be renamed here too or the entry no
+	/// longer resolves.
+	/// </summary>
+	internal class Online_SensorFMRMapping20_2070501753_1773258590_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Builds a new array on every call. Entries appear in array order, so moving a line
+		/// reorders the menu.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			// The ten mapping parameters come first, then the jump to the echo curve, then the
+			// help sub-menu. The method entry carries the "Parameters." prefix that the plain
+			// parameter entries do not. The two numbers after its name are passed through as
+			// given.
+			return new MenuListItem[] {
+				new ParameterMenuListItem("SMR_MappingSelectionCtrl_1"),
+				new ParameterMenuListItem("SMR_FilteredDistance_1"),
+				new ParameterMenuListItem("SMR_DistanceSelectionCtrlCustomer_1"),
+				new ParameterMenuListItem("SMR_MappingStartPointCtrl_1"),
+				new ParameterMenuListItem("SMR_MappingEndPointCtrl_1"),
+				new ParameterMenuListItem("SMR_MappingGapToLn_1"),
+				new ParameterMenuListItem("SMR_EndMappingSelector_1"),
+				new ParameterMenuListItem("SMR_EndMappingAmplitude_1"),
+				new ParameterMenuListItem("SMR_MappingOverlayTime_1"),
+				new ParameterMenuListItem("SMR_MappingRecordingCtrl_1"),
+				new MethodMenuListItem("Parameters.Local_GoToEchoCurveMenu_1",150, 20),
+				new MenuMenuListItem("Online_SensorFMRMapping20_HelpArea_2070501753_1773258590_1"),
+			};
+		}
+	}
+}

@@ -1,0 +1,51 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
+    using System;
+    using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
+    
+    
+    /// <summary>
+    /// Same layout as the pages for totalizers 1 and 2, bound to the _3 parameters.
+    /// </summary>
+    internal class Online_TotalizerChapterX_HelpArea_722296511_83596467_3_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            // This holds 4 settings × 3 entries = 12 entries. Grow it in steps of 3 when a setting
+            // is added.
+            MenuListItem[] _retMenuItems = new MenuListItem[12];
+            _retMenuItems[0] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"AssignProcessVariableX_3", "8289877f-ac93-6d55-743d-706b7a91825e", "Assign process variable 3", "Wizard help text", new System.Object[0]), new Font(true, false, true, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_Channel_3"});
+            // The help text is shared with the other totalizers, so only the parameter binding
+            // changes here.
+            _retMenuItems[1] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"AssignProcessVariableTotalizer_Docu_OH", "0e544438-7371-3542-1ac2-e1a9dcf418f5", "Select a process variable to activate the totalizer. \n\nIf the process variable is changed or the totalizer deactivated, the totalizer is reset to \"0\".", "Wizard help text", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_Channel_3"});
+            // The separator key follows the heading text, so keep them in step if the heading is
+            // renamed.
+            _retMenuItems[2] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"Assign process variable 3WizardEmptyLine", "", "\n*    *    *", "Assign process variable 3Test ", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_Channel_3"});
+            _retMenuItems[3] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"ProcessVariableUnitX_3", "337b9683-9a82-8359-5751-777960896222", "Process variable unit 3", "Wizard help text", new System.Object[0]), new Font(true, false, true, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_TotUnit_3"});
+            _retMenuItems[4] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"TotalizerUnit_OH", "a8ead572-aa9a-6192-787d-605c69a77a91", "Select the unit for the process variable of the totalizer.", "Wizard help text", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_TotUnit_3"});
+            _retMenuItems[5] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"Process variable unit 3WizardEmptyLine", "", "\n*    *    *", "Process variable unit 3Test ", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_TotUnit_3"});
+            _retMenuItems[6] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"TotalizerXOperationMode_3", "a1bf7c69-a985-8955-7650-7a7853a0898e", "Totalizer 3 operation mode", "Wizard help text", new System.Object[0]), new Font(true, false, true, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_SumMode_3"});
+            _retMenuItems[7] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"TotalizerOperatingMode_OH", "a501f6e0-12e7-d0f6-dddc-afa369a26e90", "Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.", "Wizard help text", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_SumMode_3"});
+            _retMenuItems[8] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"Totalizer 3 operation modeWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 operation modeTest ", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_SumMode_3"});
+            _retMenuItems[9] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"TotalizerXFailureBehavior_3", "b1fedb93-9a89-8369-744c-4d6f6e929b92", "Totalizer 3 failure behavior", "Wizard help text", new System.Object[0]), new Font(true, false, true, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_FailsafeMode_3"});
+            _retMenuItems[10] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"FailureModeTotalizer_OH", "b0f1f8bf-1afe-c6f1-bede-c9badaefd56f", "Specify how the totalizer should behave in the event of a device alarm.", "Wizard help text", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_FailsafeMode_3"});
+            _retMenuItems[11] = new StringMenuListItem(((uint)(0)), new LocalizedString(global::ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources.ResourceManager,"Totalizer 3 failure behaviorWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 failure behaviorTest ", new System.Object[0]), new Font(false, false, false, ((double)(100)), Color.Black, Color.Empty), true, new string[] {
+                        "Parameters.TIC_FailsafeMode_3"});
+            return _retMenuItems;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using ZenbeFen.Components.BrinoLin.DeviceModel;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using EDDDataTypes = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Infrastructure.Localization;
+				
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Menu items for totalizer 2 configuration, which points to the submenu with the suffix _2.
+	/// </summary>
+	internal class Online_TotalizerXConfig20_1180580710_1930710832_2_MenuItemsList : IEDDMenuItemsListProvider
+	{        
+		public MenuListItem[] GetList()
+        {
+			return new MenuListItem[]
+            {
+				
+				new MenuMenuListItem("Online_TotalizersConfig20_662574630_1180580710_2"),
+			};
+
+		} // GetList()
+
+	} // class
+} // namespace

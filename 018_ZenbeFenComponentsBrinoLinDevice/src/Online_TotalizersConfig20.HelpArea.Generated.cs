@@ -1,0 +1,55 @@
+#pragma warning disable 1591
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel {
+    
+    
+    /// <summary>
+    /// Help area for totalizer 1. The entries come in groups of three for each parameter: a bold
+    /// title, a plain description and a "*    *    *" separator. All three items in a group
+    /// reference the same parameter path, "Parameters.TIC_..._1", so the group stays linked to the
+    /// parameter it documents. The groups follow the same order as the parameter list in
+    /// Online_TotalizersConfig20_..._1.
+    /// </summary>
+    internal class Online_TotalizersConfig20_HelpArea_662574630_1180580710_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider {
+        
+        /// <summary>
+        /// The literal text passed as the first argument repeats the default text of its
+        /// LocalizedString. When the help wording is edited, both copies must be changed together,
+        /// or the shown text and the localized text will differ.
+        /// </summary>
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            // The title fonts pass true in the first and third flags, while description and
+            // separator fonts pass false in all three. Font size 100 and black text are used
+            // throughout. Color.Empty is passed as the background.
+            return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Assign process variable 1", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","AssignProcessVariableX_1","8089877f-ac93-6d53-743d-706b7a91825e","Assign process variable 1","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_Channel_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Select a process variable to activate the totalizer. 
+
+If the process variable is changed or the totalizer deactivated, the totalizer is reset to ""0"".", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","AssignProcessVariableTotalizer_Docu_OH","0e544438-7371-3542-1ac2-e1a9dcf418f5","Select a process variable to activate the totalizer. \n\nIf the process variable is changed or the totalizer deactivated, the totalizer is reset to \"0\".","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_Channel_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"
+*    *    *", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Assign process variable 1WizardEmptyLine","","\n*    *    *","Assign process variable 1Test "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_Channel_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Process variable unit 1", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","ProcessVariableUnitX_1","337b9683-9a82-8357-5751-777960896022","Process variable unit 1","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_TotUnit_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Select the unit for the process variable of the totalizer.", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","TotalizerUnit_OH","a8ead572-aa9a-6192-787d-605c69a77a91","Select the unit for the process variable of the totalizer.","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_TotUnit_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"
+*    *    *", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Process variable unit 1WizardEmptyLine","","\n*    *    *","Process variable unit 1Test "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_TotUnit_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Totalizer 1 operation mode", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","TotalizerXOperationMode_1","a1bd7c69-a985-8953-7650-7a7853a0898e","Totalizer 1 operation mode","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_SumMode_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","TotalizerOperatingMode_OH","a501f6e0-12e7-d0f6-dddc-afa369a26e90","Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_SumMode_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"
+*    *    *", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Totalizer 1 operation modeWizardEmptyLine","","\n*    *    *","Totalizer 1 operation modeTest "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_SumMode_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Totalizer 1 control", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","TotalizerXControl_1","428c7c5d-a88e-8b64-7153-6a3b06312529","Totalizer 1 control","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_Control_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Operate the totalizer.", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","ControlTotalizer_OH","c9f800c0-f9dc-7498-7e6f-4f4888949c8a","Operate the totalizer.","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_Control_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"
+*    *    *", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Totalizer 1 controlWizardEmptyLine","","\n*    *    *","Totalizer 1 controlTest "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_Control_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Preset value 1", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","PresetValueX_1","3e86997f-917f-48f1-02e2-0efa182a3005","Preset value 1","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_PresetQuantity_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Specify a start value for the totalizer.", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","PresetValue_OH","aad910f4-0ff9-b8e2-8862-4b587c9d9488","Specify a start value for the totalizer.","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_PresetQuantity_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"
+*    *    *", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Preset value 1WizardEmptyLine","","\n*    *    *","Preset value 1Test "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_PresetQuantity_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Totalizer 1 failure behavior", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","TotalizerXFailureBehavior_1","b1fedb91-9a89-8367-744c-4d6f6e929b92","Totalizer 1 failure behavior","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_FailsafeMode_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"Specify how the totalizer should behave in the event of a device alarm.", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","FailureModeTotalizer_OH","b0f1f8bf-1afe-c6f1-bede-c9badaefd56f","Specify how the totalizer should behave in the event of a device alarm.","Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_FailsafeMode_1"}),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(@"
+*    *    *", new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Totalizer 1 failure behaviorWizardEmptyLine","","\n*    *    *","Totalizer 1 failure behaviorTest "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {"Parameters.TIC_FailsafeMode_1"})};
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,58 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Devices;
+using BrinoLin.EDDServices;
+using BrinoLin.EDDServices.DataObject;
+using BrinoLin.Extension;
+using BrinoLin.Frameworks.CommunicationModules;
+using BrinoLin.Frameworks.DataTypes;
+using BrinoLin.Frameworks.DataTypes.DataContainer;
+using BrinoLin.Frameworks.DataTypes.DataContainer.Items;
+using BrinoLin.Frameworks.DataTypes.DataFields;
+using BrinoLin.Frameworks.DataTypes.DataFields.ParameterStates;
+using BrinoLin.Frameworks.DataTypes.PostalService;
+using BrinoLin.Frameworks.DataTypes.PostalService.Conversion;
+using BrinoLin.Frameworks.DataTypes.Values;
+using BrinoLin.Frameworks.DataTypes.Values.Tokens;
+using BrinoLin.Frameworks.EDD;
+using BrinoLin.Frameworks.EDD.EDDDataTypes;
+using BrinoLin.Frameworks.EDD.Expressions;
+using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Controls;
+using BrinoLin.Extension.Frameworks.DataObjects.ParameterProxy;
+using BrinoLin.Extension.ControlGroups;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Frames;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Masks;
+using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Menu page for the safety locking disclaimer: a single device parameter followed by its help
+	/// area, in the order they appear in the array.
+	/// </summary>
+	internal class Online_WHGLockingDisclaimer_1095908013_737846306_1_MenuItemsList: IEDDMenuItemsListProvider
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		/// <summary>
+		/// A new array is built on every call, so callers may keep or alter the returned list
+		/// without touching other callers' copies.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			// Parameter entries are referenced by name alone, without the "Parameters." prefix
+			// that the help-area bindings use; the help area is pulled in as a sub-menu by its own
+			// menu name.
+			return new MenuListItem[]{
+				new ParameterMenuListItem("Local_WHGWelcomeCheckbox_1"), 
+				new MenuMenuListItem("Online_WHGLockingDisclaimer_HelpArea_1095908013_737846306_1")
+			};
+		}
+
+		#endregion
+	}
+}

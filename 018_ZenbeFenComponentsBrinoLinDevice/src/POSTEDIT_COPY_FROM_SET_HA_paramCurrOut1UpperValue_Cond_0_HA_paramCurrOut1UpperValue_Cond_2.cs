@@ -1,0 +1,56 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel 
+{ 
+using System.Xml.Serialization;
+
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Abstract;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Easily;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using Info = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
+using CalcInfo = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo;
+
+
+/// <summary>
+/// This rule matches the Cond_1 rule, but the target is the Cond_2 bound, so mode 1 now reads the
+/// target and mode 3 reads argument1.
+/// </summary>
+public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1UpperValue_Cond_0_HA_paramCurrOut1UpperValue_Cond_2 : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+{
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        EDDFloatDataObject target = DataObject as EDDFloatDataObject;
+        EDDFloatDataObject argument0 = _arguments[0] as EDDFloatDataObject;
+        calcInfo.CheckArgument(argument0);
+        EDDFloatDataObject argument1 = _arguments[1] as EDDFloatDataObject;
+        calcInfo.CheckArgument(argument1);
+        EDDFloatDataObject argument2 = _arguments[2] as EDDFloatDataObject;
+        calcInfo.CheckArgument(argument2);
+        EDDEnumerated16DataObject argument3 = _arguments[3] as EDDEnumerated16DataObject;
+        calcInfo.CheckArgument(argument3);
+        // Offline only: nothing is copied while the target is online or while an upload, download
+        // or restore is active.
+        if (!calcInfo.IsParameterOnline(target) && !calcInfo.IsUpOrDownloadActive
+                    && !calcInfo.IsRestoreActive)
+        {
+                if(argument3.Value == 3)
+                {
+                    argument0.Value = argument1.Value;
+                }
+                // Only the mode whose source is this rule's own target reads target.Value. The
+                // other modes read arguments that stand for the other bounds.
+                if(argument3.Value == 1)
+                {
+                    argument0.Value = target.Value;
+                }
+                // Modes 0 and 2 both copy argument2. An enum value outside 0 to 3 leaves argument0
+                // as it was.
+                if(argument3.Value == 0 || argument3.Value == 2)
+                {
+                    argument0.Value = argument2.Value;
+                }
+        }
+    }
+}
+}

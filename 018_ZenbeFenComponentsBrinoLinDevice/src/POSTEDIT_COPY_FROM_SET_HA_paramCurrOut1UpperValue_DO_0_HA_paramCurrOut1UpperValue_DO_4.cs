@@ -1,0 +1,88 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using ZenbeFen.Components.BrinoLin.DataObjects;
+
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDFramework;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+
+    /// <summary>
+    /// Copies the selected source into the upper range value. In this rule, selector 2 picks the
+    /// edited value and selector 1 the first HANANDCS value.
+    /// </summary>
+    public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1UpperValue_DO_0_HA_paramCurrOut1UpperValue_DO_4 : FarValueDependency
+    {
+        /// <summary>
+        /// Performs the actual calculation for this dependency
+        /// </summary>
+        /// <param name="calcInfo">Provides access to all facilities during the calculation</param>
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            // This is the edited value. It is also the parameter whose online state the guard
+            // tests.
+            EDDFloatDataObject dataObject_4 = this.DataObject as EDDFloatDataObject;
+            EDDFloatDataObject argCurrOut1UpperValue = _arguments[0] as EDDFloatDataObject;
+            calcInfo.CheckArgument(argCurrOut1UpperValue);
+            EDDFloatDataObject argCurrOut1LowerValue = _arguments[1] as EDDFloatDataObject;
+            calcInfo.CheckArgument(argCurrOut1LowerValue);
+            EDDFloatDataObject argCurrOut1SpanValue = _arguments[2] as EDDFloatDataObject;
+            calcInfo.CheckArgument(argCurrOut1SpanValue);
+            EDDFloatDataObject argCurrOut1HANANDCSVal1 = _arguments[3] as EDDFloatDataObject;
+            calcInfo.CheckArgument(argCurrOut1HANANDCSVal1);
+            EDDFloatDataObject argCurrOut1HANANDCSVal2 = _arguments[4] as EDDFloatDataObject;
+            calcInfo.CheckArgument(argCurrOut1HANANDCSVal2);
+            EDDFloatDataObject argCurrOut1UpperSatLimitVal = _arguments[5] as EDDFloatDataObject;
+            calcInfo.CheckArgument(argCurrOut1UpperSatLimitVal);
+            EDDFloatDataObject argCurrOut1LowSatLimitVal = _arguments[6] as EDDFloatDataObject;
+            calcInfo.CheckArgument(argCurrOut1LowSatLimitVal);
+            // The selector must be an EDDEnumerated16DataObject at position 7. Any other type
+            // becomes null through the as cast.
+            EDDEnumerated16DataObject argCurrOut1CopyFromVal = _arguments[7] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argCurrOut1CopyFromVal);
+            // While online, uploading, downloading or restoring, nothing is copied, so values set
+            // by those operations stay as they arrived.
+            if(!calcInfo.IsParameterOnline(dataObject_4) && !calcInfo.IsUpOrDownloadActive && !calcInfo.IsRestoreActive)
+            {
+            // Every if is tested, but one selector value matches at most one branch. Values
+            // outside 0 to 6 copy nothing.
+            if(argCurrOut1CopyFromVal.Value == 4)
+            {
+            argCurrOut1UpperValue.Value = argCurrOut1LowerValue.Value;
+            }
+            if(argCurrOut1CopyFromVal.Value == 0)
+            {
+            argCurrOut1UpperValue.Value = argCurrOut1SpanValue.Value;
+            }
+            if(argCurrOut1CopyFromVal.Value == 1)
+            {
+            argCurrOut1UpperValue.Value = argCurrOut1HANANDCSVal1.Value;
+            }
+            if(argCurrOut1CopyFromVal.Value == 2)
+            {
+            argCurrOut1UpperValue.Value = dataObject_4.Value;
+            }
+            if(argCurrOut1CopyFromVal.Value == 6)
+            {
+            argCurrOut1UpperValue.Value = argCurrOut1HANANDCSVal2.Value;
+            }
+            if(argCurrOut1CopyFromVal.Value == 3)
+            {
+            // With selector 3 and an upper saturation limit of 21.0, the upper range value becomes
+            // 21.0.
+            argCurrOut1UpperValue.Value = argCurrOut1UpperSatLimitVal.Value;
+            }
+            if(argCurrOut1CopyFromVal.Value == 5)
+            {
+            argCurrOut1UpperValue.Value = argCurrOut1LowSatLimitVal.Value;
+            }
+            }
+        }
+    }
+}

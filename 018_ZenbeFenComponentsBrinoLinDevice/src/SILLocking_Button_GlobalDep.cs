@@ -1,0 +1,52 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDRefDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Uses the same visibility rule as the proof-test button. Writability depends on only one
+    /// status value.
+    /// </summary>
+    public class SILLocking_Button_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            EDDMethodDataObject methodParameter = this.DataObject as EDDMethodDataObject;
+            EDDBitEnumerated32DataObject sWOptionsArgument = _arguments[0] as EDDBitEnumerated32DataObject;
+            // Index 1 must be the second option word. Its bits 8 and 16 are tested separately from
+            // bit 32 of word 0.
+            EDDBitEnumerated32DataObject sWOptionsArgument2 = _arguments[1] as EDDBitEnumerated32DataObject;
+            EDDBitEnumerated16DataObject deviceStatusArgument = _arguments[2] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(sWOptionsArgument);
+            calcInfo.CheckArgument(sWOptionsArgument2);
+            calcInfo.CheckArgument(deviceStatusArgument);
+
+            // The status rule below always assigns writability, so it replaces this offline clear.
+            if (!calcInfo.IsParameterOnline(methodParameter))
+                methodParameter.IsDeviceWritable = false;
+
+            /* Begin dependency logic */
+            if ((sWOptionsArgument.Value & 32) == (32) || (sWOptionsArgument2.Value & 8) == (8) || (sWOptionsArgument2.Value & 16) == (16)) {
+				methodParameter.IsVisible = true;
+			} else {
+				methodParameter.IsVisible = false;
+			}
+
+			// Only status 256 disables the method. Every other value, including 1280 and 5376,
+			// leaves it writable here.
+			if (deviceStatusArgument.Value != 256) {
+				methodParameter.IsDeviceWritable = true;
+			} else {
+				methodParameter.IsDeviceWritable = false;
+			}
+
+            /* End dependency logic */
+            calcInfo.CheckAttribute(methodParameter, "Validity");
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Diagnostics;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations.Core;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations.Core.Numeric;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations.Core.Strings;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Calculations;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Calculations.Core;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.Services.Versioning;
+using DataObject = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Calculation class for Global Dependency: SILProof_TestButtonPull_1_GlobalDep
+    /// </summary>
+    public class SILProof_TestButtonPull_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Performs the calculation.
+        /// </summary>
+        /// <param name="calcInfo">Contains further calculation informations.</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            
+            // Only item 0 validity depends on the counter; visibility is not set here.
+            EDDBitEnumerated8DataObject param_nr1 = this.DataObject as EDDBitEnumerated8DataObject;
+            EDDI32DataObject param_nr0 = _arguments[0] as EDDI32DataObject;
+
+	        Log.Debug(this, @"Parameter: SILProof_TestButtonPull_1 start IsDynamicEnum Dependency: ");
+
+            calcInfo.CheckArgument(param_nr0);
+
+            //Change the values of the dynamic enums
+	            if (param_nr0.Value >= 2)
+	            {
+		            param_nr1.SetItemValidity(0, true);
+	            }
+	            else
+	            {
+		            param_nr1.SetItemValidity(0, false);
+	            }
+
+
+            
+            //Update bit enumerated with changed values.
+            calcInfo.CheckAttribute(param_nr1, "EDDEnumerationlist");
+        }
+    }
+}

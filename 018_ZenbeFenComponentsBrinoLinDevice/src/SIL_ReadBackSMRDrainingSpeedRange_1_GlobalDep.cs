@@ -1,0 +1,49 @@
+using BrinoLin.Infrastructure.Services;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Logging;
+
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CAGo;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.ValueProviders;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.CAGo;
+
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectContainers;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Shows and prints this setting only for a solid medium, the same check as its filling
+    /// counterpart.
+    /// </summary>
+    public class SIL_ReadBackSMRDrainingSpeedRange_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject theDataObject = (DataObject) as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject arg0 = _arguments[0] as EDDEnumerated16DataObject;
+			Log.Debug(this, "IsVisible Dependency: IsMediumTypeSolid");
+			calcInfo.CheckArgument(arg0);
+			// Any value other than 33080 hides it, so a medium value that is unset or unknown also
+			// hides it.
+			if (arg0.Value == 33080)
+			{
+				theDataObject.IsVisible = true;
+				theDataObject.IsPrintable = true;
+			}
+			else
+			{
+				theDataObject.IsVisible = false;
+				theDataObject.IsPrintable = false;
+			}
+			// Reports the visibility change so dependents are recalculated.
+			calcInfo.CheckAttribute(theDataObject, "Validity");
+        }
+    }
+}

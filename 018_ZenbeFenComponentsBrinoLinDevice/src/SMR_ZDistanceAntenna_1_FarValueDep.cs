@@ -1,0 +1,36 @@
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Interfaces.Frameworks.Libraries;
+using BrinoLin.Extension.Services;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DeviceCommunication;
+using BrinoLin.Extension.MetadataInterfaces.Devices;
+using BrinoLin.Extension.AccessDataInterfaces.Devices;
+using BrinoLin.Extension.AccessDataCommonInterfaces;
+using BrinoLin.Extension.AccessDataCommonInterfaces.PhysicalBlocks;
+using BrinoLin.Extension.AccessDataCommonInterfaces.FunctionBlocks;
+using BrinoLin.Extension.AccessDataCommonInterfaces.TransducerBlocks;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+  /// <summary>
+  /// Any change of the triggering value resets the argument to 308, whatever the new value is.
+  /// </summary>
+  public class SMR_ZDistanceAntenna_1_FarValueDep : FarValueDependency
+  {
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+      EDDEnumerated16DataObject dependency1 = this.DataObject as EDDEnumerated16DataObject; //dependency
+      EDDEnumerated16DataObject moduleName = _arguments[0] as EDDEnumerated16DataObject; //module
+      calcInfo.CheckArgument(moduleName);
+      // The guard keeps upload, download, restore and online states from overwriting the stored
+      // value.
+      if (!calcInfo.IsParameterOnline(moduleName)	&& !this.IsUpOrDownloadActive()	&& !this.IsRestoreActive()	&& calcInfo.Reason.ValueChanged)	
+        moduleName.Value = (308);
+    }
+  }
+}

@@ -1,0 +1,46 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Controls display and writability of the C coefficient. The rule is the same as for the A and
+    /// B coefficients.
+    /// </summary>
+    public class ST1_CalVandusenC_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject CvCCoefficientDo = (DataObject as EDDFloatDataObject);
+            EDDEnumerated8DataObject CalibrationTypeDO = (_arguments[0] as EDDEnumerated8DataObject);
+            EDDEnumerated8DataObject RTDWiringConfigurationDO = (_arguments[1] as EDDEnumerated8DataObject);
+            EDDBitEnumerated16DataObject ReadOnlyDo = (_arguments[2] as EDDBitEnumerated16DataObject);
+
+            calcInfo.CheckArgument(CalibrationTypeDO);
+            calcInfo.CheckArgument(RTDWiringConfigurationDO);
+            calcInfo.CheckArgument(ReadOnlyDo);
+            CvCCoefficientDo.IsVisible = true;
+            CvCCoefficientDo.IsPrintable = true;
+                // The coefficient is hidden only when the wiring value is not 3 and the
+                // calibration type is 0. Either condition alone keeps it shown.
+                if (RTDWiringConfigurationDO.Value != 3)
+                if (CalibrationTypeDO.Value == 0)
+                {
+                    CvCCoefficientDo.IsVisible = false;
+                    CvCCoefficientDo.IsPrintable = false;
+                }
+            calcInfo.CheckAttribute(CvCCoefficientDo, "Validity");
+            // Writability is reset each run and then cleared again if any one of bits 256, 512 or
+            // 1024 is set.
+            CvCCoefficientDo.IsDeviceWritable = true;
+            calcInfo.CheckAttribute(CvCCoefficientDo, "Handling");
+            if ((ReadOnlyDo.Value & 256) == 256 || (ReadOnlyDo.Value & 512) == 512 || (ReadOnlyDo.Value & 1024) == 1024)
+            {
+                CvCCoefficientDo.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(CvCCoefficientDo, "Handling");
+        }
+    }
+
+        }

@@ -1,0 +1,49 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Symbols.UserTypes;
+using BrinoLin.Symbols.UserNames;
+using BrinoLin.Extension.Interfaces.Frameworks.BrinoLinServices.Symbols;
+using BrinoLin.Symbols;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Common;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.References;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+
+using BrinoLin.Extension.EDDDataTypes.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Browsing;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    public class STD_ENPDeviceTag_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDStringASCIIDataObject myDataObject = (EDDStringASCIIDataObject)this.DataObject;
+
+            // Access the local arguments + identifier the symbol types
+
+            EDDBitEnumerated16DataObject argument1 = _arguments[0] as EDDBitEnumerated16DataObject;                         
+			calcInfo.CheckArgument(argument1);			
+
+			myDataObject.IsDeviceWritable = true;
+
+            // Check the handling attribute
+
+			calcInfo.CheckAttribute(myDataObject, "Handling");
+
+			// Validate the handling value
+
+			if ((((U16DataObject)argument1).Value & 256) == 256 || (((U16DataObject)argument1).Value & 512)== 512 )
+			{
+				myDataObject.IsDeviceWritable = false;
+			}
+
+			// Recheck the handling attribute
+
+			calcInfo.CheckAttribute(myDataObject, "Handling");
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Windows.Forms;
+
+using BrinoLinLog = BrinoLin.Infrastructure.Logging.Log;
+using BrinoLinEvents = BrinoLin.Infrastructure.Timing.Events;
+
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Graphic;
+using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+using BrinoLin.Extension.Frameworks.DataObjects.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.CompoundDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Parameter;
+using BrinoLin.Extension.Frameworks.DataObjects.MethodObject;
+using BrinoLin.Extension.Frameworks.DataObjects.ReferenceDataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.ContainerDataObjects;
+
+using BrinoLin.Extension.Frameworks.DataObjects.SensorStandard;
+using BrinoLin.Extension.Frameworks.DataObjects.AxisStandard;
+using BrinoLin.Extension.Frameworks.DataObjects.ValveStandard;
+using BrinoLin.Extension.Frameworks.DataObjects.DeviceManager;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	#region Dependencies
+
+	// Global Dependency
+	// 'SUP_ElementTemperatureCalT2_ArrayElement_1_1_MenuItemsList_UpDownloadDep'
+	// defined for '/DeviceModel/UPDOWNLOAD/SUPERVISORY/CHARACTERISTIC_ElementTemperatureCalT2/ArrayElement_1'.
+	public class SUP_ElementTemperatureCalT2_ArrayElement_1_1_MenuItemsList_UpDownloadDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+
+		#region Dependency methods
+	
+		/// <summary>
+		/// Shows the first N of 24 menu items, where N is the element count in ArrayElement_1. For
+		/// example, a count of 5 makes items 0 to 4 valid and items 5 to 23 invalid. A count of 0
+		/// hides all items, and any count of 24 or more shows all of them.
+		/// </summary>
+		public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			// Get self-reference
+			EDDMenuDataObject robj = this.DataObject as EDDMenuDataObject;
+	
+			// Get arguments
+			EDDU8DataObject robj_ArrayElement_1 = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+	
+			#region Expression statements
+
+			#region Expression line 6: Loop open
+			// Loop open
+
+				for (var itemIdx = 0; itemIdx < 24; itemIdx++)
+				{
+			#endregion
+
+			#region Expression line 7: Single If beginning
+					// The comparison uses itemIdx + 1 because item indices start at 0 while the
+					// count starts at 1.
+					if (robj_ArrayElement_1.Value >= itemIdx + 1)
+					{
+			#endregion
+
+								#region Expression line 9: Single If Assignment
+							// MenuItems
+							robj.SetItemValidity(itemIdx, true);
+				#endregion
+
+			#region Expression line 10: Single if: Else begin
+				// First if's else begin
+					}
+					else
+					{
+			#endregion
+
+								#region Expression line 12: Single If Assignment
+							// MenuItems
+							robj.SetItemValidity(itemIdx, false);
+				#endregion
+
+			#region Expression line 13: Single If ending
+				// First ending
+					}
+			#endregion
+
+			#region Expression line 15: Loop close
+				// Loop close
+					}
+			#endregion
+			#endregion
+			
+		}
+
+		#endregion
+	}
+	#endregion
+}

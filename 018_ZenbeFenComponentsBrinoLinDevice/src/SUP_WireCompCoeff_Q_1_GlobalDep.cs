@@ -1,0 +1,49 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.Enums;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Write protection for the Q coefficient, gated by online state and four status bits.
+    /// </summary>
+    public class SUP_WireCompCoeff_Q_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			
+			EDDFloatDataObject parameter = DataObject as EDDFloatDataObject;
+			EDDBitEnumerated16DataObject deviceStatus = _arguments[0] as EDDBitEnumerated16DataObject;
+
+
+			// Offline values are locked before the status test runs, so writing is refused even if
+			// the status argument check stops the calculation.
+			if (!calcInfo.IsParameterOnline(parameter))
+			{
+				parameter.IsDeviceWritable = false;
+			}
+
+			Log.Debug(this, "Parameter: SUP_WireCompCoeff_Q_1 start WriteProtection Dependency");
+         	calcInfo.CheckArgument(deviceStatus);
+			// Bits 256, 512, 1024 and 2048 must all be clear; status 0x0100 locks writing.
+			if ((deviceStatus.Value & 2048) != 2048 && (deviceStatus.Value & 256) != 256 && (deviceStatus.Value & 1024) != 1024 && (deviceStatus.Value & 512) != 512)
+			{
+				// Writing is unlocked only while online; the offline lock set above is kept.
+				if (!calcInfo.IsParameterOnline(parameter))
+				{
+					parameter.IsDeviceWritable = false;
+				}
+				else
+				parameter.IsDeviceWritable = true;
+			}
+			else
+			{
+				parameter.IsDeviceWritable = false;
+			}
+
+            calcInfo.CheckAttribute(parameter, "Handling");
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Infrastructure.Logging;
+
+    /// <summary>
+    /// Sets write access of the secondary logic from the online state and operating mode bit 512.
+    /// </summary>
+    public class SWSIG_SecondaryLogic_4_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated8DataObject scond_logic = DataObject as EDDEnumerated8DataObject;
+            EDDBitEnumerated16DataObject op_mode = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            if (!calcInfo.IsParameterOnline(scond_logic))
+            {
+                scond_logic.IsDeviceWritable = false;
+            }
+
+            //needed for Writeprotection
+            Log.Debug(this, "Parameter: SWSIG_SecondaryLogic_4 start WriteProtection Dependency");
+            calcInfo.CheckArgument(op_mode);
+            // With bit 512 set the parameter is read-only even when online.
+            if ((op_mode.Value & 512) != 512)
+            {
+                if (!calcInfo.IsParameterOnline(scond_logic))
+                {
+                    scond_logic.IsDeviceWritable = false;
+                }
+                else { scond_logic.IsDeviceWritable = true; }
+            }
+            else
+            {
+                scond_logic.IsDeviceWritable = false;
+            }
+            // Reported after the decision so handling reflects the final writability.
+            calcInfo.CheckAttribute(scond_logic, "Handling"); //needed for writeprotection - OperationMode handling
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataTypes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Services.UserManagement;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Device;
+using BrinoLin.Extension.Frameworks.DataObjects.GenericDataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Data;
+using BrinoLin.Infrastructure.Data.Variables;
+using BrinoLin.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Picks the liquid or solid illustration for the EmptyDistance parameter, using the same rule
+    /// as the Empty and Full images.
+    /// </summary>
+    public class SensorLevelBasicSettings_1325902931_342345853_1_EmptyDistance_Instance_1_Image_GlobalDep : AttributeDependency
+    {
+        /**************************************************************************************************/
+        /// <summary>
+        /// Description:
+        /// Execute the calculation as defined for that dependency
+        /// </summary>
+        /// <param name="calcInfo">
+        ///Object to check an argument
+        /// </param>
+        /**************************************************************************************************/
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDImageDataObject EDDImageDataObject_Instance = DataObject as EDDImageDataObject;
+            //Argument(s)
+            EDDEnumerated16DataObject MeasuredPropertyValue = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(MeasuredPropertyValue);
+
+            Log.Debug(this,"Dependency:IsMediumTypeNotSolid started to change image path of page SensorLevelBasicSettings_1325902931_342345853_1_EmptyDistance_Instance_1");
+            // Values other than 33080, unknown ones included, give the liquid image; only 33080
+            // gives the solid image, so the path is set on every run.
+            if (MeasuredPropertyValue.Value != 33080)
+            {
+                EDDImageDataObject_Instance.Path = new LocalizedImageValue("ImageResources","2_5_Liq_EmptyDistance.svg");
+            }
+            Log.Debug(this,"Dependency:IsMediumTypeSolid started to change image path of page SensorLevelBasicSettings_1325902931_342345853_1_EmptyDistance_Instance_1");
+            if (MeasuredPropertyValue.Value == 33080)
+            {
+                EDDImageDataObject_Instance.Path = new LocalizedImageValue("ImageResources","2_5_Sol_EmptyDistance.svg");
+            }
+            // Reports the Path attribute after the single assignment.
+            calcInfo.CheckAttribute(EDDImageDataObject_Instance,"Path");
+            Log.Debug(this,"Parameter Image Dependencies of menu SensorLevelBasicSettings and parameter EmptyDistance");
+        }
+    }
+}

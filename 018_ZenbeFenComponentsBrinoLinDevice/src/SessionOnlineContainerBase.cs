@@ -1,0 +1,25 @@
+#region Using directives
+
+using BrinoLin.Infrastructure;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+
+#endregion
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary> 
+	/// Session Online Container.
+	/// 
+	/// Base class for Session Online Containers. Separated to permit independent 
+	/// development of Interface and functional definition. This base class is
+	/// the work product of the functional definition process.
+	/// </summary> 		
+	/// 
+
+	public class SessionOnlineContainerBase : HARTOnlineSessionBase
+	{
+
+	}
+
+
+}

@@ -1,0 +1,3 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+}

@@ -1,0 +1,17 @@
+global using ZenbeFen.Components.BrinoLin.DeviceModel;
+global using BrinoLin.Base.Components;
+global using BrinoLin.Base.Components.DataTypes;
+global using BrinoLin.Base.Components.IF.Framework;
+global using BrinoLin.Base.Components.IF.Inv;
+global using BrinoLin.BasicDataTypes;
+global using BrinoLin.EDDDataTypes;
+global using BrinoLin.Extension.EDDDataTypes;
+global using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+global using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+global using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+global using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+global using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+global using System;
+global using System.Collections.Generic;
+global using System.Drawing;
+global using System.Linq;

@@ -1,0 +1,53 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	using BrinoLin.BasicDataTypes;
+	using BrinoLin.Extension.BasicDataTypes;
+	using BrinoLin.Extension.DataTypes;
+	using BrinoLin.Extension.Frameworks.DataObjects;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual.HART;
+	using BrinoLin.Extension.Interfaces.HardwareFramework;
+	using BrinoLin.Extension.Interfaces.HostApplications.DataTypes;
+	using BrinoLin.Extension.Interfaces.Services;
+	using BrinoLin.Extension.EDDDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using BrinoLin.Extension.Resources;
+	using BrinoLin.Infrastructure.Localization;
+	
+	
+	#pragma warning disable 1591
+	
+	
+	
+	/// <summary>
+	/// Defines the HART variable assignment menu: the four selectors in PV, SV, TV, QV order,
+	/// followed by their help pane.
+	/// </summary>
+	internal class Offline_HARTOutput20_534337741_1185371681_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// The "Parameters." prefix in the help pane's filters combined with each name used
+			// here must match. Renaming a selector in one file means renaming it in the other.
+			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem0 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_PVSelector_1");
+			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem1 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_SVSelector_1");
+			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem2 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_TVSelector_1");
+			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem3 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_QVSelector_1");
+			// This name refers to the help area class above without the "_MenuItemsList" suffix.
+			BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem menuMenuListItem0 = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_HARTOutput20_HelpArea_534337741_1185371681_1");
+			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+					parameterMenuListItem0,
+					parameterMenuListItem1,
+					parameterMenuListItem2,
+					parameterMenuListItem3,
+					menuMenuListItem0};
+			return result;
+		}
+	}
+
+	
+	#pragma warning restore 1591
+}

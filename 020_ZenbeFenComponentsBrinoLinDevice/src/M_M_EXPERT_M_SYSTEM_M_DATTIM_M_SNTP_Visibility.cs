@@ -1,0 +1,97 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using BrinoLin.Basic;
+using BrinoLin.Basic.ApplicationContext;
+using BrinoLin.Basic.FileSystem;
+using BrinoLin.Backend.Scripting.Maths;
+using BrinoLin.Backend.Scripting.Maths.Query;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Frameworks;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.StandardDialogs;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Model;
+using BrinoLin.Extension.Frameworks.DataObjects.Query;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Scripting.DeviceApplicationModules;
+using BrinoLin.Extension.Frameworks.EDDCommunication;
+using BrinoLin.Extension.Frameworks.EDDCommunication.DeviceRequest;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataModel;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Function;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods.DDSForMethods;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods.Model;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods.Scripting;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Model;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Query;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Scripting.DeviceApplicationModules;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.StandardDialogs;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Caching;
+using BrinoLin.Services;
+using BrinoLin.Services.Communication.ResponseCode;
+using FormulaParserEngine;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Visibility rule for the SNTP menu. It has no arguments and no conditions.
+	/// </summary>
+	public class M_M_EXPERT_M_SYSTEM_M_DATTIM_M_SNTP_Visibility : DeviceAttributeDependency
+	{
+		#region Methods
+
+		/// <summary>
+		/// Always returns vs_Enabled, so the SNTP menu is always visible and printable.
+		/// </summary>
+		protected EnVisibility GetVisibility(DataObjectBase target)
+		{
+			FormatLabel formatLabel = new FormatLabel();
+
+			return EnVisibility.vs_Enabled;
+		}
+
+		#region Calculation
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+
+			EDDMenuDataObject targetCasted = this.DataObject as EDDMenuDataObject;
+			DataObjectBase target = this.DataObject;
+			Log.Debug(this, "M_M_EXPERT_M_SYSTEM_M_DATTIM_M_SNTP / Visibility");
+
+			// The Disabled and Hide branches are kept in the same shape as the other scripts, but
+			// they cannot be reached for this menu.
+			switch (GetVisibility(targetCasted))
+			{
+				case EnVisibility.vs_Enabled:
+					targetCasted.IsVisible = true;
+					targetCasted.IsPrintable = true;
+					break;
+				case EnVisibility.vs_Disabled:
+					targetCasted.IsVisible = false;
+					targetCasted.IsPrintable = true;
+					break;
+				case EnVisibility.vs_Hide:
+					targetCasted.IsVisible = false;
+					targetCasted.IsPrintable = false;
+					break;
+			}
+		}
+
+		#endregion
+
+		#endregion
+	}
+}

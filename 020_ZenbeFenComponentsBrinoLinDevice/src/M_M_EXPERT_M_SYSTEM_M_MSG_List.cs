@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Linq;
+
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.EvalSystem;
+using BrinoLin.Infrastructure.CommunicationLayerInterface;
+using BrinoLin.Infrastructure.DataTypes;
+using BrinoLin.Infrastructure.Localization.Resources;
+using BrinoLin.Infrastructure.Localization.SampleImplementation;
+using BrinoLin.Infrastructure.Localization.Interfaces;
+
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list for the message settings: two parameter entries, referred to by name.
+    /// </summary>
+    class M_M_EXPERT_M_SYSTEM_M_MSG_List : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// A fresh array on every call; P_MSG_CFRM is listed before P_MSG_RLY.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            List<MenuListItem> returnValue = new List<MenuListItem>();
+
+
+
+                MenuListItem menuListItem_P_MSG_CFRM = new ParameterMenuListItem("P_MSG_CFRM");
+				returnValue.Add(menuListItem_P_MSG_CFRM);
+				
+
+                MenuListItem menuListItem_P_MSG_RLY = new ParameterMenuListItem("P_MSG_RLY");
+				returnValue.Add(menuListItem_P_MSG_RLY);
+				
+
+
+
+            return returnValue.ToArray();
+        }
+
+        #endregion
+    }
+}

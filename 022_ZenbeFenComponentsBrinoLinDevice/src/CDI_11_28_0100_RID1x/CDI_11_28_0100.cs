@@ -1,0 +1,77 @@
+using System;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.CalculatedPhysicalObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationParameters.BasicParameters;
+using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationParameters.SimpleParameters;
+using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationParameters.OtherParameters;
+using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationRelations;
+using BrinoLin.Extension.Frameworks.DataObjects.FunctionalParameters;
+using BrinoLin.Extension.Frameworks.DataObjects.OperationalObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.PhysicalObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.PhysicalParameters;
+using BrinoLin.Extension.Frameworks.DataObjects.Plugins;
+using BrinoLin.Extension.Frameworks.DataObjects.ValidationResults;
+using BrinoLin.Extension.Frameworks.DataObjects.ValueConstraints;
+using BrinoLin.Extension.Frameworks.DataObjects.ParameterGroups;
+using BrinoLin.Extension.Frameworks.DataObjects.RoleBasedMetaParameters;
+using BrinoLin.Extension.Frameworks.DataObjects.MetaParameters;
+using BrinoLin.Extension.Frameworks.DataObjects.DeviceManagementObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Tables;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CalculatedPhysicalObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationParameters.BasicParameters;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationParameters.SimpleParameters;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationParameters.OtherParameters;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationRelations;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.FunctionalParameters;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.PhysicalObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.PhysicalParameters;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ValidationResults;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CalculatedPhysicalObjects.GetterSetters;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CalculatedPhysicalObjects.ContextSelectors.ValueContextSelectors;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Plugins;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects.Views;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects.Elements;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects.Elements.Displayable;
+
+using BrinoLin.Infrastructure.Configuration;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Instrumentation;
+using BrinoLin.Extension.Frameworks.DataObjects.ParameterGroups;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x
+{
+	/// <summary>
+	/// Provides general version information about this device model version.
+	/// </summary>
+	internal class VersionInfo
+	{
+		/// <summary>
+		/// Version of the currently implemented Device Model.
+		/// </summary>
+		internal const string ModuleVersion = @"1.0.0.0";
+	}
+
+	/// <summary>
+	/// Initialisation and placeholder class for Device Model's configuration iteration dataset, consisting of a Offline Device Model.
+	/// Serves as initial set of data objects when a new configuration iteration is created or when no offline device model is present.
+	/// </summary>
+	[BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.DatasetAttribute()]
+	public class Dataset : DataObjectContainerDatasetBase
+	{
+		/// <summary>
+		/// The base is given a fresh OfflineDeviceModelDataset on every construction, so each new
+		/// configuration iteration starts from its own initial data objects rather than a shared
+		/// set. The second argument is passed as 0 and is not derived from ModuleVersion.
+		/// </summary>
+		public Dataset() : base( new OfflineDeviceModelDataset(), 0 ) { }
+
+	}
+}

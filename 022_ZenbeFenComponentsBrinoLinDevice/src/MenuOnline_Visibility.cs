@@ -1,0 +1,29 @@
+using BrinoLin.BasicDataTypes;
+
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+using ZenbeFen.Components.BrinoLin.DeviceModel;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Copies the first dependency argument's boolean into menu visibility.
+    /// </summary>
+    public class MenuOnline_Visibility : DeviceAttributeDependency
+    {
+	public override void DoCalculate(CalcInfo calcInfo)
+	{
+		DataObjectBase target = DataObject as DataObjectBase;
+		// Expects the argument list to hold a BooleanDataObject at index 0. Any other type makes
+		// the cast yield null.
+		BrinoLin.Extension.Frameworks.DataObjects.BooleanDataObject currentLoop = _arguments[0] as BrinoLin.Extension.Frameworks.DataObjects.BooleanDataObject;
+		target.IsVisible = currentLoop.Value;
+	}
+}
+
+}

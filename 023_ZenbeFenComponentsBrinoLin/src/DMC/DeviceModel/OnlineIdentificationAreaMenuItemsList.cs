@@ -1,0 +1,43 @@
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.Types;
+using BrinoLin.Extension.EDDDataTypes.Types.ResponseCode;
+using BrinoLin.Extension.EDDDataTypes.Communication;
+using BrinoLin.Extension.EDDDataTypes.Query;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.Elements;
+using BrinoLin.Extension.EDDDataTypes.Expression;
+using BrinoLin.Extension.EDDDataTypes.Modifier;
+using BrinoLin.Extension.EDDDataTypes.ReferenceResolving;
+using BrinoLin.Extension.EDDDataTypes.Variable;
+using BrinoLin.Extension.EDDDataTypes.Capabilities;
+using BrinoLin.Extension.EDDDataTypes.ErrorHandling;
+using BrinoLin.Extension.Resources.ResourceService;
+using BrinoLin.Extension.EDDDataTypes.Constant;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.CommOM.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.DataNavigationDirectory;
+using BrinoLin.Extension.DataTypes.BasicTypes;
+
+namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
+{
+/// <summary>
+/// Supplies the identification area menus shown while connected. It differs from the offline list
+/// only in the third entry.
+/// </summary>
+internal class OnlineIdentificationAreaMenuItemsList : IEDDMenuItemsListProvider
+{
+    /// <summary>
+    /// The entries refer to other menus by name rather than to parameters, and a new array of three
+    /// is built on every call.
+    /// </summary>
+    public MenuListItem[] GetList(){
+        MenuListItem[] menuItems = new MenuListItem[3];
+        menuItems[0] = new MenuMenuListItem("IdentificationAreaMenuImageLeft"); ;
+        menuItems[1] = new MenuMenuListItem("IdentificationAreaMenuImageRight"); 
+        // Only this entry differs from the offline list, selecting the parameter menu meant for
+        // the connected view.
+        menuItems[2] = new MenuMenuListItem("OnlineIdentificationAreaParameters"); 
+        return menuItems; 
+    } 
+}
+}

@@ -1,0 +1,521 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure;
+using BrinoLin.Services;
+using BrinoLin.BasicDataTypes;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// Provides the fixed list of parameters and sub-menus used when a saved dataset is restored to
+    /// the device. The list is rebuilt on every call, so callers get a fresh array each time.
+    /// </summary>
+    class Download_Dataset_Restore_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        ///  Loads the display content dynamically during runtime.
+        /// </summary>
+        #region
+        public MenuListItem[] GetList()
+        {
+            // The array length must equal the number of assignments below, which is 459, filling
+            // indices 0 to 458. If an entry is added without growing the array, the assignment
+            // throws IndexOutOfRangeException. If the array grows without a new entry, a null slot
+            // is returned. Each index is assigned exactly once, so removing an entry means
+            // renumbering everything after it.
+            MenuListItem[] menuItems = new MenuListItem[459];
+            // Unit selections fill the first slots, ahead of the level, limit and table values
+            // that appear later in the list. The list is returned in index order, so moving an
+            // entry changes its position in the restore sequence.
+            menuItems[0] = new ParameterMenuListItem("SU_Length_1");
+            menuItems[1] = new ParameterMenuListItem("SU_LevelWithConversion_1");
+            menuItems[2] = new ParameterMenuListItem("DIAG_Unit_1");
+            menuItems[3] = new ParameterMenuListItem("DIAG_Unit_2");
+            menuItems[4] = new ParameterMenuListItem("LE_CustomUnit_1");
+            menuItems[5] = new ParameterMenuListItem("SU_Temperature_1");
+            menuItems[6] = new ParameterMenuListItem("CO_InputSelector_1");
+            menuItems[7] = new ParameterMenuListItem("CO_InputSelector_2");
+            menuItems[8] = new ParameterMenuListItem("HO_SVSelector_1");
+            menuItems[9] = new ParameterMenuListItem("HO_TVSelector_1");
+            menuItems[10] = new ParameterMenuListItem("HO_QVSelector_1");
+            menuItems[11] = new ParameterMenuListItem("LE_CstLinType_1");
+            menuItems[12] = new ParameterMenuListItem("PFS_LimitCheckSelector_1");
+            menuItems[13] = new ParameterMenuListItem("SB_MeasurementMode_1");
+            menuItems[14] = new ParameterMenuListItem("LE_Full_1");
+            menuItems[15] = new ParameterMenuListItem("LE_Empty_1");
+            // The two CO_ blocks repeat the same thirteen names, with suffix _1 at indices 19 to
+            // 31 and _2 at 32 to 44. Keep them parallel when one block changes.
+            menuItems[16] = new ParameterMenuListItem("SB_LineMappingCount_1");
+            menuItems[17] = new ParameterMenuListItem("SB_EopMappingCount_1");
+            // The DIAG_ blocks likewise pair twelve names each, with suffix _1 at 45 to 56 and _2
+            // at 57 to 68.
+            menuItems[18] = new ParameterMenuListItem("SB_InitMappingCount_1");
+            menuItems[19] = new ParameterMenuListItem("CO_TauDamping_1");
+            menuItems[20] = new ParameterMenuListItem("CO_FailsafeMode_1");
+            menuItems[21] = new ParameterMenuListItem("CO_FailsafeValue_1");
+            menuItems[22] = new ParameterMenuListItem("CO_FixedValue_1");
+            menuItems[23] = new ParameterMenuListItem("CO_MeasuringMode_1");
+            menuItems[24] = new ParameterMenuListItem("CO_OperatingMode_1");
+            menuItems[25] = new ParameterMenuListItem("CO_ZoomMode_1");
+            menuItems[26] = new ParameterMenuListItem("CO_CorrGain_1");
+            menuItems[27] = new ParameterMenuListItem("CO_CorrOffset_1");
+            menuItems[28] = new ParameterMenuListItem("CO_Input04mA_1");
+            menuItems[29] = new ParameterMenuListItem("CO_Input20mA_1");
+            menuItems[30] = new ParameterMenuListItem("CO_PowerOnMode_1");
+            menuItems[31] = new ParameterMenuListItem("CO_PowerOnValue_1");
+            menuItems[32] = new ParameterMenuListItem("CO_TauDamping_2");
+            menuItems[33] = new ParameterMenuListItem("CO_FailsafeMode_2");
+            menuItems[34] = new ParameterMenuListItem("CO_FailsafeValue_2");
+            menuItems[35] = new ParameterMenuListItem("CO_FixedValue_2");
+            menuItems[36] = new ParameterMenuListItem("CO_MeasuringMode_2");
+            menuItems[37] = new ParameterMenuListItem("CO_OperatingMode_2");
+            menuItems[38] = new ParameterMenuListItem("CO_ZoomMode_2");
+            menuItems[39] = new ParameterMenuListItem("CO_CorrGain_2");
+            menuItems[40] = new ParameterMenuListItem("CO_CorrOffset_2");
+            menuItems[41] = new ParameterMenuListItem("CO_Input04mA_2");
+            menuItems[42] = new ParameterMenuListItem("CO_Input20mA_2");
+            menuItems[43] = new ParameterMenuListItem("CO_PowerOnMode_2");
+            menuItems[44] = new ParameterMenuListItem("CO_PowerOnValue_2");
+            menuItems[45] = new ParameterMenuListItem("DIAG_AlarmDelay_1");
+            menuItems[46] = new ParameterMenuListItem("DIAG_CalculationMode_1");
+            menuItems[47] = new ParameterMenuListItem("DIAG_CheckMode_1");
+            menuItems[48] = new ParameterMenuListItem("DIAG_Hysteresis_1");
+            menuItems[49] = new ParameterMenuListItem("DIAG_InputSelectorAnalogInput_1");
+            menuItems[50] = new ParameterMenuListItem("DIAG_InputSelectorDigitalInput_1");
+            menuItems[51] = new ParameterMenuListItem("DIAG_LogicalBlock_1");
+            menuItems[52] = new ParameterMenuListItem("DIAG_MaxThresholdValue_1");
+            menuItems[53] = new ParameterMenuListItem("DIAG_MinThresholdValue_1");
+            menuItems[54] = new ParameterMenuListItem("DIAG_ScanCycle_1");
+            menuItems[55] = new ParameterMenuListItem("DIAG_EventCategory_1");
+            menuItems[56] = new ParameterMenuListItem("DIAG_ExtDiagAlarmEventClass_1");
+            menuItems[57] = new ParameterMenuListItem("DIAG_AlarmDelay_2");
+            menuItems[58] = new ParameterMenuListItem("DIAG_CalculationMode_2");
+            menuItems[59] = new ParameterMenuListItem("DIAG_CheckMode_2");
+            menuItems[60] = new ParameterMenuListItem("DIAG_Hysteresis_2");
+            // The three SELDAVIK_ burst blocks share one fourteen-name layout, with suffixes _1 at 88
+            // to 101, _2 at 102 to 115 and _3 at 116 to 129. Variable codes 5 to 8 follow the
+            // trigger settings rather than codes 1 to 4.
+            menuItems[61] = new ParameterMenuListItem("DIAG_InputSelectorAnalogInput_2");
+            menuItems[62] = new ParameterMenuListItem("DIAG_InputSelectorDigitalInput_2");
+            menuItems[63] = new ParameterMenuListItem("DIAG_LogicalBlock_2");
+            menuItems[64] = new ParameterMenuListItem("DIAG_MaxThresholdValue_2");
+            menuItems[65] = new ParameterMenuListItem("DIAG_MinThresholdValue_2");
+            menuItems[66] = new ParameterMenuListItem("DIAG_ScanCycle_2");
+            menuItems[67] = new ParameterMenuListItem("DIAG_EventCategory_2");
+            menuItems[68] = new ParameterMenuListItem("DIAG_ExtDiagAlarmEventClass_2");
+            menuItems[69] = new ParameterMenuListItem("DISP_AlternatingTime_1");
+            menuItems[70] = new ParameterMenuListItem("DISP_BackLight_1");
+            menuItems[71] = new ParameterMenuListItem("DISP_Keylock_1");
+            menuItems[72] = new ParameterMenuListItem("DISP_DampingTime_1");
+            menuItems[73] = new ParameterMenuListItem("DISP_DecimalPlaces01_1");
+            menuItems[74] = new ParameterMenuListItem("DISP_FixDisplayedInput_1");
+            menuItems[75] = new ParameterMenuListItem("DISP_FreeText_1");
+            menuItems[76] = new ParameterMenuListItem("DISP_InputSelector01_1");
+            menuItems[77] = new ParameterMenuListItem("DISP_InputSelector02_1");
+            menuItems[78] = new ParameterMenuListItem("DISP_InputSelector03_1");
+            menuItems[79] = new ParameterMenuListItem("DISP_InputSelector04_1");
+            menuItems[80] = new ParameterMenuListItem("DISP_MainMeasDesignation_1");
+            menuItems[81] = new ParameterMenuListItem("DISP_MainMeasFormat_1");
+            menuItems[82] = new ParameterMenuListItem("DISP_SeparationCharacter_1");
+            menuItems[83] = new ParameterMenuListItem("DISP_VisuFormat_1");
+            menuItems[84] = new ParameterMenuListItem("DISP_PrivateCode_1");
+            menuItems[85] = new ParameterMenuListItem("DISP_DecimalPlaces02_1");
+            menuItems[86] = new ParameterMenuListItem("DISP_DecimalPlaces03_1");
+            menuItems[87] = new ParameterMenuListItem("DISP_DecimalPlaces04_1");
+            menuItems[88] = new ParameterMenuListItem("SELDAVIK_BurstControl_1");
+            menuItems[89] = new ParameterMenuListItem("SELDAVIK_BurstCommand_1");
+            menuItems[90] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode1_1");
+            menuItems[91] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode2_1");
+            menuItems[92] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode3_1");
+            menuItems[93] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode4_1");
+            menuItems[94] = new ParameterMenuListItem("SELDAVIK_BurstMinPeriod_1");
+            menuItems[95] = new ParameterMenuListItem("SELDAVIK_BurstMaxPeriod_1");
+            menuItems[96] = new ParameterMenuListItem("SELDAVIK_BurstTriggerMode_1");
+            menuItems[97] = new ParameterMenuListItem("SELDAVIK_BurstTriggerLevel_1");
+            menuItems[98] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode5_1");
+            menuItems[99] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode6_1");
+            menuItems[100] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode7_1");
+            menuItems[101] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode8_1");
+            menuItems[102] = new ParameterMenuListItem("SELDAVIK_BurstControl_2");
+            menuItems[103] = new ParameterMenuListItem("SELDAVIK_BurstCommand_2");
+            menuItems[104] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode1_2");
+            menuItems[105] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode2_2");
+            menuItems[106] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode3_2");
+            menuItems[107] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode4_2");
+            menuItems[108] = new ParameterMenuListItem("SELDAVIK_BurstMinPeriod_2");
+            menuItems[109] = new ParameterMenuListItem("SELDAVIK_BurstMaxPeriod_2");
+            menuItems[110] = new ParameterMenuListItem("SELDAVIK_BurstTriggerMode_2");
+            menuItems[111] = new ParameterMenuListItem("SELDAVIK_BurstTriggerLevel_2");
+            menuItems[112] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode5_2");
+            menuItems[113] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode6_2");
+            menuItems[114] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode7_2");
+            menuItems[115] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode8_2");
+            menuItems[116] = new ParameterMenuListItem("SELDAVIK_BurstControl_3");
+            menuItems[117] = new ParameterMenuListItem("SELDAVIK_BurstCommand_3");
+            menuItems[118] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode1_3");
+            menuItems[119] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode2_3");
+            menuItems[120] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode3_3");
+            menuItems[121] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode4_3");
+            menuItems[122] = new ParameterMenuListItem("SELDAVIK_BurstMinPeriod_3");
+            // Array parameters are listed one element at a time, in the form "Name[i].Name". The Y
+            // table comes before the X table, and each holds 32 elements, indices 0 to 31.
+            // Changing the table length means adding or removing entries here and adjusting the
+            // array size and all later indices.
+            menuItems[123] = new ParameterMenuListItem("SELDAVIK_BurstMaxPeriod_3");
+            menuItems[124] = new ParameterMenuListItem("SELDAVIK_BurstTriggerMode_3");
+            menuItems[125] = new ParameterMenuListItem("SELDAVIK_BurstTriggerLevel_3");
+            menuItems[126] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode5_3");
+            menuItems[127] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode6_3");
+            menuItems[128] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode7_3");
+            menuItems[129] = new ParameterMenuListItem("SELDAVIK_BurstDeviceVariableCode8_3");
+            menuItems[130] = new ParameterMenuListItem("HO_BurstCtrl_1");
+            menuItems[131] = new ParameterMenuListItem("HO_BurstDevVarCode1_1");
+            menuItems[132] = new ParameterMenuListItem("HO_DateCode_1");
+            menuItems[133] = new ParameterMenuListItem("HO_Descriptor_1");
+            menuItems[134] = new ParameterMenuListItem("HO_FinalAssemblyNumber_1");
+            menuItems[135] = new ParameterMenuListItem("HO_LongTag_1");
+            menuItems[136] = new ParameterMenuListItem("HO_Message_1");
+            menuItems[137] = new ParameterMenuListItem("HO_MinNrPreambleResp_1");
+            menuItems[138] = new ParameterMenuListItem("HO_PollingAddress_1");
+            menuItems[139] = new ParameterMenuListItem("HO_Tag_1");
+            menuItems[140] = new ParameterMenuListItem("HO_BurstDevVarCode4_1");
+            menuItems[141] = new ParameterMenuListItem("HO_BurstDevVarCode3_1");
+            menuItems[142] = new ParameterMenuListItem("HO_BurstDevVarCode2_1");
+            menuItems[143] = new ParameterMenuListItem("HO_BurstCmd_1");
+            menuItems[144] = new ParameterMenuListItem("HO_Latitude_1");
+            menuItems[145] = new ParameterMenuListItem("HO_Longitude_1");
+            menuItems[146] = new ParameterMenuListItem("HO_Altitude_1");
+            menuItems[147] = new ParameterMenuListItem("HO_LocationMethode_1");
+            menuItems[148] = new ParameterMenuListItem("HO_LocationDescription_1");
+            menuItems[149] = new ParameterMenuListItem("HO_ProcessUnitTag_1");
+            menuItems[150] = new ParameterMenuListItem("LE_CT_Y_Point_1[0]." + "LE_CT_Y_Point_1");
+            menuItems[151] = new ParameterMenuListItem("LE_CT_Y_Point_1[1]." + "LE_CT_Y_Point_1");
+            menuItems[152] = new ParameterMenuListItem("LE_CT_Y_Point_1[2]." + "LE_CT_Y_Point_1");
+            menuItems[153] = new ParameterMenuListItem("LE_CT_Y_Point_1[3]." + "LE_CT_Y_Point_1");
+            menuItems[154] = new ParameterMenuListItem("LE_CT_Y_Point_1[4]." + "LE_CT_Y_Point_1");
+            // These are the X points of the same table, also indices 0 to 31. For example, X
+            // element i sits at list index 182 + i, so element 31 sits at 213.
+            menuItems[155] = new ParameterMenuListItem("LE_CT_Y_Point_1[5]." + "LE_CT_Y_Point_1");
+            menuItems[156] = new ParameterMenuListItem("LE_CT_Y_Point_1[6]." + "LE_CT_Y_Point_1");
+            menuItems[157] = new ParameterMenuListItem("LE_CT_Y_Point_1[7]." + "LE_CT_Y_Point_1");
+            menuItems[158] = new ParameterMenuListItem("LE_CT_Y_Point_1[8]." + "LE_CT_Y_Point_1");
+            menuItems[159] = new ParameterMenuListItem("LE_CT_Y_Point_1[9]." + "LE_CT_Y_Point_1");
+            menuItems[160] = new ParameterMenuListItem("LE_CT_Y_Point_1[10]." + "LE_CT_Y_Point_1");
+            menuItems[161] = new ParameterMenuListItem("LE_CT_Y_Point_1[11]." + "LE_CT_Y_Point_1");
+            menuItems[162] = new ParameterMenuListItem("LE_CT_Y_Point_1[12]." + "LE_CT_Y_Point_1");
+            menuItems[163] = new ParameterMenuListItem("LE_CT_Y_Point_1[13]." + "LE_CT_Y_Point_1");
+            menuItems[164] = new ParameterMenuListItem("LE_CT_Y_Point_1[14]." + "LE_CT_Y_Point_1");
+            menuItems[165] = new ParameterMenuListItem("LE_CT_Y_Point_1[15]." + "LE_CT_Y_Point_1");
+            menuItems[166] = new ParameterMenuListItem("LE_CT_Y_Point_1[16]." + "LE_CT_Y_Point_1");
+            menuItems[167] = new ParameterMenuListItem("LE_CT_Y_Point_1[17]." + "LE_CT_Y_Point_1");
+            menuItems[168] = new ParameterMenuListItem("LE_CT_Y_Point_1[18]." + "LE_CT_Y_Point_1");
+            menuItems[169] = new ParameterMenuListItem("LE_CT_Y_Point_1[19]." + "LE_CT_Y_Point_1");
+            menuItems[170] = new ParameterMenuListItem("LE_CT_Y_Point_1[20]." + "LE_CT_Y_Point_1");
+            menuItems[171] = new ParameterMenuListItem("LE_CT_Y_Point_1[21]." + "LE_CT_Y_Point_1");
+            menuItems[172] = new ParameterMenuListItem("LE_CT_Y_Point_1[22]." + "LE_CT_Y_Point_1");
+            menuItems[173] = new ParameterMenuListItem("LE_CT_Y_Point_1[23]." + "LE_CT_Y_Point_1");
+            menuItems[174] = new ParameterMenuListItem("LE_CT_Y_Point_1[24]." + "LE_CT_Y_Point_1");
+            menuItems[175] = new ParameterMenuListItem("LE_CT_Y_Point_1[25]." + "LE_CT_Y_Point_1");
+            menuItems[176] = new ParameterMenuListItem("LE_CT_Y_Point_1[26]." + "LE_CT_Y_Point_1");
+            menuItems[177] = new ParameterMenuListItem("LE_CT_Y_Point_1[27]." + "LE_CT_Y_Point_1");
+            menuItems[178] = new ParameterMenuListItem("LE_CT_Y_Point_1[28]." + "LE_CT_Y_Point_1");
+            menuItems[179] = new ParameterMenuListItem("LE_CT_Y_Point_1[29]." + "LE_CT_Y_Point_1");
+            menuItems[180] = new ParameterMenuListItem("LE_CT_Y_Point_1[30]." + "LE_CT_Y_Point_1");
+            menuItems[181] = new ParameterMenuListItem("LE_CT_Y_Point_1[31]." + "LE_CT_Y_Point_1");
+            menuItems[182] = new ParameterMenuListItem("LE_CT_X_Point_1[0]." + "LE_CT_X_Point_1");
+            menuItems[183] = new ParameterMenuListItem("LE_CT_X_Point_1[1]." + "LE_CT_X_Point_1");
+            menuItems[184] = new ParameterMenuListItem("LE_CT_X_Point_1[2]." + "LE_CT_X_Point_1");
+            menuItems[185] = new ParameterMenuListItem("LE_CT_X_Point_1[3]." + "LE_CT_X_Point_1");
+            menuItems[186] = new ParameterMenuListItem("LE_CT_X_Point_1[4]." + "LE_CT_X_Point_1");
+            menuItems[187] = new ParameterMenuListItem("LE_CT_X_Point_1[5]." + "LE_CT_X_Point_1");
+            menuItems[188] = new ParameterMenuListItem("LE_CT_X_Point_1[6]." + "LE_CT_X_Point_1");
+            menuItems[189] = new ParameterMenuListItem("LE_CT_X_Point_1[7]." + "LE_CT_X_Point_1");
+            menuItems[190] = new ParameterMenuListItem("LE_CT_X_Point_1[8]." + "LE_CT_X_Point_1");
+            menuItems[191] = new ParameterMenuListItem("LE_CT_X_Point_1[9]." + "LE_CT_X_Point_1");
+            menuItems[192] = new ParameterMenuListItem("LE_CT_X_Point_1[10]." + "LE_CT_X_Point_1");
+            menuItems[193] = new ParameterMenuListItem("LE_CT_X_Point_1[11]." + "LE_CT_X_Point_1");
+            menuItems[194] = new ParameterMenuListItem("LE_CT_X_Point_1[12]." + "LE_CT_X_Point_1");
+            menuItems[195] = new ParameterMenuListItem("LE_CT_X_Point_1[13]." + "LE_CT_X_Point_1");
+            menuItems[196] = new ParameterMenuListItem("LE_CT_X_Point_1[14]." + "LE_CT_X_Point_1");
+            menuItems[197] = new ParameterMenuListItem("LE_CT_X_Point_1[15]." + "LE_CT_X_Point_1");
+            menuItems[198] = new ParameterMenuListItem("LE_CT_X_Point_1[16]." + "LE_CT_X_Point_1");
+            menuItems[199] = new ParameterMenuListItem("LE_CT_X_Point_1[17]." + "LE_CT_X_Point_1");
+            menuItems[200] = new ParameterMenuListItem("LE_CT_X_Point_1[18]." + "LE_CT_X_Point_1");
+            menuItems[201] = new ParameterMenuListItem("LE_CT_X_Point_1[19]." + "LE_CT_X_Point_1");
+            menuItems[202] = new ParameterMenuListItem("LE_CT_X_Point_1[20]." + "LE_CT_X_Point_1");
+            menuItems[203] = new ParameterMenuListItem("LE_CT_X_Point_1[21]." + "LE_CT_X_Point_1");
+            menuItems[204] = new ParameterMenuListItem("LE_CT_X_Point_1[22]." + "LE_CT_X_Point_1");
+            menuItems[205] = new ParameterMenuListItem("LE_CT_X_Point_1[23]." + "LE_CT_X_Point_1");
+            menuItems[206] = new ParameterMenuListItem("LE_CT_X_Point_1[24]." + "LE_CT_X_Point_1");
+            menuItems[207] = new ParameterMenuListItem("LE_CT_X_Point_1[25]." + "LE_CT_X_Point_1");
+            menuItems[208] = new ParameterMenuListItem("LE_CT_X_Point_1[26]." + "LE_CT_X_Point_1");
+            menuItems[209] = new ParameterMenuListItem("LE_CT_X_Point_1[27]." + "LE_CT_X_Point_1");
+            menuItems[210] = new ParameterMenuListItem("LE_CT_X_Point_1[28]." + "LE_CT_X_Point_1");
+            menuItems[211] = new ParameterMenuListItem("LE_CT_X_Point_1[29]." + "LE_CT_X_Point_1");
+            menuItems[212] = new ParameterMenuListItem("LE_CT_X_Point_1[30]." + "LE_CT_X_Point_1");
+            menuItems[213] = new ParameterMenuListItem("LE_CT_X_Point_1[31]." + "LE_CT_X_Point_1");
+            menuItems[214] = new ParameterMenuListItem("LE_ScndVmaxFill_1");
+            menuItems[215] = new ParameterMenuListItem("LE_ScndVmaxEmpty_1");
+            menuItems[216] = new ParameterMenuListItem("LE_ScndBinInValue2_1");
+            menuItems[217] = new ParameterMenuListItem("LE_ScndBinInValue1_1");
+            menuItems[218] = new ParameterMenuListItem("LE_ScndBinInToDo2_1");
+            menuItems[219] = new ParameterMenuListItem("LE_ScndBinInToDo1_1");
+            menuItems[220] = new ParameterMenuListItem("LE_RampSpeed_1");
+            menuItems[221] = new ParameterMenuListItem("LE_PrimVmaxFill_1");
+            menuItems[222] = new ParameterMenuListItem("LE_PrimVmaxEmpty_1");
+            menuItems[223] = new ParameterMenuListItem("LE_PrimBinInValue2_1");
+            menuItems[224] = new ParameterMenuListItem("LE_PrimBinInValue1_1");
+            menuItems[225] = new ParameterMenuListItem("LE_PrimBinInToDo2_1");
+            menuItems[226] = new ParameterMenuListItem("LE_PrimBinInToDo1_1");
+            menuItems[227] = new ParameterMenuListItem("LE_OutputMode_1");
+            menuItems[228] = new ParameterMenuListItem("LE_OnErrVal_1");
+            menuItems[229] = new ParameterMenuListItem("LE_MaximumScale_1");
+            menuItems[230] = new ParameterMenuListItem("LE_LimitLo_1");
+            menuItems[231] = new ParameterMenuListItem("LE_LimitHi_1");
+            menuItems[232] = new ParameterMenuListItem("LE_LimiterMode_1");
+            menuItems[233] = new ParameterMenuListItem("LE_FullScale_1");
+            menuItems[234] = new ParameterMenuListItem("LE_EmptyScale_1");
+            menuItems[235] = new ParameterMenuListItem("LE_LevCorrOffs_1");
+            menuItems[236] = new ParameterMenuListItem("LE_IntMedHeight_1");
+            menuItems[237] = new ParameterMenuListItem("LE_InpCorrOffs_1");
+            menuItems[238] = new ParameterMenuListItem("LE_FullFactor_1");
+            menuItems[239] = new ParameterMenuListItem("LE_ErrorMode_1");
+            menuItems[240] = new ParameterMenuListItem("LE_Diameter_1");
+            menuItems[241] = new ParameterMenuListItem("LE_CustomUnitText_1");
+            menuItems[242] = new ParameterMenuListItem("LE_CT_ActTable_1");
+            menuItems[243] = new ParameterMenuListItem("LE_CalPointLo_1");
+            menuItems[244] = new ParameterMenuListItem("LE_CalPointHi_1");
+            menuItems[245] = new ParameterMenuListItem("LE_CalLevelLo_1");
+            menuItems[246] = new ParameterMenuListItem("LE_CalLevelHi_1");
+            menuItems[247] = new ParameterMenuListItem("PFS_OperatingMode_1");
+            menuItems[248] = new ParameterMenuListItem("PFS_OutSignalInvert_1");
+            menuItems[249] = new ParameterMenuListItem("PFS_OutSignalMode_1");
+            menuItems[250] = new ParameterMenuListItem("PFS_StateSwitchOffDelay_1");
+            menuItems[251] = new ParameterMenuListItem("PFS_StateSwitchOffValue_1");
+            menuItems[252] = new ParameterMenuListItem("PFS_StateSwitchOnDelay_1");
+            menuItems[253] = new ParameterMenuListItem("PFS_StateSwitchOnValue_1");
+            menuItems[254] = new ParameterMenuListItem("PFS_StateMode_1");
+            menuItems[255] = new ParameterMenuListItem("PFS_MessageSelector_1");
+            menuItems[256] = new ParameterMenuListItem("PFS_StateValueSelector_1");
+            menuItems[257] = new ParameterMenuListItem("PFS_StateFailsafeMode_1");
+            menuItems[258] = new ParameterMenuListItem("SB_MeasurementOnSelector_1");
+            // The distance correction tables hold 30 elements each, indices 0 to 29, not 32 like
+            // the LE_CT tables. X comes first at list indices 286 to 315, and Y follows at 316 to
+            // 345.
+            menuItems[259] = new ParameterMenuListItem("SB_SaveHistoryValueOnSelector_1");
+            menuItems[260] = new ParameterMenuListItem("SB_InSafetyDistance_1");
+            menuItems[261] = new ParameterMenuListItem("SB_SafetyDistance_1");
+            menuItems[262] = new ParameterMenuListItem("SB_UpperMediumFixDC_1");
+            menuItems[263] = new ParameterMenuListItem("SB_ProcessProperty_1");
+            menuItems[264] = new ParameterMenuListItem("SB_FillingVelocity_1");
+            menuItems[265] = new ParameterMenuListItem("SB_DrainingVelocity_1");
+            menuItems[266] = new ParameterMenuListItem("SB_MediumType_1");
+            menuItems[267] = new ParameterMenuListItem("SB_LowerMediumFixDC_1");
+            menuItems[268] = new ParameterMenuListItem("SB_BlockDistanceMeasMode_1");
+            menuItems[269] = new ParameterMenuListItem("SB_DistanceHysteresis_1");
+            menuItems[270] = new ParameterMenuListItem("SB_AdaptFilterConstantMin_1");
+            menuItems[271] = new ParameterMenuListItem("SB_AdaptFilterConstantMax_1");
+            menuItems[272] = new ParameterMenuListItem("SB_InnovationAtFilterConstantMin_1");
+            menuItems[273] = new ParameterMenuListItem("SB_EchoHoldOn_1");
+            menuItems[274] = new ParameterMenuListItem("SB_EchoDelayOffsetUp_1");
+            menuItems[275] = new ParameterMenuListItem("SB_EchoDelayOffsetDown_1");
+            menuItems[276] = new ParameterMenuListItem("SB_TargetingMode_1");
+            menuItems[277] = new ParameterMenuListItem("SB_MovingTrackOn_1");
+            menuItems[278] = new ParameterMenuListItem("SB_MovingVelocity_1");
+            menuItems[279] = new ParameterMenuListItem("SB_MovingTimeThreshold_1");
+            menuItems[280] = new ParameterMenuListItem("SB_NoMovingTimeThreshold_1");
+            menuItems[281] = new ParameterMenuListItem("SB_TTPredictionBand_1");
+            menuItems[282] = new ParameterMenuListItem("SB_TTReliableCount_1");
+            menuItems[283] = new ParameterMenuListItem("SB_LineMappingAccuracy_1");
+            menuItems[284] = new ParameterMenuListItem("SB_MappingCurveLeftMargin_1");
+            menuItems[285] = new ParameterMenuListItem("SB_DistanceCorrectionOn_1");
+            menuItems[286] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[0]." + "SB_DistanceCorrectionX_1");
+            menuItems[287] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[1]." + "SB_DistanceCorrectionX_1");
+            menuItems[288] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[2]." + "SB_DistanceCorrectionX_1");
+            // Y element i sits at list index 316 + i, so element 29 sits at 345.
+            menuItems[289] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[3]." + "SB_DistanceCorrectionX_1");
+            menuItems[290] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[4]." + "SB_DistanceCorrectionX_1");
+            menuItems[291] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[5]." + "SB_DistanceCorrectionX_1");
+            menuItems[292] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[6]." + "SB_DistanceCorrectionX_1");
+            menuItems[293] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[7]." + "SB_DistanceCorrectionX_1");
+            menuItems[294] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[8]." + "SB_DistanceCorrectionX_1");
+            menuItems[295] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[9]." + "SB_DistanceCorrectionX_1");
+            menuItems[296] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[10]." + "SB_DistanceCorrectionX_1");
+            menuItems[297] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[11]." + "SB_DistanceCorrectionX_1");
+            menuItems[298] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[12]." + "SB_DistanceCorrectionX_1");
+            menuItems[299] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[13]." + "SB_DistanceCorrectionX_1");
+            menuItems[300] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[14]." + "SB_DistanceCorrectionX_1");
+            menuItems[301] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[15]." + "SB_DistanceCorrectionX_1");
+            menuItems[302] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[16]." + "SB_DistanceCorrectionX_1");
+            menuItems[303] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[17]." + "SB_DistanceCorrectionX_1");
+            menuItems[304] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[18]." + "SB_DistanceCorrectionX_1");
+            menuItems[305] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[19]." + "SB_DistanceCorrectionX_1");
+            menuItems[306] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[20]." + "SB_DistanceCorrectionX_1");
+            menuItems[307] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[21]." + "SB_DistanceCorrectionX_1");
+            menuItems[308] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[22]." + "SB_DistanceCorrectionX_1");
+            menuItems[309] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[23]." + "SB_DistanceCorrectionX_1");
+            menuItems[310] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[24]." + "SB_DistanceCorrectionX_1");
+            menuItems[311] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[25]." + "SB_DistanceCorrectionX_1");
+            menuItems[312] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[26]." + "SB_DistanceCorrectionX_1");
+            menuItems[313] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[27]." + "SB_DistanceCorrectionX_1");
+            menuItems[314] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[28]." + "SB_DistanceCorrectionX_1");
+            menuItems[315] = new ParameterMenuListItem("SB_DistanceCorrectionX_1[29]." + "SB_DistanceCorrectionX_1");
+            menuItems[316] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[0]." + "SB_DistanceCorrectionY_1");
+            menuItems[317] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[1]." + "SB_DistanceCorrectionY_1");
+            menuItems[318] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[2]." + "SB_DistanceCorrectionY_1");
+            menuItems[319] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[3]." + "SB_DistanceCorrectionY_1");
+            menuItems[320] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[4]." + "SB_DistanceCorrectionY_1");
+            menuItems[321] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[5]." + "SB_DistanceCorrectionY_1");
+            menuItems[322] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[6]." + "SB_DistanceCorrectionY_1");
+            menuItems[323] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[7]." + "SB_DistanceCorrectionY_1");
+            menuItems[324] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[8]." + "SB_DistanceCorrectionY_1");
+            menuItems[325] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[9]." + "SB_DistanceCorrectionY_1");
+            menuItems[326] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[10]." + "SB_DistanceCorrectionY_1");
+            menuItems[327] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[11]." + "SB_DistanceCorrectionY_1");
+            menuItems[328] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[12]." + "SB_DistanceCorrectionY_1");
+            menuItems[329] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[13]." + "SB_DistanceCorrectionY_1");
+            menuItems[330] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[14]." + "SB_DistanceCorrectionY_1");
+            menuItems[331] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[15]." + "SB_DistanceCorrectionY_1");
+            menuItems[332] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[16]." + "SB_DistanceCorrectionY_1");
+            menuItems[333] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[17]." + "SB_DistanceCorrectionY_1");
+            menuItems[334] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[18]." + "SB_DistanceCorrectionY_1");
+            menuItems[335] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[19]." + "SB_DistanceCorrectionY_1");
+            menuItems[336] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[20]." + "SB_DistanceCorrectionY_1");
+            menuItems[337] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[21]." + "SB_DistanceCorrectionY_1");
+            menuItems[338] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[22]." + "SB_DistanceCorrectionY_1");
+            menuItems[339] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[23]." + "SB_DistanceCorrectionY_1");
+            menuItems[340] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[24]." + "SB_DistanceCorrectionY_1");
+            menuItems[341] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[25]." + "SB_DistanceCorrectionY_1");
+            menuItems[342] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[26]." + "SB_DistanceCorrectionY_1");
+            menuItems[343] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[27]." + "SB_DistanceCorrectionY_1");
+            menuItems[344] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[28]." + "SB_DistanceCorrectionY_1");
+            menuItems[345] = new ParameterMenuListItem("SB_DistanceCorrectionY_1[29]." + "SB_DistanceCorrectionY_1");
+            menuItems[346] = new ParameterMenuListItem("SB_MicroFactor_1");
+            menuItems[347] = new ParameterMenuListItem("SB_TubeDiameter_1");
+            menuItems[348] = new ParameterMenuListItem("SB_CalibrationDistance_1");
+            menuItems[349] = new ParameterMenuListItem("SB_CalibrationWindowSize_1");
+            menuItems[350] = new ParameterMenuListItem("SB_CalibrationDistanceMode_1");
+            menuItems[351] = new ParameterMenuListItem("SB_RefEchoWindowMinAmpl_1");
+            menuItems[352] = new ParameterMenuListItem("SB_MinCouplingEchoAmplitude_1");
+            menuItems[353] = new ParameterMenuListItem("SB_BrokenProbeDetectionOn_1");
+            menuItems[354] = new ParameterMenuListItem("SB_HFCableDetectionOn_1");
+            menuItems[355] = new ParameterMenuListItem("SB_SensorDefectDetectionOn_1");
+            menuItems[356] = new ParameterMenuListItem("SB_AntennaProbeType_1");
+            menuItems[357] = new ParameterMenuListItem("SB_AdditionalMeasurementRange_1");
+            menuItems[358] = new ParameterMenuListItem("SB_AdditionalNumberOfEnvelopePoints_1");
+            menuItems[359] = new ParameterMenuListItem("SB_EcStatisticOn_1");
+            menuItems[360] = new ParameterMenuListItem("SB_EcStatisticUp_1");
+            menuItems[361] = new ParameterMenuListItem("SB_EcStatisticDown_1");
+            menuItems[362] = new ParameterMenuListItem("SB_FirstEchoMode_1");
+            menuItems[363] = new ParameterMenuListItem("SB_FixFactFromEwc_1");
+            menuItems[364] = new ParameterMenuListItem("SB_FixFactFromHighestEcho_1");
+            menuItems[365] = new ParameterMenuListItem("SB_TbrEopOn_1");
+            menuItems[366] = new ParameterMenuListItem("SB_RefineMaximaMode_1");
+            menuItems[367] = new ParameterMenuListItem("SB_RefineMaximaParabolicFitWindow_1");
+            menuItems[368] = new ParameterMenuListItem("SB_RefineMaximaEchoBreakDistance_1");
+            menuItems[369] = new ParameterMenuListItem("SB_RefineMaximaMaxEchoWidth_1");
+            menuItems[370] = new ParameterMenuListItem("SB_RefineMaximaRatio_1");
+            menuItems[371] = new ParameterMenuListItem("SB_PositionGateWindowSize_1");
+            menuItems[372] = new ParameterMenuListItem("SB_AmplitudeGateWindowSize_1");
+            menuItems[373] = new ParameterMenuListItem("SB_UpperMediumConductivity_1");
+            menuItems[374] = new ParameterMenuListItem("SB_LowerMediumConductivity_1");
+            menuItems[375] = new ParameterMenuListItem("SB_ProbeDiameter_1");
+            menuItems[376] = new ParameterMenuListItem("SB_IsolatedProbeDiameter_1");
+            menuItems[377] = new ParameterMenuListItem("SB_DielectricConstantIsolation_1");
+            menuItems[378] = new ParameterMenuListItem("SB_EmptyCapacity_1");
+            menuItems[379] = new ParameterMenuListItem("SB_CapacityMeasuringRange_1");
+            menuItems[380] = new ParameterMenuListItem("SB_TankFullnessProperty_1");
+            menuItems[381] = new ParameterMenuListItem("SB_EopRangeUpperArea_1");
+            menuItems[382] = new ParameterMenuListItem("SB_ThinInterfaceMode_1");
+            menuItems[383] = new ParameterMenuListItem("SB_InterfaceAmplRatioBound_1");
+            menuItems[384] = new ParameterMenuListItem("SB_ZeroDistanceCable_1");
+            menuItems[385] = new ParameterMenuListItem("SB_ZeroDistanceAntenna_1");
+            menuItems[386] = new ParameterMenuListItem("SB_MaxAssociationCountTrack_1");
+            menuItems[387] = new ParameterMenuListItem("SB_MaxAssociationCountUnknownTrack_1");
+            menuItems[388] = new ParameterMenuListItem("SB_TrackingMode_1");
+            menuItems[389] = new ParameterMenuListItem("SB_EmptyCurveMatchingWindow_1");
+            menuItems[390] = new ParameterMenuListItem("SB_InactiveLength_1");
+            menuItems[391] = new ParameterMenuListItem("SB_HighBlockDistance_1");
+            menuItems[392] = new ParameterMenuListItem("SB_EopSearchMode_1");
+            menuItems[393] = new ParameterMenuListItem("SB_EopReflectionFactorNear_1");
+            menuItems[394] = new ParameterMenuListItem("SB_EopReflectionFactorFar_1");
+            menuItems[395] = new ParameterMenuListItem("SB_EopReflectionAttenuation_1");
+            menuItems[396] = new ParameterMenuListItem("SB_SignalNear_1");
+            menuItems[397] = new ParameterMenuListItem("SB_SignalFar_1");
+            menuItems[398] = new ParameterMenuListItem("SB_SignalAttenuationConst_1");
+            menuItems[399] = new ParameterMenuListItem("SB_RefineMinimaParabolicFitWindow_1");
+            menuItems[400] = new ParameterMenuListItem("SB_EopEvaluation_1");
+            menuItems[401] = new ParameterMenuListItem("SB_InterfaceMeasuringMode_1");
+            menuItems[402] = new ParameterMenuListItem("SB_TTRMSEThreshold_1");
+            menuItems[403] = new ParameterMenuListItem("SB_InterfaceReflectionFactorFar_1");
+            menuItems[404] = new ParameterMenuListItem("SB_InterfaceReflectionFactorNear_1");
+            menuItems[405] = new ParameterMenuListItem("SB_MappingGapToLn_1");
+            menuItems[406] = new ParameterMenuListItem("SB_MovingLength_1");
+            menuItems[407] = new ParameterMenuListItem("SB_BpHighBlockDistance_1");
+            menuItems[408] = new ParameterMenuListItem("SB_BpLowBlockDistance_1");
+            menuItems[409] = new ParameterMenuListItem("SB_BpReflectionFactor_1");
+            menuItems[410] = new ParameterMenuListItem("SB_CalibrationThreshold_1");
+            menuItems[411] = new ParameterMenuListItem("SB_CouplingEchoPosition_1");
+            menuItems[412] = new ParameterMenuListItem("SB_CouplingEchoWindowLeft_1");
+            menuItems[413] = new ParameterMenuListItem("SB_CouplingEchoWindowRight_1");
+            menuItems[414] = new ParameterMenuListItem("SB_LostContactThreshold_1");
+            menuItems[415] = new ParameterMenuListItem("SB_FirstLevelRecognitionArea_1");
+            menuItems[416] = new ParameterMenuListItem("SB_UpperMediumFixDCRange_1");
+            menuItems[417] = new ParameterMenuListItem("SB_WeightLength_1");
+            menuItems[418] = new ParameterMenuListItem("SB_ReflectionFactorWeight_1");
+            menuItems[419] = new ParameterMenuListItem("SB_TankType_1");
+            menuItems[420] = new ParameterMenuListItem("SB_RefEchoWindowMaxAmpl_1");
+            menuItems[421] = new ParameterMenuListItem("SB_BinType_1");
+            menuItems[422] = new ParameterMenuListItem("SB_SpecialProcessCondition_1");
+            menuItems[423] = new ParameterMenuListItem("SB_InitMappingOn_1");
+            menuItems[424] = new ParameterMenuListItem("SB_SensorSilParameterChanged_1");
+            menuItems[425] = new ParameterMenuListItem("SB_EchoHoldDelay_1");
+            // The final six entries are sub-menus, not single parameters, so they use
+            // MenuMenuListItem. They come after every plain parameter, including the SB_ mapping
+            // counts at indices 16 to 18, which sit near the head of the list.
+            menuItems[426] = new ParameterMenuListItem("SB_MedianFilterDelayTime_1");
+            menuItems[427] = new ParameterMenuListItem("SB_UpperMediumFixDCExpert_1");
+            menuItems[428] = new ParameterMenuListItem("SB_IsolatedProbeDiameterEE_1");
+            menuItems[429] = new ParameterMenuListItem("SB_PresentProbeLengthEE_1");
+            menuItems[430] = new ParameterMenuListItem("SB_EchoThresholdFarEE_1");
+            menuItems[431] = new ParameterMenuListItem("SB_EchoThresholdNearEE_1");
+            menuItems[432] = new ParameterMenuListItem("SB_EchoThresholdAttenuationConstEE_1");
+            menuItems[433] = new ParameterMenuListItem("SB_UpperMediumDCValueEE_1");
+            menuItems[434] = new ParameterMenuListItem("SB_EchoThresholdInactiveLength_1");
+            menuItems[435] = new ParameterMenuListItem("SB_GasPhaseCompensationFactor_1");
+            menuItems[436] = new ParameterMenuListItem("SB_MediumGroup_1");
+            menuItems[437] = new ParameterMenuListItem("SB_CrustDetectionThreshold_1");
+            menuItems[438] = new ParameterMenuListItem("SB_ResetApplicationParaChangedFlags_1");
+            menuItems[439] = new ParameterMenuListItem("SB_ConstGpcFactor_1");
+            menuItems[440] = new ParameterMenuListItem("SB_ProbeGrounded_1");
+            menuItems[441] = new ParameterMenuListItem("SB_AdjEventDiagInSafetyDistance_1");
+            menuItems[442] = new ParameterMenuListItem("SB_AdjEventDiagEchoLost_1");
+            menuItems[443] = new ParameterMenuListItem("SIL_SilParameterChanged_1");
+            menuItems[444] = new ParameterMenuListItem("SPV_AlarmDelay_1");
+            menuItems[445] = new ParameterMenuListItem("SU_Level_1");
+            menuItems[446] = new ParameterMenuListItem("SU_DecimalPlacesLength_1");
+            menuItems[447] = new ParameterMenuListItem("SU_Time_1");
+            menuItems[448] = new ParameterMenuListItem("HB_InputSelector1_1");
+            menuItems[449] = new ParameterMenuListItem("HB_InputSelector2_1");
+            menuItems[450] = new ParameterMenuListItem("HB_InputSelector3_1");
+            menuItems[451] = new ParameterMenuListItem("HB_InputSelector4_1");
+            menuItems[452] = new ParameterMenuListItem("HB_TrendInterval_1");
+            menuItems[453] = new MenuMenuListItem("SB_LineMappingX_ArrayElement_1_1_Menu");
+            menuItems[454] = new MenuMenuListItem("SB_LineMappingY_ArrayElement_1_1_Menu");
+            menuItems[455] = new MenuMenuListItem("SB_EopMappingX_ArrayElement_1_1_Menu");
+            menuItems[456] = new MenuMenuListItem("SB_EopMappingY_ArrayElement_1_1_Menu");
+            menuItems[457] = new MenuMenuListItem("SB_InitMappingX_ArrayElement_1_1_Menu");
+            menuItems[458] = new MenuMenuListItem("SB_InitMappingY_ArrayElement_1_1_Menu");
+            // Every slot from 0 to 458 has been assigned, so the returned array holds no null
+            // entries.
+            return menuItems;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.EDDDataTypes.ChartObjects;
+using BrinoLin.DataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+	
+	/// <summary>
+	/// Burst device variable code 3 is writable only when the device is online and none of the
+	/// protection bits 0x100, 0x200, 0x400 and 0x1000 is set in its own protection enum.
+	/// </summary>
+	public class HO_BurstDevVarCode3_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDU8DataObject thisEDDU8DO = this.DataObject as EDDU8DataObject;
+			EDDBitEnumerated16DataObject HO_Man_writeProtection_3_EBEnum_DO = _arguments[0] as EDDBitEnumerated16DataObject;
+			// Redundant with the online test below; kept so the offline result is set before the
+			// argument check.
+			if (!calcInfo.IsParameterOnline(thisEDDU8DO))
+			{
+				thisEDDU8DO.IsDeviceWritable = false;
+			}
+			Log.Debug(this, "Parameter: HO_BurstDevVarCode3_1 start WriteProtection Dependency");
+			calcInfo.CheckArgument(HO_Man_writeProtection_3_EBEnum_DO);
+			// A set bit always wins over the online state: for example, Value 0x1000 gives
+			// read-only even online.
+			if (((HO_Man_writeProtection_3_EBEnum_DO.Value & 0x100) != 0x100) && ((HO_Man_writeProtection_3_EBEnum_DO.Value & 0x400) != 0x400) && ((HO_Man_writeProtection_3_EBEnum_DO.Value & 0x200) != 0x200) && ((HO_Man_writeProtection_3_EBEnum_DO.Value & 0x1000) != 0x1000))
+			{
+				if (!calcInfo.IsParameterOnline(thisEDDU8DO))
+				{
+					thisEDDU8DO.IsDeviceWritable = false;
+				}
+				else
+				{
+					thisEDDU8DO.IsDeviceWritable = true;
+				}
+			}
+			else
+			{
+				thisEDDU8DO.IsDeviceWritable = false;
+			}
+			// Handling is reported as changed on every run so the editor refreshes write access.
+			calcInfo.CheckAttribute(thisEDDU8DO, "Handling");
+		}
+	}
+}

@@ -1,0 +1,91 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.SupportingDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Components;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DeviceBodies;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DeviceProfiles;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Frontends;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Graphics;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Graphics.Blocks;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Graphics.Blocks.Parameters;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Graphics.Elements;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.GraphicsElements;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.IdentitySolvers;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ImageData;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Menus;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Parameters;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Parameters.ParameterChilds;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Parameters.ParameterChilds.BitOperations;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Parameters.RuntimeParameters;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Services;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Services.WriteAsOnePackages;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.SubDeviceIdentities;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.SubDeviceProfiles;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ModuleBodyContext;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ModuleBodyReferences;
+using BrinoLin.Framework.Interfaces;
+using BrinoLin.Extension.Interfaces.DataObjects;
+using BrinoLin.Extension.Frameworks.BaseModules.ModuleBodyContext;
+using BrinoLin.Extension.Frameworks.BaseModules.ModuleBodyReferences;
+using BrinoLin.Extension.Frameworks.DataObjects.Communications;
+using BrinoLin.Extension.Frameworks.DataObjects.Communications.Common;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Device;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.EDDDataTypes.EDDDataObjects.Device;
+using BrinoLin.Extension.EDDDataTypes.EDDDataObjects.Device.EDDComponents;
+using BrinoLin.Extension.EDDDataTypes.EDDDataObjects.Device.EDDDeviceBodies;
+using BrinoLin.Extension.EDDDataTypes.DataTypes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+		/// <summary>
+		/// Builds the offline page for current output 2: six editable parameters first, then the
+		/// page image, then paired help texts. Every parameter name here ends in "_2", and each
+		/// help text's reference array names the same "_2" parameter, so the page stays bound to
+		/// output 2. Copying it for another output means changing the suffix in both places.
+		/// </summary>
+		internal class Offline_CurrentOutput_X_Page1_81223318_830124269_2_MenuItemsList : IEDDMenuItemsListProvider
+		{
+			/// <summary>
+			/// Builds a new array on every call, so callers can change the result without touching
+			/// any other page. The order of the entries is the order in which they are laid out.
+			/// </summary>
+			public MenuListItem[] GetList()
+			{
+				// Two column breaks divide the page into three columns: the parameters, the image,
+				// and the help texts. Each parameter gets a heading string in bold and underlined
+				// type, then a description in plain type. Each pair carries a one-entry reference
+				// array naming the parameter it describes. The pairs follow the same order as the
+				// parameter list above, and the numbers in the headings (32 to 35) are kept as
+				// they stand.
+				return new MenuListItem[]
+				{
+					new ParameterMenuListItem("CO_InputSelector_2"),
+					new ParameterMenuListItem("CO_OperatingMode_2"),
+					new ParameterMenuListItem("CO_FixedValue_2"),
+					new ParameterMenuListItem("CO_TauDamping_2"),
+					new ParameterMenuListItem("CO_FailsafeMode_2"),
+					new ParameterMenuListItem("CO_FailsafeValue_2"),
+					new ColumnbreakMenuListItem(0u),
+					new ImageMenuListItem(0u, MenuListItemAttribute.IsVisible, new DataObjectReferenceValue("CurrentOutput_X_Page1_81223318_830124269_2_Image"), false),
+					new ColumnbreakMenuListItem(0u),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "AssignCurrentOutputX", "80804f3e-be72-867e-64fc-14020a15271f", "Assign current output", "Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_InputSelector_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "InputSelector_OH", "e6f8b7bd-fe7a-6b50-867a-6e98577a8e97", "Determines which process variable is transmitted via the current output.", "Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_InputSelector_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "32_CurrentSpan", "826d6ec8-4af3-cff5-e50b-1831f911290d", "Current span (32)", "Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_OperatingMode_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "OperatingMode_OH", "c5e6acb0-fe80-6d4b-855c-8c897a807a94", "Determines the current range used to transmit the measured value.\n\n‘4…20mA’:\nMeasured variable: 4 …20 mA\n\n‘4…20mA NAMUR’:\nMeasured variable: 3.8 … 20.5 mA\n\n‘4…20mA US’:\nMeasured variable: 3.9 … 20.8 mA\n\n‘Fixed current’:\nMeasured variable transmitted via HART only\n\n\nNote:\nCurrents below 3.6 mA or above 21.95 mA can be used to signal an alarm.\n", "Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_OperatingMode_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "33_FixedCurrent", "84716e3d-4af3-d0f5-e8fe-1e24f8e52a2c", "Fixed current (33)", "Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_FixedValue_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "FixedValue_OH", "79712f65-cf96-6133-6d7a-80884d607333", "Define constant value of the output current.", "Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_FixedValue_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "DampingOutputX", "878058c8-4a05-fe04-13fe-1426e318292a", "Damping output", "Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_TauDamping_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "TauDamping_OH", "7b713d5d-cc75-5e58-7474-5887646f702c", "Reaction time of the output signal on fluctuation in the measured value.", "Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_TauDamping_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "34_FailureMode", "817065c8-4af3-d1f5-e8f6-0f2b0a151a07", "Failure mode (34)", "Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_FailsafeMode_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "CurrentOutputFailsafeMode_OH", "f7bcafc4-071a-d0b5-ceba-f5e5d3e9e3c8", "Defines which current the output assumes in the case of an error.\n\n‘Min.’:\n< 3.6mA\n\n‘Max.’:\n> 21.95mA\n\n‘Last valid value’:\nLast valid value before occurrence of the error.\n\n‘Actual value’:\nOutput current is equal to the measured value; error is ignored.\n\n‘Defined value’:\nUser defined value.\n", "Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_FailsafeMode_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "35_FailureCurrent", "877e722e-b868-d2f5-e8f6-0f2b0a151afc", "Failure current (35)", "Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_FailsafeValue_2"}),
+					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "FailsafeValue_OH", "eae3bdb0-fe77-5e46-7072-73985e6c8580", "Defines which current the output assumes in case of an error.", "Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.CO_FailsafeValue_2"})
+				};
+			}
+		}
+}

@@ -1,0 +1,36 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
+    using System;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Infrastructure.Localization;
+    using System.Drawing;
+    
+    
+    /// <summary>
+    /// Page for saving the reference envelope curve. It holds one parameter, its picture and its
+    /// help texts, in three columns separated by the two column breaks.
+    /// </summary>
+    internal class Online_AdditionalSettings5a_1364755399_100385301_1_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            // The help heading and body both point at "Parameters.SB_ReferenceEnvelopeSave_1", the
+            // same name as the first entry, and both set displayPageRelatedHelpText. A rename has
+            // to change all three strings together.
+            MenuListItem[] ret = new MenuListItem[] {
+                        new ParameterMenuListItem("SB_ReferenceEnvelopeSave_1"),
+                        new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
+                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("AdditionalSettings5a_1364755399_100385301_1_Image"), false),
+                        new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
+                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "SaveReferenceCurve", new System.Guid("7571433d-bc8a-640d-08e7-0b25f9151a28"), "Save reference curve", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: true, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty), displayPageRelatedHelpText: true, referencedDataObjectNames: new string[] {
+                                    "Parameters.SB_ReferenceEnvelopeSave_1"}),
+                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "ReferenceEnvelopeSave_OH", new System.Guid("3558241f-6f06-b2bc-d1c2-ed06ccd5daea"), @"Saves the envelope curve of the setup  to be used as a reference for diagnostic purposes  later in the process.
+
+Note:
+The reference curve is stored in the device.", "Wizard help text"), new Font(fontWeight: false, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty), displayPageRelatedHelpText: true, referencedDataObjectNames: new string[] {
+                                    "Parameters.SB_ReferenceEnvelopeSave_1"})};
+            return ret;
+        }
+    }
+}

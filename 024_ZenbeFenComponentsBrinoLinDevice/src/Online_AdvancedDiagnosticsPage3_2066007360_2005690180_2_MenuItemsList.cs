@@ -1,0 +1,50 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Types;
+using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
+
+/// <summary>
+/// Channel 2 copy of the diagnostics page; every parameter and resource carries the suffix _2.
+/// </summary>
+internal class Online_AdvancedDiagnosticsPage3_2066007360_2005690180_2_MenuItemsList :
+    IEDDMenuItemsListProvider
+{
+    /// <summary>
+    /// Both substituted strings point to "Parameters.DIAG_ResetDragValue_2"; mixing in a _1 name
+    /// would bind the text to the channel 1 reset.
+    /// </summary>
+    public MenuListItem[] GetList()
+    {
+        // Keeps the same item order as channel 1, so both pages line up.
+        return new MenuListItem[]
+        {
+            new ParameterMenuListItem("DIAG_CheckMode_2"),
+            new ParameterMenuListItem("DIAG_Unit_2"),
+            new ParameterMenuListItem("DIAG_MaxThresholdValue_2"),
+            new ParameterMenuListItem("DIAG_MinThresholdValue_2"),
+            new ParameterMenuListItem("DIAG_Hysteresis_2"),
+            new ParameterMenuListItem("DIAG_AnalogOutputValue_2"),
+            new ParameterMenuListItem("DIAG_MaxValue_2"),
+            new ParameterMenuListItem("DIAG_MinValue_2"),
+            new ParameterMenuListItem("DIAG_ResetDragValue_2"),
+            new ColumnbreakMenuListItem(),
+            new ImageMenuListItem(Online_AdvancedDiagnosticsPage3_2066007360_2005690180_2.Online_AdvancedDiagnosticsPage3_2066007360_2005690180_2_Image),
+            new ColumnbreakMenuListItem(),
+            new StringMenuListItem(HART6DeviceModelResources.Online_AdvancedDiagnosticsPage3_2066007360_2005690180_2_ResetMinMaxX_2,
+                                   new Font(isBold: true, isItalic: false, isUnderlined: true),
+                                   true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
+                                   "Parameters.DIAG_ResetDragValue_2"),
+            new StringMenuListItem(HART6DeviceModelResources.Online_AdvancedDiagnosticsPage3_2066007360_2005690180_2_ResetAdvancedDiagnosticDragIndicator_OH,
+                                   new Font(isBold: false, isItalic: false, isUnderlined: false),
+                                   true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
+                                   "Parameters.DIAG_ResetDragValue_2")
+        };
+    }
+}
+}

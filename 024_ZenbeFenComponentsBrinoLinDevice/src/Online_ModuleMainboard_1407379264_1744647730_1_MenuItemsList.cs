@@ -1,0 +1,28 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDLists;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Expressions;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Expressions.BooleanExpressions;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjectReferences;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	
+	/// <summary>
+	/// Holds only a link to the main board info page, so the content lives in that page.
+	/// </summary>
+	class Online_ModuleMainboard_1407379264_1744647730_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+			// One slot for the single link; resize the array when adding items.
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+			items[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_MainBoardInfoPage_348145453_1407379264_1");
+			return items;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Types;
+using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
+
+/// <summary>
+/// Lists the items of the probe length confirmation page: the read-back parameter first, then the
+/// image, then the confirmation text, with column breaks between them.
+/// </summary>
+internal class Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_MenuItemsList :
+    IEDDMenuItemsListProvider
+{
+    /// <summary>
+    /// Builds a new array on every call, so callers never share the returned list.
+    /// </summary>
+    public MenuListItem[] GetList()
+    {
+        // Order matters here: each ColumnbreakMenuListItem starts a new column, which gives three
+        // columns of parameter, image and text.
+        return new MenuListItem[]
+        {
+            new ParameterMenuListItem("SIL_ReadBackSBPresentProbeLengthDrag_1"),
+            new ColumnbreakMenuListItem(),
+            new ImageMenuListItem(Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1.Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_Image),
+            new ColumnbreakMenuListItem(),
+            new StringMenuListItem(HART6DeviceModelResources.Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_SILConfirm_OH),
+            new StringMenuListItem(HART6DeviceModelResources.WizardEmptyLine)
+        };
+    }
+}
+}

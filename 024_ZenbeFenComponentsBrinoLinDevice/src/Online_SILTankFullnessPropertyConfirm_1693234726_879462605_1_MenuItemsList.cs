@@ -1,0 +1,30 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Infrastructure.Localization;
+    using Color = System.Drawing.Color;
+
+    /// <summary>
+    /// Confirmation step for the read-back tank fullness property. It uses the same six-item layout
+    /// as the other SIL confirmations.
+    /// </summary>
+    internal class Online_SILTankFullnessPropertyConfirm_1693234726_879462605_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] retVal = new MenuListItem[6];
+            // The user confirms this read-back enumeration value before locking.
+            retVal[0] = new ParameterMenuListItem("SIL_ReadBackSBTankFullnessPropEnum_1");
+            retVal[1] = new ColumnbreakMenuListItem(0);
+            retVal[2] = new ImageMenuListItem(0, MenuListItemAttribute.LabelAutoShorten, new DataObjectReferenceValue("SILTankFullnessPropertyConfirm_1693234726_879462605_1_Image"));
+            retVal[3] = new ColumnbreakMenuListItem(0);
+            retVal[4] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILConfirm_OH", "d70202de-2f10-8f90-6d52-4c518d8d3263", "Check the value of the parameter.\n\nClick \'Confirm\' if the displayed value is correct.\n\nClick \'Cancel\' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty));
+            retVal[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699", " ", " ", new object[0]), new Font(false, false, false, 100, Color.Black, Color.Empty));
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Infrastructure.Localization;
+    using System.Drawing;
+    
+    
+    /// <summary>
+    /// Page whose only content is the nested menu Online_SafetySettingsPage_376459515_1364612372_1.
+    /// Every other argument is left at its default.
+    /// </summary>
+    internal class Online_SafetySettings_1364612372_1939043483_1_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            MenuListItem[] ret = new MenuListItem[] {
+                        new MenuMenuListItem("Online_SafetySettingsPage_376459515_1364612372_1", default(TraversalsAllowed), default(MenuListItemAttribute), default(ModifyListItemConditions), default(HideConditions), default(ImageKey), default(string), default(Font))};
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
+    using System;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using BrinoLin.BasicDataTypes;
+    using BrinoLin.Infrastructure.Localization;
+    using System.Drawing;
+    
+    
+    /// <summary>
+    /// Wizard header for the build-up limit page: progress picture, title, row break, then the edit
+    /// page embedded by name.
+    /// </summary>
+    internal class Online_Wizard_BuildUpDetectionFMPPage2_1392009097_859213255_1_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            // The title uses the same 200 scale, bold and RGB (0, 89, 122) as the other wizard
+            // titles here. "Online_BuildUpDetectionFMPPage2_1392009097_859213255_1" matches the
+            // Edit provider's class name without _MenuItemsList.
+            MenuListItem[] ret = new MenuListItem[] {
+                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("BuildUpDetectionFMPPage2_1392009097_859213255_1_Progress_Image"), false),
+                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "BuildUpDetectionLimitAmplitude", new System.Guid("2df74437-9018-f921-dceb-1d42391adebb"), "Build-up detection - limit amplitude", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 200D, fontColor: System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), fontBackColor: System.Drawing.Color.Empty)),
+                        new RowbreakMenuListItem(default(ModifyListItemConditions)),
+                        new MenuMenuListItem("Online_BuildUpDetectionFMPPage2_1392009097_859213255_1", default(TraversalsAllowed), default(MenuListItemAttribute), default(ModifyListItemConditions), default(HideConditions), default(ImageKey), default(string), default(Font))};
+            return ret;
+        }
+    }
+}

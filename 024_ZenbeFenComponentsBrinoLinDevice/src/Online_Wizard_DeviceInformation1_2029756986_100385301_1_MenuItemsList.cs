@@ -1,0 +1,37 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Types;
+using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
+
+/// <summary>
+/// Wizard step that wraps the locking page under a progress image and a bold heading at text size
+/// 200.
+/// </summary>
+internal class Online_Wizard_DeviceInformation1_2029756986_100385301_1_MenuItemsList :
+IEDDMenuItemsListProvider
+{
+    /// <summary>
+    /// The RowbreakMenuListItem keeps the progress image and heading on a row above the embedded
+    /// menu.
+    /// </summary>
+    public MenuListItem[] GetList()
+    {
+        // The menu name must match the class name Online_DeviceInformation1_2029756986_100385301_1
+        // exactly, since the menu is looked up by this string.
+        return new MenuListItem[]
+        {
+            new ImageMenuListItem(Online_Wizard_DeviceInformation1_2029756986_100385301_1.Online_Wizard_DeviceInformation1_2029756986_100385301_1_Progress_Image),
+            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2029756986_100385301_1_DeviceInformationX, new Font(isBold: true, textSize: 200), true /* For Heading */),
+            new RowbreakMenuListItem(),
+
+            new MenuMenuListItem("Online_DeviceInformation1_2029756986_100385301_1")
+        };
+    }
+}
+}

@@ -1,0 +1,36 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Types;
+using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
+
+/// <summary>
+/// Wizard step for the 2031523818 locking page, laid out like the 2029756986 step.
+/// </summary>
+internal class Online_Wizard_DeviceInformation1_2031523818_1408545542_1_MenuItemsList :
+IEDDMenuItemsListProvider
+{
+    /// <summary>
+    /// The menu name must match the class name Online_DeviceInformation1_2031523818_1408545542_1,
+    /// not the 2029756986 variant.
+    /// </summary>
+    public MenuListItem[] GetList()
+    {
+        // The true flag on the heading string marks it as a heading, not as a parameter
+        // substitution.
+        return new MenuListItem[]
+        {
+            new ImageMenuListItem(Online_Wizard_DeviceInformation1_2031523818_1408545542_1.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_Progress_Image),
+            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_DeviceInformationX, new Font(isBold: true, textSize: 200), true /* For Heading */),
+            new RowbreakMenuListItem(),
+
+            new MenuMenuListItem("Online_DeviceInformation1_2031523818_1408545542_1")
+        };
+    }
+}
+}

@@ -1,0 +1,40 @@
+using System.Windows.Forms;
+using BrinoLin.DataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataMethod;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataParameter;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.DataType;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services;
+using BooleanValue = BrinoLin.BasicDataTypes.BooleanValue;
+using EnumValue = BrinoLin.BasicDataTypes.UnsignedIntegerValue;
+using C = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{ 
+    /// <summary>
+    /// Helferklasse zur Bereitstellung von Menüinhalten einer Gerätedatei. 
+    /// </summary>
+    /// <remarks> Diese Klasse ist Bestandteil der generierten Gerätedatei und darf nicht editiert werden. </remarks>
+    internal class Offline_HARTConfig_666040847_1624790834_1_MenuItemsList : IEDDMenuItemsListProvider
+    { 
+        
+        /// <summary>
+        /// Ruft die Liste der Menüeintr&#228;ge ab.
+        /// </summary>
+        /// <returns>Liste der Men&#252;eintr&#228;ge.</returns>
+        public MenuListItem[] GetList()
+        {
+            // The menu has one entry, a submenu resolved by its exact name. The name carries this
+            // class's number 666040847, and the shared suffix 1624790834 also appears in the HART
+            // output menu class.
+            return new MenuListItem[]
+			{
+					new MenuMenuListItem("Offline_HARTConfigPage_1967454300_666040847_1")};
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.CollectionClasses;
+using BrinoLin.Infrastructure.EDD;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Units;
+using BrinoLin.Services;
+using BrinoLin.Services.Localization;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.Renderer;
+using BrinoLin.BasicDataTypes.Validation;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.DataTypes.MethodActionParameter;
+using BrinoLin.Extension.DataTypes.ProgressInfo;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.ResponseCodes;
+using BrinoLin.Extension.Services;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Interfaces.CommunicationCompability;
+using BrinoLin.Extension.Interfaces.DataTypes;
+using BrinoLin.Extension.Interfaces.ModuleBuilderFramework;
+using BrinoLin.Extension.Interfaces.Services;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    /// <summary>
+    /// This is the generated <see cref="IEDDMenuItemsListProvider"/> to be used within the offline menu item list of Offline_TrendExpert_1588579056_1744647730_1.
+    /// </summary>
+    internal class Offline_TrendExpert_1588579056_1744647730_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Gets the list of menu items.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // The single entry is a submenu link, so opening this menu leads straight to one page.
+            // The name must match that offline page exactly.
+            return new MenuListItem[]
+            {
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_TrendExpertPage_675189738_1588579056_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    
+    
+    /// <summary>
+    /// Bluetooth settings page: only the on/off switch, with an illustration in the second column.
+    /// </summary>
+    internal class Offline_BluetoothSettings_1346334394_664183269_1_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            MenuListItem[] menu = new MenuListItem[3];
+            menu[0] = new ParameterMenuListItem("LCRS_BluetoothSwitch_1");
+            menu[1] = new ColumnbreakMenuListItem(0);
+            menu[2] = new ImageMenuListItem(0, (global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.RefreshRequired | global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.ExecuteOnEnter), new DataObjectReferenceValue("BluetoothSettings_1346334394_664183269_1_Image"), false);
+            return menu;
+        }
+    }
+}

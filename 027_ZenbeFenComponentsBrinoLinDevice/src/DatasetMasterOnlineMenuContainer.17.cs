@@ -1,0 +1,453 @@
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase;
+using COE = BrinoLin.Extension.EDDDataTypes.EDD.CommunicationCommon.Header.EDDSharedPresentationEnum;
+using BrinoLin.BasicDataTypes;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+	public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase
+	{
+		/// <summary>
+		/// Every field in this class is created by an instance field initializer. C# runs these
+		/// once for each container, in the order they are written, and before the
+		/// HARTOnlineDeviceModelBase constructor and the empty body at the end. No initializer here
+		/// reads another field, so moving a line changes only the order in which objects are built.
+		/// Each initializer passes a matching ..._Attrs member. Field initializers cannot use
+		/// instance members, so these must be static, and every container instance is handed the
+		/// same attribute members. The fields are public and not readonly, so code holding a
+		/// container can replace any of these objects later. Such a replacement affects only that
+		/// one container.
+		/// </summary>
+		public EDDImageDataObject FMCS_Ok_DiagnosticImage = new EDDImageDataObject(FMCS_Ok_DiagnosticImage_Attrs);
+		public EDDImageDataObject FMCS_Failure_DiagnosticImage = new EDDImageDataObject(FMCS_Failure_DiagnosticImage_Attrs);
+		public EDDImageDataObject FMCS_Maintenance_DiagnosticImage = new EDDImageDataObject(FMCS_Maintenance_DiagnosticImage_Attrs);
+		public EDDImageDataObject FMCS_Check_DiagnosticImage = new EDDImageDataObject(FMCS_Check_DiagnosticImage_Attrs);
+		public EDDImageDataObject FMCS_Out_Of_Specification_DiagnosticImage = new EDDImageDataObject(FMCS_Out_Of_Specification_DiagnosticImage_Attrs);
+		public EDDImageDataObject FMCS_NoEffect_DiagnosticImage = new EDDImageDataObject(FMCS_NoEffect_DiagnosticImage_Attrs);
+		/// <summary>
+		/// NE107_header_DiagnosticImage and NE107_header_DiagnosticGraph share a name stem but are
+		/// different kinds of object, an image and a menu. A lookup by that stem alone finds both.
+		/// </summary>
+		public EDDImageDataObject NE107_header_DiagnosticImage = new EDDImageDataObject(NE107_header_DiagnosticImage_Attrs);
+		/// <summary>
+		/// The five Root_DiagnosticPageContent_ menus and Root_DiagnosticPageOk correspond by
+		/// status name to the six FMCS_..._DiagnosticImage objects above. The statuses are Failure,
+		/// Maintenance, Check, OutOfSpec (Out_Of_Specification on the image), NoEffect and Ok. A
+		/// status added or removed on one side has no counterpart on the other unless both lists
+		/// are changed.
+		/// </summary>
+		public EDDMenuDataObject Root_DiagnosticPage = new EDDMenuDataObject(Root_DiagnosticPage_Attrs);
+		public EDDMenuDataObject Root_DiagnosticPageContent_Failure = new EDDMenuDataObject(Root_DiagnosticPageContent_Failure_Attrs);
+		public EDDMenuDataObject Root_DiagnosticPageContent_Maintenance = new EDDMenuDataObject(Root_DiagnosticPageContent_Maintenance_Attrs);
+		public EDDMenuDataObject Root_DiagnosticPageContent_Check = new EDDMenuDataObject(Root_DiagnosticPageContent_Check_Attrs);
+		public EDDMenuDataObject Root_DiagnosticPageContent_OutOfSpec = new EDDMenuDataObject(Root_DiagnosticPageContent_OutOfSpec_Attrs);
+		public EDDMenuDataObject Root_DiagnosticPageContent_NoEffect = new EDDMenuDataObject(Root_DiagnosticPageContent_NoEffect_Attrs);
+		public EDDMenuDataObject Root_DiagnosticPageOk = new EDDMenuDataObject(Root_DiagnosticPageOk_Attrs);
+		public EDDMenuDataObject NE107_header_DiagnosticGraph = new EDDMenuDataObject(NE107_header_DiagnosticGraph_Attrs);
+		public EDDMenuDataObject OnlineIdentificationAreaMenu = new EDDMenuDataObject(OnlineIdentificationAreaMenu_Attrs);
+		public EDDMenuDataObject OnlineIdentificationAreaParameters = new EDDMenuDataObject(OnlineIdentificationAreaParameters_Attrs);
+		public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(IdentificationAreaMenuImageLeft_Attrs);
+		public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(IdentificationAreaMenuImageRight_Attrs);
+		public EDDMenuDataObject RootPageWithDeviceImage = new EDDMenuDataObject(RootPageWithDeviceImage_Attrs);
+		public EDDMenuDataObject OnlineDeviceMenu = new EDDMenuDataObject(OnlineDeviceMenu_Attrs);
+		/// <summary>
+		/// From here through Online_Display_2 the Online_ fields run in ascending order of the
+		/// first number in their names, and they are built in that order. The exception is each
+		/// Online_Record_ field, which sits directly after the field whose first number appears
+		/// second in its own name. Several name stems occur twice with different numbers, for
+		/// example Online_HeartbeatVerificationResult, Online_HeartbeatBaseSettings,
+		/// Online_CalibrationSelection, Online_LowFlowCutOffSelection, Online_PFSOutputSelection
+		/// and Online_OutputConditioningSelection. Each of these is its own object with its own
+		/// attribute member, so look up a field by its full name, not by its stem.
+		/// </summary>
+		public EDDMenuDataObject Online_MediumTemperature_11992376_604793346_1 = new EDDMenuDataObject(Online_MediumTemperature_11992376_604793346_1_Attrs);
+		public EDDMenuDataObject Online_CalibrationPage_16667640_1511739936_1 = new EDDMenuDataObject(Online_CalibrationPage_16667640_1511739936_1_Attrs);
+		public EDDMenuDataObject Online_SensProperties_19130812_1538731136_1 = new EDDMenuDataObject(Online_SensProperties_19130812_1538731136_1_Attrs);
+		/// <summary>
+		/// These three fields differ only in their last digit. Each is a separate object built from
+		/// its own attribute member, so a change made to one does not reach the other two. The same
+		/// holds for the other _1/_2/_3 groups in this class.
+		/// </summary>
+		public EDDMenuDataObject Online_TotalInventoryCounterPage_20208909_706992485_1 = new EDDMenuDataObject(Online_TotalInventoryCounterPage_20208909_706992485_1_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterPage_20208909_706992485_2 = new EDDMenuDataObject(Online_TotalInventoryCounterPage_20208909_706992485_2_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterPage_20208909_706992485_3 = new EDDMenuDataObject(Online_TotalInventoryCounterPage_20208909_706992485_3_Attrs);
+		public EDDMenuDataObject Online_DSCSensorDataX_25282083_403602612_1 = new EDDMenuDataObject(Online_DSCSensorDataX_25282083_403602612_1_Attrs);
+		public EDDMenuDataObject Online_EventClassConfigurationPage_26546079_1052982832_1 = new EDDMenuDataObject(Online_EventClassConfigurationPage_26546079_1052982832_1_Attrs);
+		public EDDMenuDataObject Online_SensorAdjustment_27117035_1939043483_1 = new EDDMenuDataObject(Online_SensorAdjustment_27117035_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatBaseSettingsExpert_47729610_1609190943_1 = new EDDMenuDataObject(Online_HeartbeatBaseSettingsExpert_47729610_1609190943_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatVerificationResultExpert_104389578_1740102861_1 = new EDDMenuDataObject(Online_HeartbeatVerificationResultExpert_104389578_1740102861_1_Attrs);
+		public EDDMenuDataObject Online_SILSeqConfirmCOTauDamping_110187480_1987159740_1 = new EDDMenuDataObject(Online_SILSeqConfirmCOTauDamping_110187480_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_TotalizersExpert_116831948_1476619920_1 = new EDDMenuDataObject(Online_TotalizersExpert_116831948_1476619920_1_Attrs);
+		public EDDMenuDataObject Online_DisplaySetup_132785585_1939043483_1 = new EDDMenuDataObject(Online_DisplaySetup_132785585_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_MinMaxValuesPage_136670075_604793346_1 = new EDDMenuDataObject(Online_MinMaxValuesPage_136670075_604793346_1_Attrs);
+		public EDDMenuDataObject Online_DisplayPage_144783868_541393398_1 = new EDDMenuDataObject(Online_DisplayPage_144783868_541393398_1_Attrs);
+		public EDDMenuDataObject Online_SensorInfo2Page_157571319_1798622028_1 = new EDDMenuDataObject(Online_SensorInfo2Page_157571319_1798622028_1_Attrs);
+		public EDDMenuDataObject Online_ProcessValues_167523268_846362501_1 = new EDDMenuDataObject(Online_ProcessValues_167523268_846362501_1_Attrs);
+		/// <summary>
+		/// Online_HeartbeatVerificationResult_531018062_174357958_1 below carries this field's
+		/// first number as its own second number. The two are still separate objects with separate
+		/// attributes.
+		/// </summary>
+		public EDDMenuDataObject Online_HeartbeatVerificationResult_174357958_457931716_1 = new EDDMenuDataObject(Online_HeartbeatVerificationResult_174357958_457931716_1_Attrs);
+		public EDDMenuDataObject Online_EventLogBook_195309203_1010250155_1 = new EDDMenuDataObject(Online_EventLogBook_195309203_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_Application_199691004_962678328_1 = new EDDMenuDataObject(Online_Application_199691004_962678328_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutXExpert_216574942_1117937851_1 = new EDDMenuDataObject(Online_CurrentOutXExpert_216574942_1117937851_1_Attrs);
+		public EDDMenuDataObject Online_LowFlowCutoffPage_217864314_1494609837_1 = new EDDMenuDataObject(Online_LowFlowCutoffPage_217864314_1494609837_1_Attrs);
+		public EDDMenuDataObject Online_CalibrationHistory_228718015_1511739936_1 = new EDDMenuDataObject(Online_CalibrationHistory_228718015_1511739936_1_Attrs);
+		public EDDMenuDataObject Online_ExternalCompensationSetup_241666539_1939043483_1 = new EDDMenuDataObject(Online_ExternalCompensationSetup_241666539_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_InventoryCounterPage_241787274_1791129515_1 = new EDDMenuDataObject(Online_InventoryCounterPage_241787274_1791129515_1_Attrs);
+		public EDDMenuDataObject Online_GasCompositionPage_248812013_1561063092_1 = new EDDMenuDataObject(Online_GasCompositionPage_248812013_1561063092_1_Attrs);
+		/// <summary>
+		/// The page number in a name does not decide where the field sits. SimulationExpertPage1 to
+		/// 4, SimulationPage1 to 4 and the CurrentOutput2 and OutputValuesExpert pages are spread
+		/// out by their first number.
+		/// </summary>
+		public EDDMenuDataObject Online_SimulationExpertPage4_250223401_1671271321_1 = new EDDMenuDataObject(Online_SimulationExpertPage4_250223401_1671271321_1_Attrs);
+		public EDDMenuDataObject Online_SensPropertiesPage_282661279_19130812_1 = new EDDMenuDataObject(Online_SensPropertiesPage_282661279_19130812_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutput_X_ExpertPage1_286930882_216574942_1 = new EDDMenuDataObject(Online_CurrentOutput_X_ExpertPage1_286930882_216574942_1_Attrs);
+		public EDDMenuDataObject Online_HARTInputInputPage_301777118_1701619354_1 = new EDDMenuDataObject(Online_HARTInputInputPage_301777118_1701619354_1_Attrs);
+		public EDDMenuDataObject Online_DeviceInfoPage1_318859648_1660735139_1 = new EDDMenuDataObject(Online_DeviceInfoPage1_318859648_1660735139_1_Attrs);
+		/// <summary>
+		/// A second Online_Record_ENPDeviceOrderCodeAPS_375420872 field appears further down with a
+		/// different second number. The two are separate objects, so if both are meant to show the
+		/// same content, both must be changed.
+		/// </summary>
+		public EDDMenuDataObject Online_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1 = new EDDMenuDataObject(Online_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1_Attrs);
+		public EDDMenuDataObject Online_ArbitraryUnitsPage_320256616_1802260117_1 = new EDDMenuDataObject(Online_ArbitraryUnitsPage_320256616_1802260117_1_Attrs);
+		public EDDMenuDataObject Online_OperationPage_332153564_717960339_1 = new EDDMenuDataObject(Online_OperationPage_332153564_717960339_1_Attrs);
+		public EDDMenuDataObject Online_OutputConditioningSelection_336598778_1833455663_1 = new EDDMenuDataObject(Online_OutputConditioningSelection_336598778_1833455663_1_Attrs);
+		public EDDMenuDataObject Online_LowFlowCutOffSelection_336936016_1852772994_1 = new EDDMenuDataObject(Online_LowFlowCutOffSelection_336936016_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_SILSequenceCharacterTest_339649445_1987159740_1 = new EDDMenuDataObject(Online_SILSequenceCharacterTest_339649445_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_MainBoardInfoPage_348145453_1407379264_1 = new EDDMenuDataObject(Online_MainBoardInfoPage_348145453_1407379264_1_Attrs);
+		public EDDMenuDataObject Online_AmpSettings_348936639_1845950693_1 = new EDDMenuDataObject(Online_AmpSettings_348936639_1845950693_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutput2_Page1_349608987_2118846816_1 = new EDDMenuDataObject(Online_CurrentOutput2_Page1_349608987_2118846816_1_Attrs);
+		public EDDMenuDataObject Online_SimulationExpertPage1_368641959_1671271321_1 = new EDDMenuDataObject(Online_SimulationExpertPage1_368641959_1671271321_1_Attrs);
+		public EDDMenuDataObject Online_SensorAdjustmentExpert_376847311_1538731136_1 = new EDDMenuDataObject(Online_SensorAdjustmentExpert_376847311_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_DSCTemp2MinMaxPage_393985292_1402911183_1 = new EDDMenuDataObject(Online_DSCTemp2MinMaxPage_393985292_1402911183_1_Attrs);
+		public EDDMenuDataObject Online_SensSettings_403602612_1538731136_1 = new EDDMenuDataObject(Online_SensSettings_403602612_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutputSelection_407068618_1852772994_1 = new EDDMenuDataObject(Online_CurrentOutputSelection_407068618_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutputSelection_407068618_1852772994_2 = new EDDMenuDataObject(Online_CurrentOutputSelection_407068618_1852772994_2_Attrs);
+		public EDDMenuDataObject Online_IOInfoPage_416856378_561980193_1 = new EDDMenuDataObject(Online_IOInfoPage_416856378_561980193_1_Attrs);
+		public EDDMenuDataObject Online_HARTConfig_424463028_1822041878_1 = new EDDMenuDataObject(Online_HARTConfig_424463028_1822041878_1_Attrs);
+		public EDDMenuDataObject Online_VoltagesPage_431874477_769603412_1 = new EDDMenuDataObject(Online_VoltagesPage_431874477_769603412_1_Attrs);
+		public EDDMenuDataObject Online_TestPoints_434214321_1538731136_1 = new EDDMenuDataObject(Online_TestPoints_434214321_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_Administration_441430093_1939043483_1 = new EDDMenuDataObject(Online_Administration_441430093_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_DSCTemp1MinMax_444590991_604793346_1 = new EDDMenuDataObject(Online_DSCTemp1MinMax_444590991_604793346_1_Attrs);
+		public EDDMenuDataObject Online_DisplayOperationPage_451175113_794822474_1 = new EDDMenuDataObject(Online_DisplayOperationPage_451175113_794822474_1_Attrs);
+		public EDDMenuDataObject Online_Heartbeat_457931716_1010250155_1 = new EDDMenuDataObject(Online_Heartbeat_457931716_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_SimulationExpertPage3_470408806_1671271321_1 = new EDDMenuDataObject(Online_SimulationExpertPage3_470408806_1671271321_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticListExpert_482965464_1744647730_1 = new EDDMenuDataObject(Online_DiagnosticListExpert_482965464_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_PFSOutputPageExpert_485069753_1130685986_1 = new EDDMenuDataObject(Online_PFSOutputPageExpert_485069753_1130685986_1_Attrs);
+		public EDDMenuDataObject Online_DisplayInfoPage_495284605_1696499738_1 = new EDDMenuDataObject(Online_DisplayInfoPage_495284605_1696499738_1_Attrs);
+		public EDDMenuDataObject Online_GapCapacityDeltaMinMax_502460094_604793346_1 = new EDDMenuDataObject(Online_GapCapacityDeltaMinMax_502460094_604793346_1_Attrs);
+		public EDDMenuDataObject Online_SystemValuesExpertPage_511127832_1672282812_1 = new EDDMenuDataObject(Online_SystemValuesExpertPage_511127832_1672282812_1_Attrs);
+		public EDDMenuDataObject Online_HARTInfo_525422106_1822041878_1 = new EDDMenuDataObject(Online_HARTInfo_525422106_1822041878_1_Attrs);
+		public EDDMenuDataObject Online_OutputConditioningSelectionPFSX_525531517_1833455663_1 = new EDDMenuDataObject(Online_OutputConditioningSelectionPFSX_525531517_1833455663_1_Attrs);
+		public EDDMenuDataObject Online_SILSeqConfirmCOInput04mA_527135234_1987159740_1 = new EDDMenuDataObject(Online_SILSeqConfirmCOInput04mA_527135234_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_TerminalVoltage_530974329_604793346_1 = new EDDMenuDataObject(Online_TerminalVoltage_530974329_604793346_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatVerificationResult_531018062_174357958_1 = new EDDMenuDataObject(Online_HeartbeatVerificationResult_531018062_174357958_1_Attrs);
+		public EDDMenuDataObject Online_Display_541393398_794822474_1 = new EDDMenuDataObject(Online_Display_541393398_794822474_1_Attrs);
+		public EDDMenuDataObject Online_HARTOutputOutput_548018628_1822041878_1 = new EDDMenuDataObject(Online_HARTOutputOutput_548018628_1822041878_1_Attrs);
+		public EDDMenuDataObject Online_ModuleIO_561980193_1744647730_1 = new EDDMenuDataObject(Online_ModuleIO_561980193_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_Display_1_580533385_132785585_1 = new EDDMenuDataObject(Online_Display_1_580533385_132785585_1_Attrs);
+		public EDDMenuDataObject Online_MediumSelectionPage_587497426_1148614556_1 = new EDDMenuDataObject(Online_MediumSelectionPage_587497426_1148614556_1_Attrs);
+		public EDDMenuDataObject Online_FluidPropsExpert_600042102_932971485_1 = new EDDMenuDataObject(Online_FluidPropsExpert_600042102_932971485_1_Attrs);
+		public EDDMenuDataObject Online_MinMaxValues_604793346_1744647730_1 = new EDDMenuDataObject(Online_MinMaxValues_604793346_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_SILSequencePrepare_608603115_1987159740_1 = new EDDMenuDataObject(Online_SILSequencePrepare_608603115_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_PageDiagnosticList_629099645_784059548_1 = new EDDMenuDataObject(Online_PageDiagnosticList_629099645_784059548_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatExpert_633575936_1744647730_1 = new EDDMenuDataObject(Online_HeartbeatExpert_633575936_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_ManagementPage_655941537_1281737793_1 = new EDDMenuDataObject(Online_ManagementPage_655941537_1281737793_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatPerformVerificationExpert_664978140_633575936_1 = new EDDMenuDataObject(Online_HeartbeatPerformVerificationExpert_664978140_633575936_1_Attrs);
+		public EDDMenuDataObject Online_TrendExpertPage_675189738_1588579056_1 = new EDDMenuDataObject(Online_TrendExpertPage_675189738_1588579056_1_Attrs);
+		public EDDMenuDataObject Online_FluidPropPage_677036767_1509807083_1 = new EDDMenuDataObject(Online_FluidPropPage_677036767_1509807083_1_Attrs);
+		public EDDMenuDataObject Online_CommonPFSPageExpert_689776479_1130685986_1 = new EDDMenuDataObject(Online_CommonPFSPageExpert_689776479_1130685986_1_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounter_706992485_1939043483_1 = new EDDMenuDataObject(Online_TotalInventoryCounter_706992485_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounter_706992485_1939043483_2 = new EDDMenuDataObject(Online_TotalInventoryCounter_706992485_1939043483_2_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounter_706992485_1939043483_3 = new EDDMenuDataObject(Online_TotalInventoryCounter_706992485_1939043483_3_Attrs);
+		public EDDMenuDataObject Online_Temperatures_712504042_769603412_1 = new EDDMenuDataObject(Online_Temperatures_712504042_769603412_1_Attrs);
+		public EDDMenuDataObject Online_VortexFrequencyMinMax_713271688_604793346_1 = new EDDMenuDataObject(Online_VortexFrequencyMinMax_713271688_604793346_1_Attrs);
+		public EDDMenuDataObject Online_ApplicationPage_716824298_199691004_1 = new EDDMenuDataObject(Online_ApplicationPage_716824298_199691004_1_Attrs);
+		public EDDMenuDataObject Online_Operation_717960339_794822474_1 = new EDDMenuDataObject(Online_Operation_717960339_794822474_1_Attrs);
+		public EDDMenuDataObject Online_System_728164689_962678328_1 = new EDDMenuDataObject(Online_System_728164689_962678328_1_Attrs);
+		public EDDMenuDataObject Online_Output2Page_744582676_1976310294_1 = new EDDMenuDataObject(Online_Output2Page_744582676_1976310294_1_Attrs);
+		public EDDMenuDataObject Online_AmpSupervision_769603412_1845950693_1 = new EDDMenuDataObject(Online_AmpSupervision_769603412_1845950693_1_Attrs);
+		public EDDMenuDataObject Online_ConfigurationBackupDisplay_779640807_1939043483_1 = new EDDMenuDataObject(Online_ConfigurationBackupDisplay_779640807_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticList_784059548_1010250155_1 = new EDDMenuDataObject(Online_DiagnosticList_784059548_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_CurrentInputExpert_784264572_1537400847_1 = new EDDMenuDataObject(Online_CurrentInputExpert_784264572_1537400847_1_Attrs);
+		public EDDMenuDataObject Online_DSCSensorDataPage_784568708_25282083_1 = new EDDMenuDataObject(Online_DSCSensorDataPage_784568708_25282083_1_Attrs);
+		public EDDMenuDataObject Online_SimulationPage3_788805727_894512733_1 = new EDDMenuDataObject(Online_SimulationPage3_788805727_894512733_1_Attrs);
+		public EDDMenuDataObject Online_AmpSettingsPage_789130102_348936639_1 = new EDDMenuDataObject(Online_AmpSettingsPage_789130102_348936639_1_Attrs);
+		public EDDMenuDataObject Online_DisplayOperation_794822474_0_1 = new EDDMenuDataObject(Online_DisplayOperation_794822474_0_1_Attrs);
+		public EDDMenuDataObject Online_TotalizerPage_805860835_1950729933_1 = new EDDMenuDataObject(Online_TotalizerPage_805860835_1950729933_1_Attrs);
+		public EDDMenuDataObject Online_HARTDeviceInfoPage2_834304163_1660735139_1 = new EDDMenuDataObject(Online_HARTDeviceInfoPage2_834304163_1660735139_1_Attrs);
+		public EDDMenuDataObject Online_SignalProcCoeffsElectronic_839129702_348936639_1 = new EDDMenuDataObject(Online_SignalProcCoeffsElectronic_839129702_348936639_1_Attrs);
+		public EDDMenuDataObject Online_MeasuredValues_846362501_1010250155_1 = new EDDMenuDataObject(Online_MeasuredValues_846362501_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_ExecutionTimesPage_859973950_1059691240_1 = new EDDMenuDataObject(Online_ExecutionTimesPage_859973950_1059691240_1_Attrs);
+		public EDDMenuDataObject Online_AdministrationPage_878029999_441430093_1 = new EDDMenuDataObject(Online_AdministrationPage_878029999_441430093_1_Attrs);
+		public EDDMenuDataObject Online_HARTInputConfiguration_888670436_1859556039_1 = new EDDMenuDataObject(Online_HARTInputConfiguration_888670436_1859556039_1_Attrs);
+		public EDDMenuDataObject Online_Simulation_894512733_1010250155_1 = new EDDMenuDataObject(Online_Simulation_894512733_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_HARTBurstConfig_894870544_1822041878_1 = new EDDMenuDataObject(Online_HARTBurstConfig_894870544_1822041878_1_Attrs);
+		public EDDMenuDataObject Online_PreamplifierTemperature_927075243_604793346_1 = new EDDMenuDataObject(Online_PreamplifierTemperature_927075243_604793346_1_Attrs);
+		public EDDMenuDataObject Online_MeasurementMode_932971485_1538731136_1 = new EDDMenuDataObject(Online_MeasurementMode_932971485_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_InputValueExpertPage_953817866_2100058913_1 = new EDDMenuDataObject(Online_InputValueExpertPage_953817866_2100058913_1_Attrs);
+		public EDDMenuDataObject Online_Expert_962678328_0_1 = new EDDMenuDataObject(Online_Expert_962678328_0_1_Attrs);
+		public EDDMenuDataObject Online_TotalizersExpertPage_975019832_116831948_1 = new EDDMenuDataObject(Online_TotalizersExpertPage_975019832_116831948_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticsPage_988653483_1010250155_1 = new EDDMenuDataObject(Online_DiagnosticsPage_988653483_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_DeviceInfoPage_1008974272_1437236191_1 = new EDDMenuDataObject(Online_DeviceInfoPage_1008974272_1437236191_1_Attrs);
+		public EDDMenuDataObject Online_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1 = new EDDMenuDataObject(Online_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1_Attrs);
+		public EDDMenuDataObject Online_Diagnostics_1010250155_0_1 = new EDDMenuDataObject(Online_Diagnostics_1010250155_0_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatBaseSettings_1019389686_1314367808_1 = new EDDMenuDataObject(Online_HeartbeatBaseSettings_1019389686_1314367808_1_Attrs);
+		public EDDMenuDataObject Online_SystemUnitsExpertPage_1019488184_2076712691_1 = new EDDMenuDataObject(Online_SystemUnitsExpertPage_1019488184_2076712691_1_Attrs);
+		public EDDMenuDataObject Online_SystemUnitsPage_1027387981_2091868647_1 = new EDDMenuDataObject(Online_SystemUnitsPage_1027387981_2091868647_1_Attrs);
+		public EDDMenuDataObject Online_SILSeqConfirmCOInput20mA_1028736319_1987159740_1 = new EDDMenuDataObject(Online_SILSeqConfirmCOInput20mA_1028736319_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_FlowVelocityMinMax_1030724096_604793346_1 = new EDDMenuDataObject(Online_FlowVelocityMinMax_1030724096_604793346_1_Attrs);
+		public EDDMenuDataObject Online_DisplayPage2_1033269055_1923872392_1 = new EDDMenuDataObject(Online_DisplayPage2_1033269055_1923872392_1_Attrs);
+		public EDDMenuDataObject Online_ProcessValuesPage_1045758870_167523268_1 = new EDDMenuDataObject(Online_ProcessValuesPage_1045758870_167523268_1_Attrs);
+		public EDDMenuDataObject Online_EventClassConfiguration_1052982832_1172743278_1 = new EDDMenuDataObject(Online_EventClassConfiguration_1052982832_1172743278_1_Attrs);
+		public EDDMenuDataObject Online_FlowVelocityMinMaxPage_1057582445_1030724096_1 = new EDDMenuDataObject(Online_FlowVelocityMinMaxPage_1057582445_1030724096_1_Attrs);
+		public EDDMenuDataObject Online_SignalProcCoeffsElectronicPage_1057785021_839129702_1 = new EDDMenuDataObject(Online_SignalProcCoeffsElectronicPage_1057785021_839129702_1_Attrs);
+		public EDDMenuDataObject Online_ExecutionTimes_1059691240_604793346_1 = new EDDMenuDataObject(Online_ExecutionTimes_1059691240_604793346_1_Attrs);
+		public EDDMenuDataObject Online_SensorInfoPage_1062979598_1972444235_1 = new EDDMenuDataObject(Online_SensorInfoPage_1062979598_1972444235_1_Attrs);
+		public EDDMenuDataObject Online_EventLogBookExpertPage_1071549276_1656934351_1 = new EDDMenuDataObject(Online_EventLogBookExpertPage_1071549276_1656934351_1_Attrs);
+		public EDDMenuDataObject Online_DSCTemp1MinMaxPage_1075250059_444590991_1 = new EDDMenuDataObject(Online_DSCTemp1MinMaxPage_1075250059_444590991_1_Attrs);
+		public EDDMenuDataObject Online_ExternalCompensation_1081725465_1538731136_1 = new EDDMenuDataObject(Online_ExternalCompensation_1081725465_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_GapCapacityDeltaMinMaxPage_1105008106_502460094_1 = new EDDMenuDataObject(Online_GapCapacityDeltaMinMaxPage_1105008106_502460094_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutput2_Page2_1110907899_2118846816_1 = new EDDMenuDataObject(Online_CurrentOutput2_Page2_1110907899_2118846816_1_Attrs);
+		public EDDMenuDataObject Online_Output_1117937851_962678328_1 = new EDDMenuDataObject(Online_Output_1117937851_962678328_1_Attrs);
+		public EDDMenuDataObject Online_PulseFreqStatOutExpert_1130685986_1117937851_1 = new EDDMenuDataObject(Online_PulseFreqStatOutExpert_1130685986_1117937851_1_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterExpertPage_1132947245_1968020777_1 = new EDDMenuDataObject(Online_TotalInventoryCounterExpertPage_1132947245_1968020777_1_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterExpertPage_1132947245_1968020777_2 = new EDDMenuDataObject(Online_TotalInventoryCounterExpertPage_1132947245_1968020777_2_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterExpertPage_1132947245_1968020777_3 = new EDDMenuDataObject(Online_TotalInventoryCounterExpertPage_1132947245_1968020777_3_Attrs);
+		public EDDMenuDataObject Online_TrendPage_1139878307_1171697588_1 = new EDDMenuDataObject(Online_TrendPage_1139878307_1171697588_1_Attrs);
+		public EDDMenuDataObject Online_MediumSelectionSelection_1148614556_1852772994_1 = new EDDMenuDataObject(Online_MediumSelectionSelection_1148614556_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_InputValuePage_1167940735_1801986465_1 = new EDDMenuDataObject(Online_InputValuePage_1167940735_1801986465_1_Attrs);
+		public EDDMenuDataObject Online_Trend_1171697588_1010250155_1 = new EDDMenuDataObject(Online_Trend_1171697588_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_EventHandling_1172743278_728164689_1 = new EDDMenuDataObject(Online_EventHandling_1172743278_728164689_1_Attrs);
+		public EDDMenuDataObject Online_ConfigurationBackupDispExpert_1173887028_728164689_1 = new EDDMenuDataObject(Online_ConfigurationBackupDispExpert_1173887028_728164689_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutput_X_ExpertPage3_1188968259_216574942_1 = new EDDMenuDataObject(Online_CurrentOutput_X_ExpertPage3_1188968259_216574942_1_Attrs);
+		public EDDMenuDataObject Online_ExternalCompensationPageSetup_1212403870_241666539_1 = new EDDMenuDataObject(Online_ExternalCompensationPageSetup_1212403870_241666539_1_Attrs);
+		public EDDMenuDataObject Online_OutputValuesExpertPage2_1233248958_1809546517_1 = new EDDMenuDataObject(Online_OutputValuesExpertPage2_1233248958_1809546517_1_Attrs);
+		public EDDMenuDataObject Online_ExpertPage_1261946916_962678328_1 = new EDDMenuDataObject(Online_ExpertPage_1261946916_962678328_1_Attrs);
+		public EDDMenuDataObject Online_Management_1281737793_728164689_1 = new EDDMenuDataObject(Online_Management_1281737793_728164689_1_Attrs);
+		public EDDMenuDataObject Online_MeasurementModePage_1282993176_932971485_1 = new EDDMenuDataObject(Online_MeasurementModePage_1282993176_932971485_1_Attrs);
+		public EDDMenuDataObject Online_ResetSIL_1304079211_2109913504_1 = new EDDMenuDataObject(Online_ResetSIL_1304079211_2109913504_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatBaseSettings_1314367808_1961364654_1 = new EDDMenuDataObject(Online_HeartbeatBaseSettings_1314367808_1961364654_1_Attrs);
+		public EDDMenuDataObject Online_SILSeqConfirmCOFailsafeMode_1338362850_1987159740_1 = new EDDMenuDataObject(Online_SILSeqConfirmCOFailsafeMode_1338362850_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_ExternalCompensationPage_1342414810_1081725465_1 = new EDDMenuDataObject(Online_ExternalCompensationPage_1342414810_1081725465_1_Attrs);
+		public EDDMenuDataObject Online_CalibrationSelection_1342535680_1511739936_1 = new EDDMenuDataObject(Online_CalibrationSelection_1342535680_1511739936_1_Attrs);
+		public EDDMenuDataObject Online_MeterBodyData_1374681780_403602612_1 = new EDDMenuDataObject(Online_MeterBodyData_1374681780_403602612_1_Attrs);
+		public EDDMenuDataObject Online_SensorAdjustmentExpertPage_1391194822_376847311_1 = new EDDMenuDataObject(Online_SensorAdjustmentExpertPage_1391194822_376847311_1_Attrs);
+		public EDDMenuDataObject Online_CurrentInputSelectionPage_1395286675_1806810091_1 = new EDDMenuDataObject(Online_CurrentInputSelectionPage_1395286675_1806810091_1_Attrs);
+		public EDDMenuDataObject Online_DSCTemp2MinMax_1402911183_604793346_1 = new EDDMenuDataObject(Online_DSCTemp2MinMax_1402911183_604793346_1_Attrs);
+		public EDDMenuDataObject Online_ModuleMainboard_1407379264_1744647730_1 = new EDDMenuDataObject(Online_ModuleMainboard_1407379264_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticLimitsPage_1407426939_1583252957_1 = new EDDMenuDataObject(Online_DiagnosticLimitsPage_1407426939_1583252957_1_Attrs);
+		public EDDMenuDataObject Online_OutputConditioningSelectionCOX_1410469588_1833455663_1 = new EDDMenuDataObject(Online_OutputConditioningSelectionCOX_1410469588_1833455663_1_Attrs);
+		public EDDMenuDataObject Online_OutputConditioningSelectionCOX_1410469588_1833455663_2 = new EDDMenuDataObject(Online_OutputConditioningSelectionCOX_1410469588_1833455663_2_Attrs);
+		public EDDMenuDataObject Online_DeviceInfoExpert_1437236191_1744647730_1 = new EDDMenuDataObject(Online_DeviceInfoExpert_1437236191_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_MeterBodyDataPage_1459417988_1374681780_1 = new EDDMenuDataObject(Online_MeterBodyDataPage_1459417988_1374681780_1_Attrs);
+		public EDDMenuDataObject Online_MeasuredValuesExpert_1476619920_1538731136_1 = new EDDMenuDataObject(Online_MeasuredValuesExpert_1476619920_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_LowFlowCutoff_1494609837_1798021482_1 = new EDDMenuDataObject(Online_LowFlowCutoff_1494609837_1798021482_1_Attrs);
+		public EDDMenuDataObject Online_FluidPropPageExpert_1504355381_600042102_1 = new EDDMenuDataObject(Online_FluidPropPageExpert_1504355381_600042102_1_Attrs);
+		public EDDMenuDataObject Online_FluidProps_1509807083_1939043483_1 = new EDDMenuDataObject(Online_FluidProps_1509807083_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_Calibration_1511739936_1538731136_1 = new EDDMenuDataObject(Online_Calibration_1511739936_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_SILSequencePage_1513324013_1987159740_1 = new EDDMenuDataObject(Online_SILSequencePage_1513324013_1987159740_1_Attrs);
+		/// <summary>
+		/// The HARTBurstConfigXPage and Record_BurstMessage fields alternate by their trailing
+		/// digit. Each Record_BurstMessage sits right after the page with the same digit, and the
+		/// two carry the same 1514957553 number.
+		/// </summary>
+		public EDDMenuDataObject Online_HARTBurstConfigXPage_1514957553_1857431272_1 = new EDDMenuDataObject(Online_HARTBurstConfigXPage_1514957553_1857431272_1_Attrs);
+		public EDDMenuDataObject Online_Record_BurstMessage_1690508002_1514957553_1 = new EDDMenuDataObject(Online_Record_BurstMessage_1690508002_1514957553_1_Attrs);
+		public EDDMenuDataObject Online_HARTBurstConfigXPage_1514957553_1857431272_2 = new EDDMenuDataObject(Online_HARTBurstConfigXPage_1514957553_1857431272_2_Attrs);
+		public EDDMenuDataObject Online_Record_BurstMessage_1690508002_1514957553_2 = new EDDMenuDataObject(Online_Record_BurstMessage_1690508002_1514957553_2_Attrs);
+		public EDDMenuDataObject Online_HARTBurstConfigXPage_1514957553_1857431272_3 = new EDDMenuDataObject(Online_HARTBurstConfigXPage_1514957553_1857431272_3_Attrs);
+		public EDDMenuDataObject Online_Record_BurstMessage_1690508002_1514957553_3 = new EDDMenuDataObject(Online_Record_BurstMessage_1690508002_1514957553_3_Attrs);
+		public EDDMenuDataObject Online_CurrentOutputXSelection_1529631652_407068618_1 = new EDDMenuDataObject(Online_CurrentOutputXSelection_1529631652_407068618_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutputXSelection_1529631652_407068618_2 = new EDDMenuDataObject(Online_CurrentOutputXSelection_1529631652_407068618_2_Attrs);
+		public EDDMenuDataObject Online_AdvancedSetupPage_1531487891_1939043483_1 = new EDDMenuDataObject(Online_AdvancedSetupPage_1531487891_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_Input_1537400847_962678328_1 = new EDDMenuDataObject(Online_Input_1537400847_962678328_1_Attrs);
+		public EDDMenuDataObject Online_SimulationPage1_1537991008_894512733_1 = new EDDMenuDataObject(Online_SimulationPage1_1537991008_894512733_1_Attrs);
+		public EDDMenuDataObject Online_Sensors_1538731136_962678328_1 = new EDDMenuDataObject(Online_Sensors_1538731136_962678328_1_Attrs);
+		public EDDMenuDataObject Online_GasComposition_1561063092_1509807083_1 = new EDDMenuDataObject(Online_GasComposition_1561063092_1509807083_1_Attrs);
+		public EDDMenuDataObject Online_SimulationPage2_1561545441_894512733_1 = new EDDMenuDataObject(Online_SimulationPage2_1561545441_894512733_1_Attrs);
+		public EDDMenuDataObject Online_ConfigurationBackupDispExpertPage_1578802945_1173887028_1 = new EDDMenuDataObject(Online_ConfigurationBackupDispExpertPage_1578802945_1173887028_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticLimits_1583252957_1172743278_1 = new EDDMenuDataObject(Online_DiagnosticLimits_1583252957_1172743278_1_Attrs);
+		public EDDMenuDataObject Online_TrendExpert_1588579056_1744647730_1 = new EDDMenuDataObject(Online_TrendExpert_1588579056_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_SILSequenceLastPage_1589805336_1987159740_1 = new EDDMenuDataObject(Online_SILSequenceLastPage_1589805336_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_InstallationCompensationPage_1589856776_376847311_1 = new EDDMenuDataObject(Online_InstallationCompensationPage_1589856776_376847311_1_Attrs);
+		public EDDMenuDataObject Online_SimulationPage4_1608654306_894512733_1 = new EDDMenuDataObject(Online_SimulationPage4_1608654306_894512733_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatBaseSettingsExpert_1609190943_633575936_1 = new EDDMenuDataObject(Online_HeartbeatBaseSettingsExpert_1609190943_633575936_1_Attrs);
+		public EDDMenuDataObject Online_SensSettingsPage_1616903503_403602612_1 = new EDDMenuDataObject(Online_SensSettingsPage_1616903503_403602612_1_Attrs);
+		public EDDMenuDataObject Online_Communication_1624790834_962678328_1 = new EDDMenuDataObject(Online_Communication_1624790834_962678328_1_Attrs);
+		public EDDMenuDataObject Online_DisplayPage1_1639079679_1923872392_1 = new EDDMenuDataObject(Online_DisplayPage1_1639079679_1923872392_1_Attrs);
+		public EDDMenuDataObject Online_OperationTotPage_1647780875_717960339_1 = new EDDMenuDataObject(Online_OperationTotPage_1647780875_717960339_1_Attrs);
+		public EDDMenuDataObject Online_EventLogBookExpert_1656934351_1744647730_1 = new EDDMenuDataObject(Online_EventLogBookExpert_1656934351_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_DeviceInfo_1660735139_1010250155_1 = new EDDMenuDataObject(Online_DeviceInfo_1660735139_1010250155_1_Attrs);
+		public EDDMenuDataObject Online_SimulationExpert_1671271321_1744647730_1 = new EDDMenuDataObject(Online_SimulationExpert_1671271321_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_SystemValuesExpert_1672282812_1476619920_1 = new EDDMenuDataObject(Online_SystemValuesExpert_1672282812_1476619920_1_Attrs);
+		public EDDMenuDataObject Online_SetupPage_1682171726_1852772994_1 = new EDDMenuDataObject(Online_SetupPage_1682171726_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_ModuleDisplay_1696499738_1744647730_1 = new EDDMenuDataObject(Online_ModuleDisplay_1696499738_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_AdditionalPFSPageExpert_1698114333_1130685986_1 = new EDDMenuDataObject(Online_AdditionalPFSPageExpert_1698114333_1130685986_1_Attrs);
+		public EDDMenuDataObject Online_HARTInputInput_1701619354_1859556039_1 = new EDDMenuDataObject(Online_HARTInputInput_1701619354_1859556039_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatPerformVerificationExpert_1706274032_664978140_1 = new EDDMenuDataObject(Online_HeartbeatPerformVerificationExpert_1706274032_664978140_1_Attrs);
+		public EDDMenuDataObject Online_HARTOutputOutputPage_1708408225_548018628_1 = new EDDMenuDataObject(Online_HARTOutputOutputPage_1708408225_548018628_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticListExpertPage_1714901358_482965464_1 = new EDDMenuDataObject(Online_DiagnosticListExpertPage_1714901358_482965464_1_Attrs);
+		public EDDMenuDataObject Online_TestPointsPage_1720844682_434214321_1 = new EDDMenuDataObject(Online_TestPointsPage_1720844682_434214321_1_Attrs);
+		public EDDMenuDataObject Online_CurrentInputPage_1738649187_784264572_1 = new EDDMenuDataObject(Online_CurrentInputPage_1738649187_784264572_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatVerificationResultExpert_1740102861_633575936_1 = new EDDMenuDataObject(Online_HeartbeatVerificationResultExpert_1740102861_633575936_1_Attrs);
+		public EDDMenuDataObject Online_ExternalPressureMinMaxPage_1743339506_1863259074_1 = new EDDMenuDataObject(Online_ExternalPressureMinMaxPage_1743339506_1863259074_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticsExpert_1744647730_962678328_1 = new EDDMenuDataObject(Online_DiagnosticsExpert_1744647730_962678328_1_Attrs);
+		public EDDMenuDataObject Online_IOTemperature_1751769983_604793346_1 = new EDDMenuDataObject(Online_IOTemperature_1751769983_604793346_1_Attrs);
+		public EDDMenuDataObject Online_SensorAdjustmentPage_1752000937_27117035_1 = new EDDMenuDataObject(Online_SensorAdjustmentPage_1752000937_27117035_1_Attrs);
+		public EDDMenuDataObject Online_SimulationExpertPage2_1760824872_1671271321_1 = new EDDMenuDataObject(Online_SimulationExpertPage2_1760824872_1671271321_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatPerformVerification_1774169493_457931716_1 = new EDDMenuDataObject(Online_HeartbeatPerformVerification_1774169493_457931716_1_Attrs);
+		public EDDMenuDataObject Online_InventoryCounter_1791129515_199691004_1 = new EDDMenuDataObject(Online_InventoryCounter_1791129515_199691004_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatPerformVerification_1792572446_1774169493_1 = new EDDMenuDataObject(Online_HeartbeatPerformVerification_1792572446_1774169493_1_Attrs);
+		public EDDMenuDataObject Online_ProcessParameters_1798021482_1538731136_1 = new EDDMenuDataObject(Online_ProcessParameters_1798021482_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_SensorInfo_1798622028_1744647730_1 = new EDDMenuDataObject(Online_SensorInfo_1798622028_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_InputValues_1801986465_846362501_1 = new EDDMenuDataObject(Online_InputValues_1801986465_846362501_1_Attrs);
+		public EDDMenuDataObject Online_ArbitraryUnits_1802260117_2076712691_1 = new EDDMenuDataObject(Online_ArbitraryUnits_1802260117_2076712691_1_Attrs);
+		public EDDMenuDataObject Online_LowFlowCutOffSelection_1802338405_336936016_1 = new EDDMenuDataObject(Online_LowFlowCutOffSelection_1802338405_336936016_1_Attrs);
+		public EDDMenuDataObject Online_CurrentInputSelection_1806810091_1852772994_1 = new EDDMenuDataObject(Online_CurrentInputSelection_1806810091_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_OutputValuesExpert_1809546517_1476619920_1 = new EDDMenuDataObject(Online_OutputValuesExpert_1809546517_1476619920_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutput_X_ExpertPage2_1811691395_216574942_1 = new EDDMenuDataObject(Online_CurrentOutput_X_ExpertPage2_1811691395_216574942_1_Attrs);
+		public EDDMenuDataObject Online_HARTOutput_1822041878_1624790834_1 = new EDDMenuDataObject(Online_HARTOutput_1822041878_1624790834_1_Attrs);
+		public EDDMenuDataObject Online_OutputValuesExpertPage1_1830835838_1809546517_1 = new EDDMenuDataObject(Online_OutputValuesExpertPage1_1830835838_1809546517_1_Attrs);
+		public EDDMenuDataObject Online_OutputConditioningSelection_1833455663_1852772994_1 = new EDDMenuDataObject(Online_OutputConditioningSelection_1833455663_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_Amplifier_1845950693_728164689_1 = new EDDMenuDataObject(Online_Amplifier_1845950693_728164689_1_Attrs);
+		/// <summary>
+		/// This is one of four Online_ fields whose second number is 0. The other three are
+		/// Online_DisplayOperation, Online_Expert and Online_Diagnostics.
+		/// </summary>
+		public EDDMenuDataObject Online_Setup_1852772994_0_1 = new EDDMenuDataObject(Online_Setup_1852772994_0_1_Attrs);
+		public EDDMenuDataObject Online_HARTBurstConfigX_1857431272_894870544_1 = new EDDMenuDataObject(Online_HARTBurstConfigX_1857431272_894870544_1_Attrs);
+		public EDDMenuDataObject Online_HARTBurstConfigX_1857431272_894870544_2 = new EDDMenuDataObject(Online_HARTBurstConfigX_1857431272_894870544_2_Attrs);
+		public EDDMenuDataObject Online_HARTBurstConfigX_1857431272_894870544_3 = new EDDMenuDataObject(Online_HARTBurstConfigX_1857431272_894870544_3_Attrs);
+		public EDDMenuDataObject Online_HARTInput_1859556039_1624790834_1 = new EDDMenuDataObject(Online_HARTInput_1859556039_1624790834_1_Attrs);
+		public EDDMenuDataObject Online_ExternalPressureMinMax_1863259074_604793346_1 = new EDDMenuDataObject(Online_ExternalPressureMinMax_1863259074_604793346_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutput2_Page3_1872206810_2118846816_1 = new EDDMenuDataObject(Online_CurrentOutput2_Page3_1872206810_2118846816_1_Attrs);
+		public EDDMenuDataObject Online_VortexFrequencyMinMaxPage_1876542003_713271688_1 = new EDDMenuDataObject(Online_VortexFrequencyMinMaxPage_1876542003_713271688_1_Attrs);
+		public EDDMenuDataObject Online_ProcessParametersPage_1899480664_1798021482_1 = new EDDMenuDataObject(Online_ProcessParametersPage_1899480664_1798021482_1_Attrs);
+		public EDDMenuDataObject Online_DisplayExpert_1923872392_728164689_1 = new EDDMenuDataObject(Online_DisplayExpert_1923872392_728164689_1_Attrs);
+		public EDDMenuDataObject Online_MediumTemperaturePage_1930581331_11992376_1 = new EDDMenuDataObject(Online_MediumTemperaturePage_1930581331_11992376_1_Attrs);
+		public EDDMenuDataObject Online_Output1Page_1933746131_1976310294_1 = new EDDMenuDataObject(Online_Output1Page_1933746131_1976310294_1_Attrs);
+		public EDDMenuDataObject Online_AdvancedSetup_1939043483_1852772994_1 = new EDDMenuDataObject(Online_AdvancedSetup_1939043483_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_Totalizers_1950729933_846362501_1 = new EDDMenuDataObject(Online_Totalizers_1950729933_846362501_1_Attrs);
+		public EDDMenuDataObject Online_TerminalVoltagePage_1952754739_530974329_1 = new EDDMenuDataObject(Online_TerminalVoltagePage_1952754739_530974329_1_Attrs);
+		public EDDMenuDataObject Online_PFSOutputSelection_1957434742_2142588312_1 = new EDDMenuDataObject(Online_PFSOutputSelection_1957434742_2142588312_1_Attrs);
+		public EDDMenuDataObject Online_PreamplifierTemperaturePage_1957475763_927075243_1 = new EDDMenuDataObject(Online_PreamplifierTemperaturePage_1957475763_927075243_1_Attrs);
+		public EDDMenuDataObject Online_HeartbeatSetup_1961364654_1939043483_1 = new EDDMenuDataObject(Online_HeartbeatSetup_1961364654_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterExpert_1968020777_199691004_1 = new EDDMenuDataObject(Online_TotalInventoryCounterExpert_1968020777_199691004_1_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterExpert_1968020777_199691004_2 = new EDDMenuDataObject(Online_TotalInventoryCounterExpert_1968020777_199691004_2_Attrs);
+		public EDDMenuDataObject Online_TotalInventoryCounterExpert_1968020777_199691004_3 = new EDDMenuDataObject(Online_TotalInventoryCounterExpert_1968020777_199691004_3_Attrs);
+		public EDDMenuDataObject Online_ModuleSensor_1972444235_1744647730_1 = new EDDMenuDataObject(Online_ModuleSensor_1972444235_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_OutputValues_1976310294_846362501_1 = new EDDMenuDataObject(Online_OutputValues_1976310294_846362501_1_Attrs);
+		public EDDMenuDataObject Online_HARTConfigPage_1985792769_424463028_1 = new EDDMenuDataObject(Online_HARTConfigPage_1985792769_424463028_1_Attrs);
+		public EDDMenuDataObject Online_SILSequence_1987159740_1939043483_1 = new EDDMenuDataObject(Online_SILSequence_1987159740_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_CalibrationHistoryPage_2001607051_228718015_1 = new EDDMenuDataObject(Online_CalibrationHistoryPage_2001607051_228718015_1_Attrs);
+		public EDDMenuDataObject Online_GasCompositionExpert_2012740746_600042102_1 = new EDDMenuDataObject(Online_GasCompositionExpert_2012740746_600042102_1_Attrs);
+		public EDDMenuDataObject Online_GasCompositionExpertPage_2023095374_2012740746_1 = new EDDMenuDataObject(Online_GasCompositionExpertPage_2023095374_2012740746_1_Attrs);
+		public EDDMenuDataObject Online_CalibrationSelection_2035437336_1342535680_1 = new EDDMenuDataObject(Online_CalibrationSelection_2035437336_1342535680_1_Attrs);
+		public EDDMenuDataObject Online_HARTInfoPage_2044886349_525422106_1 = new EDDMenuDataObject(Online_HARTInfoPage_2044886349_525422106_1_Attrs);
+		public EDDMenuDataObject Online_SILSeqConfirmCOOperatingMode_2046643123_1987159740_1 = new EDDMenuDataObject(Online_SILSeqConfirmCOOperatingMode_2046643123_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_ConfigurationBackupDisplayPage_2053999203_779640807_1 = new EDDMenuDataObject(Online_ConfigurationBackupDisplayPage_2053999203_779640807_1_Attrs);
+		public EDDMenuDataObject Online_EventHandlingPage_2055641059_1172743278_1 = new EDDMenuDataObject(Online_EventHandlingPage_2055641059_1172743278_1_Attrs);
+		public EDDMenuDataObject Online_ProcessValuesExpertPage_2070511136_2072342723_1 = new EDDMenuDataObject(Online_ProcessValuesExpertPage_2070511136_2072342723_1_Attrs);
+		public EDDMenuDataObject Online_IOTemperaturePage_2070893427_1751769983_1 = new EDDMenuDataObject(Online_IOTemperaturePage_2070893427_1751769983_1_Attrs);
+		public EDDMenuDataObject Online_ProcessValuesExpert_2072342723_1476619920_1 = new EDDMenuDataObject(Online_ProcessValuesExpert_2072342723_1476619920_1_Attrs);
+		public EDDMenuDataObject Online_SILReenterCode_2076120113_1987159740_1 = new EDDMenuDataObject(Online_SILReenterCode_2076120113_1987159740_1_Attrs);
+		public EDDMenuDataObject Online_SystemUnitsExpert_2076712691_1538731136_1 = new EDDMenuDataObject(Online_SystemUnitsExpert_2076712691_1538731136_1_Attrs);
+		public EDDMenuDataObject Online_SystemUnits_2091868647_1939043483_1 = new EDDMenuDataObject(Online_SystemUnits_2091868647_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_EventLogBookPage_2091885099_195309203_1 = new EDDMenuDataObject(Online_EventLogBookPage_2091885099_195309203_1_Attrs);
+		public EDDMenuDataObject Online_GapCapacityMinMax_2092345033_604793346_1 = new EDDMenuDataObject(Online_GapCapacityMinMax_2092345033_604793346_1_Attrs);
+		public EDDMenuDataObject Online_GapCapacityMinMaxPage_2093581171_2092345033_1 = new EDDMenuDataObject(Online_GapCapacityMinMaxPage_2093581171_2092345033_1_Attrs);
+		public EDDMenuDataObject Online_HARTInputConfigurationPage_2094640498_888670436_1 = new EDDMenuDataObject(Online_HARTInputConfigurationPage_2094640498_888670436_1_Attrs);
+		public EDDMenuDataObject Online_InputValuesExpert_2100058913_1476619920_1 = new EDDMenuDataObject(Online_InputValuesExpert_2100058913_1476619920_1_Attrs);
+		public EDDMenuDataObject Online_SILDeactivationSequence_2109913504_1939043483_1 = new EDDMenuDataObject(Online_SILDeactivationSequence_2109913504_1939043483_1_Attrs);
+		public EDDMenuDataObject Online_CurrentOutput2_2118846816_1117937851_1 = new EDDMenuDataObject(Online_CurrentOutput2_2118846816_1117937851_1_Attrs);
+		public EDDMenuDataObject Online_PFSOutputSelection_2142588312_1852772994_1 = new EDDMenuDataObject(Online_PFSOutputSelection_2142588312_1852772994_1_Attrs);
+		public EDDMenuDataObject Online_DiagnosticsExpertPage_2145157927_1744647730_1 = new EDDMenuDataObject(Online_DiagnosticsExpertPage_2145157927_1744647730_1_Attrs);
+		public EDDMenuDataObject Online_Display_2_2147003624_132785585_1 = new EDDMenuDataObject(Online_Display_2_2147003624_132785585_1_Attrs);
+		public EDDImageDataObject Root_Image = new EDDImageDataObject(Root_Image_Attrs);
+		/// <summary>
+		/// These two are image objects and separate from the IdentificationAreaMenuImageLeft and
+		/// IdentificationAreaMenuImageRight menus above, even though their names are similar.
+		/// </summary>
+		public EDDImageDataObject AreaMenuImageLeft_1031338456_931197878_1_Image = new EDDImageDataObject(AreaMenuImageLeft_1031338456_931197878_1_Image_Attrs);
+		public EDDImageDataObject AreaMenuImageRight_1472403945_931197878_1_Image = new EDDImageDataObject(AreaMenuImageRight_1472403945_931197878_1_Image_Attrs);
+		/// <summary>
+		/// These image fields reuse the names and numbers of the SIL sequence menus above, with an
+		/// _Image suffix. Each menu and its image are different objects built from different
+		/// attribute members, so a change to a SIL page may need a change to both.
+		/// </summary>
+		public EDDImageDataObject SILSequenceCharacterTest_339649445_1987159740_1_Image = new EDDImageDataObject(SILSequenceCharacterTest_339649445_1987159740_1_Image_Attrs);
+		public EDDImageDataObject SILSequencePrepare_608603115_1987159740_1_Image = new EDDImageDataObject(SILSequencePrepare_608603115_1987159740_1_Image_Attrs);
+		public EDDImageDataObject ResetSIL_1304079211_2109913504_1_Image = new EDDImageDataObject(ResetSIL_1304079211_2109913504_1_Image_Attrs);
+		public EDDImageDataObject SILSequencePage_1513324013_1987159740_1_Image = new EDDImageDataObject(SILSequencePage_1513324013_1987159740_1_Image_Attrs);
+		public EDDImageDataObject SILSequenceLastPage_1589805336_1987159740_1_Image = new EDDImageDataObject(SILSequenceLastPage_1589805336_1987159740_1_Image_Attrs);
+		public EDDImageDataObject SILReenterCode_2076120113_1987159740_1_Image = new EDDImageDataObject(SILReenterCode_2076120113_1987159740_1_Image_Attrs);
+		public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(Upload_Root_Attrs);
+		/// <summary>
+		/// The numbered _Menu_Instance_ groups have the same sizes as the numbered groups among the
+		/// Online_ fields. There are two CurrentOutput instances and two each of the
+		/// CurrentOutputSelection, CurrentOutputXSelection and OutputConditioningSelectionCOX
+		/// fields. There are three TotalInventoryCounter and three HARTBurstMessage instances, and
+		/// three of each TotalInventoryCounter and HARTBurstConfigX field. There are four
+		/// ModuleInfo instances and four Online_Module fields. Adding or removing an instance on
+		/// one side without the other leaves the two sets out of step.
+		/// </summary>
+		public EDDMenuDataObject CurrentInput_Menu_Instance_1 = new EDDMenuDataObject(CurrentInput_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Flow_Menu_Instance_1 = new EDDMenuDataObject(Flow_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject CurrentOutput_Menu_Instance_1 = new EDDMenuDataObject(CurrentOutput_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject CurrentOutput_Menu_Instance_2 = new EDDMenuDataObject(CurrentOutput_Menu_Instance_2_Attrs);
+		public EDDMenuDataObject Standard_Menu_Instance_1 = new EDDMenuDataObject(Standard_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Device_Menu_Instance_1 = new EDDMenuDataObject(Device_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject VortexSensor_Menu_Instance_1 = new EDDMenuDataObject(VortexSensor_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject HARTBurstMessage_Menu_Instance_1 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject HARTBurstMessage_Menu_Instance_2 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_2_Attrs);
+		public EDDMenuDataObject HARTBurstMessage_Menu_Instance_3 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_3_Attrs);
+		public EDDMenuDataObject HARTOutput_Menu_Instance_1 = new EDDMenuDataObject(HARTOutput_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(Supervision_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject SystemUnit_Menu_Instance_1 = new EDDMenuDataObject(SystemUnit_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject SIL_Menu_Instance_1 = new EDDMenuDataObject(SIL_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_1 = new EDDMenuDataObject(TotalInventoryCounter_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_2 = new EDDMenuDataObject(TotalInventoryCounter_Menu_Instance_2_Attrs);
+		public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_3 = new EDDMenuDataObject(TotalInventoryCounter_Menu_Instance_3_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_1 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_2 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_2_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_3 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_3_Attrs);
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_4 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_4_Attrs);
+		public EDDMenuDataObject PulseFrequencyState_Menu_Instance_1 = new EDDMenuDataObject(PulseFrequencyState_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Display_Menu_Instance_1 = new EDDMenuDataObject(Display_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject HARTInput_Menu_Instance_1 = new EDDMenuDataObject(HARTInput_Menu_Instance_1_Attrs);
+		public EDDMenuDataObject Trend_Menu_Instance_1 = new EDDMenuDataObject(Trend_Menu_Instance_1_Attrs);
+		/// <summary>
+		/// The base module menu and its four _OCP_ variants (Sensor, Electronic, Configuration,
+		/// Process) are five independent objects, each built from its own attribute member.
+		/// </summary>
+		public EDDMenuDataObject Online_NE107_EmbeddedModule_Menu_AutoGenerated = new EDDMenuDataObject(Online_NE107_EmbeddedModule_Menu_AutoGenerated_Attrs);
+		public EDDMenuDataObject Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Sensor = new EDDMenuDataObject(Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Sensor_Attrs);
+		public EDDMenuDataObject Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Electronic = new EDDMenuDataObject(Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Electronic_Attrs);
+		public EDDMenuDataObject Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Configuration = new EDDMenuDataObject(Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Configuration_Attrs);
+		public EDDMenuDataObject Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Process = new EDDMenuDataObject(Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_Process_Attrs);
+		/// <summary>
+		/// Unlike every other field, this one is built from
+		/// Online_NE107Configuration_941429659_1624790834_1_MenuItemsList_Attrs rather than a
+		/// member with the field's own name plus _Attrs. A rename that applies the usual pattern
+		/// would point it at a different member. It also sits outside the numeric order of the
+		/// Online_ fields above.
+		/// </summary>
+		public EDDMenuDataObject Online_NE107Configuration_941429659_1624790834_1 = new EDDMenuDataObject(Online_NE107Configuration_941429659_1624790834_1_MenuItemsList_Attrs);
+		/// <summary>
+		/// All setup happens in the field initializers above, which run before this body. Code
+		/// added here therefore runs after the base constructor and after every field has been
+		/// assigned.
+		/// </summary>
+		public DatasetMasterOnlineMenuContainer()
+		{
+		}
+	}
+}

@@ -1,0 +1,362 @@
+using System.Resources;
+
+/// BrinoLin Libraries
+using BrinoLin.Infrastructure;
+using BrinoLin.Contracts.MasterObjects.Instance;
+using TypeDescription = BrinoLin.Contracts.BasicDataTypes.Enumerations.TypeDescription;
+using BrinoLin.Contracts.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Instances;
+using BrinoLin.Extension.Frameworks.DataObjects.Tools;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B 
+{
+	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase 
+	{
+		#region >> RootMenu
+
+
+		/// <summary>
+		/// Each field is built from an attribute set that has the field's name plus an _Attrs
+		/// suffix. A field initializer cannot read instance members, so every attribute set used
+		/// here must be static or constant. The pairing of names is a convention only, because each
+		/// initializer names its attribute set explicitly. Renaming a field therefore leaves its
+		/// attribute set under the old name unless that set is renamed too.
+		/// </summary>
+		public EDDMenuDataObject OfflineIdentificationAreaMenu = new EDDMenuDataObject(OfflineIdentificationAreaMenu_Attrs);
+		/// <summary>
+		/// Within one partial file, initializers run in textual order, but C# leaves the order
+		/// across the parts of a partial class undefined. The initializers here read only the
+		/// static attribute sets and never another field, so no entry depends on where it sits in
+		/// the list.
+		/// </summary>
+		public EDDMenuDataObject OfflineIdentificationAreaParameters = new EDDMenuDataObject(OfflineIdentificationAreaParameters_Attrs);
+		/// <summary>
+		/// The left and right identification-area images are menu objects here. They are separate
+		/// from the AreaMenuImageLeft and AreaMenuImageRight image objects in the Images region,
+		/// and each has its own attribute set.
+		/// </summary>
+		public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(IdentificationAreaMenuImageLeft_Attrs);
+		public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(IdentificationAreaMenuImageRight_Attrs);
+		public EDDMenuDataObject RootPageWithDeviceImage = new EDDMenuDataObject(RootPageWithDeviceImage_Attrs);
+		public EDDMenuDataObject OfflineDeviceMenu = new EDDMenuDataObject(OfflineDeviceMenu_Attrs);
+		/// <summary>
+		/// Names follow the pattern Name_number_number_index. The trailing index counts instances
+		/// of one menu, as in the _1, _2 and _3 entries of TotalInventoryCounterPage. The second
+		/// number of many entries reappears as the first number of another. For example, 1511739936
+		/// appears here and in Offline_Calibration_1511739936_1538731136_1. Changing one of these
+		/// numbers breaks that match with its partner name.
+		/// </summary>
+		public EDDMenuDataObject Offline_CalibrationPage_16667640_1511739936_1 = new EDDMenuDataObject(Offline_CalibrationPage_16667640_1511739936_1_Attrs);
+		/// <summary>
+		/// This is one of three numbered instances. The TotalInventoryCounter,
+		/// TotalInventoryCounterExpert and TotalInventoryCounterExpertPage groups also come in
+		/// threes, as do the TotalInventoryCounter_Menu_Instance entries. Each instance has its own
+		/// object and attribute set, so the counts are kept in step by hand.
+		/// </summary>
+		public EDDMenuDataObject Offline_TotalInventoryCounterPage_20208909_706992485_1 = new EDDMenuDataObject(Offline_TotalInventoryCounterPage_20208909_706992485_1_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterPage_20208909_706992485_2 = new EDDMenuDataObject(Offline_TotalInventoryCounterPage_20208909_706992485_2_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterPage_20208909_706992485_3 = new EDDMenuDataObject(Offline_TotalInventoryCounterPage_20208909_706992485_3_Attrs);
+		public EDDMenuDataObject Offline_EventClassConfigurationPage_26546079_1052982832_1 = new EDDMenuDataObject(Offline_EventClassConfigurationPage_26546079_1052982832_1_Attrs);
+		public EDDMenuDataObject Offline_SensorAdjustment_27117035_1939043483_1 = new EDDMenuDataObject(Offline_SensorAdjustment_27117035_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_HeartbeatBaseSettingsExpert_47729610_1609190943_1 = new EDDMenuDataObject(Offline_HeartbeatBaseSettingsExpert_47729610_1609190943_1_Attrs);
+		public EDDMenuDataObject Offline_TotalizersExpert_116831948_1476619920_1 = new EDDMenuDataObject(Offline_TotalizersExpert_116831948_1476619920_1_Attrs);
+		public EDDMenuDataObject Offline_DisplaySetup_132785585_1939043483_1 = new EDDMenuDataObject(Offline_DisplaySetup_132785585_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_DisplayPage_144783868_541393398_1 = new EDDMenuDataObject(Offline_DisplayPage_144783868_541393398_1_Attrs);
+		public EDDMenuDataObject Offline_SensorInfo2Page_157571319_1798622028_1 = new EDDMenuDataObject(Offline_SensorInfo2Page_157571319_1798622028_1_Attrs);
+		public EDDMenuDataObject Offline_ProcessValues_167523268_846362501_1 = new EDDMenuDataObject(Offline_ProcessValues_167523268_846362501_1_Attrs);
+		public EDDMenuDataObject Offline_Application_199691004_962678328_1 = new EDDMenuDataObject(Offline_Application_199691004_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutXExpert_216574942_1117937851_1 = new EDDMenuDataObject(Offline_CurrentOutXExpert_216574942_1117937851_1_Attrs);
+		public EDDMenuDataObject Offline_LowFlowCutoffPage_217864314_1494609837_1 = new EDDMenuDataObject(Offline_LowFlowCutoffPage_217864314_1494609837_1_Attrs);
+		public EDDMenuDataObject Offline_ExternalCompensationSetup_241666539_1939043483_1 = new EDDMenuDataObject(Offline_ExternalCompensationSetup_241666539_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_InventoryCounterPage_241787274_1791129515_1 = new EDDMenuDataObject(Offline_InventoryCounterPage_241787274_1791129515_1_Attrs);
+		public EDDMenuDataObject Offline_GasCompositionPage_248812013_1561063092_1 = new EDDMenuDataObject(Offline_GasCompositionPage_248812013_1561063092_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1 = new EDDMenuDataObject(Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInputInputPage_301777118_1701619354_1 = new EDDMenuDataObject(Offline_HARTInputInputPage_301777118_1701619354_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceInfoPage1_318859648_1660735139_1 = new EDDMenuDataObject(Offline_DeviceInfoPage1_318859648_1660735139_1_Attrs);
+		/// <summary>
+		/// The ENPDeviceOrderCodeAPS record appears twice with the same first number. Its second
+		/// number is 318859648 here and 1008974272 in the other copy, matching DeviceInfoPage1 and
+		/// DeviceInfoPage. Each placement has its own object, so a change to the record is made in
+		/// both attribute sets.
+		/// </summary>
+		public EDDMenuDataObject Offline_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1 = new EDDMenuDataObject(Offline_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1_Attrs);
+		public EDDMenuDataObject Offline_ArbitraryUnitsPage_320256616_1802260117_1 = new EDDMenuDataObject(Offline_ArbitraryUnitsPage_320256616_1802260117_1_Attrs);
+		public EDDMenuDataObject Offline_LowFlowCutOffSelection_336936016_1852772994_1 = new EDDMenuDataObject(Offline_LowFlowCutOffSelection_336936016_1852772994_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutput2_Page1_349608987_2118846816_1 = new EDDMenuDataObject(Offline_CurrentOutput2_Page1_349608987_2118846816_1_Attrs);
+		public EDDMenuDataObject Offline_SensorAdjustmentExpert_376847311_1538731136_1 = new EDDMenuDataObject(Offline_SensorAdjustmentExpert_376847311_1538731136_1_Attrs);
+		public EDDMenuDataObject Offline_DSCTemp2MinMaxPage_393985292_1402911183_1 = new EDDMenuDataObject(Offline_DSCTemp2MinMaxPage_393985292_1402911183_1_Attrs);
+		/// <summary>
+		/// There are two current-output selection instances. CurrentOutputXSelection also has two,
+		/// and there are two CurrentOutput_Menu_Instance entries.
+		/// </summary>
+		public EDDMenuDataObject Offline_CurrentOutputSelection_407068618_1852772994_1 = new EDDMenuDataObject(Offline_CurrentOutputSelection_407068618_1852772994_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutputSelection_407068618_1852772994_2 = new EDDMenuDataObject(Offline_CurrentOutputSelection_407068618_1852772994_2_Attrs);
+		public EDDMenuDataObject Offline_HARTConfig_424463028_1822041878_1 = new EDDMenuDataObject(Offline_HARTConfig_424463028_1822041878_1_Attrs);
+		public EDDMenuDataObject Offline_VoltagesPage_431874477_769603412_1 = new EDDMenuDataObject(Offline_VoltagesPage_431874477_769603412_1_Attrs);
+		public EDDMenuDataObject Offline_Administration_441430093_1939043483_1 = new EDDMenuDataObject(Offline_Administration_441430093_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_DSCTemp1MinMax_444590991_604793346_1 = new EDDMenuDataObject(Offline_DSCTemp1MinMax_444590991_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_DisplayOperationPage_451175113_794822474_1 = new EDDMenuDataObject(Offline_DisplayOperationPage_451175113_794822474_1_Attrs);
+		public EDDMenuDataObject Offline_PFSOutputPageExpert_485069753_1130685986_1 = new EDDMenuDataObject(Offline_PFSOutputPageExpert_485069753_1130685986_1_Attrs);
+		public EDDMenuDataObject Offline_GapCapacityDeltaMinMax_502460094_604793346_1 = new EDDMenuDataObject(Offline_GapCapacityDeltaMinMax_502460094_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_SystemValuesExpertPage_511127832_1672282812_1 = new EDDMenuDataObject(Offline_SystemValuesExpertPage_511127832_1672282812_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInfo_525422106_1822041878_1 = new EDDMenuDataObject(Offline_HARTInfo_525422106_1822041878_1_Attrs);
+		public EDDMenuDataObject Offline_Display_541393398_794822474_1 = new EDDMenuDataObject(Offline_Display_541393398_794822474_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutputOutput_548018628_1822041878_1 = new EDDMenuDataObject(Offline_HARTOutputOutput_548018628_1822041878_1_Attrs);
+		public EDDMenuDataObject Offline_Display_1_580533385_132785585_1 = new EDDMenuDataObject(Offline_Display_1_580533385_132785585_1_Attrs);
+		public EDDMenuDataObject Offline_MediumSelectionPage_587497426_1148614556_1 = new EDDMenuDataObject(Offline_MediumSelectionPage_587497426_1148614556_1_Attrs);
+		public EDDMenuDataObject Offline_FluidPropsExpert_600042102_932971485_1 = new EDDMenuDataObject(Offline_FluidPropsExpert_600042102_932971485_1_Attrs);
+		public EDDMenuDataObject Offline_ManagementPage_655941537_1281737793_1 = new EDDMenuDataObject(Offline_ManagementPage_655941537_1281737793_1_Attrs);
+		public EDDMenuDataObject Offline_TrendExpertPage_675189738_1588579056_1 = new EDDMenuDataObject(Offline_TrendExpertPage_675189738_1588579056_1_Attrs);
+		public EDDMenuDataObject Offline_FluidPropPage_677036767_1509807083_1 = new EDDMenuDataObject(Offline_FluidPropPage_677036767_1509807083_1_Attrs);
+		public EDDMenuDataObject Offline_CommonPFSPageExpert_689776479_1130685986_1 = new EDDMenuDataObject(Offline_CommonPFSPageExpert_689776479_1130685986_1_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounter_706992485_1939043483_1 = new EDDMenuDataObject(Offline_TotalInventoryCounter_706992485_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounter_706992485_1939043483_2 = new EDDMenuDataObject(Offline_TotalInventoryCounter_706992485_1939043483_2_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounter_706992485_1939043483_3 = new EDDMenuDataObject(Offline_TotalInventoryCounter_706992485_1939043483_3_Attrs);
+		public EDDMenuDataObject Offline_VortexFrequencyMinMax_713271688_604793346_1 = new EDDMenuDataObject(Offline_VortexFrequencyMinMax_713271688_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_Operation_717960339_794822474_1 = new EDDMenuDataObject(Offline_Operation_717960339_794822474_1_Attrs);
+		public EDDMenuDataObject Offline_System_728164689_962678328_1 = new EDDMenuDataObject(Offline_System_728164689_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_Output2Page_744582676_1976310294_1 = new EDDMenuDataObject(Offline_Output2Page_744582676_1976310294_1_Attrs);
+		public EDDMenuDataObject Offline_ConfigurationBackupDisplay_779640807_1939043483_1 = new EDDMenuDataObject(Offline_ConfigurationBackupDisplay_779640807_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentInputExpert_784264572_1537400847_1 = new EDDMenuDataObject(Offline_CurrentInputExpert_784264572_1537400847_1_Attrs);
+		public EDDMenuDataObject Offline_SimulationPage3_788805727_894512733_1 = new EDDMenuDataObject(Offline_SimulationPage3_788805727_894512733_1_Attrs);
+		/// <summary>
+		/// Only four entries have 0 in the second number place: DisplayOperation, Expert,
+		/// Diagnostics and Setup. Every other entry carries a nonzero number there.
+		/// </summary>
+		public EDDMenuDataObject Offline_DisplayOperation_794822474_0_1 = new EDDMenuDataObject(Offline_DisplayOperation_794822474_0_1_Attrs);
+		public EDDMenuDataObject Offline_TotalizerPage_805860835_1950729933_1 = new EDDMenuDataObject(Offline_TotalizerPage_805860835_1950729933_1_Attrs);
+		public EDDMenuDataObject Offline_HARTDeviceInfoPage2_834304163_1660735139_1 = new EDDMenuDataObject(Offline_HARTDeviceInfoPage2_834304163_1660735139_1_Attrs);
+		public EDDMenuDataObject Offline_AdministrationPage_878029999_441430093_1 = new EDDMenuDataObject(Offline_AdministrationPage_878029999_441430093_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInputConfiguration_888670436_1859556039_1 = new EDDMenuDataObject(Offline_HARTInputConfiguration_888670436_1859556039_1_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfig_894870544_1822041878_1 = new EDDMenuDataObject(Offline_HARTBurstConfig_894870544_1822041878_1_Attrs);
+		public EDDMenuDataObject Offline_PreamplifierTemperature_927075243_604793346_1 = new EDDMenuDataObject(Offline_PreamplifierTemperature_927075243_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_MeasurementMode_932971485_1538731136_1 = new EDDMenuDataObject(Offline_MeasurementMode_932971485_1538731136_1_Attrs);
+		public EDDMenuDataObject Offline_Expert_962678328_0_1 = new EDDMenuDataObject(Offline_Expert_962678328_0_1_Attrs);
+		public EDDMenuDataObject Offline_TotalizersExpertPage_975019832_116831948_1 = new EDDMenuDataObject(Offline_TotalizersExpertPage_975019832_116831948_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticsPage_988653483_1010250155_1 = new EDDMenuDataObject(Offline_DiagnosticsPage_988653483_1010250155_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceInfoPage_1008974272_1437236191_1 = new EDDMenuDataObject(Offline_DeviceInfoPage_1008974272_1437236191_1_Attrs);
+		public EDDMenuDataObject Offline_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1 = new EDDMenuDataObject(Offline_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1_Attrs);
+		public EDDMenuDataObject Offline_Diagnostics_1010250155_0_1 = new EDDMenuDataObject(Offline_Diagnostics_1010250155_0_1_Attrs);
+		public EDDMenuDataObject Offline_HeartbeatBaseSettings_1019389686_1314367808_1 = new EDDMenuDataObject(Offline_HeartbeatBaseSettings_1019389686_1314367808_1_Attrs);
+		public EDDMenuDataObject Offline_SystemUnitsExpertPage_1019488184_2076712691_1 = new EDDMenuDataObject(Offline_SystemUnitsExpertPage_1019488184_2076712691_1_Attrs);
+		public EDDMenuDataObject Offline_SystemUnitsPage_1027387981_2091868647_1 = new EDDMenuDataObject(Offline_SystemUnitsPage_1027387981_2091868647_1_Attrs);
+		public EDDMenuDataObject Offline_FlowVelocityMinMax_1030724096_604793346_1 = new EDDMenuDataObject(Offline_FlowVelocityMinMax_1030724096_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_DisplayPage2_1033269055_1923872392_1 = new EDDMenuDataObject(Offline_DisplayPage2_1033269055_1923872392_1_Attrs);
+		public EDDMenuDataObject Offline_ProcessValuesPage_1045758870_167523268_1 = new EDDMenuDataObject(Offline_ProcessValuesPage_1045758870_167523268_1_Attrs);
+		public EDDMenuDataObject Offline_EventClassConfiguration_1052982832_1172743278_1 = new EDDMenuDataObject(Offline_EventClassConfiguration_1052982832_1172743278_1_Attrs);
+		public EDDMenuDataObject Offline_FlowVelocityMinMaxPage_1057582445_1030724096_1 = new EDDMenuDataObject(Offline_FlowVelocityMinMaxPage_1057582445_1030724096_1_Attrs);
+		public EDDMenuDataObject Offline_DSCTemp1MinMaxPage_1075250059_444590991_1 = new EDDMenuDataObject(Offline_DSCTemp1MinMaxPage_1075250059_444590991_1_Attrs);
+		public EDDMenuDataObject Offline_ExternalCompensation_1081725465_1538731136_1 = new EDDMenuDataObject(Offline_ExternalCompensation_1081725465_1538731136_1_Attrs);
+		public EDDMenuDataObject Offline_GapCapacityDeltaMinMaxPage_1105008106_502460094_1 = new EDDMenuDataObject(Offline_GapCapacityDeltaMinMaxPage_1105008106_502460094_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutput2_Page2_1110907899_2118846816_1 = new EDDMenuDataObject(Offline_CurrentOutput2_Page2_1110907899_2118846816_1_Attrs);
+		public EDDMenuDataObject Offline_Output_1117937851_962678328_1 = new EDDMenuDataObject(Offline_Output_1117937851_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_PulseFreqStatOutExpert_1130685986_1117937851_1 = new EDDMenuDataObject(Offline_PulseFreqStatOutExpert_1130685986_1117937851_1_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_1 = new EDDMenuDataObject(Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_1_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_2 = new EDDMenuDataObject(Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_2_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_3 = new EDDMenuDataObject(Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_3_Attrs);
+		public EDDMenuDataObject Offline_TrendPage_1139878307_1171697588_1 = new EDDMenuDataObject(Offline_TrendPage_1139878307_1171697588_1_Attrs);
+		public EDDMenuDataObject Offline_MediumSelectionSelection_1148614556_1852772994_1 = new EDDMenuDataObject(Offline_MediumSelectionSelection_1148614556_1852772994_1_Attrs);
+		public EDDMenuDataObject Offline_Trend_1171697588_1010250155_1 = new EDDMenuDataObject(Offline_Trend_1171697588_1010250155_1_Attrs);
+		public EDDMenuDataObject Offline_EventHandling_1172743278_728164689_1 = new EDDMenuDataObject(Offline_EventHandling_1172743278_728164689_1_Attrs);
+		public EDDMenuDataObject Offline_ConfigurationBackupDispExpert_1173887028_728164689_1 = new EDDMenuDataObject(Offline_ConfigurationBackupDispExpert_1173887028_728164689_1_Attrs);
+		public EDDMenuDataObject Offline_ExternalCompensationPageSetup_1212403870_241666539_1 = new EDDMenuDataObject(Offline_ExternalCompensationPageSetup_1212403870_241666539_1_Attrs);
+		public EDDMenuDataObject Offline_OutputValuesExpertPage2_1233248958_1809546517_1 = new EDDMenuDataObject(Offline_OutputValuesExpertPage2_1233248958_1809546517_1_Attrs);
+		public EDDMenuDataObject Offline_ExpertPage_1261946916_962678328_1 = new EDDMenuDataObject(Offline_ExpertPage_1261946916_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_Management_1281737793_728164689_1 = new EDDMenuDataObject(Offline_Management_1281737793_728164689_1_Attrs);
+		public EDDMenuDataObject Offline_MeasurementModePage_1282993176_932971485_1 = new EDDMenuDataObject(Offline_MeasurementModePage_1282993176_932971485_1_Attrs);
+		public EDDMenuDataObject Offline_HeartbeatBaseSettings_1314367808_1961364654_1 = new EDDMenuDataObject(Offline_HeartbeatBaseSettings_1314367808_1961364654_1_Attrs);
+		public EDDMenuDataObject Offline_ExternalCompensationPage_1342414810_1081725465_1 = new EDDMenuDataObject(Offline_ExternalCompensationPage_1342414810_1081725465_1_Attrs);
+		public EDDMenuDataObject Offline_SensorAdjustmentExpertPage_1391194822_376847311_1 = new EDDMenuDataObject(Offline_SensorAdjustmentExpertPage_1391194822_376847311_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentInputSelectionPage_1395286675_1806810091_1 = new EDDMenuDataObject(Offline_CurrentInputSelectionPage_1395286675_1806810091_1_Attrs);
+		public EDDMenuDataObject Offline_DSCTemp2MinMax_1402911183_604793346_1 = new EDDMenuDataObject(Offline_DSCTemp2MinMax_1402911183_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticLimitsPage_1407426939_1583252957_1 = new EDDMenuDataObject(Offline_DiagnosticLimitsPage_1407426939_1583252957_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceInfoExpert_1437236191_1744647730_1 = new EDDMenuDataObject(Offline_DeviceInfoExpert_1437236191_1744647730_1_Attrs);
+		public EDDMenuDataObject Offline_LowFlowCutoff_1494609837_1798021482_1 = new EDDMenuDataObject(Offline_LowFlowCutoff_1494609837_1798021482_1_Attrs);
+		public EDDMenuDataObject Offline_FluidPropPageExpert_1504355381_600042102_1 = new EDDMenuDataObject(Offline_FluidPropPageExpert_1504355381_600042102_1_Attrs);
+		public EDDMenuDataObject Offline_FluidProps_1509807083_1939043483_1 = new EDDMenuDataObject(Offline_FluidProps_1509807083_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_Calibration_1511739936_1538731136_1 = new EDDMenuDataObject(Offline_Calibration_1511739936_1538731136_1_Attrs);
+		/// <summary>
+		/// Each HARTBurstConfigXPage instance is followed by the Record_BurstMessage of the same
+		/// index, and both names carry 1514957553. There are three of each. HARTBurstConfigX and
+		/// the HARTBurstMessage_Menu_Instance entries also come in threes.
+		/// </summary>
+		public EDDMenuDataObject Offline_HARTBurstConfigXPage_1514957553_1857431272_1 = new EDDMenuDataObject(Offline_HARTBurstConfigXPage_1514957553_1857431272_1_Attrs);
+		public EDDMenuDataObject Offline_Record_BurstMessage_1690508002_1514957553_1 = new EDDMenuDataObject(Offline_Record_BurstMessage_1690508002_1514957553_1_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfigXPage_1514957553_1857431272_2 = new EDDMenuDataObject(Offline_HARTBurstConfigXPage_1514957553_1857431272_2_Attrs);
+		public EDDMenuDataObject Offline_Record_BurstMessage_1690508002_1514957553_2 = new EDDMenuDataObject(Offline_Record_BurstMessage_1690508002_1514957553_2_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfigXPage_1514957553_1857431272_3 = new EDDMenuDataObject(Offline_HARTBurstConfigXPage_1514957553_1857431272_3_Attrs);
+		public EDDMenuDataObject Offline_Record_BurstMessage_1690508002_1514957553_3 = new EDDMenuDataObject(Offline_Record_BurstMessage_1690508002_1514957553_3_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutputXSelection_1529631652_407068618_1 = new EDDMenuDataObject(Offline_CurrentOutputXSelection_1529631652_407068618_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutputXSelection_1529631652_407068618_2 = new EDDMenuDataObject(Offline_CurrentOutputXSelection_1529631652_407068618_2_Attrs);
+		public EDDMenuDataObject Offline_AdvancedSetupPage_1531487891_1939043483_1 = new EDDMenuDataObject(Offline_AdvancedSetupPage_1531487891_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_Input_1537400847_962678328_1 = new EDDMenuDataObject(Offline_Input_1537400847_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_SimulationPage1_1537991008_894512733_1 = new EDDMenuDataObject(Offline_SimulationPage1_1537991008_894512733_1_Attrs);
+		public EDDMenuDataObject Offline_Sensors_1538731136_962678328_1 = new EDDMenuDataObject(Offline_Sensors_1538731136_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_GasComposition_1561063092_1509807083_1 = new EDDMenuDataObject(Offline_GasComposition_1561063092_1509807083_1_Attrs);
+		public EDDMenuDataObject Offline_SimulationPage2_1561545441_894512733_1 = new EDDMenuDataObject(Offline_SimulationPage2_1561545441_894512733_1_Attrs);
+		public EDDMenuDataObject Offline_ConfigurationBackupDispExpertPage_1578802945_1173887028_1 = new EDDMenuDataObject(Offline_ConfigurationBackupDispExpertPage_1578802945_1173887028_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticLimits_1583252957_1172743278_1 = new EDDMenuDataObject(Offline_DiagnosticLimits_1583252957_1172743278_1_Attrs);
+		public EDDMenuDataObject Offline_TrendExpert_1588579056_1744647730_1 = new EDDMenuDataObject(Offline_TrendExpert_1588579056_1744647730_1_Attrs);
+		public EDDMenuDataObject Offline_InstallationCompensationPage_1589856776_376847311_1 = new EDDMenuDataObject(Offline_InstallationCompensationPage_1589856776_376847311_1_Attrs);
+		public EDDMenuDataObject Offline_HeartbeatBaseSettingsExpert_1609190943_633575936_1 = new EDDMenuDataObject(Offline_HeartbeatBaseSettingsExpert_1609190943_633575936_1_Attrs);
+		public EDDMenuDataObject Offline_Communication_1624790834_962678328_1 = new EDDMenuDataObject(Offline_Communication_1624790834_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_DisplayPage1_1639079679_1923872392_1 = new EDDMenuDataObject(Offline_DisplayPage1_1639079679_1923872392_1_Attrs);
+		public EDDMenuDataObject Offline_OperationTotPage_1647780875_717960339_1 = new EDDMenuDataObject(Offline_OperationTotPage_1647780875_717960339_1_Attrs);
+		public EDDMenuDataObject Offline_DeviceInfo_1660735139_1010250155_1 = new EDDMenuDataObject(Offline_DeviceInfo_1660735139_1010250155_1_Attrs);
+		public EDDMenuDataObject Offline_SystemValuesExpert_1672282812_1476619920_1 = new EDDMenuDataObject(Offline_SystemValuesExpert_1672282812_1476619920_1_Attrs);
+		public EDDMenuDataObject Offline_SetupPage_1682171726_1852772994_1 = new EDDMenuDataObject(Offline_SetupPage_1682171726_1852772994_1_Attrs);
+		public EDDMenuDataObject Offline_AdditionalPFSPageExpert_1698114333_1130685986_1 = new EDDMenuDataObject(Offline_AdditionalPFSPageExpert_1698114333_1130685986_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInputInput_1701619354_1859556039_1 = new EDDMenuDataObject(Offline_HARTInputInput_1701619354_1859556039_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutputOutputPage_1708408225_548018628_1 = new EDDMenuDataObject(Offline_HARTOutputOutputPage_1708408225_548018628_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentInputPage_1738649187_784264572_1 = new EDDMenuDataObject(Offline_CurrentInputPage_1738649187_784264572_1_Attrs);
+		public EDDMenuDataObject Offline_ExternalPressureMinMaxPage_1743339506_1863259074_1 = new EDDMenuDataObject(Offline_ExternalPressureMinMaxPage_1743339506_1863259074_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticsExpert_1744647730_962678328_1 = new EDDMenuDataObject(Offline_DiagnosticsExpert_1744647730_962678328_1_Attrs);
+		public EDDMenuDataObject Offline_SensorAdjustmentPage_1752000937_27117035_1 = new EDDMenuDataObject(Offline_SensorAdjustmentPage_1752000937_27117035_1_Attrs);
+		public EDDMenuDataObject Offline_InventoryCounter_1791129515_199691004_1 = new EDDMenuDataObject(Offline_InventoryCounter_1791129515_199691004_1_Attrs);
+		public EDDMenuDataObject Offline_ProcessParameters_1798021482_1538731136_1 = new EDDMenuDataObject(Offline_ProcessParameters_1798021482_1538731136_1_Attrs);
+		public EDDMenuDataObject Offline_ArbitraryUnits_1802260117_2076712691_1 = new EDDMenuDataObject(Offline_ArbitraryUnits_1802260117_2076712691_1_Attrs);
+		public EDDMenuDataObject Offline_LowFlowCutOffSelection_1802338405_336936016_1 = new EDDMenuDataObject(Offline_LowFlowCutOffSelection_1802338405_336936016_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentInputSelection_1806810091_1852772994_1 = new EDDMenuDataObject(Offline_CurrentInputSelection_1806810091_1852772994_1_Attrs);
+		public EDDMenuDataObject Offline_OutputValuesExpert_1809546517_1476619920_1 = new EDDMenuDataObject(Offline_OutputValuesExpert_1809546517_1476619920_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutput_X_ExpertPage2_1811691395_216574942_1 = new EDDMenuDataObject(Offline_CurrentOutput_X_ExpertPage2_1811691395_216574942_1_Attrs);
+		public EDDMenuDataObject Offline_HARTOutput_1822041878_1624790834_1 = new EDDMenuDataObject(Offline_HARTOutput_1822041878_1624790834_1_Attrs);
+		public EDDMenuDataObject Offline_OutputValuesExpertPage1_1830835838_1809546517_1 = new EDDMenuDataObject(Offline_OutputValuesExpertPage1_1830835838_1809546517_1_Attrs);
+		public EDDMenuDataObject Offline_Setup_1852772994_0_1 = new EDDMenuDataObject(Offline_Setup_1852772994_0_1_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfigX_1857431272_894870544_1 = new EDDMenuDataObject(Offline_HARTBurstConfigX_1857431272_894870544_1_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfigX_1857431272_894870544_2 = new EDDMenuDataObject(Offline_HARTBurstConfigX_1857431272_894870544_2_Attrs);
+		public EDDMenuDataObject Offline_HARTBurstConfigX_1857431272_894870544_3 = new EDDMenuDataObject(Offline_HARTBurstConfigX_1857431272_894870544_3_Attrs);
+		public EDDMenuDataObject Offline_HARTInput_1859556039_1624790834_1 = new EDDMenuDataObject(Offline_HARTInput_1859556039_1624790834_1_Attrs);
+		public EDDMenuDataObject Offline_ExternalPressureMinMax_1863259074_604793346_1 = new EDDMenuDataObject(Offline_ExternalPressureMinMax_1863259074_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_VortexFrequencyMinMaxPage_1876542003_713271688_1 = new EDDMenuDataObject(Offline_VortexFrequencyMinMaxPage_1876542003_713271688_1_Attrs);
+		public EDDMenuDataObject Offline_ProcessParametersPage_1899480664_1798021482_1 = new EDDMenuDataObject(Offline_ProcessParametersPage_1899480664_1798021482_1_Attrs);
+		public EDDMenuDataObject Offline_DisplayExpert_1923872392_728164689_1 = new EDDMenuDataObject(Offline_DisplayExpert_1923872392_728164689_1_Attrs);
+		public EDDMenuDataObject Offline_Output1Page_1933746131_1976310294_1 = new EDDMenuDataObject(Offline_Output1Page_1933746131_1976310294_1_Attrs);
+		public EDDMenuDataObject Offline_AdvancedSetup_1939043483_1852772994_1 = new EDDMenuDataObject(Offline_AdvancedSetup_1939043483_1852772994_1_Attrs);
+		public EDDMenuDataObject Offline_Totalizers_1950729933_846362501_1 = new EDDMenuDataObject(Offline_Totalizers_1950729933_846362501_1_Attrs);
+		public EDDMenuDataObject Offline_PFSOutputSelection_1957434742_2142588312_1 = new EDDMenuDataObject(Offline_PFSOutputSelection_1957434742_2142588312_1_Attrs);
+		public EDDMenuDataObject Offline_PreamplifierTemperaturePage_1957475763_927075243_1 = new EDDMenuDataObject(Offline_PreamplifierTemperaturePage_1957475763_927075243_1_Attrs);
+		public EDDMenuDataObject Offline_HeartbeatSetup_1961364654_1939043483_1 = new EDDMenuDataObject(Offline_HeartbeatSetup_1961364654_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpert_1968020777_199691004_1 = new EDDMenuDataObject(Offline_TotalInventoryCounterExpert_1968020777_199691004_1_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpert_1968020777_199691004_2 = new EDDMenuDataObject(Offline_TotalInventoryCounterExpert_1968020777_199691004_2_Attrs);
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpert_1968020777_199691004_3 = new EDDMenuDataObject(Offline_TotalInventoryCounterExpert_1968020777_199691004_3_Attrs);
+		public EDDMenuDataObject Offline_OutputValues_1976310294_846362501_1 = new EDDMenuDataObject(Offline_OutputValues_1976310294_846362501_1_Attrs);
+		public EDDMenuDataObject Offline_HARTConfigPage_1985792769_424463028_1 = new EDDMenuDataObject(Offline_HARTConfigPage_1985792769_424463028_1_Attrs);
+		public EDDMenuDataObject Offline_CalibrationHistoryPage_2001607051_228718015_1 = new EDDMenuDataObject(Offline_CalibrationHistoryPage_2001607051_228718015_1_Attrs);
+		public EDDMenuDataObject Offline_GasCompositionExpert_2012740746_600042102_1 = new EDDMenuDataObject(Offline_GasCompositionExpert_2012740746_600042102_1_Attrs);
+		public EDDMenuDataObject Offline_GasCompositionExpertPage_2023095374_2012740746_1 = new EDDMenuDataObject(Offline_GasCompositionExpertPage_2023095374_2012740746_1_Attrs);
+		public EDDMenuDataObject Offline_CalibrationSelection_2035437336_1342535680_1 = new EDDMenuDataObject(Offline_CalibrationSelection_2035437336_1342535680_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInfoPage_2044886349_525422106_1 = new EDDMenuDataObject(Offline_HARTInfoPage_2044886349_525422106_1_Attrs);
+		public EDDMenuDataObject Offline_ConfigurationBackupDisplayPage_2053999203_779640807_1 = new EDDMenuDataObject(Offline_ConfigurationBackupDisplayPage_2053999203_779640807_1_Attrs);
+		public EDDMenuDataObject Offline_EventHandlingPage_2055641059_1172743278_1 = new EDDMenuDataObject(Offline_EventHandlingPage_2055641059_1172743278_1_Attrs);
+		public EDDMenuDataObject Offline_ProcessValuesExpertPage_2070511136_2072342723_1 = new EDDMenuDataObject(Offline_ProcessValuesExpertPage_2070511136_2072342723_1_Attrs);
+		public EDDMenuDataObject Offline_ProcessValuesExpert_2072342723_1476619920_1 = new EDDMenuDataObject(Offline_ProcessValuesExpert_2072342723_1476619920_1_Attrs);
+		/// <summary>
+		/// SILReenterCode is the only name that has both a menu object and an image object in this
+		/// class. The image uses the same numbers and index, with _Image added before _Attrs.
+		/// </summary>
+		public EDDMenuDataObject Offline_SILReenterCode_2076120113_1987159740_1 = new EDDMenuDataObject(Offline_SILReenterCode_2076120113_1987159740_1_Attrs);
+		public EDDMenuDataObject Offline_SystemUnitsExpert_2076712691_1538731136_1 = new EDDMenuDataObject(Offline_SystemUnitsExpert_2076712691_1538731136_1_Attrs);
+		public EDDMenuDataObject Offline_SystemUnits_2091868647_1939043483_1 = new EDDMenuDataObject(Offline_SystemUnits_2091868647_1939043483_1_Attrs);
+		public EDDMenuDataObject Offline_GapCapacityMinMax_2092345033_604793346_1 = new EDDMenuDataObject(Offline_GapCapacityMinMax_2092345033_604793346_1_Attrs);
+		public EDDMenuDataObject Offline_GapCapacityMinMaxPage_2093581171_2092345033_1 = new EDDMenuDataObject(Offline_GapCapacityMinMaxPage_2093581171_2092345033_1_Attrs);
+		public EDDMenuDataObject Offline_HARTInputConfigurationPage_2094640498_888670436_1 = new EDDMenuDataObject(Offline_HARTInputConfigurationPage_2094640498_888670436_1_Attrs);
+		public EDDMenuDataObject Offline_CurrentOutput2_2118846816_1117937851_1 = new EDDMenuDataObject(Offline_CurrentOutput2_2118846816_1117937851_1_Attrs);
+		public EDDMenuDataObject Offline_PFSOutputSelection_2142588312_1852772994_1 = new EDDMenuDataObject(Offline_PFSOutputSelection_2142588312_1852772994_1_Attrs);
+		public EDDMenuDataObject Offline_DiagnosticsExpertPage_2145157927_1744647730_1 = new EDDMenuDataObject(Offline_DiagnosticsExpertPage_2145157927_1744647730_1_Attrs);
+		public EDDMenuDataObject Offline_Display_2_2147003624_132785585_1 = new EDDMenuDataObject(Offline_Display_2_2147003624_132785585_1_Attrs);
+		#endregion
+
+
+		#region >> Images
+
+		/// <summary>
+		/// Image objects use EDDImageDataObject, and their attribute sets end in _Image_Attrs
+		/// rather than _Attrs. Root_Image is the only image without a number part. Most of the SIL
+		/// images here have no menu object of the same name in this class.
+		/// </summary>
+		public EDDImageDataObject Root_Image = new EDDImageDataObject(Root_Image_Attrs);
+		public EDDImageDataObject AreaMenuImageLeft_1031338456_931197878_1_Image = new EDDImageDataObject(AreaMenuImageLeft_1031338456_931197878_1_Image_Attrs);
+		public EDDImageDataObject AreaMenuImageRight_1472403945_931197878_1_Image = new EDDImageDataObject(AreaMenuImageRight_1472403945_931197878_1_Image_Attrs);
+		public EDDImageDataObject SILSequenceCharacterTest_339649445_1987159740_1_Image = new EDDImageDataObject(SILSequenceCharacterTest_339649445_1987159740_1_Image_Attrs);
+		public EDDImageDataObject SILSequencePrepare_608603115_1987159740_1_Image = new EDDImageDataObject(SILSequencePrepare_608603115_1987159740_1_Image_Attrs);
+		public EDDImageDataObject ResetSIL_1304079211_2109913504_1_Image = new EDDImageDataObject(ResetSIL_1304079211_2109913504_1_Image_Attrs);
+		public EDDImageDataObject SILSequencePage_1513324013_1987159740_1_Image = new EDDImageDataObject(SILSequencePage_1513324013_1987159740_1_Image_Attrs);
+		public EDDImageDataObject SILSequenceLastPage_1589805336_1987159740_1_Image = new EDDImageDataObject(SILSequenceLastPage_1589805336_1987159740_1_Image_Attrs);
+		public EDDImageDataObject SILReenterCode_2076120113_1987159740_1_Image = new EDDImageDataObject(SILReenterCode_2076120113_1987159740_1_Image_Attrs);
+
+		#endregion
+
+		#region >> Non CODI Menu
+
+/// <summary>
+/// Entries in this region carry no number part. Download has three dataset entries under its root:
+/// Clone, Restore and Restore_NotSameDevice. Each of these is a separate menu object with its own
+/// attribute set, while Upload has only its root object.
+/// </summary>
+public EDDMenuDataObject Download_Root = new EDDMenuDataObject(Download_Root_Attrs);
+public EDDMenuDataObject Download_Dataset_Clone = new EDDMenuDataObject(Download_Dataset_Clone_Attrs);
+public EDDMenuDataObject Download_Dataset_Restore = new EDDMenuDataObject(Download_Dataset_Restore_Attrs);
+public EDDMenuDataObject Download_Dataset_Restore_NotSameDevice = new EDDMenuDataObject(Download_Dataset_Restore_NotSameDevice_Attrs);
+public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(Upload_Root_Attrs);
+/// <summary>
+/// The _Menu_Instance_N entries are numbered from 1, with one object per instance. ModuleInfo has
+/// four, the highest count in this class, while most others have one.
+/// </summary>
+public EDDMenuDataObject CurrentInput_Menu_Instance_1 = new EDDMenuDataObject(CurrentInput_Menu_Instance_1_Attrs);
+public EDDMenuDataObject Flow_Menu_Instance_1 = new EDDMenuDataObject(Flow_Menu_Instance_1_Attrs);
+public EDDMenuDataObject CurrentOutput_Menu_Instance_1 = new EDDMenuDataObject(CurrentOutput_Menu_Instance_1_Attrs);
+public EDDMenuDataObject CurrentOutput_Menu_Instance_2 = new EDDMenuDataObject(CurrentOutput_Menu_Instance_2_Attrs);
+public EDDMenuDataObject Standard_Menu_Instance_1 = new EDDMenuDataObject(Standard_Menu_Instance_1_Attrs);
+public EDDMenuDataObject Device_Menu_Instance_1 = new EDDMenuDataObject(Device_Menu_Instance_1_Attrs);
+public EDDMenuDataObject VortexSensor_Menu_Instance_1 = new EDDMenuDataObject(VortexSensor_Menu_Instance_1_Attrs);
+public EDDMenuDataObject HARTBurstMessage_Menu_Instance_1 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_1_Attrs);
+public EDDMenuDataObject HARTBurstMessage_Menu_Instance_2 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_2_Attrs);
+public EDDMenuDataObject HARTBurstMessage_Menu_Instance_3 = new EDDMenuDataObject(HARTBurstMessage_Menu_Instance_3_Attrs);
+public EDDMenuDataObject HARTOutput_Menu_Instance_1 = new EDDMenuDataObject(HARTOutput_Menu_Instance_1_Attrs);
+public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(Supervision_Menu_Instance_1_Attrs);
+public EDDMenuDataObject SystemUnit_Menu_Instance_1 = new EDDMenuDataObject(SystemUnit_Menu_Instance_1_Attrs);
+public EDDMenuDataObject SIL_Menu_Instance_1 = new EDDMenuDataObject(SIL_Menu_Instance_1_Attrs);
+public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_1 = new EDDMenuDataObject(TotalInventoryCounter_Menu_Instance_1_Attrs);
+public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_2 = new EDDMenuDataObject(TotalInventoryCounter_Menu_Instance_2_Attrs);
+public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_3 = new EDDMenuDataObject(TotalInventoryCounter_Menu_Instance_3_Attrs);
+public EDDMenuDataObject ModuleInfo_Menu_Instance_1 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_1_Attrs);
+public EDDMenuDataObject ModuleInfo_Menu_Instance_2 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_2_Attrs);
+public EDDMenuDataObject ModuleInfo_Menu_Instance_3 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_3_Attrs);
+public EDDMenuDataObject ModuleInfo_Menu_Instance_4 = new EDDMenuDataObject(ModuleInfo_Menu_Instance_4_Attrs);
+public EDDMenuDataObject PulseFrequencyState_Menu_Instance_1 = new EDDMenuDataObject(PulseFrequencyState_Menu_Instance_1_Attrs);
+public EDDMenuDataObject Display_Menu_Instance_1 = new EDDMenuDataObject(Display_Menu_Instance_1_Attrs);
+public EDDMenuDataObject HARTInput_Menu_Instance_1 = new EDDMenuDataObject(HARTInput_Menu_Instance_1_Attrs);
+public EDDMenuDataObject Trend_Menu_Instance_1 = new EDDMenuDataObject(Trend_Menu_Instance_1_Attrs);
+
+		#endregion
+
+		#region >> Menu to Device Compatibility Mapping
+
+/// <summary>
+/// Only this object and the one after it belong to the compatibility mapping region, and this one
+/// has no number part.
+/// </summary>
+public EDDMenuDataObject Offline_NE107_EmbeddedModule_Menu_AutoGenerated = new EDDMenuDataObject(Offline_NE107_EmbeddedModule_Menu_AutoGenerated_Attrs);
+        /// <summary>
+        /// This attribute set's name ends in _MenuItemsList_Attrs. It is the only set named this
+        /// way in the class, so a search for a matching _Attrs name finds nothing.
+        /// </summary>
+        public EDDMenuDataObject Offline_NE107Configuration_941429659_1624790834_1 = new EDDMenuDataObject(Offline_NE107Configuration_941429659_1624790834_1_MenuItemsList_Attrs);
+
+		#endregion
+
+		/// <summary>
+		/// The constructor is empty because every menu and image object is created by the field
+		/// initializers in this class. In C# those initializers run before the
+		/// HARTOfflineSessionBase constructor is entered, so all of these objects already exist
+		/// while the base constructor runs.
+		/// </summary>
+		public DatasetSessionOfflineMenuContainer()
+		{
+		}
+	}
+}

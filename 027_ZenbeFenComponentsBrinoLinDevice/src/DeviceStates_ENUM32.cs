@@ -1,0 +1,30 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.DataTypes.Types;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Attributes;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interfaces;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.DataObjects;
+using BrinoLin.Infrastructure.Interfaces;
+using BrinoLin.Services;
+using BrinoLin.Services.Interfaces;
+#if ROSLYN
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.StateManagers.Abstract;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.StateManagers.Common;
+using SFL.Common.Reference.Services.Interfaces;
+#endif
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+    public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
+    {
+        public DeviceStates_ENUM32()
+        {
+        }
+    }
+}

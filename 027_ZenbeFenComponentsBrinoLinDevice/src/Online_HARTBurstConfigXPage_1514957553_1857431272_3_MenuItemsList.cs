@@ -1,0 +1,26 @@
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+    /// <summary>
+    /// Definition of ListProvider 'Online_HARTBurstConfigXPage_1514957553_1857431272_3_MenuItemsList'
+    /// </summary>
+    internal class Online_HARTBurstConfigXPage_1514957553_1857431272_3_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns the menu items of 'Online_HARTBurstConfigXPage_1514957553_1857431272_3_MenuItemsList'.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // Opens burst message record 3. The "_3" suffix must match the record's menu
+            // identifier exactly.
+            return new MenuListItem[]
+                           {
+                               new MenuMenuListItem(
+                                   "Online_Record_BurstMessage_1690508002_1514957553_3")
+                           };
+        }
+    }
+}

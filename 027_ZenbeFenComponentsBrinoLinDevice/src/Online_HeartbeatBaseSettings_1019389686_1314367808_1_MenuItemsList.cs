@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EDDLtoCOpCodeCompiler", "1.0.0.30353")]
+	internal class Online_HeartbeatBaseSettings_1019389686_1314367808_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		
+		public MenuListItem[] GetList()
+		{
+			System.Collections.Generic.List<MenuListItem> menuItems = new System.Collections.Generic.List<MenuListItem>();
+			
+			menuItems.Add(new ParameterMenuListItem("Dev_CustomerName_1"));
+			menuItems.Add(new ParameterMenuListItem("Dev_PlantSection_1"));
+			
+			return menuItems.ToArray();
+		}
+	}
+}

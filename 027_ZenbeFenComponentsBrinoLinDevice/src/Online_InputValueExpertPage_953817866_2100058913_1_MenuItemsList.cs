@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EDDLtoCOpCodeCompiler", "1.0.0.30353")]
+	internal class Online_InputValueExpertPage_953817866_2100058913_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		
+		public MenuListItem[] GetList()
+		{
+			System.Collections.Generic.List<MenuListItem> menuItems = new System.Collections.Generic.List<MenuListItem>();
+			
+			menuItems.Add(new ParameterMenuListItem("CI_MeasuredCurrent_1"));
+			menuItems.Add(new ParameterMenuListItem("CI_InputValue_1"));
+			
+			return menuItems.ToArray();
+		}
+	}
+}

@@ -1,0 +1,28 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+	#region Using Directives
+	
+	using BrinoLin.BasicDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using BrinoLin.Extension.Frameworks.DataObjects.DataReferences;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjectFactories;
+	
+	#endregion
+	
+	/// <summary>
+	/// A single submenu entry pointing to the meter body data page.
+	/// </summary>
+	internal class Online_MeterBodyData_1374681780_403602612_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] list = new MenuListItem[]
+			{
+new MenuMenuListItem("Online_MeterBodyDataPage_1459417988_1374681780_1"),
+			};
+			return list;
+		}
+	}
+}

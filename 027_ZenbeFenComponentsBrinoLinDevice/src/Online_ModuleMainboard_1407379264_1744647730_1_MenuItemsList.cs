@@ -1,0 +1,29 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+	#region Using Directives
+	
+	using BrinoLin.BasicDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using BrinoLin.Extension.Frameworks.DataObjects.DataReferences;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjectFactories;
+	
+	#endregion
+	
+	/// <summary>
+	/// A single submenu entry to the mainboard info page. This class name shares its second number
+	/// with the DeviceInfoExpert class.
+	/// </summary>
+	internal class Online_ModuleMainboard_1407379264_1744647730_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] list = new MenuListItem[]
+			{
+new MenuMenuListItem("Online_MainBoardInfoPage_348145453_1407379264_1"),
+			};
+			return list;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+	#region Using Directives
+	
+	using BrinoLin.BasicDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using BrinoLin.Extension.Frameworks.DataObjects.DataReferences;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjectFactories;
+	
+	#endregion
+	
+	/// <summary>
+	/// Instance 2 shows CO_TauDamping_2. The class suffix matches the parameter suffix.
+	/// </summary>
+	internal class Online_OutputConditioningSelectionCOX_1410469588_1833455663_2_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] list = new MenuListItem[]
+			{
+new ParameterMenuListItem("CO_TauDamping_2"),
+			};
+			return list;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+	#region Using Directives
+	
+	using BrinoLin.BasicDataTypes;
+	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using BrinoLin.Extension.Frameworks.DataObjects.DataReferences;
+	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjectFactories;
+	
+	#endregion
+	
+	/// <summary>
+	/// Holds only the read-back of the current output failsafe mode, one parameter on its own page.
+	/// </summary>
+	internal class Online_SILSeqConfirmCOFailsafeMode_1338362850_1987159740_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] list = new MenuListItem[]
+			{
+new ParameterMenuListItem("SIL_ReadBackCOFailsafeMode_1"),
+			};
+			return list;
+		}
+	}
+}

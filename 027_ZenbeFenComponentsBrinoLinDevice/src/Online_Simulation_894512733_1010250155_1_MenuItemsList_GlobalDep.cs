@@ -1,0 +1,47 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.EDDUnits;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Infrastructure.Services;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using System;
+
+    /// <summary>
+    /// Shows or hides item 1 of the online Simulation menu based on a 32-bit count argument.
+    /// </summary>
+    [Serializable]
+    public class Online_Simulation_894512733_1010250155_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // check if underlying DataObject is of expected type
+            EDDMenuDataObject thisDataObject = this.DataObject as EDDMenuDataObject;
+
+            // access the dependant data objects by index
+            EDDU32DataObject arg_0 = _arguments[0] as EDDU32DataObject;
+            // check if data objects are of the correct type
+            calcInfo.CheckArgument(arg_0);
+            // recalculate if an instance of one of the dependant data objetcts changes its value
+            Log.Debug(this,"Dependency:IsCurrentInputRuntimeInstance started to change menu item visibility from Online_Simulation_894512733_1010250155_1");
+            // A count of 1 or more shows the item; only 0 hides it, and larger counts change
+            // nothing further.
+            if(arg_0.Value>=1)
+            {
+               // Validity and printability move as a pair, keeping hidden items out of printouts
+               // as well.
+               thisDataObject.SetItemValidity((int)1,true);
+               thisDataObject.SetItemPrintability((int)1,true);
+            }
+            else
+            {
+               thisDataObject.SetItemValidity((int)1,false);
+               thisDataObject.SetItemPrintability((int)1,false);
+            }
+            // acknowledge the dependency calculation
+            calcInfo.CheckAttribute(thisDataObject,"MenuItems");
+            Log.Debug(this,"Menu Item Visibility Dependencies of menu Simulation");
+        }
+    }
+}

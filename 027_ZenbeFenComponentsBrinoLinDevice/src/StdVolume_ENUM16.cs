@@ -1,0 +1,36 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using BrinoLin.Extension.EDDDataTypes.List;
+    using BrinoLin.Extension.EDDDataTypes.ListItem;
+
+    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using BrinoLin.Infrastructure.Localization;
+
+    public class StdVolume_ENUM16 : IEDDEnumerationListProvider
+    {
+        public EnumItemsList GetList()
+        {
+            EnumItemsList list =
+            new EnumItemsList(new IEnumListItem[]
+           {
+            new EnumListItem(index: 0, value: (uint)StdVolume_ENUM16_List.StdVolume_NormalLiter, label: new LocalizedString("DeviceModelResources", "NormalLiterUnitOrParam", "6345744a-6273-4a23-155c-f0c1e4d2b6aa", "Nl", "no description available", new object[0])),
+            new EnumListItem(index: 1, value: (uint)StdVolume_ENUM16_List.StdVolume_NormalcubicMeter, label: new LocalizedString("DeviceModelResources", "NormalcubicMeterUnitOrParam", "b9b4bbb9-548d-501b-2426-8234521e3a15", "Nm³", "no description available", new object[0])),
+            new EnumListItem(index: 2, value: (uint)StdVolume_ENUM16_List.StdVolume_StandardcubicMeter, label: new LocalizedString("DeviceModelResources", "StandardcubicMeterUnitOrParam", "b9adc6b8-dbd5-a688-0a5f-67125a19471e", "Sm³", "no description available", new object[0])),
+            new EnumListItem(index: 3, value: (uint)StdVolume_ENUM16_List.StdVolume_StandardcubicFoot, label: new LocalizedString("DeviceModelResources", "StandardcubicFootUnitOrParam", "c8a0b4ec-c8d0-49f8-3b56-5b23433a4301", "Sft³", "no description available", new object[0])),
+            new EnumListItem(index: 4, value: (uint)StdVolume_ENUM16_List.StdVolume_UserCorrVolume, label: new LocalizedString("DeviceModelResources", "UserCorrVolumeUnitOrParam", "46526f7e-746e-4402-413b-7cf023553e22", "UserCrVol.", "no description available", new object[0]))
+           });
+
+            return list;
+        }
+        public enum StdVolume_ENUM16_List : uint
+        {
+            StdVolume_NormalLiter = 1574,
+            StdVolume_NormalcubicMeter = 1573,
+            StdVolume_StandardcubicMeter = 1575,
+            StdVolume_StandardcubicFoot = 1053,
+            StdVolume_UserCorrVolume = 32989,
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// Wraps the sensor supervision page as this menu's single entry.
+    /// </summary>
+    internal class Online_SensSupervision_1100769797_1828870972_1_MenuItemsList : IEDDMenuItemsListProvider
+    {   
+        
+        /// <summary>
+        /// Returns the list
+        /// </summary>
+        public MenuListItem[] GetList()
+        {             
+             var result = new MenuListItem[1];
+  // Entries are resolved by name, so this string must match the page identifier exactly.
+  result[0] = new MenuMenuListItem("Online_SensSupervisionPage_1148890285_1100769797_1");
+  return result;
+        }
+    }
+}

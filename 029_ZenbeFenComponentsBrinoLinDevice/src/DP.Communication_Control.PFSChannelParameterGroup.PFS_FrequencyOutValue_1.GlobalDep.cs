@@ -1,0 +1,78 @@
+using System.Resources;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.CommonDataTypes;
+using BrinoLin.BasicDataTypes.CommonDataTypes.Enums;
+using BrinoLin.BasicDataTypes.CommonDataTypes.Structures;
+using BrinoLin.BasicDataTypes.CommonDataTypes.Unions;
+using BrinoLin.BasicDataTypes.TypeExtensions;
+using BrinoLin.Extension.DataTypes.DataTypes;
+using BrinoLin.Extension.DataTypes.EDDServiceFramework.EDDServicesUtilities;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.Parameter;
+using BrinoLin.Extension.EDDDataTypes.PrimaryDataTypes.PrimaryDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ValueTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Controls.Framework.Properties;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.Properties;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
+using BrinoLin.Extension.Frameworks.EDD.DataObjects.Framework.Properties;
+using BrinoLin.Extension.Frameworks.EDD.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Generic;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDD;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.RulesAndDependencies.Utilities;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Extension;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Utilities;
+using BrinoLin.Infrastructure.Configuration;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Messaging;
+using BrinoLin.Infrastructure.Messaging.BaseClasses;
+using BrinoLin.Infrastructure.Messaging.BaseClasses.Implementation;
+using BrinoLin.Infrastructure.Utility.Algorithms;
+using BrinoLin.Infrastructure.Utility.Culture;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+  /// <summary>
+  /// Shows and prints the frequency output value only when the simulation mode equals 33307; a
+  /// channel number of 0 marks it not applicable and changes nothing else.
+  /// </summary>
+  public class PFS_FrequencyOutValue_1_GlobalDep : AttributeDependency
+  {
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+      EDDFloatDataObject EDD_FrequencyOutValue_1 = this.DataObject as EDDFloatDataObject;
+      EDDU32DataObject EDD_CurrentChannelNumberForDependency = _arguments[0] as EDDU32DataObject;
+      EDDEnumerated16DataObject EDD_FrequencySimulationMode_1 = _arguments[1] as EDDEnumerated16DataObject;
+      calcInfo.CheckArgument(EDD_CurrentChannelNumberForDependency);
+      if (EDD_CurrentChannelNumberForDependency.Value >= 1)
+      {
+        EDD_FrequencyOutValue_1.IsNotApplicable = false;
+
+        Log.Debug(this, "IsVisible Dependency: IsPFSOperatingModeFrequency");
+        calcInfo.CheckArgument(EDD_FrequencySimulationMode_1);
+        // Unlike the minimum value, visibility here depends only on the simulation mode, with no
+        // check of a range-and-unit source.
+        if (EDD_FrequencySimulationMode_1.Value == 33307)
+        {
+          EDD_FrequencyOutValue_1.IsVisible = true;
+          EDD_FrequencyOutValue_1.IsPrintable = true;
+        }
+        else
+        {
+          EDD_FrequencyOutValue_1.IsVisible = false;
+          EDD_FrequencyOutValue_1.IsPrintable = false;
+        }
+        // Validity is reported in both branches, because visibility can switch either way.
+        calcInfo.CheckAttribute(EDD_FrequencyOutValue_1, "Validity");
+      }
+      else
+      {
+        EDD_FrequencyOutValue_1.IsNotApplicable = true;
+      }
+    }
+  }
+}

@@ -1,0 +1,42 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.Frameworks.DataObjects.Elements.Structure;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Only visibility and printing are set from the capability flags, its single argument; the
+    /// write attribute is never touched.
+    /// </summary>
+    public class HB_TrendStorageTime_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Local variables
+
+            EDDU32DataObject dataObject311 = this.DataObject as EDDU32DataObject;
+            EDDBitEnumerated32DataObject myITEMfuncAvailableRTandCommandConfigIndicator = _arguments[0] as EDDBitEnumerated32DataObject;
+            #endregion
+
+            Log.Debug(this, "IsVisible Dependency: IsHistoROMTrendAvailable");
+            calcInfo.CheckArgument(myITEMfuncAvailableRTandCommandConfigIndicator);
+            // Bit 0 alone decides; 0x00000001 shows, 0x00000000 hides.
+            if ((myITEMfuncAvailableRTandCommandConfigIndicator.Value & 1u) == 1u)
+            {
+                dataObject311.IsVisible = true;
+                dataObject311.IsPrintable = true;
+            }
+            else
+            {
+                dataObject311.IsVisible = false;
+                dataObject311.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(dataObject311, "Validity");
+
+        }
+    }
+}

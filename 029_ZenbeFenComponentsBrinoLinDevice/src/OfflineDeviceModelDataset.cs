@@ -1,0 +1,42 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    using global::BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using Container = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Container;
+    using SupportValue = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.SupportValue;
+    using MenuContainerCollection = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.MenuContainerCollection;
+    using ParameterContainer = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ParameterContainer;
+    using State = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.State;
+    using ZenbeFen.Components.BrinoLin.HartDeviceModels.Common;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+    using DSC = global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Datasets;
+    using DatasetResultItems = DSC.ResultItems;
+    using DatasetResultItem = DSC.ResultItem;
+    using DatasetResultItemPath = DSC.ResultItemPath;
+    using DatasetMasterMenu = DSC.DatasetMasterMenu;
+    using DatasetMasterOnlineMenuContainer = DSC.DatasetMasterOnlineMenuContainer;
+    using DatasetMasterOfflineMenuContainer = DSC.DatasetMasterOfflineMenuContainer;
+    using DatasetParameterContainer = DSC.DatasetParameterContainer;
+    using DatasetSection = DSC.DatasetSection;
+    /// <summary>
+    /// This is the offline data set of one device model, kept for settings edited while no device
+    /// is connected. Its only state is the Parameters container.
+    /// </summary>
+    public class OfflineDeviceModelDataset : DatasetMasterOfflineMenuContainer
+    {
+        /// <summary>
+        /// Created once per dataset instance and never reassigned, because the field is readonly.
+        /// It starts empty and uses NoAttribute, so the container itself carries no attributes.
+        /// Only the parameters it holds describe the settings.
+        /// </summary>
+        public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(
+                        global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
+        /// <summary>
+        /// The constructor has no body, so all setup comes from the field initializer and the base
+        /// class.
+        /// </summary>
+        public OfflineDeviceModelDataset()
+        {
+        }
+    }
+}

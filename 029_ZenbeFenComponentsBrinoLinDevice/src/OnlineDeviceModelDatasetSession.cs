@@ -1,0 +1,31 @@
+using BrinoLin.Extension.Interfaces.DeviceApplicationModules.ExecutionInstance;
+using BrinoLin.Extension.Interfaces.DataObjects.Commands;
+
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DatasetDataObjects.Containers;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.CommandDataObjects.Containers;
+using BrinoLin.Infrastructure.Localization;
+
+using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Utilities;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    #region Dataset
+    /// <summary>
+    /// Online dataset for a device session; inherits menu-container behaviour from
+    /// DatasetOnlineMenuContainer and adds one parameter container.
+    /// </summary>
+    public class OnlineDeviceModelDatasetSession : DatasetOnlineMenuContainer
+    {
+        /// <summary>
+        /// Readonly, so the container instance stays fixed for the dataset's lifetime; created with
+        /// CommonContainerAttrs.NoAttribute.
+        /// </summary>
+        public readonly DatasetParameterContainer Parameters =
+            new DatasetParameterContainer(CommonContainerAttrs.NoAttribute);
+    }
+
+
+    #endregion
+}

@@ -1,0 +1,110 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	using System;
+	using System.ComponentModel;
+	using global::BrinoLin;
+	
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Interfaces.Builder;
+    using global::BrinoLin.Extension.Interfaces.Services;
+	using global::BrinoLin.Extension.Interfaces.VisualEditing;
+	using global::BrinoLin.Extension.BasicDataTypes;
+	using global::BrinoLin.Extension.BasicDataTypes.ParameterDataTypes;
+	using global::BrinoLin.Extension.BasicDataTypes.ParameterValidation;
+	using global::BrinoLin.Extension.BasicDataTypes.ServiceParameters;
+	using global::BrinoLin.Extension.BasicDataTypes.ValidationExpressions;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Builder;
+    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BrinoLinData;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationLogic;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModel;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Services;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.ObjectDictionaryDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.OperationOrder.Bit;
+	using global::BrinoLin.Extension.Frameworks.DataValidation;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataCalculation;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ObjectRef;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.PVRanges;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ReferenceResolving;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.VariableData;
+	using global::BrinoLin.Extension.Services;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.Infrastructure.ServiceDiscovery;
+	using global::BrinoLin.Infrastructure.Localization;	
+	using global::BrinoLin.Infrastructure.Logging;
+	
+
+	using global::BrinoLin.Extension.Frameworks.Services.CoDIAXMLDataManagement.Internal;
+
+	/// <summary>
+	/// Provides methods to calculate the global dependency: unit dependency for ConductivityActual_ ID (Double value).
+	/// </summary>
+	public class MIDHBTR_ConductivityActual_8_GlobalDep : AttributeDependency
+	{
+		#region DoCalculate method
+		/// <summary>
+		/// This method is called by the runtime.
+		/// </summary>
+		/// <param name="calcInfo">CalcInfo provides access to the data
+		/// model items related to this calculation step.</param>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+            // Get the current data object
+            EDDFloatDataObject doAttribute = this.DataObject as EDDFloatDataObject;
+
+            // First global dependency function: change Units for this EDD parameter in the event of a Unit Change
+            EDDEnumerated16DataObject localObject = _arguments[0] as EDDEnumerated16DataObject;
+            // The first argument selects the unit; its current list item's description becomes
+            // this parameter's unit text.
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            // The argument is checked before use so the runtime knows this calculation depends on
+            // it.
+            calcInfo.CheckArgument(localObject);
+            EnumListItem ret = localObject.GetCurrentItem();
+            // When the enum value matches no list item the unit is left as it was, and only an
+            // error is logged.
+            if (ret != null)
+            {
+                doAttribute.Unit = ret.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + localObject.Tag);
+            }
+            // Unit and Default are reported as changed even when the unit was not updated, so
+            // dependents are always recalculated.
+            calcInfo.CheckAttribute(doAttribute, "Unit");
+            calcInfo.CheckAttribute(doAttribute, "Default");
+
+            // Second global dependency function: visibility dependency
+            EDDEnumerated16DataObject localObjectLocalKeypad = _arguments[1] as EDDEnumerated16DataObject;
+            // The second argument is an enumeration whose value 0 makes this parameter visible;
+            // any other value hides it.
+            Log.Debug(this, "IsVisible Dependency: IsConductivityAvailable");
+            calcInfo.CheckArgument(localObjectLocalKeypad);
+            // Show the parameter only when the argument value is 0
+            if (localObjectLocalKeypad.Value == 0)
+            {
+                // Visibility and printability are always set together, so a hidden parameter never
+                // appears in the printout.
+                doAttribute.IsVisible = true;
+                doAttribute.IsPrintable = true;
+            }
+            else
+            {
+                doAttribute.IsVisible = false;
+                doAttribute.IsPrintable = false;
+            }
+            // Validity is reported after the visibility change so views refresh which parameters
+            // they show.
+            calcInfo.CheckAttribute(doAttribute, "Validity");
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,44 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.StringDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.ServicesAndMethods;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    /// <summary>
+    /// Takes the electronics temperature unit from the text of the selected temperature unit entry.
+    /// </summary>
+    public class MIDHBTR_ElectronicTemperatureActual_5_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dObj = 							DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject var_TemperatureUnit = 						_arguments[0] as EDDEnumerated16DataObject;
+            Log.Debug(this,"Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(var_TemperatureUnit);
+            // The selected value may match no entry in the list; then the old unit stays and only
+            // an error is logged.
+            EnumListItem currentItem = var_TemperatureUnit.GetCurrentItem();
+            if (currentItem != null)
+            {
+                dObj.Unit = currentItem.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + var_TemperatureUnit.Tag);
+            }
+            // Reported in both branches, so dependents are recalculated even when the unit did not
+            // change.
+            calcInfo.CheckAttribute(dObj, 					"Unit");
+            calcInfo.CheckAttribute(dObj, 					"Default");
+        }
+    }
+}

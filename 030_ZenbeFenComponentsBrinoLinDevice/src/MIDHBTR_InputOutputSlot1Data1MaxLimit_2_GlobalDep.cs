@@ -1,0 +1,56 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Sets the unit of this slot's maximum limit from the enumeration argument, matching the
+	/// minimum limit rule.
+	/// </summary>
+	public class MIDHBTR_InputOutputSlot1Data1MaxLimit_2_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject eDDFloatDataObject = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject eDDEnumerated16DataObject = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(eDDEnumerated16DataObject);
+			// Only 0 gives "mA"; 1 to 6 and 251 give the blank "NoUnit". Unlisted values keep the
+			// previous unit.
+			switch (eDDEnumerated16DataObject.Value)
+			{
+				case 4:
+					// Each identifier is specific to this class and case; copying one from the
+					// minimum limit class would mix up the two entries.
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82b9-af54-8a8d-b10433f107c8", " ", "UNIT", new object[0]);
+					break;
+				case 3:
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e1-a45d-7d98-a8977af804ca", " ", "UNIT", new object[0]);
+					break;
+				case 0:
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-d2db-99c5-e6a7b6be8e94", "mA", "UNIT", new object[0]);
+					break;
+				case 251:
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a14-1976-39f8-f644-2c232c019467", " ", "UNIT", new object[0]);
+					break;
+				case 5:
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-d934-252418fafddb", " ", "UNIT", new object[0]);
+					break;
+				case 6:
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-da34-252418fafddb", " ", "UNIT", new object[0]);
+					break;
+				case 1:
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e960-8a73-62a7-aa8ca165770a", " ", "UNIT", new object[0]);
+					break;
+				case 2:
+					eDDFloatDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e251-8a73-62a7-aa8ca165771d", " ", "UNIT", new object[0]);
+					break;
+			}
+			// Reported even when no case matched.
+			calcInfo.CheckAttribute((IDataObjectBase)eDDFloatDataObject, "Unit");
+			calcInfo.CheckAttribute((IDataObjectBase)eDDFloatDataObject, "Default");
+		}
+	}
+}

@@ -1,0 +1,79 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.DD;
+    using global::BrinoLin.Extension.EDDDataTypes.DD.Enumerated;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.TSEventArgs;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.TSEventHandlers;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Collections;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjTreeAccess;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjectTreeManager;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Rules;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObj;
+    using global::BrinoLin.Infrastructure.TextMsgLog;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Constants;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Services;
+
+    /// <summary>
+    /// Sets the unit of the slot 1 upper limit from its enumerated mode; only mode 0 gives "mA",
+    /// the rest give a blank unit.
+    /// </summary>
+    public class MIDHBTR_InputOutputSlot1Data1MaxLimit_5_GlobalDep : AttributeDependency
+    {
+        // <summary>
+        // Performs the dependency-calculation.
+        // </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dO = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject dataObject_0 = _arguments[0] as EDDEnumerated16DataObject;
+
+            calcInfo.CheckArgument(dataObject_0);
+
+            // A mode outside the listed cases keeps the earlier unit.
+            switch ( ((U16DataObject) dataObject_0).Value )
+            {
+                case 4:
+                      // Each case keeps its own identifier string, distinct from the matching
+                      // lower limit class.
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82b9-af54-8a8d-b10433f407c8", " ", "UNIT", new object[0]);
+                      break;
+                case 3:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e1-a45d-7d98-a8977afb04ca", " ", "UNIT", new object[0]);
+                      break;
+                case 0:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-d2db-99c5-e6a7b6be9194", "mA", "UNIT", new object[0]);
+                      break;
+                case 251:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a14-1976-39f8-f644-2c232c049467", " ", "UNIT", new object[0]);
+                      break;
+                case 5:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-d934-252418fdfddb", " ", "UNIT", new object[0]);
+                      break;
+                case 6:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-da34-252418fdfddb", " ", "UNIT", new object[0]);
+                      break;
+                case 1:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e960-8a73-62a7-aa8ca168770a", " ", "UNIT", new object[0]);
+                      break;
+                case 2:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e251-8a73-62a7-aa8ca168771d", " ", "UNIT", new object[0]);
+                      break;
+            }
+
+            // Unit and Default are reported whether or not the unit changed.
+            calcInfo.CheckAttribute(dO, "Unit");
+            calcInfo.CheckAttribute(dO, "Default");
+        }
+    }
+}

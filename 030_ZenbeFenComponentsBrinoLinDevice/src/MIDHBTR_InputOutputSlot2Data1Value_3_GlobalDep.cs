@@ -1,0 +1,70 @@
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Services;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Scripts;
+
+using BrinoLin.Services;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using UOM = BrinoLin.Extension.Frameworks.EDDDataObjects.UnitBroker.UnitCatalog;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    /// <summary>
+    /// Sets the displayed unit of this float value from the slot option chosen in the first
+    /// argument.
+    /// </summary>
+    public class MIDHBTR_InputOutputSlot2Data1Value_3_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject thisDataObject = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject argumentVal;
+
+            argumentVal = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(argumentVal);
+            // Only option 0 gives "mA"; options 1 to 6 and 251 all give a single blank unit. Any
+            // other value matches no case and keeps the unit that was set before.
+            switch (argumentVal.Value)
+            {
+                case 4:
+                    // Each case passes its own resource id, even where the key and fallback text
+                    // are the same, so ids must stay distinct when a case is added or copied.
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "a3dc9ca1-6de9-809d-f337-0612093410f1", " ", "UNIT", new object[0]);
+                    break;
+                case 3:
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "a1dcc496-76dc-8b94-877e-0d0f0b2beaf4", " ", "UNIT", new object[0]);
+                    break;
+                case 0:
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "a20203dd-b7cb-d2cf-c2c1-d871a1cc9d36", "mA", "UNIT", new object[0]);
+                    break;
+                case 251:
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "4073592b-1256-3718-1330-159fa7bfa682", " ", "UNIT", new object[0]);
+                    break;
+                case 5:
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "42735434-2739-2711-141c-0f091cbfa682", " ", "UNIT", new object[0]);
+                    break;
+                case 6:
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "42735434-273a-2711-141c-0f091cbfa682", " ", "UNIT", new object[0]);
+                    break;
+                case 1:
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "1944437c-8cc1-9a96-7ca5-79824a83884a", " ", "UNIT", new object[0]);
+                    break;
+                case 2:
+                    thisDataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "153d347c-8cc1-9a96-7ca5-79825d7d824c", " ", "UNIT", new object[0]);
+                    break;
+
+            }
+            // Unit and Default are reported on every call, even when no case matched and the unit
+            // stayed as it was.
+            calcInfo.CheckAttribute(thisDataObject, "Unit");
+            calcInfo.CheckAttribute(thisDataObject, "Default");
+        }
+    }
+
+}

@@ -1,0 +1,81 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.DD;
+    using global::BrinoLin.Extension.EDDDataTypes.DD.Enumerated;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.TSEventArgs;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.TSEventHandlers;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Collections;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjTreeAccess;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjectTreeManager;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Rules;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObj;
+    using global::BrinoLin.Infrastructure.TextMsgLog;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Constants;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Services;
+
+    /// <summary>
+    /// Same mode-to-unit mapping as the other slot limit dependencies: mode 0 gives "mA", the other
+    /// listed modes give a blank unit.
+    /// </summary>
+    public class MIDHBTR_InputOutputSlot3Data1MaxLimit_4_GlobalDep : AttributeDependency
+    {
+        // <summary>
+        // Performs the dependency-calculation.
+        // </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dO = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject dataObject_0 = _arguments[0] as EDDEnumerated16DataObject;
+
+            calcInfo.CheckArgument(dataObject_0);
+
+            // A mode value outside the listed cases leaves the unit as it was; no default branch
+            // clears or resets it.
+            switch ( ((U16DataObject) dataObject_0).Value )
+            {
+                case 4:
+                      // The identifier strings differ from the other slot classes even where the
+                      // text is the same, so each case keeps its own.
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82b9-af54-8a8d-b10433f309c8", " ", "UNIT", new object[0]);
+                      break;
+                case 3:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e1-a45d-7d98-a8977afa06ca", " ", "UNIT", new object[0]);
+                      break;
+                case 0:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-d2db-99c5-e6a7b6be9096", "mA", "UNIT", new object[0]);
+                      break;
+                case 251:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a14-1976-39f8-f644-2c232c039667", " ", "UNIT", new object[0]);
+                      break;
+                case 5:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-d934-252418fc00db", " ", "UNIT", new object[0]);
+                      break;
+                case 6:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-da34-252418fc00db", " ", "UNIT", new object[0]);
+                      break;
+                case 1:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e960-8a73-62a7-aa8ca167790a", " ", "UNIT", new object[0]);
+                      break;
+                case 2:
+                      dO.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e251-8a73-62a7-aa8ca167791d", " ", "UNIT", new object[0]);
+                      break;
+            }
+
+            // Unit and Default are reported even when no case matched and the unit was not
+            // touched.
+            calcInfo.CheckAttribute(dO, "Unit");
+            calcInfo.CheckAttribute(dO, "Default");
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.Reporting;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Provider;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Provider;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.EncapsulationClasses;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseClasses;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ControlService.BaseClasses;
+using BrinoLin.Extension.Frameworks.DataObjects.DataSource;
+using BrinoLin.Extension.DataTypes.FrameworkDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.CommandService;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDServices;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+
+using EDDCommandService = BrinoLin.Extension.Frameworks.EDDDataObjects.EDDServices.CoDIAEDDCommandService;
+
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Services;
+
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Localization;
+using ServiceSupportClass = BrinoLin.Services.Support.ParameterAttributeOverride;
+using StaticLog = BrinoLin.Infrastructure.Logging.Log;
+using BrinoLin.Extension.Frameworks.DataObjects.ActionAttributes;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ActionAttributes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EncapsulationClasses;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Sets the unit of the slot 3 minimum limit, paired with the slot 3 maximum limit rule so both
+	/// limits change units together.
+	/// </summary>
+	public class MIDHBTR_InputOutputSlot3Data1MinLimit_7_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			IDataObjectBase dataObject = (IDataObjectBase) DataObject;
+			IDataObjectBase arg0 = (IDataObjectBase) _arguments[0];
+			
+			// Registers the selector as a trigger for this rule.
+			calcInfo.CheckArgument(arg0);
+			
+			// 0 gives "mA", while 1 to 6 and 251 give blank "NoUnit". Unlisted values leave the
+			// unit as it was.
+			switch ((arg0 as EDDEnumerated16DataObject).Value)
+			{
+			// Keep these resource ids distinct from the other limits when editing.
+			case 4:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82c1-a554-8a8d-b10433f609c8", " ", "UNIT", new object[0]);
+				break;
+			case 3:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e9-9a5d-7d98-a8977afd06ca", " ", "UNIT", new object[0]);
+				break;
+			case 0:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-dad1-99c5-e6a7b6be9396", "mA", "UNIT", new object[0]);
+				break;
+			case 251:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a14-197e-2ff8-f644-2c232c069667", " ", "UNIT", new object[0]);
+				break;
+			case 5:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-d934-2524180000db", " ", "UNIT", new object[0]);
+				break;
+			case 6:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-da34-2524180000db", " ", "UNIT", new object[0]);
+				break;
+			case 1:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e968-8073-62a7-aa8ca16a790a", " ", "UNIT", new object[0]);
+				break;
+			case 2:
+				(dataObject as EDDFloatDataObject).Unit = new LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e259-8073-62a7-aa8ca16a791d", " ", "UNIT", new object[0]);
+				break;
+			}
+			// Announced after every run, even when no case matched.
+			calcInfo.CheckAttribute(dataObject, "Unit");
+			calcInfo.CheckAttribute(dataObject, "Default");
+		}
+	}
+}

@@ -1,0 +1,98 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.Reporting;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Provider;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Provider;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.EncapsulationClasses;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseClasses;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ControlService.BaseClasses;
+using BrinoLin.Extension.Frameworks.DataObjects.DataSource;
+using BrinoLin.Extension.DataTypes.FrameworkDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.CommandService;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDServices;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+
+using EDDCommandService = BrinoLin.Extension.Frameworks.EDDDataObjects.EDDServices.CoDIAEDDCommandService;
+
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Services;
+
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Localization;
+using ServiceSupportClass = BrinoLin.Services.Support.ParameterAttributeOverride;
+using StaticLog = BrinoLin.Infrastructure.Logging.Log;
+using BrinoLin.Extension.Frameworks.DataObjects.ActionAttributes;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ActionAttributes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EncapsulationClasses;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Sets the temperature unit from the first argument's current item, then sets visibility from
+	/// the second and third arguments.
+	/// </summary>
+	public class MIDHBTR_TemperatureActual_8_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			StaticLog.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+			
+			IDataObjectBase dataObject = (IDataObjectBase) DataObject;
+			IDataObjectBase arg0 = (IDataObjectBase) _arguments[0];
+			// The second and third arguments are read only for the visibility rule, and are
+			// registered further down.
+			IDataObjectBase arg1 = (IDataObjectBase) _arguments[1];
+			IDataObjectBase arg2 = (IDataObjectBase) _arguments[2];
+			
+			calcInfo.CheckArgument(arg0);
+			
+			// A null current item keeps the previous unit and is only logged.
+			EnumListItem item = (arg0 as EDDEnumerated16DataObject).GetCurrentItem();
+			if (item != null)
+			{
+				(dataObject as EDDFloatDataObject).Unit = item.Description;
+			}
+			else
+			{
+				StaticLog.Error(this, "Current item is null! DataObject: " + (arg0 as EDDEnumerated16DataObject).Tag);
+			}
+			
+			// The unit attributes are announced before the visibility part, so the unit update
+			// still goes out however visibility turns out.
+			calcInfo.CheckAttribute(dataObject, "Unit");
+			calcInfo.CheckAttribute(dataObject, "Default");
+			
+			StaticLog.Debug(this, "IsVisible Dependency: IsTemperatureAvailable");
+			// Both selectors are registered before they are read, so a change to either one
+			// reevaluates visibility.
+			calcInfo.CheckArgument(arg1);
+			calcInfo.CheckArgument(arg2);
+			
+			// Visible when the second argument is 1, or when it is 0 and the third is not 1.
+			// Example: 0 and 1 hides the value, 0 and 2 shows it, 1 and 1 shows it, and 2 with any
+			// third value hides it.
+			if (((arg1 as EDDEnumerated16DataObject).Value == 0 && (arg2 as EDDEnumerated16DataObject).Value != 1) || (arg1 as EDDEnumerated16DataObject).Value == 1)
+			{
+				(dataObject as EDDFloatDataObject).IsVisible = true;
+				(dataObject as EDDFloatDataObject).IsPrintable = true;
+			}
+			else
+			{
+				(dataObject as EDDFloatDataObject).IsVisible = false;
+				(dataObject as EDDFloatDataObject).IsPrintable = false;
+			}
+			
+			// Visibility and printability move together and are announced through "Validity".
+			calcInfo.CheckAttribute(dataObject, "Validity");
+		}
+	}
+}

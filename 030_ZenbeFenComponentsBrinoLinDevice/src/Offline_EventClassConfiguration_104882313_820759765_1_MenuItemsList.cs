@@ -1,0 +1,25 @@
+using BrinoLin.Extension.EDDDataTypes.Constants;
+using BrinoLin.Extension.EDDDataTypes.DataObjectModel;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.ContentProviders;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Util;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleFramework.DataObjectModel;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Offline event class configuration menu. The only entry is a submenu reference, so this level
+	/// adds navigation but no fields.
+	/// </summary>
+	internal class Offline_EventClassConfiguration_104882313_820759765_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		// Methods
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[] { new MenuMenuListItem("Offline_EventClassConfigurationPage_1169378182_104882313_1") };
+		}
+	}
+}

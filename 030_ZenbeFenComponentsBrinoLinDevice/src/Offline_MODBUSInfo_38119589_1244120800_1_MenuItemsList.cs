@@ -1,0 +1,25 @@
+using BrinoLin.Extension.EDDDataTypes.Constants;
+using BrinoLin.Extension.EDDDataTypes.DataObjectModel;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.ContentProviders;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Util;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleFramework.DataObjectModel;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Offline MODBUS information menu. It has no parameters itself and opens one page through a
+	/// single submenu reference, which must name an existing menu.
+	/// </summary>
+	internal class Offline_MODBUSInfo_38119589_1244120800_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		// Methods
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[] { new MenuMenuListItem("Offline_MODBUSInfoPage_1538713754_38119589_1") };
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.Array;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Plugin;
+using BrinoLin.Infrastructure.Plugin.Configuration;
+using BrinoLin.Services.Profiles.Messaging;
+using BrinoLin.Services.Profiles.Devices;
+using BrinoLin.BasicDataTypes.Type.DataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Definitions;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.Group;
+using BrinoLin.Extension.Services.Profiles.Response;
+using BrinoLin.Extension.Services.Profiles.Common;
+using BrinoLin.Extension.Infrastructure.Plugin.Configuration;
+using BrinoLin.Extension.Services.Profiles.Devices;
+using BrinoLin.Extension.Infrastructure;
+using BrinoLin.Extension.Infrastructure.Plugin;
+using BrinoLin.Extension.Services;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Operations;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Menu list class.
+	/// 
+	/// Storing all display characteristics of menu items of Online_CommunicationSetup_196976510_1261921491_1.
+	/// </summary>
+	/// <remarks>
+	/// Menu items may be:
+	///  - parameters
+	///  - links to parameter sub menus
+	/// </remarks>
+	internal class Online_CommunicationSetup_196976510_1261921491_1_MenuItemsList
+		: IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Provides a localized list of menu items.
+		/// </summary>
+		/// <returns>Localized menu list</returns>
+		public MenuListItem[] GetList()
+		{
+            #region Menu items
+            // The bus settings are listed in this order: address, baud rate, transmission mode,
+            // parity, byte order, then fail-safe mode. The array keeps that order, so inserting or
+            // moving an entry changes the sequence every caller sees. The names are strings that
+            // nothing here checks when the code compiles. A new array is built on every call.
+            MenuListItem[] menuList =
+            {
+new ParameterMenuListItem("MB_BusAddress_1")
+,new ParameterMenuListItem("MB_Baudrate_1")
+,new ParameterMenuListItem("MB_DataTransMode_1")
+,new ParameterMenuListItem("MB_Parity_1")
+,new ParameterMenuListItem("MB_ByteOrder_1")
+,new ParameterMenuListItem("MB_FailSafeMode_1")
+            };
+            #endregion
+
+            // The result always has these six entries, never an empty array.
+            return menuList;
+		}
+	}
+}

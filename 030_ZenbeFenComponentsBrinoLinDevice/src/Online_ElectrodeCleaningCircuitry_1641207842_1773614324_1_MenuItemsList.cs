@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Linq;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    // Start of user code using directives
+    // End of user code
+    /// <summary>
+    /// Implementation of IEDDMenuItemsListProvider by user.
+    ///  Context:
+    ///     Providing list of items for givem menu, identified by GUID.
+    ///  Limitations:
+    ///     Items cannot have children or dependancies.
+    ///     Condition filters are ignored for items of this list.
+    ///     Besides following postfix only Selected postfix is allowed: "_SELECTED".
+    /// </summary>
+    // Start of user code class documentation
+    // End of user code
+    internal class Online_ElectrodeCleaningCircuitry_1641207842_1773614324_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Returns the single page of the electrode cleaning circuitry entry. Advanced setup
+        /// reaches this entry through the menu name it lists.
+        /// </summary>
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // Start of user code GetList
+            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            // The parent number 1641207842 is the first number of this provider's class name,
+            // which links the page to this entry.
+            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_ElectrodeCleaningCircuitry_566081798_1641207842_1"));
+            return items.ToArray();
+            // End of user code
+        }
+
+        #endregion
+    }
+
+}

@@ -1,0 +1,28 @@
+using BrinoLin.Extension.EDDDataTypes.Constants;
+using BrinoLin.Extension.EDDDataTypes.DataObjectModel;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.ContentProviders;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Util;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleFramework.DataObjectModel;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Supplies the expert event logbook page for a connected device. The filter selection comes
+	/// before the clear action because the page lists items in array order, top to bottom.
+	/// </summary>
+	internal class Online_EventLogBookExpertPage_2047016771_7091382_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		// Methods
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[] { 
+				new ParameterMenuListItem("SPV_FilterOptions_1"), 
+				new ParameterMenuListItem("SPV_ClearEventList_1")
+			 };
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.Array;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Plugin;
+using BrinoLin.Infrastructure.Plugin.Configuration;
+using BrinoLin.Services.Profiles.Messaging;
+using BrinoLin.Services.Profiles.Devices;
+using BrinoLin.BasicDataTypes.Type.DataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Definitions;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.Group;
+using BrinoLin.Extension.Services.Profiles.Response;
+using BrinoLin.Extension.Services.Profiles.Common;
+using BrinoLin.Extension.Infrastructure.Plugin.Configuration;
+using BrinoLin.Extension.Services.Profiles.Devices;
+using BrinoLin.Extension.Infrastructure;
+using BrinoLin.Extension.Infrastructure.Plugin;
+using BrinoLin.Extension.Services;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Operations;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Menu list class.
+	/// 
+	/// Storing all display characteristics of menu items of Online_ModuleSensor_195883826_1006060825_1.
+	/// </summary>
+	/// <remarks>
+	/// Menu items may be:
+	///  - parameters
+	///  - links to parameter sub menus
+	/// </remarks>
+	internal class Online_ModuleSensor_195883826_1006060825_1_MenuItemsList
+		: IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Provides a localized list of menu items.
+		/// </summary>
+		/// <returns>Localized menu list</returns>
+		public MenuListItem[] GetList()
+		{
+            #region Menu items
+            // This page holds a single link, to the sensor info page, and no parameters of its
+            // own. The name is a string that nothing here checks when the code compiles, so a
+            // mismatch shows up only at runtime. A new one-element array is built on every call,
+            // so edits a caller makes to it stay with that caller.
+            MenuListItem[] menuList =
+            {
+new MenuMenuListItem("Online_SensorInfoPage_2038447093_195883826_1")
+            };
+            #endregion
+
+            // The result always has exactly one element.
+            return menuList;
+		}
+	}
+}

@@ -1,0 +1,103 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.BasicDataTypes.Array;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Plugin;
+using BrinoLin.Infrastructure.Plugin.Configuration;
+using BrinoLin.Services.Profiles.Messaging;
+using BrinoLin.Services.Profiles.Devices;
+using BrinoLin.BasicDataTypes.Type.DataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Interfaces;
+using BrinoLin.Extension.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Definitions;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.Group;
+using BrinoLin.Extension.Services.Profiles.Response;
+using BrinoLin.Extension.Services.Profiles.Common;
+using BrinoLin.Extension.Infrastructure.Plugin.Configuration;
+using BrinoLin.Extension.Services.Profiles.Devices;
+using BrinoLin.Extension.Infrastructure;
+using BrinoLin.Extension.Infrastructure.Plugin;
+using BrinoLin.Extension.Services;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Operations;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	/// <summary>
+	/// Menu list class.
+	/// 
+	/// Storing all display characteristics of menu items of Online_SimulationExpertPage2_144524673_1319287808_1.
+	/// </summary>
+	/// <remarks>
+	/// Menu items may be:
+	///  - parameters
+	///  - links to parameter sub menus
+	/// </remarks>
+	internal class Online_SimulationExpertPage2_144524673_1319287808_1_MenuItemsList
+		: IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Provides a localized list of menu items.
+		/// </summary>
+		/// <returns>Localized menu list</returns>
+		public MenuListItem[] GetList()
+		{
+            #region Menu items
+            // The array holds 14 simulation parameters, a column break, then 12 help strings. The
+            // parameters come in mode/value pairs: current output 1, then frequency, pulse and
+            // state for switch outputs 1 and 2. After the break come six title/body pairs. Titles
+            // use Font(true, false, true) and bodies use Font(false, false, false). The last
+            // argument ties each string to "Parameters." plus the parameter name, so renaming a
+            // parameter means editing that text as well. Help exists only for the current output
+            // and the state parameters, not for frequency or pulse. The StateSimulationMode_OH and
+            // SwitchStatus_OH resources are each listed twice, for outputs 1 and 2, with the same
+            // key, GUID and text. If you change one copy, change the other to match.
+            MenuListItem[] menuList =
+            {
+new ParameterMenuListItem("CO_SimulationMode_1")
+,new ParameterMenuListItem("CO_SimulationValue_1")
+,new ParameterMenuListItem("PFS_FrequencySimulationMode_1")
+,new ParameterMenuListItem("PFS_FrequencySimulationValue_1")
+,new ParameterMenuListItem("PFS_PulseSimulationMode_1")
+,new ParameterMenuListItem("PFS_PulseSimulationValue_1")
+,new ParameterMenuListItem("PFS_StateSimulationMode_1")
+,new ParameterMenuListItem("PFS_StateSimulationValue_1")
+,new ParameterMenuListItem("PFS_FrequencySimulationMode_2")
+,new ParameterMenuListItem("PFS_FrequencySimulationValue_2")
+,new ParameterMenuListItem("PFS_PulseSimulationMode_2")
+,new ParameterMenuListItem("PFS_PulseSimulationValue_2")
+,new ParameterMenuListItem("PFS_StateSimulationMode_2")
+,new ParameterMenuListItem("PFS_StateSimulationValue_2")
+,new ColumnbreakMenuListItem(0)
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationCurrentOutputX_1", "f10907bf-d3be-3071-616f-57705b54788e", @"Current output 1 simulation", "Wizard help text"),new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.CO_SimulationMode_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationCurrentOutput_OH", "6c84614b-4f51-17af-b7c7-fcd9d1c2a1f0", "‘On’\nThe current simulation is active . The output current does not correspond to the measured value but to the value defined in the ‘Value current output’ parameter.\n\n‘Off’\nThe current simulation is not active. The output current corresponds to the measured value.", "Wizard help text"),new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.CO_SimulationMode_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ValueCurrentOutputX_1", "ab759370-7784-5b70-3e72-66725f715a79", @"Value current output 1", "Wizard help text"),new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.CO_SimulationValue_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ValueCurrentOutput_OH", "4e6c38a5-fb05-d2d1-b9bb-e1f9ddcab4e3", @"Defines the value of the simulated output current.", "Wizard help text"),new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.CO_SimulationValue_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SwitchOutputSimulation_1", "e709cca4-798f-6270-4266-5f7753747382", @"Switch output simulation 1", "Wizard help text"),new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationMode_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "StateSimulationMode_OH", "4a53462d-426a-1b06-bfc7-05ead3bcc1ec", "‘On’\nThe switch output simulation is active. The status of the switch output does not correspond to the state of the device (e.g. limit violation or alarm) but is directly defined in the ‘Switch output status’ parameter.\n\n‘Off’\nThe switch output simulation is not active. The status of the switch output corresponds to the state of the device (e.g. limit violation or alarm).", "Wizard help text"),new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationMode_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SwitchStatus_1", "789a7172-6693-626f-4e2e-f102e613fe19", @"Switch status 1", "Wizard help text"),new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationValue_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SwitchStatus_OH", "3b54e2a7-f200-dacd-bead-04dfe6c6bde4", @"Current status of the switch output.", "Wizard help text"),new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationValue_1")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SwitchOutputSimulation_2", "e709cca5-798f-6270-4266-607753747382", @"Switch output simulation 2", "Wizard help text"),new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationMode_2")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "StateSimulationMode_OH", "4a53462d-426a-1b06-bfc7-05ead3bcc1ec", "‘On’\nThe switch output simulation is active. The status of the switch output does not correspond to the state of the device (e.g. limit violation or alarm) but is directly defined in the ‘Switch output status’ parameter.\n\n‘Off’\nThe switch output simulation is not active. The status of the switch output corresponds to the state of the device (e.g. limit violation or alarm).", "Wizard help text"),new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationMode_2")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SwitchStatus_2", "789a7172-6693-626f-4e2f-f202e613fe19", @"Switch status 2", "Wizard help text"),new Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationValue_2")
+,new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SwitchStatus_OH", "3b54e2a7-f200-dacd-bead-04dfe6c6bde4", @"Current status of the switch output.", "Wizard help text"),new Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),true, "Parameters.PFS_StateSimulationValue_2")
+            };
+            #endregion
+
+            // A new array is returned on each call; its order is the order written above.
+            return menuList;
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    // Start of user code using directives
+    // End of user code
+    /// <summary>
+    /// Implementation of IEDDMenuItemsListProvider by user.
+    ///  Context:
+    ///     Providing list of items for givem menu, identified by GUID.
+    ///  Limitations:
+    ///     Items cannot have children or dependancies.
+    ///     Condition filters are ignored for items of this list.
+    ///     Besides following postfix only Selected postfix is allowed: "_SELECTED".
+    /// </summary>
+    // Start of user code class documentation
+    // End of user code
+    internal class Online_TotalInventoryCounterExpert_1738313218_1350536163_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Returns the expert page of totalizer 1.
+        /// </summary>
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // Start of user code GetList
+            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            // The last suffix _1 matches this class's own last suffix and points to the page
+            // provider with that same suffix.
+            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalInventoryCounterExpertPage_1621667220_1738313218_1"));
+            return items.ToArray();
+            // End of user code
+        }
+
+        #endregion
+    }
+
+}

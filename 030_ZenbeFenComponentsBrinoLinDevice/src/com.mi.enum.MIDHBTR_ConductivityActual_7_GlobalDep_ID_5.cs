@@ -1,0 +1,105 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+	using BrinoLin.BasicDataTypes;
+	using BrinoLin.Infrastructure;
+	using BrinoLin.Infrastructure.Logging;
+	using BrinoLin.Infrastructure.Localization;
+	using BrinoLin.Services;
+	using BrinoLin.Extension.Services;
+	using BrinoLin.Extension.EDDDataTypes;
+	using BrinoLin.Extension.Frameworks.Backbone.Services;
+	using BrinoLin.Extension.Frameworks.Backbone.Services.Localization;
+	using BrinoLin.Extension.Frameworks.Backbone.Services.Logging;
+	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using BrinoLin.Extension.Frameworks.DataObjects.Localization;
+    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDBlockObjects;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFormatObjects;
+    using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDParameterObjects;
+    using BrinoLin.Extension.Frameworks.EDDInterpreter.EasyVariables;
+    using BrinoLin.Extension.Frameworks.EDDInterpreter.EasyExpressions;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataExchange;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataExchange.ItemHandling;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Localization;
+	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects.EDDBlockObjects;
+    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects.EDDParameterObjects;
+	using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModuleBuilder;
+	using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
+
+    using DataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	#region Dependencies for TELVILIA/_11_6469_0401_5x4C > MenuItemDisplayHomeBlockTransmitter > TELVILIA/_11_6469_0401_5x4C > ConductivityActual_7 /n<
+	#region Dependentee attributes of global dependency "ConductivityDimensionDependency" /n<
+	#endregion Dependentee Attributes of global dependency "ConductivityDimensionDependency"
+
+	#region Dependent attributes of global dependency "ConductivityDimensionDependency" /n<
+	#endregion Dependent Attributes of global dependency "ConductivityDimensionDependency"
+
+	/// <summary>
+	/// Sets the conductivity unit from the selected item of the first argument, then shows or hides
+	/// the value depending on the conversion status in the second argument.
+	/// </summary>
+	public class MIDHBTR_ConductivityActual_7_GlobalDep : AttributeDependency
+	{
+		#region DoCalculate /n<
+		/// <summary>
+		/// The unit block runs before the visibility block; both are rechecked separately, so a
+		/// change of either input refreshes both.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+		    var thisEDDFloatDataObject = this.DataObject as EDDFloatDataObject;
+		    var primaryValueTypeDataObject = _arguments[0] as EDDEnumerated16DataObject;
+		    var conversionStatus = _arguments[1] as EDDEnumerated16DataObject;
+		    Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+		    
+		    // Dependee must be default checked, because a missing attribute would destroy everything after!
+		    calcInfo.CheckArgument(primaryValueTypeDataObject);
+		    
+		    // The unit is taken from the description of the selected item, so it follows whatever
+		    // text that item carries.
+		    var actualUnit = primaryValueTypeDataObject.GetCurrentItem();
+		    
+		    if (actualUnit != null)
+		    {
+		        // If no item is selected, the unit is left unchanged and only an error is logged,
+		        // so the previous unit stays visible.
+		        thisEDDFloatDataObject.Unit = actualUnit.Description;
+		    }
+		    else
+		    {
+		        Log.Error(this, "Current item is null! DataObject: " + primaryValueTypeDataObject.Tag);
+		    }
+		    
+		    calcInfo.CheckAttribute(thisEDDFloatDataObject, "Unit");
+		    calcInfo.CheckAttribute(thisEDDFloatDataObject, "Default");
+		    
+		    #region IsVisible Dependency
+		    Log.Debug(this, "IsVisible Dependency: IsConductivityAvailable");
+		    // Checked only here, after the unit work, because it is needed only for visibility.
+		    calcInfo.CheckArgument(conversionStatus);
+		    
+		    // Status 0 alone shows the value; any other status hides it. Printing always follows
+		    // visibility, so a hidden value is never printed.
+		    if (conversionStatus.Value == 0)
+		    {
+		        thisEDDFloatDataObject.IsVisible = true;
+		        thisEDDFloatDataObject.IsPrintable = true;
+		    }
+		    else
+		    {
+		        thisEDDFloatDataObject.IsVisible = false;
+		        thisEDDFloatDataObject.IsPrintable = false;
+		    }
+		    
+		    // Validity is rechecked because showing or hiding the value changes it.
+		    calcInfo.CheckAttribute(thisEDDFloatDataObject, "Validity");
+		    #endregion IsVisible Dependency
+		}
+		#endregion DoCalculate
+	}
+	#endregion Dependencies for TELVILIA/_11_6469_0401_5x4C > MenuItemDisplayHomeBlockTransmitter > TELVILIA/_11_6469_0401_5x4C > ConductivityActual_7
+}

@@ -1,0 +1,182 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.ObjectImplBaseFramework;
+using BrinoLin.Frameworks.DeviceApplicationModules;
+using BrinoLin.Frameworks.DeviceApplicationModules.CommRuntimeFramework;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.ErrorHandlingFramework;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.Async;
+using BrinoLin.Infrastructure.Utils;
+using BrinoLin.Services;
+using BrinoLin.Extension;
+using BrinoLin.BasicDataTypes.Async;
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B{
+public partial class DatasetParameterContainer: DataObjectContainerBase
+{
+public EDDEnumerated16DataObject Dev_MapSumModeTIC2_1 = default;
+public EDDEnumerated16DataObject Dev_MapSumModeTIC3_1 = default;
+public EDDFloatDataObject C4W_CalibrationFactor_1 = default;
+public EDDStringASCIIDataObject Dev_CalTimeString_1 = default;
+public EDDEnumerated16DataObject Dev_NewCalFactorState_1 = default;
+public EDDFloatDataObject Dev_NewCalibrationFactor_1 = default;
+public EDDU16DataObject Dev_CalHistoryCounterCompatible_1 = default;
+public EDDStringOctetDataObject Dev_CalHistoryDateTimeStruct_1 = default;
+/// <summary>
+/// The 15 set here must match the number of indexed entries, [0] to [14], in the refresh lists of
+/// the calibration time and new-factor state.
+/// </summary>
+[DataObjectContainerArray(15)]
+public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1 = default;
+public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1 = default;
+/// <summary>
+/// The length must stay equal to the calibration factor history array, because each index pairs a
+/// time entry with a factor entry in the same refresh lists.
+/// </summary>
+[DataObjectContainerArray(15)]
+public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1 = default;
+public EDDBitEnumerated16DataObject STD_LockingState_1 = default;
+public EDDFloatDataObject TIC_Value_1 = default;
+public EDDFloatDataObject TIC_Value_2 = default;
+public EDDEnumerated16DataObject TIC_SumMode_2 = default;
+public EDDFloatDataObject TIC_Value_3 = default;
+public EDDEnumerated16DataObject TIC_SumMode_3 = default;
+/// <summary>
+/// Attribute set for the totalizer 2 operating mode mapping. It refreshes both itself and
+/// TIC_SumMode_2, because the two represent the same mode. The default must be a member of
+/// TotalizerMode_ENUM16, since EDDEnumValidationRule checks values against that list. Writes are
+/// gated by STD_LockingState_1 through the dependency.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_MapSumModeTIC2_1_Attrs()
+{
+// Every parameter in this file is read and written with op 55 and its own selector. Two parameters
+// sharing a selector would address the same device value.
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 24,subIndex: 0),new ConstantHelpLinkAttribute(helpLink: ""),new ConstantU16DefaultAttribute(defaultValue: 33306),new ConstantEDDEnumeratedListAttribute(enumType: typeof(TotalizerMode_ENUM16)),new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),new DependencyAttribute(dependencyType: typeof(Dev_MapSumModeTIC2_1_GlobalDep),dependsOn: new string[]{"STD_LockingState_1"}),new RefreshParametersAttribute(@params: new string[]{"Dev_MapSumModeTIC2_1","TIC_SumMode_2"}),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "OperatingModeTotalizerX_2",guid: "304a4d22-ceea-af8f-cc91-eda7f2b505c3",defaultValue: "Operating mode totalizer 2",description: "Mapping of totalizer sum mode"),new ConstantHelpAttribute(resourceName: "DeviceModelResources",elementName: "TotalizerOperatingMode_TT",guid: "413b51d1-d9bf-cdc9-a7a7-f0dcbad9e0ab",defaultValue: "Select totalizer calculation mode",description: "Mapping of totalizer sum mode"),
+new UserLevelAttribute(
+min:UserLevelUserLevelvalues.Basic_1,max: UserLevelUserLevelvalues.Standard_2)}
+;
+return attribs;
+}
+/// <summary>
+/// Same layout as totalizer 2, using selector 25 and TIC_SumMode_3. Totalizer 2 uses selector 24,
+/// so each totalizer needs its own selector value.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_MapSumModeTIC3_1_Attrs()
+{
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 25,subIndex: 0),new ConstantHelpLinkAttribute(helpLink: ""),new ConstantU16DefaultAttribute(defaultValue: 33306),new ConstantEDDEnumeratedListAttribute(enumType: typeof(TotalizerMode_ENUM16)),new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),new DependencyAttribute(dependencyType: typeof(Dev_MapSumModeTIC3_1_GlobalDep),dependsOn: new string[]{"STD_LockingState_1"}),new RefreshParametersAttribute(@params: new string[]{"Dev_MapSumModeTIC3_1","TIC_SumMode_3"}),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "OperatingModeTotalizerX_3",guid: "304a4d23-ceea-af90-cc91-eda7f2b505c3",defaultValue: "Operating mode totalizer 3",description: "Mapping of totalizer sum mode"),new ConstantHelpAttribute(resourceName: "DeviceModelResources",elementName: "TotalizerOperatingMode_TT",guid: "413b51d1-d9bf-cec9-a7a7-f0dcbad9e0ab",defaultValue: "Select totalizer calculation mode",description: "Mapping of totalizer sum mode"),
+new UserLevelAttribute(
+min:UserLevelUserLevelvalues.Basic_1,max: UserLevelUserLevelvalues.Standard_2)}
+;
+return attribs;
+}
+/// <summary>
+/// Attribute set for the nominal diameter string. The regex allows up to 20 characters, and
+/// EDDStringSizeAttribute fixes the buffer at 20, so both limits have to change together. The
+/// default is a placeholder string of dashes, not a real diameter, and the only dependency is the
+/// locking state.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_NominalDiameter_1_Attrs()
+{
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 45,subIndex: 0),new ConstantStringDefaultAttribute(defaultValue: "--------------"),new ConstantStringValidationRegexAttribute(pattern: "^.{0,20}$"),new ConstraintAttribute(constraintType: typeof(StringRegexValidationMatchRule)),new EDDStringSizeAttribute(size: 20),new DependencyAttribute(dependencyType: typeof(Dev_NominalDiameter_1_GlobalDep),dependsOn: new string[]{"STD_LockingState_1"}),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "NominalDiameter",guid: "d6bef0c8-04f8-e9c2-00b5-be64616c7e5a",defaultValue: "Nominal diameter",description: "no description available"),
+new UserLevelAttribute(
+min:UserLevelUserLevelvalues.Basic_1,max: UserLevelUserLevelvalues.Administrator_4)}
+;
+return attribs;
+}
+/// <summary>
+/// Attribute set for the date/time format. A change refreshes the calibration history timestamp
+/// struct and the calibration time string, because both are presented in this format. DatasetOnly_3
+/// ties its upload and download to the dataset parameter group named by
+/// _String_UpDownloadDatasetParameter.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_DateTimeFormat_1_Attrs()
+{
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 7,subIndex: 0),new ConstantU16DefaultAttribute(defaultValue: 225),new ConstantEDDEnumeratedListAttribute(enumType: typeof(DateTimeFormat_ENUM16)),new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),new DependencyAttribute(dependencyType: typeof(Dev_DateTimeFormat_1_GlobalDep),dependsOn: new string[]{"STD_LockingState_1"}),new RefreshParametersAttribute(@params: new string[]{"Dev_CalHistoryDateTimeStruct_1","Dev_CalTimeString_1"}),new DatasetAffinityAttribute(rule:UpDownloadType.DatasetOnly_3,datasetName: _String_UpDownloadDatasetParameter),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "DateTimeFormat",guid: "d2ebc6d8-0f12-d6cd-ec22-703b7b6d5c4d",defaultValue: "Date/time format",description: "DateTimeFormat"),
+new UserLevelAttribute(
+min:UserLevelUserLevelvalues.Basic_1,max: UserLevelUserLevelvalues.Standard_2)}
+;
+return attribs;
+}
+/// <summary>
+/// Attribute set for the calibration history disable value. It takes the full U8 range, 0 to 255,
+/// enforced by U8MinMaxRule, and only the OEM_4 level has access. It has no dependency on the
+/// locking state.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_CalHistoryDisable_1_Attrs()
+{
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new NotPrintableAttribute(),new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 58,subIndex: 0),new ConstantHelpLinkAttribute(helpLink: ""),new ConstantRangeAttribute(min: (byte)0,max: (byte)255),new ConstraintAttribute(constraintType: typeof(U8MinMaxRule)),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "Disable",guid: "e3e9ef09-d69b-7b59-7b5d-7556433b506c",defaultValue: "Disable",description: "no description available"),
+new UserLevelAttribute(
+levels:UserLevelUserLevelvalues.OEM_4)}
+;
+return attribs;
+}
+/// <summary>
+/// Attribute set for the selected log value. U32MinMaxRule is applied, but no range attribute is
+/// given here.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_SelectedLogValue_1_Attrs()
+{
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(value: true,reintialize: false),new NotPrintableAttribute(),new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 39,subIndex: 0),new ConstantHelpLinkAttribute(helpLink: ""),new ConstraintAttribute(constraintType: typeof(U32MinMaxRule)),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "SelectedLogValue",guid: "c6e0dbf7-f8d4-d8cb-e4b7-eba1d64c6b70",defaultValue: "Selected log value",description: "no description available"),
+new UserLevelValidityAttribute(
+validity:UserLevelUserLevelvalues.ServiceAccess_5)}
+;
+return attribs;
+}
+/// <summary>
+/// Attribute set for the calibration time string. Its refresh list names all 15 elements of both
+/// calibration history arrays, plus the history counter, the calibration factor, the new-factor
+/// state and value, and the time string itself. Writing the time re-reads the whole calibration
+/// history, so a change to the array length must also change the [0]..[14] paths here.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_CalTimeString_1_Attrs()
+{
+// NotPersistent keeps this value out of stored datasets, so it is always read from the device. The
+// indexed paths use the form "Array[i].ElementName" and must match the element field name inside
+// the array type, or the refresh entry will not resolve.
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(),new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 29,subIndex: 0),new ConstantHelpLinkAttribute(helpLink: ""),new ConstantStringDefaultAttribute(defaultValue: "0"),new ConstantStringValidationRegexAttribute(pattern: "^.{0,20}$"),new ConstraintAttribute(constraintType: typeof(StringRegexValidationMatchRule)),new EDDStringSizeAttribute(size: 20),new DependencyAttribute(dependencyType: typeof(Dev_CalTimeString_1_GlobalDep),dependsOn: new string[]{"STD_LockingState_1"}),new RefreshParametersAttribute(@params: new string[]{"Dev_CalHistoryCalibrationFactor_1[0].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[1].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[2].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[3].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[4].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[5].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[6].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[7].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[8].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[9].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[10].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[11].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[12].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[13].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[14].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCounterCompatible_1","C4W_CalibrationFactor_1","Dev_CalTimeHistoryEntriesString_1[0].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[1].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[2].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[3].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[4].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[5].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[6].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[7].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[8].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[9].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[10].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[11].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[12].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[13].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[14].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeString_1","Dev_NewCalFactorState_1","Dev_NewCalibrationFactor_1"}),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "CalibrationDateTime",guid: "c2e0f805-05e4-d0cb-afa4-bcc5e3516e6f",defaultValue: "Calibration date/time ",description: "no description available"),
+new UserLevelAttribute(
+levels:UserLevelUserLevelvalues.SignalConfig_3)}
+;
+return attribs;
+}
+/// <summary>
+/// Attribute set for the new calibration factor state. It carries the same refresh list as the
+/// calibration time, so toggling this On/Off value re-reads the full history. If either list is
+/// edited, the two should stay the same. Visibility depends on ServiceAccess_5 through
+/// UserLevelValidityAttribute rather than a min/max level range.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_NewCalFactorState_1_Attrs()
+{
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(value: true,reintialize: false),new NotPrintableAttribute(),new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 70,subIndex: 0),new ConstantHelpLinkAttribute(helpLink: ""),new ConstantU16DefaultAttribute(defaultValue: 33004),new ConstantEDDEnumeratedListAttribute(enumType: typeof(OffOn_ENUM16)),new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),new RefreshParametersAttribute(@params: new string[]{"Dev_CalHistoryCalibrationFactor_1[0].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[1].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[2].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[3].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[4].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[5].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[6].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[7].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[8].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[9].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[10].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[11].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[12].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[13].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCalibrationFactor_1[14].Dev_CalHistoryCalibrationFactor_1","Dev_CalHistoryCounterCompatible_1","C4W_CalibrationFactor_1","Dev_CalTimeHistoryEntriesString_1[0].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[1].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[2].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[3].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[4].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[5].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[6].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[7].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[8].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[9].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[10].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[11].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[12].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[13].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeHistoryEntriesString_1[14].Dev_CalTimeHistoryEntriesString_1","Dev_CalTimeString_1","Dev_NewCalFactorState_1","Dev_NewCalibrationFactor_1"}),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "UniversalFiller_NewCalFactorState",guid: "23344576-5667-2b27-5344-4034220a0dcf",defaultValue: "NewCalFactorState",description: "no description available"),
+new UserLevelValidityAttribute(
+validity:UserLevelUserLevelvalues.ServiceAccess_5)}
+;
+return attribs;
+}
+/// <summary>
+/// Attribute set for the reset-all command. After a write it refreshes itself and all three
+/// totalizer values, so the display shows the zeroed counts and the command field goes back to the
+/// state the device reports. NotPersistent keeps a stored dataset from replaying a reset. Only
+/// Basic_1 is listed as an access level.
+/// </summary>
+private static DataObjectDecoratorAttributeBase[] Dev_ResetAllTotalizers_1_Attrs()
+{
+DataObjectDecoratorAttributeBase[] attribs = new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(),new CommunicationConfigCDIReadWriteAttribute(op: 55,selector: 13,subIndex: 0),new ConstantU16DefaultAttribute(defaultValue: 32823),new ConstantEDDEnumeratedListAttribute(enumType: typeof(Reset_ENUM16)),new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),new DependencyAttribute(dependencyType: typeof(Dev_ResetAllTotalizers_1_GlobalDep),dependsOn: new string[]{"STD_LockingState_1"}),new RefreshParametersAttribute(@params: new string[]{"Dev_ResetAllTotalizers_1","TIC_Value_1","TIC_Value_2","TIC_Value_3"}),new ConstantLabelAttribute(resourceName: "DeviceModelResources",elementName: "ResetAllTotalizers",guid: "41f8d407-e200-e0b5-03ca-f2dae1a4db95",defaultValue: "Reset all totalizers",description: "no description available"),new ConstantHelpAttribute(resourceName: "DeviceModelResources",elementName: "ResetAllTotalizers_TT",guid: "372b5de3-edef-e6f2-dbb7-12d1b6cca8d4",defaultValue: "Reset all totalizers to 0 and start",description: "no description available"),
+new UserLevelAttribute(
+levels:UserLevelUserLevelvalues.Basic_1)}
+;
+return attribs;
+}
+}
+}

@@ -1,0 +1,80 @@
+using System.Security.Cryptography;
+using BrinoLin.ClientDependencyContainers.Framework;
+using BrinoLin.Services.D2DComponents;
+using BrinoLin.Services.DeviceModel;
+using BrinoLin.Services.DeviceModel.DefinableObjects;
+using BrinoLin.Services.DeviceModel.DefinableRelations;
+using BrinoLin.Services.ExceptionManagement;
+using BrinoLin.Services.ExceptionManagement.ExceptionRegistration;
+using BrinoLin.Services.Framework.ExceptionManagement;
+using BrinoLin.Services.Infrastructure.TypeKeys;
+using BrinoLin.Services.Infrastructure;
+using BrinoLin.Services.Misc;
+using BrinoLin.Services.ODEComponents.GroupClasses;
+using BrinoLin.Services.ODEComponents.GroupClasses.Framework.EssentialComponents;
+using BrinoLin.Services.ODEComponents.GroupClasses.Framework;
+using BrinoLin.Services.ODEComponents.ModelClasses;
+using BrinoLin.Services.ODEComponents.ReferenceClasses;
+using BrinoLin.Services.ODEComponents.ReferenceClasses.Framework.EssentialComponents;
+using BrinoLin.Services.ODEComponents.ReferenceClasses.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using ComplexInheritedDefinedRSEC = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.ComplexInheritedDefinedRSContainmentEvaluationCondition;
+using SimpleInheritedDefinedRSEC = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.SimpleInheritedDefinedRSContainmentEvaluationCondition;
+using EndUserEC = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.EndUserEvaluationCondition;
+using NameBasedEC = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.AdHocNameBasedMatchingEvaluationCondition;
+using NameBasedECXRA = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.AdHocNameBasedMatchingEvaluationConditionXRelArtifactAttribute;
+using RMECXG = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.RuntimeMultipleEvaluationConditionXGroup;
+using RMECXR = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.RuntimeMultipleEvaluationConditionXReference;
+using RMECXRA = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.RuntimeMultipleEvaluationConditionXRelArtifactAttribute;
+using DataObjectIOContainerDefinitionRequest = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest;
+using DataObjectIOEntryRequest = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest.DataObjectIOEntryRequest;
+using BrinoLin.Extension.Frameworks.DataObjects.UIDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.UIDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+	public partial class DatasetParameterContainer : DataObjectContainerBase
+	{
+		/// <summary>
+		/// Container for one repeatable byte flag that switches sensor elongation control per slot.
+		/// </summary>
+		public class C4W_AmplControlDisable_1_Array : DataObjectContainerBase
+		{
+			/// <summary>
+			/// Builds the decorator set for each element; eight entries, indices 0 to 7.
+			/// </summary>
+			private static DataObjectDecoratorAttributeBase[] C4W_AmplControlDisable_1_Attrs()
+			{
+				DataObjectDecoratorAttributeBase[] repeatingElementDoDBaseTypes = new DataObjectDecoratorAttributeBase[8];
+				repeatingElementDoDBaseTypes[0] = new NotPrintableAttribute();
+				// Address 117 in group 26, with the slot number substituted at run time.
+				repeatingElementDoDBaseTypes[1] = new CommunicationConfigCDIReadWriteAttribute(false, 26, 117, 0, Placeholder.SlotNumber, PlaceholderMeaning.SlotNumber);
+				repeatingElementDoDBaseTypes[2] = new ConstantHelpLinkAttribute("");
+				// The range accepts 0 to 255; only 0 and 1 have a stated meaning.
+				repeatingElementDoDBaseTypes[3] = new ConstantRangeAttribute((byte)0, (byte)255);
+				// The byte min/max rule checks against the range above and takes no tolerance.
+				repeatingElementDoDBaseTypes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U8MinMaxRule));
+				// The dependency type governs availability without path arguments.
+				repeatingElementDoDBaseTypes[5] = new DependencyAttribute(typeof(C4W_AmplControlDisable_1_GlobalDep));
+				// As with frequency control, 0 enables and 1 disables, the reverse of the notch
+				// flag.
+				repeatingElementDoDBaseTypes[6] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_AmplControlDisable_1", "90ceb6d5-ebbe-ac5e-749f-b69688766c5b", "AmplControlDisable {0}", "Sensor elongation ( Xsen ) control disable (0:enable, 1:disable)", Placeholder.SlotNumberOfLabel);
+				// Edit level 4 is required.
+				repeatingElementDoDBaseTypes[7] = new UserLevelAttribute((ushort) 4, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+				return repeatingElementDoDBaseTypes;
+			}
+
+			public EDDU8DataObject C4W_AmplControlDisable_1 = new EDDU8DataObject(C4W_AmplControlDisable_1_Attrs);
+		}
+	}
+}

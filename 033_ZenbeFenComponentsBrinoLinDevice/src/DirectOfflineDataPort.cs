@@ -1,0 +1,160 @@
+using System;
+using System.Resources;
+
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.PortObjects.CommunicationPortObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Enum;
+using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.PortObjects.ProcessObjects.TransferObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Constraints;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Visibility;
+using BrinoLin.Extension.Frameworks.DataObjects.CustomBrinoLinTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.PortObjects.ProcessObjects;
+
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using BrinoLin.BasicDataTypes.Errors;
+using BrinoLin.BasicDataTypes.ExecutionResult;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Infrastructure;
+using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
+
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.Configuration;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// This offline port provides the data access and subscription services and requires the
+    /// DataSync service. Its activate and deactivate sequences do no work beyond moving the context
+    /// to Finished.
+    /// </summary>
+    [ProvidedService(typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer), typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessClient))]
+    [ProvidedService(typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer), typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionClient))]
+    [RequiredService("DataSync", typeof(IDataSynchronizationServer))]
+    [PortDefinition("DirectOfflineDataPort")]
+    public class DirectOfflineDataPort : DataAccessServerOfflinePortBaseWithoutSession
+    {
+        /// <summary>
+        /// Set in InitializeServicesRequest.
+        /// </summary>
+        RequiredServices _requiredServices;
+        public DirectOfflineDataPort()
+          : base(true)
+        { }
+
+        protected override void Initialize()
+        { }
+
+        /// <summary>
+        /// The services are stored before InitializeServicesResponse is called, so the field is
+        /// already set when the framework continues after the response.
+        /// </summary>
+        protected override void InitializeServicesRequest(RequiredServices requiredServices)
+        {
+            _requiredServices = requiredServices;
+            InitializeServicesResponse();
+        }
+
+        #region SEQUENCES
+
+        /// <summary>
+        /// Entry point for activation. A null context starts a new run. A disposed context is
+        /// rejected rather than reused, because its run has already ended.
+        /// </summary>
+        protected override void Sequence_ActivateOfflinePort(SequenceContext context)
+        {
+            var sequenceFunction = new SequenceFunction(Sequence_ActivateOfflinePort_Proxy_6e4643e1);
+            if (context == null)
+                context = new SequenceContext();
+            if (context.IsDisposed())
+                throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            // The context carries the function to run, so it must be set before ExecuteSequence is
+            // called. The sequence takes no arguments.
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[0]);
+        }
+
+        /// <summary>
+        /// Only forwards to the implementation.
+        /// </summary>
+        [SequenceImplementationFound]
+        [SynchronousExecutionAllowed]
+        private void Sequence_ActivateOfflinePort_Proxy_6e4643e1(SequenceContext context)
+        {
+            Sequence_ActivateOfflinePort_Impl_6e4643e1(context);
+        }
+
+        [SynchronousExecutionAllowed]
+        private void Sequence_ActivateOfflinePort_Impl_6e4643e1(SequenceContext context)
+        {
+            // Only execution position 0 passes. Below 0 the run has not started, and above 0 it is
+            // past the single step. Running is set before the second check, so a throw there
+            // leaves the state Running.
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            if (context.ExecutionPosition > 0)
+                throw new ExecutionFinishedException();
+            // There are no steps, so the sequence finishes on its first entry.
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        /// <summary>
+        /// Entry point for deactivation, with the same handling of null and disposed contexts as
+        /// activation.
+        /// </summary>
+        protected override void Sequence_DeactivateOfflinePort(SequenceContext context)
+        {
+            var sequenceFunction = new SequenceFunction(Sequence_DeactivateOfflinePort_Proxy_f6fe3edd);
+            if (context == null)
+                context = new SequenceContext();
+            if (context.IsDisposed())
+                throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[0]);
+        }
+
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_DeactivateOfflinePort_Proxy_f6fe3edd(SequenceContext context)
+        {
+            Sequence_DeactivateOfflinePort_Impl_f6fe3edd(context);
+        }
+
+        [SynchronousExecutionAllowed]
+        private void Sequence_DeactivateOfflinePort_Impl_f6fe3edd(SequenceContext context)
+        {
+            // As in activation, only position 0 reaches Finished, and any other position throws.
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            if (context.ExecutionPosition > 0)
+                throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        #endregion SEQUENCES
+    }
+}

@@ -1,0 +1,50 @@
+using BrinoLin.Extension.EDDDataTypes.Enums;
+using BrinoLin.Extension.Frameworks.Managers;
+using BrinoLin.Extension.EDDDataTypes.Accessors;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Common.GlobalResourceAccessors;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// Supplies the items of the display menu, instance 1.
+    /// </summary>
+    internal class Display_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Decimal places 01 appears near the top, while 02 to 04 follow the private code. The
+            // 0 and 100 percent values exist only for values 01 and 03, each listed as 0 percent
+            // for 01 and 03 first, then 100 percent for 01 and 03.
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("DISP_AlternatingTime_1"),
+                new ParameterMenuListItem("DISP_BackLight_1"),
+                new ParameterMenuListItem("DISP_Contrast_1"),
+                new ParameterMenuListItem("DISP_DampingTime_1"),
+                new ParameterMenuListItem("DISP_DecimalPlaces01_1"),
+                new ParameterMenuListItem("DISP_FixDisplayedInput_1"),
+                new ParameterMenuListItem("DISP_FreeText_1"),
+                new ParameterMenuListItem("DISP_InputSelector01_1"),
+                new ParameterMenuListItem("DISP_InputSelector02_1"),
+                new ParameterMenuListItem("DISP_InputSelector03_1"),
+                new ParameterMenuListItem("DISP_InputSelector04_1"),
+                new ParameterMenuListItem("DISP_Language_1"),
+                new ParameterMenuListItem("DISP_MainMeasDesignation_1"),
+                new ParameterMenuListItem("DISP_MainMeasFormat_1"),
+                new ParameterMenuListItem("DISP_SeparationCharacter_1"),
+                new ParameterMenuListItem("DISP_VisuFormat_1"),
+                new ParameterMenuListItem("DISP_PrivateCode_1"),
+                new ParameterMenuListItem("DISP_DecimalPlaces02_1"),
+                new ParameterMenuListItem("DISP_DecimalPlaces03_1"),
+                new ParameterMenuListItem("DISP_DecimalPlaces04_1"),
+                new ParameterMenuListItem("DISP_Value01_0Percent_1"),
+                new ParameterMenuListItem("DISP_Value03_0Percent_1"),
+                new ParameterMenuListItem("DISP_Value01_100Percent_1"),
+                new ParameterMenuListItem("DISP_Value03_100Percent_1")
+            };
+        }
+    }
+}

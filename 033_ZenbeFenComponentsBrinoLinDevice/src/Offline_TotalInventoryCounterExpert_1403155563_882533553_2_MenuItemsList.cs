@@ -1,0 +1,22 @@
+using BrinoLin.BrinoLin;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+	/// <summary>
+	/// Second instance. Its target page ends in "_2", and it must keep the same suffix as this
+	/// class.
+	/// </summary>
+	internal class Offline_TotalInventoryCounterExpert_1403155563_882533553_2_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[]
+{
+				new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_2")				   };
+		}
+	}
+}

@@ -1,0 +1,327 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.Exceptions;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.ValueObject;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDValueObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Types;
+//DataType Imports
+using CDT = BrinoLin.Extension.DataTypes;
+using BT = BrinoLin.Framework.BasicDataTypes;
+
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+	public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
+	{
+		/// <summary>
+		/// Every member below follows one pattern: a public instance field whose object is built
+		/// from the _Attrs member of the same name plus "_Attrs". A field initializer cannot refer
+		/// to instance members, so each _Attrs member must be static. When copying a line, change
+		/// both names: reusing another field's _Attrs still compiles and quietly gives two menu
+		/// objects the same attributes.
+		/// </summary>
+		public EDDMenuDataObject OfflineIdentificationAreaMenu = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OfflineIdentificationAreaMenu_Attrs));
+		public EDDMenuDataObject OfflineIdentificationAreaParameters = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OfflineIdentificationAreaParameters_Attrs));
+		public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(IdentificationAreaMenuImageLeft_Attrs));
+		public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(IdentificationAreaMenuImageRight_Attrs));
+		/// <summary>
+		/// This field and OfflineDeviceMenu have no numeric segments, unlike the Offline_ fields
+		/// that follow. Any code that splits field names on underscores to read those numbers would
+		/// not apply to these two.
+		/// </summary>
+		public EDDMenuDataObject RootPageWithDeviceImage = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(RootPageWithDeviceImage_Attrs));
+		public EDDMenuDataObject OfflineDeviceMenu = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OfflineDeviceMenu_Attrs));
+		public EDDMenuDataObject Offline_ProcessValuesPage_617269_337123076_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessValuesPage_617269_337123076_1_Attrs));
+		public EDDMenuDataObject Offline_Concentration_2477376_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Concentration_2477376_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_ViscosityTemperatureCompensation_10598704_1278366630_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ViscosityTemperatureCompensation_10598704_1278366630_1_Attrs));
+		public EDDMenuDataObject Offline_OscillationDamping2_16586422_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscillationDamping2_16586422_1257793122_1_Attrs));
+		/// <summary>
+		/// In the Offline_ names, the second number of one field often equals the first number of
+		/// another. For example, Offline_ExpertPage ends in 50006181_1154666680 and Offline_Expert
+		/// is 1154666680_0. Keep these segments unchanged when renaming, because the pattern is
+		/// visible only in the names.
+		/// </summary>
+		public EDDMenuDataObject Offline_ExpertPage_50006181_1154666680_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ExpertPage_50006181_1154666680_1_Attrs));
+		public EDDMenuDataObject Offline_KinematicViscosity_63075059_1780343587_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_KinematicViscosity_63075059_1780343587_1_Attrs));
+		public EDDMenuDataObject Offline_TotalizersExpert_72672684_1068925615_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalizersExpert_72672684_1068925615_1_Attrs));
+		public EDDMenuDataObject Offline_OscillationFrequency2_72828649_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscillationFrequency2_72828649_1257793122_1_Attrs));
+		public EDDMenuDataObject Offline_EventClassConfiguration_88989553_1863636878_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EventClassConfiguration_88989553_1863636878_1_Attrs));
+		public EDDMenuDataObject Offline_CDIEthernetConfig_92903216_263351065_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CDIEthernetConfig_92903216_263351065_1_Attrs));
+		public EDDMenuDataObject Offline_SignalAsymmetry_97306499_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SignalAsymmetry_97306499_1257793122_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatBaseSettingsExpert_109133567_478766851_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatBaseSettingsExpert_109133567_478766851_1_Attrs));
+		public EDDMenuDataObject Offline_ConcentrationDamping_127694701_416455438_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ConcentrationDamping_127694701_416455438_1_Attrs));
+		public EDDMenuDataObject Offline_DeviceInfo_128587907_145686474_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DeviceInfo_128587907_145686474_1_Attrs));
+		public EDDMenuDataObject Offline_DisplayOperation_140488843_0_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DisplayOperation_140488843_0_1_Attrs));
+		public EDDMenuDataObject Offline_Diagnostics_145686474_0_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Diagnostics_145686474_0_1_Attrs));
+		public EDDMenuDataObject Offline_EventHandlingPage_148554212_1863636878_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EventHandlingPage_148554212_1863636878_1_Attrs));
+		public EDDMenuDataObject Offline_DisplayPage1_163626078_467282343_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DisplayPage1_163626078_467282343_1_Attrs));
+		public EDDMenuDataObject Offline_MessageNumbers_164323850_1011189841_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_MessageNumbers_164323850_1011189841_1_Attrs));
+		public EDDMenuDataObject Offline_LowFlowCutoff_164414924_223552939_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_LowFlowCutoff_164414924_223552939_1_Attrs));
+		/// <summary>
+		/// These three fields share one name stem and one pair of numbers, and differ only in the
+		/// final suffix _1, _2 and _3. Each is a separate object with its own _Attrs member, not an
+		/// alias of the others. Adding or removing one means adding or removing both the field and
+		/// its _Attrs member.
+		/// </summary>
+		public EDDMenuDataObject Offline_TotalInventoryCounter_172049989_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounter_172049989_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounter_172049989_1023245531_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounter_172049989_1023245531_2_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounter_172049989_1023245531_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounter_172049989_1023245531_3_Attrs));
+		public EDDMenuDataObject Offline_EmptyPipeDetection_176744455_223552939_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EmptyPipeDetection_176744455_223552939_1_Attrs));
+		public EDDMenuDataObject Offline_ProcessParameters_223552939_717085600_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessParameters_223552939_717085600_1_Attrs));
+		public EDDMenuDataObject Offline_AdministrationPage_234830962_396125709_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_AdministrationPage_234830962_396125709_1_Attrs));
+		public EDDMenuDataObject Offline_Communication_263351065_1154666680_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Communication_263351065_1154666680_1_Attrs));
+		public EDDMenuDataObject Offline_DynamicViscosity_288151014_1780343587_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DynamicViscosity_288151014_1780343587_1_Attrs));
+		public EDDMenuDataObject Offline_Supervision_297269441_1219903633_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Supervision_297269441_1219903633_1_Attrs));
+		public EDDMenuDataObject Offline_LowFlowCutOffSelection_307854533_1570317615_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_LowFlowCutOffSelection_307854533_1570317615_1_Attrs));
+		public EDDMenuDataObject Offline_SimulationPage3_314138015_182763133_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SimulationPage3_314138015_182763133_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatSetup_324040878_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatSetup_324040878_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_ProcessValues_337123076_1041478117_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessValues_337123076_1041478117_1_Attrs));
+		public EDDMenuDataObject Offline_SignalProcessing_361909644_1993691617_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SignalProcessing_361909644_1993691617_1_Attrs));
+		/// <summary>
+		/// Its second number, 109133567, is the first number of
+		/// Offline_HeartbeatBaseSettingsExpert_109133567_478766851_1 above. The two fields are
+		/// distinct objects despite the shared name stem.
+		/// </summary>
+		public EDDMenuDataObject Offline_HeartbeatBaseSettingsExpert_384077515_109133567_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatBaseSettingsExpert_384077515_109133567_1_Attrs));
+		public EDDMenuDataObject Offline_Administration_396125709_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Administration_396125709_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_ConcentrationExpert_416455438_1969218652_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ConcentrationExpert_416455438_1969218652_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatMonitoring_423926229_324040878_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatMonitoring_423926229_324040878_1_Attrs));
+		public EDDMenuDataObject Offline_Totalizers_456246060_1041478117_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Totalizers_456246060_1041478117_1_Attrs));
+		public EDDMenuDataObject Offline_OutputBandwidths_464377000_1993691617_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OutputBandwidths_464377000_1993691617_1_Attrs));
+		public EDDMenuDataObject Offline_DisplayExpert_467282343_1290074706_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DisplayExpert_467282343_1290074706_1_Attrs));
+		public EDDMenuDataObject Offline_DiagnosticsExpert_474721937_1154666680_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DiagnosticsExpert_474721937_1154666680_1_Attrs));
+		public EDDMenuDataObject Offline_TotalizersExpertPage_482605400_72672684_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalizersExpertPage_482605400_72672684_1_Attrs));
+		public EDDMenuDataObject Offline_SystemUnitsExpert_502244147_717085600_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SystemUnitsExpert_502244147_717085600_1_Attrs));
+		public EDDMenuDataObject Offline_Display_1_508617256_705800689_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Display_1_508617256_705800689_1_Attrs));
+		public EDDMenuDataObject Offline_DynamicViscosityExpert_509180979_832606707_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DynamicViscosityExpert_509180979_832606707_1_Attrs));
+		public EDDMenuDataObject Offline_ResistanceMeasurements_515174714_535528731_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ResistanceMeasurements_515174714_535528731_1_Attrs));
+		public EDDMenuDataObject Offline_Display_518804501_140488843_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Display_518804501_140488843_1_Attrs));
+		public EDDMenuDataObject Offline_ConcentrationExpert_533479732_416455438_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ConcentrationExpert_533479732_416455438_1_Attrs));
+		public EDDMenuDataObject Offline_OperationTotPage_544020778_913075955_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OperationTotPage_544020778_913075955_1_Attrs));
+		public EDDMenuDataObject Offline_DisplayPage_567455165_518804501_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DisplayPage_567455165_518804501_1_Attrs));
+		public EDDMenuDataObject Offline_DiagnosticsExpertPage_570689384_474721937_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DiagnosticsExpertPage_570689384_474721937_1_Attrs));
+		public EDDMenuDataObject Offline_OscFrequencyPage_587785302_888344169_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscFrequencyPage_587785302_888344169_1_Attrs));
+		public EDDMenuDataObject Offline_DeviceInfoPage1_594806017_128587907_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DeviceInfoPage1_594806017_128587907_1_Attrs));
+		/// <summary>
+		/// The same stem and first number, 1201013961, also appear later with a different second
+		/// number (1634785567). These are two separate menu objects, each with its own _Attrs
+		/// member.
+		/// </summary>
+		public EDDMenuDataObject Offline_Record_ENPDeviceOrderCodeAPS_1201013961_594806017_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Record_ENPDeviceOrderCodeAPS_1201013961_594806017_1_Attrs));
+		public EDDMenuDataObject Offline_CorrectedVolFlowCalcSetupPage_611053881_1193247959_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CorrectedVolFlowCalcSetupPage_611053881_1193247959_1_Attrs));
+		public EDDMenuDataObject Offline_SystemUnitsPage_629032730_1618384000_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SystemUnitsPage_629032730_1618384000_1_Attrs));
+		/// <summary>
+		/// This is the second triple that differs only by suffix _1/_2/_3. Its count matches the
+		/// TotalInventoryCounter triple above and the TotalInventoryCounter_Menu_Instance triple
+		/// below. Changing the count in one place leaves the others as they are.
+		/// </summary>
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpertPage_640532812_775296938_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterExpertPage_640532812_775296938_1_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpertPage_640532812_775296938_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterExpertPage_640532812_775296938_2_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpertPage_640532812_775296938_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterExpertPage_640532812_775296938_3_Attrs));
+		public EDDMenuDataObject Offline_AmpProperties_640669447_2008152965_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_AmpProperties_640669447_2008152965_1_Attrs));
+		public EDDMenuDataObject Offline_CalculatedValuesPage_666574602_1503205964_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CalculatedValuesPage_666574602_1503205964_1_Attrs));
+		public EDDMenuDataObject Offline_ExternalCompensation_674031161_717085600_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ExternalCompensation_674031161_717085600_1_Attrs));
+		public EDDMenuDataObject Offline_ViscosityDamping_689381927_1915683051_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ViscosityDamping_689381927_1915683051_1_Attrs));
+		public EDDMenuDataObject Offline_DisplaySetup_705800689_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DisplaySetup_705800689_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_OscAmplitude2Page_710157064_1300112278_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscAmplitude2Page_710157064_1300112278_1_Attrs));
+		public EDDMenuDataObject Offline_Sensors_717085600_1154666680_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Sensors_717085600_1154666680_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatVerificationExpert_746529259_2010042811_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatVerificationExpert_746529259_2010042811_1_Attrs));
+		/// <summary>
+		/// This is a third triple with suffix _1/_2/_3. Like the others, each entry has its own
+		/// _Attrs member.
+		/// </summary>
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpert_775296938_1969218652_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterExpert_775296938_1969218652_1_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpert_775296938_1969218652_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterExpert_775296938_1969218652_2_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounterExpert_775296938_1969218652_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterExpert_775296938_1969218652_3_Attrs));
+		public EDDMenuDataObject Offline_DiagnosticsPage_776212204_145686474_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DiagnosticsPage_776212204_145686474_1_Attrs));
+		public EDDMenuDataObject Offline_SpecialFormulas_779515235_1011189841_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SpecialFormulas_779515235_1011189841_1_Attrs));
+		public EDDMenuDataObject Offline_PressureCompensation_786854672_1789046265_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_PressureCompensation_786854672_1789046265_1_Attrs));
+		public EDDMenuDataObject Offline_OscFrequency2Page_820621864_72828649_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscFrequency2Page_820621864_72828649_1_Attrs));
+		public EDDMenuDataObject Offline_CommunicationSetup_826867852_1764911074_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CommunicationSetup_826867852_1764911074_1_Attrs));
+		public EDDMenuDataObject Offline_OutputSamplingRates_829962124_1993691617_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OutputSamplingRates_829962124_1993691617_1_Attrs));
+		public EDDMenuDataObject Offline_DynamicViscosityExpert_832606707_1915683051_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DynamicViscosityExpert_832606707_1915683051_1_Attrs));
+		public EDDMenuDataObject Offline_InventoryCounterPage_867598569_1383435211_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_InventoryCounterPage_867598569_1383435211_1_Attrs));
+		public EDDMenuDataObject Offline_EmptyPipeDetPage_875436940_176744455_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EmptyPipeDetPage_875436940_176744455_1_Attrs));
+		public EDDMenuDataObject Offline_ProcessParametersPage_879590776_223552939_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessParametersPage_879590776_223552939_1_Attrs));
+		public EDDMenuDataObject Offline_OscillationFrequency_888344169_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscillationFrequency_888344169_1257793122_1_Attrs));
+		public EDDMenuDataObject Offline_ReservedFloats_893460250_1094496211_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ReservedFloats_893460250_1094496211_1_Attrs));
+		public EDDMenuDataObject Offline_PlantFormulaNames_897836311_1011189841_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_PlantFormulaNames_897836311_1011189841_1_Attrs));
+		public EDDMenuDataObject Offline_Formulas_900064065_535528731_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Formulas_900064065_535528731_1_Attrs));
+		public EDDMenuDataObject Offline_SensorAdjustmentPage_902275625_1553289705_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SensorAdjustmentPage_902275625_1553289705_1_Attrs));
+		public EDDMenuDataObject Offline_DeviceInfoExpert_902293695_474721937_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DeviceInfoExpert_902293695_474721937_1_Attrs));
+		public EDDMenuDataObject Offline_SensorAdjustmentExpert_906594023_717085600_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SensorAdjustmentExpert_906594023_717085600_1_Attrs));
+		public EDDMenuDataObject Offline_Operation_913075955_140488843_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Operation_913075955_140488843_1_Attrs));
+		public EDDMenuDataObject Offline_CalculatedValues_1001440886_717085600_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CalculatedValues_1001440886_717085600_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatMonitoringExpert_1001994059_1938042421_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatMonitoringExpert_1001994059_1938042421_1_Attrs));
+		public EDDMenuDataObject Offline_Formulas_1004710638_900064065_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Formulas_1004710638_900064065_1_Attrs));
+		public EDDMenuDataObject Offline_KinematicViscosityExpert_1009854630_1915683051_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_KinematicViscosityExpert_1009854630_1915683051_1_Attrs));
+		public EDDMenuDataObject Offline_FluidSelection_1010715153_1789046265_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_FluidSelection_1010715153_1789046265_1_Attrs));
+		public EDDMenuDataObject Offline_PlantFormulas_1011189841_1290074706_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_PlantFormulas_1011189841_1290074706_1_Attrs));
+		public EDDMenuDataObject Offline_FormulaNames_1016310761_900064065_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_FormulaNames_1016310761_900064065_1_Attrs));
+		public EDDMenuDataObject Offline_ProcessValuesExpert_1021116804_1068925615_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessValuesExpert_1021116804_1068925615_1_Attrs));
+		public EDDMenuDataObject Offline_AdvancedSetup_1023245531_1764911074_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_AdvancedSetup_1023245531_1764911074_1_Attrs));
+		/// <summary>
+		/// Its second number, 1009854630, is the first number of
+		/// Offline_KinematicViscosityExpert_1009854630_1915683051_1. The two are kept as separate
+		/// fields.
+		/// </summary>
+		public EDDMenuDataObject Offline_KinematicViscosityExpert_1024973593_1009854630_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_KinematicViscosityExpert_1024973593_1009854630_1_Attrs));
+		public EDDMenuDataObject Offline_OscDampingPage_1042201276_1062959964_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscDampingPage_1042201276_1062959964_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatBaseSettings_1044562998_1940179103_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatBaseSettings_1044562998_1940179103_1_Attrs));
+		public EDDMenuDataObject Offline_ArbitraryUnits_1049264214_502244147_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ArbitraryUnits_1049264214_502244147_1_Attrs));
+		public EDDMenuDataObject Offline_ProcessAdjustmentPage_1054599197_1273186504_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessAdjustmentPage_1054599197_1273186504_1_Attrs));
+		public EDDMenuDataObject Offline_OscillationDamping_1062959964_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscillationDamping_1062959964_1257793122_1_Attrs));
+		public EDDMenuDataObject Offline_ArbitraryUnitsPage_1063717161_1049264214_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ArbitraryUnitsPage_1063717161_1049264214_1_Attrs));
+		public EDDMenuDataObject Offline_PredefinedFormulas_1096786561_900064065_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_PredefinedFormulas_1096786561_900064065_1_Attrs));
+		public EDDMenuDataObject Offline_CalibrationHistoryPage_1126305804_469114815_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CalibrationHistoryPage_1126305804_469114815_1_Attrs));
+		public EDDMenuDataObject Offline_PlantFormulas_1126844316_1011189841_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_PlantFormulas_1126844316_1011189841_1_Attrs));
+		public EDDMenuDataObject Offline_ViscosityTemperatureCompensationExpert_1132427380_1495472852_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ViscosityTemperatureCompensationExpert_1132427380_1495472852_1_Attrs));
+		public EDDMenuDataObject Offline_CDIEthernetConfig_1134934897_92903216_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CDIEthernetConfig_1134934897_92903216_1_Attrs));
+		public EDDMenuDataObject Offline_Expert_1154666680_0_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Expert_1154666680_0_1_Attrs));
+		public EDDMenuDataObject Offline_EmptyPipeDetectionSelection_1162989658_1257549087_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EmptyPipeDetectionSelection_1162989658_1257549087_1_Attrs));
+		public EDDMenuDataObject Offline_CarrierTemperaturePage_1166541195_1354571839_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CarrierTemperaturePage_1166541195_1354571839_1_Attrs));
+		public EDDMenuDataObject Offline_CorrectedVolFlowCalcSetup_1193247959_1275012552_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CorrectedVolFlowCalcSetup_1193247959_1275012552_1_Attrs));
+		public EDDMenuDataObject Offline_KinematicViscosity_1237209995_63075059_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_KinematicViscosity_1237209995_63075059_1_Attrs));
+		public EDDMenuDataObject Offline_EmptyPipeDetectionSelection_1257549087_1764911074_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EmptyPipeDetectionSelection_1257549087_1764911074_1_Attrs));
+		public EDDMenuDataObject Offline_ProcessVariablesAdjustment_1273186504_906594023_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessVariablesAdjustment_1273186504_906594023_1_Attrs));
+		public EDDMenuDataObject Offline_CalculatedValuesSetup_1275012552_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CalculatedValuesSetup_1275012552_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_ViscosityTemperatureCompensation_1278366630_1780343587_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ViscosityTemperatureCompensation_1278366630_1780343587_1_Attrs));
+		public EDDMenuDataObject Offline_System_1290074706_1154666680_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_System_1290074706_1154666680_1_Attrs));
+		public EDDMenuDataObject Offline_OscillationAmplitude2_1300112278_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscillationAmplitude2_1300112278_1257793122_1_Attrs));
+		public EDDMenuDataObject Offline_FormulaValues_1301993828_900064065_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_FormulaValues_1301993828_900064065_1_Attrs));
+		public EDDMenuDataObject Offline_MessageFormulas_1327927866_1011189841_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_MessageFormulas_1327927866_1011189841_1_Attrs));
+		public EDDMenuDataObject Offline_Temperatures_1338315338_1813326963_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Temperatures_1338315338_1813326963_1_Attrs));
+		public EDDMenuDataObject Offline_CarrierTemperature_1354571839_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CarrierTemperature_1354571839_1257793122_1_Attrs));
+		public EDDMenuDataObject Offline_InventoryCounter_1383435211_1969218652_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_InventoryCounter_1383435211_1969218652_1_Attrs));
+		public EDDMenuDataObject Offline_ManagementPage_1435999265_1919391172_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ManagementPage_1435999265_1919391172_1_Attrs));
+		public EDDMenuDataObject Offline_Concentration_1440420550_2477376_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Concentration_1440420550_2477376_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatVerification_1469752470_1475313884_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatVerification_1469752470_1475313884_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatVerification_1475313884_324040878_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatVerification_1475313884_324040878_1_Attrs));
+		public EDDMenuDataObject Offline_ViscosityTemperatureCompensationExpert_1495472852_1915683051_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ViscosityTemperatureCompensationExpert_1495472852_1915683051_1_Attrs));
+		public EDDMenuDataObject Offline_CorrectedVolFlowCalc_1503205964_1001440886_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CorrectedVolFlowCalc_1503205964_1001440886_1_Attrs));
+		public EDDMenuDataObject Offline_SensorAdjustment_1553289705_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SensorAdjustment_1553289705_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_Calibration_1559688803_717085600_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Calibration_1559688803_717085600_1_Attrs));
+		public EDDMenuDataObject Offline_LowFlowCutOffSelection_1570317615_1764911074_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_LowFlowCutOffSelection_1570317615_1764911074_1_Attrs));
+		public EDDMenuDataObject Offline_SystemUnits_1618384000_1764911074_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SystemUnits_1618384000_1764911074_1_Attrs));
+		public EDDMenuDataObject Offline_DeviceInfoPage_1634785567_902293695_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DeviceInfoPage_1634785567_902293695_1_Attrs));
+		/// <summary>
+		/// This is the second ENPDeviceOrderCodeAPS record menu, sharing first number 1201013961
+		/// with the one declared earlier. Removing either leaves the other in place.
+		/// </summary>
+		public EDDMenuDataObject Offline_Record_ENPDeviceOrderCodeAPS_1201013961_1634785567_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Record_ENPDeviceOrderCodeAPS_1201013961_1634785567_1_Attrs));
+		public EDDMenuDataObject Offline_DynamicViscosity_1647443185_288151014_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DynamicViscosity_1647443185_288151014_1_Attrs));
+		public EDDMenuDataObject Offline_DampingFilterPage_1656611015_1094496211_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DampingFilterPage_1656611015_1094496211_1_Attrs));
+		public EDDMenuDataObject Offline_Controllers_1658010110_1094496211_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Controllers_1658010110_1094496211_1_Attrs));
+		public EDDMenuDataObject Offline_OscDamping2Page_1662167784_16586422_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscDamping2Page_1662167784_16586422_1_Attrs));
+		public EDDMenuDataObject Offline_SetupPage_1687795278_1764911074_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SetupPage_1687795278_1764911074_1_Attrs));
+		public EDDMenuDataObject Offline_AdvancedSetupPage_1693690162_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_AdvancedSetupPage_1693690162_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_DisplayPage2_1705299103_467282343_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DisplayPage2_1705299103_467282343_1_Attrs));
+		public EDDMenuDataObject Offline_MeasurementMode_1713029214_717085600_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_MeasurementMode_1713029214_717085600_1_Attrs));
+		public EDDMenuDataObject Offline_CommunicationSetup_1748731958_826867852_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CommunicationSetup_1748731958_826867852_1_Attrs));
+		public EDDMenuDataObject Offline_ADC_1755806360_640669447_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ADC_1755806360_640669447_1_Attrs));
+		public EDDMenuDataObject Offline_Setup_1764911074_0_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Setup_1764911074_0_1_Attrs));
+		public EDDMenuDataObject Offline_Viscosity_1780343587_1023245531_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Viscosity_1780343587_1023245531_1_Attrs));
+		public EDDMenuDataObject Offline_OscillationAmplitude_1781251741_1257793122_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscillationAmplitude_1781251741_1257793122_1_Attrs));
+		public EDDMenuDataObject Offline_InputSimulation_1785901244_2008152965_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_InputSimulation_1785901244_2008152965_1_Attrs));
+		public EDDMenuDataObject Offline_FluidSelection_1789046265_1764911074_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_FluidSelection_1789046265_1764911074_1_Attrs));
+		public EDDMenuDataObject Offline_ISMInfoPage_1798707964_128307883_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ISMInfoPage_1798707964_128307883_1_Attrs));
+		public EDDMenuDataObject Offline_DisplayOperationPage_1802047690_140488843_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_DisplayOperationPage_1802047690_140488843_1_Attrs));
+		public EDDMenuDataObject Offline_SignalAsymmetryPage_1802281394_97306499_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SignalAsymmetryPage_1802281394_97306499_1_Attrs));
+		public EDDMenuDataObject Offline_AmpSupervision_1813326963_2008152965_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_AmpSupervision_1813326963_2008152965_1_Attrs));
+		public EDDMenuDataObject Offline_SimulationPage1_1813937377_182763133_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SimulationPage1_1813937377_182763133_1_Attrs));
+		public EDDMenuDataObject Offline_CSI_1853815839_1094496211_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CSI_1853815839_1094496211_1_Attrs));
+		public EDDMenuDataObject Offline_EventHandling_1863636878_1290074706_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EventHandling_1863636878_1290074706_1_Attrs));
+		public EDDMenuDataObject Offline_SensSettingsPage_1872677679_1094496211_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SensSettingsPage_1872677679_1094496211_1_Attrs));
+		public EDDMenuDataObject Offline_OscAmplitudePage_1886907005_1781251741_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OscAmplitudePage_1886907005_1781251741_1_Attrs));
+		public EDDMenuDataObject Offline_ViscosityExpert_1915683051_1969218652_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ViscosityExpert_1915683051_1969218652_1_Attrs));
+		public EDDMenuDataObject Offline_Management_1919391172_1290074706_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Management_1919391172_1290074706_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatMonitoringExpert_1938042421_478766851_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatMonitoringExpert_1938042421_478766851_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatBaseSettings_1940179103_324040878_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatBaseSettings_1940179103_324040878_1_Attrs));
+		public EDDMenuDataObject Offline_Others_1949195807_640669447_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Others_1949195807_640669447_1_Attrs));
+		public EDDMenuDataObject Offline_Application_1969218652_1154666680_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Application_1969218652_1154666680_1_Attrs));
+		public EDDMenuDataObject Offline_TotalizerPage_1989351204_456246060_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalizerPage_1989351204_456246060_1_Attrs));
+		public EDDMenuDataObject Offline_OutputSignals_1993691617_2008152965_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_OutputSignals_1993691617_2008152965_1_Attrs));
+		public EDDMenuDataObject Offline_ProcessValuesExpertPage_1999712512_1021116804_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ProcessValuesExpertPage_1999712512_1021116804_1_Attrs));
+		public EDDMenuDataObject Offline_Amplifier_2008152965_1290074706_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Amplifier_2008152965_1290074706_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatVerificationExpert_2010042811_478766851_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatVerificationExpert_2010042811_478766851_1_Attrs));
+		public EDDMenuDataObject Offline_HeartbeatMonitoring_2040000822_423926229_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_HeartbeatMonitoring_2040000822_423926229_1_Attrs));
+		public EDDMenuDataObject Offline_MeasurementModePage_2049929912_1713029214_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_MeasurementModePage_2049929912_1713029214_1_Attrs));
+		/// <summary>
+		/// This is a fourth triple with suffix _1/_2/_3, following the same rule: one field and one
+		/// _Attrs member per suffix.
+		/// </summary>
+		public EDDMenuDataObject Offline_TotalInventoryCounterPage_2050341965_172049989_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterPage_2050341965_172049989_1_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounterPage_2050341965_172049989_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterPage_2050341965_172049989_2_Attrs));
+		public EDDMenuDataObject Offline_TotalInventoryCounterPage_2050341965_172049989_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_TotalInventoryCounterPage_2050341965_172049989_3_Attrs));
+		public EDDMenuDataObject Offline_Display_2_2075087496_705800689_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_Display_2_2075087496_705800689_1_Attrs));
+		public EDDMenuDataObject Offline_SensorAdjustmentExpertPage_2085974822_906594023_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SensorAdjustmentExpertPage_2085974822_906594023_1_Attrs));
+		public EDDMenuDataObject Offline_CalibrationPage_2092235160_1559688803_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_CalibrationPage_2092235160_1559688803_1_Attrs));
+		public EDDMenuDataObject Offline_LowFlowCutoffPage_2097225594_164414924_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_LowFlowCutoffPage_2097225594_164414924_1_Attrs));
+		public EDDMenuDataObject Offline_EventClassConfigurationPage_2103231102_88989553_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_EventClassConfigurationPage_2103231102_88989553_1_Attrs));
+		public EDDMenuDataObject Offline_PlantFormulaValues_2116885943_1011189841_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_PlantFormulaValues_2116885943_1011189841_1_Attrs));
+		public EDDMenuDataObject Offline_ExternalCompensationPage_2122264506_674031161_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_ExternalCompensationPage_2122264506_674031161_1_Attrs));
+		public EDDMenuDataObject Offline_SystemUnitsExpertPage_2147081944_502244147_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Offline_SystemUnitsExpertPage_2147081944_502244147_1_Attrs));
+		/// <summary>
+		/// The next three fields are image objects of type EDDImageDataObject, not menus. They are
+		/// built the same way, from an AttributesProvider over their own _Attrs member.
+		/// </summary>
+		public EDDImageDataObject Root_Image = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Root_Image_Attrs));
+		public EDDImageDataObject AreaMenuImageRight_796014953_1123186231_1_Image = new EDDImageDataObject(new DataObjectBase.AttributesProvider(AreaMenuImageRight_796014953_1123186231_1_Image_Attrs));
+		public EDDImageDataObject AreaMenuImageLeft_1908896312_1123186231_1_Image = new EDDImageDataObject(new DataObjectBase.AttributesProvider(AreaMenuImageLeft_1908896312_1123186231_1_Image_Attrs));
+		/// <summary>
+		/// The following fields make up the download menus. Clone, restore and
+		/// restore-to-a-different-device are separate objects, each with its own _Attrs member.
+		/// </summary>
+		public EDDMenuDataObject Download_Root = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Download_Root_Attrs));
+		public EDDMenuDataObject Download_Dataset_Clone = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Download_Dataset_Clone_Attrs));
+		public EDDMenuDataObject Download_Dataset_Restore = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Download_Dataset_Restore_Attrs));
+		public EDDMenuDataObject Download_Dataset_Restore_NotSameDevice = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Download_Dataset_Restore_NotSameDevice_Attrs));
+		/// <summary>
+		/// The upload menu has a single root field, unlike download, which has a root plus three
+		/// dataset variants.
+		/// </summary>
+		public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Upload_Root_Attrs));
+		/// <summary>
+		/// The _Menu_Instance_N fields use a different naming scheme from the Offline_ fields: a
+		/// stem plus a running instance number starting at 1.
+		/// </summary>
+		public EDDMenuDataObject SystemUnit_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(SystemUnit_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject Flow_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Flow_Menu_Instance_1_Attrs));
+		/// <summary>
+		/// There are five ModuleInfo instances, numbered 1 to 5. The numbering is contiguous, so a
+		/// new instance would take the next number along with its own _Attrs member.
+		/// </summary>
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(ModuleInfo_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(ModuleInfo_Menu_Instance_2_Attrs));
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(ModuleInfo_Menu_Instance_3_Attrs));
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_4 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(ModuleInfo_Menu_Instance_4_Attrs));
+		public EDDMenuDataObject ModuleInfo_Menu_Instance_5 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(ModuleInfo_Menu_Instance_5_Attrs));
+		public EDDMenuDataObject Device_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Device_Menu_Instance_1_Attrs));
+		/// <summary>
+		/// There are three TotalInventoryCounter instances, matching the three-way suffix used by
+		/// the TotalInventoryCounter Offline_ fields above.
+		/// </summary>
+		public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(TotalInventoryCounter_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(TotalInventoryCounter_Menu_Instance_2_Attrs));
+		public EDDMenuDataObject TotalInventoryCounter_Menu_Instance_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(TotalInventoryCounter_Menu_Instance_3_Attrs));
+		public EDDMenuDataObject Standard_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Standard_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject Display_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Display_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject Profinet_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Profinet_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Supervision_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject CFM4Wire_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(CFM4Wire_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject CDIEthernet_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(CDIEthernet_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject HeartbeatTechnology_Menu_Instance_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(HeartbeatTechnology_Menu_Instance_1_Attrs));
+
+		/// <summary>
+		/// The constructor body is empty because all menu and image objects are created by the
+		/// field initializers above. C# runs instance field initializers before the base
+		/// constructor call, so every field is already set when CDIOfflineDeviceModelBase's
+		/// constructor runs. Code added to this body runs only after the base constructor has
+		/// finished.
+		/// </summary>
+		public DatasetMasterOfflineMenuContainer()  : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// Shows the minimum and maximum of the second oscillation frequency, with the minimum listed
+    /// first.
+    /// </summary>
+    internal  class Offline_OscFrequency2Page_820621864_72828649_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+		#region Methods
+
+		#region GetList
+        
+        /// <summary>
+        /// Gets the items of this menu.
+        /// </summary>
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // Two entries, keeping the same min-then-max layout as the amplitude page.
+            global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] arrItems = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+
+arrItems[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_Frequency2Min_1");
+
+arrItems[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("C4W_Frequency2Max_1");
+
+            return arrItems;
+        }
+        #endregion GetList
+
+		#endregion Methods
+    }
+}
+#pragma warning restore 1591

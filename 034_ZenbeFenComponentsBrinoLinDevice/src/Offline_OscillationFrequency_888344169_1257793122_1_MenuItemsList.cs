@@ -1,0 +1,30 @@
+#pragma warning disable 1591
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// A single sub-menu entry that opens the oscillation frequency page.
+    /// </summary>
+    internal  class Offline_OscillationFrequency_888344169_1257793122_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+		#region Methods
+
+		#region GetList
+        
+        /// <summary>
+        /// Gets the items of this menu.
+        /// </summary>
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] arrItems = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+
+// The name must match the target page identifier exactly.
+arrItems[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_OscFrequencyPage_587785302_888344169_1");
+
+            return arrItems;
+        }
+        #endregion GetList
+
+		#endregion Methods
+    }
+}
+#pragma warning restore 1591

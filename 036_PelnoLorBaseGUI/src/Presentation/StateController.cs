@@ -1,0 +1,716 @@
+using System;
+using System.Globalization;
+using System.Diagnostics;
+using BrinoLin.Infrastructure;
+using BrinoLin.Services.Application.FileTransfer;
+using BrinoLin.Services.Application.UserInteraction.MessagingService;
+using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Application.UserAccount;
+using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
+using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Services.Application.TimeSynchronisation;
+using BrinoLin.Services.Implementation.Clients.Application.Supervision.NetworkStatusService;
+using BrinoLin.Services.Application.CommonData;
+using BrinoLin.Configuration.Data.DataTypes.BrinoLinConf;
+using PelnoLor.Interface.Port;
+using PelnoLor.Base.Common.Port;
+using PelnoLor.Base.Common.Data.Arguments;
+using IXRORO.Common.Data.DataTypes;
+using PelnoLor.Interface.ComponentLayer;
+
+
+
+namespace PelnoLor.Base.GUI.Presentation
+{
+    public abstract partial class StateController : IXRORO.ComponentLayer.Presentation.StateControllerBase, PelnoLor.Interface.ComponentLayer.IStateController
+    {
+		#region Sequences
+     	/// <summary>
+     	/// Coroutine body for a single read. The coroutine enters it once with ExecutionPosition 0
+     	/// to send the request and again with position 1 when the response arrives. A negative
+     	/// position means the sequence was never started, and a position above 1 means it already
+     	/// finished. Locals do not survive between the two entries, so they are pushed on the
+     	/// context before the first return and popped on re-entry.
+     	/// </summary>
+     	[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ReadDataObjectsRequest_Impl_077c8ab6(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 clientRefId, System.String portAlias, global::BrinoLin.BasicDataTypes.DataObjectReferenceValue dataReference)
+        {
+			// define local variables needed during communication over several states.
+			global::BrinoLin.Services.Application.DataAccess.DataReference dataRef = default;
+			global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer dataAccessServer = default;
+			int requestId = default;
+			global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse response = default;
+			global::BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode = default;
+			global::BrinoLin.BasicDataTypes.BrinoLinValue value = default;
+			global::BrinoLin.BasicDataTypes.IBasicDataObjectFlagsValue flags = default;
+			System.Exception exception = default;
+			if(context.ExecutionPosition < 0)
+			{
+				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+			if(context.ExecutionPosition != 0)
+			{
+				// The pops must run in exact reverse order of the pushes at 91-98. Adding,
+				// removing or reordering a local on one side without the other shifts every value
+				// and makes the casts throw.
+				exception = (System.Exception)context.PopObject();
+				flags = (global::BrinoLin.BasicDataTypes.IBasicDataObjectFlagsValue)context.PopObject();
+				value = (global::BrinoLin.BasicDataTypes.BrinoLinValue)context.PopObject();
+				responseCode = (global::BrinoLin.Infrastructure.Exceptions.BrinoLinException)context.PopObject();
+				response = (global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse)context.PopObject();
+				requestId = (System.Int32)context.PopObject();
+				dataAccessServer = (global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)context.PopObject();
+				dataRef = (global::BrinoLin.Services.Application.DataAccess.DataReference)context.PopObject();
+			}
+			// sequence entry
+			if(context.ExecutionPosition != 1)
+			{
+				if(context.ExecutionPosition > 1)
+				{
+					throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+				}
+				// A null reference stops the sequence here, before any request is queued or sent.
+				DbC.RequireParameterNotNull(this, dataReference);
+				// clientRefId travels with the request, and the response is later matched against
+				// it at 123.
+				dataRef = new global::BrinoLin.Services.Application.DataAccess.DataReference(dataReference, clientRefId);
+				dataAccessServer = serviceManager.GetDataAccessService(portAlias);
+				if(dataAccessServer != null)
+				{
+					// This key must equal the one removed after the response, so both use the same
+					// prefix and RequestIdentifier.
+					accessorToBrinoLinInfrastructure.AddRequestToQueue("Sequence_ReadDataObjectsRequest" + context.RequestIdentifier.ToString());
+					// port function definition used here
+					// same definition is used for synchronous invocation and asynchronous invocation
+					dataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, new global::BrinoLin.Services.Application.DataAccess.DataReference[] {dataRef});
+				
+					// yield is needed before asynchronous call is made
+					context.Yield();
+					// False means the response is not awaited in this pass, so the coroutine is
+					// told to break after the yield. True means execution returns now and
+					// re-enters at position 1 with the saved state.
+					if(!context.WaitForResponse(1)) // First background port function call
+					{
+						context.BreakAfterYield = true;
+					}
+					else
+					{
+						// keep the state until the response arrives
+						context.PushObject(dataRef);
+						// Push order is mirrored by the pops at 56-63, and the last value pushed
+						// is the first one popped.
+						context.PushObject(dataAccessServer);
+						context.PushObject(requestId);
+						context.PushObject(response);
+						context.PushObject(responseCode);
+						context.PushObject(value);
+						context.PushObject(flags);
+						context.PushObject(exception);
+						// The parameters are stored back so the proxy can pass them unchanged on
+						// re-entry.
+						context.SequenceParameters[0] = clientRefId;
+						context.SequenceParameters[1] = portAlias;
+						context.SequenceParameters[2] = dataReference;
+						return;
+					}
+				}
+				else
+				{
+					// With no service for the port alias, the sequence finishes here without any
+					// notification to listeners.
+					Log.Fatal(this, "Data access service could not found. requestId: " + clientRefId.ToString());
+					context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+					return;
+				}
+			}
+
+			// asynchronous call finished at this point
+			accessorToBrinoLinInfrastructure.RemoveRequestFromQueue("Sequence_ReadDataObjectsRequest" + context.RequestIdentifier.ToString());
+
+			try
+			{
+				// A result of another type becomes null and reaches the DbC failure below instead
+				// of an invalid cast.
+				response = context.ExecutionResult.Result as global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
+				if (response != null)
+				{
+					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					// A result counts only if it succeeded, holds at least one object and the
+					// first object carries our clientRefId. Otherwise listeners get the response
+					// code with a null value and null flags.
+					if (context.ExecutionResult.IsSuccessful() && response.DataObjects.Length > 0 &&
+						response.DataObjects[0].ClientReference == clientRefId)
+					{
+						value = response.DataObjects[0].Value;
+						flags = response.DataObjects[0].Flags;
+						SendNotification(this, new BrinoLinDataEventArgs(clientRefId, responseCode, value, flags));
+					}
+					else
+					{
+						Log.Warn(this, "Sequence_ReadDataObjectsRequest failed, requestId: " + clientRefId.ToString());
+						SendNotification(this, new BrinoLinDataEventArgs(clientRefId, responseCode, null, null));
+					}
+				}
+				else
+				{
+					DbC.Fail(this, "Data response object for ReadDataObjectsRequest is not correct.");
+				}
+
+			}
+			catch(Exception ex)
+			{
+				exception = ex;
+				LogTrace.Method.TerminateAbnormal(this, "Sequence_ReadDataObjectsRequest", exception.Message);
+				// Any exception, including a DbC failure raised in the try block, is turned into a
+				// generic BrinoLinException notification, so listeners still get a reply for
+				// clientRefId.
+				SendNotification(this, new BrinoLinDataEventArgs(clientRefId, new BrinoLinException("Sequence_ReadDataObjectsRequest"), null, null));
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+			return;
+        } // Sequence_ReadDataObjectsRequest_Impl_077c8ab6
+
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ReadDataObjectsRequest_Proxy_077c8ab6(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
+		{
+			// get parameters from parameter list
+			object[] parameterList = context.SequenceParameters;
+			// Parameter indices and types must match the parameterList built in the public wrapper
+			// and the SequenceParameters written before suspending.
+			Sequence_ReadDataObjectsRequest_Impl_077c8ab6(context, (System.Int32)parameterList[0], (System.String)parameterList[1], (global::BrinoLin.BasicDataTypes.DataObjectReferenceValue)parameterList[2]);
+		} // Sequence_ReadDataObjectsRequest_Proxy_077c8ab6
+
+		protected void Sequence_ReadDataObjectsRequest(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, 
+		System.Int32 clientRefId, System.String portAlias, global::BrinoLin.BasicDataTypes.DataObjectReferenceValue dataReference)
+		{
+			// Public entry point. It binds the proxy to the context and hands the parameters to
+			// the coroutine runner, which runs the sequence synchronously or asynchronously.
+			global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction proxyFunction = new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction (this.Sequence_ReadDataObjectsRequest_Proxy_077c8ab6);
+
+			// A null context starts a fresh sequence. A disposed context cannot be reused and
+			// throws.
+			if (context == null) 
+			{
+				context = new global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
+			} 
+			else if (context.IsDisposed() == true) 
+			{
+				System.Diagnostics.Debug.Fail ("Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+				throw new System.ObjectDisposedException ("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			} 
+
+			context.ContextInformation.SequenceFunction = proxyFunction;
+
+			// prepare parameter list
+			object [] parameterList = new object[]{clientRefId, portAlias, dataReference};
+
+			// execute sequence synchronously or asynchronously
+			global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameterList);
+
+		} // Sequence_ReadDataObjectsRequest
+
+		/// <summary>
+		/// Coroutine body that reads several data objects in one request, using the same two-entry
+		/// scheme as the single read.
+		/// </summary>
+		[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ReadMultiDataObjectsRequest_Impl_5465bd72(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 clientRefId, System.String portAlias, global::BrinoLin.BasicDataTypes.DataObjectReferenceValue[] refValues)
+        {
+			// define local variables needed during communication over several states.
+			global::BrinoLin.Services.Application.DataAccess.DataReference[] dataRefs = default;
+			bool consistent = default;
+			bool hasClientRefs = default;
+			object[] refValueObjects = default;
+			int index = default;
+			string[] parts = default;
+			global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer dataAccessServer = default;
+			int requestId = default;
+			global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse response = default;
+			global::BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode = default;
+			string[] clientReferences = default;
+			int responseIndex = default;
+			System.Exception exception = default;
+			if(context.ExecutionPosition < 0)
+			{
+				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+			if(context.ExecutionPosition != 0)
+			{
+				// Reverse of the push order at 265-277. Keep both lists in step.
+				exception = (System.Exception)context.PopObject();
+				responseIndex = (System.Int32)context.PopObject();
+				clientReferences = (string[])context.PopObject();
+				responseCode = (global::BrinoLin.Infrastructure.Exceptions.BrinoLinException)context.PopObject();
+				response = (global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse)context.PopObject();
+				requestId = (System.Int32)context.PopObject();
+				dataAccessServer = (global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)context.PopObject();
+				parts = (string[])context.PopObject();
+				index = (System.Int32)context.PopObject();
+				refValueObjects = (object[])context.PopObject();
+				hasClientRefs = (bool)context.PopObject();
+				consistent = (bool)context.PopObject();
+				dataRefs = (global::BrinoLin.Services.Application.DataAccess.DataReference[])context.PopObject();
+			}
+			// sequence entry
+			if(context.ExecutionPosition != 1)
+			{
+				if(context.ExecutionPosition > 1)
+				{
+					throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+				}
+				// refValues must hold at least one element, because element 0 is read next to
+				// decide the reference format.
+				DbC.RequireParameterNotNull(this, refValues);
+				dataRefs = new global::BrinoLin.Services.Application.DataAccess.DataReference[refValues.Length];
+				consistent = true;
+				// A '|' in the first reference means that every entry carries its own client
+				// reference after the bar. Without one, client references are derived from
+				// clientRefId.
+				hasClientRefs = refValues[0].ToString().IndexOf('|') != -1;
+				for(index = 0; index < dataRefs.Length && consistent == true; ++index)
+				{
+					// Every entry must use the same format as the first one, with or without '|'.
+					// The first mismatch sets consistent to false and ends the loop.
+					consistent = hasClientRefs == (refValues[index].ToString().IndexOf('|') != -1);
+					if(consistent == true)
+					{
+						parts = refValues[index].ToString().Split(new char[] {'|'});
+						hasClientRefs = parts.Length > 1;
+						// With explicit references, "X|7" gives data reference "X" with client
+						// reference 7, parsed culture-invariantly. Without them, entry index gets
+						// clientRefId + index: clientRefId 100 gives 100, 101, 102 and so on. The
+						// response mapping at 313 relies on this numbering.
+						dataRefs[index] = new global::BrinoLin.Services.Application.DataAccess.DataReference(new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(parts[0]),
+							hasClientRefs == false? clientRefId + index : Convert.ToInt32(parts[1], CultureInfo.InvariantCulture));
+					}
+				}
+				// A mixed format is rejected before any service call or queue entry.
+				if(consistent == true)
+				{
+					dataAccessServer = serviceManager.GetDataAccessService(portAlias);
+					if(dataAccessServer != null)
+					{
+						// Same key as the removal after the response.
+						accessorToBrinoLinInfrastructure.AddRequestToQueue("Sequence_ReadMultiDataObjectsRequest" + context.RequestIdentifier.ToString());
+
+						// port function definition used here
+						// same definition is used for synchronous invocation and asynchronous invocation
+						dataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, dataRefs);
+
+						// yield is needed before asynchronous call is made
+						context.Yield();
+						// Same suspend-or-break choice as in the single read.
+						if(!context.WaitForResponse(1)) // First background port function call
+						{
+							context.BreakAfterYield = true;
+						}
+						else
+						{
+							// keep the state until the response arrives
+							context.PushObject(dataRefs);
+							// Mirrored by the pops at 209-221. dataRefs and hasClientRefs must
+							// survive because the response mapping needs them.
+							context.PushObject(consistent);
+							context.PushObject(hasClientRefs);
+							context.PushObject(refValueObjects);
+							context.PushObject(index);
+							context.PushObject(parts);
+							context.PushObject(dataAccessServer);
+							context.PushObject(requestId);
+							context.PushObject(response);
+							context.PushObject(responseCode);
+							context.PushObject(clientReferences);
+							context.PushObject(responseIndex);
+							context.PushObject(exception);
+							// Stored back for the proxy on re-entry.
+							context.SequenceParameters[0] = clientRefId;
+							context.SequenceParameters[1] = portAlias;
+							context.SequenceParameters[2] = refValues;
+							return;
+						}
+					}
+					else
+					{
+						// Without a service for the alias, the sequence finishes here and sends no
+						// notification.
+						DbC.Fail(this, "Data access service could not found.");
+						context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+						return;
+					}
+				}
+				else
+				{
+					DbC.Fail(this, "DataObjectReferenceValue are not consistent.");
+					context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+					return;
+				}
+			}
+
+			// asynchronous call finished at this point
+			accessorToBrinoLinInfrastructure.RemoveRequestFromQueue("Sequence_ReadMultiDataObjectsRequest" + context.RequestIdentifier.ToString());
+
+			try
+			{
+				response = context.ExecutionResult.Result as global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
+				if (response != null)
+				{
+					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					// Only a successful result with at least one object is mapped. Any other
+					// result notifies with the response code and no data.
+					if(context.ExecutionResult.IsSuccessful() && response.DataObjects.Length > 0)
+					{
+						clientReferences = new string[response.DataObjects.Length];
+						for(responseIndex = 0; responseIndex < clientReferences.Length; ++responseIndex)
+						{
+							// With explicit references, the label is the returned client reference
+							// as text. Otherwise ClientReference - clientRefId gives back the
+							// request index, and the original data reference text becomes the
+							// label. For example, 102 - 100 = 2 selects dataRefs[2].
+							clientReferences[responseIndex] = hasClientRefs == true? response.DataObjects[responseIndex].ClientReference.ToString() : dataRefs[response.DataObjects[responseIndex].ClientReference - clientRefId].DataObjectReference.ToString();
+						}
+						SendNotification(this, new BrinoLinMultiDataEventArgs(clientRefId, responseCode, response.DataObjects, clientReferences));
+					}
+					else
+					{
+						SendNotification(this, new BrinoLinMultiDataEventArgs(clientRefId, responseCode, null));
+						Log.Warn(this, "Sequence_ReadMultiDataObjectsRequest failed, requestId: " + clientRefId.ToString());
+					}
+				}
+				else
+				{
+					DbC.Fail(this, "Data response object for ReadMultiDataObjectsRequest is not correct.");
+				}
+
+			}
+			catch(Exception ex)
+			{
+				exception = ex;
+				LogTrace.Method.TerminateAbnormal(this, "Sequence_ReadMultiDataObjectsRequest", exception.Message);
+				// Any exception turns into a generic failure notification for clientRefId.
+				SendNotification(this, new BrinoLinMultiDataEventArgs(clientRefId, new BrinoLinException("Sequence_ReadMultiDataObjectsRequest"), null));
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+			return;
+        } // Sequence_ReadMultiDataObjectsRequest_Impl_5465bd72
+
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ReadMultiDataObjectsRequest_Proxy_5465bd72(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
+		{
+			// get parameters from parameter list
+			object[] parameterList = context.SequenceParameters;
+			// The cast order must match the parameter list built at 366 and stored at 278-280.
+			Sequence_ReadMultiDataObjectsRequest_Impl_5465bd72(context, (System.Int32)parameterList[0], (System.String)parameterList[1], (global::BrinoLin.BasicDataTypes.DataObjectReferenceValue[])parameterList[2]);
+		} // Sequence_ReadMultiDataObjectsRequest_Proxy_5465bd72
+
+		/// <summary>
+		/// Public entry point for the multi read. Context handling is the same as in the single
+		/// read.
+		/// </summary>
+		protected void Sequence_ReadMultiDataObjectsRequest(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, 
+		System.Int32 clientRefId, System.String portAlias, global::BrinoLin.BasicDataTypes.DataObjectReferenceValue[] refValues)
+		{
+			global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction proxyFunction = new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction (this.Sequence_ReadMultiDataObjectsRequest_Proxy_5465bd72);
+
+			if (context == null) 
+			{
+				context = new global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
+			} 
+			else if (context.IsDisposed() == true) 
+			{
+				System.Diagnostics.Debug.Fail ("Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+				throw new System.ObjectDisposedException ("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			} 
+
+			context.ContextInformation.SequenceFunction = proxyFunction;
+
+			// prepare parameter list
+			object [] parameterList = new object[]{clientRefId, portAlias, refValues};
+
+			// execute sequence synchronously or asynchronously
+			global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameterList);
+
+		} // Sequence_ReadMultiDataObjectsRequest
+
+		/// <summary>
+		/// Coroutine body that shows an error message through the messaging service and waits for
+		/// it to be confirmed.
+		/// </summary>
+		[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ShowErrorMessageRequest_Impl_9da69ee6(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 clientRefId, global::BrinoLin.BasicDataTypes.LocalizedStringValue title, global::BrinoLin.BasicDataTypes.LocalizedStringValue descr)
+        {
+			// define local variables needed during communication over several states.
+			global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer messagingServer = default;
+			int requestId = default;
+			global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData.ShowErrorMessageResponse response = default;
+			global::BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode = default;
+			System.Exception exception = default;
+			if(context.ExecutionPosition < 0)
+			{
+				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+			if(context.ExecutionPosition != 0)
+			{
+				// Reverse of the push order at 421-425.
+				exception = (System.Exception)context.PopObject();
+				responseCode = (global::BrinoLin.Infrastructure.Exceptions.BrinoLinException)context.PopObject();
+				response = (global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData.ShowErrorMessageResponse)context.PopObject();
+				requestId = (System.Int32)context.PopObject();
+				messagingServer = (global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer)context.PopObject();
+			}
+			// sequence entry
+			if(context.ExecutionPosition != 1)
+			{
+				if(context.ExecutionPosition > 1)
+				{
+					throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+				}
+				// The message is logged at error level before it is shown, so it is recorded even
+				// if no messaging service is found.
+				Log.Error(this, string.Format("MethodEnter: Sequence_ShowErrorMessageRequest - {0}, {1}", title, descr));
+				
+				messagingServer = serviceManager.GetMessagingService();
+				if(messagingServer != null)
+				{
+					accessorToBrinoLinInfrastructure.AddRequestToQueue("Sequence_ShowErrorMessageRequest" + context.RequestIdentifier.ToString());
+					// port function definition used here
+					// same definition is used for synchronous invocation and asynchronous invocation
+					messagingServer.ShowErrorMessageRequest(context.RequestIdentifier, title, descr);
+				
+					// yield is needed before asynchronous call is made
+					context.Yield();
+					// Same suspend-or-break choice as in the reads.
+					if(!context.WaitForResponse(1)) // First background port function call
+					{
+						context.BreakAfterYield = true;
+					}
+					else
+					{
+						// keep the state until the response arrives
+						context.PushObject(messagingServer);
+						// Mirrored by the pops at 389-393.
+						context.PushObject(requestId);
+						context.PushObject(response);
+						context.PushObject(responseCode);
+						context.PushObject(exception);
+						context.SequenceParameters[0] = clientRefId;
+						context.SequenceParameters[1] = title;
+						context.SequenceParameters[2] = descr;
+						return;
+					}
+				}
+				else
+				{
+					// Without a messaging service, the sequence finishes without notifying
+					// listeners.
+					DbC.Fail(this, "Messaging service could not found.");
+					context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+					return;
+				}
+			}
+
+			// asynchronous call finished at this point
+			accessorToBrinoLinInfrastructure.RemoveRequestFromQueue("Sequence_ShowErrorMessageRequest" + context.RequestIdentifier.ToString());
+
+			try
+			{
+				// A failed result is only logged. The notification below still depends on the
+				// response type alone.
+				if (!context.ExecutionResult.IsSuccessful())
+				{
+					Log.Warn(this, "Sequence_ShowErrorMessageRequest failed, requestId: " + clientRefId.ToString());
+				}
+
+				response = context.ExecutionResult.Result as global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData.ShowErrorMessageResponse;
+				// If the result is not a ShowErrorMessageResponse, no notification is sent.
+				if (response != null)
+				{
+					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					SendNotification(this, new BrinoLinResultEventArgs(clientRefId, responseCode));
+				}
+			}
+			catch(Exception ex)
+			{
+				exception = ex;
+				LogTrace.Method.TerminateAbnormal(this, "Sequence_ShowErrorMessageRequest", exception.Message);
+				// Exceptions become a generic failure notification for clientRefId.
+				SendNotification(this, new BrinoLinResultEventArgs(clientRefId, new BrinoLinException("Sequence_ShowErrorMessageRequest")));
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+			return;
+        } // Sequence_ShowErrorMessageRequest_Impl_9da69ee6
+
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ShowErrorMessageRequest_Proxy_9da69ee6(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
+		{
+			// get parameters from parameter list
+			object[] parameterList = context.SequenceParameters;
+			// Parameter order must match the list built at 494 and stored at 426-428.
+			Sequence_ShowErrorMessageRequest_Impl_9da69ee6(context, (System.Int32)parameterList[0], (global::BrinoLin.BasicDataTypes.LocalizedStringValue)parameterList[1], (global::BrinoLin.BasicDataTypes.LocalizedStringValue)parameterList[2]);
+		} // Sequence_ShowErrorMessageRequest_Proxy_9da69ee6
+
+		/// <summary>
+		/// Public entry point for the error message sequence. A null context starts a fresh
+		/// sequence, and a disposed context throws.
+		/// </summary>
+		protected void Sequence_ShowErrorMessageRequest(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, 
+		System.Int32 clientRefId, global::BrinoLin.BasicDataTypes.LocalizedStringValue title, global::BrinoLin.BasicDataTypes.LocalizedStringValue descr)
+		{
+			global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction proxyFunction = new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction (this.Sequence_ShowErrorMessageRequest_Proxy_9da69ee6);
+
+			if (context == null) 
+			{
+				context = new global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
+			} 
+			else if (context.IsDisposed() == true) 
+			{
+				System.Diagnostics.Debug.Fail ("Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+				throw new System.ObjectDisposedException ("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			} 
+
+			context.ContextInformation.SequenceFunction = proxyFunction;
+
+			// prepare parameter list
+			object [] parameterList = new object[]{clientRefId, title, descr};
+
+			// execute sequence synchronously or asynchronously
+			global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameterList);
+
+		} // Sequence_ShowErrorMessageRequest
+
+		/// <summary>
+		/// Coroutine body that shows an input dialog and reports the button that was pressed.
+		/// </summary>
+		[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ShowInputDialogRequest_Impl_e4895abc(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 clientRefId, global::BrinoLin.BasicDataTypes.LocalizedStringValue title, global::BrinoLin.BasicDataTypes.LocalizedStringValue descr, global::BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon icon, global::BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogButtons buttons, global::BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogButton defaultButton)
+        {
+			// define local variables needed during communication over several states.
+			global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer messagingServer = default;
+			int requestId = default;
+			global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData.ShowInputDialogResponse response = default;
+			global::BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode = default;
+			System.Exception exception = default;
+			if(context.ExecutionPosition < 0)
+			{
+				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+			if(context.ExecutionPosition != 0)
+			{
+				// Reverse of the push order at 548-552.
+				exception = (System.Exception)context.PopObject();
+				responseCode = (global::BrinoLin.Infrastructure.Exceptions.BrinoLinException)context.PopObject();
+				response = (global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData.ShowInputDialogResponse)context.PopObject();
+				requestId = (System.Int32)context.PopObject();
+				messagingServer = (global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer)context.PopObject();
+			}
+			// sequence entry
+			if(context.ExecutionPosition != 1)
+			{
+				if(context.ExecutionPosition > 1)
+				{
+					throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+				}
+				
+				messagingServer = serviceManager.GetMessagingService();
+				if(messagingServer != null)
+				{
+					accessorToBrinoLinInfrastructure.AddRequestToQueue("Sequence_ShowInputDialogRequest" + context.RequestIdentifier.ToString());
+					// port function definition used here
+					// same definition is used for synchronous invocation and asynchronous invocation
+					messagingServer.ShowInputDialogRequest(context.RequestIdentifier, title, descr, icon, buttons, defaultButton);
+				
+					// yield is needed before asynchronous call is made
+					context.Yield();
+					// Same suspend-or-break choice as the other sequences.
+					if(!context.WaitForResponse(1)) // First background port function call
+					{
+						context.BreakAfterYield = true;
+					}
+					else
+					{
+						// keep the state until the response arrives
+						context.PushObject(messagingServer);
+						// Mirrored by the pops at 517-521.
+						context.PushObject(requestId);
+						context.PushObject(response);
+						context.PushObject(responseCode);
+						context.PushObject(exception);
+						// All six parameters are stored back, because the proxy reads indices 0 to
+						// 5.
+						context.SequenceParameters[0] = clientRefId;
+						context.SequenceParameters[1] = title;
+						context.SequenceParameters[2] = descr;
+						context.SequenceParameters[3] = icon;
+						context.SequenceParameters[4] = buttons;
+						context.SequenceParameters[5] = defaultButton;
+						return;
+					}
+				}
+				else
+				{
+					// Without a messaging service, the sequence finishes without notifying
+					// listeners.
+					DbC.Fail(this, "Messaging service could not found.");
+					context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+					return;
+				}
+			}
+
+			// asynchronous call finished at this point
+			accessorToBrinoLinInfrastructure.RemoveRequestFromQueue("Sequence_ShowInputDialogRequest" + context.RequestIdentifier.ToString());
+
+			try
+			{
+				// A failed result is only logged. Whether a notification follows depends on the
+				// response type.
+				if (!context.ExecutionResult.IsSuccessful())
+				{
+					Log.Warn(this, "Sequence_ShowInputDialogRequest failed, requestId: " + clientRefId.ToString());
+				}
+
+				response = context.ExecutionResult.Result as global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData.ShowInputDialogResponse;
+				if (response != null)
+				{
+					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					// The pressed button is passed to listeners as its enum name string.
+					SendNotification(this, new BrinoLinResultEventArgs(clientRefId, responseCode, response.MessageBoxButton.ToString()));
+				}
+			}
+			catch(Exception ex)
+			{
+				exception = ex;
+				LogTrace.Method.TerminateAbnormal(this, "Sequence_ShowInputDialogRequest", exception.Message);
+				// Exceptions become a generic failure notification with no button.
+				SendNotification(this, new BrinoLinResultEventArgs(clientRefId, new BrinoLinException("Sequence_ShowInputDialogRequest")));
+			}
+			context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+			return;
+        } // Sequence_ShowInputDialogRequest_Impl_e4895abc
+
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SynchronousExecutionAllowedAttribute]
+		private void Sequence_ShowInputDialogRequest_Proxy_e4895abc(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
+		{
+			// get parameters from parameter list
+			object[] parameterList = context.SequenceParameters;
+			// The six casts must match the order of the stored SequenceParameters.
+			Sequence_ShowInputDialogRequest_Impl_e4895abc(context, (System.Int32)parameterList[0], (global::BrinoLin.BasicDataTypes.LocalizedStringValue)parameterList[1], (global::BrinoLin.BasicDataTypes.LocalizedStringValue)parameterList[2], (global::BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon)parameterList[3], (global::BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogButtons)parameterList[4], (global::BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogButton)parameterList[5]);
+		} // Sequence_ShowInputDialogRequest_Proxy_e4895abc
+        #endregion
+
+
+		#region BackgroundPortFunctions
+		#endregion
+    } // class StateController
+}  // namespace PelnoLor.Base.GUI.Presentation

@@ -1,0 +1,46 @@
+using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Helper;
+
+namespace PelnoLor.CommAdapter.Base.Decorators
+{
+	/// <summary>
+	/// Decorator for read sm curve end of transfer
+	/// </summary>
+	public class DecoratorReadSMCurveEndOfTransfer : TransactionDecorator
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="DecoratorReadSMCurveEndOfTransfer"/> class.
+		/// </summary>
+		/// <param name="task">The task.</param>
+		public DecoratorReadSMCurveEndOfTransfer(ICaTaskBus task)
+			: base(task)
+		{
+			// This decorator has no state machine; Prepare runs the empty Actions directly.
+			Status = CaStatus.Initialized;
+		}
+
+		/// <summary>
+		/// Actionses this instance.
+		/// </summary>
+		protected override void Actions()
+		{
+		}
+
+		/// <summary>
+		/// Get Status of DecoratorReadSMCurveEndOfTransfer
+		/// </summary>
+		protected override void GetStatus()
+		{
+		}
+
+		/// <summary>
+		/// Prepare for call execution
+		/// </summary>
+		protected override void Prepare()
+		{
+			Logger.WriteInfo(this, "DecoratorReadSMCurveEndOfTransfer start");
+
+			Actions();
+		}
+	}
+}

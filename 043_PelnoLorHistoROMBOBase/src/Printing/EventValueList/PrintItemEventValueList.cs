@@ -1,0 +1,44 @@
+using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.HistoROM.BO.Base.Resources;
+using PelnoLor.OCPBase.Printing;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.DesignByContract;
+using PelnoLor.HistoROM.BO.Base.Interfaces;
+using PelnoLor.HistoROM.Common.Data.Types.Structure.Presentation;
+using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
+using PelnoLor.OCPBase.Printing.Excel;
+
+namespace PelnoLor.HistoROM.BO.Base.Printing.EventValueList
+{
+    /// <summary>
+    /// PrintItem for the event value list tab
+    /// </summary>
+    public class PrintItemEventValueList : PrintItemBase
+    {
+        public PrintItemEventValueList(IPrintManagerBase printManager
+            ):base(printManager)
+        {
+        }
+
+        /// <summary>
+        /// (overwrite) Create a OcpItem (for catalog)
+        /// </summary>
+        /// <param name="config">OcpPrintConfiguration-object</param>
+        /// <param name="children">Child OcpItems (for catalog)</param>
+        /// <returns>created OcpItem</returns>
+        protected override OneClickPrintItem CreateOcpItem(OneClickPrintConfiguration config, OneClickPrintItem[] children)
+        {
+            DbC.RequireParameterNotNull(this, config);
+
+            //name of the printitem
+            LocalizedString itemName = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabTable;
+
+            // The event-list item uses the table tab caption and has no tooltip.
+            OneClickPrintItem ocpItem = new OneClickPrintItem(itemName, (LocalizedString)null, config, children);
+
+            return ocpItem;
+        }
+
+    }
+}

@@ -1,0 +1,46 @@
+using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.HistoROM.BO.Base.Resources;
+using PelnoLor.OCPBase.Printing;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.DesignByContract;
+using PelnoLor.HistoROM.BO.Base.Interfaces;
+using PelnoLor.HistoROM.Common.Data.Types.Structure.Presentation;
+using PelnoLor.HistoROM.BO.Base.Printing.Graphic;
+using PelnoLor.OCPBase.Printing.Component;
+using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
+using PelnoLor.HistoROM.BO.Base.Printing.EventValueList;
+using PelnoLor.OCPBase.Printing.Excel;
+
+namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
+{
+    /// <summary>
+    /// PrintItem for the graphic tab
+    /// </summary>
+    public class PrintItemGraphic : PrintItemBase
+    {
+        public PrintItemGraphic(IPrintManagerBase printManager
+            ):base(printManager)
+        {
+        }
+
+        /// <summary>
+        /// (overwrite) Create a OcpItem (for catalog)
+        /// </summary>
+        /// <param name="config">OcpPrintConfiguration-object</param>
+        /// <param name="children">Child OcpItems (for catalog)</param>
+        /// <returns>created OcpItem</returns>
+        protected override OneClickPrintItem CreateOcpItem(OneClickPrintConfiguration config, OneClickPrintItem[] children)
+        {
+            DbC.RequireParameterNotNull(this, config);
+
+            //name of the printitem
+            LocalizedString itemName = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabGraphic;
+
+            // The graphic item uses the graphic tab caption and has no tooltip.
+            OneClickPrintItem ocpItem = new OneClickPrintItem(itemName, (LocalizedString)null, config, children);
+
+            return ocpItem;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace PelnoLor.Linearization.Common.TankEditor.Common.Cylinder
+{
+   /// <summary>
+   /// Specifies of which kind a tank dome is.
+   /// </summary>
+  public enum TankDomeKind
+   {
+      /// <summary>
+      /// Tank has no dome.
+      /// </summary>
+      TankNoDome,
+      /// <summary>
+      /// Tank has a round dome.
+      /// </summary>
+      TankRoundDome,
+      /// <summary>
+      /// Tank has a frustum of a cone shaped dome.
+      /// </summary>
+      TankFrustumDome,
+   }
+}

@@ -1,0 +1,166 @@
+using System.Collections;
+
+using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
+using BrinoLin.Frameworks.BasicDataObjects.Framework;
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Logging;
+
+using PelnoLor.Common.Data.Types.Implementation;
+using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.OCPBase.Printing;
+
+using PelnoLor.Viscosity.Common.Data.Implementation;
+using IXRORO.ComponentLayer;
+
+namespace PelnoLor.Viscosity.BO.Printing
+	{
+	/// <summary>
+	/// Two-column table of calculation settings: model, coefficients X1 and X2, reference
+	/// temperature with unit, temperature unit and viscosity unit.
+	/// </summary>
+	public class HeaderPrintTable : PrintTableBase
+		{
+		#region Variables ------------------
+
+		protected BoViscosityDataContainer boViscosityDataContainer		= null;
+
+		protected IResourceManager resourceManager	= null;
+
+		#endregion // Variables
+
+		#region Constructor and Destructor -------------------
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public HeaderPrintTable (BoViscosityDataContainer allViscosityData, IResourceManager boResourceManager) : base ((IBasicDataObjectContainer)null)
+			{
+			// The log text names ParameterPrintTable rather than this class.
+			Log.Notice (this, "MethodEnter: ParameterPrintTable");
+
+			DbC.RequireParameterNotNull (this, allViscosityData);
+			DbC.RequireParameterNotNull (this, boResourceManager);
+
+			this.boViscosityDataContainer = allViscosityData;
+			this.resourceManager = boResourceManager;
+
+			// Rows print without split lines and without vertical gaps.
+			this.splitLine			= false;
+			this.verticalGap		= false;
+			
+			BuildFirstPart ();
+			}		// HeaderPrintTable
+		#endregion // Constructor and Destructor
+
+		#region Methods --------------------		
+		protected override void Dispose(bool disposing)
+			{
+			if (disposing)
+				{
+				this.boViscosityDataContainer = null;
+				}
+			base.Dispose (disposing);
+			}		// Dispose
+		
+		/// <returns>true if the document reaches the bottom line</returns>
+		public override bool OnHasReachedBottomLine (IPrintContextBase context)
+			{
+			// return true if the unused part of the page is less then 20mm
+
+			return (context.LogYPos > (context.PageHeight - 20 * context.YPixelsPerMm));
+			}		// OnHasReachedBottomLine
+
+		/// <summary>
+		/// Every label lookup uses "as string", so a missing key or a non-string value prints as a
+		/// null item instead of throwing.
+		/// </summary>
+		protected void BuildFirstPart ()
+			{
+			string label;
+			ArrayListData alData;
+			int itemPos;
+			string sITemValue;
+
+			Log.Notice (this, "MethodEnter: BuildFirstPart");
+
+			DbC.RequireParameterNotNull (this, this.resourceManager);
+			DbC.RequireParameterNotNull (this, this.boViscosityDataContainer);
+
+			// Columns
+			_Columns = new ArrayList ();
+
+			// Widths 38 and 40 give a label column and a value column, both left-aligned.
+			_Columns.Add (new TableColumn(38, false, 0, 0, false, TableColumnAlignment.Left));
+
+			_Columns.Add (new TableColumn(40, false, 0, 0, false, TableColumnAlignment.Left));
+
+			// Data -> the structure : void map is used for the generic 'graphic' implementations
+			_Rows = new ArrayList ();
+
+			TableRow row = new TableRow(false);
+
+			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelCalculationModelViewRef"] as string;
+			row.AddItem (new TableItem(label));
+			label = ((BaseData)boViscosityDataContainer.CalculationResult.CalcType).BoxedValue as string;
+			row.AddItem (new TableItem(label));
+			_Rows.Add (row);
+
+			row = new TableRow (false);
+
+			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelCoefficientX1ViewRef"] as string;
+			row.AddItem (new TableItem(label));
+			// Coefficients use four decimals; the padding from width 6 is trimmed, so 1.5 prints
+			// as "1.5000".
+			label = DataHelper.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X1)).BoxedValue).Trim ();
+			row.AddItem (new TableItem(label));
+			_Rows.Add (row);
+
+			row = new TableRow (false);
+			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelCoefficientX2ViewRef"] as string;
+			row.AddItem (new TableItem(label));
+			label = DataHelper.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X2)).BoxedValue).Trim ();
+			row.AddItem (new TableItem(label));
+			_Rows.Add (row);
+
+			row = new TableRow (false);
+			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelReferenceTempratureViewRef"] as string;
+			row.AddItem (new TableItem(label));
+			alData = boViscosityDataContainer.TemperatureUnit.Data as ArrayListData;
+			// The unit selection is an index into the unit list; an index outside the list throws
+			// ArgumentOutOfRangeException.
+			itemPos = System.Convert.ToInt32 (((BaseData)boViscosityDataContainer.TemperatureUnit.Selection).BoxedValue);
+			// Each list entry is a DictionaryEntry whose Value is the printed unit text;
+			// sITemValue is reused by the next row.
+			sITemValue = (((DictionaryEntry)(alData.BoxedValue as ArrayList)[itemPos]).Value) as string;
+			// Reference temperature uses two decimals followed by the unit, e.g. 20 with unit "°C"
+			// gives "20.00 °C".
+			label = string.Format ("{0} {1}", 
+				DataHelper.Sprintf ("%6.2f", ((BaseData)(boViscosityDataContainer.CalculationData.TemperatureReferenceData)).BoxedValue).Trim (),
+				sITemValue);
+			row.AddItem (new TableItem(label));
+			_Rows.Add (row);
+
+			row = new TableRow (false);
+			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelTempratureUnitViewRef"] as string;
+			row.AddItem (new TableItem(label));
+			// Repeats the temperature unit resolved for the row above, so this row must stay after
+			// it.
+			label = sITemValue;
+			row.AddItem (new TableItem(label));
+			_Rows.Add (row);
+
+			row = new TableRow (false);
+			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelViscosityUnitViewRef"] as string;
+			row.AddItem (new TableItem(label));
+			// The viscosity unit is resolved the same way, by selection index into its own list.
+			alData = boViscosityDataContainer.ViscosityUnit.Data as ArrayListData;
+			itemPos = System.Convert.ToInt32 (((BaseData)boViscosityDataContainer.ViscosityUnit.Selection).BoxedValue);
+			sITemValue = (((DictionaryEntry)(alData.BoxedValue as ArrayList)[itemPos]).Value) as string;
+			label = sITemValue;
+			row.AddItem (new TableItem(label));
+			_Rows.Add (row);
+			}		// BuildFirstPart
+		#endregion // Methods
+		}		// class HeaderPrintTable
+	}		// namespace PelnoLor.Viscosity.BO.Printing

@@ -1,0 +1,44 @@
+namespace LANLAVAN.CommDTM.Base.ServiceObjects.States {
+    using LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration;
+    using PelnoLor.Base.BO.ServiceObjects.States;
+
+    using BrinoLin.Infrastructure.DesignByContract;
+
+    /// <summary>
+    /// Messaging StateClass
+    /// </summary>
+    public class MessagingState : State {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MessagingState"/> class.
+        /// Constructor for selecting a state
+        /// </summary>
+        /// <param name="states">The state.</param>
+        public MessagingState(MessagingStates states) {
+
+            // Error message and input dialog each have a request and a response label, kept as
+            // separate names.
+            switch (states) {
+                case MessagingStates.Undefined:
+                    selectState("Undefined");
+                    break;
+                case MessagingStates.ShowErrorMessageRequest:
+                    selectState("ShowErrorMessageRequest");
+                    break;
+                case MessagingStates.ShowInputDialogRequest:
+                    selectState("ShowInputDialogRequest");
+                    break;
+                case MessagingStates.ShowErrorMessageResponse:
+                    selectState("ShowErrorMessageResponse");
+                    break;
+                case MessagingStates.ShowInputDialogResponse:
+                    selectState("ShowInputDialogResponse");
+                    break;
+                default:
+                    // Unknown MessagingStates values fail the contract instead of selecting a
+                    // state.
+                    DbC.Fail(this, "I do not know this State! Deswegen kann kein State gemacht werden!");
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace LANLAVAN.CommDTM.Base.ServiceObjects.States {
+    using LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration;
+    using PelnoLor.Base.BO.ServiceObjects.States;
+
+    using BrinoLin.Infrastructure.DesignByContract;
+
+    /// <summary>
+    /// TopologyManagement StateClass
+    /// </summary>
+    public class TopologyManagementState : State {  
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TopologyManagementState"/> class.
+        /// Constructor for selecting a state
+        /// </summary>
+        /// <param name="states">The state.</param>
+        public TopologyManagementState(TopologyManagementStates states) {
+
+            // Only the child list request and its response are defined; every other value fails
+            // below.
+            switch (states) {
+                case TopologyManagementStates.Undefined:
+                    selectState("Undefined");
+                    break;
+                case TopologyManagementStates.GetChildDtmsRequest:
+                    selectState("GetChildDtmsRequest");
+                    break;
+                case TopologyManagementStates.GetChildDtmsResponse:
+                    selectState("GetChildDtmsResponse");
+                    break;
+                default:
+                    // A TopologyManagementStates value without a case fails here.
+                    DbC.Fail(this, "TopologyManagementState: State not valid!");
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.Data
+{
+}

@@ -1,0 +1,12 @@
+namespace IXRORO.DevXPress.XtraEditors.Controls
+{
+	/// <summary>
+	/// Default is the zero value that a new field starts with.
+	/// </summary>
+	public enum FilterButtonShowMode
+	{
+		Default,
+		Button,
+		SmartTag
+	}
+}

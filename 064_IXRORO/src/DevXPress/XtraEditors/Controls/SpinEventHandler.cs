@@ -1,0 +1,7 @@
+namespace IXRORO.DevXPress.XtraEditors.Controls
+{
+	/// <summary>
+	/// Handler for a spin action.
+	/// </summary>
+	public delegate void SpinEventHandler(object sender, SpinEventArgs e);
+}

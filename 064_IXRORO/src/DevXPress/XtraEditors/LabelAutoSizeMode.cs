@@ -1,0 +1,13 @@
+namespace IXRORO.DevXPress.XtraEditors
+{
+	/// <summary>
+	/// Default is the zero value that a new field starts with.
+	/// </summary>
+	public enum LabelAutoSizeMode
+	{
+		Default,
+		None,
+		Horizontal,
+		Vertical
+	}
+}

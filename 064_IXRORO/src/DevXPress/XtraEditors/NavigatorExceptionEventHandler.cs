@@ -1,0 +1,7 @@
+namespace IXRORO.DevXPress.XtraEditors
+{
+	/// <summary>
+	/// Handler for an exception raised by a navigator.
+	/// </summary>
+	public delegate void NavigatorExceptionEventHandler(object sender, NavigatorExceptionEventArgs e);
+}

@@ -1,0 +1,6 @@
+namespace IXRORO.PrireZo.XtraGrid.Views.Card {
+	/// <summary>
+	/// The members and order match RowVisibleState, with Hidden 0 in both.
+	/// </summary>
+	public enum CardVisibleState { Hidden, Visible, Partially }
+}

@@ -1,0 +1,48 @@
+#region
+
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Helper;
+
+#endregion
+
+namespace PelnoLor.CommAdapter.MB.Decorators
+{
+    /// <summary>
+    /// Final step of a history read transfer: it does no bus work of its own and only records
+    /// success, so it should run after the steps that actually move data.
+    /// </summary>
+    public class DecoratorHistoRomEndOfTransferMB : TransactionDecorator
+    {
+        #region Constructors
+
+        public DecoratorHistoRomEndOfTransferMB(ICaTaskBus task)
+            : base(task)
+        {
+            // Starts as Runned and becomes Ready only when Actions runs.
+            Status = CaStatus.Runned;
+        }
+
+        #endregion
+
+        protected override void Actions()
+        {
+            Result = CaResult.Success;
+            Status = CaStatus.Ready;
+        }
+
+        /// <summary>
+        /// Left empty because there is no device reply to poll.
+        /// </summary>
+        protected override void GetStatus()
+        {
+        }
+
+        protected override void Prepare()
+        {
+            // The log text names the event list step, not this class.
+            Logger.WriteInfo(this, "DecoratorEventListEndOfTransferMB start");
+            Actions();
+        }
+    }
+}

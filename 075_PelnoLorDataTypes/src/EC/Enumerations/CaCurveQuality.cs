@@ -1,0 +1,13 @@
+namespace PelnoLor.DataTypes.EC.Enumerations
+{
+	/// <summary>
+	/// Qualification of CaCurve parameter after reading curve.
+	/// </summary>
+    public enum CaCurveQuality
+    {
+	    /// <The curve is valid>
+	    Valid,
+	    /// <The curve contains errors>
+	    Error
+    }
+}

@@ -1,0 +1,56 @@
+using System.Runtime;
+
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.CommAdapter.Base.Interfaces;
+using PelnoLor.CommAdapter.Base.Implementations;
+using PelnoLor.CommAdapter.Base.Ports;
+
+using PelnoLor.Services.Interfaces;
+using PelnoLor.DataTypes.Interfaces;
+using PelnoLor.DataTypes.Exceptions.Communication;
+
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using BrinoLin.Services.Application.Environment.ConfigurationProviderService;
+using BrinoLin.Infrastructure.OperationControl;
+
+using BrinoLinServicesTransaction = BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService;
+using BrinoLinDataTypes = BrinoLin.DataTypes;
+using PelnoLor.DataTypes.Enumerations.MemoryManagement;
+
+
+namespace PelnoLor.CommAdapter.PB.Ports
+{
+    /// <summary>
+    /// Implementation of the CommAdapter as a DAC.
+    /// </summary>
+    [PortDefinition("PORT_COMMADAPTER", "CommAdapterPort")]
+    [ProvidedService(typeof(ICaBinaryTransactionServer), typeof(ICaBinaryTransactionClient))]
+    public class CommAdapterPort : CommAdapterPortBase
+    {
+        #region Constructors
+
+        //---------------------------------------------------------------------------------------------------------   
+        /// <summary>
+        /// Constructor.
+        /// </summary>        
+        //---------------------------------------------------------------------------------------------------------    
+        public CommAdapterPort():base(false)
+        {
+            // The PROFIBUS job factory means transactions through this port are built by
+            // CaJobFactoryPB. The base is constructed with false.
+            jobFactory = new CaJobFactoryPB();
+        }
+
+        //---------------------------------------------------------------------------------------------------------   
+        /// <summary>
+        /// Destructor
+        /// </summary>        
+        //---------------------------------------------------------------------------------------------------------    
+        ~CommAdapterPort()
+        {
+            // The finalizer cleanup passes false, the same as for the function execution port.
+            this.Dispose(false);
+        }
+        #endregion // End of constructors region
+    }
+}//End of namespace

@@ -1,0 +1,4 @@
+namespace RenvoNix.PersistenceServer.Handlers
+{
+	public delegate void ProgressHandler(uint current, uint total);
+}

@@ -1,0 +1,34 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Services.Application.DataManagement.DataService;
+using BrinoLin.Services.Application.Export.ExportService;
+
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Attributes;
+using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.CommAdapter.Base.Interfaces;
+using PelnoLor.CommAdapter.Base.Jobs;
+using PelnoLor.CommAdapter.Base.Helper;
+
+using PelnoLor.DataTypes.Enumerations;
+using PelnoLor.DataTypes.Implementations;
+
+
+namespace PelnoLor.CommAdapter.HART.Decorators
+{
+    /// <summary>
+    /// Variant of the HART write decorator that only moves the status and X-unit positions within
+    /// the command response; all transfer logic is inherited.
+    /// </summary>
+    public class DecoratorWriteMapVectorHARTv5 : DecoratorWriteMapVectorHART
+    {
+        public DecoratorWriteMapVectorHARTv5(ICaTaskBus task)
+            : base(task)
+        {
+            // Response byte positions 9 and 10 replace the base class defaults for this variant.
+            _CMDStatusIndex = 9;
+            _CMDXUnitIndex = 10;
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace RenvoNix.DataExchange.Interfaces
+{
+	/// <summary>
+	/// Delegate for notifications about restructing the dataset
+	/// </summary>
+	public delegate void DataSetRestructuredHandler();
+}

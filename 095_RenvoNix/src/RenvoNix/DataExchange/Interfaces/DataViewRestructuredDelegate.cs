@@ -1,0 +1,7 @@
+namespace RenvoNix.DataExchange.Interfaces
+{
+	/// <summary>
+	/// Delegate for notifications about restructing the dataview
+	/// </summary>
+	public delegate void DataViewRestructuredHandler();
+}

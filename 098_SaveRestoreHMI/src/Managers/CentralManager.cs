@@ -1,0 +1,21 @@
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Diagnostics;
+using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Services;
+using BrinoLin.Services.AbstractService;
+using BrinoLin.Services.Application.UserInteraction.HostInformationService;
+using SaveRestoreHMI.Port;
+
+namespace SaveRestoreHMI.Managers
+{
+	/// <summary>
+	/// Holds no state, and its constructor does nothing, so creating an instance has no side
+	/// effects.
+	/// </summary>
+	internal class CentralManager
+	{
+		public CentralManager()
+		{
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService
+{
+	/// <summary>
+	/// HART abort request for one channel and communication reference.
+	/// </summary>
+	[Serializable]
+	public class HartCommAbortRequestParameters : BrinoLin.Services.Application.Communication.CommunicationManagementService.AbortRequestParameters
+	{
+        public readonly BrinoLin.Services.Extension.Fdt.Topology.DtmChannel Channel;
+		public readonly System.Guid CommunicationReference;
+
+        public HartCommAbortRequestParameters(BrinoLin.Services.Extension.Fdt.Topology.DtmChannel channel, System.Guid communicationReference)
+			: base(true)
+		{
+            this.Channel = channel;
+			this.CommunicationReference = communicationReference;
+		}
+        /// <summary>
+        /// Does not chain to the base, so only the channel and reference are hashed.
+        /// </summary>
+        protected override void OnGetHashData(System.Collections.ArrayList customHashFields)
+        {
+            customHashFields.Add(this.Channel);
+            customHashFields.Add(this.CommunicationReference);
+        }
+
+	}
+}

@@ -1,0 +1,168 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Reflection;
+using BrinoLin.Infrastructure.DesignByContract;
+
+using ControlComponentCollection = System.Windows.Forms.Control.ControlCollection;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Internal
+{
+  /// <summary>
+  /// Reaches non-public members of Control through reflection. Every member is looked up once in
+  /// the static constructor. If any lookup fails, the first use of this class throws a
+  /// TypeInitializationException.
+  /// </summary>
+  internal sealed class ControlReflector
+  {
+    #region private fields
+
+    private static readonly Type _ControlType = typeof (Control);
+
+    private static readonly MethodInfo _GetStateMethodInfo;
+    private static readonly MethodInfo _SetStateMethodInfo;
+    private static readonly MethodInfo _GetStyleMethodInfo;
+    private static readonly MethodInfo _SetBoundsCoreMethodInfo;
+    private static readonly MethodInfo _RtlTranslateContentMethodInfo;
+    private static readonly MethodInfo _UpdateBoundsMethodInfo;
+    private static readonly MethodInfo _UpdateBounds4ArgsMethodInfo;
+    private static readonly PropertyInfo _PropertiesPropertyInfo;
+    private static readonly PropertyInfo _HasMenuPropertyInfo;
+    private static readonly PropertyInfo _CreateParamsPropertyInfo;
+
+    private static readonly FieldInfo _layoutSuspendCountFieldInfo;
+    private static readonly object _EventText;
+
+    #endregion
+
+    static ControlReflector()
+    {
+      // DeclaredOnly requires each member to be declared on Control itself; members inherited from
+      // a base class are not found.
+      _GetStateMethodInfo = _ControlType.GetMethod("GetState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_GetStateMethodInfo);
+      _SetStateMethodInfo = _ControlType.GetMethod("SetState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_SetStateMethodInfo);
+      _GetStyleMethodInfo = _ControlType.GetMethod("GetStyle", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_GetStyleMethodInfo);
+      _SetBoundsCoreMethodInfo = _ControlType.GetMethod("SetBoundsCore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_SetBoundsCoreMethodInfo);
+      _RtlTranslateContentMethodInfo = _ControlType.GetMethod("RtlTranslateContent", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_RtlTranslateContentMethodInfo);
+      // UpdateBounds is overloaded, so each lookup passes a parameter type list. The empty list
+      // selects the parameterless overload.
+      Type[] types = new Type[] { };
+      _UpdateBoundsMethodInfo = _ControlType.GetMethod("UpdateBounds", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, types, null);
+      DbCEnsureNotNull(_UpdateBoundsMethodInfo);
+      types = new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) };
+      _UpdateBounds4ArgsMethodInfo = _ControlType.GetMethod("UpdateBounds", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, types, null);
+      DbCEnsureNotNull(_UpdateBounds4ArgsMethodInfo);
+      _PropertiesPropertyInfo = _ControlType.GetProperty("Properties", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_PropertiesPropertyInfo);
+      _HasMenuPropertyInfo = _ControlType.GetProperty("HasMenu", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_HasMenuPropertyInfo);
+      _CreateParamsPropertyInfo = _ControlType.GetProperty("CreateParams", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_CreateParamsPropertyInfo);
+      _layoutSuspendCountFieldInfo = _ControlType.GetField("layoutSuspendCount", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(_layoutSuspendCountFieldInfo);
+      // EventText is static, so it is read once here with a null target and then served by the
+      // EventText property.
+      FieldInfo fieldInfo = _ControlType.GetField("EventText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+      DbCEnsureNotNull(fieldInfo);
+      _EventText = fieldInfo.GetValue(null);
+      DbCEnsureNotNull(_EventText);
+    }
+
+    #region internal methods
+
+    /// <summary>
+    /// Exceptions thrown by an invoked member arrive wrapped in a TargetInvocationException.
+    /// </summary>
+    internal static bool GetState(Control control, int flag)
+    {
+      return (bool)_GetStateMethodInfo.Invoke(control, new object[] { flag });
+    }
+
+    internal static void SetState(Control control, int flag, bool value)
+    {
+      _SetStateMethodInfo.Invoke(control, new object[] { flag, value });
+    }
+
+    internal static bool GetStyle(Control control, ControlStyles flag)
+    {
+      return (bool)_GetStyleMethodInfo.Invoke(control, new object[] { flag });
+    }
+
+    internal static void SetBoundsCore(Control control, int x, int y, int width, int height, BoundsSpecified specified)
+    {
+      _SetBoundsCoreMethodInfo.Invoke(control, new object[] { x, y, width, height, specified });
+    }
+
+    internal static ContentAlignment RtlTranslateContent(Control control, ContentAlignment align)
+    {
+      return (ContentAlignment)_RtlTranslateContentMethodInfo.Invoke(control, new object[] { align });
+    }
+
+    internal static void UpdateBounds(Control control)
+    {
+      _UpdateBoundsMethodInfo.Invoke(control, null);
+    }
+
+    internal static void UpdateBounds(Control control, int x, int y, int width, int height)
+    {
+      _UpdateBounds4ArgsMethodInfo.Invoke(control, new object[] { x, y, width, height });
+    }
+
+    internal static object Get_Properties(Control control)
+    {
+      return _PropertiesPropertyInfo.GetValue(control, null);
+    }
+
+    internal static bool Get_HasMenu(Control control)
+    {
+      return (bool)_HasMenuPropertyInfo.GetValue(control, null);
+    }
+
+    internal static CreateParams Get_CreateParams(Control control)
+    {
+      return (CreateParams)_CreateParamsPropertyInfo.GetValue(control, null);
+    }
+
+    /// <summary>
+    /// The value is unboxed as byte, so the cast throws InvalidCastException if the field has any
+    /// other type.
+    /// </summary>
+    internal static byte Get_layoutSuspendCount(Control control)
+    {
+      return (byte)_layoutSuspendCountFieldInfo.GetValue(control);
+    }
+
+    /// <summary>
+    /// SetValue receives a boxed byte, matching the type that Get_layoutSuspendCount unboxes.
+    /// </summary>
+    internal static void Set_layoutSuspendCount(Control control, byte value)
+    {
+      _layoutSuspendCountFieldInfo.SetValue(control, value);
+    }
+
+    internal static object EventText
+    {
+      get { return _EventText; }
+    }
+
+    #endregion
+
+    #region private methods
+
+    /// <summary>
+    /// When called from the static constructor, this exception aborts type initialization.
+    /// </summary>
+    private static void DbCEnsureNotNull(object param)
+    {
+      if (param == null)
+        throw new System.ArgumentNullException("param");
+    }
+
+  #endregion
+  }
+}

@@ -1,0 +1,24 @@
+using System;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
+{
+	/// <summary>
+	/// Sets the constant "AbsMin" value. This marker is separate from the range, so the min/max
+	/// merging does not touch it.
+	/// </summary>
+	[AttributeUsage (AttributeTargets.Field, 
+		AllowMultiple = false)]
+    public class ConstantDoubleAbsMinAttribute : ConstantValueInitializerAttributeBase
+	{
+        //----------------------------------------------------------------------------
+
+        public ConstantDoubleAbsMinAttribute(Double value)
+            : base("AbsMin", new DoubleValue(value))
+        {
+        }
+
+        //----------------------------------------------------------------------------
+    }
+}

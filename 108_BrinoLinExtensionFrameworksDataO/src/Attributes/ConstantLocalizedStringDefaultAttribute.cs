@@ -1,0 +1,25 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
+{
+    /// <summary>
+    /// Sets a constant 'Default' for a Localized String attribute.
+    /// </summary>
+	[System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class ConstantLocalizedStringDefaultAttribute : ConstantDefaultInitializerAttributeBase
+	{
+        /// <summary>
+        /// ctor
+        /// </summary>
+        /// <param name="ns">The namespace.</param>
+        /// <param name="id">The id.</param>
+        /// <param name="uuid">UUID</param>
+        /// <param name="defaultText">Default text.</param>
+        /// <param name="metaInfo">Metainfo</param>
+        public ConstantLocalizedStringDefaultAttribute(string ns, string id, string uuid, string defaultText, string metaInfo)
+            : base(new LocalizedStringValue(ns, id, uuid, defaultText, metaInfo))
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
+{
+    /// <summary>
+    /// Sets a dynamic 'AbsMax' for an attribute.
+    /// </summary>
+	[System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class DynamicI8AbsMaxAttribute : DynamicValueInitializerAttributeBase
+	{
+        /// <summary>
+        /// ctor
+        /// </summary>
+        /// <param name="value">The value.</param>
+        public DynamicI8AbsMaxAttribute(sbyte value)
+            : base("AbsMax", new I8Value(value))
+        {
+        }
+    }
+}

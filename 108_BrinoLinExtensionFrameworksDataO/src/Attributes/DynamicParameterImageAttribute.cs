@@ -1,0 +1,45 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
+{
+    /// <summary>
+    /// Sets a 'ParameterImage' for an attribute. This means the image is displayed everywhere the
+    /// attribute is displayed. This attribute also sets the 'IsDynamic'
+    /// flag for the parameter image, which means the parameter image can be explicitly overwritten.
+    /// </summary>
+	[System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class DynamicParameterImageAttribute : DynamicValueInitializerAttributeBase
+	{
+        /// <summary>
+        /// ctor
+        /// </summary>
+        /// <param name="ns">The namespace.</param>
+        /// <param name="id">The id.</param>
+        /// <param name="uuid">The UUID.</param>
+        /// <param name="metaInfo">Meta info for translators etc.</param>
+        public DynamicParameterImageAttribute(string ns, string id, string uuid, string metaInfo)
+            : base("ParameterImage", new LocalizedImageValue(ns, id, uuid, metaInfo))
+        {
+        }
+
+
+        /// <summary>
+        /// ctor
+        /// </summary>
+        /// <param name="ns">The namespace.</param>
+        /// <param name="id">The id.</param>
+        public DynamicParameterImageAttribute(string ns, string id)
+            : base("ParameterImage", new LocalizedImageValue(ns, id))
+        {
+        }
+
+        /// <summary>
+        /// Constructor for empty ParameterImage.
+        /// </summary>
+        public DynamicParameterImageAttribute()
+            : base("ParameterImage", new LocalizedImageValue())
+        {
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Infrastructure.DesignByContract;
+using System;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
+{
+    public sealed class U8ToBoolean : FilterBase
+    {
+        public override BrinoLinValue Forward(BrinoLinValue value)
+        {
+            U8Value v = value as U8Value;
+            DbC.Require(this, (v != null), "Forward: Input object type incorrect");
+
+            /* Create output value */
+            BrinoLinValue retval = new BooleanValue((v.Value > 0 ? true : false));
+            return retval;
+        }
+
+        public override BrinoLinValue Reverse(BrinoLinValue value)
+        {
+            /* type check */
+            BooleanValue v = value as BooleanValue;
+            DbC.Require(this, (v != null), "Reverse: Input object type incorrect");
+
+            /* Create output value */
+            BrinoLinValue retval = new U8Value((byte)(v.Value ? 255 : 0));
+            return retval;
+        }
+
+        public override Type InputType
+        {
+            get { return typeof(U8Value); }
+        }
+
+        public override Type OutputType
+        {
+            get { return typeof(BooleanValue); }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Linq.Expressions;
+
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Common;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.General;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
+using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+using BrinoLin.Extension.Interfaces.Frameworks.Variables;
+using BrinoLin.Extension.Interfaces.Services;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects
+{
+    /// <summary>
+    /// Abstract base for the signed integer data objects; it adds no state and only forwards its
+    /// constructors.
+    /// </summary>
+    public abstract class SignedInteger : Integer
+    {
+        public SignedInteger() : base() { }
+        public SignedInteger(AttributesProvider myAttributes) : base(myAttributes) { }
+    }
+}

@@ -1,0 +1,22 @@
+namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
+{
+	/// <summary>
+	/// Define the protocoll specific creation of transactions.
+	/// This struct describes the result of an communication.
+	/// </summary>
+	public struct CommunicationStatus
+	{
+		public readonly bool LastResponseTimeout;
+		public readonly bool LastResponseRetry;
+		public readonly bool LastResponseSucceeded;
+		public readonly bool LastResponseNoDevice;
+
+		public CommunicationStatus(bool timeout, bool retry, bool success, bool noDevice)
+		{
+			LastResponseTimeout = timeout;
+			LastResponseRetry = retry;
+			LastResponseSucceeded = success;
+			LastResponseNoDevice = noDevice;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+#region
+
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+#endregion
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
+{
+    /// <summary>
+    /// Base for offline Modbus sessions; adds the address container and sets no attributes on it.
+    /// </summary>
+    public class ModbusOfflineSessionBase : OfflineSessionBase
+    {
+        public ModbusDeviceAddressContainer ModbusAddress = new ModbusDeviceAddressContainer(CommonContainerAttrProviders.NoAttribute);
+
+        public ModbusOfflineSessionBase()
+        {
+        }
+
+        public ModbusOfflineSessionBase(AttributesProvider myAttributes)
+            : base(myAttributes)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using BrinoLin.Extension.DataTypes.ProtocolSpecific.Profibus.IDPM;
+using BrinoLin.Extension.Frameworks.DataObjects.Binary.Profibus;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ExtensionInterfaces;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
+{
+    /// <summary>
+    /// Any use of this type is a compile error. DeviceIdentificationProfibusContainer is the type
+    /// to use instead.
+    /// </summary>
+    [Obsolete("Use DeviceIdentificationProfibusContainer.", true)]
+    public class OnlineIdentificationMaintenanceContainer
+    {
+    }
+}

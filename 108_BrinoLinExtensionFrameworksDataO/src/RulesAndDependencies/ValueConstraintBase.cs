@@ -1,0 +1,16 @@
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.DesignByContract;
+
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Rules;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+
+namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+  public abstract partial class ValueConstraintBase : ConstraintBase, ISyncSubscriberWithPriority, ISyncSubscriber
+  {
+  }
+}

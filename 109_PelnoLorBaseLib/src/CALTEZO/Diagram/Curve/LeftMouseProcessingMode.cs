@@ -1,0 +1,12 @@
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
+{
+  /// <summary>
+  /// The outcome of handling a left mouse action.
+  /// </summary>
+  public enum LeftMouseProcessingMode
+  {
+    UseDefault,
+    Handled,
+    InteractionStarted
+  }
+}

@@ -1,0 +1,7 @@
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content
+{
+  /// <summary>
+  /// Raised when the set of markers changes.
+  /// </summary>
+  public delegate void MarkerSetModelMarkersChangedHandler(MarkerSetModel sender);
+}

@@ -1,0 +1,9 @@
+using PelnoLor.BaseLib.CALTEZO.Diagram.Curve;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.OperationControl
+{
+  /// <summary>
+  /// Raised by the diagram control when curve editing ends.
+  /// </summary>
+  public delegate void CurveEditingEndedHandler(DiagramControl sender, CurveEditingEndedEventArgs eventArgs);
+}

@@ -1,0 +1,9 @@
+using PelnoLor.BaseLib.CALTEZO.Diagram.Curve;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.OperationControl
+{
+  /// <summary>
+  /// Raised by the diagram control when moving a curve ends.
+  /// </summary>
+  public delegate void CurveMovingEndedHandler(DiagramControl sender, CurveMovingEndedEventArgs eventArgs);
+}

@@ -1,0 +1,9 @@
+using PelnoLor.BaseLib.CALTEZO.Diagram.Curve;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.OperationControl
+{
+  /// <summary>
+  /// Raised by the diagram control when moving a curve starts.
+  /// </summary>
+  public delegate void CurveMovingStartedHandler(DiagramControl sender, CurveMovingStartedEventArgs eventArgs);
+}

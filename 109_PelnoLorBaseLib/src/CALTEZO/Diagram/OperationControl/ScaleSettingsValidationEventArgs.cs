@@ -1,0 +1,10 @@
+using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.OperationControl
+{
+  /// <summary>
+  /// Raised so that handlers can validate scale settings.
+  /// </summary>
+  public delegate void ScaleSettingsValidationHandler(
+    DiagramControl sender, ScaleSettingsValidationEventArgs eventArgs);
+}

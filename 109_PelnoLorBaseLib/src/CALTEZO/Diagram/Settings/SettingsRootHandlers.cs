@@ -1,0 +1,11 @@
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.Settings
+{
+  /// <summary>
+  /// Raised when custom grid enabling changes on the settings root.
+  /// </summary>
+  public delegate void SettingsRootCustomGridEnabledChangedHandler(SettingsRoot sender);
+
+  public delegate void SettingsRootCustomGridSettingsChangedHandler(SettingsRoot sender);
+
+  public delegate void SettingsRootOverlappingChangedHandler(SettingsRoot sender);
+}

@@ -1,0 +1,13 @@
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+{
+  /// <summary>
+  /// Where the level cursor ends relative to the range.
+  /// </summary>
+  public enum LevelCursorEndPoint
+  {
+    None,
+    InRange,
+    BelowRange,
+    AboveRange
+  }
+}

@@ -1,0 +1,7 @@
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+{
+  /// <summary>
+  /// Raised when the level cursor of the root view model changes.
+  /// </summary>
+  public delegate void RootViewModelLevelCursorChangedHandler(RootViewModel sender);
+}

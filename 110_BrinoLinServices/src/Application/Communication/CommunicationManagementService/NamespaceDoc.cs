@@ -1,0 +1,15 @@
+namespace BrinoLin.Services.Application.Communication.CommunicationManagementService
+{
+	/// <summary>
+	/// Helper placeholder type for the namespace documentation.
+	/// </summary>
+	public class NamespaceDoc
+	{
+		/// <summary>
+		/// Holds the namespace documentation only; it has no members.
+		/// </summary>
+		public NamespaceDoc()
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace BrinoLin.Services.Application.Communication {
+  /// <summary>
+  /// The communication services.
+  /// </summary>
+  public class NamespaceDoc
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace BrinoLin.Services.Application
+{
+
+/// <summary>
+/// Namespace documentation anchor. It has no members.
+/// </summary>
+public class NamespaceDoc {
+}
+}

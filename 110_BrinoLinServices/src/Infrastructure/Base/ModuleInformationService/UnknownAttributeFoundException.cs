@@ -1,0 +1,90 @@
+using System;
+using System.Runtime.Serialization;
+
+using BrinoLin.Infrastructure.Exceptions;
+
+namespace BrinoLin.Services.Infrastructure.Base.ModuleInformationService
+{
+	/// <summary>
+	/// Provides a class for the exception related to the module information service.
+	/// This exception indicates the remote client requested module attribute
+	/// name or type which is unknown.
+	/// Provider of the module information service should use this class and derived classes
+	/// to throw exceptions which are raised due to the module attribute operation issues.
+	/// </summary>
+	[Serializable()]
+	public class UnknownAttributeFoundException : ModuleInformationException
+	{
+		#region Constants
+
+		/// <summary>
+		/// The property stores the message of the exception.
+		/// </summary>
+		private const string ExceptionMessage = "The requested module attribute is not found.";
+
+		/// <summary>
+		/// The property stores the exception classification.
+		/// </summary>
+		private const ExceptionClassification ExceptionClass = ExceptionClassification.Error;
+		#endregion
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownAttributeFoundException"/>
+		/// class.
+		/// </summary>
+		public UnknownAttributeFoundException() : base(UnknownAttributeFoundException.ExceptionClass,
+			UnknownAttributeFoundException.ExceptionMessage)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownAttributeFoundException"/>
+		/// class providing the specified inner exception.
+		/// </summary>
+		/// <param name="innerException">The unhandled exception.</param>
+		public UnknownAttributeFoundException(Exception innerException) : base(UnknownAttributeFoundException.ExceptionClass,
+			UnknownAttributeFoundException.ExceptionMessage,
+			innerException)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownAttributeFoundException"/>
+		/// class providing the specified message.
+		/// </summary>
+		/// <param name="message">The exception message.</param>
+		public UnknownAttributeFoundException(string message) : base(UnknownAttributeFoundException.ExceptionClass,
+			message)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownAttributeFoundException"/>
+		/// class providing the specified message and the inner exception.
+		/// </summary>
+		/// <param name="message">The exception message.</param>
+		/// <param name="innerException">The unhandled exception.</param>
+		public UnknownAttributeFoundException(string message,
+			Exception innerException)
+			: base(UnknownAttributeFoundException.ExceptionClass, message, innerException)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownAttributeFoundException"/>
+		/// class providing serialization information for deserializing the exception.
+		/// </summary>
+		/// <param name="info">The serialization information.</param>
+		/// <param name="context">The streaming context.</param>
+		protected UnknownAttributeFoundException(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			// Stub.
+		}
+		#endregion
+	}
+}

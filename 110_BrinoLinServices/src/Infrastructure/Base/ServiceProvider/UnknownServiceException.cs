@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.Serialization;
+
+using BrinoLin.Infrastructure.Exceptions;
+
+namespace BrinoLin.Services.Infrastructure.Base.ServiceProvider
+{
+	/// <summary>
+	/// Provides a class for the exception related to the service provider service.
+	/// This exception indicates the remote client requested service name which is unknown.
+	/// Provider of the service provider service should use this class and derived classes
+	/// to throw exceptions which are raised due to the service provider operation issues.
+	/// </summary>
+	[Serializable()]
+	public class UnknownServiceException : ServiceProviderException
+	{
+		#region Constants
+
+		/// <summary>
+		/// The property stores the message of the exception.
+		/// </summary>
+		private const string ExceptionMessage = "The requested service is unknown.";
+
+		/// <summary>
+		/// The property stores the exception classification.
+		/// </summary>
+		private const ExceptionClassification ExceptionClass = ExceptionClassification.Error;
+		#endregion
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownServiceException"/>
+		/// class.
+		/// </summary>
+		public UnknownServiceException() : base(UnknownServiceException.ExceptionClass,
+			UnknownServiceException.ExceptionMessage)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownServiceException"/>
+		/// class providing the specified inner exception.
+		/// </summary>
+		/// <param name="innerException">The unhandled exception.</param>
+		public UnknownServiceException(Exception innerException) : base(UnknownServiceException.ExceptionClass,
+			UnknownServiceException.ExceptionMessage,
+			innerException)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownServiceException"/>
+		/// class providing the specified message.
+		/// </summary>
+		/// <param name="message">The exception message.</param>
+		public UnknownServiceException(string message) : base(UnknownServiceException.ExceptionClass,
+			message)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownServiceException"/>
+		/// class providing the specified message and the inner exception.
+		/// </summary>
+		/// <param name="message">The exception message.</param>
+		/// <param name="innerException">The unhandled exception.</param>
+		public UnknownServiceException(string message,
+			Exception innerException)
+			: base(UnknownServiceException.ExceptionClass, message, innerException)
+		{
+			// Stub.
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="UnknownServiceException"/>
+		/// class providing serialization information for deserializing the exception.
+		/// </summary>
+		/// <param name="info">The serialization information.</param>
+		/// <param name="context">The streaming context.</param>
+		protected UnknownServiceException(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			// Stub.
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using BrinoLin.Services.Application.Communication.CommunicationManagementService;
+
+namespace BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.DeviceModel {
+  /// <summary>
+  /// Marker type for device-model close requests; it adds no fields.
+  /// </summary>
+  [Serializable]
+  public sealed class DeviceModelCloseRequestParameters : CloseRequestParameters{
+    public DeviceModelCloseRequestParameters() {}
+  }
+}

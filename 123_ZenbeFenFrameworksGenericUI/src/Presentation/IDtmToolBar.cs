@@ -1,0 +1,22 @@
+using ZenbeFen.Frameworks.Configuration;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation
+{
+	/// <summary>
+	/// Interface for the DTM Toolbar.
+	/// </summary>
+	public interface IDtmToolBar : IGuiBarControl
+	{
+		/// <summary>
+		/// Adds toolbar items from the dtm configuration.
+		/// </summary>
+		void AddItemsFromConfiguration();
+
+		/// <summary>
+		/// Adds toolbar items from the given configuration section.
+		/// </summary>
+		/// <param name="section">The Toolbar section element.</param>
+		void AddItemsFromConfiguration(Section section);
+	}
+}

@@ -1,0 +1,21 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    /// <summary>
+    /// Dynamic AbsMin limit for KFloat32 parameters, given as a float and handled entirely by
+    /// DynamicFloatAbsMinAttribute.
+    /// </summary>
+    [System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class DynamicKFloat32AbsMinAttribute : DynamicFloatAbsMinAttribute
+    {
+        public DynamicKFloat32AbsMinAttribute(float value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    /// <summary>
+    /// This decorator attribute is used to hide a DataObject (an EDD variable in an EDD parameter). 
+    /// This attribute is inherited from the DataObjectDecoratorAttributeBase class and adds all features to handle it. 
+    /// </summary>
+    /// <remarks>
+    ///	The function of the the NotVisibleAttribute decorator attribute is to set the visibility flag of an EDD variable in an EDD parameter to false.	
+    /// </remarks>
+    /// <seealso cref="BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantValueInitializerAttribute"/><br/>
+    /// <seealso cref="BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicValueInitializerAttribute"/>
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class NotVisibleAttribute : DataObjectDecoratorAttributeBase
+    {
+        /// <summary>
+        /// The ApplyToDataObject method hides the variable.
+        /// </summary>
+        /// <remarks>
+        ///	The function of the the ApplyToDataObject method is to set the visibility flag of a variable to false. <br/>
+        ///	The ApplyToDataObject method has one parameter:<br/>
+        ///		Parameter 1 is a pointer to the variable whose visibility is to be set. This is defined by an IDataObjectBase interface.<br/>
+        /// </remarks>
+        /// <param name="dataObject">Parameter 1 is a pointer to the variable whose visibility is to be set. This is defined by an IDataObjectBase interface.</param>
+        /// <seealso cref="BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase"/>
+        public override void ApplyToDataObject(IDataObjectBase dataObject)
+        {
+            ((IDataObjectFlagsWritable)dataObject).IsVisible = false;
+        }
+    }
+}

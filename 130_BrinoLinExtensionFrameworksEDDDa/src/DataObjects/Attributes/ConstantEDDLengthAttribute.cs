@@ -1,0 +1,16 @@
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+
+namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
+{
+  /// <summary>
+  /// Sets the constant "Length" attribute as an unsigned 64-bit value; one per field.
+  /// </summary>
+  [System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = false)]
+  public sealed class ConstantEDDLengthAttribute : ConstantValueInitializerAttributeBase
+  {
+    public ConstantEDDLengthAttribute(ulong lenght)
+      : base("Length", new U64Value(lenght))
+    {}
+  }
+}

@@ -1,0 +1,14 @@
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider;
+using BrinoLin.Frameworks.BasicDataObjects.Framework;
+using BrinoLin.Services.TargetItfTypes.BrinoLin.Services.DataAccess;
+
+namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
+{
+    /// <summary>
+    /// Receives true when the dataset becomes locked and false when it is unlocked.
+    /// </summary>
+    public delegate void DatasetLockingStateChanged(bool isLocked);
+}

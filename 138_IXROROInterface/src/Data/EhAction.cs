@@ -1,0 +1,7 @@
+namespace IXRORO.Interface.Data
+{
+	/// <summary>
+	/// Callback that receives a command.
+	/// </summary>
+	public delegate void EhAction(ICommand parameter);
+}

@@ -1,0 +1,1 @@
+using System;internal class ThisAssembly{internal const string Title="ZenbeFen.Frameworks.GenericUI.Core.dll";internal const string Description="ZenbeFen.Frameworks.GenericUI.Core.dll";internal const string DefaultAlias="ZenbeFen.Frameworks.GenericUI.Core.dll";public ThisAssembly(){}}

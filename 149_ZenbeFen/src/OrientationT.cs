@@ -1,0 +1,11 @@
+/// <summary>
+/// Horizontal is the zero value.
+/// </summary>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
+public enum OrientationT
+{
+    Horizontal,
+
+    Vertical,
+}

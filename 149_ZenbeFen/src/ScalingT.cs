@@ -1,0 +1,11 @@
+/// <summary>
+/// Linear is the zero value.
+/// </summary>
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
+public enum ScalingT
+{
+    Linear,
+
+    Logarithmic,
+}

@@ -1,0 +1,49 @@
+namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
+{
+    public class GuiLayoutItem
+    {
+        public string Name;
+
+        private bool locked;
+
+        public bool Visible;
+
+        public GuiLayoutItem(string name)
+        {
+            this.Name = name;
+            // Locked is the stored flag only. KeepLocked overrides it when read.
+            this.Locked = false;
+            this.Visible = true;
+        }
+
+        public GuiLayoutItem(GuiLayoutItem guiLayoutItem)
+        {
+            this.Name = guiLayoutItem.Name;
+            // This copies the effective Locked value but not KeepLocked. A kept lock therefore
+            // becomes a plain locked flag in the copy.
+            this.Locked = guiLayoutItem.Locked;
+            this.Visible = guiLayoutItem.Visible;
+        }
+
+        public bool Locked
+        {
+            get
+            {
+                // KeepLocked wins over the stored flag. Setting Locked to false has no visible
+                // effect until KeepLocked is cleared.
+                if (this.KeepLocked)
+                {
+                    return true;
+                }
+
+                return this.locked;
+            }
+            set
+            {
+                this.locked = value;
+            }
+        }
+
+        public bool KeepLocked { get; set; }
+    }
+}

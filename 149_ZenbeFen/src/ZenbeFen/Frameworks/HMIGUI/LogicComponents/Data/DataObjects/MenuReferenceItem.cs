@@ -1,0 +1,19 @@
+namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
+{
+  /// <summary>
+  /// Menu entry that also records a SingleTableParent.
+  /// </summary>
+  public class MenuReferenceItem : MenuItem
+  {
+    public MenuReferenceItem()
+    {
+    }
+
+    public MenuReferenceItem(MenuReferenceItem seed)
+      : base(seed)
+    {
+    }
+
+    public string SingleTableParent { get; set; }
+  }
+}

@@ -1,0 +1,6 @@
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Resources;
+
+namespace BrinoLin.BasicDataTypes
+{
+}

@@ -1,0 +1,20 @@
+using System;
+using BrinoLin.Infrastructure.Resources;
+
+namespace BrinoLin.BasicDataTypes
+{
+    /// <summary>
+    /// Interface for date/time data object.
+    /// </summary>
+    public interface IDateTimeDataObject
+    {
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the date/time value.
+        /// </summary>
+        System.DateTime Value { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using BrinoLin.Infrastructure.Resources;
+
+namespace BrinoLin.BasicDataTypes
+{
+    /// <summary>
+    /// Interface for date/time data types.
+    /// </summary>
+    public interface IDateTimeDataType
+    {
+        #region Properties
+
+        /// <summary>
+        /// Returns the date/time value.
+        /// </summary>
+        System.DateTime Value { get; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Infrastructure.Resources;
+
+namespace BrinoLin.BasicDataTypes
+{
+    /// <summary>
+    /// Interface for float data type.
+    /// </summary>
+    public interface IFloatDataType
+    {
+        #region Properties
+
+        /// <summary>
+        /// Returns the float value.
+        /// </summary>
+        float Value { get; }
+
+        #endregion
+    }
+}

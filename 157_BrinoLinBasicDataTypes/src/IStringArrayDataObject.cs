@@ -1,0 +1,19 @@
+using BrinoLin.Infrastructure.Resources;
+
+namespace BrinoLin.BasicDataTypes
+{
+    /// <summary>
+    /// Interface for string array data objects.
+    /// </summary>
+    public interface IStringArrayDataObject
+    {
+        #region Properties
+
+        /// <summary>
+        /// Returns the string array.
+        /// </summary>
+        string[] Value { get; set; }
+
+        #endregion
+    }
+}

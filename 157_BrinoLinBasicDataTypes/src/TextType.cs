@@ -1,0 +1,9 @@
+using System;
+
+namespace BrinoLin.BasicDataTypes
+{
+    [Serializable()]
+    public abstract class TextType : ValueType
+    {
+    }
+}

@@ -1,0 +1,258 @@
+using System;
+
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+
+namespace BrinoLin.Extension.EDDDataTypes.ListItem
+{
+    /// <summary>
+    /// Set of readonly properties that hold meta information for listitems.
+    /// These values may not be user changeable. They are set by the creator
+    /// (Compiler or User Defined Code).
+    /// </summary>
+    [Serializable]
+    public class StringMenuListItem : MenuListItem, IStringMenuListItem
+    {
+        private LocalizedString _text;
+        private Font _font;
+        /// <summary>
+        /// Never null after construction. A null argument is stored as an empty array, and every
+        /// entry is normalized to "$." ... ".Base".
+        /// </summary>
+        private string[] _ParameterSelectedForVisibility;
+        private string _fileName;
+        private LocalizedImage _menuItemIcon;
+
+        /// <summary>
+        /// Shorthand overloads pass null for every omitted font, visibility list, file name and
+        /// icon, and true for validity unless it is given.
+        /// </summary>
+        public StringMenuListItem (int globalPosition, LocalizedString text) : this(globalPosition, text, null, true,
+                (string[])null, (string)null, (LocalizedImage)null)
+        {
+        }
+        public StringMenuListItem(int globalPosition, LocalizedString text, LocalizedImage menuItemIcon)
+            : this(globalPosition, text, null, true, (string[])null, (string)null, menuItemIcon) { }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, string fileName)
+            : this(globalPosition, text, null, true, (string[])null, fileName, (LocalizedImage)null) { }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, string fileName, LocalizedImage menuItemIcon)
+            : this(globalPosition, text, null, true, (string[])null, fileName, menuItemIcon) { }
+		
+        public StringMenuListItem (int globalPosition, LocalizedString text, Font font) : this(globalPosition, text, font, true,
+                (string[])null, (string)null, (LocalizedImage)null)
+        {
+        }
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, LocalizedImage menuItemIcon) : this(globalPosition, text, font, true,
+                (string[])null, (string)null, menuItemIcon) { }
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, string fileName, LocalizedImage menuItemIcon) : this(globalPosition, text, font, true,
+                (string[])null, fileName, menuItemIcon) { }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, string fileName) : this(globalPosition, text, font, true,
+                (string[])null, fileName, (LocalizedImage)null) { }
+
+        /// <summary>
+        /// The visibility list comes before validity in these overloads. Overloads that take a font
+        /// put validity first.
+        /// </summary>
+        public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility) : this(globalPosition, text, null, true
+                ,  parameterSelectedForVisibility, (string)null, (LocalizedImage)null) { }
+        public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, LocalizedImage menuItemIcon) : this(globalPosition, text, null, true
+                ,  parameterSelectedForVisibility, (string)null, menuItemIcon) { }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, string fileName) : this(globalPosition, text, null, true
+                ,  parameterSelectedForVisibility, fileName, (LocalizedImage)null) { }
+        public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, string fileName, LocalizedImage menuItemIcon) : this(globalPosition, text, null, true
+                ,  parameterSelectedForVisibility, fileName, menuItemIcon) { }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility
+            , string fileName) : this(globalPosition, text, font, validity, parameterSelectedForVisibility, fileName, (LocalizedImage)null)
+        {
+        }
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility, LocalizedImage menuItemIcon) : this(globalPosition, text, font, validity, parameterSelectedForVisibility
+            , (string)null, menuItemIcon)
+        {
+        }
+        public StringMenuListItem(int globalPosition, LocalizedString text, bool validity, LocalizedImage menuItemIcon)
+            : this(globalPosition, text, (Font)null, validity, (string[])null, (String)null, menuItemIcon) { }
+		
+		public StringMenuListItem (int globalPosition, LocalizedString text, bool validity) : this(globalPosition, text, (Font)null, validity, (string[])null, (String)null, (LocalizedImage)null )
+        {
+        }
+        public StringMenuListItem(int globalPosition, LocalizedString text, bool validity, string fileName)
+            : this(globalPosition, text, (Font)null, validity, (string[])null, fileName, (LocalizedImage)null) { }
+        public StringMenuListItem(int globalPosition, LocalizedString text, bool validity, string fileName, LocalizedImage menuItemIcon)
+            : this(globalPosition, text, (Font)null, validity, (string[])null, fileName, menuItemIcon) { }
+
+        public StringMenuListItem (int globalPosition, LocalizedString text, Font font, bool validity) : this(globalPosition, text, font, validity, (string[])null, (string)null, (LocalizedImage)null)
+        {
+        }
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, LocalizedImage menuItemIcon) : this(globalPosition, text, font, validity, (string[])null, (string)null, menuItemIcon)
+        {
+        }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, bool validity) :
+            this(globalPosition, text, null, validity, parameterSelectedForVisibility, (string)null, (LocalizedImage)null)
+        {
+        }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, bool validity, LocalizedImage menuItemIcon) :
+            this(globalPosition, text, null, validity, parameterSelectedForVisibility, (string)null, menuItemIcon)
+        {
+        }
+
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity
+            , string[] parameterSelectedForVisibility) : this(globalPosition, text, font, validity, parameterSelectedForVisibility, (string)null, (LocalizedImage)null)
+        {
+        }
+
+        /// <summary>
+        /// Every constructor ends here. Text, font, file name and icon are stored as given, and
+        /// null is allowed for each.
+        /// </summary>
+        public StringMenuListItem (int globalPosition, LocalizedString text, Font font, bool validity
+            , string[] parameterSelectedForVisibility, string fileName, LocalizedImage menuItemIcon) : base(globalPosition, validity)
+        {
+            _text = text;
+            _font = font;
+            _fileName = fileName;
+            _menuItemIcon = menuItemIcon;
+            // An empty array lets callers enumerate the visibility list without a null check.
+            if (parameterSelectedForVisibility == null)
+            {
+                _ParameterSelectedForVisibility = new string[0];
+            }
+            else
+            {
+                // A new normalized array is stored, and the caller's array is not changed.
+                _ParameterSelectedForVisibility = NormalizeReferences(parameterSelectedForVisibility);
+            }
+        }
+
+        public LocalizedString Text
+        {
+            get
+            {
+                return _text;
+            }
+        }
+
+        public TextPosition  Position
+        {
+            get
+            {
+                // Any position above 0 gives Right, and a position of 0 or less gives Left.
+                return (GlobalPosition > 0) ? TextPosition.Right : TextPosition.Left;
+            }
+        }
+
+        public Font Font
+        {
+            get
+            {
+                return _font;
+            }
+        }
+        public string FileName
+        {
+            get
+            {
+                return _fileName;
+            }
+        }
+        public LocalizedImage MenuItemIcon
+        {
+            get
+            {
+                return _menuItemIcon;
+            }
+        }
+
+        public string[] ParameterSelectedForVisibility
+        {
+            get
+            {
+                return _ParameterSelectedForVisibility;
+            }
+        }
+
+        /// <summary>
+        /// Returns the string representation of this instance as an object.
+        /// </summary>
+        public override object BoxedValue
+        {
+            get
+            {
+                return this.ToString();
+            }
+        }
+
+        #region ICloneable implementation
+
+        /// <summary>
+        /// Deep copy of this instance.
+        /// </summary>
+        /// <returns>A new copy.</returns>
+        public override object Clone()
+        {
+            // The visibility list passed back is already normalized. NormalizeReferences leaves
+            // entries that already start with "$." and end with ".Base" unchanged, so the copy
+            // holds the same strings. Font and icon are passed as is.
+            return new StringMenuListItem(this.GlobalPosition, this.Text.Clone() as LocalizedString, this.Font,
+                this.Validity, this.ParameterSelectedForVisibility, this.FileName, this.MenuItemIcon);
+        }
+        #endregion ICloneable implementation
+
+        /// <summary>
+        /// Generates a string representation of this instance.
+        /// </summary>
+        /// <returns>A string containing the values of the properties
+        /// of this instance.</returns>
+        public override string ToString()
+        {
+            // Each part of Text prints as "null" when Text is null. StringArgs is checked on its
+            // own because it can be null while Text is set.
+            return string.Format("StringMenuListItem: GlobalPosition={0} Validity={1} Text=\"{2}\",\"{3}\",\"{4}\",\"{5}\",\"{6}\""
+                , GlobalPosition, Validity, (this.Text != null) ? this.Text.ResourceNamespace : "null", (this.Text != null) ? this.Text.Id : "null"
+                                                                     , (this.Text != null) ? this.Text.Uuid : "null", (this.Text != null) ? this.Text.DefaultText : "null"
+                                                                     , (this.Text != null && this.Text.StringArgs != null) ? this.Text.StringArgs.ToString() : "null");
+        }
+
+        // normalizes a string reference:
+        // 1. be sure to start the path with "$."
+        // 2. be sure to append "Base" suffix to the last reference
+        private static string[] NormalizeReferences(string[] references)
+        {
+            // begin blocks a la Design By Contract
+
+            DbC.RequireParameterNotNull("BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem", references);
+            // end blocks a la Design By Contract
+
+            string[] result = new string[references.Length];
+
+            // The suffix is added before the prefix. For example, "Block.Param" becomes
+            // "Block.Param.Base" and then "$.Block.Param.Base". An entry already in that form is
+            // kept as it is, and a null entry fails at EndsWith.
+            for (int i = 0; i < references.Length; i++)
+            {
+                string currentReferenceString = references[i];
+                // Only the exact ending ".Base" counts, so "ParamBase" still gets ".Base"
+                // appended.
+                if (!currentReferenceString.EndsWith(".Base"))
+                {
+                    currentReferenceString += ".Base";
+
+                }
+                if (!currentReferenceString.StartsWith("$."))
+                {
+                    currentReferenceString = "$." + currentReferenceString;
+                }
+                result[i] = currentReferenceString;
+            }
+            return result;
+        }
+    }
+}

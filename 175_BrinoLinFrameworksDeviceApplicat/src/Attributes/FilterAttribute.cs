@@ -1,0 +1,13 @@
+using System;
+
+namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes
+{
+	/// <summary>
+	/// Marks the interface that the module filter has to provide.
+	/// </summary>
+	[System.AttributeUsage(System.AttributeTargets.Class, AllowMultiple = false)]
+	[Obsolete("moved to assembly 'BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces'", true)]
+	public sealed class FilterAttribute : System.Attribute
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using BrinoLin.Services.AbstractService;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using ZenbeFen.Frameworks.GenericUI.Service;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using LANLAVAN.DeviceModel.SharedDefines;
+
+namespace UploadDownloadManagerGui.UserInterface
+{
+    /// <summary>
+    /// Lets callers reach the save/restore controller, which is null before the port has been
+    /// activated.
+    /// </summary>
+    public interface IDtmUserInterfacePort
+    {
+        SaveRestoreController SaveRestoreController { get; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+using DevExpress.XtraTab;
+using BrinoLin.Infrastructure.Logging;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
+{
+    public class GuiTabControlNavAreaTabs : XtraTabControl
+    {
+        #region Methods
+
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                Log.Trace(this, "-->get_CreateParams()");
+                CreateParams extraParams = base.CreateParams;
+                // WS_EX_CONTROLPARENT
+                extraParams.ExStyle |= 0x00010000;
+                return extraParams;
+            }
+        }
+
+        #endregion  // Methods
+    }
+}

@@ -1,0 +1,23 @@
+using BrinoLin.BasicDataTypes; 
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.FaultHandling;
+using BrinoLin.Infrastructure.Logging;
+
+using BrinoLin.Services.Persistence;
+using BrinoLin.Services.Run;
+
+namespace BrinoLin.Frameworks.BasicDataObjects.Framework
+{
+	/// <summary> 
+	/// Summary description for CollectPersistentWritableDataObjectsVisitor. 
+	/// </summary> 
+	public class CollectPersistentWritableDataObjectsVisitor : CollectorVisitorBase
+	{
+		protected override bool CheckDataObject(IBasicDataObjectBase dataObject)
+		{
+			// An object is collected only if it is both included in persistence and writable.
+			return (dataObject.IncludeInPersistence && dataObject.IsDAWritable); 
+		}
+
+	}
+}

@@ -1,0 +1,12 @@
+using BrinoLin.Infrastructure.Logging;
+
+namespace NE107Diagnostic
+{
+    public class AssemblyInfo
+    {
+        public AssemblyInfo()
+        {
+
+        }
+    }
+}
