@@ -17,6 +17,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;

@@ -11,6 +11,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.AbstractService;

@@ -2,6 +2,7 @@
 
 using System.Collections;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Infrastructure.DesignByContract;
 
 #endregion

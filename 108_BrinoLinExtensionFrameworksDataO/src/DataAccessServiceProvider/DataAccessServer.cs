@@ -17,6 +17,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;

@@ -5,6 +5,7 @@ using System.Text;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.DataAccess;

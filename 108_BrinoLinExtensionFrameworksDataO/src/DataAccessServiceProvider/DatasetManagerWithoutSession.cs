@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using BrinoLin.Extension.Interfaces.Services.Application.Framework;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;

@@ -24,6 +24,7 @@ using BrinoLin.Infrastructure.Attributes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Infrastructure.Util;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {

@@ -4,6 +4,7 @@ using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
 using BrinoLin.Infrastructure.Timestamping;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Services.Implementation;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess;

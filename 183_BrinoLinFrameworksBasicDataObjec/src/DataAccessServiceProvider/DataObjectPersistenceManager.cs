@@ -1,6 +1,7 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using System.Xml;
 using System.Text;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;

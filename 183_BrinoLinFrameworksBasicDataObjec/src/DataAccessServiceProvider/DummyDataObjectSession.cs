@@ -2,6 +2,7 @@ using System;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 

@@ -10,6 +10,7 @@ using BrinoLin.Frameworks.BasicDataObjects.Framework;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Infrastructure.RequestIdentifiers;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;

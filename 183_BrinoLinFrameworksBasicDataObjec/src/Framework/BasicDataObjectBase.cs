@@ -4,6 +4,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
 	using BrinoLin.Infrastructure.CheckObject;
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Logging;
+	using BrinoLin.Infrastructure.Logging.LogAdapter;
 
 	/// <summary>
 	/// Leaf value in the data-object tree. Flag and value changes notify local subscribers first,

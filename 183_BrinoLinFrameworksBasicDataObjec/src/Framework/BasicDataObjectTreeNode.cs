@@ -6,6 +6,7 @@ using BrinoLin.Services.Persistence;
 using BrinoLin.Services.Misc;
 using BrinoLin.Infrastructure.FaultHandling; 
 using BrinoLin.Infrastructure.Logging; 
+using BrinoLin.Infrastructure.Logging.LogAdapter;
 
 using BrinoLin.BasicDataTypes;
 
