@@ -10,6 +10,7 @@ using System.Runtime.Remoting.Channels;
 
 // for logging
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
 
 namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 {
@@ -88,6 +89,11 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 				typeof(TransportHeaders),
 				typeof(System.Collections.ArrayList),
 				typeof(System.Collections.DictionaryEntry),
+				// the parts of TransportHeaders on Mono
+				typeof(System.Collections.Hashtable),
+				typeof(System.Collections.CaseInsensitiveComparer),
+				typeof(System.Collections.CaseInsensitiveHashCodeProvider),
+				typeof(System.Globalization.CompareInfo),
 				typeof(object[]),
 				typeof(string),
 				typeof(bool),
@@ -138,6 +144,27 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 
 			_formatter = new BinaryFormatter();
 			_formatter.Binder = new TransportHeadersBinder();
+		}
+
+		/// <summary>
+		/// Creates a client transport and opens it, connecting to the server of <paramref name="portName"/>.
+		/// </summary>
+		/// <param name="portName">The name of the "port" to open.</param>
+		/// <param name="reserved">Callers pass 0.</param>
+		public TransportServiceProvider(string portName, int reserved)
+			: this(Mode.Client, portName)
+		{
+			Open();
+		}
+
+		/// <summary>
+		/// Creates a server transport and opens it, waiting until a client is connected.
+		/// </summary>
+		/// <param name="portName">The name of the "port" to open.</param>
+		public TransportServiceProvider(string portName)
+			: this(Mode.Server, portName)
+		{
+			Open();
 		}
 
 		/// <summary>

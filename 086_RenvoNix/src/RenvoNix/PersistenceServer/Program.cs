@@ -8,7 +8,7 @@ using System.Runtime.Serialization.Formatters;
 using System.Threading;
 using Microsoft.Win32;
 
-using IXRORO.Remoting.Channels.InteropChannel;
+using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
 
 using RenvoNix.DataExchange.Interfaces;
 using RenvoNix.PersistenceServer.DataSetManagement;

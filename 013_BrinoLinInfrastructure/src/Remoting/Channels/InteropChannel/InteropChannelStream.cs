@@ -3,6 +3,7 @@ using System.IO;
 using System.Net.Sockets;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel;
 
 namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 {
@@ -64,7 +65,7 @@ namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 		public override void Close()
 		{
 			if (isOwnerOfTSP)
-				transportServiceProvider.close();
+				transportServiceProvider.Close();
 		}
 		#endregion
 
@@ -79,7 +80,7 @@ namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 		/// </summary>
 		public override int Read(byte[] buffer, int offset, int count)
 		{
-			return transportServiceProvider.receive(buffer, offset, count);
+			return transportServiceProvider.Receive(buffer, offset, count);
 		}
 
 		/// <summary>
@@ -88,7 +89,7 @@ namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 		/// </summary>
 		public override void Write(byte[] buffer, int offset, int count)
 		{
-			int written = transportServiceProvider.send(buffer, offset, count);
+			int written = transportServiceProvider.Send(buffer, offset, count);
 			if (written != count)
 			{
 				Log.Fatal(this, "Write: cannot write data. Written="+written.ToString() + " Count="+count.ToString());

@@ -14,6 +14,7 @@ using System.Security.Permissions;
 using System.Security.Principal;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel;
 
 #pragma warning disable 1591
 
@@ -60,7 +61,7 @@ namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 				TransportServiceProvider transportServiceProvider =
 					new TransportServiceProvider(authorityPart_1, 0);
 
-				transportServiceProvider.write(headers, stream);
+				transportServiceProvider.Write(headers, stream);
 
 				// One-way calls get no reply, and their transport is not closed here.
 				if (!RemotingServices.IsOneWay(((IMethodCallMessage) msg).MethodBase))
@@ -119,16 +120,16 @@ namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 				TransportServiceProvider transportServiceProvider =
 					new TransportServiceProvider(authorityPart_1, 0);
 
-				transportServiceProvider.write(
+				transportServiceProvider.Write(
 					processMessageData.RequestHeaders,
 					processMessageData.RequestStream);
 
 				// Blocks until the full reply arrives while still holding the lock.
-				transportServiceProvider.read(
+				transportServiceProvider.Read(
 					out responseHeaders,
 					out responseStream);
 
-				transportServiceProvider.close();
+				transportServiceProvider.Close();
 
 				processMessageData.ResponseHeaders = responseHeaders;
 				processMessageData.ResponseStream = responseStream;
@@ -157,8 +158,8 @@ namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 				Stream returnStream = null;
 
 				// Blocks this pool thread until the reply arrives.
-				transportServiceProvider.read(out returnHeaders, out returnStream); // We got back answered.
-				transportServiceProvider.close();
+				transportServiceProvider.Read(out returnHeaders, out returnStream); // We got back answered.
+				transportServiceProvider.Close();
 
 				// Send the answer to the framework.
 				sinkStack.AsyncProcessResponse(returnHeaders, returnStream);

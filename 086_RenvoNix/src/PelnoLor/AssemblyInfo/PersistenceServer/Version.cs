@@ -12,7 +12,7 @@ using System.Reflection;
 
 // Version
 
-[assembly: AssemblyVersion("2.4.13.935")]
+[assembly: AssemblyVersion("2.5.14.935")]
 
 // Environment
     
@@ -31,7 +31,7 @@ namespace PelnoLor.AssemblyInfo.PersistenceServer
 {
     public class Version
     {
-        public const string Number = "2.4.13";
+        public const string Number = "2.5.14";
         public static string IpcPort()
         {
             // the IPC port number is composed of the version number without dots

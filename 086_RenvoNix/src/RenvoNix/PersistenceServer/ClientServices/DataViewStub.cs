@@ -2,7 +2,6 @@ using System;
 using RenvoNix.DataExchange.Interfaces;
 using RenvoNix.PersistenceServer.DataSetManagement;
 using RenvoNix.DataExchange.Interfaces.Expr;
-using RenvoNix.PersistenceServer.Expr;
 
 namespace RenvoNix.PersistenceServer.ClientServices
 {

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using RenvoNix.DataExchange.Interfaces;
 using RenvoNix.PersistenceServer.DataSetManagement;
-using RenvoNix.Logging;
 using Expr = RenvoNix.DataExchange.Interfaces.Expr;
 
 namespace RenvoNix.PersistenceServer.ClientServices

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using RenvoNix.Logging;
 using RenvoNix.PersistenceServer.DataSetManagement;
 using RenvoNix.DataExchange.Interfaces;
 using Expr = RenvoNix.DataExchange.Interfaces.Expr;

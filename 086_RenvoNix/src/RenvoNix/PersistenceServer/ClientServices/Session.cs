@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using RenvoNix.Logging;
 using RenvoNix.PersistenceServer.DataSetManagement;
 
 namespace RenvoNix.PersistenceServer.ClientServices

@@ -630,7 +630,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 						prefetchInfo._CurveData == null)
 						selector = RecordContentSelector.All;
 					else if (prefetchInfo._Info == null)
-						selector = RecordContentSelector.InfoData;
+						selector = RecordContentSelector.Info;
 					else if (prefetchInfo._CurveData == null)
 						selector = RecordContentSelector.CurveData;
 					else

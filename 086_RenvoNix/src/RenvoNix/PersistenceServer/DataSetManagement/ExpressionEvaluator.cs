@@ -206,20 +206,20 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                     case ExpressionRelationalKind.Equal:
                         relationalKind = ExpressionRelationalKind.Equal;
                         break;
-                    case ExpressionRelationalKind.NotEqual:
-                        relationalKind = ExpressionRelationalKind.NotEqual;
+                    case ExpressionRelationalKind.Unequal:
+                        relationalKind = ExpressionRelationalKind.Unequal;
                         break;
-                    case ExpressionRelationalKind.LessThan:
-                        relationalKind = ExpressionRelationalKind.GreaterThan;
+                    case ExpressionRelationalKind.Less:
+                        relationalKind = ExpressionRelationalKind.Greater;
                         break;
-                    case ExpressionRelationalKind.LessEqualThan:
-                        relationalKind = ExpressionRelationalKind.GreaterEqualThan;
+                    case ExpressionRelationalKind.LessEqual:
+                        relationalKind = ExpressionRelationalKind.GreaterEqual;
                         break;
-                    case ExpressionRelationalKind.GreaterThan:
-                        relationalKind = ExpressionRelationalKind.LessThan;
+                    case ExpressionRelationalKind.Greater:
+                        relationalKind = ExpressionRelationalKind.Less;
                         break;
-                    case ExpressionRelationalKind.GreaterEqualThan:
-                        relationalKind = ExpressionRelationalKind.LessEqualThan;
+                    case ExpressionRelationalKind.GreaterEqual:
+                        relationalKind = ExpressionRelationalKind.LessEqual;
                         break;
                     default:
                         throw new InvalidOperationException();
@@ -283,7 +283,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                     }
                 // Example, with maximum 0..100: RecNo != 50 gives [0..49] and [51..100]. Excluding
                 // an end value shrinks the range by one instead.
-                case ExpressionRelationalKind.NotEqual:
+                case ExpressionRelationalKind.Unequal:
                     if (recordNb < _MaximumRange.Lower || recordNb > _MaximumRange.Upper)
                     {
                         return new SeqRecordIndexRange[] { _MaximumRange };
@@ -310,7 +310,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                             new SeqRecordIndexRange(_MaximumRange.Lower, recordNb - 1),
                             new SeqRecordIndexRange(recordNb + 1, _MaximumRange.Upper) };
                     }
-                case ExpressionRelationalKind.LessThan:
+                case ExpressionRelationalKind.Less:
                     // Nothing below Lower exists. This check also keeps recordNb - 1 from wrapping
                     // when recordNb is 0.
                     if (recordNb <= _MaximumRange.Lower)
@@ -326,7 +326,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                         return new SeqRecordIndexRange[] {
                             new SeqRecordIndexRange(_MaximumRange.Lower, recordNb - 1) };
                     }
-                case ExpressionRelationalKind.LessEqualThan:
+                case ExpressionRelationalKind.LessEqual:
                     if (recordNb < _MaximumRange.Lower)
                     {
                         return new SeqRecordIndexRange[0];
@@ -340,7 +340,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                         return new SeqRecordIndexRange[] {
                             new SeqRecordIndexRange(_MaximumRange.Lower, recordNb) };
                     }
-                case ExpressionRelationalKind.GreaterThan:
+                case ExpressionRelationalKind.Greater:
                     // This check keeps recordNb + 1 from wrapping, because recordNb is below Upper
                     // on the last branch.
                     if (recordNb >= _MaximumRange.Upper)
@@ -356,7 +356,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                         return new SeqRecordIndexRange[] {
                             new SeqRecordIndexRange(recordNb + 1, _MaximumRange.Upper) };
                     }
-                case ExpressionRelationalKind.GreaterEqualThan:
+                case ExpressionRelationalKind.GreaterEqual:
                     if (recordNb > _MaximumRange.Upper)
                     {
                         return new SeqRecordIndexRange[0];
@@ -496,31 +496,31 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                             return true;
                         }
                         break;
-                    case ExpressionRelationalKind.NotEqual:
+                    case ExpressionRelationalKind.Unequal:
                         if (compareRes != 0)
                         {
                             return true;
                         }
                         break;
-                    case ExpressionRelationalKind.LessThan:
+                    case ExpressionRelationalKind.Less:
                         if (compareRes < 0)
                         {
                             return true;
                         }
                         break;
-                    case ExpressionRelationalKind.LessEqualThan:
+                    case ExpressionRelationalKind.LessEqual:
                         if (compareRes <= 0)
                         {
                             return true;
                         }
                         break;
-                    case ExpressionRelationalKind.GreaterThan:
+                    case ExpressionRelationalKind.Greater:
                         if (compareRes > 0)
                         {
                             return true;
                         }
                         break;
-                    case ExpressionRelationalKind.GreaterEqualThan:
+                    case ExpressionRelationalKind.GreaterEqual:
                         if (compareRes >= 0)
                         {
                             return true;

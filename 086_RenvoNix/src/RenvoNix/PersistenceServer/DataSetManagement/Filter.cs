@@ -366,7 +366,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 dataSet.InitiateGetSeqRecords(
                     invokeId,
                     ranges,
-                    RecordContentSelector.Information, 
+                    RecordContentSelector.Info, 
                     SchedulingMode.Interruptible, 
                     new GetSeqRecordsJob.ContentRetrievedHandler(HandleSeqRecordContentRetrieved),
                     new Job.FinishedHandler(HandleGetSeqRecordsFinished)

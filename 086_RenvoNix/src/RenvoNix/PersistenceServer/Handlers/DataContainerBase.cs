@@ -9,8 +9,6 @@ using System.Globalization;
 
 using RenvoNix.DataExchange;
 using RenvoNix.DataExchange.Interfaces;
-using RenvoNix.DataExchange.Info;
-using RenvoNix.DataExchange.Constant;
 
 using log4net;
 

@@ -8,9 +8,13 @@ namespace RenvoNix.DataExchange.Interfaces
 	[Flags]
 	public enum RecordContentSelector : byte
 	{
+		/// <summary>nothing</summary>
+		None			= 0,
 		/// <summary>info packet</summary>
 		Info			= 1,
 		/// <summary>curve info</summary>
-		CurveData		= 2
+		CurveData		= 2,
+		/// <summary>info packet and curve info</summary>
+		All				= Info | CurveData
 	};
 }

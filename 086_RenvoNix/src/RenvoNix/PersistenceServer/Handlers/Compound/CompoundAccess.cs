@@ -65,8 +65,10 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound {
         ///   Path to the file in question.</param>
         /// <returns>
         ///   Zero if the file is a compound file, another result code if not.</returns>
-        [DllImport("ole32.dll", CharSet = CharSet.Unicode)]
-        private static extern int StgIsStorageFile(string filePath);
+        private static int StgIsStorageFile(string filePath) {
+            // ole32 is not on this machine: the managed compound-file package checks the file.
+            return StorageInfo.IsStorageFile(filePath) ? 0 : 1;
+        }
 
 
         /// <summary>

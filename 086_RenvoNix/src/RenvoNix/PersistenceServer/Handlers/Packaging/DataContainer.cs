@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 
-using IXRORO.Remoting.LocService;
-using IXRORO.Remoting.ResourceProvisioning;
 using RenvoNix.DataExchange;
 using RenvoNix.DataExchange.Interfaces;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using IXRORO.Remoting;
 using RenvoNix.DataExchange;
 using RenvoNix.DataExchange.Interfaces;
 

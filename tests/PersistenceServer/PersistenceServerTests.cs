@@ -1,0 +1,144 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Threading;
+using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
+using RenvoNix.DataExchange.Interfaces;
+using Xunit;
+
+namespace FieldDevices.Tests.PersistenceServer
+{
+	/// <summary>
+	/// Starts the persistence server program in this process, as its Main does, and reaches it as a client
+	/// over its interop channel ("pcswipc://localhost:&lt;IPC port&gt;/Persistence").
+	/// </summary>
+	public class ServerFixture
+	{
+		public readonly Thread ServerThread;
+		public readonly IPersistenceServer Server;
+
+		public ServerFixture()
+		{
+			ServerThread = RunMain();
+			string url = "pcswipc://localhost:" + IpcPort() + "/" + PersistenceDefs.ServiceUri;
+			for (int i = 0; ; i++)
+			{
+				try
+				{
+					Server = (IPersistenceServer)Activator.GetObject(typeof(IPersistenceServer), url);
+					Server.Ping(1);
+					break;
+				}
+				catch (Exception) when (i < 50)
+				{
+					Thread.Sleep(200);
+				}
+			}
+		}
+
+		public static Thread RunMain()
+		{
+			Thread thread = new Thread(() => typeof(RenvoNix.PersistenceServer.PersistenceServer).Assembly.EntryPoint
+				.Invoke(null, new object[] { new string[0] }));
+			thread.IsBackground = true;
+			thread.Start();
+			return thread;
+		}
+
+		private static string IpcPort()
+		{
+			Type version = typeof(RenvoNix.PersistenceServer.PersistenceServer).Assembly
+				.GetType("PelnoLor.AssemblyInfo.PersistenceServer.Version");
+			return (string)version.GetMethod("IpcPort").Invoke(null, null);
+		}
+	}
+
+	/// <summary>Receives the server's events in this process.</summary>
+	public class EventSink : MarshalByRefObject
+	{
+		public readonly AutoResetEvent Signal = new AutoResetEvent(false);
+		public string Info, CurveData;
+		public Exception Error;
+
+		public void FileContentAdded() { Signal.Set(); }
+		public void SeqRecordAppended(Guid invokeId, uint number, uint index, Exception error, string info, string curveData) { Error = error; Signal.Set(); }
+		public void SeqRecordRetrieved(Guid invokeId, uint number, uint index, Exception error, string info, string curveData)
+		{
+			Error = error;
+			Info = info;
+			CurveData = curveData;
+			Signal.Set();
+		}
+		public void OperationFinished() { Signal.Set(); }
+
+		public override object InitializeLifetimeService() { return null; }
+
+		public void Wait()
+		{
+			Assert.True(Signal.WaitOne(TimeSpan.FromSeconds(20)), "no answer from the server");
+			Assert.Null(Error);
+		}
+	}
+
+	public class PersistenceServerTests : IClassFixture<ServerFixture>
+	{
+		private readonly ServerFixture _fixture;
+
+		public PersistenceServerTests(ServerFixture fixture)
+		{
+			_fixture = fixture;
+		}
+
+		[Fact]
+		public void SessionKeepsRecordsAndFilesOfADataSetAndExportsThem()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "ps-test-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string file = Path.Combine(dir, "note.txt");
+			File.WriteAllText(file, "file content");
+			EventSink sink = new EventSink();
+
+			ISession3 session = (ISession3)_fixture.Server.OpenSession();
+			IDataSet dataSet = session.CreateDataSet("<GlobalInfo/>", "<EcDescription/>", "<EcSchema/>");
+			Assert.Equal(0u, dataSet.SeqRecordCount);
+
+			dataSet.FileContentAdded += sink.FileContentAdded;
+			dataSet.InitiateAddFileContent(Guid.NewGuid(), new[] { new AddFileContentDesc(file, "Files/note.txt") });
+			sink.Wait();
+
+			IDataView view = session.CreateView(dataSet);
+			view.SeqRecordAppended += sink.SeqRecordAppended;
+			view.SeqRecordRetrieved += sink.SeqRecordRetrieved;
+			view.InitiateAppendSeqRecord(Guid.NewGuid(), "<Record>1</Record>", "<Curve>1 2 3</Curve>");
+			sink.Wait();
+			Assert.Equal(1u, dataSet.SeqRecordCount);
+
+			view.InitiateGetSeqRecords(Guid.NewGuid(), new[] { new SeqRecordIndexRange(1, 1) }, RecordContentSelector.All);
+			sink.Wait();
+			Assert.Equal("<Record>1</Record>", sink.Info);
+			Assert.Equal("<Curve>1 2 3</Curve>", sink.CurveData);
+
+			string csv = Path.Combine(dir, "export.csv");
+			IRecordExporter exporter = session.CreateRecordExporter(dataSet);
+			exporter.Path = csv;
+			exporter.IncludeRecords = true;
+			exporter.OperationFinished += sink.OperationFinished;
+			exporter.Run();
+			sink.Wait();
+			Assert.True(File.Exists(csv));
+
+			session.CloseSession();
+			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void ASecondServerDoesNotStart()
+		{
+			Thread second = ServerFixture.RunMain();
+			Assert.True(second.Join(TimeSpan.FromSeconds(10)));
+			Assert.True(_fixture.ServerThread.IsAlive);
+		}
+	}
+}
