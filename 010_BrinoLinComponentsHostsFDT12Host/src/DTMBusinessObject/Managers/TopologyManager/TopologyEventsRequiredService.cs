@@ -1,5 +1,5 @@
 using System;
-using Jigfdt.fdt100;
+using Jigfdt.Fdt100;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.DeviceServices;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;

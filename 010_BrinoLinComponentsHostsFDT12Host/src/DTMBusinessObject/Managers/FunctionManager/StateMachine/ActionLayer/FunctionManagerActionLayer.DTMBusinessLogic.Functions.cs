@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using FDT12;
-using Jigfdt.FDT100;
+using Jigfdt.Fdt100;
 using Microsoft.Win32;
 using SanfordSoftware.Statemachine;
 using BrinoLin.Infrastructure;

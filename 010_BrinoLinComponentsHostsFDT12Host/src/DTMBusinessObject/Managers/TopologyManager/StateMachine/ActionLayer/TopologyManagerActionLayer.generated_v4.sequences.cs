@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using FDT12;
-using Jigfdt.fdt100;
+using Jigfdt.Fdt100;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Default;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Jigfdt.FDT;
+using Jigfdt.Fdt100;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;

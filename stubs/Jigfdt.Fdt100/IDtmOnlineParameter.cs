@@ -1,0 +1,12 @@
+// Stand-in for IDtmOnlineParameter of the FDT 1.2 interop assembly Jigfdt.Fdt100, which no registry serves.
+// Written from the code that uses it: implemented by FDT12Host.
+// A plain C# interface without COM attributes; it holds only the members that the code uses.
+namespace Jigfdt.Fdt100
+{
+    public interface IDtmOnlineParameter
+    {
+        bool CancelAction(string invokeId);
+        bool DownloadRequest(string invokeId, string parameterPath);
+        bool UploadRequest(string invokeId, string parameterPath);
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for IDtmParameter of the FDT 1.2 interop assembly Jigfdt.Fdt100, which no registry serves.
+// Written from the code that uses it: implemented by FDT12Host and DtmProxy, called by Dtm.cs and DtmProxy.
+// A plain C# interface without COM attributes; it holds only the members that the code uses.
+namespace Jigfdt.Fdt100
+{
+    public interface IDtmParameter
+    {
+        string GetParameters(string parameterPath);
+        bool SetParameters(string parameterPath, string fdtXmlDocument);
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for IFdtChannelScan of the FDT 1.2 interop assembly Jigfdt.Fdt100, which no registry serves.
+// Written from the code that uses it: implemented by FDTCommunicationChannel through FDTChannel (011).
+// A plain C# interface without COM attributes; it holds only the members that the code uses.
+namespace Jigfdt.Fdt100
+{
+    public interface IFdtChannelScan
+    {
+        bool ScanRequest(string invokeId, string request);
+        bool CancelAction(string invokeId);
+    }
+}
