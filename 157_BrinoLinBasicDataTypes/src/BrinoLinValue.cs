@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.ObjectValidation;
 
 namespace BrinoLin.BasicDataTypes
 {

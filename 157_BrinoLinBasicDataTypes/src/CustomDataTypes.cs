@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Resources;
 
 namespace BrinoLin.BasicDataTypes
 {

@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Infrastructure.Resources;
 
 namespace BrinoLin.BasicDataTypes
 {

@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Resources;
 
 namespace BrinoLin.BasicDataTypes
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Services.ResourceManagement;
 
 namespace BrinoLin.BasicDataTypes
 {

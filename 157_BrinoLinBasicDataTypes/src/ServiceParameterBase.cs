@@ -3,8 +3,6 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Log;
-using BrinoLin.Infrastructure.ObjectValidation;
 
 namespace BrinoLin.BasicDataTypes
 {
