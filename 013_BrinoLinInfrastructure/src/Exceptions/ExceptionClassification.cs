@@ -25,6 +25,16 @@ namespace BrinoLin.Infrastructure.Exceptions
 		/// <summary>
 		/// This is a dummy classification used to avoid wrong typecasting for methods (like e.g. functions used for notification callbacks) returning a BrinoLinException object as return value which indicates successfull processing.
 		/// </summary>
-		Success
+		Success,
+		/// <summary>
+		/// Other names under which callers use the classes above.
+		/// </summary>
+		FatalError = Fatal,
+		Architecture = Fatal,
+		ApplicationError = Error,
+		MasterError = Error,
+		Client = Error,
+		Communication = Error,
+		NetworkError = Error
 	}
 }

@@ -1,6 +1,4 @@
-using BrinoLin.Infrastructure.Communication;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 
 namespace BrinoLin.Services.Application.Communication.TransactionManagementService

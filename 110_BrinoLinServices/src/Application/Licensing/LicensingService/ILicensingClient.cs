@@ -1,6 +1,5 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 
 namespace BrinoLin.Services.Application.Licensing.LicensingService
 {

@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 
 namespace BrinoLin.Services.Application.Licensing.LicensingService
 {

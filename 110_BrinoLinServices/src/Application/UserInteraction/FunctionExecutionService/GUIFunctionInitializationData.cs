@@ -6,7 +6,7 @@ namespace BrinoLin.Services.Application.UserInteraction.FunctionExecutionService
 	using BrinoLin.BasicDataTypes;
 	using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 	using BrinoLin.Infrastructure.DesignByContract;
-	using BrinoLin.Services.Application.Communication.CommunicationsManagementService;
+	using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 	using BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 using BrinoLin.BasicDataTypes;
 
 namespace BrinoLin.Services.Application.UserInteraction.FunctionExecutionService

@@ -1,5 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.MessageExchange;
 
 namespace BrinoLin.Services.Application.UserInteraction.MessagingService
 {

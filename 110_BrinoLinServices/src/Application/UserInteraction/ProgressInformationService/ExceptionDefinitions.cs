@@ -13,21 +13,21 @@ namespace BrinoLin.Services.Application.UserInteraction.ProgressInformationServi
 		/// <summary>
 		/// Constructs the default instance.
 		/// </summary>
-		protected ProgressInformationException(Infrastructure.Exceptions.ExceptionClassification classification)
+		protected ProgressInformationException(BrinoLin.Infrastructure.Exceptions.ExceptionClassification classification)
 			: base (classification, "An error occurred during the service call.")
 		{}
 		
 		/// <summary>
 		/// Constructs the instance with a specific message.
 		/// </summary>
-		protected ProgressInformationException(Infrastructure.Exceptions.ExceptionClassification classification, string message)
+		protected ProgressInformationException(BrinoLin.Infrastructure.Exceptions.ExceptionClassification classification, string message)
 			: base (classification, message)
 		{}
 		
 		/// <summary>
 		/// Constructs the instance with a specific message and an inner exception.
 		/// </summary>
-		protected ProgressInformationException(Infrastructure.Exceptions.ExceptionClassification classification, string message, Exception innerException)
+		protected ProgressInformationException(BrinoLin.Infrastructure.Exceptions.ExceptionClassification classification, string message, Exception innerException)
 			: base (classification, message, innerException)
 		{}
 		
@@ -51,7 +51,7 @@ namespace BrinoLin.Services.Application.UserInteraction.ProgressInformationServi
 		/// error, so the caller's input is at fault.
 		/// </summary>
 		const string ExceptionMessage = "Invalid progress handle.";
-		const BrinoLin.Infrastructure.Exceptions.ExceptionClassification ExceptionClass = Infrastructure.Exceptions.ExceptionClassification.Client;
+		const BrinoLin.Infrastructure.Exceptions.ExceptionClassification ExceptionClass = BrinoLin.Infrastructure.Exceptions.ExceptionClassification.Client;
 
 		/// <summary>
 		/// Constructs the default instance.
@@ -97,7 +97,7 @@ namespace BrinoLin.Services.Application.UserInteraction.ProgressInformationServi
 		/// error.
 		/// </summary>
 		const string ExceptionMessage = "The progress value is out of ranges.";
-		const BrinoLin.Infrastructure.Exceptions.ExceptionClassification ExceptionClass = Infrastructure.Exceptions.ExceptionClassification.Client;
+		const BrinoLin.Infrastructure.Exceptions.ExceptionClassification ExceptionClass = BrinoLin.Infrastructure.Exceptions.ExceptionClassification.Client;
 
 		/// <summary>
 		/// Constructs the default instance.
@@ -143,7 +143,7 @@ namespace BrinoLin.Services.Application.UserInteraction.ProgressInformationServi
 		/// classified as a client error.
 		/// </summary>
 		const string ExceptionMessage = "Cannot create the progress information.";
-		const BrinoLin.Infrastructure.Exceptions.ExceptionClassification ExceptionClass = Infrastructure.Exceptions.ExceptionClassification.Client;
+		const BrinoLin.Infrastructure.Exceptions.ExceptionClassification ExceptionClass = BrinoLin.Infrastructure.Exceptions.ExceptionClassification.Client;
 
 		/// <summary>
 		/// Constructs the default instance.

@@ -1,7 +1,6 @@
 using System;
 
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 
 namespace BrinoLin.Services.Infrastructure.Base.ApplicationInitializationService
 {

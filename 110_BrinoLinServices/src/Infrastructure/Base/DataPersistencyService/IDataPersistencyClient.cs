@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 using BrinoLin.Services.Infrastructure.Base.ApplicationInitializationService;
 
 namespace BrinoLin.Services.Infrastructure.Base.DataPersistencyService

@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 
 namespace BrinoLin.Services.Infrastructure.Base.ModuleInitializationService

@@ -1,7 +1,6 @@
 using System.Collections;
 
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 

@@ -1,7 +1,6 @@
 using System;
 
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.MessageExchange;
 using BrinoLin.Services.AbstractService;
 
 namespace BrinoLin.Services.Infrastructure.Base.ServiceProvider

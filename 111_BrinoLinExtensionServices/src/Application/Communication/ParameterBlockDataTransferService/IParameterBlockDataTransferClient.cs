@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Types;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using System;

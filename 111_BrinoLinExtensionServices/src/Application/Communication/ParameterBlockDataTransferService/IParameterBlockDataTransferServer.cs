@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Types;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;

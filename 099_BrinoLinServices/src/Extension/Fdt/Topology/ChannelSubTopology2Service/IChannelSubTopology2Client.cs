@@ -2,7 +2,6 @@ namespace BrinoLin.Services.Extension.Fdt.Topology.ChannelSubTopology2Service
 {
     using BrinoLin.Infrastructure.Exceptions;
     using BrinoLin.Services.Implementation.Clients;
-    using BrinoLin.Infrastructure.SessionManagement;
 
     /// <summary>
     ///  This interface is used to notify the client of the Channel Subtopology 

@@ -1,9 +1,9 @@
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Infrastructure.ApplicationLifetimeService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ApplicationInitializationClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ApplicationInitializationClientData;
 using BrinoLin.Services.Infrastructure.Base.ApplicationInitializationService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.DataPersistencyClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.DataPersistencyClientData;
 
 namespace BrinoLin.Services.Implementation.Clients.Infrastructure.ApplicationLifetimeService
 {

@@ -1,9 +1,9 @@
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Infrastructure.ApplicationService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ModuleInformationClientData;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.TimerClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ModuleInformationClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.TimerClientData;
 
 namespace BrinoLin.Services.Implementation.Clients.Infrastructure.ApplicationService
 {

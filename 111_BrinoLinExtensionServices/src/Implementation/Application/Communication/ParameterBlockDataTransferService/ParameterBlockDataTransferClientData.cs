@@ -1,7 +1,6 @@
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Logging.Configuration;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 

@@ -67,28 +67,28 @@ public class CommunicationManagementClient : StimulusServiceBase, AppEx.ICommuni
 	/// Abort and close responses carry parameter objects but no connection handle. The caller must
 	/// match them to a connection through requestId.
 	/// </summary>
-	public void AbortConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, AppEx.AbortResponseParameters parameters)
+	public void AbortConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, AppEx.AbortResponseParameters parameters)
 	{
 		var callData = new CommunicationManagementClientData.AbortConnectionResponse (requestId, result, parameters);
 		InfraEx.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
 
-	public void CloseConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, AppEx.CloseResponseParameters parameters)
+	public void CloseConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, AppEx.CloseResponseParameters parameters)
 	{
 		var callData = new CommunicationManagementClientData.CloseConnectionResponse (requestId, result, parameters);
 		InfraEx.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
     
-	public void ProtectConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
+	public void ProtectConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
 	{
 		var callData = new CommunicationManagementClientData.ProtectConnectionResponse (requestId, result, handle);
 		InfraEx.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
     
-	public void UnprotectConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
+	public void UnprotectConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
 	{
 		var callData = new CommunicationManagementClientData.UnprotectConnectionResponse (requestId, result, handle);
 		InfraEx.CoRoutine.ContinueSequence (requestId, callData);
@@ -99,7 +99,7 @@ public class CommunicationManagementClient : StimulusServiceBase, AppEx.ICommuni
 	/// Passes both the new connection handle and the open parameters to the sequence waiting on
 	/// requestId.
 	/// </summary>
-	public void OpenConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, AppEx.OpenResponseParameters responseData)
+	public void OpenConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, AppEx.OpenResponseParameters responseData)
 	{
 		var callData = new CommunicationManagementClientData.OpenConnectionResponse(requestId, result, handle, responseData);
 		InfraEx.CoRoutine.ContinueSequence (requestId, callData);
@@ -110,14 +110,14 @@ public class CommunicationManagementClient : StimulusServiceBase, AppEx.ICommuni
 	/// Register and unregister carry only a result, so a waiting sequence learns only success or
 	/// failure.
 	/// </summary>
-	public void RegisterResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result)
+	public void RegisterResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result)
 	{
 		var callData = new CommunicationManagementClientData.RegisterResponse (requestId, result);
 		InfraEx.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
     
-	public void UnregisterResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result)
+	public void UnregisterResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result)
 	{
 		var callData = new CommunicationManagementClientData.UnregisterResponse (requestId, result);
 		InfraEx.CoRoutine.ContinueSequence (requestId, callData);
@@ -139,7 +139,7 @@ public sealed class CommunicationManagementClientData {
 	public class AbortConnectionResponse : ServiceClientBaseData
 	{
 		public readonly AppEx.AbortResponseParameters Parameters;
-		public AbortConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, AppEx.AbortResponseParameters parameters)
+		public AbortConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, AppEx.AbortResponseParameters parameters)
 			: base (requestId, result)
 		{
 			Parameters = parameters;
@@ -152,7 +152,7 @@ public sealed class CommunicationManagementClientData {
 		public static AbortConnectionResponse FromResult (InfraEx.ExecutionResult executionResult) {
 			InfraEx.AsyncResult result = executionResult.Result;
 			AbortConnectionResponse data = result as AbortConnectionResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(AbortConnectionResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(AbortConnectionResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
@@ -160,7 +160,7 @@ public sealed class CommunicationManagementClientData {
 	public class CloseConnectionResponse : ServiceClientBaseData
 	{
 		public readonly AppEx.CloseResponseParameters Parameters;
-		public CloseConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, AppEx.CloseResponseParameters parameters)
+		public CloseConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, AppEx.CloseResponseParameters parameters)
 			: base (requestId, result)
 		{
 			Parameters = parameters;
@@ -168,7 +168,7 @@ public sealed class CommunicationManagementClientData {
 		public static CloseConnectionResponse FromResult (InfraEx.ExecutionResult executionResult) {
 			InfraEx.AsyncResult result = executionResult.Result;
 			CloseConnectionResponse data = result as CloseConnectionResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(CloseConnectionResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(CloseConnectionResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
@@ -176,7 +176,7 @@ public sealed class CommunicationManagementClientData {
 	public class ProtectConnectionResponse : ServiceClientBaseData
 	{
 		public readonly ConnectionHandle Handle;
-		public ProtectConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
+		public ProtectConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
 			: base (requestId, result)
 		{
 			Handle = handle;
@@ -184,7 +184,7 @@ public sealed class CommunicationManagementClientData {
 		public static ProtectConnectionResponse FromResult (InfraEx.ExecutionResult executionResult) {
 			InfraEx.AsyncResult result = executionResult.Result;
 			ProtectConnectionResponse data = result as ProtectConnectionResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(ProtectConnectionResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(ProtectConnectionResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
@@ -192,7 +192,7 @@ public sealed class CommunicationManagementClientData {
 	public class UnprotectConnectionResponse : ServiceClientBaseData
 	{
 		public readonly ConnectionHandle Handle;
-		public UnprotectConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
+		public UnprotectConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
 			: base (requestId, result)
 		{
 			Handle = handle;
@@ -200,7 +200,7 @@ public sealed class CommunicationManagementClientData {
 		public static UnprotectConnectionResponse FromResult (InfraEx.ExecutionResult executionResult) {
 			InfraEx.AsyncResult result = executionResult.Result;
 			UnprotectConnectionResponse data = result as UnprotectConnectionResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(UnprotectConnectionResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(UnprotectConnectionResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
@@ -209,7 +209,7 @@ public sealed class CommunicationManagementClientData {
 	{
 		public readonly ConnectionHandle Handle;
 		public readonly AppEx.OpenResponseParameters ResponseData;		
-		public OpenConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, AppEx.OpenResponseParameters responseData) 
+		public OpenConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, AppEx.OpenResponseParameters responseData) 
 			: base (requestId, result)
 		{
 			Handle = handle;
@@ -218,7 +218,7 @@ public sealed class CommunicationManagementClientData {
 		public static OpenConnectionResponse FromResult (InfraEx.ExecutionResult executionResult) {
 			InfraEx.AsyncResult result = executionResult.Result;
 			OpenConnectionResponse data = result as OpenConnectionResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(OpenConnectionResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(OpenConnectionResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
@@ -228,28 +228,28 @@ public sealed class CommunicationManagementClientData {
 	/// </summary>
 	public class RegisterResponse : ServiceClientBaseData
 	{
-		public RegisterResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result)
+		public RegisterResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result)
 			: base (requestId, result)
 		{
 		}
 		public static RegisterResponse FromResult (InfraEx.ExecutionResult executionResult) {
 			InfraEx.AsyncResult result = executionResult.Result;
 			RegisterResponse data = result as RegisterResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(RegisterResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(RegisterResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
     
 	public class UnregisterResponse : ServiceClientBaseData
 	{
-		public UnregisterResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result)
+		public UnregisterResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result)
 			: base (requestId, result)
 		{
 		}
 		public static UnregisterResponse FromResult (InfraEx.ExecutionResult executionResult) {
 			InfraEx.AsyncResult result = executionResult.Result;
 			UnregisterResponse data = result as UnregisterResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(UnregisterResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(UnregisterResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}

@@ -20,7 +20,7 @@ public class ScanningClient : StimulusServiceBase, IScanningClient
 	/// <summary>
 	/// ScanFinished also carries the result, so listeners can tell a failed scan from an empty one.
 	/// </summary>
-	public delegate void ScanFinishedEventHandler (Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle, FoundDevicesInformation scanResults);
+	public delegate void ScanFinishedEventHandler (BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle, FoundDevicesInformation scanResults);
 	public event ScanFinishedEventHandler ScanFinished;
 	public delegate void ScanUpdateEventHandler (ScanningHandle handle, FoundDevicesInformation scanResults);
 	public event ScanUpdateEventHandler ScanUpdate;
@@ -32,17 +32,17 @@ public class ScanningClient : StimulusServiceBase, IScanningClient
 	/// Resumes the sequence waiting on requestId with the handle of the started scan. Later
 	/// notifications for that scan carry the same handle type.
 	/// </summary>
-	public void StartScanResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle)
+	public void StartScanResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle)
 	{
 		var callData = new ScanningClientData.StartScanResponse (requestId, result, handle);
-		Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
+		BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
     
-	public void CancelResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle)
+	public void CancelResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle)
 	{
 		var callData = new ScanningClientData.CancelResponse (requestId, result, handle);
-		Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, callData);
+		BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, callData);
 		StimulusFinished ();
 	}
     
@@ -50,7 +50,7 @@ public class ScanningClient : StimulusServiceBase, IScanningClient
 	/// Notifications carry no requestId. They go to event subscribers, not to a waiting sequence,
 	/// and are dropped when nobody subscribes.
 	/// </summary>
-	public void ScanFinishedNotification (Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle, FoundDevicesInformation scanResults)
+	public void ScanFinishedNotification (BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle, FoundDevicesInformation scanResults)
 	{
 		if (ScanFinished != null) ScanFinished.Invoke (result, handle, scanResults);
 		StimulusFinished ();
@@ -84,7 +84,7 @@ public sealed class ScanningClientData
 	public class StartScanResponse : ServiceClientBaseData
 	{
 		public readonly ScanningHandle Handle;
-		public StartScanResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle) 
+		public StartScanResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle) 
 			: base (requestId, result)
 		{
 			Handle = handle;
@@ -94,10 +94,10 @@ public sealed class ScanningClientData
 		/// if the result is any other type, so a requestId mismatch is caught here rather than as a
 		/// null later on.
 		/// </summary>
-		public static StartScanResponse FromResult (Infrastructure.AsynchronousExecution.ExecutionResult executionResult) {
-			Infrastructure.AsynchronousExecution.AsyncResult result = executionResult.Result;
+		public static StartScanResponse FromResult (BrinoLin.Infrastructure.AsynchronousExecution.ExecutionResult executionResult) {
+			BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult result = executionResult.Result;
 			StartScanResponse data = result as StartScanResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(StartScanResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(StartScanResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
@@ -105,15 +105,15 @@ public sealed class ScanningClientData
 	public class CancelResponse : ServiceClientBaseData
 	{
 		public readonly ScanningHandle Handle;
-		public CancelResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle) 
+		public CancelResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle) 
 			: base (requestId, result)
 		{
 			Handle = handle;
 		}
-		public static CancelResponse FromResult (Infrastructure.AsynchronousExecution.ExecutionResult executionResult) {
-			Infrastructure.AsynchronousExecution.AsyncResult result = executionResult.Result;
+		public static CancelResponse FromResult (BrinoLin.Infrastructure.AsynchronousExecution.ExecutionResult executionResult) {
+			BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult result = executionResult.Result;
 			CancelResponse data = result as CancelResponse;
-			Infrastructure.DesignByContract.DbC.Ensure (typeof(CancelResponse), data != null, "unexpected async result");
+			BrinoLin.Infrastructure.DesignByContract.DbC.Ensure (typeof(CancelResponse), data != null, "unexpected async result");
 			return data;
 		}
 	}
@@ -126,7 +126,7 @@ public sealed class ScanningClientData
 		/// <summary>
 		/// Notifications are built with requestId 0 because no request is waiting on them.
 		/// </summary>
-		public ScanFinishedNotification (Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle, FoundDevicesInformation scanResults)
+		public ScanFinishedNotification (BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ScanningHandle handle, FoundDevicesInformation scanResults)
 			: base (0, result)
 		{
 			Handle = handle;

@@ -26,10 +26,10 @@ public class TransactionManagementClient : CommunicationManagementService.Commun
 	/// Resumes the sequence waiting on requestId with the transaction responses. StimulusFinished
 	/// runs after ContinueSequence returns, so the resumed sequence runs first.
 	/// </summary>
-	public void ExecuteTransactionsResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses)
+	public void ExecuteTransactionsResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses)
 	{
 		var callData = new TransactionManagementClientData.ExecuteTransactionsResponse (requestId, result, handle, transactionResponses);
-		Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
+		BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
     
@@ -37,20 +37,20 @@ public class TransactionManagementClient : CommunicationManagementService.Commun
 	/// Passes the lock reference returned for the connection to the waiting sequence, along with
 	/// the result.
 	/// </summary>
-	public void LockConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, string lockReference)
+	public void LockConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, string lockReference)
 	{
 		var callData = new TransactionManagementClientData.LockConnectionResponse (requestId, result, handle, lockReference);
-		Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
+		BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
     
 	/// <summary>
 	/// Resumes the sequence waiting on requestId once the unlock is done, carrying its result.
 	/// </summary>
-	public void UnlockConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
+	public void UnlockConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle)
 	{
 		var callData = new TransactionManagementClientData.UnlockConnectionResponse (requestId, result, handle);
-		Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
+		BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence (requestId, callData);
 		StimulusFinished ();
 	}
     
@@ -71,7 +71,7 @@ public sealed class TransactionManagementClientData {
 	public sealed class ExecuteTransactionsResponse : ServiceClientBaseData {
 		public readonly ConnectionHandle Handle;
 		public readonly TransactionResponseBase[] TransactionResponses;
-		public ExecuteTransactionsResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses) 
+		public ExecuteTransactionsResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses) 
 			: base (requestId, result)
 		{
 			Handle = handle;
@@ -82,7 +82,7 @@ public sealed class TransactionManagementClientData {
 	public sealed class LockConnectionResponse : ServiceClientBaseData {
 		public readonly ConnectionHandle Handle;
 		public readonly string LockReference;
-		public LockConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, string lockReference) 
+		public LockConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle, string lockReference) 
 			: base (requestId, result)
 		{
 			Handle = handle;
@@ -92,7 +92,7 @@ public sealed class TransactionManagementClientData {
    
 	public sealed class UnlockConnectionResponse : ServiceClientBaseData {
 		public readonly ConnectionHandle Handle;
-		public UnlockConnectionResponse (int requestId, Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle) 
+		public UnlockConnectionResponse (int requestId, BrinoLin.Infrastructure.Exceptions.BrinoLinException result, ConnectionHandle handle) 
 			: base (requestId, result)
 		{
 			Handle = handle;

@@ -7,7 +7,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 
-using BrinoLin.Infrastructure.IO.Remoting.RpcCommunication;
 
 namespace BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService
 {

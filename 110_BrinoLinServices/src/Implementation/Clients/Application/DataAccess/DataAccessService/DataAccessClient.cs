@@ -6,7 +6,6 @@ using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.IO.Remoting.RpcCommunication;
 
 namespace BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService
 {

@@ -4,7 +4,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Infrastructure.IO.Remoting.RpcCommunication;
 
 namespace BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataSynchronizationService
 {		

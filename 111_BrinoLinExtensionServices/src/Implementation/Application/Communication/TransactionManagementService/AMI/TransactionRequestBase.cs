@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Presentation;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 
 namespace BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.AMI

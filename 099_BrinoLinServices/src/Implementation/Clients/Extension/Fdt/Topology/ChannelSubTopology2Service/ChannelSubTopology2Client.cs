@@ -15,7 +15,6 @@ namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.Channe
 	using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
 	using BrinoLin.Infrastructure.AsynchronousExecution;
 	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Infrastructure.MessageQueueing;
 	using BrinoLin.Infrastructure.Logging;
 
 	/// <summary> 

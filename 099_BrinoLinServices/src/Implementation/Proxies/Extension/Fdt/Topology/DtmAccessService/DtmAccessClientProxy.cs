@@ -3,7 +3,6 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Marshalling;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Services.AbstractService;
