@@ -2,7 +2,6 @@ namespace BrinoLin.Services.Extension.Fdt.Topology.ChannelSubTopology2Service
 {
     using BrinoLin.Infrastructure.Exceptions;
     using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
-    using BrinoLin.Services.Implementation.Servers;
 
     /// <summary>
     /// Channel SubTopology service

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using BrinoLin.Services.VirtualHardwareAccess; 
 
 namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService
 { 

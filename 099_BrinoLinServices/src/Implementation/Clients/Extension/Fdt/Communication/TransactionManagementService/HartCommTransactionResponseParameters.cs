@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Services.VirtualHardwareAccess;
 using System.Collections;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 

@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Services.VirtualHardwareAccess;
 
 namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService
 {

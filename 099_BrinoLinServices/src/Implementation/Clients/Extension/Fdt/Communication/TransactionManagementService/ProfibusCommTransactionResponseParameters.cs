@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Services.VirtualHardwareAccess;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using BrinoLin.Infrastructure.Exceptions;
 

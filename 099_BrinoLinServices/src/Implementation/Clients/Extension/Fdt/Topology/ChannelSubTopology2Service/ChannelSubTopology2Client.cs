@@ -8,7 +8,6 @@ namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.Channe
 	using BrinoLin.Services.AbstractService;
 	using BrinoLin.Services.Implementation;
 	using BrinoLin.Services.Implementation.Proxies;
-	using BrinoLin.Services.Implementation.Exceptions;
 	
 	using BrinoLin.Infrastructure;
 	using BrinoLin.Infrastructure.Exceptions;

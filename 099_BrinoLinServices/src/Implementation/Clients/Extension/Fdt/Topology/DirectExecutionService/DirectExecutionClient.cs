@@ -3,9 +3,7 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.ServiceData.Topology.DirectExecutionService.Parameters;
 using BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService;
-using BrinoLin.Services.Implementation.Clients.PUB;
 
 namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DirectExecutionService
 {

@@ -1,7 +1,6 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.Implementation.ServiceData.Topology.DirectExecutionService.Parameters;
 using BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService;
 
 namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DirectExecutionService

@@ -25,7 +25,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			// The request id is the key that picks which suspended sequence resumes. A reply
 			// carrying a different id than the one the request was sent with would resume the
 			// wrong operation or none.
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			// This is called after the sequence has been handed its reply, so the stimulus only
 			// counts as finished once the continuation has been triggered. Keeping this order
 			// holds for every response method below.
@@ -40,7 +40,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			FdtCommunicationTranslationClientData.DisconnectRequestResponse response = 
 				new FdtCommunicationTranslationClientData.DisconnectRequestResponse(requestId, result, parameters);
 				
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			StimulusFinished();
 		}
 	
@@ -52,7 +52,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			FdtCommunicationTranslationClientData.TransactionRequestResponse response = 
 				new FdtCommunicationTranslationClientData.TransactionRequestResponse(requestId, result, parameters);
 				
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			StimulusFinished();
 		}
 	
@@ -64,7 +64,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			FdtCommunicationTranslationClientData.AbortResponse response = 
 				new FdtCommunicationTranslationClientData.AbortResponse(requestId, result, parameters);
 				
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			StimulusFinished();
 		}
 	
@@ -76,7 +76,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			FdtCommunicationTranslationClientData.OnConnectResponseResponse response = 
 				new FdtCommunicationTranslationClientData.OnConnectResponseResponse(requestId, result, parameters);
 				
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			StimulusFinished();
 		}
 	
@@ -88,7 +88,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			FdtCommunicationTranslationClientData.OnDisconnectResponseResponse response = 
 				new FdtCommunicationTranslationClientData.OnDisconnectResponseResponse(requestId, result, parameters);
 				
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			StimulusFinished();
 		}
 	
@@ -100,7 +100,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			FdtCommunicationTranslationClientData.OnTransactionResponseResponse response = 
 				new FdtCommunicationTranslationClientData.OnTransactionResponseResponse(requestId, result, parameters);
 				
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			StimulusFinished();
 		}
 	
@@ -112,7 +112,7 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Com
 			FdtCommunicationTranslationClientData.OnAbortResponse response = 
 				new FdtCommunicationTranslationClientData.OnAbortResponse(requestId, result, parameters);
 				
-			Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
+			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, response);
 			StimulusFinished();
 		}
 		#endregion

@@ -82,6 +82,25 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Applicat
 			return false;
 		}
 
+		/// <summary>
+		/// The response carries a communication error: busy may be retried, abort means canceled,
+		/// any other error (or none given) is final.
+		/// </summary>
+		public override ResponseClassification StatusClass()
+		{
+			if (_CommunicationError == null)
+				return ResponseClassification.BadDontRetry;
+			switch (_CommunicationError.communicationError)
+			{
+				case eCommunicationError.busy:
+					return ResponseClassification.BadMayRetry;
+				case eCommunicationError.abort:
+					return ResponseClassification.Canceled;
+				default:
+					return ResponseClassification.BadDontRetry;
+			}
+		}
+
 		protected override void OnGetHashData(ArrayList customHashFields)
 		{
 			// A null error contributes no hash field at all.

@@ -4,7 +4,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Application.DataAccess.DataService;
 using BrinoLin.Services.Implementation;
 
 namespace BrinoLin.Services.Extension.Fdt.Implementation.Clients.Extension.Fdt.DataAccess.FdtChannelParameterService
