@@ -82,7 +82,10 @@ FFH1,
 ModbusSerial,
 ModbusTCP,
 EthernetIP,
-AMI
+AMI,
+Asynchronous,
+CIP_HART,
+EmPcInputOnly
 }
 public enum  ECommandState{
 Start,

@@ -62,6 +62,27 @@ namespace BrinoLin.Services.Application.Communication.TransactionManagementServi
 		/// <summary>
 		/// Transaction execution was canceled
 		/// </summary>
-		Canceled = 0x03
+		Canceled = 0x03,
+
+		/// <summary>
+		/// Other names under which the protocol responses use the classes above.
+		/// </summary>
+		Ok = Success,
+		OK = Success,
+		GOOD = Success,
+		good = Success,
+		Completed = Success,
+		Busy = BadMayRetry,
+		BusyMessage = BadMayRetry,
+		CommunicationBusy = BadMayRetry,
+		TransientError = BadMayRetry,
+		Error = BadDontRetry,
+		BAD = BadDontRetry,
+		Failure = BadDontRetry,
+		CommunicationError = BadDontRetry,
+		ErrorCommunication_NoActionRequired = BadDontRetry,
+		FatalError_Reset_FwLoadRequired = BadDontRetry,
+		Abort = Canceled,
+		CommunicationAbort = Canceled
 	}
 }

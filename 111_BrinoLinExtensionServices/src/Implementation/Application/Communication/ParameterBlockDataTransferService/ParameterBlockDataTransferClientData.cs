@@ -38,6 +38,10 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.P
 
 		public class ReadBlockDataResponse : AsyncResult {
 			public readonly ReadResponseData[] Data;
+			public ReadBlockDataResponse(int requestId, BrinoLinException result, ReadResponseData[] data) :
+				base(requestId, result, new object[] {data}) {
+				Data = data;
+			}
 		}
 
 	} // end ParameterBlockDataTransferClientData

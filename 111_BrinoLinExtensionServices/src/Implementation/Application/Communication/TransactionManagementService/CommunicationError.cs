@@ -96,6 +96,22 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 		}
 
 		/// <summary>
+		/// Busy may be retried, abort means canceled, any other error is final.
+		/// </summary>
+		public override ResponseClassification StatusClass()
+		{
+			switch (this.communicationError)
+			{
+				case eCommunicationError.busy:
+					return ResponseClassification.Busy ;
+				case eCommunicationError.abort:
+					return ResponseClassification.Abort ;
+				default:
+					return ResponseClassification.Error ;
+			}
+		}
+
+		/// <summary>
 		/// Empty version
 		/// </summary>
 		static public readonly CommunicationError Empty = new CommunicationError() ;

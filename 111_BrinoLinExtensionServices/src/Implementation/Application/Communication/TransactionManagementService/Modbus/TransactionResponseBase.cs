@@ -2,7 +2,6 @@ using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.ServiceData.Application.Communication.CommunicationService;
 using BrinoLin.Infrastructure.Logging;
 
 namespace BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus

@@ -40,11 +40,11 @@ namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.T
         }
 
         /// <summary>
-        /// Always classified as Success, whatever the document contains.
+        /// Always classified as OK, whatever the document contains.
         /// </summary>
         public override ResponseClassification StatusClass()
         {
-            ResponseClassification result = ResponseClassification.Success;
+            ResponseClassification result = ResponseClassification.OK;
             return result;
         }
 

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Text;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Common;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Infrastructure.Logging;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Text;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Common;
 
 namespace BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction
 {

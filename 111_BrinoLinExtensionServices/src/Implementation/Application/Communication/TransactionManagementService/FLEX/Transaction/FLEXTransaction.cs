@@ -382,6 +382,15 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 			}
 
 			/// <summary>
+			/// A data exchange response carries the device's answer; communication errors come as
+			/// FdtTransactionResponse instead.
+			/// </summary>
+			public override ResponseClassification StatusClass()
+			{
+				return ResponseClassification.Success;
+			}
+
+			/// <summary>
 			/// Checks that the response is returned for a <see cref="DataExchangeRequest"/>.
 			/// </summary>
 			/// <param name="requestBase"></param>
