@@ -55,8 +55,8 @@ namespace FieldDevices.Tests.PersistenceServer
 		}
 	}
 
-	/// <summary>Receives the server's events in this process.</summary>
-	public class EventSink : MarshalByRefObject
+	/// <summary>Receives the server's events in this process, and gives the keys as the texts of an export.</summary>
+	public class EventSink : MarshalByRefObject, ILocTextResolver
 	{
 		public readonly AutoResetEvent Signal = new AutoResetEvent(false);
 		public string Info, CurveData;
@@ -72,6 +72,9 @@ namespace FieldDevices.Tests.PersistenceServer
 			Signal.Set();
 		}
 		public void OperationFinished() { Signal.Set(); }
+		public string[] ResolveParameterLabels(string[] locKeys) { return locKeys; }
+		public string[] ResolveParameterEnums(string[] locKeys) { return locKeys; }
+		public string[] ResolveCurveLabels(string[] locKeys) { return locKeys; }
 
 		public override object InitializeLifetimeService() { return null; }
 
@@ -84,6 +87,11 @@ namespace FieldDevices.Tests.PersistenceServer
 
 	public class PersistenceServerTests : IClassFixture<ServerFixture>
 	{
+		// a record: its info with one readable parameter, its curve data with the point (1, 2)
+		private const string Info = "<Record><Info RecTime=\"2020-01-02T03:04:05\"/>"
+			+ "<Parameter Id=\"Level\" Label=\"Level\" Quality=\"Readable\" Format=\"%d\" Value=\"42\" Type=\"Int32\"/></Record>";
+		private const string Curve = "<Curves><Curve Id=\"Envelope\" Points1=\"0000803F00000040\" Points2=\"\"/></Curves>";
+
 		private readonly ServerFixture _fixture;
 
 		public PersistenceServerTests(ServerFixture fixture)
@@ -111,23 +119,26 @@ namespace FieldDevices.Tests.PersistenceServer
 			IDataView view = session.CreateView(dataSet);
 			view.SeqRecordAppended += sink.SeqRecordAppended;
 			view.SeqRecordRetrieved += sink.SeqRecordRetrieved;
-			view.InitiateAppendSeqRecord(Guid.NewGuid(), "<Record>1</Record>", "<Curve>1 2 3</Curve>");
+			view.InitiateAppendSeqRecord(Guid.NewGuid(), Info, Curve);
 			sink.Wait();
 			Assert.Equal(1u, dataSet.SeqRecordCount);
 
 			view.InitiateGetSeqRecords(Guid.NewGuid(), new[] { new SeqRecordIndexRange(1, 1) }, RecordContentSelector.All);
 			sink.Wait();
-			Assert.Equal("<Record>1</Record>", sink.Info);
-			Assert.Equal("<Curve>1 2 3</Curve>", sink.CurveData);
+			Assert.Equal(Info, sink.Info);
+			Assert.Equal(Curve, sink.CurveData);
 
 			string csv = Path.Combine(dir, "export.csv");
 			IRecordExporter exporter = session.CreateRecordExporter(dataSet);
 			exporter.Path = csv;
 			exporter.IncludeRecords = true;
+			exporter.LocTextResolver = sink;
 			exporter.OperationFinished += sink.OperationFinished;
 			exporter.Run();
 			sink.Wait();
-			Assert.True(File.Exists(csv));
+			string exported = File.ReadAllText(csv);
+			Assert.Contains("P;2020-01-02T03:04:05;42", exported);
+			Assert.Contains("Envelope X; Envelope Y" + Environment.NewLine + "1;2", exported);
 
 			session.CloseSession();
 			Directory.Delete(dir, true);
