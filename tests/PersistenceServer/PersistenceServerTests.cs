@@ -47,7 +47,7 @@ namespace FieldDevices.Tests.PersistenceServer
 			return thread;
 		}
 
-		private static string IpcPort()
+		public static string IpcPort()
 		{
 			Type version = typeof(RenvoNix.PersistenceServer.PersistenceServer).Assembly
 				.GetType("PelnoLor.AssemblyInfo.PersistenceServer.Version");
@@ -150,6 +150,11 @@ namespace FieldDevices.Tests.PersistenceServer
 			Thread second = ServerFixture.RunMain();
 			Assert.True(second.Join(TimeSpan.FromSeconds(10)));
 			Assert.True(_fixture.ServerThread.IsAlive);
+
+			// the running server still answers on both of its channels
+			Assert.Equal(8u, _fixture.Server.Ping(7));
+			string ipcUrl = "ipc://localhost35:" + ServerFixture.IpcPort() + "/" + PersistenceDefs.ServiceUri;
+			Assert.Equal(8u, ((IPersistenceServer)Activator.GetObject(typeof(IPersistenceServer), ipcUrl)).Ping(7));
 		}
 	}
 }
