@@ -153,7 +153,8 @@ Invalid,
 Valid,
 Modified,
 Dynamic1,
-Dynamic2
+Dynamic2,
+BitUnknown
 }
 /// <summary>
 /// The DataObject interfaces allow setting Value, while the matching DataType interfaces are

@@ -9,7 +9,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	/// Immutable link value holding a reference string and a link kind.
 	/// </summary>
 	[Serializable] 
-	public class EDDImageLink : ValueType, IEDDImageLinkDataType
+	public class EDDImageLink : BrinoLin.BasicDataTypes.ValueType, IEDDImageLinkDataType
 	{
 		private readonly string _reference;
 		private readonly EnumImageLink _type;

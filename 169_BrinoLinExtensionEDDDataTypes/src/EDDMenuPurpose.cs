@@ -9,7 +9,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	/// Menu purposes held as an array of enum member names.
 	/// </summary>
 	[Serializable] 
-	public class EDDMenuPurpose : ValueType, IEDDMenuPurposeDataType
+	public class EDDMenuPurpose : BrinoLin.BasicDataTypes.ValueType, IEDDMenuPurposeDataType
 	{
 		private readonly String[] _value;
 

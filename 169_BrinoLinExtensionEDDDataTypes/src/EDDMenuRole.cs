@@ -9,7 +9,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	/// Menu roles held as an array of enum member names.
 	/// </summary>
 	[Serializable] 
-	public class EDDMenuRole : ValueType, IEDDMenuRoleDataType
+	public class EDDMenuRole : BrinoLin.BasicDataTypes.ValueType, IEDDMenuRoleDataType
 	{
 		private string[] _value;
 		

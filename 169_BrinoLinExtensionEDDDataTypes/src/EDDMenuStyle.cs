@@ -10,7 +10,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	/// below.
 	/// </summary>
 	[Serializable] 
-	public class EDDMenuStyle : ValueType, IEDDMenuStyleDataType
+	public class EDDMenuStyle : BrinoLin.BasicDataTypes.ValueType, IEDDMenuStyleDataType
 	{
 		private string _value;
 

@@ -10,7 +10,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	/// Immutable wrapper around a method type enum value.
 	/// </summary>
 	[Serializable] 
-	public class EDDMethodType : ValueType, IEDDMethodTypeDataType
+	public class EDDMethodType : BrinoLin.BasicDataTypes.ValueType, IEDDMethodTypeDataType
 	{
 		private readonly EnumMethodType _value;
 

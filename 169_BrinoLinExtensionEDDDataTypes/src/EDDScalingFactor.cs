@@ -10,7 +10,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	/// Represents a run time scaling which is specified as EDD property.
 	/// </summary>
 	[Serializable] 
-	public class EDDScalingFactor : ValueType, IEDDScalingFactorDataType
+	public class EDDScalingFactor : BrinoLin.BasicDataTypes.ValueType, IEDDScalingFactorDataType
 	{
 		/// <summary>
 		/// Readonly; only the usage flag can change after construction.

@@ -13,7 +13,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	/// A point in time that can be shown as time of day only.
 	/// </summary>
 	[Serializable] 
-	public class EDDTime : ValueType, IEDDTimeDataType, IPersistenceSerializer
+	public class EDDTime : BrinoLin.BasicDataTypes.ValueType, IEDDTimeDataType, IPersistenceSerializer
 	{	
 		private DateTime _value;
 		private bool _hideDate;

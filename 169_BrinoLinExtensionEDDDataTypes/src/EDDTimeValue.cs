@@ -14,7 +14,7 @@ namespace BrinoLin.Extension.EDDDataTypes
     /// Capsules the handling with a dynamical timestamp.
 	/// </summary>
 	[Serializable] 
-	public class EDDTimeValue : ValueType, IEDDTimeValueDataType, IPersistenceSerializer
+	public class EDDTimeValue : BrinoLin.BasicDataTypes.ValueType, IEDDTimeValueDataType, IPersistenceSerializer
 	{
 		/// <summary>
 		/// Readonly raw count; the date it stands for is BaseDate plus this count divided by 32 in

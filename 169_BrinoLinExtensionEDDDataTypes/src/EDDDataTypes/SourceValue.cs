@@ -8,7 +8,7 @@ using System.Text;
 namespace BrinoLin.Extension.EDDDataTypes.EDDDataTypes
 {
 	[Serializable]
-	public class SourceValue : ValueType
+	public class SourceValue : BrinoLin.BasicDataTypes.ValueType
 	{
 		/// <summary>
 		/// Never null: the default constructor uses an empty array and the other constructor

@@ -16,7 +16,11 @@ namespace BrinoLin.Extension.EDDDataTypes.List
         {
         }
 
-        BitEnumItemsList(IEDDListItem[] items) : base(items)
+        public BitEnumItemsList(IBitEnumListItem[] items) : base(items)
+        {
+        }
+
+        public BitEnumItemsList(IBitEnumListItem[] items, bool[] validities) : base(items, validities)
         {
         }
 

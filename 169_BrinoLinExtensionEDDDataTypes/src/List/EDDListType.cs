@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.HashCodeCalculation;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -28,8 +28,16 @@ namespace BrinoLin.Extension.EDDDataTypes.List
 		/// </summary>
 		/// <param name="items">An array with already existing IEnumItem objects.
 		/// To speed up the initialization, no new objects will be created, but only their references are used.</param>
-		private EnumItemsList(IEDDListItem[] items)
+		public EnumItemsList(IEnumListItem[] items)
 			:base(items)
+		{
+		}
+
+		/// <summary>
+		/// Initialize the class using already existing list of IEnumItem objects and their validities.
+		/// </summary>
+		public EnumItemsList(IEnumListItem[] items, bool[] validities)
+			:base(items, validities)
 		{
 		}
 

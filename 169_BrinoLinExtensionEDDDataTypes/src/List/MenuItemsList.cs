@@ -5,13 +5,8 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Infrastructure.HashCodeCalculation;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.BaseClasses;
-using BrinoLin.Extension.EDDDataTypes.BaseClasses;
-using BrinoLin.BasicDataTypes.ISO11404.Reflection;
-using BrinoLin.BasicDataTypes.ISO11404;
 
 namespace BrinoLin.Extension.EDDDataTypes.List
 {
@@ -31,6 +26,49 @@ namespace BrinoLin.Extension.EDDDataTypes.List
 		/// </summary>
 		private bool [] _IsPrintableFlags;
 		
+		#endregion
+
+		#region constructors
+
+		/// <summary>
+		/// Initializes an empty list.
+		/// </summary>
+		public MenuItemsList()
+			: this(new MenuListItem[0])
+		{
+		}
+
+		/// <summary>
+		/// Initialize the class using already existing MenuItems; all items are printable.
+		/// </summary>
+		public MenuItemsList(MenuListItem[] items)
+			: base(items)
+		{
+			InitializeIsPrintableFlags();
+		}
+
+		/// <summary>
+		/// Initialize the class using already existing MenuItems and their validities (null keeps
+		/// the validities of the items); all items are printable.
+		/// </summary>
+		public MenuItemsList(MenuListItem[] items, bool[] validities)
+			: base(items, validities)
+		{
+			InitializeIsPrintableFlags();
+		}
+
+		/// <summary>
+		/// As above, with the printable flag of each item (null: all printable).
+		/// </summary>
+		public MenuItemsList(MenuListItem[] items, bool[] validities, bool[] isPrintableFlags)
+			: this(items, validities)
+		{
+			if (isPrintableFlags != null)
+			{
+				_IsPrintableFlags = isPrintableFlags;
+			}
+		}
+
 		#endregion
 
 		#region Global Static Functions

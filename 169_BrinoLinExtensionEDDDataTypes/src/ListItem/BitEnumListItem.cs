@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using BrinoLin.Infrastructure.HashCodeCalculation;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ListItem;

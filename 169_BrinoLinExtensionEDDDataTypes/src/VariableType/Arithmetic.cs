@@ -1,5 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Extension;
 using System;
 
 namespace BrinoLin.Extension.EDDDataTypes.VariableType

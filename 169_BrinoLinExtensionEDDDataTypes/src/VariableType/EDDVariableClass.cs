@@ -1,6 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.DataTypes;
-using BrinoLin.Infrastructure.Extension;
 using System;
 using System.Collections;
 

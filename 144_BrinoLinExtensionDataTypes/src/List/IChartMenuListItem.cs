@@ -1,0 +1,9 @@
+namespace BrinoLin.Extension.DataTypes.List
+{
+	/// <summary>
+	/// Marks a menu list item that shows a chart.
+	/// </summary>
+	public interface IChartMenuListItem
+	{
+	}
+}
