@@ -1,0 +1,42 @@
+using System.Linq;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Chart;
+using Xunit;
+using ValueTuple = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ValueTuple;
+
+namespace FieldDevices.Tests.EDDDataTypes
+{
+    public class ElementTests
+    {
+        [Fact]
+        public void TopLevelAttributesArePathsBelowTheName()
+        {
+            EDDVariable variable = new EDDVariable(new DataObjectReferenceValue("Block.Pressure"));
+            Assert.Equal("Block.Pressure.Label", variable.Label.ToString());
+            Assert.Equal("Block.Pressure.ErrorHelp", variable.StatusHelpText.ToString());
+            Assert.Equal("Block.Pressure.Class", variable.Class.ToString());
+            // Only the name counts for equality.
+            Assert.Equal(variable, new EDDVariable(new DataObjectReferenceValue("Block", "Pressure")));
+        }
+
+        [Fact]
+        public void ChartValueUpdatePutsEachValueOnItsLineAndWritesJson()
+        {
+            LineItem level = new LineItem { Id = "Level" };
+            LineItem text = new LineItem { Id = "Name" };
+            HMI20Chart hmi = new HMI20Chart { Id = "0", ChartLabel = "Tank", LineCollection = new[] { new LineCollection { LineItem = new[] { level, text } } } };
+            EDDChartValue empty = new EDDChartValue(new ChartRoot(hmi), new ValueTuple[0]);
+
+            EDDChartValue updated = empty.UpdateChartValues(new[] { new ValueTuple("Level", new FloatValue(2.5f)), new ValueTuple("Name", new StringValue("x")) });
+
+            Assert.NotSame(empty, updated);
+            Assert.Equal(2.5, level.PointCollection.Single().PointItem.Single().Y);
+            Assert.Null(text.PointCollection.Single().PointItem.Single().Y);
+            string json = updated.ToJson();
+            Assert.StartsWith("{\n\"HMI20Chart\":", json);
+            Assert.Contains("\"ChartLabel\": \"Tank\"", json);
+        }
+    }
+}
