@@ -1,7 +1,9 @@
+using System;
 using System.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.Structure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Chart;
 using Xunit;
 using ValueTuple = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ValueTuple;
@@ -37,6 +39,30 @@ namespace FieldDevices.Tests.EDDDataTypes
             string json = updated.ToJson();
             Assert.StartsWith("{\n\"HMI20Chart\":", json);
             Assert.Contains("\"ChartLabel\": \"Tank\"", json);
+        }
+
+        private static Menu Tree(string subReference)
+        {
+            Menu sub = new Menu(null, true, new Element[] { new Rowbreak(true) }, null, null, subReference, "page", false, null, null, null);
+            return new Menu(null, true, new Element[] { new Separator(false), sub }, null, null, "Root", null, false, null, null, null);
+        }
+
+        [Fact]
+        public void StructureTreeDumpsIndentedWithMarksAndComparesChildReferences()
+        {
+            Menu root = Tree("Root.Sub");
+            Assert.Same(root, root.Children[1].Parent);
+
+            string nl = Environment.NewLine;
+            Assert.Equal("StructureValue:" + nl
+                + "Menu: Reference=Root Label= Style=" + nl
+                + "    (HIDDEN) (READONLY) Separator" + nl
+                + "    Menu: Reference=Root.Sub Label= Style=page" + nl
+                + "        (READONLY) Rowbreak" + nl, new StructureValue(root).ToString());
+
+            Assert.True(new StructureValue(root).IsEqualTo(new StructureValue(Tree("Root.Sub"))));
+            Assert.False(new StructureValue(root).IsEqualTo(new StructureValue(Tree("Root.Other"))));
+            Assert.False(new StructureValue(root).IsEqualTo(new StructureValue()));
         }
     }
 }
