@@ -1,7 +1,6 @@
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Logging.Configuration;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 
@@ -39,6 +38,10 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.P
 
 		public class ReadBlockDataResponse : AsyncResult {
 			public readonly ReadResponseData[] Data;
+			public ReadBlockDataResponse(int requestId, BrinoLinException result, ReadResponseData[] data) :
+				base(requestId, result, new object[] {data}) {
+				Data = data;
+			}
 		}
 
 	} // end ParameterBlockDataTransferClientData

@@ -8,14 +8,12 @@ namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.Channe
 	using BrinoLin.Services.AbstractService;
 	using BrinoLin.Services.Implementation;
 	using BrinoLin.Services.Implementation.Proxies;
-	using BrinoLin.Services.Implementation.Exceptions;
 	
 	using BrinoLin.Infrastructure;
 	using BrinoLin.Infrastructure.Exceptions;
 	using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
 	using BrinoLin.Infrastructure.AsynchronousExecution;
 	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Infrastructure.MessageQueueing;
 	using BrinoLin.Infrastructure.Logging;
 
 	/// <summary> 
