@@ -8,11 +8,18 @@ using Xunit;
 
 namespace FieldDevices.Tests.EDDDataTypes
 {
-    public class DateTimeValueTests
+    public class DateTimeValueTests : IDisposable
     {
+        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+
         public DateTimeValueTests()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = _culture;
         }
 
         private static XmlElement Element()

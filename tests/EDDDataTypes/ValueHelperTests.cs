@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.Threading;
 using BrinoLin.BasicDataTypes;
@@ -8,11 +9,18 @@ using ValueHelper = BrinoLin.Extension.EDDDataTypes.ValueHelper;
 
 namespace FieldDevices.Tests.EDDDataTypes
 {
-    public class ValueHelperTests
+    public class ValueHelperTests : IDisposable
     {
+        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+
         public ValueHelperTests()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = _culture;
         }
 
         [Fact]
