@@ -24,6 +24,16 @@ namespace FieldDevices.Tests.EDDDataTypes
         }
 
         [Fact]
+        public void HandlingFlagsDecideWritability()
+        {
+            Assert.True(new EDDHandling(false, true).IsWritable);
+            Assert.False(new EDDHandling(true, false).IsWritable);
+            Assert.Equal(EnumVariableHandling.READ | EnumVariableHandling.WRITE, new EDDHandling(true, true).Value);
+            Assert.False(new EDDHandling(EnumVariableHandling.READ | EnumVariableHandling.DYNAMIC).IsWritable);
+            Assert.True(new EDDHandling(true, true).Equals(new EDDHandling(EnumVariableHandling.READ | EnumVariableHandling.WRITE)));
+        }
+
+        [Fact]
         public void ChartValueUpdatePutsEachValueOnItsLineAndWritesJson()
         {
             LineItem level = new LineItem { Id = "Level" };

@@ -8,10 +8,6 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
 		text = 0,
 		legend = 1,
 		Left = 2,
-		Right = 3,
-		Legend = 4,
-		Footnote = 5,
-		HelpText = 6,
-		LegendText = 7
+		Right = 3
 	}
 }
