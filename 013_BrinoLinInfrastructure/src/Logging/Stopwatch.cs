@@ -20,10 +20,9 @@ namespace BrinoLin.Infrastructure.Logging
 		/// </summary>
 		public static readonly long Frequency;
 
-		[DllImport("kernel32.dll")]
-		static extern bool QueryPerformanceCounter(out long val);
-		[DllImport("kernel32.dll")]
-		static extern bool QueryPerformanceFrequency(out long val);
+		// kernel32 is not on this machine: the performance counter is read through .NET's Stopwatch.
+		static bool QueryPerformanceCounter(out long val) { val = System.Diagnostics.Stopwatch.GetTimestamp(); return true; }
+		static bool QueryPerformanceFrequency(out long val) { val = System.Diagnostics.Stopwatch.Frequency; return true; }
 
 		static Stopwatch()
 		{
