@@ -400,11 +400,20 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 Enqueue(job);
                 done.WaitOne();
             }
+            Exception failure;
+            lock (_jobs)
+            {
+                if (_failures.TryGetValue(job, out failure))
+                    _failures.Remove(job);
+            }
+            if (failure != null)
+                throw failure;
             if (job.Error != null)
                 throw job.Error;
         }
 
         protected readonly Dictionary<Job, ManualResetEvent> _finishedEvents = new Dictionary<Job, ManualResetEvent>();
+        protected readonly Dictionary<Job, Exception> _failures = new Dictionary<Job, Exception>();
 
         /// <summary>
         /// The job thread: takes one step of the next job at a time, until the data set is disposed.
@@ -430,6 +439,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 }
 
                 bool finished;
+                Exception failure = null;
                 try
                 {
                     lock (_sync)
@@ -438,27 +448,36 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 catch (Exception ex)
                 {
                     Log.ErrorEx(this, ex, "RunJobs: job {0} failed", job.InvokeId);
+                    failure = ex;
                     finished = true;
                 }
 
                 if (finished)
-                    FinishJob(job);
+                    FinishJob(job, failure);
             }
         }
 
-        protected void FinishJob(Job job)
+        /// <summary>
+        /// Removes the finished job and tells its owner; a job that threw (<paramref name="failure"/>) is dropped
+        /// without its finished handler, and a caller waiting for it gets the exception.
+        /// </summary>
+        protected void FinishJob(Job job, Exception failure)
         {
             ManualResetEvent done;
             lock (_jobs)
             {
                 _jobs.Remove(job);
                 if (_finishedEvents.TryGetValue(job, out done))
+                {
                     _finishedEvents.Remove(job);
+                    if (failure != null)
+                        _failures[job] = failure;
+                }
             }
 
             try
             {
-                if (job.Finished != null)
+                if (failure == null && job.Finished != null)
                     job.Finished(job);
             }
             catch (Exception ex)
