@@ -180,6 +180,8 @@ namespace FieldDevices.Tests.ExtensionDataTypes
             Assert.False(new Command(ECommandState.Active).IsReady);
             BasicValueTests.Same(new CommandValue(ECommandState.Active, "x"), new CommandValue(ECommandState.Active, "x"));
             Assert.False(new CommandValue(ECommandState.Active, "x") == new CommandValue(ECommandState.Active, "y"));
+            BasicValueTests.Same(new FunctionParametersValue("cfg"), new FunctionParametersValue("cfg"));
+            Assert.False(new FunctionParametersValue("cfg") == new FunctionParametersValue("other"));
 
             var a = new ContextDictionary { { "k1", 1 }, { "k2", "v" } };
             var b = new ContextDictionary { { "k2", "v" }, { "k1", 1 } };
