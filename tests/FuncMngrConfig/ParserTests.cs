@@ -1,0 +1,39 @@
+using System.Collections;
+using BrinoLin.Frameworks.FuncMngrConfigParser;
+using BrinoLin.Infrastructure.Localization;
+using Xunit;
+
+namespace FieldDevices.Tests.FuncMngrConfig
+{
+    public class ParserTests
+    {
+        [Fact]
+        public void ParsesMinimalConfigIntoFunctionTreeAndConditions()
+        {
+            var attributes = new Hashtable
+            {
+                { "FM.TopFunctions", "Setup" },
+                { "FM.Function.Setup.Text", new LocalizedString("fm", "SetupText", "Setup") },
+                { "FM.Function.Setup.Help", new LocalizedString("fm", "SetupHelp", "Setup help") },
+                { "FM.Function.Setup.ChildFunctions", "Save" },
+                { "FM.Function.Setup.IsEnabled", "Always" },
+                { "FM.Function.Save.Text", new LocalizedString("fm", "SaveText", "Save") },
+                { "FM.Function.Save.Help", new LocalizedString("fm", "SaveHelp", "Save help") },
+                { "FM.Condition.Always.Type", "Constant" },
+                { "FM.Condition.Always.Value", "true" },
+            };
+
+            using (var parser = new Parser(false))
+            {
+                parser.Initialize(attributes);
+                Assert.True(parser.Parse());
+
+                ParserOutput output = parser.Output;
+                Assert.Equal(new[] { "Setup" }, output.TopFunctions);
+                Assert.Equal(new[] { "Save" }, parser.GetFunctionDefinition("Setup", 0).ChildFunctions);
+                Assert.Equal(2, output.AllFunctions.Count);
+                Assert.True(((Condition)output.Conditions["Always"]).Value);
+            }
+        }
+    }
+}
