@@ -5,27 +5,28 @@ using System.Runtime.Remoting.Lifetime;
 namespace BrinoLin.Infrastructure.Remoting
 {
 	/// <summary>
-	/// One sponsor for the leases of all remote objects of this process: a registered lease is
-	/// renewed until its object unregisters, so a remote object lives as long as its owner keeps it.
+	/// Keeps remote objects alive: a remote object registers its lease here when the lease is
+	/// created (InitializeLifetimeService) and unregisters itself when it is released or disposed.
+	/// While registered, the lease is renewed each time it runs out.
+	/// This class is part of the library "Infrastructure".
 	/// </summary>
 	public static class RemoteObjectLifetimeSponsor
 	{
-		private static readonly Sponsor _s_Sponsor = new Sponsor();
+		private static readonly Sponsor _Sponsor = new Sponsor();
 
 		/// <summary>
-		/// A null lease (object not marshalled, or with an infinite lifetime) needs no sponsor.
+		/// Sponsors the given lease; a null lease (object not under lifetime control) is ignored.
 		/// </summary>
 		public static void RegisterSponsor(ILease lease)
 		{
 			if (lease != null)
 			{
-				lease.Register(_s_Sponsor);
+				lease.Register(_Sponsor);
 			}
 		}
 
 		/// <summary>
-		/// Removes the sponsor from the lease of the object, so the lease runs out and the object
-		/// can be collected. Objects without a lease are left alone.
+		/// Ends the sponsorship of the object's lease, so the object can expire and be collected.
 		/// </summary>
 		public static void UnregisterSponsor(object remoteObject)
 		{
@@ -37,10 +38,13 @@ namespace BrinoLin.Infrastructure.Remoting
 			ILease lease = RemotingServices.GetLifetimeService(marshalByRefObject) as ILease;
 			if (lease != null)
 			{
-				lease.Unregister(_s_Sponsor);
+				lease.Unregister(_Sponsor);
 			}
 		}
 
+		/// <summary>
+		/// The sponsor itself lives as long as the process.
+		/// </summary>
 		private sealed class Sponsor : MarshalByRefObject, ISponsor
 		{
 			public TimeSpan Renewal(ILease lease)
@@ -48,9 +52,6 @@ namespace BrinoLin.Infrastructure.Remoting
 				return lease.InitialLeaseTime;
 			}
 
-			/// <summary>
-			/// The sponsor itself lives as long as the process.
-			/// </summary>
 			public override object InitializeLifetimeService()
 			{
 				return null;
