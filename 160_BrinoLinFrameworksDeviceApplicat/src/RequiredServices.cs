@@ -3,7 +3,7 @@ using System.Collections;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Infrastructure.Base;
+using ServiceProvider = BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces
 {

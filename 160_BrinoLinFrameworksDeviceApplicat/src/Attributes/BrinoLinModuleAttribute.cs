@@ -1,11 +1,8 @@
 using System;
 
-using BrinoLin.Infrastructure.Repositories;
-using BrinoLin.Infrastructure.Repositories.Search;
 using BrinoLin.Services.Infrastructure.Base;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.AbstractService.CommunicationService;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes
 {

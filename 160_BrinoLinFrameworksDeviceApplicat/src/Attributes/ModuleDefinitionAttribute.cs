@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 
 using BrinoLin.Infrastructure.Reflection;
-using BrinoLin.Services.AbstractService.CommunicationService;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes

@@ -26,6 +26,15 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		}
 
 		/// <summary>
+		/// Names the port only; its type stays null.
+		/// </summary>
+		public PortDefinitionAttribute(string providedPortName)
+		{
+			ProvidedPortName = providedPortName;
+			PortKind = PortKind.IsDynamic;
+		}
+
+		/// <summary>
 		/// Port kind defaults to IsDynamic unless the three-argument constructor is used.
 		/// </summary>
 		public PortDefinitionAttribute(string providedPortType, string providedPortName)

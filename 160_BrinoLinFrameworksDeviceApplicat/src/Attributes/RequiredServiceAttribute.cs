@@ -40,6 +40,16 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         {
         }
 		/// <summary>
+		/// Attribute constructor without a supposed provider: module type and port type are empty,
+		/// so the connection comes from the server config.
+		/// </summary>
+		/// <param name="portAliasName"></param>
+        /// <param name="requiredService"></param>
+        public RequiredServiceAttribute(string portAliasName, Type requiredService)
+            : this(string.Empty, string.Empty, portAliasName, requiredService, false)
+        {
+        }
+		/// <summary>
 		/// Attribute constructor
 		/// </summary>
 		/// <param name="supposedProviderModuleType"></param>
