@@ -20,10 +20,10 @@ namespace BrinoLin.Infrastructure.Logging
 		/// </summary>
 		public static readonly long Frequency;
 
-		[DllImport("kernel32.dll")]
-		static extern bool QueryPerformanceCounter(out long val);
-		[DllImport("kernel32.dll")]
-		static extern bool QueryPerformanceFrequency(out long val);
+		// The performance counter is read through the runtime, which uses the same counter on
+		// Windows and also runs where kernel32.dll is missing (Mono).
+		static bool QueryPerformanceCounter(out long val) { val = System.Diagnostics.Stopwatch.GetTimestamp(); return true; }
+		static bool QueryPerformanceFrequency(out long val) { val = System.Diagnostics.Stopwatch.Frequency; return true; }
 
 		static Stopwatch()
 		{
