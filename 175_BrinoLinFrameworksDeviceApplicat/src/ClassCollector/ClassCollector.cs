@@ -116,7 +116,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
             // returns null when none is declared.
             if (AttModDef.StaticMainPort != null)
             {
-                _MainPort = new Port("StaticMain", AttModDef.StaticMainPort, new A.ProvidedServiceAttribute[] { }, A.PortKind.Static);
+                _MainPort = new Port("StaticMain", AttModDef.StaticMainPort, new A.ProvidedServiceAttribute[] { }, A.PortKind.IsStaticMain);
                 ports.Add(_MainPort);
             }
 
@@ -148,7 +148,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
             // The control port, when declared, always ends the list, after all dynamic ports.
             if (AttModDef.ControlPort != null)
             {
-                Port pdef = new Port("ControlPort", AttModDef.ControlPort, new A.ProvidedServiceAttribute[] { }, A.PortKind.Control);
+                Port pdef = new Port("ControlPort", AttModDef.ControlPort, new A.ProvidedServiceAttribute[] { }, A.PortKind.IsControlPort);
                 ports.Add(pdef);
             }
             _PortDefs = (Port[])ports.ToArray(typeof(Port));

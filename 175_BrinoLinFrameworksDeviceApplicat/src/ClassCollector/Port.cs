@@ -85,6 +85,15 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 
 		#region Port
 		/// <summary>
+		/// A dynamic port gets a new instance for each open; the static main port and the control
+		/// port have one instance, created by the first open.
+		/// </summary>
+		private bool RequiresOpenPort()
+		{
+			return PortKind == PortKind.IsDynamic || _OpenProvidedPortInstances.Count == 0;
+		}
+
+		/// <summary>
 		/// Opens an IPort. Returns a PortId. Sets IsNewPortInstance to true if a new instance had to be created
 		/// Otherwise, an already open port instance is returned.
 		/// </summary>
@@ -146,7 +155,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			// resume from.
 			if(context.ExecutionPosition < 0)
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running; 
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing; 
 			
 
 			// On resume the saved locals are popped in reverse of the push order below: disp, then

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Components;
 
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.BasicDataTypes;
@@ -22,11 +21,11 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 	/// ApplicationClient for Module, it forwards responses to the DefaultClient
 	/// </summary>
 	internal class ModuleApplicationClient :	ServiceBase,
-		ApplicationService.IApplicationClient,
-		ModuleInformationService.IModuleInformationClient,
-		AbstractService.IAbstractClient,
-		ServiceProvider.IServiceProviderClient, 
-		TimerService.ITimerClient
+		IApplicationClient,
+		IModuleInformationClient,
+		IAbstractClient,
+		IServiceProviderClient, 
+		ITimerClient
 	{
 		#region Client object members
 		/// <summary>
@@ -116,7 +115,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		/// </summary>
 		public void GetServiceResponse(int requestId,
 			BrinoLinException result,
-			AbstractService.IAbstractServer serviceServer)
+			IAbstractServer serviceServer)
 		{
 			//maintain a list of handed out client channels for releasing the connection upon module release
 			this._GetServices.Add(serviceServer);

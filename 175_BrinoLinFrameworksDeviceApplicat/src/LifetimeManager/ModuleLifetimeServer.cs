@@ -15,8 +15,6 @@ using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 using BrinoLin.Services.Infrastructure.Base.ModuleInformationService;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Components;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
 using BrinoLin.Infrastructure.Localization;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.LifetimeManager
@@ -25,12 +23,12 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 	/// Module's lifetime server implementation class.
 	/// </summary>
 	public class ModuleLifetimeServer: ServiceBase,
-		ModuleLifetimeService.IModuleLifetimeServer,
-		DataPersistencyService.IDataPersistencyServer,
-		AbstractService.IAbstractServer,
-		ModuleInitializationService.IModuleInitializationServer,
-		ServiceProvider.IServiceProviderServer,
-		SystemFailureService.ISystemFailureServer
+		IModuleLifetimeServer,
+		IDataPersistencyServer,
+		IAbstractServer,
+		IModuleInitializationServer,
+		IServiceProviderServer,
+		ISystemFailureServer
 	{
 		/// <summary>
 		/// Set only between SetCollaborators and ResetCollaborators; every request method
@@ -69,8 +67,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		/// Sequence of this request: 1
 		/// </summary>
 		public void InitializeModuleRequest(int RequestId,
-			ModuleInitializationService.IModuleInitializationClient Client,
-			ApplicationService.IApplicationServer ApplicationServer,
+			IModuleInitializationClient Client,
+			IApplicationServer ApplicationServer,
 			string ModuleName,
 			string ApplicationId,
 			int ApplicationInstanceId,
@@ -236,7 +234,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			string RequesterModuleId, 
 			string PortName, 
 			System.Type ServiceName, 
-			AbstractService.IAbstractClient ServiceClient)
+			IAbstractClient ServiceClient)
 		{
 			// ServiceClient is forwarded so that the manager can answer it directly; this server
 			// keeps no state per request.

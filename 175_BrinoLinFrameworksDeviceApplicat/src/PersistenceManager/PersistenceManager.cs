@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.ExceptionHandling;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ClassCollector;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.LifetimeManager;
@@ -145,11 +144,11 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
       }
     }
     /// <summary>
-    /// Only the change to Dirty is passed on; any other state is ignored.
+    /// Only the change to modified is passed on; any other state is ignored.
     /// </summary>
     private void DatasetModificationStateChanged( DatasetModificationState newState )
     {
-      if (newState == DatasetModificationState.Dirty)
+      if (newState == DatasetModificationState.modified)
       {
         _Collaborators.LifetimeManager.DirtyNotification();
       }

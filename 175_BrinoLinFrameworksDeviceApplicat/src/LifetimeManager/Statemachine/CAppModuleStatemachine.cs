@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.DataEncoding;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
@@ -20,7 +19,6 @@ using BrinoLin.Services.Infrastructure.Base.SystemFailureService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using Sanford.StateMachineToolkit;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Constants;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.PersistenceManager;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ServiceProviderManager;
 
@@ -50,14 +48,14 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		
 		private struct Collaborators
 		{
-			public Collaborators(PersistenceManager PersistenceManager, 
-				ServiceProviderManager ServiceProviderManager)
+			public Collaborators(PersistenceManager.PersistenceManager PersistenceManager, 
+				ServiceProviderManager.ServiceProviderManager ServiceProviderManager)
 			{
 				this.PersistenceManager = PersistenceManager;
 				this.ServiceProviderManager = ServiceProviderManager;
 			}
-			public readonly PersistenceManager PersistenceManager;
-			public readonly ServiceProviderManager ServiceProviderManager;
+			public readonly PersistenceManager.PersistenceManager PersistenceManager;
+			public readonly ServiceProviderManager.ServiceProviderManager ServiceProviderManager;
 			
 		}
 		
@@ -67,8 +65,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		/// Must be called before ActionInitializeModule; the struct is default-initialized, so its
 		/// managers are null until then.
 		/// </summary>
-		internal void SetCollaborators(PersistenceManager PersistenceManager, 
-			ServiceProviderManager ServiceProviderManager)
+		internal void SetCollaborators(PersistenceManager.PersistenceManager PersistenceManager, 
+			ServiceProviderManager.ServiceProviderManager ServiceProviderManager)
 		{
 			_Collaborators = new Collaborators(PersistenceManager, ServiceProviderManager);
 		} 
@@ -206,7 +204,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			// run, position N resumes after the N-th yield. Locals do not survive a yield, so they
 			// are pushed at Continue and popped here in reverse order.
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0) OverallResult = ((BrinoLinException)context.PopObject());
 			
 			{
@@ -225,7 +223,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 
 			// The state change is sent before the response, so the requester sees the module
 			// already Inactive (or Terminated on failure) when the answer arrives.
-			SendAndExecute(OverallResult.IsSuccess() ? ModuleFunctionalState_CInactive : ModuleFunctionalState_CTerminated);
+			SendAndExecute(OverallResult.IsSuccess() ? EventId.success : EventId.fail);
 			_ModuleInitClient.InitializeResponse(RequestId, OverallResult);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
@@ -256,7 +254,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			bool isFailure = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLinException Result;
 			if (context.ExecutionPosition != 0)
 			{
@@ -305,7 +303,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			BrinoLinException Response = null;
 			bool isFailure = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				isFailure = ((bool)context.PopObject());
@@ -371,7 +369,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			BrinoLinException Response = null;
 			bool isFailure = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				isFailure = ((bool)context.PopObject());
@@ -452,7 +450,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			int PortId = 0;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0) PortId = (int)context.PopObject();
 			
 			{
@@ -501,7 +499,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			int PortId = 0;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0) PortId = (int)context.PopObject();
 			
 			{
@@ -546,7 +544,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		private void Sequence_ActionClosePortResponse(SequenceContext context, int RequestId, int PortId)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			
 			{
 				if (context.ExecutionPosition != 1)
@@ -617,7 +615,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			bool doDisconnect = false;
 			bool doInnerDisconnect = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				doInnerDisconnect = ((bool)context.PopObject());
@@ -692,7 +690,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		private void Sequence_ActionReleaseResponse(SequenceContext context, int RequestId)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLinException Response;
 			bool isFailure = false;
 			if (context.ExecutionPosition != 0)
@@ -856,7 +854,7 @@ _PersistencyClient.GetPersistentDataResponse(RequestId, Result,
 		private void Sequence_Contribute(SequenceContext context, int RequestId, StateChangeRequestDelegate Delegate)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			bool doStartSynchronousCommunication;
 			bool doAsynchronousCommunication;
 			if (context.ExecutionPosition != 0)
