@@ -171,7 +171,7 @@ namespace BrinoLin.Components.DeviceApplicationServer
 		{
 			BrinoLinException Critical;
 
-			Critical = new ApplicationServerException(ExceptionClassification.Fail,"Fatal Problem Occurred -- DeviceApplicationServer Stop", Cause);
+			Critical = new ApplicationServerException(ExceptionClassification.Fatal,"Fatal Problem Occurred -- DeviceApplicationServer Stop", Cause);
 
 			_SystemFailureClient.FatalErrorNotification(ClientId,Critical);
 		}

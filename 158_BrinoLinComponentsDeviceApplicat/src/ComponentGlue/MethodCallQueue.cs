@@ -6,7 +6,7 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Lifetime;
 using System.Runtime.Remoting.Messaging;
 using System.Threading;
-using BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
+using static BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Remoting;

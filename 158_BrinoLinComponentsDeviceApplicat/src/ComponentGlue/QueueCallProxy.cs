@@ -7,9 +7,6 @@ using System.Runtime.Remoting.Messaging;
 using System.Security.Principal;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.ServiceDefinitions.ThreadExecutionEngine.ThreadService;
-using BrinoLin.Infrastructure.Remoting.Marshaling;
-using BrinoLin.Infrastructure.Remoting.CallContext;
 using BrinoLin.Infrastructure.Remoting.Proxies;
 
 namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue

@@ -217,7 +217,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer
 		/// </summary>
 		private void SystemFailureNotification(Exception Cause)
 		{
-			BrinoLinException Ex = new ApplicationServerException(ExceptionClassification.CRITICAL,
+			BrinoLinException Ex = new ApplicationServerException(ExceptionClassification.Fatal,
 															   "Fatal Problem Occurred -- DeviceApplicationServer Stop",
 															   Cause);
 			_AppLifetimeClient.FatalErrorNotification("DeviceApplicationServer", Ex);

@@ -5,9 +5,7 @@ using BrinoLin.Services.Implementation;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Events;
 using AsynchronousExecution = BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.Automation.App1BorderModules;
 using BrinoLin.BasicDataTypes;
 
 namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement
@@ -15,7 +13,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement
 	/// <summary>
 	/// Drives the group of loaded modules of the device application server through their lifetime states.
 	/// </summary>
-	public class CModuleGroupManagement : Infrastructure.IDirtyNotification
+	public class CModuleGroupManagement : ModuleInformation.IDirtyNotification
 	{
 		ModuleInformation.CModuleInformation _ModuleInformation;
 		LifetimeServer.INotifications _AppLifetimeServerNotifications;
@@ -55,386 +53,546 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement
 							 "can not initialize Component ModuleGroupManagement", ex);
 			}
 		}
-		void Infrastructure.IDirtyNotification.DirtyNotification()
+		void ModuleInformation.IDirtyNotification.DirtyNotification()
 		{
 			// Forwarded to the lifetime server. This needs PreInitSetRequiredParts to have set the
 			// notifications.
 			_AppLifetimeServerNotifications.DirtyNotification();
 		}
+		#region sequences
+		// The sequences below are in the generated form of the CoRoutine framework: a sequence
+		// that waits for a child records its position, keeps its locals on the context stack and
+		// returns; the framework calls it again at that position when the child has finished.
+
+		/// <summary>
+		/// Locals of a group sequence that survive a wait.
+		/// </summary>
+		private class GroupState
+		{
+			public string[] ModuleGroup;
+			public int Index;
+			public bool Done;
+		}
+
+		private static void ExecuteSequence(AsynchronousExecution.SequenceContext context, AsynchronousExecution.Implementation.SequenceFunction function, params object[] parameters)
+		{
+			if (context.IsDisposed())
+				throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = function;
+			AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
+		}
+
+		/// <summary>
+		/// Starts the step of a sequence: a new state at position 0, else the saved one.
+		/// </summary>
+		private static GroupState Enter(AsynchronousExecution.SequenceContext context, int lastPosition)
+		{
+			if (context.ExecutionPosition < 0) throw new AsynchronousExecution.Implementation.ExecutionNotStartedException();
+			if (context.ExecutionPosition > lastPosition) throw new AsynchronousExecution.Implementation.ExecutionFinishedException();
+			context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+			return context.ExecutionPosition == 0 ? new GroupState() : (GroupState)context.PopObject();
+		}
+
+		/// <summary>
+		/// After a child was started: true when the sequence has to wait for it (the state is
+		/// saved and the caller returns), false when the child has already finished.
+		/// </summary>
+		private static bool WaitFor(AsynchronousExecution.SequenceContext context, int position, GroupState state)
+		{
+			context.Yield();
+			if (context.WaitForResponse(position))
+			{
+				context.PushObject(state);
+				return true;
+			}
+			context.BreakAfterYield = true;
+			return false;
+		}
+
+		private static void Finish(AsynchronousExecution.SequenceContext context)
+		{
+			context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+		}
+
 		internal void Sequence_SetupApplication(AsynchronousExecution.SequenceContext context, string BorderModuleName, object BorderModuleInitializationData)
 		{
 			// Without a parent sequence a fresh context is created, so this can run standalone.
 			if (context == null)
 				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_SetupApplication");
-
-			do
-			{
-				// Stored before any state change so the data is in place when the modules start
-				// their transitions.
-				_ModuleInformation.ModuleInitData.SetModuleInitData(BorderModuleName, BorderModuleInitializationData);
-				// don't allow any additional modules to be loaded, start with availability of present modules...
-				string[] ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
-
-				// Every module loaded at this point gets one AddRef before any state change.
-				foreach (string ModuleName in ModuleGroup)
-					_ModuleInformation.AddRef(ModuleName);
-				
-				// call ...EnsureStateAvailable() at all modules --> all modules loaded...
-				Sequence_EnsureStateAvailable(context.NewChild(), ModuleGroup);
-				context.Yield();
-				context.IfResponseReceived(1);
-				context.ExecutionResult.UnhandledExceptions.Rethrow();
-
-				// Now all Automation Modules are available.
-
-				// call ...EnsureStateRunning() at all automation modules --> all at least running...
-				ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
-				Sequence_EnsureStateRunning(context.NewChild(), ModuleGroup);
-				context.Yield();
-				context.IfResponseReceived(2);
-				context.ExecutionResult.UnhandledExceptions.Rethrow();
-
-				// Now all Automation Modules are running.
-
-				// Start/Call ...EnsureStateActive() at all modules...
-				for (int i = 0; i != (ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames()).Length; ) {
-					// i holds the count that is about to be activated, and the loop condition
-					// re-reads the loaded modules. If activation loads more modules, another pass
-					// runs over the whole new set; it stops once a pass leaves the count
-					// unchanged. With 5 modules where activation loads 2 more, the first pass
-					// compares 7 against 5 and runs again, and the second compares 7 against 7 and
-					// stops.
-					i = ModuleGroup.Length;
-					Sequence_EnsureStateActive(context.NewChild(), ModuleGroup);
-					context.Yield();
-					context.IfResponseReceived(3);
-					context.ExecutionResult.UnhandledExceptions.Rethrow();
-				}
-
-				// now all modules have received "Active" state...
-			}
-			while (false);
-
-			context.End();
+			ExecuteSequence(context, Sequence_SetupApplication_Impl, BorderModuleName, BorderModuleInitializationData);
 		}
+
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_SetupApplication_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			GroupState s = Enter(context, 3);
+			switch (context.ExecutionPosition)
+			{
+				case 1: goto Available;
+				case 2: goto Running;
+				case 3: goto Active;
+			}
+			// Stored before any state change so the data is in place when the modules start
+			// their transitions.
+			_ModuleInformation.ModuleInitData.SetModuleInitData((string)context.SequenceParameters[0], context.SequenceParameters[1]);
+			// don't allow any additional modules to be loaded, start with availability of present modules...
+			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+
+			// Every module loaded at this point gets one AddRef before any state change.
+			foreach (string ModuleName in s.ModuleGroup)
+				_ModuleInformation.AddRef(ModuleName);
+
+			// call ...EnsureStateAvailable() at all modules --> all modules loaded...
+			Sequence_EnsureStateAvailable(context.NewChild(), s.ModuleGroup);
+			if (WaitFor(context, 1, s)) return;
+			Available:
+			context.ExecutionResult.UnhandledExceptions.Rethrow();
+
+			// Now all Automation Modules are available.
+
+			// call ...EnsureStateRunning() at all automation modules --> all at least running...
+			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+			Sequence_EnsureStateRunning(context.NewChild(), s.ModuleGroup);
+			if (WaitFor(context, 2, s)) return;
+			Running:
+			context.ExecutionResult.UnhandledExceptions.Rethrow();
+
+			// Now all Automation Modules are running.
+
+			// Start/Call ...EnsureStateActive() at all modules...
+			// Index holds the count that is about to be activated, and the check re-reads the
+			// loaded modules. If activation loads more modules, another pass runs over the whole
+			// new set; it stops once a pass leaves the count unchanged. With 5 modules where
+			// activation loads 2 more, the first pass compares 7 against 5 and runs again, and the
+			// second compares 7 against 7 and stops.
+			s.Index = 0;
+			NextPass:
+			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+			if (s.Index != s.ModuleGroup.Length)
+			{
+				s.Index = s.ModuleGroup.Length;
+				Sequence_EnsureStateActive(context.NewChild(), s.ModuleGroup);
+				if (WaitFor(context, 3, s)) return;
+				goto Active;
+			}
+			// now all modules have received "Active" state...
+			Finish(context);
+			return;
+			Active:
+			context.ExecutionResult.UnhandledExceptions.Rethrow();
+			goto NextPass;
+		}
+
 		internal void Sequence_ReleaseApplication(AsynchronousExecution.SequenceContext context)
 		{
 			if (context == null)
 				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_ReleaseApplication");
+			ExecuteSequence(context, Sequence_ReleaseApplication_Impl);
+		}
 
-			string[] ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_ReleaseApplication_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			GroupState s = Enter(context, 4);
+			switch (context.ExecutionPosition)
+			{
+				case 1: goto ShutdownWaited;
+				case 2: goto Inactive;
+				case 3: goto Unavailable;
+				case 4: goto Released;
+			}
+			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
 
 			// Taken before the wait, so a group that is empty on entry skips every state change.
 			// The wait on open close ports still happens.
-			bool done = ModuleGroup.Length == 0;
+			s.Done = s.ModuleGroup.Length == 0;
 
 			// The shutdown wait runs only while incoming close ports are active, and it completes
 			// before any module leaves the active state.
 			if (_ModuleInformation.MutexForApplicationShutdown.ActiveIncomingClosePort > 0)
 			{
 				_ModuleInformation.MutexForApplicationShutdown.WaitEvent.Sequence_WaitOne(context.NewChild());
-				context.Yield();
-				context.IfResponseReceived(1);
+				if (WaitFor(context, 1, s)) return;
 			}
-			if (!done)
+			ShutdownWaited:
+			if (s.Done)
 			{
-				// Repeats the active-to-inactive pass until the check below finds all loaded
-				// modules inactive.
-				for( ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames(); ; )
-				{ 
-					Sequence_EnsureStateInactiveIfActive(context.NewChild(), ModuleGroup); // state: active -> inactive
-					context.Yield();
-					context.IfResponseReceived(2);
-					context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (Active->Inactive) failed");
+				Finish(context);
+				return;
+			}
+			// Repeats the active-to-inactive pass until the check below finds all loaded
+			// modules inactive.
+			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+			InactivePass:
+			Sequence_EnsureStateInactiveIfActive(context.NewChild(), s.ModuleGroup); // state: active -> inactive
+			if (WaitFor(context, 2, s)) return;
+			Inactive:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (Active->Inactive) failed");
+			{
+				// notAllInactive stays false only if every loaded module is inactive; otherwise the
+				// inactive pass runs again over the current set. Re-read after the inactive pass
+				// so that modules unloaded during it are not looked up.
+				bool notAllInactive = false;
+				s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
 
-					// done is always false here. done2 stays false only if every loaded module is
-					// inactive; otherwise the inactive pass runs again over the current set.
-					bool done2 = done; // done == false
-					// Re-read after the inactive pass so that modules unloaded during it are not
-					// looked up.
-					ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+				for (int i = 0; i < s.ModuleGroup.Length; ++i)
+				{
+					string ModuleName = s.ModuleGroup[i];
+					Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
 
-					for (int i = 0; i < ModuleGroup.Length; ++i)
+					if (!module.IsInStateInactive())
 					{
-						string ModuleName = ModuleGroup[i];
-						Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
-
-						if (!module.IsInStateInactive())
-						{
-							done2 = true;
-							break;
-						}
-					}
-
-					if (!done2)
+						notAllInactive = true;
 						break;
+					}
 				}
 
-				ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
-				Sequence_EnsureStateUnavailableIfInactive(context.NewChild(), ModuleGroup);    // state: inactive -> unavailable
-				context.Yield();
-				context.IfResponseReceived(3);
-				context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (Inactive->Unavailable) failed");
-
-				Sequence_StateUnavailableToReleased(context.NewChild(), ModuleGroup);
-				context.Yield();
-				context.IfResponseReceived(4);
-				context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (Unavailable->Released) failed");
-				
-				ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
-
-				// Release must leave no module loaded; the count of remaining modules goes into
-				// the message.
-				DbC.Assert(this, ModuleGroup.Length == 0, "not all modules unloaded remaining: " + ModuleGroup.Length);
+				if (notAllInactive)
+					goto InactivePass;
 			}
 
-			context.End();
+			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+			Sequence_EnsureStateUnavailableIfInactive(context.NewChild(), s.ModuleGroup);    // state: inactive -> unavailable
+			if (WaitFor(context, 3, s)) return;
+			Unavailable:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (Inactive->Unavailable) failed");
+
+			Sequence_StateUnavailableToReleased(context.NewChild(), s.ModuleGroup);
+			if (WaitFor(context, 4, s)) return;
+			Released:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (Unavailable->Released) failed");
+
+			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
+
+			// Release must leave no module loaded; the count of remaining modules goes into
+			// the message.
+			DbC.Assert(this, s.ModuleGroup.Length == 0, "not all modules unloaded remaining: " + s.ModuleGroup.Length);
+			Finish(context);
 		}
+
 		internal void Sequence_EnsureStateAvailable(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
 		{
-			if (context == null)
-				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_EnsureStateAvailable");
-
-			// If any module answers false, the whole group is walked again, including modules that
-			// already succeeded.
-			for (bool done; ;)
-			{
-				done = true;
-
-				for (int i = 0; i < ModuleGroup.Length; ++i)
-				{
-					string ModuleName = ModuleGroup[i];
-					Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
-
-					module.Sequence_EnsureStateAvailable(context.NewChild(), true);
-					context.Yield();
-					context.IfResponseReceived(1);
-					context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state available for group of Modules aborted at Module " + ModuleName );
-					// The module must answer with exactly one value before it is read as a
-					// boolean.
-					context.ExecutionResult.Result.AssertResponseParameters(1);
-					bool result = context.ExecutionResult.Result.ToBoolean();
-					if (!result)
-						done = false;
-				}
-				
-				if (done)
-					break;
-			}
-			context.End();
+			ExecuteSequence(context, Sequence_EnsureStateAvailable_Impl, (object)ModuleGroup);
 		}
+
+		/// <summary>
+		/// Passes over the group until a whole pass reports every module available.
+		/// </summary>
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_EnsureStateAvailable_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			string[] ModuleGroup = (string[])context.SequenceParameters[0];
+			GroupState s = Enter(context, 1);
+			if (context.ExecutionPosition == 1) goto Responded;
+
+			NextPass:
+			s.Done = true;
+			s.Index = 0;
+			NextModule:
+			if (s.Index < ModuleGroup.Length)
+			{
+				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleGroup[s.Index]);
+
+				module.Sequence_EnsureStateAvailable(context.NewChild(), true);
+				if (WaitFor(context, 1, s)) return;
+				goto Responded;
+			}
+			if (!s.Done)
+				goto NextPass;
+			Finish(context);
+			return;
+
+			Responded:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state available for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+			context.ExecutionResult.Result.AssertResponseParameters(1);
+			if (!context.ExecutionResult.Result.ToBoolean())
+				s.Done = false;
+			s.Index++;
+			goto NextModule;
+		}
+
 		internal void Sequence_EnsureStateInactiveIfActive(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
 		{
-			if (context == null)
-				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_EnsureStateInactiveIfActive");
-
-			for (bool done; ;)
-			{
-				done = true;
-
-				for (int i = 0; i < ModuleGroup.Length; ++i)
-				{
-					string ModuleName = ModuleGroup[i];
-					
-					// Modules can unload while the group is walked, so names that are no longer
-					// loaded are skipped instead of looked up.
-					if (!_ModuleInformation.IsModuleLoaded(ModuleName))
-						continue; // not loaded, inactive automatically...
-
-					Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
-					
-					// Only running modules are sent to inactive. Skipped modules never set done to
-					// false.
-					if (!module.IsInStateRunning())
-						continue; // in state inactive or available already
-
-					module.Sequence_EnsureStateInactive(context.NewChild(), true);
-					context.Yield();
-					context.IfResponseReceived(1);
-					context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state inactive for group of Modules aborted at Module " + ModuleName );
-					context.ExecutionResult.Result.AssertResponseParameters(1);
-					bool result = context.ExecutionResult.Result.ToBoolean();
-					if (!result)
-						done = false;
-				}
-				
-				if (done)
-					break;
-			}
-			context.End();
+			ExecuteSequence(context, Sequence_EnsureStateInactiveIfActive_Impl, (object)ModuleGroup);
 		}
+
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_EnsureStateInactiveIfActive_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			string[] ModuleGroup = (string[])context.SequenceParameters[0];
+			GroupState s = Enter(context, 1);
+			if (context.ExecutionPosition == 1) goto Responded;
+
+			NextPass:
+			s.Done = true;
+			s.Index = 0;
+			NextModule:
+			if (s.Index < ModuleGroup.Length)
+			{
+				string ModuleName = ModuleGroup[s.Index];
+
+				if (!_ModuleInformation.IsModuleLoaded(ModuleName))
+				{
+					s.Index++;
+					goto NextModule; // not loaded, inactive automatically...
+				}
+
+				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
+
+				if (!module.IsInStateRunning())
+				{
+					s.Index++;
+					goto NextModule; // in state inactive or available already
+				}
+
+				module.Sequence_EnsureStateInactive(context.NewChild(), true);
+				if (WaitFor(context, 1, s)) return;
+				goto Responded;
+			}
+			if (!s.Done)
+				goto NextPass;
+			Finish(context);
+			return;
+
+			Responded:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state inactive for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+			context.ExecutionResult.Result.AssertResponseParameters(1);
+			if (!context.ExecutionResult.Result.ToBoolean())
+				s.Done = false;
+			s.Index++;
+			goto NextModule;
+		}
+
 		void Sequence_EnsureStateRunning(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
 		{
-			if (context == null)
-				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_EnsureStateRunning");
-
-			do
-			{
-				// Each level first ensures the level below for the same group. A single call
-				// therefore takes modules from loaded up to the requested state.
-				Sequence_EnsureStateAvailable(context.NewChild(), ModuleGroup);
-				context.Yield();
-				context.IfResponseReceived(1);
-				context.ExecutionResult.UnhandledExceptions.Rethrow();
-			} while (false);
-
-			for (bool done; ;)
-			{
-				done = true;
-
-				for (int i = 0; i < ModuleGroup.Length; ++i)
-				{
-					string ModuleName = ModuleGroup[i];
-					Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
-
-					module.Sequence_EnsureStateRunning(context.NewChild(), true);
-					context.Yield();
-					context.IfResponseReceived(2);
-					context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state Running for group of Modules aborted at Module " + ModuleName );
-					bool result = context.ExecutionResult.Result.ToBoolean();
-					if (!result)
-						done = false;
-				}
-				
-				if (done)
-					break;
-			}
-			context.End();
+			ExecuteSequence(context, Sequence_EnsureStateRunning_Impl, (object)ModuleGroup);
 		}
+
+		/// <summary>
+		/// Makes the group available first, then passes over it until every module reports running.
+		/// </summary>
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_EnsureStateRunning_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			string[] ModuleGroup = (string[])context.SequenceParameters[0];
+			GroupState s = Enter(context, 2);
+			switch (context.ExecutionPosition)
+			{
+				case 1: goto Available;
+				case 2: goto Responded;
+			}
+
+			Sequence_EnsureStateAvailable(context.NewChild(), ModuleGroup);
+			if (WaitFor(context, 1, s)) return;
+			Available:
+			context.ExecutionResult.UnhandledExceptions.Rethrow();
+
+			NextPass:
+			s.Done = true;
+			s.Index = 0;
+			NextModule:
+			if (s.Index < ModuleGroup.Length)
+			{
+				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleGroup[s.Index]);
+
+				module.Sequence_EnsureStateRunning(context.NewChild(), true);
+				if (WaitFor(context, 2, s)) return;
+				goto Responded;
+			}
+			if (!s.Done)
+				goto NextPass;
+			Finish(context);
+			return;
+
+			Responded:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state Running for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+			if (!context.ExecutionResult.Result.ToBoolean())
+				s.Done = false;
+			s.Index++;
+			goto NextModule;
+		}
+
 		internal void Sequence_EnsureStateActive(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
 		{
-			if (context == null)
-				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_EnsureStateActive");
-
-			do
-			{
-				// Running also ensures available, so this one call covers every lower state.
-				Sequence_EnsureStateRunning(context.NewChild(), ModuleGroup);
-				context.Yield();
-				context.IfResponseReceived(1);
-				context.ExecutionResult.UnhandledExceptions.Rethrow();
-			} while (false);
-
-			for (bool done; ;)
-			{
-				done = true;
-			
-				for (int i = 0; i < ModuleGroup.Length; ++i)
-				{
-					string ModuleName = ModuleGroup[i];
-					Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
-					
-					module.Sequence_EnsureStateActive(context.NewChild(), true);
-					context.Yield();
-					context.IfResponseReceived(2);
-					context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state Active for group of Modules aborted at Module " + ModuleName );
-					context.ExecutionResult.Result.AssertResponseParameters(1);
-					bool result = context.ExecutionResult.Result.ToBoolean();
-					if (!result)
-						done = false;
-				}
-				
-				if (done)
-					break;
-			}
-			context.End();
+			ExecuteSequence(context, Sequence_EnsureStateActive_Impl, (object)ModuleGroup);
 		}
+
+		/// <summary>
+		/// Makes the group running first, then passes over it until every module reports active.
+		/// </summary>
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_EnsureStateActive_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			string[] ModuleGroup = (string[])context.SequenceParameters[0];
+			GroupState s = Enter(context, 2);
+			switch (context.ExecutionPosition)
+			{
+				case 1: goto Running;
+				case 2: goto Responded;
+			}
+
+			Sequence_EnsureStateRunning(context.NewChild(), ModuleGroup);
+			if (WaitFor(context, 1, s)) return;
+			Running:
+			context.ExecutionResult.UnhandledExceptions.Rethrow();
+
+			NextPass:
+			s.Done = true;
+			s.Index = 0;
+			NextModule:
+			if (s.Index < ModuleGroup.Length)
+			{
+				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleGroup[s.Index]);
+
+				module.Sequence_EnsureStateActive(context.NewChild(), true);
+				if (WaitFor(context, 2, s)) return;
+				goto Responded;
+			}
+			if (!s.Done)
+				goto NextPass;
+			Finish(context);
+			return;
+
+			Responded:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state Active for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+			context.ExecutionResult.Result.AssertResponseParameters(1);
+			if (!context.ExecutionResult.Result.ToBoolean())
+				s.Done = false;
+			s.Index++;
+			goto NextModule;
+		}
+
 		void Sequence_StateActiveToInactive(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
 		{
-			if (context == null)
-				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_StateActiveToInactive");
-
-			for (int i = 0; i < ModuleGroup.Length; ++i)
-			{
-				string ModuleName = ModuleGroup[i];
-				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
-				
-				module.Sequence_EnsureStateInactive(context.NewChild(), false);
-				context.Yield();
-				context.IfResponseReceived(1);
-				context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change (Active->Inactive) for group of Modules aborted at Module " + ModuleName );
-			}
-		
-			context.End();
+			ExecuteSequence(context, Sequence_StateActiveToInactive_Impl, (object)ModuleGroup);
 		}
+
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_StateActiveToInactive_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			string[] ModuleGroup = (string[])context.SequenceParameters[0];
+			GroupState s = Enter(context, 1);
+			if (context.ExecutionPosition == 1) goto Responded;
+
+			NextModule:
+			if (s.Index < ModuleGroup.Length)
+			{
+				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleGroup[s.Index]);
+
+				module.Sequence_EnsureStateInactive(context.NewChild(), false);
+				if (WaitFor(context, 1, s)) return;
+				goto Responded;
+			}
+			Finish(context);
+			return;
+
+			Responded:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change (Active->Inactive) for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+			s.Index++;
+			goto NextModule;
+		}
+
 		void Sequence_EnsureStateUnavailableIfInactive(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
 		{
-			if (context == null)
-				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_EnsureStateUnavailableIfInactive");
+			ExecuteSequence(context, Sequence_EnsureStateUnavailableIfInactive_Impl, (object)ModuleGroup);
+		}
 
-			for (int i = 0; i < ModuleGroup.Length; ++i)
+		/// <summary>
+		/// For each loaded inactive module: its persistent data is requested, then it becomes
+		/// unavailable. Modules not loaded or not inactive are skipped.
+		/// </summary>
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_EnsureStateUnavailableIfInactive_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			string[] ModuleGroup = (string[])context.SequenceParameters[0];
+			GroupState s = Enter(context, 2);
+			switch (context.ExecutionPosition)
 			{
-				string ModuleName = ModuleGroup[i];
+				case 1: goto PersistencyRequested;
+				case 2: goto Unavailable;
+			}
+
+			NextModule:
+			if (s.Index < ModuleGroup.Length)
+			{
+				string ModuleName = ModuleGroup[s.Index];
 
 				if (!_ModuleInformation.IsModuleLoaded(ModuleName))
-					continue; // not loaded, that's ok...
+				{
+					s.Index++;
+					goto NextModule; // not loaded, that's ok...
+				}
 
-				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
+				if (!_ModuleInformation.GetModuleLifetimeClient(ModuleName).IsInStateInactive())
+				{
+					s.Index++;
+					goto NextModule; // not inactive, that's ok too...
+				}
 
-				// Modules that did not reach inactive are left as they are and are not persisted.
-				if (!module.IsInStateInactive())
-					continue; // not inactive, that's ok too...
-
-				// Persistency is requested while the module is still inactive, before it goes
-				// unavailable. An exception here stops the pass and leaves later modules inactive.
 				_ModuleInformation.Sequence_RequestPersistencyFromModule(context.NewChild(), ModuleName);
-				context.Yield();
-				context.IfResponseReceived(1);
-				context.ExecutionResult.UnhandledExceptions.Rethrow();
-
-				module.Sequence_EnsureStateUnavailable(context.NewChild(), false);
-				context.Yield();
-				context.IfResponseReceived(2);
-				context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change (Inactive->Unavailable) for group of Modules aborted at Module " + ModuleName );
+				if (WaitFor(context, 1, s)) return;
+				goto PersistencyRequested;
 			}
-		
-			context.End();
+			Finish(context);
+			return;
+
+			PersistencyRequested:
+			context.ExecutionResult.UnhandledExceptions.Rethrow();
+
+			_ModuleInformation.GetModuleLifetimeClient(ModuleGroup[s.Index]).Sequence_EnsureStateUnavailable(context.NewChild(), false);
+			if (WaitFor(context, 2, s)) return;
+			Unavailable:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change (Inactive->Unavailable) for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+			s.Index++;
+			goto NextModule;
 		}
+
 		void Sequence_StateUnavailableToReleased(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
 		{
-			if (context == null)
-				context = new AsynchronousExecution.SequenceContext();
-			
-			context.Begin(context.CallerObject as CModuleGroupManagement, "Sequence_StateUnavailableToReleased");
-
-			for (int i = 0; i < ModuleGroup.Length; ++i)
-			{
-				string ModuleName = ModuleGroup[i];
-
-				// Earlier steps may already have unloaded a module.
-				if (!_ModuleInformation.IsModuleLoaded(ModuleName))
-					continue;	// module not loaded, skip...
-
-				Components.DeviceApplicationServer.ModuleLifetimeClient.CModuleLifetimeClient module = _ModuleInformation.GetModuleLifetimeClient(ModuleName);
-
-				// The lifetime client is released only after the module has reached released. An
-				// exception keeps the client registered.
-				module.Sequence_EnsureStateReleased(context.NewChild(), false);
-				context.Yield();
-				context.IfResponseReceived(1);
-				context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change (Unavailable->Released) for group of Modules aborted at Module " + ModuleName );
-				
-				// remove the lifetime client...
-				_ModuleInformation.ReleaseModuleLifetimeClient(ModuleName);
-			}
-		
-			context.End();
+			ExecuteSequence(context, Sequence_StateUnavailableToReleased_Impl, (object)ModuleGroup);
 		}
+
+		[AsynchronousExecution.Implementation.SequenceImplementationFound]
+		[AsynchronousExecution.SynchronousExecutionAllowed]
+		private void Sequence_StateUnavailableToReleased_Impl(AsynchronousExecution.SequenceContext context)
+		{
+			string[] ModuleGroup = (string[])context.SequenceParameters[0];
+			GroupState s = Enter(context, 1);
+			if (context.ExecutionPosition == 1) goto Responded;
+
+			NextModule:
+			if (s.Index < ModuleGroup.Length)
+			{
+				string ModuleName = ModuleGroup[s.Index];
+
+				if (!_ModuleInformation.IsModuleLoaded(ModuleName))
+				{
+					s.Index++;
+					goto NextModule;	// module not loaded, skip...
+				}
+
+				_ModuleInformation.GetModuleLifetimeClient(ModuleName).Sequence_EnsureStateReleased(context.NewChild(), false);
+				if (WaitFor(context, 1, s)) return;
+				goto Responded;
+			}
+			Finish(context);
+			return;
+
+			Responded:
+			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change (Unavailable->Released) for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+
+			_ModuleInformation.ReleaseModuleLifetimeClient(ModuleGroup[s.Index]);
+			s.Index++;
+			goto NextModule;
+		}
+		#endregion
 	}
 }

@@ -53,7 +53,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
         _SharedModulesPath = sharedModulesPath;
 
         // must match codebase of this module's assembly
-        _SchemaPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+        _SchemaPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
 
         _ModuleAssemblyResolver = AssemblyResolver;
 
@@ -170,7 +170,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       (SequenceContext context)
     {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       string[] allLoadedModuleNames = null;
       int i = 0;
       if (context.ExecutionPosition != 0)
@@ -268,7 +268,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       (SequenceContext context, string ModuleName)
     {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       CModuleLifetimeClient moduleLifetimeClient = null;
       bool isConstructed = false;
       DataPersistencyClientData.GetPersistentDataResponse persistentData = default(DataPersistencyClientData.GetPersistentDataResponse);
@@ -422,7 +422,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       AssemblyName retVal;
       if (File.Exists(configDir))
       {
-        retVal = AssemblyName.GetAssemblyName(configDir);
+        retVal = System.Reflection.AssemblyName.GetAssemblyName(configDir);
       }
       else
       {
@@ -473,6 +473,18 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       DbC.Assert(this, _ModuleLifetimeClients.ContainsKey(ModuleId), "attempt to release non existing Module LifetimeClient");
 
       _ModuleLifetimeClients.Remove(ModuleId);
+      _ModuleReferences.Remove(ModuleId);
+    }
+
+    /// <summary>
+    /// Counts a reference on a loaded module, taken by the module group when the application is
+    /// set up; the count goes with the module's lifetime client.
+    /// </summary>
+    internal void AddRef(string ModuleId)
+    {
+      DbC.Require(this, IsModuleLoaded(ModuleId), new LazyString("AddRef on a module that is not loaded: ", ModuleId));
+      object count = _ModuleReferences[ModuleId];
+      _ModuleReferences[ModuleId] = (count == null ? 0 : (int)count) + 1;
     }
 
     void IDirtyNotification.DirtyNotification()
@@ -1221,7 +1233,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       (SequenceContext context, string ModuleName)
     {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();
       bool name_found = false;
       for (int i = 0; i < _ServerConfig.KnownModules.KnownModuleCollection.Count; i++)
@@ -1262,13 +1274,13 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       ImplementedIn ImplementedIn = GetModuleInstantiationInfo(ModuleId);
       DbC.Assert(this, ImplementedIn.Assembly != null, "only .net Assemblies supported currently");
 
-      Assembly ModuleAssembly = null;
+      System.Reflection.Assembly ModuleAssembly = null;
       AssemblyName AssemblyName = null;
 
       try
       {
         AssemblyName = GetAssemblyName(ModuleId);
-        ModuleAssembly = Assembly.Load(AssemblyName);
+        ModuleAssembly = System.Reflection.Assembly.Load(AssemblyName);
 
       }
       catch (Exception ex)
@@ -1718,6 +1730,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
     private Hashtable _ModulePersistency;
 
     private Hashtable _EffectiveAttributes;
+    private readonly Hashtable _ModuleReferences = new Hashtable();
     private StringDictionary _ModulePath;
     private string[] _AllCoreModuleNames;
     private string[] _AllModuleNames;

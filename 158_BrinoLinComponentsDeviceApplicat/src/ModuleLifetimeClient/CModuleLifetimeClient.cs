@@ -18,7 +18,6 @@ using BrinoLin.Components.DeviceApplicationServer.ApplicationServer;
 using BrinoLin.Components.DeviceApplicationServer.ComponentGlue;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
-using BrinoLin.Components.DeviceApplicationServer.DynamicGlue;
 using BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -27,7 +26,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient.Sequences;
 
 namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 {
@@ -278,7 +276,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			_DAMStatemachine.SendAndExecute(9);
 			DbC.Fail(this, "could not change state created-->connected for Module: " + _ModuleName, res.ResponseCode);
 			}
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			// Suspension path. It saves every local in a fixed order so the entry code can restore
 			// them.
@@ -347,7 +345,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			_DAMStatemachine.SendAndExecute(9);
 			DbC.Fail(this, "could not initialize module: " + _ModuleName, res.ResponseCode);
 			}
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_8a686d4d_resume: // resume point for asynch call
 			context.PushObject(res);
@@ -431,7 +429,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			DbC.Assert (this, context.ExecutionResult.Result.IsSuccessful(), "sending SetPersistentData returned bad response " + context.ExecutionResult.Result);
 			_DAMStatemachine.SendAndExecute (12);
 			label_a2b8b138_1: // resume point for asynch call
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_a2b8b138_3: // resume point for asynch call
 			context.PushObject(offset);
@@ -487,7 +485,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			    context.BreakAfterYield = true;
 			}
 			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "received bad answer for ActivateRequest");
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_ca9e6965_resume: // resume point for asynch call
 			
@@ -539,7 +537,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			    context.BreakAfterYield = true;
 			}
 			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "received bad answer for DeactivateRequest");
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_14ed69b0_resume: // resume point for asynch call
 			
@@ -592,7 +590,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			    context.BreakAfterYield = true;
 			}
 			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "received bad answer for ReleaseRequest");
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_651a6beb_resume: // resume point for asynch call
 			
@@ -643,7 +641,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			    context.BreakAfterYield = true;
 			}
 			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "received bad answer for ReleasePortsRequest");
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_0c63e2f3_resume: // resume point for asynch call
 			
@@ -717,7 +715,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.BreakAfterYield = true;
 			label_71a6f7e8_1: // resume point for asynch call
 			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "received bad answer for ReleaseRequest");
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_71a6f7e8_2: // resume point for asynch call
 			context.PushObject(logSimpleArtefacts);
@@ -847,7 +845,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			DbC.Fail(this, "unknown TargetState: " + CAbstractAppModuleStatemachine.StateId.ToString(TargetState));
 			label_05737e14_11: // resume point for asynch call
 			context.SetSequenceResult(new BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult[]{context.ExecutionResult.Result});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_05737e14_12: // resume point for asynch call
 			context.PushObject(oldState);
@@ -909,7 +907,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			label_93c2283c_0: // resume point for asynch call
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new Object[]{true});
 			label_93c2283c_1: // resume point for asynch call
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_93c2283c_2: // resume point for asynch call
 			context.PushObject(logSimpleArtefacts);
@@ -1053,7 +1051,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			{
 			    _mutex_Sequence_EnsureStateAvailable.ReleaseMutex ();
 			}
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_f9780c5e_8: // resume point for asynch call
 			context.PushObject(currentState);
@@ -1158,7 +1156,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			changed = true;
 			label_c58a7b60_3: // resume point for asynch call
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new Object[]{changed});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_c58a7b60_4: // resume point for asynch call
 			context.PushObject(oldState);
@@ -1256,7 +1254,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			changed = true;
 			label_9e9bcc50_3: // resume point for asynch call
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new Object[]{changed});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_9e9bcc50_4: // resume point for asynch call
 			context.PushObject(oldState);
@@ -1353,7 +1351,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			changed = true;
 			label_c12f98c8_3: // resume point for asynch call
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new Object[]{changed});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_c12f98c8_4: // resume point for asynch call
 			context.PushObject(oldState);
@@ -1452,7 +1450,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			}
 			label_c99a4aea_4: // resume point for asynch call
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new Object[]{changed});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_c99a4aea_5: // resume point for asynch call
 			context.PushObject(oldState);
@@ -1591,7 +1589,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			}
 			label_916b531f_6: // resume point for asynch call
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new Object[]{changed});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_916b531f_7: // resume point for asynch call
 			context.PushObject(oldState);
@@ -1662,7 +1660,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			// a failed one before this line.
 			_OpenPortCounter++;
 			context.SetSequenceResult(new BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult[]{res});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_9bc8c9d2_resume: // resume point for asynch call
 			context.PushObject(res);
@@ -1742,7 +1740,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			    _WaitForReleaseId = CoRoutine.UndefinedRequestIdentifier;
 			}
 			context.SetSequenceResult(new BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult[]{res});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_f729e798_resume: // resume point for asynch call
 			context.PushObject(res);
@@ -1825,7 +1823,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			        "got null from service provider");
 			}
 			context.SetSequenceResult(new BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult[]{res});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_42aac977_resume: // resume point for asynch call
 			context.PushObject(res);
@@ -1890,7 +1888,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			}
 			// The release result is not checked and is not set as the sequence result.
 			res = BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData.ReleaseServiceResponse.FromResult(context.ExecutionResult);
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_65aed0a7_resume: // resume point for asynch call
 			context.PushObject(res);
@@ -1948,7 +1946,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			DbC.Assert (this, context.ExecutionResult.Result.IsSuccessful(), "GetPersistentData returned bad response ");
 			resp = BrinoLin.Services.Implementation.Clients.Infrastructure.Base.DataPersistencyClientData.GetPersistentDataResponse.FromResult (context.ExecutionResult);
 			context.SetSequenceResult(new BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult[]{resp});
-			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yielded);
+			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_dee6e2e7_resume: // resume point for asynch call
 			context.PushObject(resp);

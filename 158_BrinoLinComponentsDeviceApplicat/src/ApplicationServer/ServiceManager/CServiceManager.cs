@@ -10,7 +10,7 @@ using BrinoLin.Infrastructure.Text;
 
 using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 
 using BrinoLin.Services.Infrastructure.ApplicationService;
 
@@ -161,7 +161,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             // Resume dispatch: position 0 is a fresh start, and 1 and 2 are the yield points
             // below. Anything higher means the sequence has already finished.
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Runs;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -207,7 +207,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             //ensure that module is not shut down in the middle of port establishment:
             ModuleLifetimeClient = _Collaborators.ModuleInformation.GetModuleLifetimeClient(ProviderModuleId);
             // The provider is kept from shutting down while the service is handed out.
-            ModuleLifetimeClient.Sequence_EnsureStateAvailable(context.NewChild(), extendsLockIfAlreadyActive:false);
+            ModuleLifetimeClient.Sequence_EnsureStateAvailable(context.NewChild(), SingleStep: false);
             context.Yield();
             if (context.WaitForResponse(1))
                 goto UPDATE_CONTEXT;
@@ -274,7 +274,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             ModuleHostsClientInstance.GetServiceResponse(RequestId, exception, ServerSide);                
             // RanAway marks the sequence as complete. The UPDATE_CONTEXT block after the return is
             // reached only by the goto taken at a yield.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.RanAway;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
             #endregion
 
@@ -345,7 +345,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
 
             #region >> Context Update <<
             if(context.ExecutionPosition < 0)  throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Runs;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if(context.ExecutionPosition != 0)
             {
@@ -378,7 +378,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             ModuleLifetimeClient = _Collaborators.ModuleInformation.GetModuleLifetimeClient(HostName);
             // Unlike GetService, the provider may already be unavailable here, so a release can
             // still go ahead during shutdown.
-            ModuleLifetimeClient.Sequence_EnsureStateAvailableOrUnavailable(context.NewChild(), extendsLockIfAlreadyActive: false);
+            ModuleLifetimeClient.Sequence_EnsureStateAvailableOrUnavailable(context.NewChild(), SingleStep: false);
 
             context.Yield();
             if (context.WaitForResponse(1))
@@ -412,7 +412,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
                 ResultException = new ApplicationServerException("ReleaseServiceRequest failed -- errors during sequence", sequenceException);
             }
             ModuleHostsClientInstance.ReleaseServiceResponse(RequestId, ResultException);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.RanAway; 
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
             return;
             #endregion
 
@@ -485,7 +485,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             #region >> Context Update <<
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Runs;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -593,7 +593,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             // For a control port, the channel URI from the init data is passed so the lifetime
             // client can reach that module. Other ports pass null.
             DynamicModule = _Collaborators.ModuleInformation.CreateModuleLifetimeClient(ProviderModuleId, RemotingChannelUri);
-            DynamicModule.Sequence_EnsureStateAvailable(context.NewChild(), extendsLockIfAlreadyActive:false);
+            DynamicModule.Sequence_EnsureStateAvailable(context.NewChild(), SingleStep: false);
             context.Yield();
             if (context.WaitForResponse(2))
                 goto UPDATE_CONTEXT;
@@ -621,7 +621,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
                 StateChangedDone = _Collaborators.DASStatemachineInformation.IsInState(ActiveStateId);
                 if (StateChangedDone)
                 {
-                    DynamicModule.Sequence_EnsureStateActive(context.NewChild(), extendsLockIfAlreadyActive:false);
+                    DynamicModule.Sequence_EnsureStateActive(context.NewChild(), SingleStep: false);
                     context.Yield();
                     if (context.WaitForResponse(4))
                         goto UPDATE_CONTEXT;
@@ -679,7 +679,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             // Send the response after success or error
             SEND_RESPONSE:
             ModuleHostsClientInstance.OpenPortResponse(RequestId, ResultException, PortId);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.RanAway;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
 
             #region UPDATE_CONTEXT
@@ -755,7 +755,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
 
             #region >> Context Update <<
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Runs;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -853,8 +853,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
                 goto RELEASE_MUTEX;
 
             DontLeaveActive = false;
-            // extendsLockIfAlreadyActive is true here, unlike the other state calls in this class.
-            DynamicModule.Sequence_EnsureStateUnavailable(context.NewChild(), extendsLockIfAlreadyActive:true);
+            // SingleStep is true here, unlike the other state calls in this class.
+            DynamicModule.Sequence_EnsureStateUnavailable(context.NewChild(), SingleStep: true);
             context.Yield();
             if(context.WaitForResponse(3))
                 goto UPDATE_CONTEXT;
@@ -882,7 +882,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
                 ModuleSpecificMutex.SequencesWaiting())))
                 goto ENSURE_RELEASED;
 
-            DynamicModule.Sequence_EnsureStateActive(context.NewChild(), extendsLockIfAlreadyActive:false);
+            DynamicModule.Sequence_EnsureStateActive(context.NewChild(), SingleStep: false);
             context.Yield();
             if(context.WaitForResponse(5))
                 goto UPDATE_CONTEXT;
@@ -923,7 +923,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             {
                 _Collaborators.ModuleInformation.MutexForApplicationShutdown.WaitEvent.ContinueWaitingSequences();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.RanAway;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
             #endregion >> Send Response <<
 

@@ -17,11 +17,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Session;
-using BrinoLin.Infrastructure.CollectionTypes;
-using BrinoLin.Infrastructure.Statemachine;
-using BrinoLin.Infrastructure.RuntimeEnvironment.Module;
-using BrinoLin.Infrastructure.RuntimeEnvironment.Application;
 
 
 using BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement;

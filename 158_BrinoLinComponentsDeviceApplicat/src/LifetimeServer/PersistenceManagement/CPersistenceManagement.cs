@@ -241,7 +241,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.Persistence
             int ModuleDataLength=0;
 
             if( context.ExecutionPosition < 0 ) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.executing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Pops in exact reverse order of the pushes below; changing either list without
@@ -359,7 +359,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.Persistence
             // The result holds the document bytes together with version 1 and format 1, matching
             // the current encoding constants.
             context.SetSequenceResult(BrinoLinException.Success,new Object[]{data,1,1});
-            context.ExecutionState = SequenceContext.SequenceExecutionState.finished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         // we are sure that every encoding can get back what it generated
         // no other encoding needed

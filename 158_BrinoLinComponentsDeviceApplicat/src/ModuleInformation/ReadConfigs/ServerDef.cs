@@ -7,7 +7,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 
 	/// <summary />
 	[Serializable()]
-	[XmlRootAttribute("ServerDef", Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+	[XmlRootAttribute("ServerDef", Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 	public class ServerDef
 	{
 
@@ -29,7 +29,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -58,7 +58,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(GlobalAttributes), ElementName="GlobalAttributes", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(GlobalAttributes), ElementName="GlobalAttributes", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public GlobalAttributes __GlobalAttributes;
 
@@ -82,7 +82,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(KnownModules), ElementName="KnownModules", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(KnownModules), ElementName="KnownModules", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public KnownModules __KnownModules;
 
@@ -106,7 +106,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(ConnectionDefs), ElementName="ConnectionDefs", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(ConnectionDefs), ElementName="ConnectionDefs", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public ConnectionDefs __ConnectionDefs;
 
@@ -130,7 +130,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(MessageQueueDefs), ElementName="MessageQueueDefs", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(MessageQueueDefs), ElementName="MessageQueueDefs", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public MessageQueueDefs __MessageQueueDefs;
 
@@ -155,7 +155,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(ThreadDefs), ElementName="ThreadDefs", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(ThreadDefs), ElementName="ThreadDefs", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public ThreadDefs __ThreadDefs;
 
@@ -179,14 +179,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(ResourcesType), ElementName="Resources", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(ResourcesType), ElementName="Resources", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public ResourcesType __Resources;
 	}
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="GlobalAttributes", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="GlobalAttributes", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class GlobalAttributes
 	{
 
@@ -204,7 +204,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -229,7 +229,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(GlobalAttributesAttribute), ElementName="Attribute", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(GlobalAttributesAttribute), ElementName="Attribute", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public GlobalAttributesAttributeCollection __AttributeCollection;
 
@@ -253,14 +253,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(GlobalAttributesLocAttribute), ElementName="LocAttribute", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(GlobalAttributesLocAttribute), ElementName="LocAttribute", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public GlobalAttributesLocAttributeCollection __LocAttributeCollection;
 	}
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="KnownModules", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="KnownModules", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class KnownModules
 	{
 
@@ -343,7 +343,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -367,14 +367,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(KnownModule), ElementName="KnownModule", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(KnownModule), ElementName="KnownModule", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public KnownModuleCollection __KnownModuleCollection;
 	}
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="ConnectionDefs", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="ConnectionDefs", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class ConnectionDefs
 	{
 
@@ -450,7 +450,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -474,14 +474,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(ConnectionDef), ElementName="ConnectionDef", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(ConnectionDef), ElementName="ConnectionDef", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public ConnectionDefCollection __ConnectionDefCollection;
 	}
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="MessageQueueDefs", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="MessageQueueDefs", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class MessageQueueDefs
 	{
 
@@ -557,7 +557,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -580,14 +580,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(MessageQueueDef), ElementName="MessageQueueDef", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(MessageQueueDef), ElementName="MessageQueueDef", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public MessageQueueDefCollection __MessageQueueDefCollection;
 	}
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="ThreadDefs", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="ThreadDefs", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class ThreadDefs
 	{
 
@@ -605,7 +605,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -628,7 +628,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(NonDedicatedThreads), ElementName="NonDedicatedThreads", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(NonDedicatedThreads), ElementName="NonDedicatedThreads", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public NonDedicatedThreads __NonDedicatedThreads;
 
@@ -648,7 +648,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(DedicatedThreads), ElementName="DedicatedThreads", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(DedicatedThreads), ElementName="DedicatedThreads", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public DedicatedThreads __DedicatedThreads;
 	}
@@ -756,7 +756,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="GlobalAttributesAttribute", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="GlobalAttributesAttribute", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class GlobalAttributesAttribute
 	{
 		[XmlIgnoreAttribute()]
@@ -773,7 +773,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("Key", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("Key", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __Key;
 
 		[XmlIgnoreAttribute()]
@@ -790,7 +790,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("Value", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("Value", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __Value;
 
 		[XmlIgnoreAttribute()]
@@ -807,7 +807,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -825,7 +825,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="GlobalAttributesLocAttribute", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="GlobalAttributesLocAttribute", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class GlobalAttributesLocAttribute
 	{
 		[XmlIgnoreAttribute()]
@@ -842,7 +842,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("Key", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("Key", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __Key;
 
 		[XmlIgnoreAttribute()]
@@ -859,7 +859,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("I18nResNs", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("I18nResNs", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __I18nResNs;
 
 		[XmlIgnoreAttribute()]
@@ -876,7 +876,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("I18nId", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("I18nId", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __I18nId;
 
 		[XmlIgnoreAttribute()]
@@ -893,7 +893,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("I18nUuid", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("I18nUuid", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __I18nUuid;
 
 		[XmlIgnoreAttribute()]
@@ -910,7 +910,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("I18nDefText", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("I18nDefText", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __I18nDefText;
 
 		[XmlIgnoreAttribute()]
@@ -927,7 +927,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("I18nMeta", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("I18nMeta", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __I18nMeta;
 
 		[XmlIgnoreAttribute()]
@@ -944,7 +944,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -966,7 +966,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="DedicatedThreads", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="DedicatedThreads", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class DedicatedThreads
 	{
 
@@ -1042,7 +1042,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
@@ -1066,14 +1066,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlElement(typeof(DedicatedThread), ElementName="DedicatedThread", Form=XmlSchemaForm.Qualified, Namespace="http://www.devicetools.example/BrinoLin", IsNullable=false)]
+		[XmlElement(typeof(DedicatedThread), ElementName="DedicatedThread", Form=XmlSchemaForm.Qualified, Namespace="http://www.ZenbeFen.biz/BrinoLin", IsNullable=false)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public DedicatedThreadCollection __DedicatedThreadCollection;
 	}
 
 	/// <summary />
 	[Serializable()]
-	[XmlType(TypeName="DedicatedThread", Namespace="http://www.devicetools.example/BrinoLin")]
+	[XmlType(TypeName="DedicatedThread", Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 	public class DedicatedThread
 	{
 		[XmlIgnoreAttribute()]
@@ -1090,7 +1090,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-		[XmlAttribute("Thread", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("Thread", DataType="string", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		public string __Thread;
 
 		[XmlIgnoreAttribute()]
@@ -1107,7 +1107,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		/// <summary />
-		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.devicetools.example/BrinoLin")]
+		[XmlAttribute("PreTagContent", DataType="base64Binary", Form=XmlSchemaForm.Unqualified, Namespace="http://www.ZenbeFen.biz/BrinoLin")]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public byte[] __PreTagContent;
 
