@@ -53,7 +53,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
         _SharedModulesPath = sharedModulesPath;
 
         // must match codebase of this module's assembly
-        _SchemaPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
+        _SchemaPath = Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 
         _ModuleAssemblyResolver = AssemblyResolver;
 
