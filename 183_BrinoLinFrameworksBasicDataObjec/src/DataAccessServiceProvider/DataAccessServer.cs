@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
-using BrinoLin.Infrastructure.Timestamping;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Logging.LogAdapter;
@@ -10,13 +9,8 @@ using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.ApplicationManager;
-using BrinoLin.Services.ModuleStdExec;
-using BrinoLin.Services.Framework;
-using BrinoLin.Services.JumpTable;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
-using BrinoLin.Services.Application.DataAccess.BasicDataObjectService;
 
 namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
 {
@@ -66,12 +60,12 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
 		{
 			// Direct mode requires an unfrozen session and Blocked mode a frozen one. Any other
 			// mode is not checked here.
-			if(_dataAccessMode == DataAccessMode.Direct && _session.Frozen)
+			if(_dataAccessMode == DataAccessMode.DirectMode && _session.Frozen)
 			{
 				DbC.Fail(this, "Write access in DIRECT MODE on a FROZEN session detected! Direct mode sessions are never frozen.");
 			}
 
-			if(_dataAccessMode == DataAccessMode.Blocked && ! _session.Frozen)
+			if(_dataAccessMode == DataAccessMode.BlockMode && ! _session.Frozen)
 			{
 				DbC.Fail(this, "Write access in BLOCK MODE on a NON-FROZEN session detected! You must freeze a session before performing write accesses!");
 			}
@@ -154,7 +148,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
         void BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer.SetAccessModeRequest(int RequestId, BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode AccessMode)
         {
 			// Only Blocked or Direct is accepted.
-			DbC.Assert(this, AccessMode == DataAccessMode.Blocked || AccessMode == DataAccessMode.Direct, 
+			DbC.Assert(this, AccessMode == DataAccessMode.BlockMode || AccessMode == DataAccessMode.DirectMode, 
 				"");
 			_dataAccessMode = AccessMode;
 
@@ -186,7 +180,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
         void BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer.FreezeRequest(int RequestId)
         {
 			// Matches CheckAccessMode: a session in Direct mode must never be frozen.
-			if(_dataAccessMode == DataAccessMode.Direct)
+			if(_dataAccessMode == DataAccessMode.DirectMode)
 			{
 				DbC.Fail(this, "Direct mode sessions can never be frozen.");
 			}

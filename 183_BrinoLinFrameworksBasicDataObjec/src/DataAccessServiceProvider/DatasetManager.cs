@@ -2,7 +2,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.DataAccess.BasicDataObjectService;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 
 namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider

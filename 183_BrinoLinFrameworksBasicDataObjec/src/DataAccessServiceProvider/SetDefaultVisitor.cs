@@ -1,5 +1,4 @@
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
-using BrinoLin.Services.Application.DataAccess.BasicDataObjectService.DataObjectTypes;
 
 namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
 {

@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using BrinoLin.Services.Remoting;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Logging;
 using BrinoLin.Services.Implementation;
 
 using BrinoLin.Frameworks.BasicDataObjects.Framework;

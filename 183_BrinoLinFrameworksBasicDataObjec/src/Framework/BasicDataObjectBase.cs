@@ -1,7 +1,6 @@
 namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
     using System;
     using BrinoLin.BasicDataTypes;
-	using BrinoLin.Infrastructure.CheckObject;
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Logging;
 	using BrinoLin.Infrastructure.Logging.LogAdapter;
@@ -23,7 +22,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
 		private BrinoLinValue _defaultValue;
 
 		// all data for DataObjectFlags
-		private EBasicDataObjectFlags _flags = EBasicDataObjectFlags.EMPTY;
+		private EBasicDataObjectFlags _flags = EBasicDataObjectFlags.None;
 
         // DataObjectBase needs a default contructor so that 
         // the default constructor of derived child classes remains valid.
@@ -253,11 +252,11 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
         {
             get
             {
-                return this.DynamicFlagState(EBasicDataObjectFlags.EDA_WRITABLE);
+                return this.DynamicFlagState(EBasicDataObjectFlags.DAWritable);
             }
             set
             {
-				SetDynamicFlagState(EBasicDataObjectFlags.EDA_WRITABLE, value);
+				SetDynamicFlagState(EBasicDataObjectFlags.DAWritable, value);
             }
         }
 
@@ -265,11 +264,11 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
         {
             get
             {
-                return this.DynamicFlagState(EBasicDataObjectFlags.ENOT_APPLICABLE);
+                return this.DynamicFlagState(EBasicDataObjectFlags.NotApplicable);
             }
             set
             {
-				SetDynamicFlagState(EBasicDataObjectFlags.ENOT_APPLICABLE, value);
+				SetDynamicFlagState(EBasicDataObjectFlags.NotApplicable, value);
             }
         }
 
@@ -277,11 +276,11 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
         {
             get 
             {
-                return this.DynamicFlagState(EBasicDataObjectFlags.INCLUDE_IN_PERSISTENCE);
+                return this.DynamicFlagState(EBasicDataObjectFlags.Persistent);
             }
             set 
             {
-                this.SetDynamicFlagState(EBasicDataObjectFlags.INCLUDE_IN_PERSISTENCE, value);
+                this.SetDynamicFlagState(EBasicDataObjectFlags.Persistent, value);
             }
         }
         

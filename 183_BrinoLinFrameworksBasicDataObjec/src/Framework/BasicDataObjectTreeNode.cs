@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Persistence;
-using BrinoLin.Services.Misc;
-using BrinoLin.Infrastructure.FaultHandling; 
 using BrinoLin.Infrastructure.Logging; 
 using BrinoLin.Infrastructure.Logging.LogAdapter;
 
@@ -15,7 +12,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 	/// <summary> 
 	/// Summary description for BasicDataObjectTreeNode. 
 	/// </summary> 
-	public sealed class BasicDataObjectTreeNode : SyncPublisherBase, IBasicDataObjectToplevelTreenode
+	public sealed class BasicDataObjectTreeNode : SyncPublisherBase, IBasicDataObjectToplevelTreenode, IInstanceInfo
 	{
 		#region Class variables
 

@@ -1,10 +1,7 @@
 using BrinoLin.BasicDataTypes; 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.FaultHandling;
 using BrinoLin.Infrastructure.Logging;
 
-using BrinoLin.Services.Persistence;
-using BrinoLin.Services.Run;
 
 namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 {

@@ -1,8 +1,5 @@
 using BrinoLin.Services;
-using BrinoLin.Services.Run;
-using BrinoLin.Services.Context;
 
-using BrinoLin.Infrastructure.FaultHandling;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 

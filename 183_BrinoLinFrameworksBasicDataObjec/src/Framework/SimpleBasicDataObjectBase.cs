@@ -1,11 +1,9 @@
 using System;
 
-using BrinoLin.Infrastructure.FaultHandling;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Persistence;
 
 namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 {
