@@ -193,7 +193,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			int Request = (int)(args[0]);
 			
-			Sequence_ActionInitialize(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionInitialize(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -246,7 +246,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionStopResponse(object[] args)
 		{
 			int Request = (int)(args[0]);
-			Sequence_ActionStopResponse(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionStopResponse(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -267,7 +267,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				{
 					if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
 					Result = BrinoLinException.Success;
-					Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleStopRequest);
+					SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleStopRequest);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -294,7 +294,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionActivateResponse(object[] args)
 		{
 			int Request = (int)(args[0]);
-			Sequence_ActionActivateResponse(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionActivateResponse(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -320,7 +320,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 					if (context.ExecutionPosition > 2) throw new ExecutionFinishedException();
 					Response = BrinoLinException.Success;
 					
-					Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleActivateRequest);
+					SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleActivateRequest);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -360,7 +360,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionDeactivateResponse(object[] args)
 		{
 			int Request = (int)(args[0]);
-			Sequence_ActionDeactivateResponse(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionDeactivateResponse(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -399,7 +399,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationModuleException), 
 					"error during deactivation of all provided ports");
 				
-				Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleDeactivateRequest);
+				SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleDeactivateRequest);
 				context.Yield();
 				if (context.WaitForResponse(2))
 					goto Continue;
@@ -442,7 +442,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				portInitData = args[3] as PortInitializationData;
 			}
 
-			Sequence_ActionOpenPort(null, RequestId, RequesterModuleId, PortName, portInitData);
+			SequenceStarter.Execute(null, c => Sequence_ActionOpenPort(c, (int)c.SequenceParameters[0], (string)c.SequenceParameters[1], (string)c.SequenceParameters[2], (PortInitializationData)c.SequenceParameters[3]), RequestId, RequesterModuleId, PortName, portInitData);
 		}
 		
 		[Sequence]
@@ -491,7 +491,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			string portName = (string)(args[2]);
 			object FunctionInit = args[3];
 
-			Sequence_ActionOpenControlPort(null, RequestId, RequesterModuleId, portName, FunctionInit);
+			SequenceStarter.Execute(null, c => Sequence_ActionOpenControlPort(c, (int)c.SequenceParameters[0], (string)c.SequenceParameters[1], (string)c.SequenceParameters[2], c.SequenceParameters[3]), RequestId, RequesterModuleId, portName, FunctionInit);
 		}
 		
 		[Sequence]
@@ -536,7 +536,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			int RequestId = (int)(args[0]);
 			int PortId = (int)(args[1]);
 			
-			Sequence_ActionClosePortResponse(null, RequestId, PortId);
+			SequenceStarter.Execute(null, c => Sequence_ActionClosePortResponse(c, (int)c.SequenceParameters[0], (int)c.SequenceParameters[1]), RequestId, PortId);
 		}
 		
 		[Sequence]
@@ -604,7 +604,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionReleasePortsResponse(object[] args)
 		{
 			int RequestId = (int)(args[0]);
-			Sequence_ActionReleasePortsResponse(null, RequestId);
+			SequenceStarter.Execute(null, c => Sequence_ActionReleasePortsResponse(c, (int)c.SequenceParameters[0]), RequestId);
 		}
 		
 		[Sequence]
@@ -632,7 +632,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 					if (context.ExecutionPosition > 2) throw new ExecutionFinishedException();
 					Response = BrinoLinException.Success;
 				
-					Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleReleasePortsRequest);
+					SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleReleasePortsRequest);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -682,7 +682,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionReleaseResponse(object[] args)
 		{
 			int RequestId = (int)(args[0]);
-			Sequence_ActionReleaseResponse(null, RequestId);
+			SequenceStarter.Execute(null, c => Sequence_ActionReleaseResponse(c, (int)c.SequenceParameters[0]), RequestId);
 		}
 		
 		[Sequence]
