@@ -20,8 +20,7 @@ namespace BrinoLin.Infrastructure.Logging
 		/// </summary>
 		public static readonly long Frequency;
 
-		// The performance counter is read through the runtime, which uses the same counter on
-		// Windows and also runs where kernel32.dll is missing (Mono).
+		// kernel32 is not on this machine: the performance counter is read through .NET's Stopwatch.
 		static bool QueryPerformanceCounter(out long val) { val = System.Diagnostics.Stopwatch.GetTimestamp(); return true; }
 		static bool QueryPerformanceFrequency(out long val) { val = System.Diagnostics.Stopwatch.Frequency; return true; }
 
