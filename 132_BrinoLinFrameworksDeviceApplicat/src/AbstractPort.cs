@@ -18,7 +18,7 @@ using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 using BrinoLin.Services.Infrastructure.Base.TimerService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 {
@@ -449,7 +449,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 		}
 
 
-		[Sequence(SequenceSynchronizationType.NotSynchronized)]
+		[Sequence(SequenceSynchronizationType.NotRequired)]
 		public void Sequence_SynchronizeToBrinoLinThread(SequenceContext context)
 		{
 			// Both the port's domain and its shutdown domain are allowed, so this also works
@@ -479,7 +479,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 			_dynamicServicesPortIds = new Hashtable();
 			_dynamicServiceServers = new Hashtable();
 
-			RequiredServices services = new RequiredServices(requiredServices.Length);
+			RequiredServices services = new RequiredServices(requiredServices.Length, null, null);
 			
 			foreach(DynamicRequiredServiceAttribute requiredService in requiredServices)
 			{

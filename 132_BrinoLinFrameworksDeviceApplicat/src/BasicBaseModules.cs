@@ -1,13 +1,9 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
-using BrinoLin.Services.Logging;
-using BrinoLin.Services.Authorization;
-using BrinoLin.Services.Configuration;
 using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Frameworks.BasicDataObjects.Interfaces;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 {

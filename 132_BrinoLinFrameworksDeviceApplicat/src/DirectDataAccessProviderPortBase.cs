@@ -2,7 +2,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Trace;
 using BrinoLin.Services;
 using System;
 using System.Collections;

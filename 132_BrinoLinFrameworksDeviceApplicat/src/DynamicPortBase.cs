@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Trace;
 
 using BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
@@ -155,7 +154,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules {
       bool useDataSet = false;
       bool notifyLockState = false;
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if (context.ExecutionPosition != 0) {
         notifyLockState = (bool)context.PopObject();
         useDataSet = (bool)context.PopObject();
@@ -244,7 +243,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules {
     void Sequence_ActivatePort_Impl_67ce06c9(
       SequenceContext context) {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       switch (context.ExecutionPosition) {
         case 0:
           // The default activation has no steps and finishes at once; derived ports override
@@ -299,7 +298,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules {
       int requestId) {
       bool useDatset = false;
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       // Only one local has to survive the yield in this sequence.
       if (context.ExecutionPosition != 0) useDatset = (bool)context.PopObject();
       switch (context.ExecutionPosition) {
@@ -375,7 +374,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules {
     void Sequence_DeactivatePort_Impl_2bae7310(
       SequenceContext context) {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       switch (context.ExecutionPosition) {
         case 0:
           context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Helpers.CorrelationStore;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;

@@ -3,7 +3,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
-using BrinoLin.Services.TargetItfTypes.BrinoLin.Services.DataAccess;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 {

@@ -85,9 +85,9 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules {
       DbC.RequireNotDisposed(this, _disposed);
       if (this.DatasetModificationStateChanged != null) {
         if(dirty){
-          DatasetModificationStateChanged(DatasetModificationState.Modified);
+          DatasetModificationStateChanged(DatasetModificationState.modified);
         } else {
-          DatasetModificationStateChanged(DatasetModificationState.NotModified);
+          DatasetModificationStateChanged(DatasetModificationState.unmodified);
         }
       }
     }
