@@ -82,7 +82,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// On resumption, the response saved by the default branch is popped first. This keeps
 			// the push/pop stack balanced even though case 1 replaces the value at once.
 			if( context.ExecutionPosition != 0 ) response = ( TransactionManagementClientData.ExecuteTransactionsResponse )context.PopObject();
@@ -113,7 +113,7 @@ namespace BrinoLin.Components.CommunicationManager
 					// The original requestId and handle are echoed back to the caller. Only the
 					// response code and the transaction responses come from the downstream reply.
 					_client.ExecuteTransactionsResponse( requestId, response.ResponseCode, handle, response.TransactionResponses );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 
@@ -133,10 +133,10 @@ namespace BrinoLin.Components.CommunicationManager
 		}
 
 		/// <summary>
-		/// ASYNC_SAME_THREAD is the synchronization mode passed to the sequence runner when it
+		/// NotRequired is the synchronization mode passed to the sequence runner when it
 		/// resumes this sequence.
 		/// </summary>
-		[SequenceImplementationFound( SequenceSynchronizationType.ASYNC_SAME_THREAD )]
+		[SequenceImplementationFound( SequenceSynchronizationType.NotRequired )]
 		private void Sequence_ExecuteTransactionsRequest_Proxy( SequenceContext context )
 		{
 			object[] pars = context.SequenceParameters;
@@ -197,7 +197,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if( context.ExecutionPosition != 0 ) response = ( CommunicationManagementClientData.ProtectConnectionResponse )context.PopObject();
 			if( context.ExecutionPosition > 1 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 			switch( context.ExecutionPosition )
@@ -216,7 +216,7 @@ namespace BrinoLin.Components.CommunicationManager
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.ProtectConnectionResponse;
 					( ( ICommunicationManagementClient )_client ).ProtectConnectionResponse( requestId, response.ResponseCode, handle );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 
@@ -232,7 +232,7 @@ namespace BrinoLin.Components.CommunicationManager
 			}
 		}
 
-		[SequenceImplementationFound( SequenceSynchronizationType.ASYNC_SAME_THREAD )]
+		[SequenceImplementationFound( SequenceSynchronizationType.NotRequired )]
 		private void Sequence_ProtectConnectionRequest_Proxy( SequenceContext context )
 		{
 			object[] pars = context.SequenceParameters;
@@ -260,7 +260,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if( context.ExecutionPosition != 0 ) response = ( CommunicationManagementClientData.OpenConnectionResponse )context.PopObject();
 			if( context.ExecutionPosition > 1 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 			switch( context.ExecutionPosition )
@@ -279,7 +279,7 @@ namespace BrinoLin.Components.CommunicationManager
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.OpenConnectionResponse;
 					( ( ICommunicationManagementClient )_client ).OpenConnectionResponse( requestId, response.ResponseCode, response.Handle, response.ResponseData );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 
@@ -297,7 +297,7 @@ namespace BrinoLin.Components.CommunicationManager
 			}
 		}
 
-		[SequenceImplementationFound( SequenceSynchronizationType.ASYNC_SAME_THREAD )]
+		[SequenceImplementationFound( SequenceSynchronizationType.NotRequired )]
 		private void Sequence_OpenConnectionRequest_Proxy( SequenceContext context )
 		{
 			object[] pars = context.SequenceParameters;
@@ -325,7 +325,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if( context.ExecutionPosition != 0 ) response = ( CommunicationManagementClientData.CloseConnectionResponse )context.PopObject();
 			if( context.ExecutionPosition > 1 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 			switch( context.ExecutionPosition )
@@ -344,7 +344,7 @@ namespace BrinoLin.Components.CommunicationManager
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.CloseConnectionResponse;
 					( ( ICommunicationManagementClient )_client ).CloseConnectionResponse( requestId, response.ResponseCode, response.Parameters );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 
@@ -359,7 +359,7 @@ namespace BrinoLin.Components.CommunicationManager
 			}
 		}
 
-		[SequenceImplementationFound( SequenceSynchronizationType.ASYNC_SAME_THREAD )]
+		[SequenceImplementationFound( SequenceSynchronizationType.NotRequired )]
 		private void Sequence_CloseConnectionRequest_Proxy( SequenceContext context )
 		{
 			object[] pars = context.SequenceParameters;
@@ -387,7 +387,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if( context.ExecutionPosition != 0 ) response = ( CommunicationManagementClientData.AbortConnectionResponse )context.PopObject();
 			if( context.ExecutionPosition > 1 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 			switch( context.ExecutionPosition )
@@ -406,7 +406,7 @@ namespace BrinoLin.Components.CommunicationManager
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.AbortConnectionResponse;
 					( ( ICommunicationManagementClient )_client ).AbortConnectionResponse( requestId, response.ResponseCode, response.Parameters );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 
@@ -421,7 +421,7 @@ namespace BrinoLin.Components.CommunicationManager
 			}
 		}
 
-		[SequenceImplementationFound( SequenceSynchronizationType.ASYNC_SAME_THREAD )]
+		[SequenceImplementationFound( SequenceSynchronizationType.NotRequired )]
 		private void Sequence_AbortConnectionRequest_Proxy( SequenceContext context )
 		{
 			object[] pars = context.SequenceParameters;
@@ -449,7 +449,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if( context.ExecutionPosition != 0 ) response = ( CommunicationManagementClientData.UnprotectConnectionResponse )context.PopObject();
 			if( context.ExecutionPosition > 1 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 			switch( context.ExecutionPosition )
@@ -468,7 +468,7 @@ namespace BrinoLin.Components.CommunicationManager
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.UnprotectConnectionResponse;
 					( ( ICommunicationManagementClient )_client ).UnprotectConnectionResponse( requestId, response.ResponseCode, handle );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 
@@ -482,7 +482,7 @@ namespace BrinoLin.Components.CommunicationManager
 			}
 		}
 
-		[SequenceImplementationFound( SequenceSynchronizationType.ASYNC_SAME_THREAD )]
+		[SequenceImplementationFound( SequenceSynchronizationType.NotRequired )]
 		private void Sequence_UnprotectConnectionRequest_Proxy( SequenceContext context )
 		{
 			object[] pars = context.SequenceParameters;
@@ -512,7 +512,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if( context.ExecutionPosition != 0 ) response = ( CommunicationManagementClientData.RegisterResponse )context.PopObject();
 			if( context.ExecutionPosition > 1 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 			switch( context.ExecutionPosition )
@@ -531,7 +531,7 @@ namespace BrinoLin.Components.CommunicationManager
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.RegisterResponse;
 					( ( ICommunicationManagementClient )_client ).RegisterResponse( requestId, response.ResponseCode );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 
@@ -579,7 +579,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			if( context.ExecutionPosition < 0 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DISPATCHING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if( context.ExecutionPosition != 0 ) response = ( CommunicationManagementClientData.UnregisterResponse )context.PopObject();
 			if( context.ExecutionPosition > 1 ) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 			switch( context.ExecutionPosition )
@@ -598,7 +598,7 @@ namespace BrinoLin.Components.CommunicationManager
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.UnregisterResponse;
 					( ( ICommunicationManagementClient )_client ).UnregisterResponse( requestId, response.ResponseCode );
-					context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
 

@@ -5,7 +5,6 @@ namespace BrinoLin.Components.CommunicationManager
 	using BrinoLin.Infrastructure.AsynchronousExecution;
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Exceptions;
-	using BrinoLin.Infrastructure.ExecutionFrames;
 	using BrinoLin.Infrastructure.Logging;
 	using BrinoLin.Infrastructure.Text;
 	using BrinoLin.BasicDataTypes;
@@ -15,7 +14,6 @@ namespace BrinoLin.Components.CommunicationManager
 	using BrinoLin.Services.Application.Communication.TransactionManagementService;
 	using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService;
 	using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
-	using BrinoLin.Services.Base.Communication.Hosting;
 	using Sanford.StateMachineToolkit;
 
 	public class CommunicationQueueManager:
@@ -107,10 +105,10 @@ namespace BrinoLin.Components.CommunicationManager
 				  && handle.ClientReference == _handle.ClientReference
 				  && handle.ConnectionName == _handle.ConnectionName)
 			{
-				if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.ConnectionOpenUnlocked))
+				if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.unprotected))
 				{
 					_commRequestQueue.EnqueueRequest( new	COMMQMProtectConnectionRequest(RequestId, handle));
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eProtectConn);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.ProtectConnectionRequest);
 					DoAllPossibleRequests ();
 				}
 				else
@@ -143,11 +141,11 @@ namespace BrinoLin.Components.CommunicationManager
 				&& handle.ClientReference == _handle.ClientReference
 				&& handle.ConnectionName  == _handle.ConnectionName)
 			{
-				if ( _stateMachine.IsInState(CMStateMachine.CommQueueManagerStatemachine.ConnectionOpen ))
+				if ( _stateMachine.IsInState(CMStateMachine.CommQueueManagerStatemachine.StateId.connected ))
 				{
 					// Closing is refused while the connection is protected; the client must
 					// unprotect first. The request is not queued in that case.
-					if (_stateMachine.IsInState(CMStateMachine.CommQueueManagerStatemachine.Protected))
+					if (_stateMachine.IsInState(CMStateMachine.CommQueueManagerStatemachine.StateId.@protected))
 					{
 						BrinoLinException e = new CannotCloseConnectionException("Protected connection");
 
@@ -161,7 +159,7 @@ namespace BrinoLin.Components.CommunicationManager
 						_commRequestQueue.EnqueueRequest (r);
 						// The request object goes to the state machine with the event, so its
 						// actions can reach the close parameters.
-						_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eCloseConn, r);
+						_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.CloseConnectionRequest, r);
 
 						DoAllPossibleRequests ();
 					}
@@ -187,14 +185,14 @@ namespace BrinoLin.Components.CommunicationManager
 																  string name,
 																  OpenRequestParameters Parameters)
 		{
-			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.ConnectionClosed))
+			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.communication_enabled))
 			{
 				// After a ConnectionClosingNotification, opens are refused until a successful
 				// close response clears the flag. This stops a new open racing the pending close.
 				if (_bInConnectionClosing == false)
 				{
 					_commRequestQueue.EnqueueRequest (new COMMQMOpenConnectionRequest(RequestId, clientRef, name, Parameters));
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eOpenConn);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.OpenConnectionRequest);
 
 					DoAllPossibleRequests ();
 				}
@@ -212,9 +210,9 @@ namespace BrinoLin.Components.CommunicationManager
 
 				// The reason depends on the current state. Disabled and port-holding states are
 				// checked first; any other non-closed state is reported as already open.
-				if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.CommunicationDisabled))
+				if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.communication_disabled))
 					defRes = new CannotOpenConnectionException ("Communication disabled");
-				else if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.HoldingCommunicationPort))
+				else if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.connecting))
 					defRes = new CannotOpenConnectionException ();
 				else
 					defRes = new CannotOpenConnectionException ("Connection already openned.");
@@ -228,10 +226,10 @@ namespace BrinoLin.Components.CommunicationManager
 		{
 			// Only valid from the Protected state. The handle is not checked against the stored
 			// one here.
-			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.Protected))
+			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.@protected))
 			{
 				_commRequestQueue.EnqueueRequest( new	COMMQMUnprotectConnectionRequest(RequestId, handle));
-				_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eUnprotected);
+				_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.UnprotectConnectionRequest);
 				DoAllPossibleRequests ();
 			}
 			else
@@ -248,10 +246,10 @@ namespace BrinoLin.Components.CommunicationManager
 																	AbortRequestParameters Parameters)
 		{
 			// Abort is accepted in any open substate, including Protected. Close is not.
-			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.ConnectionOpen))
+			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.connected))
 			{
 				_commRequestQueue.EnqueueRequest( new	COMMQMAbortConnectionRequest(RequestId, handle, Parameters));
-				_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eAbortConn);
+				_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.AbortConnectionRequest);
 				DoAllPossibleRequests ();
 			}
 			else
@@ -322,7 +320,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			// Transactions and lock requests are only queued; no state machine event is sent. The
 			// main module decides when they run.
-			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.ConnectionOpen))
+			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.connected))
 			{
 				_commRequestQueue.EnqueueRequest (new COMMQMExecuteTransactionsRequest(RequestId, handle, LockKey, Transaction));
 				DoAllPossibleRequests();
@@ -339,7 +337,7 @@ namespace BrinoLin.Components.CommunicationManager
 		void ITransactionManagementServer.LockConnectionRequest(int RequestId,
 																ConnectionHandle handle)
 		{
-			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.ConnectionOpen))
+			if (_stateMachine.IsInState (CMStateMachine.CommQueueManagerStatemachine.StateId.connected))
 			{
 				_commRequestQueue.EnqueueRequest (new COMMQMLockConnectionRequest(RequestId, handle));
 				DoAllPossibleRequests();
@@ -381,7 +379,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 		public bool InProtectedMode
 		{
-			get{ return _stateMachine.IsInState(CMStateMachine.CommQueueManagerStatemachine.Protected); }
+			get{ return _stateMachine.IsInState(CMStateMachine.CommQueueManagerStatemachine.StateId.@protected); }
 		}
 
 		public string LockReference
@@ -483,13 +481,13 @@ namespace BrinoLin.Components.CommunicationManager
 					// The handle is stored before the success event. State machine actions, and
 					// later handle checks, then see the new connection.
 					_handle = op.Handle;
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eOpenConnSuccess, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.OpenConnectionResponse_true, op);
 				}
 				else
 				{
 					// On a failed open the handle is not touched; the state machine answers the
 					// client through the op.
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eOpenConnFailed, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.OpenConnectionResponse_false, op);
 				}
 				RemovePendingRequest(op.RequestIdentifier);
 			}
@@ -509,9 +507,9 @@ namespace BrinoLin.Components.CommunicationManager
 				// Only the exact Success instance counts as success; any other result, including
 				// an equal but distinct object, takes the failed path.
 				if (result == BrinoLinException.Success)
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eUnprotectConnSuccess, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.UnprotectConnectionResponse_true, op);
 				else
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eUnprotectConnFailed, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.UnprotectConnectionResponse_false, op);
 				RemovePendingRequest(requestId);
 			}
 			else
@@ -528,9 +526,9 @@ namespace BrinoLin.Components.CommunicationManager
 				var op = new CommunicationManagementClientData.ProtectConnectionResponse(requestId, result, _handle);
 
 				if (result == BrinoLinException.Success)
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eProtected, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.ProtectConnectionResponse_true, op);
 				else
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eProtectedFailed, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.ProtectConnectionResponse_false, op);
 				RemovePendingRequest(requestId);
 			}
 			else
@@ -550,7 +548,7 @@ namespace BrinoLin.Components.CommunicationManager
 				// The handle is dropped before eAborted, so actions triggered by the event already
 				// see no connection.
 				_handle = null;
-				_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eAborted, op);
+				_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.AbortConnectionResponse, op);
 				RemovePendingRequest(requestId);
 			}
 			else
@@ -574,11 +572,11 @@ namespace BrinoLin.Components.CommunicationManager
 					// close keeps the connection and keeps blocking new opens.
 					_handle = null;
 					_bInConnectionClosing = false;
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eCloseConnSuccess, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.CloseConnectionResponse_true, op);
 				}
 				else
 				{
-					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eCloseConnFailed, op);
+					_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.CloseConnectionResponse_false, op);
 				}
 				RemovePendingRequest (op.RequestIdentifier);
 			}
@@ -590,12 +588,12 @@ namespace BrinoLin.Components.CommunicationManager
 
 		public void DoCommunicationDisabledNotification()
 		{
-			_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eCommunicationDisabled);
+			_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.CommunicationDisabledNotification);
 		}
 
 		public void DoCommunicationEnabledNotification()
 		{
-			_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eCommunicationEnabled);
+			_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.CommunicationEnabledNotification);
 		}
 
 		public void DoConnectionClosingNotification()
@@ -711,7 +709,7 @@ namespace BrinoLin.Components.CommunicationManager
 			// cleared connection.
 			_handle = null;
 			_lockReference = String.Empty;
-			_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.eConnectionAborted);
+			_stateMachine.SendAndExecute (CMStateMachine.CommQueueManagerStatemachine.EventId.ConnectionAbortedNotification);
 		}
 
 		/// <summary>

@@ -9,7 +9,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using SFMF = BrinoLin.Components.CommunicationManager.CMStateMachine.CommManagerStatemachine;
-using FSM = SanfordStatemachine;
 
 
 namespace BrinoLin.Components.CommunicationManager.CMStateMachine
@@ -74,7 +73,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
     public CommManagerStatemachine(Services.Application.Communication.TransactionManagementService.ITransactionManagementServer Server, Services.Infrastructure.ApplicationService.IApplicationServer applicationServer, string moduleId)
     //@experimental add applicationServer parameter
-    : base((int)StatemachineEnums.STATEMACHINE.MAIN, "Main")
+    : base(StateId.unconnected, "Main")
     {
         #region NOT NULL CHECK
 
@@ -103,7 +102,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
     #region myLogic
 
-    public void Sequence_OpenConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, int clientReference, string connectionName, Services.Application.Communication.CommunicationManagementService.OpenRequestParameters parameters)
+    private void Sequence_OpenConnectionRequest_Impl(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, int clientReference, string connectionName, Services.Application.Communication.CommunicationManagementService.OpenRequestParameters parameters)
     {
         Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.OpenConnectionResponse response = null;
         bool responseCodeSuccess = false;
@@ -146,11 +145,11 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
                 if (responseCodeSuccess)
                 {
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_OpenConnectionResponseSuccess, response);
+                    SendAndExecute(EventId.OpenConnectionResponse_true, response);
                 }
                 else
                 {
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_OpenConnectionResponseFailure, response);
+                    SendAndExecute(EventId.OpenConnectionResponse_false, response);
                 }
 
                 // Marks the sequence complete so the context does not resume it again.
@@ -206,7 +205,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
         OnActionCloseConnectionResponse(args);
     }
 
-    public void Sequence_CloseConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, Services.Application.Communication.ConnectionHandle handle, Services.Application.Communication.CommunicationManagementService.CloseRequestParameters parameters)
+    private void Sequence_CloseConnectionRequest_Impl(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, Services.Application.Communication.ConnectionHandle handle, Services.Application.Communication.CommunicationManagementService.CloseRequestParameters parameters)
     {
         // Only a starting value: on resume the sequence context restores the pushed copy, so a
         // count decremented in an earlier pass carries over.
@@ -260,7 +259,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
                 if (responseCodeSuccess)
                 {
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_CloseConnectionResponseSuccess, response);
+                    SendAndExecute(EventId.CloseConnectionResponse_true, response);
                     break;
                 }
                 
@@ -285,7 +284,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 			    {
                     // A failure event fires only once, when the retries are used up or the error
                     // is not retryable. Refusals before that stay silent.
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_CloseConnectionResponseFailure, response);
+                    SendAndExecute(EventId.CloseConnectionResponse_false, response);
 
                     break;
                 }
@@ -343,7 +342,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
         OnActionAbortConnectionResponse(args);
     }
 
-    public void Sequence_AbortConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, Services.Application.Communication.ConnectionHandle handle, Services.Application.Communication.CommunicationManagementService.AbortRequestParameters parameters)
+    private void Sequence_AbortConnectionRequest_Impl(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, Services.Application.Communication.ConnectionHandle handle, Services.Application.Communication.CommunicationManagementService.AbortRequestParameters parameters)
     {
         Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse abortConnectionResponse = null;
 
@@ -376,7 +375,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
                 abortConnectionResponse = context.ExecutionResult.Result as Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse;
 
-                SendAndExecute((int)SFMF.COMMM_Events.CE_AbortConnectionResponseSuccess, abortConnectionResponse);
+                SendAndExecute(EventId.AbortConnectionResponse, abortConnectionResponse);
 
                 context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 break;
@@ -409,7 +408,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
         OnActionEnableCommunication(args);
     }
 
-    public void Sequence_ProtectConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, Services.Application.Communication.ConnectionHandle handle)
+    private void Sequence_ProtectConnectionRequest_Impl(Infrastructure.AsynchronousExecution.SequenceContext context, Services.Application.Communication.ConnectionHandle handle)
     {
         Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.ProtectConnectionResponse response = null;
         bool responseCodeSuccess = false;
@@ -443,11 +442,11 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
                 if (responseCodeSuccess)
                 {
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_ProtectConnectionResponseSuccess, response);
+                    SendAndExecute(EventId.ProtectConnectionResponse_true, response);
                 }
                 else
                 {
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_ProtectConnectionResponseFailure, response);
+                    SendAndExecute(EventId.ProtectConnectionResponse_false, response);
                 }
 
                 context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
@@ -470,7 +469,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
         OnActionProtectConnectionResponse(args);
     }
 
-    public void Sequence_UnprotectConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, Services.Application.Communication.ConnectionHandle handle)
+    private void Sequence_UnprotectConnectionRequest_Impl(Infrastructure.AsynchronousExecution.SequenceContext context, Services.Application.Communication.ConnectionHandle handle)
     {
         Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.UnprotectConnectionResponse response = null;
         bool responseCodeSuccess = false;
@@ -502,11 +501,11 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
                 if (responseCodeSuccess)
                 {
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_UnprotectConnectionResponseSuccess, response);
+                    SendAndExecute(EventId.UnprotectConnectionResponse_true, response);
                 }
                 else
                 {
-                    SendAndExecute((int)SFMF.COMMM_Events.CE_UnprotectConnectionResponseFailure, response);
+                    SendAndExecute(EventId.UnprotectConnectionResponse_false, response);
                 }
 
                 context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
@@ -581,6 +580,94 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
     }
 
     #endregion myLogic
+
+    #region sequence entries
+    // The connection sequences above are written as the CoRoutine framework's implementation
+    // parts; these are their entry and proxy parts: the entry starts the sequence on the context,
+    // the proxy marks the context executing and runs the implementation with the parameters kept
+    // in the context, also when it resumes.
+
+    [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+    private void Sequence_OpenConnectionRequest_Proxy(Infrastructure.AsynchronousExecution.SequenceContext context)
+    {
+        object[] pars = context.SequenceParameters;
+        context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+        Sequence_OpenConnectionRequest_Impl(context, (int)pars[0], (int)pars[1], (string)pars[2], (Services.Application.Communication.CommunicationManagementService.OpenRequestParameters)pars[3]);
+    }
+
+    public void Sequence_OpenConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, int clientReference, string connectionName, Services.Application.Communication.CommunicationManagementService.OpenRequestParameters parameters)
+    {
+        if (context == null) context = new Infrastructure.AsynchronousExecution.SequenceContext();
+        if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+        context.ContextInformation.SequenceFunction = new Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_OpenConnectionRequest_Proxy);
+        Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, requestId, clientReference, connectionName, parameters);
+    }
+
+    [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+    private void Sequence_CloseConnectionRequest_Proxy(Infrastructure.AsynchronousExecution.SequenceContext context)
+    {
+        object[] pars = context.SequenceParameters;
+        context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+        Sequence_CloseConnectionRequest_Impl(context, (int)pars[0], (Services.Application.Communication.ConnectionHandle)pars[1], (Services.Application.Communication.CommunicationManagementService.CloseRequestParameters)pars[2]);
+    }
+
+    public void Sequence_CloseConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, Services.Application.Communication.ConnectionHandle handle, Services.Application.Communication.CommunicationManagementService.CloseRequestParameters parameters)
+    {
+        if (context == null) context = new Infrastructure.AsynchronousExecution.SequenceContext();
+        if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+        context.ContextInformation.SequenceFunction = new Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_CloseConnectionRequest_Proxy);
+        Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, requestId, handle, parameters);
+    }
+
+    [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+    private void Sequence_AbortConnectionRequest_Proxy(Infrastructure.AsynchronousExecution.SequenceContext context)
+    {
+        object[] pars = context.SequenceParameters;
+        context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+        Sequence_AbortConnectionRequest_Impl(context, (int)pars[0], (Services.Application.Communication.ConnectionHandle)pars[1], (Services.Application.Communication.CommunicationManagementService.AbortRequestParameters)pars[2]);
+    }
+
+    public void Sequence_AbortConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, Services.Application.Communication.ConnectionHandle handle, Services.Application.Communication.CommunicationManagementService.AbortRequestParameters parameters)
+    {
+        if (context == null) context = new Infrastructure.AsynchronousExecution.SequenceContext();
+        if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+        context.ContextInformation.SequenceFunction = new Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_AbortConnectionRequest_Proxy);
+        Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, requestId, handle, parameters);
+    }
+
+    [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+    private void Sequence_ProtectConnectionRequest_Proxy(Infrastructure.AsynchronousExecution.SequenceContext context)
+    {
+        object[] pars = context.SequenceParameters;
+        context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+        Sequence_ProtectConnectionRequest_Impl(context, (Services.Application.Communication.ConnectionHandle)pars[0]);
+    }
+
+    public void Sequence_ProtectConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, Services.Application.Communication.ConnectionHandle handle)
+    {
+        if (context == null) context = new Infrastructure.AsynchronousExecution.SequenceContext();
+        if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+        context.ContextInformation.SequenceFunction = new Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_ProtectConnectionRequest_Proxy);
+        Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, handle);
+    }
+
+    [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+    private void Sequence_UnprotectConnectionRequest_Proxy(Infrastructure.AsynchronousExecution.SequenceContext context)
+    {
+        object[] pars = context.SequenceParameters;
+        context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+        Sequence_UnprotectConnectionRequest_Impl(context, (Services.Application.Communication.ConnectionHandle)pars[0]);
+    }
+
+    public void Sequence_UnprotectConnectionRequest(Infrastructure.AsynchronousExecution.SequenceContext context, Services.Application.Communication.ConnectionHandle handle)
+    {
+        if (context == null) context = new Infrastructure.AsynchronousExecution.SequenceContext();
+        if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+        context.ContextInformation.SequenceFunction = new Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_UnprotectConnectionRequest_Proxy);
+        Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, handle);
+    }
+    #endregion sequence entries
+
 
 
 }

@@ -8,7 +8,7 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData;
 
 namespace BrinoLin.Components.CommunicationManager.CMStateMachine
 {

@@ -151,7 +151,7 @@ namespace BrinoLin.Components.CommunicationManager.Ports
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			switch (context.ExecutionPosition)
 			{
 				case 0:
@@ -206,7 +206,7 @@ namespace BrinoLin.Components.CommunicationManager.Ports
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			switch (context.ExecutionPosition)
 			{
 				case 0:

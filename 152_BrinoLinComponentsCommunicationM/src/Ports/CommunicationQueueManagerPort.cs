@@ -66,7 +66,7 @@ namespace BrinoLin.Components.CommunicationManager.Ports
 			bool IsWaitInProcess;
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			switch (context.ExecutionPosition)
 			{
 				case 0:
