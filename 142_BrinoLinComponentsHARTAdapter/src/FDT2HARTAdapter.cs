@@ -20,16 +20,12 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.ScanningService;
 
-using BrinoLin.Services.Extension.Fdt.Common.Devices;
 using BrinoLin.Services.Extension.Fdt.Application.Communication;
-using BrinoLin.Services.Extension.Fdt.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Extension.Fdt.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Extension.Fdt.Application.Communication.ScanningService;
 using BrinoLin.Services.Extension.Fdt.Topology;
 
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.ScanningService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.CommunicationManagementService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
@@ -177,6 +173,25 @@ namespace BrinoLin.Components.HARTAdapter
         }
 
         /// <summary>
+        /// Subscribes to the aborts that the server reports for its connections; they are passed on
+        /// to the host client with the host's handle.
+        /// </summary>
+        internal void RegisterTransactionManagementNotification()
+        {
+            DbC.RequireMemberNotNull(this, _client);
+            _clientForServer.ConnectionAborted += new CommunicationManagementClient.ConnectionAbortedEventHandler(_clientForServer_ConnectionAborted);
+        }
+
+        /// <summary>
+        /// Ends both subscriptions, so no server notification reaches the host any more.
+        /// </summary>
+        internal void UnregisterNotification()
+        {
+            _clientForServer.ConnectionAborted -= new CommunicationManagementClient.ConnectionAbortedEventHandler(_clientForServer_ConnectionAborted);
+            _scanningClientForServer.ScanFinished -= new ScanningClient.ScanFinishedEventHandler(ScanFinishedNotification);
+        }
+
+        /// <summary>
         /// Starts a transaction sequence on a fresh context. The requestId parameter is echoed back
         /// to the host, while the server call uses the context's own RequestIdentifier.
         /// </summary>
@@ -216,7 +231,7 @@ namespace BrinoLin.Components.HARTAdapter
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Pops must run in exact reverse order of the pushes below, because the context stack
             // is last-in first-out. If you add or reorder a local, change both lists.
@@ -390,7 +405,7 @@ namespace BrinoLin.Components.HARTAdapter
 
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Reverse of the push order below.
             if (context.ExecutionPosition != 0)
@@ -559,7 +574,7 @@ namespace BrinoLin.Components.HARTAdapter
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Reverse of the push order below.
             if (context.ExecutionPosition != 0)
@@ -670,7 +685,7 @@ namespace BrinoLin.Components.HARTAdapter
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Reverse of the push order below.
             if (context.ExecutionPosition != 0)
@@ -805,7 +820,7 @@ namespace BrinoLin.Components.HARTAdapter
         {
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // These sequences keep no locals, so nothing is pushed or popped. Only requestId is
             // saved for the resume.
@@ -856,7 +871,7 @@ namespace BrinoLin.Components.HARTAdapter
         {
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 1)
             {
@@ -928,7 +943,7 @@ namespace BrinoLin.Components.HARTAdapter
 
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Reverse of the push order below.
             if (context.ExecutionPosition != 0)
@@ -1036,7 +1051,7 @@ namespace BrinoLin.Components.HARTAdapter
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Reverse of the push order below.
             if (context.ExecutionPosition != 0)

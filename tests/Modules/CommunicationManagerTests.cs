@@ -15,6 +15,8 @@ namespace FieldDevices.Tests.Modules
     public class RecordingTransactionServer : ITransactionManagementServer
     {
         public List<int> OpenRequests = new List<int>();
+        public List<int> TransactionRequests = new List<int>();
+        public TransactionRequestBase[] Transactions;
         public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters) { OpenRequests.Add(requestId); }
         public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { }
         public void CloseConnectionRequest(int requestId, ConnectionHandle handle, CloseRequestParameters parameters) { }
@@ -22,7 +24,7 @@ namespace FieldDevices.Tests.Modules
         public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle) { }
         public void RegisterRequest(int requestId) { }
         public void UnregisterRequest(int requestId) { }
-        public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions) { }
+        public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions) { TransactionRequests.Add(requestId); Transactions = transactions; }
         public void LockConnectionRequest(int requestId, ConnectionHandle handle) { }
         public void UnlockConnectionRequest(int requestId, ConnectionHandle handle, string lockReference) { }
     }
@@ -44,7 +46,8 @@ namespace FieldDevices.Tests.Modules
         public void UnprotectConnectionResponse(int requestId, BrinoLinException result, ConnectionHandle handle) { }
         public void RegisterResponse(int requestId, BrinoLinException result) { }
         public void UnregisterResponse(int requestId, BrinoLinException result) { }
-        public void ExecuteTransactionsResponse(int requestId, BrinoLinException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses) { }
+        public TransactionResponseBase[] TransactionResponses;
+        public void ExecuteTransactionsResponse(int requestId, BrinoLinException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses) { TransactionResponses = transactionResponses; }
         public void LockConnectionResponse(int requestId, BrinoLinException result, ConnectionHandle handle, string lockReference) { }
         public void LockStateChangedNotification(ConnectionHandle handle, bool newLockState) { }
         public void UnlockConnectionResponse(int requestId, BrinoLinException result, ConnectionHandle handle) { }

@@ -4,7 +4,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Commmunication;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -64,7 +63,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
         private void Sequence_ActivatePort_Impl_b7611825(Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutingNow;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                     if (context.ExecutionPosition > 1) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
@@ -75,7 +74,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
             if (context.WaitForResponse(1)) return;
             context.BreakAfterYield = true;
             }
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutedOk;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         protected override void Sequence_DeactivatePort(Infrastructure.AsynchronousExecution.SequenceContext context)
@@ -100,7 +99,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
         private void Sequence_DeactivatePort_Impl_7d085e0b(Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutingNow;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                     if (context.ExecutionPosition > 1) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
@@ -112,7 +111,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
             if (context.WaitForResponse(1)) return;
             context.BreakAfterYield = true;
             }
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutedOk;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

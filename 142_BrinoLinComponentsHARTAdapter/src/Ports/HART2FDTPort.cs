@@ -4,7 +4,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Commmunication;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -122,7 +121,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
         private void Sequence_ActivatePort_Impl_398dde6b(Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutingNow;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                     if (context.ExecutionPosition > 1) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
@@ -134,7 +133,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
             if (context.WaitForResponse(1)) return;
             context.BreakAfterYield = true;
             }
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutedOk;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         protected override void Sequence_DeactivatePort(Infrastructure.AsynchronousExecution.SequenceContext context)
@@ -159,7 +158,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
         private void Sequence_DeactivatePort_Impl_05369eb7(Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutingNow;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                     if (context.ExecutionPosition > 1) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
@@ -170,7 +169,7 @@ namespace BrinoLin.Components.HARTAdapter.Ports
             if (context.WaitForResponse(1)) return;
             context.BreakAfterYield = true;
             }
-            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutedOk;
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion

@@ -9,7 +9,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Commmunication;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService;
 
