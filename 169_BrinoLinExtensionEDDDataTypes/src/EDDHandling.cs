@@ -6,27 +6,24 @@ using BrinoLin.BasicDataTypes;
 namespace BrinoLin.Extension.EDDDataTypes
 {
 	/// <summary>
-	/// The Handling attribute of an EDD data object: read, write and dynamic bits.
+	/// Handling of an EDD variable or method: read, write and dynamic flags.
 	/// </summary>
 	[Serializable]
 	public class EDDHandling : BrinoLin.BasicDataTypes.ValueType, IEDDHandlingDataType
 	{
-		private EnumVariableHandling _value;
+		private readonly EnumVariableHandling _value;
 
-		public EDDHandling()
+		public EDDHandling(EnumVariableHandling handling)
 		{
+			_value = handling;
 		}
 
-		public EDDHandling(EnumVariableHandling initial)
+		public EDDHandling(bool readable, bool writable)
 		{
-			_value = initial;
-		}
-
-		public EDDHandling(bool read, bool write, bool dynamic)
-		{
-			if (read) { _value |= EnumVariableHandling.READ; }
-			if (write) { _value |= EnumVariableHandling.WRITE; }
-			if (dynamic) { _value |= EnumVariableHandling.DYNAMIC; }
+			if (readable)
+				_value |= EnumVariableHandling.READ;
+			if (writable)
+				_value |= EnumVariableHandling.WRITE;
 		}
 
 		public override Object BoxedValue

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.DataEncoding;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
@@ -20,7 +19,6 @@ using BrinoLin.Services.Infrastructure.Base.SystemFailureService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using Sanford.StateMachineToolkit;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Constants;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.PersistenceManager;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ServiceProviderManager;
 
@@ -50,14 +48,14 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		
 		private struct Collaborators
 		{
-			public Collaborators(PersistenceManager PersistenceManager, 
-				ServiceProviderManager ServiceProviderManager)
+			public Collaborators(PersistenceManager.PersistenceManager PersistenceManager, 
+				ServiceProviderManager.ServiceProviderManager ServiceProviderManager)
 			{
 				this.PersistenceManager = PersistenceManager;
 				this.ServiceProviderManager = ServiceProviderManager;
 			}
-			public readonly PersistenceManager PersistenceManager;
-			public readonly ServiceProviderManager ServiceProviderManager;
+			public readonly PersistenceManager.PersistenceManager PersistenceManager;
+			public readonly ServiceProviderManager.ServiceProviderManager ServiceProviderManager;
 			
 		}
 		
@@ -67,8 +65,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		/// Must be called before ActionInitializeModule; the struct is default-initialized, so its
 		/// managers are null until then.
 		/// </summary>
-		internal void SetCollaborators(PersistenceManager PersistenceManager, 
-			ServiceProviderManager ServiceProviderManager)
+		internal void SetCollaborators(PersistenceManager.PersistenceManager PersistenceManager, 
+			ServiceProviderManager.ServiceProviderManager ServiceProviderManager)
 		{
 			_Collaborators = new Collaborators(PersistenceManager, ServiceProviderManager);
 		} 
@@ -195,7 +193,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			int Request = (int)(args[0]);
 			
-			Sequence_ActionInitialize(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionInitialize(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -206,7 +204,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			// run, position N resumes after the N-th yield. Locals do not survive a yield, so they
 			// are pushed at Continue and popped here in reverse order.
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0) OverallResult = ((BrinoLinException)context.PopObject());
 			
 			{
@@ -225,7 +223,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 
 			// The state change is sent before the response, so the requester sees the module
 			// already Inactive (or Terminated on failure) when the answer arrives.
-			SendAndExecute(OverallResult.IsSuccess() ? ModuleFunctionalState_CInactive : ModuleFunctionalState_CTerminated);
+			SendAndExecute(OverallResult.IsSuccess() ? EventId.success : EventId.fail);
 			_ModuleInitClient.InitializeResponse(RequestId, OverallResult);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
@@ -248,7 +246,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionStopResponse(object[] args)
 		{
 			int Request = (int)(args[0]);
-			Sequence_ActionStopResponse(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionStopResponse(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -256,7 +254,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			bool isFailure = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLinException Result;
 			if (context.ExecutionPosition != 0)
 			{
@@ -269,7 +267,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				{
 					if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
 					Result = BrinoLinException.Success;
-					Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleStopRequest);
+					SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleStopRequest);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -296,7 +294,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionActivateResponse(object[] args)
 		{
 			int Request = (int)(args[0]);
-			Sequence_ActionActivateResponse(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionActivateResponse(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -305,7 +303,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			BrinoLinException Response = null;
 			bool isFailure = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				isFailure = ((bool)context.PopObject());
@@ -322,7 +320,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 					if (context.ExecutionPosition > 2) throw new ExecutionFinishedException();
 					Response = BrinoLinException.Success;
 					
-					Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleActivateRequest);
+					SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleActivateRequest);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -362,7 +360,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionDeactivateResponse(object[] args)
 		{
 			int Request = (int)(args[0]);
-			Sequence_ActionDeactivateResponse(null, Request);
+			SequenceStarter.Execute(null, c => Sequence_ActionDeactivateResponse(c, (int)c.SequenceParameters[0]), Request);
 		}
 
 		[Sequence]
@@ -371,7 +369,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			BrinoLinException Response = null;
 			bool isFailure = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				isFailure = ((bool)context.PopObject());
@@ -401,7 +399,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationModuleException), 
 					"error during deactivation of all provided ports");
 				
-				Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleDeactivateRequest);
+				SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleDeactivateRequest);
 				context.Yield();
 				if (context.WaitForResponse(2))
 					goto Continue;
@@ -444,7 +442,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				portInitData = args[3] as PortInitializationData;
 			}
 
-			Sequence_ActionOpenPort(null, RequestId, RequesterModuleId, PortName, portInitData);
+			SequenceStarter.Execute(null, c => Sequence_ActionOpenPort(c, (int)c.SequenceParameters[0], (string)c.SequenceParameters[1], (string)c.SequenceParameters[2], (PortInitializationData)c.SequenceParameters[3]), RequestId, RequesterModuleId, PortName, portInitData);
 		}
 		
 		[Sequence]
@@ -452,7 +450,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			int PortId = 0;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0) PortId = (int)context.PopObject();
 			
 			{
@@ -493,7 +491,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			string portName = (string)(args[2]);
 			object FunctionInit = args[3];
 
-			Sequence_ActionOpenControlPort(null, RequestId, RequesterModuleId, portName, FunctionInit);
+			SequenceStarter.Execute(null, c => Sequence_ActionOpenControlPort(c, (int)c.SequenceParameters[0], (string)c.SequenceParameters[1], (string)c.SequenceParameters[2], c.SequenceParameters[3]), RequestId, RequesterModuleId, portName, FunctionInit);
 		}
 		
 		[Sequence]
@@ -501,7 +499,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			int PortId = 0;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0) PortId = (int)context.PopObject();
 			
 			{
@@ -538,7 +536,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			int RequestId = (int)(args[0]);
 			int PortId = (int)(args[1]);
 			
-			Sequence_ActionClosePortResponse(null, RequestId, PortId);
+			SequenceStarter.Execute(null, c => Sequence_ActionClosePortResponse(c, (int)c.SequenceParameters[0], (int)c.SequenceParameters[1]), RequestId, PortId);
 		}
 		
 		[Sequence]
@@ -546,7 +544,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		private void Sequence_ActionClosePortResponse(SequenceContext context, int RequestId, int PortId)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			
 			{
 				if (context.ExecutionPosition != 1)
@@ -606,7 +604,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionReleasePortsResponse(object[] args)
 		{
 			int RequestId = (int)(args[0]);
-			Sequence_ActionReleasePortsResponse(null, RequestId);
+			SequenceStarter.Execute(null, c => Sequence_ActionReleasePortsResponse(c, (int)c.SequenceParameters[0]), RequestId);
 		}
 		
 		[Sequence]
@@ -617,7 +615,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			bool doDisconnect = false;
 			bool doInnerDisconnect = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				doInnerDisconnect = ((bool)context.PopObject());
@@ -634,7 +632,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 					if (context.ExecutionPosition > 2) throw new ExecutionFinishedException();
 					Response = BrinoLinException.Success;
 				
-					Sequence_Contribute(context.NewChild(), context.RequestIdentifier, ModuleReleasePortsRequest);
+					SequenceStarter.Execute(context.NewChild(), c => Sequence_Contribute(c, (int)c.SequenceParameters[0], (StateChangeRequestDelegate)c.SequenceParameters[1]), context.RequestIdentifier, ModuleReleasePortsRequest);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -684,7 +682,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		protected override void ActionReleaseResponse(object[] args)
 		{
 			int RequestId = (int)(args[0]);
-			Sequence_ActionReleaseResponse(null, RequestId);
+			SequenceStarter.Execute(null, c => Sequence_ActionReleaseResponse(c, (int)c.SequenceParameters[0]), RequestId);
 		}
 		
 		[Sequence]
@@ -692,7 +690,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		private void Sequence_ActionReleaseResponse(SequenceContext context, int RequestId)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLinException Response;
 			bool isFailure = false;
 			if (context.ExecutionPosition != 0)
@@ -856,7 +854,7 @@ _PersistencyClient.GetPersistentDataResponse(RequestId, Result,
 		private void Sequence_Contribute(SequenceContext context, int RequestId, StateChangeRequestDelegate Delegate)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			bool doStartSynchronousCommunication;
 			bool doAsynchronousCommunication;
 			if (context.ExecutionPosition != 0)
