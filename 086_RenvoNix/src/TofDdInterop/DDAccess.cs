@@ -106,8 +106,7 @@ namespace TofDdInterop {
 
 		public IDD Load() {
 			if( _dd == null ) {
-				Type type = System.Type.GetTypeFromCLSID(_classId);
-				_dd = (IDD)Activator.CreateInstance(type);
+				_dd = (IDD)DdManager.CreateInstance(_classId);
 				// The instance is given the shared private heap before its first use.
 				_dd.SetPrivateHeap((uint)_heap.ToInt32());
 			}
@@ -119,7 +118,10 @@ namespace TofDdInterop {
 		public void UnLoad() {
 			_refCount--;
 			if (_refCount <= 0) {
-				Marshal.ReleaseComObject(_dd);
+				// A managed server (the stand-in without COM) is no COM object to release.
+				if (Marshal.IsComObject(_dd)) {
+					Marshal.ReleaseComObject(_dd);
+				}
 				_dd = null;
 			}
 		}

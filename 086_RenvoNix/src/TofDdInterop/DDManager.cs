@@ -26,18 +26,21 @@ namespace TofDdInterop {
 
 		public DdManager() {
 			// A maximum size of 0 makes the heap growable without a fixed limit.
-			_heap = HeapCreate(HEAP_GROWABLE, InitialDdHeapSize, 0);
+			// Where kernel32 lacks HeapCreate (Mono off Windows) the DDs get no private heap (0).
+			try { _heap = HeapCreate(HEAP_GROWABLE, InitialDdHeapSize, 0); }
+			catch (TypeLoadException) { _heap = IntPtr.Zero; }
 			_dds = new List<DdAccess>();
 		}
 
 		~DdManager() {
-			HeapDestroy(_heap);
+			if (_heap != IntPtr.Zero) {
+				HeapDestroy(_heap);
+			}
 		}
 
 		public void Populate() {
 			Guid ddCategoryId = new Guid("0002e005-0000-0000-c000-000000000046"); // CATID_TEK_DeviceDescription
-			Type ddCategoryType = System.Type.GetTypeFromCLSID(ddCategoryId);
-			ICatInformation categoryInformation = (ICatInformation)Activator.CreateInstance(ddCategoryType);
+			ICatInformation categoryInformation = (ICatInformation)CreateInstance(ddCategoryId);
 
 			Guid containedCategory = new Guid("43C77695-4886-488f-8158-4FF074F98AEA"); // CATID_TEK_IMPLEMENTS_5
 			IEnumGUID enumeratedClasses;
@@ -48,6 +51,27 @@ namespace TofDdInterop {
 			// Next returns 0 (S_OK) while classes remain. One GUID is fetched per call.
 			while (enumeratedClasses.Next(1, progId, out numProgIdsFetched) == 0 && numProgIdsFetched > 0) {
 				_dds.Add(new DdAccess(progId[0], _heap));
+			}
+		}
+
+		/// <summary>
+		/// Creates the class registered under the CLSID. Where COM cannot create it (Mono has no COM), a
+		/// managed server is created from its registration (CLSID\{clsid}\InprocServer32: Class, CodeBase),
+		/// as the runtime's COM shim does on Windows.
+		/// </summary>
+		public static object CreateInstance(Guid classId) {
+			try {
+				return Activator.CreateInstance(System.Type.GetTypeFromCLSID(classId));
+			}
+			catch (Exception) {
+				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(string.Format("CLSID\\{{{0}}}\\InprocServer32", classId));
+				if (key == null) {
+					throw;
+				}
+				string className = (string)key.GetValue("Class");
+				string codeBase = (string)key.GetValue("CodeBase");
+				key.Close();
+				return System.Reflection.Assembly.LoadFrom(new Uri(codeBase).LocalPath).CreateInstance(className);
 			}
 		}
 
