@@ -329,9 +329,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
 				DDV1CurveSet curveSet = new DDV1CurveSet();
 				DDV1SingleCurve singleCurve = new DDV1SingleCurve();
 
-				// Order of the header fields must match BuildCurveSetData; the curve count written
-				// here is not in the header, so readers expecting it at this position get the echo
-				// point instead.
+				// Order of the header fields must match BuildCurveSetData.
 				curveSet.versionCurveSet = 1;
 				curveSet.xMin = record._xMin;
 				curveSet.xMax = record._xMax;
@@ -373,6 +371,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
 				binaryWriter.Write(curveSet.xDelta);
 				binaryWriter.Write(curveSet.yMin);
 				binaryWriter.Write(curveSet.yMax);
+				binaryWriter.Write(curveSet.cntCurves);
 				binaryWriter.Write(curveSet.pointEcho.x);
 				binaryWriter.Write(curveSet.pointEcho.y);
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EH;
-using EH.Xml.Server.Api;
 using TofDdInterop;
 
 namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter

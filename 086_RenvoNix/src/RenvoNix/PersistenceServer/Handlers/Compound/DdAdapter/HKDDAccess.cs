@@ -109,7 +109,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter {
 					if (curveInfo3 == null)
 						throw new System.ApplicationException("Failed to get IDDCurveInfo interface.");
 
-					curveInfo = curveInfo3;
+					curveInfo = (TofDdInterop.IDDCurveInfo)curveInfo3;
 				}
 
 				// The checks run from the newest interface to the oldest. Moving an older check
