@@ -1,6 +1,7 @@
 // Stand-in for a device-description COM server (an outside program that TofDdInterop's DdManager lists and
-// DdAccess loads by CLSID). A device is not rebuilt here: it knows no parameter, no attribute and no curve
-// type; units and state texts are given back as they come in. Only the members that the code calls.
+// DdAccess loads by CLSID). A device is not rebuilt here: it knows no parameter (none is handed out), no
+// attribute (asking for one fails) and no curve type; units and state texts are given back as they come in.
+// Only the members that the code calls.
 using System;
 
 namespace TofDdInterop.DdServers
@@ -17,9 +18,12 @@ namespace TofDdInterop.DdServers
             param = null;
         }
 
+        /// <summary>
+        /// The device has no attribute: the call fails, as a COM server's failing result does.
+        /// </summary>
         public void GetAttribute(AttribType type, out object attribValue)
         {
-            attribValue = null;
+            throw new ArgumentException("The device description has no attribute " + type + ".", "type");
         }
 
         public void GetUnitInfo(int unit, out float gradient, out float offset, out string xUnitText, out string yUnitText)

@@ -65,10 +65,10 @@ namespace TofDdInterop {
 			}
 			catch (Exception) {
 				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(string.Format("CLSID\\{{{0}}}\\InprocServer32", classId));
-				if (key == null) {
+				string className = key == null ? null : (string)key.GetValue("Class");
+				if (className == null) {
 					throw;
 				}
-				string className = (string)key.GetValue("Class");
 				string codeBase = (string)key.GetValue("CodeBase");
 				key.Close();
 				return System.Reflection.Assembly.LoadFrom(new Uri(codeBase).LocalPath).CreateInstance(className);
