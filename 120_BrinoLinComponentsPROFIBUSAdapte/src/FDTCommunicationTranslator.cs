@@ -1,4 +1,3 @@
-using BrinoLin.BasicDataTypes.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;

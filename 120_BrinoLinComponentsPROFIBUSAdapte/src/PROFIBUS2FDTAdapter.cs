@@ -1,35 +1,25 @@
 using BrinoLin.Services.Implementation;
 using BrinoLin.Services.Application.Communication;
-using BrinoLin.Services.Application.Communication.ConfigurationManagementService;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponse;
-using BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequest;
-using BrinoLin.Services.Application.Communication.StandardProfibusTransactionService;
-using BrinoLin.Services.Application.Communication.ProfibusDPCommunicationManagementService;
 
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
-using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ConfigurationManagementService.PROFIBUS;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.CommunicationManagementService.PROFIBUS;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
-using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.Properties;
 
 using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService;
 
-using BrinoLin.Infrastructure.Events;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Configuration;
-using BrinoLin.Infrastructure.DataType;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Threading;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Flags;
 
 namespace BrinoLin.Components.PROFIBUSAdapter
 {
@@ -138,30 +128,50 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                                                  requestId, handle, lockReference, fdtTransactions );
         }
 
-        [SequenceImplementation]
         private void Sequence_ExecuteTransactionsRequest(SequenceContext context,
                                                          int requestId, 
                                                          ConnectionHandle handle,
                                                          string lockReference,
                                                          FdtTransactionRequestParameters[] transactions)
         {
-            //
-            // call server, transacation is processed
-            // 
-            LogTrace.Communication.Call(this, "Server.ExecuteTransactionsRequest", requestId, handle, lockReference, transactions);
-            // The caller's handle is not forwarded. The host only knows the handle it returned on
-            // open, so every server call uses _hostConnectionHandle.
-            _server.ExecuteTransactionsRequest( context.RequestIdentifier,
-                                                _hostConnectionHandle,
-                                                lockReference,
-                                                transactions);
-            context.Yield();
-            // Each sequence follows the same pattern. The server receives the sequence's own
-            // request identifier and the stored host handle. The client is answered with its
-            // original requestId and its own handle. If WaitForResponse(1) returns false, the
-            // client receives no answer at all.
-            if (context.WaitForResponse(1))
+            StartSequence(context, Sequence_ExecuteTransactionsRequest_Proxy, requestId, handle, lockReference, transactions);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_ExecuteTransactionsRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_ExecuteTransactionsRequest_Impl(context, (int)parameters[0], (ConnectionHandle)parameters[1], (string)parameters[2], (FdtTransactionRequestParameters[])parameters[3]);
+        }
+
+        private void Sequence_ExecuteTransactionsRequest_Impl(SequenceContext context,
+                                                         int requestId, 
+                                                         ConnectionHandle handle,
+                                                         string lockReference,
+                                                         FdtTransactionRequestParameters[] transactions)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
             {
+                //
+                // call server, transacation is processed
+                // 
+                LogTrace.Communication.Call(this, "Server.ExecuteTransactionsRequest", requestId, handle, lockReference, transactions);
+                // The caller's handle is not forwarded. The host only knows the handle it returned on
+                // open, so every server call uses _hostConnectionHandle.
+                _server.ExecuteTransactionsRequest( context.RequestIdentifier,
+                                                    _hostConnectionHandle,
+                                                    lockReference,
+                                                    transactions);
+                context.Yield();
+                // Each sequence follows the same pattern. The server receives the sequence's own
+                // request identifier and the stored host handle. The client is answered with its
+                // original requestId and its own handle.
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
+            }
                 //  
                 // 2.  transform the response from the adapted PROFIBUS component into standard PROFIBUS format
                 //
@@ -196,7 +206,8 @@ namespace BrinoLin.Components.PROFIBUSAdapter
 
                 LogTrace.Communication.Call(this, "Client.ExecuteTransactionsResponse", context.ExecutionResult.Result.ResponseCode, pcHandle, responses);
                 _client.ExecuteTransactionsResponse(requestId, context.ExecutionResult.Result.ResponseCode, pcHandle, responses);
-            }
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
@@ -229,20 +240,40 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                                                 requestId, handle);
         }
 
-        [SequenceImplementation]
         private void Sequence_ProtectConnectionRequest(SequenceContext context, 
                                                        int requestId,
                                                        ConnectionHandle handle)
         {
-            LogTrace.Communication.Call(this, "Server.ProtectConnectionRequest", context.RequestIdentifier, _hostConnectionHandle);
-            _server.ProtectConnectionRequest(context.RequestIdentifier, _hostConnectionHandle);
-            context.Yield();
-            if (context.WaitForResponse(1))
+            StartSequence(context, Sequence_ProtectConnectionRequest_Proxy, requestId, handle);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_ProtectConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_ProtectConnectionRequest_Impl(context, (int)parameters[0], (ConnectionHandle)parameters[1]);
+        }
+
+        private void Sequence_ProtectConnectionRequest_Impl(SequenceContext context, 
+                                                       int requestId,
+                                                       ConnectionHandle handle)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
             {
+                LogTrace.Communication.Call(this, "Server.ProtectConnectionRequest", context.RequestIdentifier, _hostConnectionHandle);
+                _server.ProtectConnectionRequest(context.RequestIdentifier, _hostConnectionHandle);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
+            }
                 LogTrace.Communication.Call(this, "Client.ProtectConnectionResponse", context.ExecutionResult.Result.ResponseCode, handle);
                 _client.ProtectConnectionResponse(  requestId, 
                                                     context.ExecutionResult.Result.ResponseCode, handle);
-            }
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
@@ -272,22 +303,42 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                                             fdtOpenRequestParams );
         }
 
-        [SequenceImplementation]
         private void Sequence_OpenConnectionRequest(SequenceContext context,
                                                     int requestId, int clientReference, 
                                                     string connectionName,
                                                     FdtOpenRequestParameters parameters)
         {
-            // The host is always opened with the fixed client id and connection name of this
-            // adapter. The caller's clientReference and connectionName are used only to build the
-            // handle returned to the caller.
-            LogTrace.Communication.Call(this, "Server.OpenConnectionRequest", CONNECTION_CLIENT_ID, CONNECTION_NAME, parameters);
-            _server.OpenConnectionRequest( context.RequestIdentifier, 
-                                            CONNECTION_CLIENT_ID, CONNECTION_NAME,
-                                            parameters);
-            context.Yield();
-            if (context.WaitForResponse(1))
+            StartSequence(context, Sequence_OpenConnectionRequest_Proxy, requestId, clientReference, connectionName, parameters);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_OpenConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_OpenConnectionRequest_Impl(context, (int)parameters[0], (int)parameters[1], (string)parameters[2], (FdtOpenRequestParameters)parameters[3]);
+        }
+
+        private void Sequence_OpenConnectionRequest_Impl(SequenceContext context,
+                                                    int requestId, int clientReference, 
+                                                    string connectionName,
+                                                    FdtOpenRequestParameters parameters)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
             {
+                // The host is always opened with the fixed client id and connection name of this
+                // adapter. The caller's clientReference and connectionName are used only to build the
+                // handle returned to the caller.
+                LogTrace.Communication.Call(this, "Server.OpenConnectionRequest", CONNECTION_CLIENT_ID, CONNECTION_NAME, parameters);
+                _server.OpenConnectionRequest( context.RequestIdentifier, 
+                                                CONNECTION_CLIENT_ID, CONNECTION_NAME,
+                                                parameters);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
+            }
                 //
                 // 1. cast the response to the corresponding FDT parameter object
                 //
@@ -315,7 +366,8 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                                                 _adapterConnectionHandle,
                                                 profibusOpenResponseParams);
 
-            }
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
@@ -336,21 +388,38 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                                             fdtCloseParams);
         }
 
-        [SequenceImplementation]
         private void Sequence_CloseConnectionRequest(SequenceContext context,
                                                      int requestId, ConnectionHandle handle,
                                                      FdtCloseRequestParameters parameters)
         {
-            ProfibusCloseResponseParameters pResponse;
-            
+            StartSequence(context, Sequence_CloseConnectionRequest_Proxy, requestId, handle, parameters);
+        }
 
-            LogTrace.Communication.Call(this, "Server.CloseConnectionRequest", _hostConnectionHandle, parameters);
-            _server.CloseConnectionRequest( context.RequestIdentifier, 
-                                            _hostConnectionHandle,
-                                            parameters);
-            context.Yield();
-            if (context.WaitForResponse(1))
+        [SequenceImplementationFound]
+        private void Sequence_CloseConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_CloseConnectionRequest_Impl(context, (int)parameters[0], (ConnectionHandle)parameters[1], (FdtCloseRequestParameters)parameters[2]);
+        }
+
+        private void Sequence_CloseConnectionRequest_Impl(SequenceContext context,
+                                                     int requestId, ConnectionHandle handle,
+                                                     FdtCloseRequestParameters parameters)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            ProfibusCloseResponseParameters pResponse;
+            if (context.ExecutionPosition == 0)
             {
+                LogTrace.Communication.Call(this, "Server.CloseConnectionRequest", _hostConnectionHandle, parameters);
+                _server.CloseConnectionRequest( context.RequestIdentifier, 
+                                                _hostConnectionHandle,
+                                                parameters);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
+            }
                 // The caller's handle is expected to be the ProtocolConnectionHandle created on
                 // open.
                 ProtocolConnectionHandle pcHandle = handle as ProtocolConnectionHandle;
@@ -377,7 +446,8 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                 _hostConnectionHandle = null;
                 _adapterConnectionHandle = null;
                 _hostCommunicationReference = string.Empty;
-            }
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
@@ -398,18 +468,37 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                                             abortParams);
         }
 
-        [SequenceImplementation]
         private void Sequence_AbortConnectionRequest(SequenceContext context,
                                                      int requestId, ConnectionHandle handle,
                                                      FdtAbortRequestParameters parameters)
         {
-            LogTrace.Communication.Call(this, "Server.AbortConnectionRequest", _hostConnectionHandle, parameters);
-            _server.AbortConnectionRequest( context.RequestIdentifier, 
-                                            _hostConnectionHandle,
-                                            parameters);
-            context.Yield();
-            if (context.WaitForResponse(1))
+            StartSequence(context, Sequence_AbortConnectionRequest_Proxy, requestId, handle, parameters);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_AbortConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_AbortConnectionRequest_Impl(context, (int)parameters[0], (ConnectionHandle)parameters[1], (FdtAbortRequestParameters)parameters[2]);
+        }
+
+        private void Sequence_AbortConnectionRequest_Impl(SequenceContext context,
+                                                     int requestId, ConnectionHandle handle,
+                                                     FdtAbortRequestParameters parameters)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
             {
+                LogTrace.Communication.Call(this, "Server.AbortConnectionRequest", _hostConnectionHandle, parameters);
+                _server.AbortConnectionRequest( context.RequestIdentifier, 
+                                                _hostConnectionHandle,
+                                                parameters);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
+            }
                 // The abort response parameters are always empty, whatever the host returns.
                 AbortResponseParameters responseParams = new AbortResponseParameters();
                 // Both handles are dropped before the client is answered. Close or abort notices
@@ -419,7 +508,8 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                 _adapterConnectionHandle = null;
                 LogTrace.Communication.Call(this, "Client.AbortConnectionResponse", context.ExecutionResult.Result.ResponseCode, responseParams);
                 _client.AbortConnectionResponse(requestId, context.ExecutionResult.Result.ResponseCode, responseParams);
-            }
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
@@ -432,21 +522,41 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                                                 requestId, handle);
         }
 
-        [SequenceImplementation]
         private void Sequence_UnprotectConnectionRequest(SequenceContext context, 
                                                          int requestId, 
                                                          ConnectionHandle handle)
         {
-            LogTrace.Communication.Call(this, "Server.UnprotectConnectionRequest", _hostConnectionHandle);
-            // Unprotect mirrors protect: the host handle goes out, and the caller's handle comes
-            // back.
-            _server.UnprotectConnectionRequest( context.RequestIdentifier, _hostConnectionHandle);
-            context.Yield();
-            if (context.WaitForResponse(1))
+            StartSequence(context, Sequence_UnprotectConnectionRequest_Proxy, requestId, handle);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_UnprotectConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_UnprotectConnectionRequest_Impl(context, (int)parameters[0], (ConnectionHandle)parameters[1]);
+        }
+
+        private void Sequence_UnprotectConnectionRequest_Impl(SequenceContext context, 
+                                                         int requestId, 
+                                                         ConnectionHandle handle)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
             {
+                LogTrace.Communication.Call(this, "Server.UnprotectConnectionRequest", _hostConnectionHandle);
+                // Unprotect mirrors protect: the host handle goes out, and the caller's handle comes
+                // back.
+                _server.UnprotectConnectionRequest( context.RequestIdentifier, _hostConnectionHandle);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
+            }
                 LogTrace.Communication.Call(this, "Client.UnprotectConnectionResponse", context.ExecutionResult.Result.ResponseCode, handle);
                 _client.UnprotectConnectionResponse(requestId, context.ExecutionResult.Result.ResponseCode, handle);
-            }
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
@@ -459,17 +569,35 @@ namespace BrinoLin.Components.PROFIBUSAdapter
             Sequence_RegisterRequest(null, requestId);
         }
 
-        [SequenceImplementation]
         private void Sequence_RegisterRequest(SequenceContext context, int requestId)
         {
-            // Registration is forwarded to the host unchanged. Only the response code is relayed
-            // back.
-            _server.RegisterRequest(context.RequestIdentifier);
-            context.Yield();
-            if (context.WaitForResponse(1))
+            StartSequence(context, Sequence_RegisterRequest_Proxy, requestId);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_RegisterRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_RegisterRequest_Impl(context, (int)parameters[0]);
+        }
+
+        private void Sequence_RegisterRequest_Impl(SequenceContext context, int requestId)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
             {
-                _client.RegisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
+                // Registration is forwarded to the host unchanged. Only the response code is relayed
+                // back.
+                _server.RegisterRequest(context.RequestIdentifier);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
+                _client.RegisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
@@ -480,16 +608,34 @@ namespace BrinoLin.Components.PROFIBUSAdapter
             Sequence_UnregisterRequest(null, requestId);
         }
 
-        [SequenceImplementation]
         private void Sequence_UnregisterRequest(SequenceContext context, int requestId)
         {
-            // Same forwarding as registration.
-            _server.UnregisterRequest(context.RequestIdentifier);
-            context.Yield();
-            if (context.WaitForResponse(1))
+            StartSequence(context, Sequence_UnregisterRequest_Proxy, requestId);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_UnregisterRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_UnregisterRequest_Impl(context, (int)parameters[0]);
+        }
+
+        private void Sequence_UnregisterRequest_Impl(SequenceContext context, int requestId)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
             {
-                _client.UnregisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
+                // Same forwarding as registration.
+                _server.UnregisterRequest(context.RequestIdentifier);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
+                _client.UnregisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
+            
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
 

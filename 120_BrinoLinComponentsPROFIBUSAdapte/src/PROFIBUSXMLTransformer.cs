@@ -207,8 +207,8 @@ namespace BrinoLin.Components.PROFIBUSAdapter
         {
             string Frame = CFRAMEHEADER;
 
-            // Any transaction type other than ReadUnit is built as a WriteRequest.
-            if (request.Type == ProfibusTransactionType.ReadUnit)
+            // Any transaction type other than PBTTRead is built as a WriteRequest.
+            if (request.Type == ProfibusTransactionType.PBTTRead)
             {
                 Frame += "<ReadRequest";
                 Frame += XMLParser.BuildXMLAttribute("slot", Convert.ToString(request.Slot));

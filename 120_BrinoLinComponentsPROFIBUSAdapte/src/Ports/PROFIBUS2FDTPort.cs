@@ -123,8 +123,16 @@ namespace BrinoLin.Components.PROFIBUSAdapter.Ports
 		/// Creates the structure for the ActivatePort sequence
 		/// </summary>
 		/// <param name="context">The Context class holds the state of all processed sequences</param>
-		[Sequence(Direction.UpperCaptain, SequenceBranch.Synchronous)]
-		protected override void Sequence_ActivatePort (SequenceContext context)
+		protected override void Sequence_ActivatePort(SequenceContext context)
+		{
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = Sequence_ActivatePort_Impl;
+			CoRoutine.ExecuteSequence(context);
+		}
+
+		[SequenceImplementationFound, SynchronousExecutionAllowed]
+		private void Sequence_ActivatePort_Impl(SequenceContext context)
 		{
 			// Positions below EXECUTION_NOT_STARTED (BEFORE_EXECUTION, -1) mean the sequence never
 			// started.
@@ -176,8 +184,16 @@ namespace BrinoLin.Components.PROFIBUSAdapter.Ports
 		/// Creates the structure for the DeactivatePort sequence
 		/// </summary>
 		/// <param name="context">The Context class holds the state of all processed sequences</param>
-		[Sequence(Direction.UpperCaptain, SequenceBranch.Synchronous)]
 		protected override void Sequence_DeactivatePort(SequenceContext context)
+		{
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = Sequence_DeactivatePort_Impl;
+			CoRoutine.ExecuteSequence(context);
+		}
+
+		[SequenceImplementationFound, SynchronousExecutionAllowed]
+		private void Sequence_DeactivatePort_Impl(SequenceContext context)
 		{
 			if (context.ExecutionPosition < (int) CONSTRUCTION_CONTEXT.EXECUTION_NOT_STARTED)
 			{

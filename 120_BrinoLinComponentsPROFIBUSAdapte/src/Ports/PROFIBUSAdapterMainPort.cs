@@ -2,7 +2,6 @@ namespace BrinoLin.Components.PROFIBUSAdapter.Ports
 {
 	using System;
 	using BrinoLin.Infrastructure.DesignByContract;
-	using BrinoLin.Infrastructure.DynamicProcessToolbox;
 
 	using BrinoLin.Services.AbstractService;
 	using BrinoLin.Services.Implementation;
@@ -12,11 +11,9 @@ namespace BrinoLin.Components.PROFIBUSAdapter.Ports
 	using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
 
 	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseImplementations;
 	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 	using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Logging;
 
     /// <summary>
     /// The service this port requires is optional, so Server can stay null when none is connected.
