@@ -1,11 +1,8 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.Application.FunctionAndFunctionManager;
-using BrinoLin.Frameworks.BasicDataObjects.CommunicationChannel.Session;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Frameworks.FuncMngrConfigParser;
-using BrinoLin.Frameworks.Internationalization;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 

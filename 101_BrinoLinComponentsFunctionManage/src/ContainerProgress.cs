@@ -1,10 +1,7 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.Application.FunctionAndFunctionManager;
-using BrinoLin.Frameworks.BasicDataObjects.CommunicationChannel.Session;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Frameworks.FuncMngrConfigParser;
-using BrinoLin.Frameworks.Internationalization;
 using BrinoLin.Infrastructure.Exceptions;
 
 namespace BrinoLin.Components.FunctionManager

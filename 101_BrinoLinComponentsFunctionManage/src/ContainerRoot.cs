@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.Application.FunctionAndFunctionManager;
-using BrinoLin.Frameworks.BasicDataObjects.CommunicationChannel.Session;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Frameworks.FuncMngrConfigParser;
-using BrinoLin.Frameworks.Internationalization;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Frameworks.BasicDataObjects.Framework.BasicDataNotification;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Frameworks.BasicDataObjects.CommunicationChannel.Provider;
 
 namespace BrinoLin.Components.FunctionManager
 {

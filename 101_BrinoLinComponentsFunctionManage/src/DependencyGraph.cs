@@ -291,7 +291,7 @@ namespace BrinoLin.Components.FunctionManager
                 {
                     // Each observation watching a NotStarted parameter is evaluated with an Equal
                     // comparison against true.
-                    condition.Update(ConditionParameter.CompareType.Equal, true);
+                    condition.Update(ConditionParameter.CompareType.Bool, true);
                 }
             }
         }
@@ -412,7 +412,7 @@ namespace BrinoLin.Components.FunctionManager
                         constants.Add(constantCondition.Id, constantCondition);
                         break;
 
-                    case Condition.ConditionType.Parameter:
+                    case Condition.ConditionType.Observation:
                         ConditionParameter parameterCondition = condition as ConditionParameter;
                         observations.Add(parameterCondition.Id, parameterCondition);
                         break;

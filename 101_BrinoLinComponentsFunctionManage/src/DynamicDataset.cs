@@ -2,16 +2,12 @@ using System;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Configuration;
-using BrinoLin.Frameworks.Internationalization;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Frameworks.BasicDataObjects;
 using System.Collections;
 using BrinoLin.Frameworks.FuncMngrConfigParser;
-using BrinoLin.Frameworks.BasicDataObjects.CommunicationChannel.Session;
-using BrinoLin.Frameworks.BasicDataObjects.Application.FunctionAndFunctionManager;
 
 namespace BrinoLin.Components.FunctionManager
 {

@@ -5,7 +5,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Services.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Components.FunctionManager.Signals.Provided.FMP;
+using static BrinoLin.Components.FunctionManager.Signals.Provided.FMP;
 using BrinoLin.Components.FunctionManager.Signals;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
@@ -145,7 +145,7 @@ namespace BrinoLin.Components.FunctionManager
             , int invokeRequestId, FunctionIdentifier funcId, FunctionParameters funcParameters)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLinException befailResult = default(BrinoLinException);
             FM_NeutralHandle value = default(FM_NeutralHandle);

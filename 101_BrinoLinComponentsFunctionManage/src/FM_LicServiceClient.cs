@@ -6,7 +6,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Clients.Application.Licensing.LicensingService.LicensingClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.Licensing.LicensingService.LicensingClientData;
 
 namespace BrinoLin.Components.FunctionManager
 {
@@ -58,7 +58,7 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			// Every license response received before Initialize fails the contract check.
 			DbC.Require(this, _Initialized, "Not yet initialized");
-			using (LogTrace.Method.Enter(this, "GetInstantiationLicenseResponse", requestId, result, ErrorDescription))
+			LogTrace.Method.Enter(this, "GetInstantiationLicenseResponse", requestId, result, ErrorDescription);
 			{
 				// Log info
 				string description = "";
@@ -87,7 +87,7 @@ namespace BrinoLin.Components.FunctionManager
 			bool[] isLicensed)
 		{
 			DbC.Require(this, _Initialized, "Not yet initialized");
-			using (LogTrace.Method.Enter(this, "CheckFunctionsLicensesResponse", requestId, result))
+			LogTrace.Method.Enter(this, "CheckFunctionsLicensesResponse", requestId, result);
 			{
 				// Continue
 				AsyncResult response = 
@@ -105,7 +105,7 @@ namespace BrinoLin.Components.FunctionManager
 			LocalizedStringValue ErrorDescription)
 		{
 			DbC.Require(this, _Initialized, "Not yet initialized");
-			using (LogTrace.Method.Enter(this, "GetFunctionLicenseResponse", requestId, result, ErrorDescription))
+			LogTrace.Method.Enter(this, "GetFunctionLicenseResponse", requestId, result, ErrorDescription);
 			{
 				// Log info
 				string description = "";
@@ -134,7 +134,7 @@ namespace BrinoLin.Components.FunctionManager
 			BrinoLinException result)
 		{
 			DbC.Require(this, _Initialized, "Not yet initialized");
-			using (LogTrace.Method.Enter(this, "ReleaseFunctionLicenseResponse", requestId, result))
+			LogTrace.Method.Enter(this, "ReleaseFunctionLicenseResponse", requestId, result);
 			{
 				// Continue
 				AsyncResult response = 

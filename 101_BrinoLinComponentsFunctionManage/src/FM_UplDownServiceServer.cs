@@ -7,12 +7,11 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Services.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Frameworks.BasicDataObjects.CommunicationChannel.Session;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Components.FunctionManager.Signals.Provided.FMP;
+using static BrinoLin.Components.FunctionManager.Signals.Provided.FMP;
 using BrinoLin.Components.FunctionManager.Signals;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Components.FunctionManager.Signals.Provided;
+using static BrinoLin.Components.FunctionManager.Signals.Provided;
 using System.Text;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
@@ -123,7 +122,7 @@ namespace BrinoLin.Components.FunctionManager
 			)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Initializing variables
             BrinoLinException befailResult = default(BrinoLinException);

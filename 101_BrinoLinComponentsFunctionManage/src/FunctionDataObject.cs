@@ -5,9 +5,7 @@ using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Frameworks.FuncMngrConfigParser;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Localization.ResourceManagement;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Tracing;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
@@ -409,7 +407,7 @@ namespace BrinoLin.Components.FunctionManager
             FillType(definition[Function.Attributes.Type]);
             FillChildFunctions(definition.ChildFunctions);
 
-            packages = StringConverter.ToStringArray((string)definition[Function.Attributes.RequiredPackages]);
+            packages = StringConverter.ToStringArray((string)definition[Function.Attributes.Packages]);
 
             // The following attributes can be defined in the configuration XML file
             IsEnabled.Value = definition.State.IsEnabled;
@@ -677,7 +675,7 @@ namespace BrinoLin.Components.FunctionManager
         /// <summary>
         /// The conditions to be checked
         /// </summary>
-        private Function.ConditionIds conditionIds = null;
+        private Function.ConditionIds conditionIds;
 
         /// <summary>
         /// The DataObject reference

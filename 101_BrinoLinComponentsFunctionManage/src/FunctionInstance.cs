@@ -14,7 +14,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 
-using SanfordStatemachine;
 
 namespace BrinoLin.Components.FunctionManager
 {

@@ -4,13 +4,9 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.JitMessaging;
-using BrinoLin.Infrastructure.JitMessaging.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Registries;
 using BrinoLin.Infrastructure.Remoting;
 using BrinoLin.Infrastructure.RequestIdentifiers;
-using BrinoLin.Infrastructure.Marshalling;
 
 namespace BrinoLin.Components.FunctionManager
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using Implementation = BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 #endregion
@@ -122,7 +123,7 @@ namespace BrinoLin.Components.FunctionManager
 
             if (context.ExecutionPosition < 0)
                 throw new Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             FunctionDataObject dataObject;
             bool isDone;
             FunctionInstance.Properties bag;

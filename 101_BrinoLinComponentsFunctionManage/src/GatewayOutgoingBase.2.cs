@@ -22,7 +22,7 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			Signal closePortResponseSignal = null;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ServiceContainer container = null;
 			bool isSent = false;
 			// On resume, locals come back off the context stack in the reverse of the order they
@@ -90,7 +90,7 @@ namespace BrinoLin.Components.FunctionManager
 			bool result = false;
 			BaseSub.IBaseSubscriptionServer server = null;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				// Pop order is the exact reverse of the eight pushes below; adding or reordering a
@@ -172,7 +172,7 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			Signal closePortResponseSignal = null;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ServiceContainer container = null;
 			bool isSent = false;
 			if (context.ExecutionPosition != 0)
@@ -226,7 +226,7 @@ namespace BrinoLin.Components.FunctionManager
 			Signal delayResponseSignal = null;
 			bool result2 = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				result2 = (bool)context.PopObject();
@@ -291,7 +291,7 @@ namespace BrinoLin.Components.FunctionManager
 			bool isRequestProcessed = false;
 			BServiceClientData.OpenPortResponse response = null;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				// Restore order mirrors the five pushes below in reverse.
@@ -357,7 +357,7 @@ namespace BrinoLin.Components.FunctionManager
 			bool isRequestProcessed = false;
 			BServiceClientData.OpenPortResponse response = null;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				response = (BServiceClientData.OpenPortResponse)context.PopObject();
@@ -419,7 +419,7 @@ namespace BrinoLin.Components.FunctionManager
 			BServiceClientData.ReleaseServiceResponse response = null;
 			bool isRequestProcessed = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				// Restore order mirrors the four pushes below in reverse.

@@ -12,7 +12,6 @@ namespace BrinoLin.Components.FunctionManager
 	using BrinoLin.Services.Application.DataAccess;
 	using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 	using BrinoLin.Services.Implementation.Clients.Infrastructure.Base;
-	using UC = BrinoLin.Services.Implementation.Clients.Infrastructure.UserClientData;
 
 	internal abstract partial class GatewayOutgoingBase : IDisposable
 	{

@@ -5,7 +5,6 @@ using BrinoLin.Components.FunctionManager.Signals;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Utility;
 using BrinoLin.Services.Implementation.Clients.Infrastructure.Base;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation.ServiceData.Application.UserInteraction.FunctionExecutionService;
@@ -18,7 +17,7 @@ namespace BrinoLin.Components.FunctionManager
     /// </summary>
     internal sealed class GatewayOutgoingFuncExecution : GatewayOutgoingBase
     {
-        public GatewayOutgoingFuncExecution([System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope", Message = "Mainmanager should not be disposed here.")] MainManager mainManager, FM_MessServiceClient messClient)
+        public GatewayOutgoingFuncExecution([System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope", Justification = "Mainmanager should not be disposed here.")] MainManager mainManager, FM_MessServiceClient messClient)
             : base(mainManager, messClient)
         {
         }

@@ -184,7 +184,7 @@ namespace BrinoLin.Components.FunctionManager
 
             // Position 0 is the first run and position 1 is the resume after the service response;
             // anything larger means the sequence already ended.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.RunningExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Handle execution reentrance
             if (context.ExecutionPosition != 0)
@@ -262,7 +262,7 @@ namespace BrinoLin.Components.FunctionManager
             sequence_GetService_signal = new Signal(Required.DeviceApplicationServer.GetServiceResponse, sequence_GetService_isOk);
             instance.SendAndExecute((int)sequence_GetService_signal, sequence_GetService_signal);
             // Mark Sequence_GetService as completed
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SuccessfullyEnded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }//end Sequence_GetService
 
         /// <summary>Proxy for CoRoutine Processing</summary>
@@ -305,7 +305,7 @@ namespace BrinoLin.Components.FunctionManager
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.RunningExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Handle execution reentrance
             if (context.ExecutionPosition != 0)
@@ -364,7 +364,7 @@ namespace BrinoLin.Components.FunctionManager
             // shape the receiving state expects.
             instance.SendAndExecute((int)sequence_ReleaseService_signal, null, sequence_ReleaseService_signal);
             // Mark Sequence_ReleaseService as completed
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SuccessfullyEnded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }//end Sequence_ReleaseService_
 
         /// <summary>Proxy for CoRoutine Processing</summary>

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Text;
-using BrinoLin.Application;
-using BrinoLin.Application.Services.UserInteractionService;
 using BrinoLin.Components.FunctionManager.Helpers;
 using BrinoLin.Components.FunctionManager.Signals;
 using BrinoLin.Components.FunctionManager.Xml;
@@ -187,9 +185,9 @@ namespace BrinoLin.Components.FunctionManager
                         {
                             continue;
                         }
-                        // Only STARTUP groups are loaded now; groups with other strategies are
+                        // Only OnStartup groups are loaded now; groups with other strategies are
                         // skipped here.
-                        if (preloadGroup.PreloadStrategy == Parser.PreloadStrategy.STARTUP)
+                        if (preloadGroup.PreloadStrategy == Parser.PreloadStrategy.OnStartup)
                         {
                             ArrayList results = AssemblyLoader.LoadAssemblies(preloadGroup.PreloadDir, preloadGroup.PreloadList);
                             for (int j = 0; j < results.Count; j++)

@@ -195,7 +195,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // The highest resume point is 2, so any larger position means the sequence already ran
             // to its end.
             if( position > 2 )
@@ -287,7 +287,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if( position > 2 )
             {
                 throw new ExecutionFinishedException();
@@ -416,7 +416,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if( position != 0 )
             {
                 response = (ServiceProviderClientData.OpenPortResponse)context.PopObject( );
@@ -495,7 +495,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // The pops run in the reverse of the SaveLocals order (response, isServiceAvailable,
             // realType), because the context behaves as a stack.
             if( position != 0 )
@@ -583,7 +583,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if( position != 0 )
             {
                 response = (ServiceProviderClientData.ReleaseServiceResponse)context.PopObject( );
@@ -655,7 +655,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if( position != 0 )
             {
                 response = (ServiceProviderClientData.ClosePortResponse)context.PopObject( );
@@ -734,7 +734,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Six locals are restored in the reverse of the order used in every SaveLocals call
             // below. Adding a local means changing all five SaveLocals calls and this block
             // together.
@@ -884,7 +884,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if( position != 0 )
             {
                 licensedPackages = (Hashtable)context.PopObject( );
@@ -1039,7 +1039,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if( position != 0 )
             {
                 // Reverse of the SaveLocals order (checkAllContext, response,

@@ -2,7 +2,6 @@ using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Framework.Service;
 
 namespace BrinoLin.Components.FunctionManager
 {

@@ -5,14 +5,9 @@ using BrinoLin.Services;
 using BrinoLin.Services.Application;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
-using BrinoLin.Services.Device;
-using BrinoLin.Services.Device.IODevice;
-using BrinoLin.Services.Device.IODevice.IOParameter;
-using BrinoLin.Services.Out.CommandService;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -90,7 +85,7 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-			context.ExecutionState =  SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState =  SequenceContext.SequenceExecutionState.Executing;
 
 			//
 			//Discard stored parameters if necessary....

@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.RequestIdentifiers;
-using BrinoLin.Services.FunctionManager;
 
 namespace BrinoLin.Components.FunctionManager
 {

@@ -1,20 +1,15 @@
 using System;
 using System.Diagnostics;
 
-using BrinoLin.Informing.Statistics;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Services.Application;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
-using BrinoLin.Services.Device;
-using BrinoLin.Services.Device.SmartManagement;
-using BrinoLin.Services.Application.Informing;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
@@ -99,7 +94,7 @@ namespace BrinoLin.Components.FunctionManager
 			// can be restored.
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-			context.ExecutionState =  SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState =  SequenceContext.SequenceExecutionState.Executing;
 			
 			//
 			//Restore Parameters if necessary....
@@ -319,7 +314,7 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-			context.ExecutionState =  SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState =  SequenceContext.SequenceExecutionState.Executing;
 			
 			//
 			//Restore Parameters if necessary....
@@ -389,7 +384,7 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-			context.ExecutionState =  SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState =  SequenceContext.SequenceExecutionState.Executing;
 			
 			//
 			//Restore Parameters if necessary....

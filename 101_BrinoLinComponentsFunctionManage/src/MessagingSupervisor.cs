@@ -11,7 +11,6 @@ using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService;
 using BrinoLin.Components.FunctionManager.Signals;
 using BrinoLin.Services.Implementation.Clients.Infrastructure.Base;
-using BrinoLin.Services.Implementation.Servers.Infrastructure.Base;
 
 // ReSharper disable InconsistentNaming
 
@@ -92,7 +91,7 @@ namespace BrinoLin.Components.FunctionManager
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             // Running is set on every entry, including each re-entry after a wait.
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             int nOfConfs;
             LocalizedStringValue                   title;
             DynamicDataset                         dataSet;
@@ -265,7 +264,7 @@ namespace BrinoLin.Components.FunctionManager
             Signal signal = default;
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // signal was pushed last, so it is popped first.
@@ -349,7 +348,7 @@ namespace BrinoLin.Components.FunctionManager
         {
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             LocalizedStringValue              message;
             if (context.ExecutionPosition != 0)
             {
@@ -415,7 +414,7 @@ namespace BrinoLin.Components.FunctionManager
         {
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             LocalizedStringValue              message;
             if (context.ExecutionPosition != 0)
             {
@@ -485,7 +484,7 @@ namespace BrinoLin.Components.FunctionManager
         {
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // Nothing is kept across suspension in this sequence, so there is nothing to restore.
             if (context.ExecutionPosition != 0)
             {
@@ -559,7 +558,7 @@ namespace BrinoLin.Components.FunctionManager
         {
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // Nothing is kept across suspension in this sequence, so there is nothing to restore.
             if (context.ExecutionPosition != 0)
             {
@@ -631,7 +630,7 @@ namespace BrinoLin.Components.FunctionManager
             bool analyzeResult = default, unexpected = default;
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Locals are popped in the reverse of the push order used before suspending.
@@ -714,7 +713,7 @@ namespace BrinoLin.Components.FunctionManager
             bool analyzeResult = default, unexpected = default;
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Locals are popped in the reverse of the push order used before suspending.
@@ -804,7 +803,7 @@ namespace BrinoLin.Components.FunctionManager
             bool analyzeResult = default, unexpected = default;
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Locals are popped in the reverse of the push order used before suspending.
@@ -886,7 +885,7 @@ namespace BrinoLin.Components.FunctionManager
             bool analyzeResult = default, unexpected = default;
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             bool releasePending;
             if (context.ExecutionPosition != 0)
             {

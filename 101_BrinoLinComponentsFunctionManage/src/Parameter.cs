@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Components.FunctionManager.Interfaces;
 using BrinoLin.Frameworks.FuncMngrConfigParser;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -342,25 +341,25 @@ namespace BrinoLin.Components.FunctionManager
 
       if( val is BasicType.BooleanValue )
       {
-        retVal = ConditionParameter.CompareType.Boolean;
+        retVal = ConditionParameter.CompareType.Bool;
       }
       else if( val is BasicType.StringValue )
       {
-        retVal = ConditionParameter.CompareType.String;
+        retVal = ConditionParameter.CompareType.Str;
       }
 			else if( val is BasicType.UnsignedIntegerType )
       {
         if( val is BasicType.U8Value )
         {
-          retVal = ConditionParameter.CompareType.UIntEight;
+          retVal = ConditionParameter.CompareType.U8;
         }
         else if( val is BasicType.U16Value )
         {
-          retVal = ConditionParameter.CompareType.UIntSixteen;
+          retVal = ConditionParameter.CompareType.U16;
         }
         else if( val is BasicType.U32Value )
         {
-          retVal = ConditionParameter.CompareType.UIntThirtytwo;
+          retVal = ConditionParameter.CompareType.U32;
         }
         else
         {
@@ -371,15 +370,15 @@ namespace BrinoLin.Components.FunctionManager
       {
         if( val is BasicType.I8Value )
         {
-          retVal = ConditionParameter.CompareType.IntEight;
+          retVal = ConditionParameter.CompareType.I8;
         }
         else if( val is BasicType.I16Value )
         {
-          retVal = ConditionParameter.CompareType.IntSixteen;
+          retVal = ConditionParameter.CompareType.I16;
         }
         else if( val is BasicType.I32Value )
         {
-          retVal = ConditionParameter.CompareType.IntTirtytwo;
+          retVal = ConditionParameter.CompareType.I32;
         }
         else
         {
@@ -388,11 +387,11 @@ namespace BrinoLin.Components.FunctionManager
       }
 			else if( val is BasicType.FloatValue )
       {
-        retVal = ConditionParameter.CompareType.Float;
+        retVal = ConditionParameter.CompareType.F32;
       }
 			else if( val is BasicType.DoubleValue )
       {
-        retVal = ConditionParameter.CompareType.Double;
+        retVal = ConditionParameter.CompareType.F64;
       }
       else
       {

@@ -258,7 +258,7 @@ namespace BrinoLin.Components.FunctionManager
         throw new ExecutionNotStartedException();
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       // Any position other than zero means the method is being re-entered after a suspension. The
       // locals are popped in exactly the reverse of the push order further down. Adding or
@@ -441,7 +441,7 @@ namespace BrinoLin.Components.FunctionManager
       Update(
         functionDO,
         FunctionDataObject.RegistrableAttributes.InstanceCounter,
-        ConditionParameter.CompareType.IntEqual,
+        ConditionParameter.CompareType.I32,
         newValue
       );
     }
@@ -453,7 +453,7 @@ namespace BrinoLin.Components.FunctionManager
       Update(
         functionDO,
         FunctionDataObject.RegistrableAttributes.IsEnabled,
-        ConditionParameter.CompareType.BoolEqual,
+        ConditionParameter.CompareType.Bool,
         newValue
       );
     }
@@ -465,7 +465,7 @@ namespace BrinoLin.Components.FunctionManager
       Update(
         functionDO,
         FunctionDataObject.RegistrableAttributes.IsLocked,
-        ConditionParameter.CompareType.BoolEqual,
+        ConditionParameter.CompareType.Bool,
         newValue
       );
     }
@@ -477,7 +477,7 @@ namespace BrinoLin.Components.FunctionManager
       Update(
         functionDO,
         FunctionDataObject.RegistrableAttributes.IsNotStarted,
-        ConditionParameter.CompareType.BoolEqual,
+        ConditionParameter.CompareType.Bool,
         newValue
       );
     }
@@ -489,7 +489,7 @@ namespace BrinoLin.Components.FunctionManager
       Update(
         functionDO,
         FunctionDataObject.RegistrableAttributes.IsStarted,
-        ConditionParameter.CompareType.BoolEqual,
+        ConditionParameter.CompareType.Bool,
         newValue
       );
     }
@@ -501,7 +501,7 @@ namespace BrinoLin.Components.FunctionManager
       Update(
         functionDO,
         FunctionDataObject.RegistrableAttributes.IsVisible,
-        ConditionParameter.CompareType.BoolEqual,
+        ConditionParameter.CompareType.Bool,
         newValue
       );
     }

@@ -38,7 +38,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       IApplicationServer server = default(IApplicationServer);
       string moduleName = default(string);
@@ -150,7 +150,7 @@ namespace BrinoLin.Components.FunctionManager
           waitUntilProgressFinished = CoRoutine.UndefinedRequestIdentifier;
         }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
   }
 }

@@ -9,8 +9,8 @@ using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService.ProgressInformationClientData;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService.ProgressInformationClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 using BrinoLin.Services.Infrastructure.Base.TimerService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 
@@ -28,7 +28,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       CreateProgressResponse createProgressResponse = default(CreateProgressResponse);
       bool isSuccesful = default(bool);
@@ -68,7 +68,7 @@ namespace BrinoLin.Components.FunctionManager
         this.handle = createProgressResponse.Handle;
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
@@ -80,7 +80,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       if (context.ExecutionPosition != 1)
       {
@@ -100,7 +100,7 @@ namespace BrinoLin.Components.FunctionManager
         context.BreakAfterYield = true;
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
@@ -112,7 +112,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       if (context.ExecutionPosition != 1)
       {
@@ -131,7 +131,7 @@ namespace BrinoLin.Components.FunctionManager
       handle = null;
       isProgressBeingClosed = false;
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
   }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using BrinoLin.DataTypes;
 
 namespace BrinoLin.Components.FunctionManager
 {

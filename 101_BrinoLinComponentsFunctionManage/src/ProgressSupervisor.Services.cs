@@ -4,7 +4,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 
 namespace BrinoLin.Components.FunctionManager

@@ -10,7 +10,7 @@ using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 
 using BrinoLin.Components.FunctionManager.InternalPart;
 
@@ -168,7 +168,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       ClosePortResponse closePortResponse = default(ClosePortResponse);
 
@@ -197,7 +197,7 @@ namespace BrinoLin.Components.FunctionManager
       closePortResponse = context.ExecutionResult.Result as ClosePortResponse;
       serviceContainer.AnalyseResponse(closePortResponse);
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
@@ -208,7 +208,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       GetServiceResponse getServiceResponse = default(GetServiceResponse);
       bool isSuccesful = default(bool);
@@ -252,7 +252,7 @@ namespace BrinoLin.Components.FunctionManager
         DbC.Assert(this, this.server != null, "Expected type of 'IProgressInformationServer'");
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
@@ -264,7 +264,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       OpenPortResponse openPortResponse = default(OpenPortResponse);
 
@@ -293,7 +293,7 @@ namespace BrinoLin.Components.FunctionManager
       openPortResponse = context.ExecutionResult.Result as OpenPortResponse;
       serviceContainer.AnalyseResponse(openPortResponse);
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
@@ -305,7 +305,7 @@ namespace BrinoLin.Components.FunctionManager
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.InExecution;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       bool requestIsSent = default(bool);
       bool isSuccesful = default(bool);
@@ -375,7 +375,7 @@ namespace BrinoLin.Components.FunctionManager
         serviceContainer.AnalyseResponse(releaseServiceResponse);
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
   }
 }

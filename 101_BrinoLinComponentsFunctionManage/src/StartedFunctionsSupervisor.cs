@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.FunctionManager.Signals;
-using BrinoLin.Components.FunctionManager.Signals.Provided.FMP;
+using static BrinoLin.Components.FunctionManager.Signals.Provided.FMP;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -89,7 +89,7 @@ namespace BrinoLin.Components.FunctionManager
             {
                 return true;
             }
-            if (!ownHandles.ContainsKey(anyHandle))
+            if (!ownHandles.Contains(anyHandle))
             {
                 return false;
             }
@@ -127,7 +127,7 @@ namespace BrinoLin.Components.FunctionManager
             bool result = false;
             this.DbC_RequireParameterNotNull(externalHandle);
             this.DbC_RequireParameterNotNull(ownHandle);
-            if (!ownHandles.ContainsKey(externalHandle))
+            if (!ownHandles.Contains(externalHandle))
             {
                 ownHandles.Add(externalHandle, ownHandle);
                 result = true;
@@ -491,6 +491,14 @@ namespace BrinoLin.Components.FunctionManager
         }
 
         #endregion
+
+        /// <summary>
+        /// The contract check of the constructor and the handle methods: a null argument fails.
+        /// </summary>
+        private void DbC_RequireParameterNotNull(object parameter)
+        {
+            DbC.RequireParameterNotNull(this, parameter);
+        }
 
 
     }

@@ -127,7 +127,7 @@ namespace BrinoLin.Components.FunctionManager
 
     private void InitializeStates()
     {
-      this.stateInitialization = new State((int)StateId.Initialization, new ExitHandler(ExitInitialization));
+      this.stateInitialization = new State((int)StateId.Initialization, null, new ExitHandler(ExitInitialization));
       this.stateProcessSignals = new State((int)StateId.ProcessSignals, new EntryHandler(EntryProcessSignals), new ExitHandler(ExitProcessSignals));
       this.stateIdle = new State((int)StateId.Idle, new EntryHandler(EntryIdle), new ExitHandler(ExitIdle));
       this.statePreProcessSignal = new State((int)StateId.PreProcessSignal, new EntryHandler(EntryPreProcessSignal), new ExitHandler(ExitPreProcessSignal));

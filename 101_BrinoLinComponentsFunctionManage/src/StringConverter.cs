@@ -34,6 +34,12 @@ namespace BrinoLin.Components.FunctionManager
 			return array;
 		}
 
+		/// <summary> The inverse of ToStringArray for a plain list: the items joined by ';'. </summary>
+		public static string ToString(string[] array)
+		{
+			return array == null ? string.Empty : string.Join(";", array);
+		}
+
 		public static StringDictionary ToDictionary(string rawString)
 		{
 			StringDictionary dic = new StringDictionary();

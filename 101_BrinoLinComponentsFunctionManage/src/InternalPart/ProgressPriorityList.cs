@@ -1,7 +1,6 @@
 using System.Collections;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Components.FunctionManager.InternalPart

@@ -5,9 +5,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.RequestIdentifiers;
-using BrinoLin.Services.FunctionManager;
 using BrinoLin.Services;
-using BrinoLin.Infrastructure.Registries;
 
 
 namespace BrinoLin.Components.FunctionManager.Managers {

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using BrinoLin.Components.FunctionManager.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;

@@ -32,6 +32,8 @@ namespace BrinoLin.Components.FunctionManager.Signals
 
     internal static readonly FMSignalType ParameterUpdate = new FMSignalType(typeof(SMMain), "ParameterUpdate");
 
+    internal static readonly FMSignalType RegisterConditions = new FMSignalType(typeof(SMMain), "RegisterConditions");
+
     internal static readonly FMSignalType StartupFinished = new FMSignalType(typeof(SMMain), "StartupFinished");
 
     internal static readonly FMSignalType StateMachineCreated = new FMSignalType(typeof(SMMain), "StateMachineCreated");

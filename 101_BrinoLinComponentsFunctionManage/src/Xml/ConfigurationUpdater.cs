@@ -7,8 +7,8 @@ using System.Text;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Frameworks.FuncMngrConfigParser;
 
-using BrinoLin.Components.FunctionManager.Configuration;
 
 namespace BrinoLin.Components.FunctionManager.Xml
 {
