@@ -15,7 +15,7 @@ namespace BrinoLin.Frameworks.FuncMngrConfigParser
 	/// <summary>
 	/// Container for Matrix data
 	/// </summary>
-	public sealed class Matrix
+	public sealed partial class Matrix
 	{
 		#region Matrix definition string flags
 		/// <summary>
