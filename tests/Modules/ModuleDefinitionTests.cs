@@ -1,0 +1,22 @@
+using System;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using Xunit;
+
+namespace FieldDevices.Tests.Modules
+{
+    public class ModuleDefinitionTests
+    {
+        [Theory]
+        [InlineData(typeof(BrinoLin.Components.CommunicationManager.Ports.CommunicationManagerPort))]
+        [InlineData(typeof(BrinoLin.Components.HARTAdapter.Ports.HARTAdapterMainPort))]
+        [InlineData(typeof(BrinoLin.Components.PROFIBUSAdapter.Ports.PROFIBUSAdapterMainPort))]
+        [InlineData(typeof(BrinoLin.Components.FunctionManager.MainPort))]
+        public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
+        {
+            IFactory builder = new DeviceApplicationModuleBuilder();
+            builder.SetAssembly(mainPort.Assembly);
+            Assert.NotNull(builder.GetModule());
+        }
+    }
+}
