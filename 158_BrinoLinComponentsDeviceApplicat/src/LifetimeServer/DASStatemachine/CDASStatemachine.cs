@@ -16,6 +16,7 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Logging;
 
 
@@ -190,9 +191,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
 
             int RequestId = (int)args[0];
 
-            // Called with a null context; the Sequence attribute supplies the real context, and
-            // the method runs to its end after the child sequence completes at Yield.
-            Sequence_GetPersistentData(null, RequestId);
+            // Started with a new context; the method runs to its end after the child sequence
+            // completes at Yield.
+            SequenceStarter.Execute(null, c => Sequence_GetPersistentData(c, (int)c.SequenceParameters[0]), RequestId);
         }
 
         [Sequence]
@@ -205,9 +206,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
 
             // The child returns three values: the general block, then the first and the second
             // offset, in that order.
-            _PersistenceManagement.Sequence_GetPersistentData(context.NewChild());
-
-            context.Yield();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
+            {
+                _PersistenceManagement.Sequence_GetPersistentData(context.NewChild());
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+            }
 
             context.ExecutionResult.Result.AssertResponseParameters(3);
             GeneralBlock = (Byte[])context.ExecutionResult.Result.ResponseParameters[0];
@@ -218,6 +224,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             ret = context.ExecutionResult.UnhandledExceptions.CatchBrinoLin();
 
             _AppLifetimeClient.GetPersistentDataResponse(RequestId, ret, GeneralBlock, firstOffset, secondOffset);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -231,7 +238,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             String ModuleName = (String)args[1];
 
             // The first argument is passed on as the request id of the response.
-            Sequence_GetControlFactory(null, ReuseIdentifier, ModuleName);
+            SequenceStarter.Execute(null, c => Sequence_GetControlFactory(c, (int)c.SequenceParameters[0], (String)c.SequenceParameters[1]), ReuseIdentifier, ModuleName);
         }
 
         [Sequence]
@@ -243,9 +250,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             Exception exc;
             Boolean hasException;
 
-            _ModuleInformation.Sequence_GetControlFactory(context.NewChild(), ModuleName);
-
-            context.Yield();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
+            {
+                _ModuleInformation.Sequence_GetControlFactory(context.NewChild(), ModuleName);
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+            }
 
             factory = null;
             // On failure the factory stays null and the client gets an ApplicationServerException
@@ -266,6 +278,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             }
 
             _AppLifetimeClient.GetControlFactoryResponse(RequestId, ret, factory);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         protected override void ActionSetDefaultDataResponse(object[] args)
@@ -337,21 +350,27 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
         }
         protected override void EntryHandler_SetupApplication()
         {
-            Sequence_SetupApplication(null);
+            SequenceStarter.Execute(null, Sequence_SetupApplication);
         }
 
         [Sequence]
         private void Sequence_SetupApplication(SequenceContext context)
         {
             BrinoLinException ret;
-            _ModuleGroupManagement.Sequence_SetupApplication(context.NewChild(), _PendingInitApplication.BorderModuleName, _PendingInitApplication.BorderModuleInitializationData);
-
-            context.Yield();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
+            {
+                _ModuleGroupManagement.Sequence_SetupApplication(context.NewChild(), _PendingInitApplication.BorderModuleName, _PendingInitApplication.BorderModuleInitializationData);
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+            }
 
             ret = context.ExecutionResult.UnhandledExceptions.CatchBrinoLin();
             // The result is stored before event 11 because the exit handler sends it to the client
             // when the state is left.
             _PendingInitApplication.Result = ret;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             SendAndExecute(11, ret);
         }
 
@@ -367,7 +386,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             // SendAndExecute; the flag keeps a second release sequence from starting.
             if (!_PendingReleaseApplication.isInEnterExitAction)
             {
-                Sequence_ReleaseApplication(null);
+                SequenceStarter.Execute(null, Sequence_ReleaseApplication);
             }
         }
 
@@ -380,9 +399,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             // been sent, so every re-entry in between is skipped.
             _PendingReleaseApplication.isInEnterExitAction = true;
 
-            _ModuleGroupManagement.Sequence_ReleaseApplication(context.NewChild());
-
-            context.Yield();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition == 0)
+            {
+                _ModuleGroupManagement.Sequence_ReleaseApplication(context.NewChild());
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+            }
 
             ret = context.ExecutionResult.UnhandledExceptions.CatchBrinoLin();
             // CatchBrinoLin yields null when nothing failed; null is turned into Success so the exit
@@ -395,6 +419,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             _PendingReleaseApplication.Result = ret;
             // Event 11 carries the result; the outer Execute processes it, and on leaving the
             // state the exit handler reports the result to the client.
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             SendAndExecute(11, ret);
             _PendingReleaseApplication.isInEnterExitAction = false;
         }

@@ -1,8 +1,6 @@
 using System;
-using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
-namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.LifetimeManager.Statemachine
+namespace BrinoLin.Infrastructure.AsynchronousExecution.Implementation
 {
 	/// <summary>
 	/// The entry of a sequence whose body is in the CoRoutine framework's generated form (it
@@ -10,7 +8,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 	/// has no generated entry method: the framework calls the body again through this entry
 	/// whenever the sequence continues.
 	/// </summary>
-	internal sealed class SequenceStarter
+	public sealed class SequenceStarter
 	{
 		private readonly Action<SequenceContext> _Body;
 
@@ -22,7 +20,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		/// <summary>
 		/// A null context starts a new sequence; a child context runs as part of its parent.
 		/// </summary>
-		internal static void Execute(SequenceContext context, Action<SequenceContext> body, params object[] parameters)
+		public static void Execute(SequenceContext context, Action<SequenceContext> body, params object[] parameters)
 		{
 			if (context == null)
 				context = new SequenceContext();
