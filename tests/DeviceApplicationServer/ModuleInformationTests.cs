@@ -1,5 +1,8 @@
+using System;
 using System.Collections;
 using System.IO;
+using System.Text;
+using BrinoLin.Components.DeviceApplicationServer.LifetimeServer.PersistenceManagement;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
 using BrinoLin.Infrastructure.AssemblyUtils;
@@ -7,29 +10,54 @@ using Xunit;
 
 namespace FieldDevices.Tests.DeviceApplicationServer
 {
-    public class ModuleInformationTests
+    public class ModuleInformationTests : IDisposable
     {
-        [Fact]
-        public void ReadsServerConfigAndModuleConfigValidatedAgainstSchema()
+        private const string Ns = "http://www.ZenbeFen.biz/BrinoLin";
+        private readonly string _Root = Path.Combine(Path.GetTempPath(), "DasTest" + Path.GetRandomFileName());
+
+        public void Dispose()
         {
-            string deviceApp = Path.Combine(Path.GetTempPath(), "Device.Test" + Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
-            string moduleDir = Path.Combine(deviceApp, "AppMod.Main");
-            Directory.CreateDirectory(moduleDir);
+            if (Directory.Exists(_Root))
+                Directory.Delete(_Root, true);
+        }
+
+        /// <summary>A device application folder with ApplicationServerConf.xml listing the given KnownModule elements.</summary>
+        private string DeviceApp(string knownModules, string folder = "Device.Test")
+        {
+            string deviceApp = Path.Combine(_Root, folder) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(deviceApp);
             File.WriteAllText(Path.Combine(deviceApp, "ApplicationServerConf.xml"),
-                "<ServerDef xmlns='http://www.ZenbeFen.biz/BrinoLin'>" +
-                "<GlobalAttributes><Attribute Key='Vendor' Value='Test'/></GlobalAttributes>" +
-                "<KnownModules><KnownModule Name='Main' IsHostModule='true'/></KnownModules>" +
-                "</ServerDef>");
-            File.WriteAllText(Path.Combine(moduleDir, "ApplicationModuleConf.xml"),
-                "<ModuleDef xmlns='http://www.ZenbeFen.biz/BrinoLin' Name='Main'>" +
+                "<ServerDef xmlns='" + Ns + "'><GlobalAttributes><Attribute Key='Vendor' Value='Test'/></GlobalAttributes>" +
+                "<KnownModules>" + knownModules + "</KnownModules></ServerDef>");
+            return deviceApp;
+        }
+
+        private static string ModuleConf(string dir, string name)
+        {
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "ApplicationModuleConf.xml"),
+                "<ModuleDef xmlns='" + Ns + "' Name='" + name + "'>" +
                 "<ImplementedIn><Assembly Name='MainModule' Class='Main.MainPort'/></ImplementedIn>" +
                 "<ConstantAttributes><Attribute Key='FM.TopFunctions' Value='Setup'/></ConstantAttributes>" +
                 "</ModuleDef>");
+            return dir;
+        }
+
+        private static CModuleInformation Read(string deviceApp, string sharedModules)
+        {
+            return new CModuleInformation("Test", 1, deviceApp, sharedModules, new AssemblyResolver(deviceApp));
+        }
+
+        [Fact]
+        public void ReadsServerConfigAndModuleConfigValidatedAgainstSchema()
+        {
+            string deviceApp = DeviceApp("<KnownModule Name='Main' IsHostModule='true'/>");
+            string moduleDir = ModuleConf(Path.Combine(deviceApp, "AppMod.Main"), "Main");
 
             ReadConfigfile.DoSchemaValidation = true;
             try
             {
-                var info = new CModuleInformation("Test", 1, deviceApp, deviceApp, new AssemblyResolver(deviceApp));
+                CModuleInformation info = Read(deviceApp, deviceApp);
 
                 Assert.Equal(new[] { "Main" }, info.GetAllModuleNames());
                 Assert.Equal(new[] { "Main" }, info.GetAllCoreModuleNames());
@@ -41,8 +69,59 @@ namespace FieldDevices.Tests.DeviceApplicationServer
             finally
             {
                 ReadConfigfile.DoSchemaValidation = false;
-                Directory.Delete(deviceApp, true);
             }
+        }
+
+        [Fact]
+        public void ModuleConfigIsLocatedByTheKnownModuleFlags()
+        {
+            string shared = Path.Combine(_Root, "Shared");
+            string deviceApp = DeviceApp(
+                "<KnownModule Name='Main' IsHostModule='true'/>" +
+                "<KnownModule Name='Lib' IsSharedModule='true' Version='2'/>" +
+                "<KnownModule Name='Old' IsSharedModule='true' Version='3'/>" +
+                "<KnownModule Name='Off' IsDisabled='true'/>");
+            ModuleConf(Path.Combine(deviceApp, "AppMod.Main"), "Main");
+            string libDir = ModuleConf(Path.Combine(shared, "AppMod.Lib.v2"), "Lib");
+            // a shared module missing from the shared folder is taken from the device application
+            string oldDir = ModuleConf(Path.Combine(deviceApp, "AppMod.Old"), "Old");
+
+            CModuleInformation info = Read(deviceApp, shared);
+
+            Assert.Equal(libDir, info.GetEffectiveAttributesForModule("Lib")["ModuleDir"]);
+            Assert.Equal(oldDir, info.GetEffectiveAttributesForModule("Old")["ModuleDir"]);
+            Assert.True(info.IsDisabledModule("Off"));
+
+            string refused = DeviceApp("<KnownModule Name='Fw' IsFrameworkModule='true' Version='1'/>", "Device.Refused");
+            var ex = Assert.ThrowsAny<Exception>(() => Read(refused, shared));
+            Assert.Contains("FrameworkModule with Version is not allowed", ex.ToString());
+        }
+
+        [Fact]
+        public void RestoresModuleDataFromTheTransferFormat()
+        {
+            string deviceApp = DeviceApp("<KnownModule Name='Main' IsHostModule='true'/>");
+            ModuleConf(Path.Combine(deviceApp, "AppMod.Main"), "Main");
+            CModuleInformation info = Read(deviceApp, deviceApp);
+            var persistence = new CPersistenceManagement();
+            persistence.PreInitSetRequiredParts(info);
+
+            persistence.SetPersistentDataAnyFormat(Transfer("Main"), 0, 0);
+
+            int version, format;
+            Assert.Equal(new byte[] { 1, 2, 3 }, info.GetPersistencyForModule("Main", out version, out format));
+            Assert.Equal(7, version);
+            Assert.Equal(8, format);
+            var ex = Assert.ThrowsAny<Exception>(() => persistence.SetPersistentDataAnyFormat(Transfer("Unknown"), 0, 0));
+            Assert.Contains("data for unknown module", ex.ToString());
+        }
+
+        private static byte[] Transfer(string moduleName)
+        {
+            return Encoding.UTF8.GetBytes(
+                "<PreBrinoLinTransferPersistence xmlns='" + Ns + "' CreationDate='2006-12-01' CreatorToolName='Tool' CreatorToolVersion='1'>" +
+                "<PreBrinoLinModulePersistence BrinoLinModuleName='" + moduleName + "' Version='7' Format='8'><Data>AQID</Data></PreBrinoLinModulePersistence>" +
+                "</PreBrinoLinTransferPersistence>");
         }
     }
 }

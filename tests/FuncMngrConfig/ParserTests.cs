@@ -35,5 +35,42 @@ namespace FieldDevices.Tests.FuncMngrConfig
                 Assert.True(((Condition)output.Conditions["Always"]).Value);
             }
         }
+
+        [Fact]
+        public void ReportsMissingTopFunctionsAndOmitsFunctionsWithoutHelp()
+        {
+            using (var parser = new Parser(false))
+            {
+                parser.Initialize(new Hashtable { { "FM.AllKnownFunctions", "Setup" } });
+                Assert.False(parser.Parse());
+                Assert.Contains("Missing mandatory attribute 'FM.TopFunctions'", parser.Output.Summary);
+            }
+
+            var attributes = new Hashtable
+            {
+                { "FM.TopFunctions", "Setup;Save" },
+                { "FM.Function.Setup.Text", new LocalizedString("fm", "SetupText", "Setup") },
+                { "FM.Function.Setup.Help", new LocalizedString("fm", "SetupHelp", "Setup help") },
+                { "FM.Function.Save.Text", new LocalizedString("fm", "SaveText", "Save") },
+            };
+            using (var parser = new Parser(false))
+            {
+                parser.Initialize(attributes);
+                Assert.True(parser.Parse());
+                Assert.Equal(new[] { "Setup" }, parser.Output.TopFunctions);
+            }
+            // With emulation the incomplete function gets the dummy texts and the default
+            // conditions, which the configuration defines as constants.
+            attributes.Add("FM.Condition.True.Type", "Constant");
+            attributes.Add("FM.Condition.True.Value", "true");
+            attributes.Add("FM.Condition.False.Type", "Constant");
+            using (var parser = new Parser(true))
+            {
+                parser.Initialize(attributes);
+                Assert.True(parser.Parse());
+                Assert.Equal(new[] { "Setup", "Save" }, parser.Output.TopFunctions);
+                Assert.Equal(Parser.DummyRealName, parser.GetFunctionDefinition("Save", 0)[Function.Attributes.RealName]);
+            }
+        }
     }
 }
