@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
@@ -452,16 +453,28 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 		[Sequence(SequenceSynchronizationType.NotRequired)]
 		public void Sequence_SynchronizeToBrinoLinThread(SequenceContext context)
 		{
-			// Both the port's domain and its shutdown domain are allowed, so this also works
-			// during deactivation.
-			DbC.Require(this, context.ContextInformation.SequenceDomainName == SequenceDomain || context.ContextInformation.SequenceDomainName == SequenceDomainShutdown, "You must start this CoRoutine in the sequence domain of the DAM");
+			SequenceStarter.Execute(context, Sequence_SynchronizeToBrinoLinThread_Impl);
+		}
 
-			((ITimerServer)ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
-			// Suspends until the timer service answers. The answer is then reported as success.
-			context.Yield();
+		private void Sequence_SynchronizeToBrinoLinThread_Impl(SequenceContext context)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition == 0)
+			{
+				// Both the port's domain and its shutdown domain are allowed, so this also works
+				// during deactivation.
+				DbC.Require(this, context.ContextInformation.SequenceDomainName == SequenceDomain || context.ContextInformation.SequenceDomainName == SequenceDomainShutdown, "You must start this CoRoutine in the sequence domain of the DAM");
+
+				((ITimerServer)ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
+				// Suspends until the timer service answers. The answer is then reported as success.
+				context.Yield();
+				if (context.WaitForResponse(1))
+					return;
+			}
 
 			// SynchronizeResponse
 			context.SetSequenceResult(BrinoLinException.Success);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -470,37 +483,95 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void Sequence_GetDynamicServices(SequenceContext context)
 		{
+			SequenceStarter.Execute(context, Sequence_GetDynamicServices_Impl);
+		}
+
+		/// <summary>
+		/// Locals of the dynamic service sequences that survive a wait.
+		/// </summary>
+		private class DynamicServicesState
+		{
+			public DynamicRequiredServiceAttribute[] RequiredServices;
+			public RequiredServices Services;
+			public string[] PortAliasNames;
+			public Type[] ServiceTypes;
+			public int Index;
+			public int ServiceIndex;
+		}
+
+		/// <summary>
+		/// Positions: 1 after OpenPortRequest, 2 after GetServiceRequest.
+		/// </summary>
+		private void Sequence_GetDynamicServices_Impl(SequenceContext context)
+		{
+			DynamicServicesState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition != 0)
+			{
+				state = (DynamicServicesState)context.PopObject();
+				if (context.ExecutionPosition == 1)
+					goto OpenPortResponded;
+				goto GetServiceResponded;
+			}
+
+			state = new DynamicServicesState();
 			// With inherit false, only attributes declared on the concrete port class count, not
 			// those on its base classes.
-			DynamicRequiredServiceAttribute[] requiredServices = GetType().GetCustomAttributes(typeof(DynamicRequiredServiceAttribute), false) as DynamicRequiredServiceAttribute[];
+			state.RequiredServices = GetType().GetCustomAttributes(typeof(DynamicRequiredServiceAttribute), false) as DynamicRequiredServiceAttribute[];
 			
-			DbC.Require(this, requiredServices.Length > 0, "It makes only sense to call this function if your port actually requires dynamic services (DynamicRequiredServiceAttribute)");
+			DbC.Require(this, state.RequiredServices.Length > 0, "It makes only sense to call this function if your port actually requires dynamic services (DynamicRequiredServiceAttribute)");
 
 			_dynamicServicesPortIds = new Hashtable();
 			_dynamicServiceServers = new Hashtable();
 
-			RequiredServices services = new RequiredServices(requiredServices.Length, null, null);
+			state.Services = new RequiredServices(state.RequiredServices.Length, null, null);
 			
-			foreach(DynamicRequiredServiceAttribute requiredService in requiredServices)
+			NextService:
+			if (state.Index < state.RequiredServices.Length)
 			{
+				DynamicRequiredServiceAttribute requiredService = state.RequiredServices[state.Index];
 				// open port if not open, yet
 				if(!_dynamicServicesPortIds.ContainsKey(requiredService.PortAliasName))
 				{
 					((IServiceProviderServer)ApplicationServer).OpenPortRequest(context.RequestIdentifier, ModuleName, requiredService.PortAliasName);
 					context.Yield();
-
-					// OpenPortResponse
-					DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "OpenPortRequest failed");
-					DbC.Assert(this, context.ExecutionResult.Result is OpenPortResponse, "Wrong response type");
-
-					OpenPortResponse portOpenedResponse = context.ExecutionResult.Result as OpenPortResponse;
-					_dynamicServicesPortIds[requiredService.PortAliasName] = portOpenedResponse.PortId;
-					_dynamicServiceServers[requiredService.PortAliasName] = new ArrayList();
+					if (context.WaitForResponse(1))
+						goto Continue;
+					context.BreakAfterYield = true;
+					goto OpenPortResponded;
 				}
+				goto GetService;
+			}
 
+			context.SetSequenceResult(BrinoLinException.Success, state.Services);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			OpenPortResponded:
+			{
+				DynamicRequiredServiceAttribute requiredService = state.RequiredServices[state.Index];
+				// OpenPortResponse
+				DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "OpenPortRequest failed");
+				DbC.Assert(this, context.ExecutionResult.Result is OpenPortResponse, "Wrong response type");
+
+				OpenPortResponse portOpenedResponse = context.ExecutionResult.Result as OpenPortResponse;
+				_dynamicServicesPortIds[requiredService.PortAliasName] = portOpenedResponse.PortId;
+				_dynamicServiceServers[requiredService.PortAliasName] = new ArrayList();
+			}
+
+			GetService:
+			{
+				DynamicRequiredServiceAttribute requiredService = state.RequiredServices[state.Index];
 				((IServiceProviderServer)ApplicationServer).GetServiceRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[requiredService.PortAliasName], ModuleName, requiredService.PortAliasName, requiredService.RequiredService, GetServiceClient(requiredService.PortAliasName, requiredService.RequiredService));
 				context.Yield();
+				if (context.WaitForResponse(2))
+					goto Continue;
+				context.BreakAfterYield = true;
+			}
 
+			GetServiceResponded:
+			{
+				DynamicRequiredServiceAttribute requiredService = state.RequiredServices[state.Index];
 				// GetServiceResponse
 				DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "GetServiceRequest failed");
 				DbC.Assert(this, context.ExecutionResult.Result is GetServiceResponse, "Wrong response type");
@@ -511,10 +582,13 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 				// can release it.
 				serviceServers.Add(requiredService.RequiredService);
 				
-				services.AddService(requiredService.PortAliasName, requiredService.RequiredService, serviceGotResponse.ServiceServer, false);
+				state.Services.AddService(requiredService.PortAliasName, requiredService.RequiredService, serviceGotResponse.ServiceServer, false);
+				state.Index++;
+				goto NextService;
 			}
 
-			context.SetSequenceResult(BrinoLinException.Success, services);
+			Continue:
+			context.PushObject(state);
 		}
 
 
@@ -523,41 +597,86 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public void Sequence_ReleaseDynamicServices(SequenceContext context)
 		{
+			SequenceStarter.Execute(context, Sequence_ReleaseDynamicServices_Impl);
+		}
+
+		/// <summary>
+		/// Positions: 1 after ReleaseServiceRequest, 2 after ClosePortRequest.
+		/// </summary>
+		private void Sequence_ReleaseDynamicServices_Impl(SequenceContext context)
+		{
+			DynamicServicesState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition != 0)
+			{
+				state = (DynamicServicesState)context.PopObject();
+				if (context.ExecutionPosition == 1)
+					goto ServiceReleased;
+				goto PortClosed;
+			}
+
 			DbC.Require(this, _dynamicServiceServers != null, "You can only release dynamic services if you required them before");
 
+			state = new DynamicServicesState();
 			// The aliases are copied into an array first, so no Hashtable enumerator is held
-			// across the yields below.
-			string[] portAliasNames = new string[_dynamicServiceServers.Keys.Count];
-			_dynamicServiceServers.Keys.CopyTo(portAliasNames, 0);
+			// across the waits below.
+			state.PortAliasNames = new string[_dynamicServiceServers.Keys.Count];
+			_dynamicServiceServers.Keys.CopyTo(state.PortAliasNames, 0);
 
-			foreach(string portAliasName in portAliasNames)
+			NextAlias:
+			if (state.Index < state.PortAliasNames.Length)
 			{
-				ArrayList requestedServices = _dynamicServiceServers[portAliasName] as ArrayList;
-				Type[] services = new Type[requestedServices.Count];
-				requestedServices.CopyTo(services);
-
-				// All services of an alias are released before its port is closed.
-				foreach(Type service in services)
-				{
-					((IServiceProviderServer)ApplicationServer).ReleaseServiceRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName], ModuleName, portAliasName, service);
-					context.Yield();
-
-					// ReleaseServiceResponse
-					DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "ReleaseServiceRequest failed");
-					DbC.Assert(this, context.ExecutionResult.Result is ReleaseServiceResponse, "Wrong response type");
-				}
-
-				((IServiceProviderServer)ApplicationServer).ClosePortRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName]);
-				context.Yield();
-
-				// ClosePortResponse
-				DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "ClosePortRequest failed");
-				DbC.Assert(this, context.ExecutionResult.Result is ClosePortResponse, "Wrong response type");
+				ArrayList requestedServices = _dynamicServiceServers[state.PortAliasNames[state.Index]] as ArrayList;
+				state.ServiceTypes = new Type[requestedServices.Count];
+				requestedServices.CopyTo(state.ServiceTypes);
+				state.ServiceIndex = 0;
+				goto NextService;
 			}
 
 			// Clearing this is what lets the Dispose assertion on dynamic services pass.
 			_dynamicServiceServers = null;
 			_dynamicServicesPortIds = null;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			NextService:
+			{
+				string portAliasName = state.PortAliasNames[state.Index];
+				// All services of an alias are released before its port is closed.
+				if (state.ServiceIndex < state.ServiceTypes.Length)
+				{
+					((IServiceProviderServer)ApplicationServer).ReleaseServiceRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName], ModuleName, portAliasName, state.ServiceTypes[state.ServiceIndex]);
+					context.Yield();
+					if (context.WaitForResponse(1))
+						goto Continue;
+					context.BreakAfterYield = true;
+					goto ServiceReleased;
+				}
+
+				((IServiceProviderServer)ApplicationServer).ClosePortRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName]);
+				context.Yield();
+				if (context.WaitForResponse(2))
+					goto Continue;
+				context.BreakAfterYield = true;
+				goto PortClosed;
+			}
+
+			ServiceReleased:
+			// ReleaseServiceResponse
+			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "ReleaseServiceRequest failed");
+			DbC.Assert(this, context.ExecutionResult.Result is ReleaseServiceResponse, "Wrong response type");
+			state.ServiceIndex++;
+			goto NextService;
+
+			PortClosed:
+			// ClosePortResponse
+			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "ClosePortRequest failed");
+			DbC.Assert(this, context.ExecutionResult.Result is ClosePortResponse, "Wrong response type");
+			state.Index++;
+			goto NextAlias;
+
+			Continue:
+			context.PushObject(state);
 		}
 
 
