@@ -211,7 +211,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 
 			QueueCallProxy Proxy = new QueueCallProxy(Typ,Obj,Queue,Name);
 
-			MarshalByRefObject AssignedObj = Proxy.GetTransparentProxy() as MarshalByRefObject;
+			MarshalByRefObject AssignedObj = (MarshalByRefObject)Proxy.GetTransparentProxy();
 
 			return AssignedObj;
 		}
