@@ -9,7 +9,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using IDataAccessClient=BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessClient;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {

@@ -1,13 +1,7 @@
-using Sanford.Collections;
-using Sanford.Collections.Specialized;
-using SanfordStatemachine;
 
 using BrinoLin.Services.Application;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.DataAccess.GenericSubscriptionService;
-using BrinoLin.Services.Application.DataAccess.Container;
-using BrinoLin.Services.Application.DataAccess.LockReqGridService;
 using BrinoLin.Services.AbstractService;
 
 

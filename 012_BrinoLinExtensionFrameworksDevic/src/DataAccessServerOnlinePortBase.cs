@@ -4,25 +4,10 @@ using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
-using BrinoLin.Services.MainportServiceProvider.VendorDetails;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.DeviceApplication.Handling.UnitImageService;
 
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.ProcessDataComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.StaticProductVariableComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.DynamicProductVariableComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.VariableConditionComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.EventComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.LocalizedTextComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.DeviceFunctionComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.RecordComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.UnitComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.DataTableComponents;
-using BrinoLin.Extension.DataObjects.ProductAgnostic.Components.ArrayComponents;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Ports.ModelAndSession;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 

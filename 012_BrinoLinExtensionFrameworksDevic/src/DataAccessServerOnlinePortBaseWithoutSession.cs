@@ -3,7 +3,6 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
-using BrinoLin.Extension.Frameworks.DataObjects.DataSetHandler;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;

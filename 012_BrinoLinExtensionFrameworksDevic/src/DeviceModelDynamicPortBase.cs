@@ -10,10 +10,8 @@ using DataSynchronizationClientData = BrinoLin.Services.Implementation.Clients.A
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 

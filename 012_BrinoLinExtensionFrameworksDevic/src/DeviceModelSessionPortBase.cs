@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.ResourceManagementService;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Modularization;
-using BrinoLin.Services.Security.ModuleManagementService;
 
-using BrinoLin.Extension.DataTypes.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProviderServices;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 

@@ -11,13 +11,11 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.DataAccess.DataDictionaryService;
 
 using BrinoLin.Extension.DataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 
-using BrinoLin.Extension.Frameworks.DataObjects.CommunicationStructures;
 
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;

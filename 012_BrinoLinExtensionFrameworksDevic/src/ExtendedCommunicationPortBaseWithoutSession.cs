@@ -5,7 +5,6 @@ using System.Collections;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
-using BrinoLin.Extension.Frameworks.DataObjects.DataSetHandler;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelExclusiveCommunication;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

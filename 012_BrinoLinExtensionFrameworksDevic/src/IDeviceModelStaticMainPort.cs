@@ -5,9 +5,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Logging;
 
-using BrinoLin.Frameworks.CaseStorageUnits;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.DeviceSimulation;
 
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
@@ -15,15 +13,11 @@ using BrinoLin.Services.Application.Communication.CommunicationManagementService
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 
-using BrinoLin.Extension.Frameworks.Services.Application.DevicePropertyAnalyzers;
-using BrinoLin.Extension.Frameworks.DataObjects.CaseStorageUnits;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Dataset;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules.DEHBlockDataTransfer;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceDescription.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;

@@ -4,14 +4,11 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.Messaging.TransferEvent;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Ports.ModelAndSession;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider.DataObjectSession;
 
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules

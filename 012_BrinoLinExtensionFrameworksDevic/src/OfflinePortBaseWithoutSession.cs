@@ -1,8 +1,5 @@
 using System;
 
-using Sanford.Collections;
-using Sanford.Collections.Specialized;
-using SanfordStatemachine;
 
 using BrinoLin.Services.Application;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;

@@ -18,8 +18,6 @@ using BrinoLin.Extension.Interfaces.Frameworks;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {
-    /// <summary>Delegate for devicemodel port callback</summary>
-    public delegate void ConnectedDisconnectedChangedDelegate();
 
     /// <summary>Base class for all ports that offer data access and services for connected online devices.</summary>
     public abstract class OnlinePortBase : DeviceModelSessionPortBase, IOnlinePortBase

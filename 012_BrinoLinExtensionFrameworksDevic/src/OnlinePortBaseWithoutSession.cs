@@ -1,19 +1,14 @@
 using System;
 
-using Sanford.Collections;
-using Sanford.Collections.Specialized;
-using SanfordStatemachine;
 
 using BrinoLin.Services.Application;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.DataAccess.LockReqGridService;
 using BrinoLin.Services.AbstractService;
 
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.DataAccess.UnitManagementService;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using Dbc=BrinoLin.Infrastructure.DesignByContract.DbC;

@@ -5,7 +5,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Dataset;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessProviderPort

@@ -12,7 +12,6 @@ using BrinoLin.Services.AbstractService;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Dataset;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

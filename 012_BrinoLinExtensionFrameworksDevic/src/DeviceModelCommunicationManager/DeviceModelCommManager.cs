@@ -23,7 +23,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 	// USER SECTION (2) start. Add your own stuff between this comment and the begin of the actual code, and remove this comment line if you can.
 	public class DeviceModelCommManager : DeviceModelCommunicationManagerStatemachine,			
 					IDeviceModelCommunicationManager, IConnectionManagerClient, IReconnectManagerClient,
-					BrinoLin.Infrastructure.Logging.IInstanceInfo
+					BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo
 										
 					// USER SECTION (2) end.
 	{
@@ -1019,7 +1019,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 		#endregion
 		#region IInstanceInfo Members
 
-		string BrinoLin.Infrastructure.Logging.IInstanceInfo.InstanceName()
+		string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.InstanceName()
 		{
 			#region DbC - PreCondition
 			#endregion
@@ -1032,7 +1032,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#endregion
 		}
 
-		string BrinoLin.Infrastructure.Logging.IInstanceInfo.ContextInfo()
+		string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.ContextInfo()
 		{
 			#region DbC - PreCondition
 			#endregion

@@ -7,9 +7,6 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
-using BrinoLin.Frameworks.DataObjects.MetaData.Fdd;
-using BrinoLin.Frameworks.DataObjects.MetaData.PluggableBehaviors;
-using BrinoLin.Extension.Frameworks.DataObjects.PortAddresses;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
@@ -17,8 +14,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
-using BrinoLin.Frameworks.DataObjects.Communication.CommunicationRequests;
-using BrinoLin.Frameworks.Defines;
 using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 
     /// <summary>

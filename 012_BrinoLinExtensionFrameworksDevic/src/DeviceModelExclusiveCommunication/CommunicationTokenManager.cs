@@ -4,14 +4,7 @@ using System;
 using System.Collections;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
-using BrinoLin.Extension.Frameworks.DataObjects.ExecutorAddresses;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.AbstractModuleClientServer;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
-using BrinoLin.Extension.Interfaces.Communication.AddressTranslation;
-using BrinoLin.Extension.Interfaces.Communication.Behaviors;
-using BrinoLin.Extension.Interfaces.Communication.TransactionHandling;
-using BrinoLin.Extension.Services.Communication.McmSettingsManagement;
-using BrinoLin.Frameworks.DataObjects.MetaData.Fdd;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -19,7 +12,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Application.DataCache;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
 
 	/// <summary>

@@ -1,9 +1,7 @@
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelExclusiveCommunication {
     using System;
-    using BrinoLin.BasicTypes.DeviceApplicationModules.DeviceApplicationInstance.DeviceModelExclusiveCommunication;
     using BrinoLin.Infrastructure.AsynchronousExecution;
     using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-    using BrinoLin.Infrastructure.DataTypes.Task;
     using BrinoLin.Infrastructure.DesignByContract;
     using BrinoLin.Infrastructure.Exceptions;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI;
-using BrinoLin.Extension.Interfaces.SoftwareComponents.DeviceApplicationModule;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.AMI;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;

@@ -5,7 +5,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Interfaces.SoftwareComponents.DeviceApplicationModule;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CDI;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;

@@ -3,13 +3,14 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
+using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
+using TransactionRequestBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase;
+using TransactionResponseBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific

@@ -1,6 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
+using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific
 {

@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Helper;
 using BrinoLin.Infrastructure.Logging;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
@@ -17,13 +16,10 @@ using BrinoLin.Services.Application.Communication.CommunicationManagementService
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Services.Implementation.Clients.Common.Communication;
-using BrinoLin.Services.Implementation.Clients.Communication.ExplicitCommunication;
 
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.Modbus;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.ExplicitCommunicationService;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;

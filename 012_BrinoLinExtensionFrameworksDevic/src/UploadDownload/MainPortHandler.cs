@@ -1,33 +1,10 @@
 using System;
 
-using BrinoLin.Infrastructure.Containers;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.DataTypes.Devices;
-using BrinoLin.DataTypes.Devices.EDD.Application;
-using BrinoLin.Datatypes.Devices.EDD.Variables;
-using BrinoLin.Datatypes.Devices.EDD.Variables.VariableValidation;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DDServices;
-using BrinoLin.Services.Application.Communication.CommunicationService;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
-using BrinoLin.Services.Application.Communication.TransparentDataTransfer;
-using BrinoLin.Services.Application.Database;
-using BrinoLin.Services.Application.Devices;
-using BrinoLin.Services.Application.Devices.Files;
-using BrinoLin.Services.Application.Messages;
-using BrinoLin.Services.Integration.Database.Types.Devices.EDD.EDDDocument;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.UploadDownload;
-using BrinoLin.Extension.Services.Application.Devices;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.DDServices;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.DDServices.DDAccessor;
-using BrinoLin.Extension.DataTypes.Devices.EDD.Variables;
-using BrinoLin.Extension.Interfaces.DDServices;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Device;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Block;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Block;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.UploadDownload

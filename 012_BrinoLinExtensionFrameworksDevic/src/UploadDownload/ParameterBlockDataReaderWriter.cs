@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.UploadDownload;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;

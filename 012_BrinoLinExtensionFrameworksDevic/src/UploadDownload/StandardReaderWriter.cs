@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
-using BrinoLin.Infrastructure.Asynchronous;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -8,12 +7,10 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Exceptions;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Exceptions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Linq;

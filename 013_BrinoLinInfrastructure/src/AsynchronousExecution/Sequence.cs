@@ -12,7 +12,11 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		/// <summary>
 		/// Synchronization of the next block is required.
 		/// </summary>
-		Required = 1
+		Required = 1,
+		/// <summary>
+		/// The sequence is executed synchronously.
+		/// </summary>
+		Synchronous = 2
 	}
 
 	namespace Implementation

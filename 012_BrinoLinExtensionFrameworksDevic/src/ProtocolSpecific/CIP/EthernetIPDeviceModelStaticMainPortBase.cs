@@ -1,8 +1,6 @@
 using System;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.EDDDataTypes;
-using BrinoLin.EDDDataTypes.Implementation;
 using BrinoLin.Services.Infrastructure.Base;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -11,22 +9,12 @@ using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Application.DeviceManagementService;
-using BrinoLin.Services.Application.DeviceModelManagementService;
-using BrinoLin.Services.Implementation.Application.EDDDescriptionProcessing.Constraint;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.DatabaseAccessService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
-using BrinoLin.Extension.Services.Implementation.Application.DeviceManagementService;
-using BrinoLin.Extension.Services.Implementation.Application.Infrastructure.ModuleManagement;
-using BrinoLin.Frameworks.Services.Implementation.Application.DeviceModelManagementService;
-using BrinoLin.Frameworks.Applications.DeviceManagementService;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CIP;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager; 
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.ProtocolSpecific;
 using BrinoLin.Extension.DataTypes;
 
 

@@ -1,15 +1,9 @@
 using System;
 using System.Collections;
 
-using BrinoLin.Extension.Interfaces.Application.Dataset.DataItem;
-using BrinoLin.Extension.Interfaces.Application.DeviceModel.Dataset.FLEXSpecific;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.FLEX;
-using BrinoLin.Services.Application.Device;
-using BrinoLin.Extension.Interfaces.Application.Dataset.DataItem.Implementation;
-using FLEXAddressInterfaces = BrinoLin.Extension.Interfaces.Application.Dataset.DataItems.ProtocolSpecific.NetworkAddressInformation.FLEXNetworkAddressInformation;
-using BrinoLin.Extension.Interfaces.Communication.DataItem;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FLEX;
 using FLEXOnlineModel = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FLEX.FLEXOnlineMasterBase;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
