@@ -167,7 +167,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
     private void Sequence_PortConnectClient_ActivatePortRequest_Impl(SequenceContext context, int requestId)
     {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       int position = context.ExecutionPosition;
       
       SequenceContext activatePortContext = null;
@@ -318,7 +318,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
     private void Sequence_PortConnectClient_DeactivatePortRequest_Impl(SequenceContext context, int requestId)
     {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       int position = context.ExecutionPosition;
       
       SequenceContext deactivatePortContext = null;
@@ -429,7 +429,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
     private void Sequence_WaitUntilPortIsActivated_Impl( SequenceContext context )
     {
       if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       
       bool conditionResult = false;
       if (context.ExecutionPosition != 0)

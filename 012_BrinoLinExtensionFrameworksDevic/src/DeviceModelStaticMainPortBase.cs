@@ -34,6 +34,7 @@ using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccess
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
+using TransactionManagementClient = BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClient;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {

@@ -180,9 +180,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules {
 						if (context.ExecutionPosition < 0) {
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 			}
-			// Marks the sequence as suspended by an exception until it reaches the end, so a
-			// failure part-way through is never reported as finished.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExceptionSuspended;
+			// Marks the sequence as executing until it reaches the end, so a failure part-way
+			// through is never reported as finished.
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 0) {
 				// On a resumed call the value pushed before the last yield is restored, so the
 				// proxy check from step 0 survives across resumptions.

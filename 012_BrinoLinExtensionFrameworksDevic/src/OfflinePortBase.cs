@@ -98,7 +98,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Pop order is the reverse of the push order below; adding a local means changing
             // every push block and this pop block together.
@@ -238,7 +238,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {

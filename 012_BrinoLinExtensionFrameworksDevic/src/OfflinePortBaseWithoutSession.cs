@@ -77,7 +77,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			int position = context.ExecutionPosition;
 			if (position < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Activation has two wait points, so any position above 2 means the sequence has
 			// already finished.
 			if (position > 2)
@@ -107,7 +107,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					return;
 				context.BreakAfterYield = true;
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -142,7 +142,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			int position = context.ExecutionPosition;
 			if (position < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (position > 3)
 				throw new ExecutionFinishedException();
 
@@ -176,7 +176,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					return;
 				context.BreakAfterYield = true;
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]

@@ -233,7 +233,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             // cannot resume.
             if ((context.ExecutionPosition < 0))
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Continuing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int position = context.ExecutionPosition;
             if ((position != 0))
             {
@@ -332,7 +332,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             // Ends the transaction on the top-level tree node after the session connect and right
             // changes, so their effects are completed before the sequence goes idle.
             SessionDataObjectContainer.ToplevelTreenode.TransactionFinished();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>Stores the local state of the activation sequence while it waits for a response</summary>
@@ -378,7 +378,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
             if ((context.ExecutionPosition < 0))
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Continuing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int position = context.ExecutionPosition;
             // Only isDatasetLocked is carried across yields; it is popped on every resumed
             // position to balance the push made before each return.
@@ -445,7 +445,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             // Removed from the token manager last, mirroring InitializeInternal where the port was
             // added after all communication wiring.
             MainPort.CommunicationTokenManager.RemoveOnlinePort(this);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         /// <summary>Default sequence proxy to deactivate the port (returning before all tasks are completed)</summary>
         [SequenceImplementationFound()]

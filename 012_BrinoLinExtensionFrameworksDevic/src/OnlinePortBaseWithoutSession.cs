@@ -267,7 +267,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			int position = context.ExecutionPosition;
 			if (position < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (position > 2)
 				throw new ExecutionFinishedException();
 
@@ -313,7 +313,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				DenyCommunication();						
 			// This closes any transaction left open by the activation steps.
 			this.DataObjectContainer.ToplevelTreenode.TransactionFinished();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]
@@ -340,7 +340,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			int position = context.ExecutionPosition;
 			if (position < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Deactivation has three wait points, so any position above 3 means it has finished.
 			if (position > 3)
 				throw new ExecutionFinishedException();
@@ -388,7 +388,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					return;
 				context.BreakAfterYield = true;
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]

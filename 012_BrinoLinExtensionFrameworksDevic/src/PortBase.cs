@@ -254,7 +254,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             }
             // The state is set to Running before the position check, so a re-entered finished
             // sequence is marked Running and then throws.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // A one-step sequence has only position 0; any later position means it already ran.
             if (context.ExecutionPosition > 0)
             {

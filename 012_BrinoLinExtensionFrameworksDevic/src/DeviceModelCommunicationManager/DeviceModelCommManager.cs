@@ -214,7 +214,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			if (context.ExecutionPosition < 0) {
 				throw new Implementation.ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			bool done;
 			// On resumption the saved local is popped back from the context; the pop order must
 			// mirror the push order below.
@@ -376,7 +376,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			if (context.ExecutionPosition < 0) {
 				throw new Implementation.ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Locals were pushed as err then done, so they are popped in reverse order: done
 			// first, then err.
 			if (context.ExecutionPosition != 0) {
@@ -461,7 +461,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			if (context.ExecutionPosition < 0) {
 				throw new Implementation.ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Pushed as fromChannel then state, so state is popped first.
 			if (context.ExecutionPosition != 0) {
 				state = (DeviceModelCommunicationManagerStatemachine.StateID) context.PopObject();
@@ -540,7 +540,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			if (context.ExecutionPosition < 0) {
 				throw new Implementation.ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Pushed as fromChannel then err, so err is popped first.
 			if (context.ExecutionPosition != 0) {
 				err = (bool) context.PopObject();

@@ -254,7 +254,7 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 					_criticalSectionRequestToken.ReleaseMutex();
 
 				    // Don't use context.Finish() in this case because it is a synchronous program block, that will cause an BrinolinExecutionException when resumed
-				    context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceFinished;
+				    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				    break;
 
 				}
@@ -359,7 +359,7 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 					context.SetSequenceResult(exception);
 
 					// Don't use context.Finish() in this case because it is a synchronous program block, that will cause an BrinolinExecutionException when resumed
-					context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceFinished;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					break;
 				}
 			#pragma warning restore 162

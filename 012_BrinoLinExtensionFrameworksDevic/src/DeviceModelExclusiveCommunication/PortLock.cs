@@ -35,7 +35,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
             var condition2Holder = default(bool);
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Sync;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Restore local variables
             if (context.ExecutionPosition != 0) {
@@ -104,7 +104,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
             var condition3Holder = default(bool);
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Sync;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Restore local variables
             if (context.ExecutionPosition != 0) {

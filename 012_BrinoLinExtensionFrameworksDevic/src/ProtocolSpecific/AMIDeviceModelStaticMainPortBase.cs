@@ -76,8 +76,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 			// ---------------- START PREAMBLE ----------------
 			if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			//Mark sequence as "IsRunning"
-			context.ExecutionState = SequenceContext.SequenceExecutionState.IsRunning;
+			//Mark sequence as "Executing"
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			CommunicationTokenManager currentCommunicationTokenManager;
 			BrinoLinException exception;
@@ -99,8 +99,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 			exception = BrinoLinException.Success;
 			context.SetSequenceResult(exception);
 
-			//Mark sequence as "IsFinished"
-			context.ExecutionState = SequenceContext.SequenceExecutionState.IsFinishedSuccessfully;
+			//Mark sequence as "Finished"
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>

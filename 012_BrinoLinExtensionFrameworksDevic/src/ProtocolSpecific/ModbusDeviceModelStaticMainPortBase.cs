@@ -152,7 +152,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Recover Local Variables
             if (context.ExecutionPosition != 0)
@@ -416,7 +416,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             if (!suspended)
             {
                 context.SetSequenceResult(execution_result, new object[0]);
-                context.ExecutionState = SequenceContext.SequenceExecutionState.finished;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
@@ -576,7 +576,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             bool tmp_2 = false;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Recover Local Variables
             if (context.ExecutionPosition != 0)
@@ -649,7 +649,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 
             if (!suspended)
             {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.finished;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 

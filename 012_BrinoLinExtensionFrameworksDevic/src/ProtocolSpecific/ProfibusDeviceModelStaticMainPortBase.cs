@@ -120,7 +120,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 			if (context.ExecutionPosition < 0)
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
 			// restore the stack variables of a resumed sequence
 

@@ -127,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 CheckForCancel(context);
                 // Marking the context Completed tells the sequence engine that this sequence will
                 // not be called again.
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
 
         }
@@ -185,7 +185,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
 
             // Completed is also set after an abort or a failure break, and the failure result
             // stays on the context for the caller.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 IncreaseProgress(1, menu);
 
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 // Add up the record with the menu processing count
                 IncreaseProgress(menuParameterCount, menu);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
 
@@ -335,7 +335,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
 
                 // Check if this operation is canceled and need to be terminated
                 CheckForCancel(context);
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -391,7 +391,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 }
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -417,7 +417,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 // We don't want to get the out of memory execption that we don't have enough memory to read and still store the sum of all menu sizes in the memory -> count after each read of a parameter
                 IncreaseProgress(1, "Omit:" + item.Name);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 // Add up the record with the menu processing count
                 IncreaseProgress(menuParameterCount, "Omit: "+item.Name);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
 

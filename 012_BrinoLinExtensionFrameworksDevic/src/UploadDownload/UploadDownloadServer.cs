@@ -139,7 +139,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             bool sequencebool_5 = default(bool);
 
             if (((context.ExecutionPosition < 0))) throw new ExecutionNotStartedException();
-            context.ExecutionState = (SequenceContext.SequenceExecutionState.Pending);
+            context.ExecutionState = (SequenceContext.SequenceExecutionState.Executing);
             // Position 0 is the first entry. Position 1 is re-entry after the wait for port
             // activation suspended the sequence, with locals saved on the context stack.
             if (((context.ExecutionPosition != 0)))
@@ -314,7 +314,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             // Same state machine as the download sequence; push and pop order must stay mirrored
             // in the same way.
             if (((context.ExecutionPosition < 0))) throw new ExecutionNotStartedException();
-            context.ExecutionState = (SequenceContext.SequenceExecutionState.Pending);
+            context.ExecutionState = (SequenceContext.SequenceExecutionState.Executing);
             if (((context.ExecutionPosition != 0)))
             {
                 sequencebool_5 = (((bool)(context.PopObject())));
