@@ -97,35 +97,45 @@ using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 
         private void Sequence_Reconnect(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_Reconnect_Impl);
+        }
+
+        private void Sequence_Reconnect_Impl(SequenceContext context)
+        {
             bool reconnect;
 
             #region position==R1
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 default: throw new ExecutionFinishedException();
 
                 case 0:
-                    {
-                        // The delay is whole seconds, e.g. 3 gives a 3-second TimeSpan; the
-                        // TimeSpan constructor rejects values that overflow it.
-                        _timer.DelayRequest(context.RequestIdentifier, new TimeSpan(0, 0, _reconnectDelaySeconds));
-                        yield_return(1);
+                    // The delay is whole seconds, e.g. 3 gives a 3-second TimeSpan; the
+                    // TimeSpan constructor rejects values that overflow it.
+                    _timer.DelayRequest(context.RequestIdentifier, new TimeSpan(0, 0, _reconnectDelaySeconds));
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                        return;
+                    context.BreakAfterYield = true;
+                    break;
 
-                        DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "DelayRequest failed");
-
-                        // Read after the delay so a NoReconnectNecessary call during the wait
-                        // cancels the attempt. Disable does not cancel an already started delay.
-                        reconnect = _reconnecting;
-
-                        if (reconnect)
-                        {
-                            _client.TryConnect();
-                        }
-
-                        context.Finish();
-                    }
+                case 1:
                     break;
             }
+
+            DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "DelayRequest failed");
+
+            // Read after the delay so a NoReconnectNecessary call during the wait
+            // cancels the attempt. Disable does not cancel an already started delay.
+            reconnect = _reconnecting;
+
+            if (reconnect)
+            {
+                _client.TryConnect();
+            }
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             #endregion
         }
     }

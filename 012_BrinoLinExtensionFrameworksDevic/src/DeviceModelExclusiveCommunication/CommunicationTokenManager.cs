@@ -122,143 +122,198 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 		[SynchronousExecutionAllowed]
 		public void Sequence_RequestToken(SequenceContext context, string portName, IOnlinePortBase port)
 			{
-			BrinoLinException exception = null;
-			bool retry = false;
+			SequenceStarter.Execute(context, c => Sequence_RequestToken_Impl(c, port));
+			}
+
+		/// <summary>
+		/// Locals of Sequence_RequestToken that survive a wait.
+		/// </summary>
+		private sealed class RequestTokenState
+			{
+			public BrinoLinException Exception;
+			}
+
+		/// <summary>
+		/// Positions: 1 mutex granted, 2 ports locked, 3 lock request answered, 4, 5 and 7 ports
+		/// unlocked after a refused lock, 6 connection state changed.
+		/// </summary>
+		private void Sequence_RequestToken_Impl(SequenceContext context, IOnlinePortBase port)
+			{
+			RequestTokenState state;
 
 			#region position==A1
-			#pragma warning disable 162	// Deactivate "unreachable code" warning. Happens because the switch keyword is used
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			switch (context.ExecutionPosition)
 				{
 				default: throw new ExecutionFinishedException();
 
 				case 0:
+					state = new RequestTokenState();
 					// If the mutex is taken, the sequence suspends at position 1 and resumes here
 					// once it is granted.
 					if (_criticalSectionRequestToken.WaitOne(context.RequestIdentifier))
-						yield_return(1);
-
-					exception = BrinoLinException.Success;
-
-					if (_currentLockOwner != null)
 						{
-						// Asking again while already being the owner is a caller error, not a lock
-						// conflict.
-						DbC.Require(this, port != _currentLockOwner, "Port requested already successfully the token for the exclusive communication!");
-
-						exception = new ConnectionAlreadyLockedException("The communication token is already possesed by " + _currentLockOwner.PortInstanceName);
+						context.Yield();
+						if (context.WaitForResponse(1))
+							goto Suspend;
+						context.BreakAfterYield = true;
 						}
-					else
-						{
-						//
-						// Lock this port, others will be unlocked, communication on ParameterBlock will be opened
-						//
-						Sequence_LockPorts(context.NewChild(), port);
-						yield_return(2);
+					goto MutexGranted;
 
-						// The loop repeats only after a wait for the connection ended with it
-						// coming online. Every other outcome leaves with a result set.
-						do
-							{
-							retry = false;
+				case 1:
+					state = (RequestTokenState)context.PopObject();
+					goto MutexGranted;
 
-							//
-							// Set software lock at device
-							//
-							_transactionManagementServer.LockConnectionRequest(context.RequestIdentifier, _communciationAdapter.ConnectionHandle);
-							yield_return(3);
+				case 2:
+					state = (RequestTokenState)context.PopObject();
+					goto PortsLocked;
 
-							if (context.ExecutionResult.IsSuccessful())
-								{
-								// The lock reference from the device is stored and handed to both
-								// adapters. Unlock requests and locked traffic depend on it.
-								_lockReference = (context.ExecutionResult.Result as TransactionManagementClientData.LockConnectionResponse).LockReference;
-								_currentLockOwner = port;
-								port.Dataset.CommunicationInformation.ExclusiveCommunication.CommunicationLocked.Value = true;
-								_communciationAdapter.LockReference = _lockReference;
-								_PBDTcommunciationAdapter.SetLockreference(_lockReference);
-								}
-							else
-								{
-								//
-								// _transactionManagementServer.LockConnectionRequest did not succeed 
-								//
-								switch (_comunicationManager.ConnectionState)
-									{
-									// The link is up yet the lock was refused, so someone else
-									// holds the device lock; waiting would not help.
-									case EConnectionState.OnlineState:
-										// No wait for connection, we have to deal with alarms by ourself
-										exception = new ConnectionAlreadyLockedException("A module that is connected directly to the communication manager has already the exclusive communication!", context.ExecutionResult.Result.ResponseCode);
+				case 3:
+					state = (RequestTokenState)context.PopObject();
+					goto LockAnswered;
 
-										Sequence_UnlockPorts(context.NewChild());
-										yield_return(4);
+				case 4:
+				case 5:
+				case 7:
+					state = (RequestTokenState)context.PopObject();
+					goto Done;
 
-										break;
-
-									// Waiting is pointless while the connection is going down; the
-									// request fails at once.
-									case EConnectionState.DisconnectedState:
-									case EConnectionState.DisconnectingState:
-										// Connection is going down: abort this request
-										exception = new ConnectionAlreadyLockedException("Cannot lock the connection! The connection is in state " + _comunicationManager.ConnectionState, context.ExecutionResult.Result.ResponseCode);
-
-										Sequence_UnlockPorts(context.NewChild());
-										yield_return(5);
-
-										break;
-
-									// Any other state is taken as a connection still coming up.
-									// The sequence parks until ConnectionStateChangedEvent resumes
-									// it with success (online) or an error (unexpected
-									// transition).
-									default:
-										// wait for connection
-										_lastConnectionState = _comunicationManager.ConnectionState;
-										_comunicationManager.ConnectionStateChangedEvent += ConnectionStateChangedEvent;
-
-										DbC.Require(this, _waitForConnectionRequestId == CoRoutine.UndefinedRequestIdentifier, "Locking waits already for the connection");
-
-										_waitForConnectionRequestId = context.RequestIdentifier;
-
-										yield_return(6);
-
-										if (context.ExecutionResult.IsSuccessful())
-											{
-											//
-											// connection online: retry
-											//
-											retry = true;
-											}
-										else 
-											{
-											//
-											// connection lost: try to unlock and abort this call
-											//
-											exception = new ConnectionAlreadyLockedException("Cannot lock the connection! The connection is in state " + _comunicationManager.ConnectionState, context.ExecutionResult.Result.ResponseCode);
-
-											Sequence_UnlockPorts(context.NewChild());
-											yield_return(7);
-											}
-
-										break;
-									}
-								}
-							}
-						while (retry);
-						}
-
-					context.SetSequenceResult(exception);
-
-					// Released only after the result is set, so a queued request sees the owner
-					// this one established.
-					_criticalSectionRequestToken.ReleaseMutex();
-
-				    // Don't use context.Finish() in this case because it is a synchronous program block, that will cause an BrinolinExecutionException when resumed
-				    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-				    break;
-
+				case 6:
+					state = (RequestTokenState)context.PopObject();
+					goto ConnectionChanged;
 				}
-			#pragma warning restore 162
+
+			MutexGranted:
+			state.Exception = BrinoLinException.Success;
+
+			if (_currentLockOwner != null)
+				{
+				// Asking again while already being the owner is a caller error, not a lock
+				// conflict.
+				DbC.Require(this, port != _currentLockOwner, "Port requested already successfully the token for the exclusive communication!");
+
+				state.Exception = new ConnectionAlreadyLockedException("The communication token is already possesed by " + _currentLockOwner.PortInstanceName);
+				goto Done;
+				}
+
+			//
+			// Lock this port, others will be unlocked, communication on ParameterBlock will be opened
+			//
+			Sequence_LockPorts(context.NewChild(), port);
+			context.Yield();
+			if (context.WaitForResponse(2))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			// The request repeats only after a wait for the connection ended with it coming
+			// online. Every other outcome leaves with a result set.
+			PortsLocked:
+			//
+			// Set software lock at device
+			//
+			_transactionManagementServer.LockConnectionRequest(context.RequestIdentifier, _communciationAdapter.ConnectionHandle);
+			context.Yield();
+			if (context.WaitForResponse(3))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			LockAnswered:
+			if (context.ExecutionResult.IsSuccessful())
+				{
+				// The lock reference from the device is stored and handed to both
+				// adapters. Unlock requests and locked traffic depend on it.
+				_lockReference = (context.ExecutionResult.Result as TransactionManagementClientData.LockConnectionResponse).LockReference;
+				_currentLockOwner = port;
+				port.Dataset.CommunicationInformation.ExclusiveCommunication.CommunicationLocked.Value = true;
+				_communciationAdapter.LockReference = _lockReference;
+				_PBDTcommunciationAdapter.SetLockreference(_lockReference);
+				goto Done;
+				}
+
+			//
+			// _transactionManagementServer.LockConnectionRequest did not succeed 
+			//
+			switch (_comunicationManager.ConnectionState)
+				{
+				// The link is up yet the lock was refused, so someone else
+				// holds the device lock; waiting would not help.
+				case EConnectionState.OnlineState:
+					// No wait for connection, we have to deal with alarms by ourself
+					state.Exception = new ConnectionAlreadyLockedException("A module that is connected directly to the communication manager has already the exclusive communication!", context.ExecutionResult.Result.ResponseCode);
+
+					Sequence_UnlockPorts(context.NewChild());
+					context.Yield();
+					if (context.WaitForResponse(4))
+						goto Suspend;
+					context.BreakAfterYield = true;
+					goto Done;
+
+				// Waiting is pointless while the connection is going down; the
+				// request fails at once.
+				case EConnectionState.DisconnectedState:
+				case EConnectionState.DisconnectingState:
+					// Connection is going down: abort this request
+					state.Exception = new ConnectionAlreadyLockedException("Cannot lock the connection! The connection is in state " + _comunicationManager.ConnectionState, context.ExecutionResult.Result.ResponseCode);
+
+					Sequence_UnlockPorts(context.NewChild());
+					context.Yield();
+					if (context.WaitForResponse(5))
+						goto Suspend;
+					context.BreakAfterYield = true;
+					goto Done;
+
+				// Any other state is taken as a connection still coming up.
+				// The sequence parks until ConnectionStateChangedEvent resumes
+				// it with success (online) or an error (unexpected
+				// transition).
+				default:
+					// wait for connection
+					_lastConnectionState = _comunicationManager.ConnectionState;
+					_comunicationManager.ConnectionStateChangedEvent += ConnectionStateChangedEvent;
+
+					DbC.Require(this, _waitForConnectionRequestId == CoRoutine.UndefinedRequestIdentifier, "Locking waits already for the connection");
+
+					_waitForConnectionRequestId = context.RequestIdentifier;
+
+					context.Yield();
+					if (context.WaitForResponse(6))
+						goto Suspend;
+					context.BreakAfterYield = true;
+					goto ConnectionChanged;
+				}
+
+			ConnectionChanged:
+			if (context.ExecutionResult.IsSuccessful())
+				{
+				//
+				// connection online: retry
+				//
+				goto PortsLocked;
+				}
+
+			//
+			// connection lost: try to unlock and abort this call
+			//
+			state.Exception = new ConnectionAlreadyLockedException("Cannot lock the connection! The connection is in state " + _comunicationManager.ConnectionState, context.ExecutionResult.Result.ResponseCode);
+
+			Sequence_UnlockPorts(context.NewChild());
+			context.Yield();
+			if (context.WaitForResponse(7))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			Done:
+			context.SetSequenceResult(state.Exception);
+
+			// Released only after the result is set, so a queued request sees the owner
+			// this one established.
+			_criticalSectionRequestToken.ReleaseMutex();
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(state);
 			#endregion
 			}
 
@@ -315,54 +370,84 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 		[SynchronousExecutionAllowed]
 		public void Sequence_ReleaseToken(SequenceContext context, string portName, IOnlinePortBase port, bool reason_abort)
 			{
-			BrinoLinException exception = null;
+			SequenceStarter.Execute(context, c => Sequence_ReleaseToken_Impl(c, port, reason_abort));
+			}
+
+		/// <summary>
+		/// Positions: 1 unlock request answered, 2 ports unlocked.
+		/// </summary>
+		private void Sequence_ReleaseToken_Impl(SequenceContext context, IOnlinePortBase port, bool reason_abort)
+			{
+			BrinoLinException exception;
 
 			#region position==C2
-			#pragma warning disable 162	// Deactivate "unreachable code" warning. Happens because the switch keyword is used
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			switch (context.ExecutionPosition)
 				{
 				default: throw new ExecutionFinishedException();
 
 				case 0:
-					exception = BrinoLinException.Success;
-
-					// Only the current owner may release; with no owner, _currentLockOwner is null
-					// and any non-null port fails this check.
-					DbC.Require(this, _currentLockOwner == port, new LazyString(new object[] { "Exclusive communication: You cannot release a token if you have no token. _currentLockOwner='", _currentLockOwner, "' port='", port, "'" }));
-
-					// On a connection abort the device is not asked to unlock, because the link is
-					// already gone. The local state is still cleared below.
-					if (reason_abort == false) 
-						{
-						_transactionManagementServer.UnlockConnectionRequest(context.RequestIdentifier, _communciationAdapter.ConnectionHandle, _lockReference);
-						yield_return(1);
-
-						if (!context.ExecutionResult.IsSuccessful())
-							{
-							// A failed unlock is reported in the result and logged, but the ports
-							// are unlocked locally anyway, so the token is always freed.
-							exception = new CannotUnlockConnectionException("_transactionManagementServer.UnlockConnectionRequest failed", context.ExecutionResult.Result.ResponseCode); 
-							Log.Warn(this, "_transactionManagementServer.UnlockConnectionRequest failed", exception);
-							}
-						}
-					else
-						{
-						Log.Warn(this, "Release token because connection abort");
-						}
-
-					Sequence_UnlockPorts(context.NewChild());
-					yield_return(2);
-
-					// Cleared only after the ports are unlocked, so the flag never shows unlocked
-					// while a session is still open.
-					port.Dataset.CommunicationInformation.ExclusiveCommunication.CommunicationLocked.Value = false;						
-					context.SetSequenceResult(exception);
-
-					// Don't use context.Finish() in this case because it is a synchronous program block, that will cause an BrinolinExecutionException when resumed
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					break;
+
+				case 1:
+					exception = (BrinoLinException)context.PopObject();
+					goto UnlockAnswered;
+
+				case 2:
+					exception = (BrinoLinException)context.PopObject();
+					goto PortsUnlocked;
 				}
-			#pragma warning restore 162
+
+			exception = BrinoLinException.Success;
+
+			// Only the current owner may release; with no owner, _currentLockOwner is null
+			// and any non-null port fails this check.
+			DbC.Require(this, _currentLockOwner == port, new LazyString(new object[] { "Exclusive communication: You cannot release a token if you have no token. _currentLockOwner='", _currentLockOwner, "' port='", port, "'" }));
+
+			// On a connection abort the device is not asked to unlock, because the link is
+			// already gone. The local state is still cleared below.
+			if (reason_abort == false) 
+				{
+				_transactionManagementServer.UnlockConnectionRequest(context.RequestIdentifier, _communciationAdapter.ConnectionHandle, _lockReference);
+				context.Yield();
+				if (context.WaitForResponse(1))
+					{
+					context.PushObject(exception);
+					return;
+					}
+				context.BreakAfterYield = true;
+				goto UnlockAnswered;
+				}
+
+			Log.Warn(this, "Release token because connection abort");
+			goto UnlockPorts;
+
+			UnlockAnswered:
+			if (!context.ExecutionResult.IsSuccessful())
+				{
+				// A failed unlock is reported in the result and logged, but the ports
+				// are unlocked locally anyway, so the token is always freed.
+				exception = new CannotUnlockConnectionException("_transactionManagementServer.UnlockConnectionRequest failed", context.ExecutionResult.Result.ResponseCode); 
+				Log.Warn(this, "_transactionManagementServer.UnlockConnectionRequest failed", exception);
+				}
+
+			UnlockPorts:
+			Sequence_UnlockPorts(context.NewChild());
+			context.Yield();
+			if (context.WaitForResponse(2))
+				{
+				context.PushObject(exception);
+				return;
+				}
+			context.BreakAfterYield = true;
+
+			PortsUnlocked:
+			// Cleared only after the ports are unlocked, so the flag never shows unlocked
+			// while a session is still open.
+			port.Dataset.CommunicationInformation.ExclusiveCommunication.CommunicationLocked.Value = false;						
+			context.SetSequenceResult(exception);
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			#endregion
 			}
 
@@ -374,8 +459,16 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 		[SynchronousExecutionAllowed]
 		private void Sequence_LockPorts(SequenceContext context, IOnlinePortBase port)
 			{
+			SequenceStarter.Execute(context, c => Sequence_LockPorts_Impl(c, port));
+			}
+
+		/// <summary>
+		/// Positions: 1 data-object session opened, 2 parameter-block session opened.
+		/// </summary>
+		private void Sequence_LockPorts_Impl(SequenceContext context, IOnlinePortBase port)
+			{
 			#region position==A2
-			#pragma warning disable 162	// Deactivate "unreachable code" warning. Happens because the switch keyword is used
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			switch (context.ExecutionPosition)
 				{
 				default: throw new ExecutionFinishedException();
@@ -393,18 +486,28 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 					// Open communication adapter session, otherwise EOnlinePortRequest.DataObjectCommunicationExc will fail
 					//
 					_communciationAdapter.Sequence_BeginLockedCommunication(context.NewChild());
-					yield_return(1);
+					context.Yield();
+					if (context.WaitForResponse(1))
+						return;
+					context.BreakAfterYield = true;
+					goto case 1;
 
+				case 1:
 					// The parameter-block session is opened after the data-object session and is
 					// never explicitly ended in Sequence_UnlockPorts; it only loses its lock
 					// reference there.
 					_PBDTcommunciationAdapter.Sequence_BeginLockedCommunication(context.NewChild());
-					yield_return(2);
+					context.Yield();
+					if (context.WaitForResponse(2))
+						return;
+					context.BreakAfterYield = true;
+					break;
 
-					context.Finish();
+				case 2:
 					break;
 				}
-			#pragma warning restore 162
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			#endregion
 			}
 
@@ -415,8 +518,16 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 		[SynchronousExecutionAllowed]
 		private void Sequence_UnlockPorts(SequenceContext context)
 			{
+			SequenceStarter.Execute(context, Sequence_UnlockPorts_Impl);
+			}
+
+		/// <summary>
+		/// Position 1: data-object session closed.
+		/// </summary>
+		private void Sequence_UnlockPorts_Impl(SequenceContext context)
+			{
 			#region position==A3
-			#pragma warning disable 162	// Deactivate "unreachable code" warning. Happens because the switch keyword is used
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			switch (context.ExecutionPosition)
 				{
 				default: throw new ExecutionFinishedException();
@@ -426,26 +537,31 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 					// Close communication adapter session
 					//
 					_communciationAdapter.Sequence_EndLockedCommunication(context.NewChild());
-					yield_return(1);
+					context.Yield();
+					if (context.WaitForResponse(1))
+						return;
+					context.BreakAfterYield = true;
+					break;
 
-					//
-					// _communciationAdapter and ParameterBlockDataTransferCommunicationAdapter are cloneable objects, thats means that they return SUCCESS
-					// immediately and hold no session.
-					//
-					_communciationAdapter.LockReference = "";
-					_PBDTcommunciationAdapter.SetLockreference("");
-
-					// Ownership is dropped before the ports are reopened, so a port added right
-					// afterwards starts unlocked rather than denied.
-					_currentLockOwner = null;
-					
-					foreach (IOnlinePortBase port in _onlinePorts)
-						port.AllowCommunication(false);
-
-					context.Finish();
+				case 1:
 					break;
 				}
-			#pragma warning restore 162
+
+			//
+			// _communciationAdapter and ParameterBlockDataTransferCommunicationAdapter are cloneable objects, thats means that they return SUCCESS
+			// immediately and hold no session.
+			//
+			_communciationAdapter.LockReference = "";
+			_PBDTcommunciationAdapter.SetLockreference("");
+
+			// Ownership is dropped before the ports are reopened, so a port added right
+			// afterwards starts unlocked rather than denied.
+			_currentLockOwner = null;
+			
+			foreach (IOnlinePortBase port in _onlinePorts)
+				port.AllowCommunication(false);
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			#endregion
 			}
 

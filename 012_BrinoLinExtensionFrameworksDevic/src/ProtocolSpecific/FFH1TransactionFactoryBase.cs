@@ -3,6 +3,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -8,6 +8,7 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

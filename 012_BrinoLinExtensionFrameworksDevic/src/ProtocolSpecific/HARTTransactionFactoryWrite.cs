@@ -6,6 +6,7 @@ using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTr
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.Hart;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
