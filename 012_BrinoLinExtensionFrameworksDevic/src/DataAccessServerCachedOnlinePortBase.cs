@@ -48,7 +48,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		{
 			_WaitForConnection = true;
 			_DataAccessServer = new ArrayList();
-			_lastConnectionState = EConnectionState.eConnectionStateDisconnected;
+			_lastConnectionState = EConnectionState.Disconnected;
 		}
 
 		/// <summary> 
@@ -68,7 +68,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		{
 			_WaitForConnection = true;
 			_DataAccessServer = new ArrayList();
-			_lastConnectionState = EConnectionState.eConnectionStateDisconnected;
+			_lastConnectionState = EConnectionState.Disconnected;
 		}
 
 		/// <summary> 
@@ -194,7 +194,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			MainPort.DeviceModelCommunicationManager.ConnectionStateChangedEvent += ConnectionStateChanged;
 			// Servers created before activation waited because the flag starts true. Here they are
 			// released if the device is already clear, otherwise set waiting again.
-			if (MainPort.DeviceModelCommunicationManager.ConnectionState == EConnectionState.eConnectionStateConnectedClear)
+			if (MainPort.DeviceModelCommunicationManager.ConnectionState == EConnectionState.Connected)
 			{
 				_WaitForConnection = false;
 				foreach (DataAccessServerCached server in _DataAccessServer)
@@ -238,7 +238,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		
 		/// <summary>
 		/// Only acts while servers are still waiting. Waiting ends when a connection attempt ends
-		/// without reaching ConnectedClear, or when a bad connection is lost, so servers are not
+		/// without reaching Connected, or when a disturbed connection is lost, so servers are not
 		/// held forever for a connection that will not come.
 		/// </summary>
 		private void ConnectionStateChanged(EConnectionState connectionState)
@@ -247,10 +247,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			{
 				// Both transitions are judged against the previous state, so _lastConnectionState
 				// must be updated on every event, including when no server is waiting.
-				if ((_lastConnectionState == EConnectionState.eConnectionStateConnectedBad &&
-				     connectionState == EConnectionState.eConnectionStateConnectionLost) ||
-				    (_lastConnectionState == EConnectionState.eConnectionStateTryingToConnect &&
-				     connectionState != EConnectionState.eConnectionStateConnectedClear))
+				if ((_lastConnectionState == EConnectionState.Disturbed &&
+				     connectionState == EConnectionState.Disconnected) ||
+				    (_lastConnectionState == EConnectionState.Identifying &&
+				     connectionState != EConnectionState.Connected))
 				{
 					_WaitForConnection = false;
 					foreach (DataAccessServerCached server in _DataAccessServer)
@@ -259,10 +259,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					}
 				}
 
-				// Reaching ConnectedClear while waiting releases the servers through
+				// Reaching Connected while waiting releases the servers through
 				// Sequence_GetTheLock. If the first check already cleared the flag, this only
 				// repeats StopWaitingForLock.
-				if (connectionState == EConnectionState.eConnectionStateConnectedClear)
+				if (connectionState == EConnectionState.Connected)
 				{
 					Sequence_GetTheLock(new SequenceContext(SequenceDomain));
 				}

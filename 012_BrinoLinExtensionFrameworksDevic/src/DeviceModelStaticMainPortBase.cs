@@ -141,7 +141,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         private readonly int _myInstance = _s_myInstCounter++;
         /// <summary>
         /// This limits the no-device message to once per run of failed connects, and is cleared
-        /// when the state reaches Ready.
+        /// when the state reaches Connected.
         /// </summary>
         private bool _lastOpenConnectionFailed = false;
         /// <summary>
@@ -1681,9 +1681,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         private void _dmCommManager_ConnectionStateChanged(EConnectionState connectionState)
         {
             // The old ConnectionState value is compared before it is overwritten below. The
-            // message is shown once per run of failed connects (Connecting to Idle) and is not
-            // shown again until the state reaches Ready.
-            if (this.OnlineDeviceModel.CommunicationInformation.ConnectionState.Value == EConnectionState.Connecting && connectionState == EConnectionState.Idle && !_lastOpenConnectionFailed)
+            // message is shown once per run of failed connects (Connecting to Standby) and is not
+            // shown again until the state reaches Connected.
+            if (this.OnlineDeviceModel.CommunicationInformation.ConnectionState.Value == EConnectionState.Connecting && connectionState == EConnectionState.Standby && !_lastOpenConnectionFailed)
             {
                 _lastOpenConnectionFailed = true;
                 SequenceContext context = new SequenceContext();
@@ -1693,7 +1693,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             this.OnlineDeviceModel.CommunicationInformation.ConnectionState.Value = connectionState;
             this.Dataset.CommunicationInformation.ConnectionState.Value = connectionState;
 
-            if (connectionState == EConnectionState.Ready)
+            if (connectionState == EConnectionState.Connected)
             {
                 _lastOpenConnectionFailed = false;
             }

@@ -231,7 +231,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules {
 			DbC.RequireNotDisposed(this, IsDisposed);
 			// A server starts as started only when the connection is already online read-write;
 			// later changes arrive through the event hooked below.
-			bool isCommunicationStarted = MainPort.DeviceModelCommunicationManager.ConnectionState == BrinoLin.Extension.DataTypes.EConnectionState.OnlineReadWrite;
+			bool isCommunicationStarted = MainPort.DeviceModelCommunicationManager.ConnectionState == BrinoLin.Extension.DataTypes.EConnectionState.Connected;
 			// Communication not being allowed to this port is treated as another party holding
 			// exclusive communication.
 			bool isExclusiveCommunication = !CommunicationRight.CommunicationAllowed;

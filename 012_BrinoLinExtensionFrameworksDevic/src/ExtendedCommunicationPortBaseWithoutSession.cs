@@ -217,7 +217,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			DbC.RequireNotDisposed(this, this.IsDisposed);
 			// Connection state is read once at creation; later changes reach the server through
 			// the event subscribed below.
-			bool isConnected = this.MainPort.DeviceModelCommunicationManager.ConnectionState == EConnectionState.ConnectionStateActive;
+			bool isConnected = this.MainPort.DeviceModelCommunicationManager.ConnectionState == EConnectionState.Connected;
 			// The value is the negation of CommunicationAllowed, so it is true when communication
 			// is not allowed; it matches the locked flag that CommunicationLocked sets.
 			bool commAllowed = !(this.CommunicationRight.CommunicationAllowed);

@@ -311,12 +311,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             MainPort.DeviceModelCommunicationManager.ConnectedDisconnectedChangedEvent +=
                 DeviceModelCommunicationManager_ConnectedDisconnectedChanged;
             isConnectedOnline = ((CommunicationInformationContainerBase)Dataset.CommunicationInformation).ConnectionState.Value ==
-                EConnectionState.ConnectedOnline;
+                EConnectionState.Connected;
             // A device that is already online raises no change event, so the connected indication
             // is fired directly to keep subscribers in step.
             if (isConnectedOnline)
             {
-                DeviceModelCommunicationManager_ConnectedDisconnectedChanged(EConnectionState.ConnectedOnline);
+                DeviceModelCommunicationManager_ConnectedDisconnectedChanged(EConnectionState.Connected);
             }
             communicationAllowed = CommunicationRight.CommunicationAllowed;
             if (communicationAllowed) // Connect with communication right
@@ -471,7 +471,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// <param name="connectionState">Connectionstate <seealso cref="EConnectionState" /> which is connected/disconnected</param>
         private void DeviceModelCommunicationManager_ConnectedDisconnectedChanged(EConnectionState connectionState)
         {
-            if (connectionState == EConnectionState.ConnectedOnline)
+            if (connectionState == EConnectionState.Connected)
             {
                 if (ConnectedIndication != null)
                 {

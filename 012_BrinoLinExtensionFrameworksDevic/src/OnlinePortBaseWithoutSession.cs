@@ -301,8 +301,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			// for it.
 			MainPort.DeviceModelCommunicationManager.ConnectedDisconnectedChangedEvent += 
 				new DeviceModelCommunicationManager.ConnectionStateChangedDelegate( this.DeviceModelCommunicationManager_ConnectedDisconnectedChanged );
-			if(this.Dataset.CommunicationInformation.ConnectionState.Value == EConnectionState.Established)
-				DeviceModelCommunicationManager_ConnectedDisconnectedChanged(EConnectionState.Established);
+			if(this.Dataset.CommunicationInformation.ConnectionState.Value == EConnectionState.Connected)
+				DeviceModelCommunicationManager_ConnectedDisconnectedChanged(EConnectionState.Connected);
 
 			// The recorded right is applied again to the servers, which may have been created
 			// after it was set. The exclusive token is dropped when communication is allowed again
@@ -417,16 +417,16 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// <exclude/>
 		private void DeviceModelCommunicationManager_ConnectedDisconnectedChanged(EConnectionState connectionState) 
 		{
-			// Only Established and None are expected here. Any other state fails the contract, and
+			// Only Connected and Disconnected are expected here. Any other state fails the contract, and
 			// neither event fires.
-			if(connectionState == EConnectionState.Established) 
+			if(connectionState == EConnectionState.Connected) 
 			{
 				Log.Debug(this, "Connection established - fire ConnectedIndication");
 				// Call registered delegates
 				if(ConnectedIndication != null)
 					ConnectedIndication();
 			}
-			else if (connectionState == EConnectionState.None) 
+			else if (connectionState == EConnectionState.Disconnected) 
 			{
 				Log.Debug(this, "Connection down - fire DisconnectedIndication");
 				// Call registered delegates

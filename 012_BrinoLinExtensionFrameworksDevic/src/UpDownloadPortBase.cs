@@ -463,7 +463,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                     // access; later changes arrive through the event subscribed below.
                     EConnectionState currentState = Dataset.CommunicationInformation.ConnectionState.Value;
 					this._PBDTServer = new ParameterBlockDataTransferServer(this._PBDTClient, this._mainPort.ParameterBlockDataTransferManager,
-						currentState == EConnectionState.EConnectionConnected, CommunicationRight.CommunicationAllowed);
+						currentState == EConnectionState.Connected, CommunicationRight.CommunicationAllowed);
 
                     // Subscribed once on first creation of the server; it is never removed here.
                     this.MainPort.DeviceModelCommunicationManager.ConnectionStateChangedEvent +=  new DeviceModelCommunicationManager.ConnectionStateChangedDelegate(this._PBDTServer.ConnectionStateChangedEvent);
@@ -759,7 +759,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		{
 			// A disconnect only raises the abort flag; running loops check it between parameters
 			// and stop there.
-			if (connectionState == EConnectionState.EConnectionDisconnected)
+			if (connectionState == EConnectionState.Disconnected)
 			{
 				AbortUpDownload = true;
 			}
@@ -903,7 +903,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			// The connection state is read after the trigger read, because a device reset may have
 			// dropped the connection while the read was pending.
 			EConnectionState connectionState = Dataset.CommunicationInformation.ConnectionState.Value;
-			if (connectionState == EConnectionState.EConnectionConnected)
+			if (connectionState == EConnectionState.Connected)
 			{
 				// the device model may or may not have recognized something. Check connection semantically.
 				if (forceReconnect)
@@ -946,7 +946,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
 			// Also reached after the forced-reconnect wait if the state left Connected, and when
 			// the first read found the device disconnected.
-			if (connectionState != EConnectionState.EConnectionConnected)
+			if (connectionState != EConnectionState.Connected)
 			{
 				int allowedRetries;
 				// A non-zero retryNumber is reused as the wait budget, so a reconnect reached
@@ -1058,14 +1058,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					break;
 				}
 
-				bool connectionEstablished = (connectionState == EConnectionState.EConnectionConnected);
+				bool connectionEstablished = (connectionState == EConnectionState.Connected);
 				if (connectionEstablished)
 				{
 					result = BrinoLinException.Success;
 					break;
 				}
 
-				bool connecting = connectionState == EConnectionState.EConnectionConnecting;
+				bool connecting = connectionState == EConnectionState.Connecting;
 				if (connecting)
 				{
 					// Only transitions into Connecting count as trials; disconnected or other

@@ -56,7 +56,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 
 		public event ConnectionTryFailedDelegate ConnectionTryFailedEvent;
 		// this variable holds the actual status of the communication
-		private EConnectionState		_connectionState = EConnectionState.Offline;
+		private EConnectionState		_connectionState = EConnectionState.Disconnected;
 
 		private ArrayList				_waitShutdownSequenceId = new ArrayList();
 		#endregion
@@ -634,7 +634,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			{
 				case StateID.Idle_CommNotAllowed:
 				case StateID.CommDesired_CommNotAllowed:
-					newStatus = EConnectionState.Offline;
+					newStatus = EConnectionState.Disconnected;
 
 					// Communication not allowed -> reset disturbed status
 					this._connectionDisturbed = false;
@@ -643,7 +643,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 					// user disconnect, or target disconnect -> reset disturbed status, even if not connected
 					// Communication not desired -> reset disturbed status
 					this._connectionDisturbed = false;
-					newStatus = EConnectionState.Available;
+					newStatus = EConnectionState.Standby;
 					break;
 				case StateID.CommDesired_WaitReconnect:
 					// Disturbed here means a previous attempt was aborted, timed out or failed
@@ -654,7 +654,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 					} 
 					else
 					{
-						newStatus = EConnectionState.Available;
+						newStatus = EConnectionState.Standby;
 					}
 					break;
 				case StateID.CommDesired_ConnectionOpen_Online_Unprotected:
@@ -662,25 +662,25 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 					newStatus = EConnectionState.Connected;
 					break;
 				case StateID.CommDesired_OpenConnection:
-					newStatus = EConnectionState.Opening;
+					newStatus = EConnectionState.Connecting;
 					break;
 				case StateID.CommDesired_ConnectionOpen_DeviceIdentification:
 					// allow described state descrimination based on this condition
 					// redundancy -> similar to Idle, but should be reseted
 					this._connectionDisturbed = false;
-					newStatus = EConnectionState.Verification;
+					newStatus = EConnectionState.Identifying;
 					break;
 				case StateID.CommDesired_CloseConnection:
-					newStatus = EConnectionState.Closing;
+					newStatus = EConnectionState.Disconnecting;
 					break;
 				default:
 					DbC.Fail(this, "Unknown state ID");
-					newStatus = EConnectionState.Offline;
+					newStatus = EConnectionState.Disconnected;
 					break;
 			}
 
 			// disturbed is reported instead of offline
-			if (newStatus == EConnectionState.Offline)
+			if (newStatus == EConnectionState.Disconnected)
 			{
 				if (_connectionDisturbed)
 				{
@@ -717,7 +717,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			base.ExitCommDesired_ConnectionOpen_Online();
 			if ( this.ConnectedDisconnectedChangedEvent != null )
 			{
-				this.ConnectedDisconnectedChangedEvent( EConnectionState.Offline);
+				this.ConnectedDisconnectedChangedEvent( EConnectionState.Disconnected);
 			}
 		}
 		#endregion

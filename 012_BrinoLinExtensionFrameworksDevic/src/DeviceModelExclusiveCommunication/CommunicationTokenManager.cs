@@ -63,7 +63,7 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 			_criticalSectionRequestToken = new CoRoutineMutex("Mutex Sequence_RequestToken");
 
 			_comunicationManager = commManager;
-			_lastConnectionState = EConnectionState.DisconnectedState;
+			_lastConnectionState = EConnectionState.Disconnected;
 			_waitForConnectionRequestId = CoRoutine.UndefinedRequestIdentifier;
 			}
 
@@ -237,7 +237,7 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 				{
 				// The link is up yet the lock was refused, so someone else
 				// holds the device lock; waiting would not help.
-				case EConnectionState.OnlineState:
+				case EConnectionState.Connected:
 					// No wait for connection, we have to deal with alarms by ourself
 					state.Exception = new ConnectionAlreadyLockedException("A module that is connected directly to the communication manager has already the exclusive communication!", context.ExecutionResult.Result.ResponseCode);
 
@@ -250,8 +250,8 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 
 				// Waiting is pointless while the connection is going down; the
 				// request fails at once.
-				case EConnectionState.DisconnectedState:
-				case EConnectionState.DisconnectingState:
+				case EConnectionState.Disconnected:
+				case EConnectionState.Disconnecting:
 					// Connection is going down: abort this request
 					state.Exception = new ConnectionAlreadyLockedException("Cannot lock the connection! The connection is in state " + _comunicationManager.ConnectionState, context.ExecutionResult.Result.ResponseCode);
 
@@ -264,7 +264,7 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 
 				// Any other state is taken as a connection still coming up.
 				// The sequence parks until ConnectionStateChangedEvent resumes
-				// it with success (online) or an error (unexpected
+				// it with success (connected) or an error (unexpected
 				// transition).
 				default:
 					// wait for connection
@@ -318,14 +318,14 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 			}
 
 		/// <summary>
-		/// Resumes the parked lock request. Online resumes it with success, which triggers a retry.
-		/// While connecting, only the steps Offline→Connecting→Connected→Initializing are
+		/// Resumes the parked lock request. Connected resumes it with success, which triggers a retry.
+		/// While connecting, only the steps Standby→Connecting→Identifying→Connected are
 		/// tolerated; any other step resumes it with an error. The handler unsubscribes itself in
 		/// both resume cases.
 		/// </summary>
 		private void ConnectionStateChangedEvent(EConnectionState connectionState)
 			{
-			if (connectionState == EConnectionState.OnlineState)
+			if (connectionState == EConnectionState.Connected)
 				{
 				// Connection ready -> continue processing waiting Sequence
 				_comunicationManager.ConnectionStateChangedEvent -= ConnectionStateChangedEvent;
@@ -339,9 +339,9 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 				#region report error if we're not reaching Online state in next connection try !!
 				// Check if this was not the expected value ...
 				bool unexpectedTransition =
-					(_lastConnectionState == EConnectionState.OfflineState && connectionState != EConnectionState.ConnectingState)
-					|| (_lastConnectionState == EConnectionState.ConnectingState && connectionState != EConnectionState.ConnectedState)
-					|| (_lastConnectionState == EConnectionState.ConnectedState && connectionState != EConnectionState.InitializingState);
+					(_lastConnectionState == EConnectionState.Standby && connectionState != EConnectionState.Connecting)
+					|| (_lastConnectionState == EConnectionState.Connecting && connectionState != EConnectionState.Identifying)
+					|| (_lastConnectionState == EConnectionState.Identifying && connectionState != EConnectionState.Connected);
 
 				if (unexpectedTransition)
 					{

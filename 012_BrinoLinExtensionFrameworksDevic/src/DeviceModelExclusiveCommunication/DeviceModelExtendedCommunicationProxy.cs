@@ -71,7 +71,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
       _port.ConnectedIndication += new ConnectedDisconnectedChangedDelegate( _port_ConnectedIndication);
       _port.DisconnectedIndication += new ConnectedDisconnectedChangedDelegate( _port_DisconnectedIndication);
       _disposed = false;
-      _connectionStateDeviceModel = EConnectionState.CLOSED;
+      _connectionStateDeviceModel = EConnectionState.Disconnected;
       _waitIdsForOpenConnection = new ArrayList();
       _connectionState = ConnectionState.Closed;
       _waitForShutDown = CoRoutine.UndefinedRequestIdentifier;
@@ -319,7 +319,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
       // Opening while the device model disconnects would race the disconnect. The request waits
       // until DeviceModelCommunicationManager_ConnectionStateChangedEvent reports a different
       // state.
-      if (_connectionStateDeviceModel == EConnectionState.DISCONNECTING)
+      if (_connectionStateDeviceModel == EConnectionState.Disconnecting)
       {
         _waitIdsForOpenConnection.Add(context.RequestIdentifier);
         context.Yield();
@@ -522,8 +522,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
     /// </summary>
     private void DeviceModelCommunicationManager_ConnectionStateChangedEvent(EConnectionState connectionState)
     {
-      if (_connectionStateDeviceModel == EConnectionState.DISCONNECTING &&
-          connectionState != EConnectionState.DISCONNECTING)
+      if (_connectionStateDeviceModel == EConnectionState.Disconnecting &&
+          connectionState != EConnectionState.Disconnecting)
       {
         ContinueOpenConnection();   
       }
