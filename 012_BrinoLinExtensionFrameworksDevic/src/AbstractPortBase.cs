@@ -21,6 +21,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 using BrinoLin.Services.AbstractService;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 
 using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Extension.Services.Implementation.Infrastructure.ModuleTimerService;

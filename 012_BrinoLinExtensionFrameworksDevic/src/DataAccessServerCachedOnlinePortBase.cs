@@ -9,6 +9,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using IDataAccessServerCached = BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {

@@ -90,9 +90,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			// Unmodified.
 			if(DatasetModificationStateChanged != null)
 				if(dirty)
-					DatasetModificationStateChanged(DatasetModificationState.Modified);
+					DatasetModificationStateChanged(DatasetModificationState.modified);
 				else
-					DatasetModificationStateChanged(DatasetModificationState.Unmodified);
+					DatasetModificationStateChanged(DatasetModificationState.unmodified);
 		}
 
 

@@ -63,9 +63,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                 // Dots are replaced so the session name holds them only as separators, e.g. module
                 // "A.B" and port "p.1" give "A_B-p_1".
                 string sessionName = ModuleName.Replace('.', '_') + "-" + PortInstanceName.Replace('.', '_');
-                // Only OfflineCreateNew initialises a full offline session; every other session
-                // type, offline ones included, takes the online initialisation.
-                if (_sessionType == DataObjectSession.SessionType.OfflineCreateNew)
+                // An offline session initialises a full offline session; an online one takes the
+                // online initialisation.
+                if (_sessionType == DataObjectSession.SessionType.Offline)
                 {
                      _session.InitializeFull(sessionName, IModuleConfigAccess, ResourceManager);
                 }
@@ -91,6 +91,31 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         protected virtual IAbstractClient InternalGetServiceClient(string portAliasName, Type requestedService)
         {
             return base.GetServiceClient(portAliasName, requestedService);
+        }
+
+        /// <summary>The dataset the port works on without a session: its own stored dataset when
+        /// offline, the main port's online device model when online.</summary>
+        private IDataObjectContainer MasterDataset
+        {
+            get
+            {
+                IDataObjectContainer masterDataset = null;
+                switch (_sessionType)
+                {
+                    case DataObjectSession.SessionType.Offline:
+                        masterDataset = this.Dataset;
+                        break;
+                    case DataObjectSession.SessionType.Online:
+                        DbC.Require(this, this.MainPort is DeviceModelStaticMainPortBase, "MainPort should be inherited from DeviceModelStaticMainPortBase");
+                        masterDataset = ((DeviceModelStaticMainPortBase)this.MainPort).OnlineDeviceModel;
+                        break;
+                    default:
+                        DbC.Fail(this, "Unknown session type: " + _sessionType);
+                        break;
+                }
+                DbC.Require(this, masterDataset != null, "dataset of this port is null");
+                return masterDataset;
+            }
         }
 
         /// <summary>Provides access to the data access object container with toplevel tree node for the local session</summary>

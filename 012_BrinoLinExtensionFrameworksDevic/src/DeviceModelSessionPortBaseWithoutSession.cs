@@ -20,6 +20,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;

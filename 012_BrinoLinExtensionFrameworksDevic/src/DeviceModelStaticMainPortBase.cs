@@ -34,6 +34,7 @@ using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccess
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.LifetimeManager.Statemachine;
 using TransactionManagementClient = BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClient;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
@@ -547,7 +548,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             {
                 // The setter is allowed only while the module is in the Initialized state.
                 // InitializeServicesInternal creates a default when none was set.
-                DbC.Require(this, _statemachineContribution.IsModuleInState(EModuleState.Initialized), "You can only change the reconnect manager during the Initialize() function");
+                DbC.Require(this, _statemachineContribution.IsModuleInState(CAbstractAppModuleStatemachine.StateId.initializing), "You can only change the reconnect manager during the Initialize() function");
                 _reconnectManager = value;
             }
         }
@@ -560,7 +561,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             get { return _deviceIdentificationManager; }
             set
             {
-                DbC.Require(this, _statemachineContribution.IsModuleInState(EModuleState.Initialized), "You can only change the device identification manager during the Initialize() function");
+                DbC.Require(this, _statemachineContribution.IsModuleInState(CAbstractAppModuleStatemachine.StateId.initializing), "You can only change the device identification manager during the Initialize() function");
                 _deviceIdentificationManager = value;
             }
         }
@@ -727,7 +728,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         {
             DataObjectCollectorVisitor invalidValueVisitor = new DataObjectCollectorVisitor(
                 null,
-                new DataObjectFlagsValue(EDataObjectFlags.OnlyInvalidValues)
+                new DataObjectFlagsValue(EDataObjectFlags.Valid)
                 );
             Dataset.ToplevelTreenode.VisitHierarchy(invalidValueVisitor);
 
@@ -990,8 +991,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         private void PersistenceManager_PersistenceEvent(DataObjectPersistenceManager sender)
         {
-            // Persistence load or set-defaults is allowed only while the module is Initializing.
-            DbC.Assert(this, _statemachineContribution.GetCurrentModuleState() == EModuleState.Initializing, "Attempt to SET persistency (or SetDefaults) in wrong DAM state");
+            // Persistence load or set-defaults is allowed only while the module is configurable.
+            DbC.Assert(this, _statemachineContribution.GetCurrentModuleState() == CAbstractAppModuleStatemachine.StateId.configurable, "Attempt to SET persistency (or SetDefaults) in wrong DAM state");
             // Only the first persistence event checks that the dataset is still in its initial
             // state. A later load must not overwrite changes made before it.
             if (_firstStartup)

@@ -23,6 +23,7 @@ using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelExclusiveCommunication;
+using IDataAccessServerCached = BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules {
 	public abstract class ExtendedCommunicationPortBase : OnlinePortBase {

@@ -223,7 +223,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			bool commAllowed = !(this.CommunicationRight.CommunicationAllowed);
 
 			// get the current global parameter block data transfer manager from the main port
-			ParameterBlockDataTransferManager parameterBlockDataTransferManager;
+			IParameterBlockDataTransferManager parameterBlockDataTransferManager;
 			parameterBlockDataTransferManager = this.MainPort.ParameterBlockDataTransferManager;
 			ParameterBlockDataTransferServer parameterBlockDataTransferServer;
 			parameterBlockDataTransferServer = new ParameterBlockDataTransferServer(serviceClient, parameterBlockDataTransferManager, isConnected, commAllowed);

@@ -9,6 +9,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects;
+using static BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider.DataObjectSession;
 
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
@@ -22,19 +23,19 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         #region Non-public constructors
 
         protected OfflinePortBase(OfflineSessionBase session)
-            : base(false, session, SessionType.DataSessionDataObjectCachingDataAccess) 
+            : base(false, session, SessionType.Offline) 
         { }
 
         protected OfflinePortBase(bool supportLockDataset, OfflineSessionBase session)
-            : base(supportLockDataset, session, SessionType.DataSessionDataObjectCachingDataAccess) 
+            : base(supportLockDataset, session, SessionType.Offline) 
         { }
 
         protected OfflinePortBase()
-            : base(false, SessionType.DataSessionDataObjectCachingDataAccess) 
+            : base(false, SessionType.Offline) 
         { }
 
         protected OfflinePortBase(bool supportLockDataset)
-            : base(supportLockDataset, SessionType.DataSessionDataObjectCachingDataAccess) { }
+            : base(supportLockDataset, SessionType.Offline) { }
 
         #endregion Constructors
 

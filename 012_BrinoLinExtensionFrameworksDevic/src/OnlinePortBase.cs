@@ -146,17 +146,17 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                         case "Local":
                             // With unwritten values discarded, the constraint check runs against a
                             // session snapshot instead of the live session, e.g. "Local" with "No"
-                            // gives LocalSessionSnapshot.
+                            // gives LocalWithRestore.
                             if (unwrittenValuesRemainInSession)
                                 constraintCheckBeforeWrite = EConstraintCheckBeforeWrite.Local;
                             else
-                                constraintCheckBeforeWrite = EConstraintCheckBeforeWrite.LocalSessionSnapshot;
+                                constraintCheckBeforeWrite = EConstraintCheckBeforeWrite.LocalWithRestore;
                             break;
                         case "Global":
                             if (unwrittenValuesRemainInSession)
                                 constraintCheckBeforeWrite = EConstraintCheckBeforeWrite.Global;
                             else
-                                constraintCheckBeforeWrite = EConstraintCheckBeforeWrite.GlobalSessionSnapshot;
+                                constraintCheckBeforeWrite = EConstraintCheckBeforeWrite.GlobalWithRestore;
                             break;
                         default:
                             DbC.Fail(this,

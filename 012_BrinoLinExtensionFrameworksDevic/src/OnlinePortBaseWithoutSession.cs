@@ -172,7 +172,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			Dbc.Require(this, this.MainPort.ExplicitDataObjectCommunicationServer != null, 
 				"MainPort has no ExplicitDataObjectCommunicationServer");
 
-			EConstraintCheckBeforeWrite constrChkBeforeWrite = EConstraintCheckBeforeWrite.None;
+			EConstraintCheckBeforeWrite constrChkBeforeWrite = EConstraintCheckBeforeWrite.No;
 
 			// initialize communication server
 			if(_IsUploadDownloadPort == false)
@@ -207,19 +207,19 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					switch(constraintCheckingStr)
 					{
 						case "No" : 
-							constrChkBeforeWrite = EConstraintCheckBeforeWrite.None;
+							constrChkBeforeWrite = EConstraintCheckBeforeWrite.No;
 							break;
 						case "Local" : 
 							if(unwrittenValueRemains)
-								constrChkBeforeWrite = EConstraintCheckBeforeWrite.LocalWithUnwritten;
+								constrChkBeforeWrite = EConstraintCheckBeforeWrite.Local;
 							else
-								constrChkBeforeWrite = EConstraintCheckBeforeWrite.LocalWithoutUnwritten;
+								constrChkBeforeWrite = EConstraintCheckBeforeWrite.LocalWithRestore;
 							break;
 						case "Global" : 
 							if(unwrittenValueRemains)
-								constrChkBeforeWrite = EConstraintCheckBeforeWrite.GlobalWithUnwritten;
+								constrChkBeforeWrite = EConstraintCheckBeforeWrite.Global;
 							else
-								constrChkBeforeWrite = EConstraintCheckBeforeWrite.GlobalWithoutUnwritten;
+								constrChkBeforeWrite = EConstraintCheckBeforeWrite.GlobalWithRestore;
 							break;
 						default:
 							DbC.Fail(this,"Wrong value for the key CheckConstraintsBeforeWrite in the ApplicationServerConf.xml. Correct value would be No, Local, Global");

@@ -31,6 +31,7 @@ using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Services.AbstractService;
+using IDataAccessServerCached = BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {
@@ -107,7 +108,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		/// the properties Servers, UpDownloadServer and StandardReaderWriter, which create internally used server or memeber objects. 
 		/// </summary>
 		private IDataAccessServer _daServerOffline = null;
-		private BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode _offlineModeUpload = BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.ReadOrCommit;
+		private BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode _offlineModeUpload = BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BlockMode;
 
 		private PortLock _portLock = null;
 
@@ -255,15 +256,15 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				// Dots in module and port names are replaced by underscores so the combined
 				// session name has a single "-" separator and no dots.
 				_offlineSession.InitializeFull(this.ModuleName.Replace('.', '_') + "-" + this.PortInstanceName.Replace('.', '_'), IModuleConfigAccess, ResourceManager);
-				_offlineSessionManager = new DatasetSessionManager(DataObjectSession.SessionType.DES_SESSION_TYPE_OFFLINE,
+				_offlineSessionManager = new DatasetSessionManager(DataObjectSession.SessionType.Offline,
 					_offlineSession.ToplevelTreenode, this.ApplicationId, this.ApplicationInstanceId);
 
-				_offlineModeUpload = BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.ReadOrCommit;
+				_offlineModeUpload = BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BlockMode;
 			}
 			else
 			{
 				// Without an offline session the offline dataset of the main port is used.
-				_offlineSessionManager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.DES_SESSION_TYPE_OFFLINE,
+				_offlineSessionManager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline,
 					_mainPort.OfflineDatasetToplevelTreenode,this.ApplicationId, this.ApplicationInstanceId);
 			}
 
@@ -1355,6 +1356,16 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		}
 
 		/// <summary>
+		/// Looks the menu up in the offline and the online tree; looking a data object up
+		/// initializes it, so the menu's data objects exist on both sides before they are copied.
+		/// </summary>
+		private void InitializeDataObjects(IDataObjectToplevelTreenode offlineTree, IDataObjectToplevelTreenode onlineTree, string menuName)
+		{
+			DbC.Require(this, offlineTree.FindDataObject(menuName) != null, "Menu not in the offline dataset: " + menuName);
+			DbC.Require(this, onlineTree.FindDataObject(menuName) != null, "Menu not in the online dataset: " + menuName);
+		}
+
+		/// <summary>
 		/// Marks the dataset state as active and sets the access modes of the data access connections.
 		/// </summary>
 		[SynchronousExecutionAllowed]
@@ -1378,18 +1389,18 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			DbC.RequireParameterNotNull(this, DataAccessServerOffline);
 
 			DataAccessServerOnline.SetAccessModeRequest(context.RequestIdentifier,
-				BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.ReadOrWrite);
+				BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode);
 			context.Yield();
 
 			BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode offlineMode = isUpload
 				? this._offlineModeUpload
-				: BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.ReadOrWrite;
+				: BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode;
 			DataAccessServerOffline.SetAccessModeRequest(context.RequestIdentifier, offlineMode);
 			context.Yield();
 
-			// In ReadOrCommit mode the offline dataset is frozen so uploaded values stay
+			// In BlockMode the offline dataset is frozen so uploaded values stay
 			// uncommitted until Step6 commits them on success.
-			if (offlineMode == BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.ReadOrCommit)
+			if (offlineMode == BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BlockMode)
 			{
 				DataAccessServerOffline.FreezeRequest(context.RequestIdentifier);
 				context.Yield();
@@ -1720,13 +1731,13 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				// a failed post sequence also blocks the commit.
 				if (result.IsSuccess() && context.ExecutionResult.Result.IsSuccessful())
 				{
-					if (this._offlineModeUpload == BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.ReadOrCommit)
+					if (this._offlineModeUpload == BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BlockMode)
 					{
 						DataAccessServerOffline.CommitRequest(context.RequestIdentifier);
 						context.Yield();
 					}
 
-					// In ReadOrWrite mode no commit request is made, and this check re-reads the
+					// In DirectMode no commit request is made, and this check re-reads the
 					// previous child result.
 					if (!context.ExecutionResult.Result.IsSuccessful())
 					{
@@ -1971,10 +1982,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
 		private static ArrayList CollectInvalidDataObjects(IDataObjectTreeNode treenode)
 		{
-			DataObjectCollectorVisitor applicableVisitor = new DataObjectCollectorVisitor(null, new DataObjectFlagsValue(EDataObjectFlags.Applicable));
+			DataObjectCollectorVisitor applicableVisitor = new DataObjectCollectorVisitor(null, new DataObjectFlagsValue(EDataObjectFlags.NotApplicable));
 			treenode.VisitHierarchy(applicableVisitor);
 
-			DataObjectCollectorVisitor constraintsVisitor = new DataObjectCollectorVisitor(null, new DataObjectFlagsValue(EDataObjectFlags.ConstraintsNotSatisfied));
+			DataObjectCollectorVisitor constraintsVisitor = new DataObjectCollectorVisitor(null, new DataObjectFlagsValue(EDataObjectFlags.ConstraintsSatisfied));
 			treenode.VisitHierarchy(constraintsVisitor);
 
 			// An object counts as invalid only when it is both Applicable and

@@ -85,7 +85,8 @@ EthernetIP,
 AMI,
 Asynchronous,
 CIP_HART,
-EmPcInputOnly
+EmPcInputOnly,
+FLEX
 }
 public enum  ECommandState{
 Start,

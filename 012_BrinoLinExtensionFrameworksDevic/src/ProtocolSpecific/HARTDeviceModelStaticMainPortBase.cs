@@ -90,7 +90,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         /// </summary>
         protected override CommunicationType CommunicationProtocol
         {
-            get { return CommunicationType.HART; }
+            get { return CommunicationType.Hart; }
         }
 
 

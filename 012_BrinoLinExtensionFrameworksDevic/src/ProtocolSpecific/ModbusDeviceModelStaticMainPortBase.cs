@@ -19,6 +19,8 @@ using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
+using TransactionRequestBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase;
+using TransactionResponseBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.Modbus;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
@@ -202,8 +204,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                 // object. Follow-up requests are built from the device's moreFollows and
                 // nextObjectId.
                 comTokMan = CommunicationTokenManager as CommunicationTokenManager;
-                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.basic_device_identification;
-                trans_req = new ReadDeviceIdentificationRequest(eReadDeviceIDCode, ReadDeviceIdentificationRequest.eObjectId.cmd_VendorName);
+                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.basicDeviceIdentification;
+                trans_req = new ReadDeviceIdentificationRequest(eReadDeviceIDCode, ReadDeviceIdentificationRequest.eObjectId.VendorName);
                 execution_result = BrinoLinException.Success;
             }
 
@@ -254,11 +256,11 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                     tmp = trans_response_array;
                     // Fail here and in Fail below stop the sequence. Exactly one response is
                     // expected, because exactly one request was sent.
-                    this.RequireParameterNotNull(tmp);
+                    DbC.RequireParameterNotNull(this, tmp);
                     tmp_1 = trans_response_array.Length != 1;
                     if (tmp_1)
                     {
-                        this.Fail("Only one response expected for " + trans_req);
+                        DbC.Fail(this, "Only one response expected for " + trans_req);
                     }
                     // evaluate the first response entry
                     // verify that the response has the appropriate type
@@ -325,19 +327,19 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                             //basic identification
                             case 0x01:
                             case 0x81:
-                                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.basic_device_identification;
+                                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.basicDeviceIdentification;
                                 break;
 
                             //regular identification
                             case 0x02:
                             case 0x82:
-                                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.regular_device_identification;
+                                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.regularDeviceIdentification;
                                 break;
 
                             //extended identification
                             case 0x03:
                             case 0x83:
-                                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.extended_device_identification;
+                                eReadDeviceIDCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.extendedDeviceIdentification;
                                 break;
                         }
                         trans_req = new ReadDeviceIdentificationRequest(eReadDeviceIDCode, trans_resp.nextObjectId);
@@ -620,7 +622,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                     if (tmp_0)
                     {
                         // Every configured name must exist in the online model tree.
-                        this.Fail("Cannot find parameter " + byteOrderParaName);
+                        DbC.Fail(this, "Cannot find parameter " + byteOrderParaName);
                     }
 
                     base.ExplicitDataObjectCommunicationServer.ReadDataObjectRequest(context.RequestIdentifier, byteOrderPara);
@@ -704,7 +706,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         /// <param name="ido">IdentificationObject from modbus device identification object.</param>
         private void CheckIdentificationObject(IdentificationObject ido)
         {
-            this.RequireParameterNotNull(ido);
+            DbC.RequireParameterNotNull(this, ido);
 
             // Object ids 0x00, 0x01 and 0x02 are the basic identification objects stored here.
             // Other ids only log a warning and are otherwise ignored.

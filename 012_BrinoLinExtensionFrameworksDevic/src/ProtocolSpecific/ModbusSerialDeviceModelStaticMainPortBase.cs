@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         protected override CommunicationType CommunicationProtocol
         {
             // Serial devices use the RTU framing of Modbus.
-            get { return CommunicationType.ModbusRTU; }
+            get { return CommunicationType.ModbusSerial; }
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         protected override CommunicationType CommunicationProtocol
         {
             // Every model built on this class opens its connections over EtherNet/IP.
-            get { return CommunicationType.CIPEthernetIP; }
+            get { return CommunicationType.EthernetIP; }
         }
 
         #endregion

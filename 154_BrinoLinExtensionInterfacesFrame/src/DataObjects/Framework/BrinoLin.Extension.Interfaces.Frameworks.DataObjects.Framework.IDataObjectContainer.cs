@@ -15,6 +15,8 @@ namespace BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework
         void InitializeFullOnline(IModuleConfigAccess moduleConfig);
         void InitializeFull(string name, IModuleConfigAccess moduleConfig);
         void InitializeFullOnline(string name, IModuleConfigAccess moduleConfig);
+        void InitializeFull(string name, IModuleConfigAccess moduleConfig, BrinoLin.Infrastructure.Localization.IResourceManager resourceManager);
+        void InitializeFullOnline(string name, IModuleConfigAccess moduleConfig, BrinoLin.Infrastructure.Localization.IResourceManager resourceManager);
         IDataObjectTreeNode Treenode { get; }
         IDataObjectToplevelTreenode ToplevelTreenode { get; }
         void SetContext(string name, object value);
