@@ -595,7 +595,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         dynamicServices.AddService( dynamicRequiredService.PortAliasName,
                                     dynamicRequiredService.RequiredService, 
-                                    getServiceResponse.ServiceServer );
+                                    getServiceResponse.ServiceServer, false );
       }
 
       context.SetSequenceResult( BrinoLinException.Success, new object[]{ dynamicServices } );

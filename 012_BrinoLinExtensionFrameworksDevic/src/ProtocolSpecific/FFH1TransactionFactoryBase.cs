@@ -146,9 +146,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             // contract.
             DbC.Require(this, transactions.Length == 1, "Only one transaction response is expected!");
             FmsStandardResponse response = transactions[0] as FmsStandardResponse;
-            // A response of another type, or a standard response that is not Ok, becomes an error
-            // result instead of an exception. The caller decides how to continue.
-            if ((response == null) || (response.ResponseType != FmsStandardResponseType.Ok))
+            // A response of another type, or a standard response to another service than the
+            // write, becomes an error result instead of an exception. The caller decides how to
+            // continue.
+            if ((response == null) || (response.ResponseType != FmsStandardResponse.ResponseTypes.FmsWrite))
             {
                String error = "Writing the opcode failed: " + transactions[0];
                Log.Error(this, error);
@@ -173,7 +174,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
          {
             DbC.Require(this, transactions.Length == 1, "Only one transaction response is expected!");
             FmsStandardResponse response = transactions[0] as FmsStandardResponse;
-            if ((response == null) || (response.ResponseType != FmsStandardResponseType.Ok))
+            if ((response == null) || (response.ResponseType != FmsStandardResponse.ResponseTypes.FmsWrite))
             {
                String error = "Writing the opcode failed: " + transactions[0];
                Log.Error(this, error);

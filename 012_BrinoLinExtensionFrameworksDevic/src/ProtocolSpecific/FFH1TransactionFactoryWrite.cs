@@ -270,7 +270,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 				FmsStandardResponse writeResponse = transaction as FmsStandardResponse;
 				// A data write counts as done only on a positive standard response; a config write
 				// needs just a standard response.
-				if (writeResponse == null || writeResponse.ResponseType != FmsResponseType.POS)
+				if (writeResponse == null || writeResponse.ResponseType != FmsStandardResponse.ResponseTypes.FmsWrite)
 				{
 					Log.Error(this, "Writing the data failed: " + transaction.Dump());
 					exception = new BrinoLinException("Writing the data failed: " + transaction.Dump());

@@ -18,6 +18,7 @@ using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.BasicDataTypes;
@@ -475,14 +476,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                                            {
                                                error = new CannotReadDataObject_BusyException("Cannot read data object " + internal_data_object.BaseName + " -> Please retry again.");
                                                //Do not AddError to parent, the parent error is already created and does not need to process its children.
-                                               (error as CannotReadDataObject_BusyException).AddError(internal_data_object.BaseName.ToString());
+                                               (error as CannotReadDataObject_BusyException).AddError(internal_data_object.BaseName.ToString(), null);
                                            }
                                            else
                                            {
 
 
                                                //Do not AddError to parent, the parent error is already created and does not need to process its children.
-                                               (error as CannotReadDataObjectException).AddError(internal_data_object.BaseName.ToString());
+                                               (error as CannotReadDataObjectException).AddError(internal_data_object.BaseName.ToString(), null);
                                            }
                                        }
                                        else
@@ -494,7 +495,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                                                error = new CannotReadDataObjectException("Failed to read data object " + internal_data_object.BaseName);
                                            }
                                            //Do not AddError to parent, the parent error is already created and does not need to process its children.
-                                           (error as CannotReadDataObjectException).AddError(internal_data_object.BaseName.ToString());
+                                           (error as CannotReadDataObjectException).AddError(internal_data_object.BaseName.ToString(), null);
                                        }
                                    }
                                }

@@ -16,6 +16,7 @@ using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific
 {

@@ -50,12 +50,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SequenceImplementationFound]
         public override void Sequence_ReadMenu(SequenceContext context, DataObjectReferenceValue menu)
         {
-            if (context.NotYetStarted())
-                _log.Debug("Sequence_ReadMenu called (overridable function)");
+            _log.Debug("Sequence_ReadMenu called (overridable function)");
 
             // Using this derivation method, we need to create the sequence ourselves instead of returning "true" in the TerminalDataDataSequenceUploadingOverride. The override is only consulted when the sequence solely in terms deriving from the original baseclass's sequence (without the _Proxy method invocation first). This solution has however the benefit that the StandardReaderWriter can read the EDD Description and retrieve additional information like validity parameter and dynamic value ranges from the EDD description.
             // This time, we read the menu first
-            if (context.NotYetStarted())
             {
                 EDDMenu eddMenu = null;
                 bool eddMenuValidity, readOk;
@@ -63,11 +61,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
 
                 // Read the menu itself
                 Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, menu);
-                // The sequence is re-entrant: WaitForResponse returns true while the child is
-                // still pending, and the method is called again later with the same context, so
-                // every asynchronous step must be followed by this early return.
-                if (context.WaitForResponse())
-                    return;
+                // After the yield the child's result is on the context.
+                context.Yield();
 
                 eddMenu = GetEDDMenuFromReadResponse(context, menu);
                 eddMenuValidity = false;
@@ -77,8 +72,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 {
                     // Read menu validity
                     Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, eddMenu.Validity);
-                    if (context.WaitForResponse())
-                        return;
+                    context.Yield();
                     // An unreadable validity variable falls back to false through GetValue, so the
                     // menu is treated as invalid and only counted.
                     eddMenuValidityBoolean = GetBoolVariableFromReadResponse(context, eddMenu.Validity, default);
@@ -90,8 +84,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 {
                     // read all items of the menu using an inner function
                     Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, eddMenu.Items);
-                    if (context.WaitForResponse())
-                        return;
+                    context.Yield();
                     MenuItemsList allMenuItems = GetMenuItemsListFromReadResponse(context, eddMenu.Items);
                     // GetCompleteList yields the items that are walked; a null list means nothing
                     // is read and no progress is added for this menu.
@@ -106,7 +99,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                         Sequence_ReadMenu(
                             (SequenceContext)context.NewChild(), menuItemlist,
                             menu);
-                        if (context.WaitForResponse()) return;
+                        context.Yield();
                     }
                 }
                 else
@@ -164,12 +157,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     if (item is MenuMenuListItem)
                     {
                         Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem, menu);
-                        if (context.WaitForResponse()) return;
+                        context.Yield();
                     }
                     else if (item is ParameterMenuListItem)
                     {
                         Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem, menu);
-                        if (context.WaitForResponse()) return;
+                        context.Yield();
                     }
                     else
                     {
@@ -204,7 +197,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             {
                 // Read the parameter to the local treenode
                 Sequence_CopyParameterFromOnlineToOffline((SequenceContext)context.NewChild(), item.Name, true);
-                if (context.WaitForResponse()) return;
+                context.Yield();
 
                 // It is necessary to handle read errors
                 if (!context.ExecutionResult.IsSuccessful())
@@ -251,7 +244,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 Sequence_ReadMenu((SequenceContext)context.NewChild(), item.Name);
                 // A failed submenu is logged here, but its result stays on the context, so the
                 // parent loop stops at this item.
-                if (context.WaitForResponse()) return;
+                context.Yield();
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -283,12 +276,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SequenceImplementationFound]
         public override void Sequence_WriteMenu(SequenceContext context, DataObjectReferenceValue menu)
         {
-            if (context.NotYetStarted())
-                _log.Debug("Sequence_WriteMenu called (overridable function)");
+            _log.Debug("Sequence_WriteMenu called (overridable function)");
 
             // Using this derivation method, we need to create the sequence ourselves instead of returning "true" in the TerminalDataDataSequenceUploadingOverride. The override is only consulted when the sequence solely in terms deriving from the original baseclass's sequence (without the _Proxy method invocation first). This solution has however the benefit that the StandardReaderWriter can read the EDD Description and retrieve additional information like validity parameter and dynamic value ranges from the EDD description.
             // This time, we read the menu first
-            if (context.NotYetStarted())
             {
                 EDDMenu eddMenu = null;
                 bool eddMenuValidity, readOk;
@@ -296,8 +287,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
 
                 // Read the menu itself
                 Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, menu);
-                if (context.WaitForResponse())
-                    return;
+                context.Yield();
 
                 eddMenu = GetEDDMenuFromReadResponse(context, menu);
                 eddMenuValidity = false;
@@ -307,8 +297,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 {
                     // Read menu validity
                     Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, eddMenu.Validity);
-                    if (context.WaitForResponse())
-                        return;
+                    context.Yield();
                     eddMenuValidityBoolean = GetBoolVariableFromReadResponse(context, eddMenu.Validity, default);
                     eddMenuValidity = GetValue(eddMenuValidityBoolean, false);
                 }
@@ -318,8 +307,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 {
                     // read all items of the menu and write them using an inner function
                     Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, eddMenu.Items);
-                    if (context.WaitForResponse())
-                        return;
+                    context.Yield();
                     MenuItemsList allMenuItems = GetMenuItemsListFromReadResponse(context, eddMenu.Items);
                     MenuListItem[] menuItemlist = allMenuItems?.GetCompleteList();
 
@@ -329,7 +317,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                         Sequence_WriteMenu(
                             (SequenceContext)context.NewChild(), menuItemlist,
                             menu);
-                        if (context.WaitForResponse()) return;
+                        context.Yield();
                     }
                 }
 
@@ -370,14 +358,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     if (item is MenuMenuListItem)
                     {
                         Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem);
-                        if (context.WaitForResponse()) return;
+                        context.Yield();
                     }
                     else if (item is ParameterMenuListItem)
                     {
                         // Write errors are not collected or reset. A failed parameter write stops
                         // the remaining items of this menu.
                         Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem);
-                        if (context.WaitForResponse()) return;
+                        context.Yield();
                     }
                     else
                     {
@@ -410,7 +398,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             {
                 // Write the parameter from the offline to the online treenode
                 Sequence_CopyParameterFromOfflineToOnline((SequenceContext)context.NewChild(), item.Name);
-                if (context.WaitForResponse()) return;
+                context.Yield();
             }
             else
             {
@@ -435,7 +423,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             {
                 // Write, which writes all children again...
                 Sequence_WriteMenu((SequenceContext)context.NewChild(), item.Name);
-                if (context.WaitForResponse()) return;
+                context.Yield();
             }
             else
             {
