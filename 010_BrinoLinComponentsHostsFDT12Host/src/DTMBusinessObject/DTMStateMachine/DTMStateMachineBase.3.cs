@@ -5,18 +5,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 	using Sanford.StateMachineToolkit;
 
-	using BrinoLin.Components.Infrastructure;
 
 	using BrinoLin.Services;
 	using BrinoLin.Services.Extension.Fdt;
 
-	using BrinoLin.CommunicationLibrary.GenericCommunication;
-	using BrinoLin.CommunicationLibrary.GenericCommunication.CommunicationDataExchangeBuffer;
 	using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Devices.IndustrialCommunication;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Dtms.Device;
-	using BrinoLin.Services.DeviceApplicationServicesContainer;
-	using BrinoLin.ApplicationServer.ApplicationServices.Workspace;
 
 	using System.Windows.Forms;
 

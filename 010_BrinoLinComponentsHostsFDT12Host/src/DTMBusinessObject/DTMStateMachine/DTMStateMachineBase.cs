@@ -1,4 +1,3 @@
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachineParam;
 using Sanford.StateMachineToolkit;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
+using static BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;

@@ -3,23 +3,16 @@ using System.Collections;
 using System.Windows.Forms;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
-using Fdt.Dtm;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.BasicDataTypes.BasicDataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
-using FdtBusinessObject.Dtm.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.BasicDataTypes.BasicDataTypes.DataElement;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Exceptions;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.DTMParameters;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
-using Fdt.FdtBusinessObject.Enumerations;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
@@ -248,7 +241,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// Position 0 is the first entry and has nothing stored; any later position resumes
 			// after a push, so the pops must mirror the pushes at interrupt in reverse.
@@ -335,7 +328,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					// not the parameter manager's answer; the MakePersistent outcome does not
 					// change what the caller receives.
 					requestCall.Sender.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 
@@ -401,7 +394,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -441,7 +434,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					{
 						// On rejection this sequence sends nothing upward itself; the answer to
 						// the caller comes from the child delegation started in case 0.
-						context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+						context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 						return;
 					}
 
@@ -464,7 +457,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				// Case  Configuration manager to Function manager:
 				case 2:
 					DbC.Require(this, context.ExecutionResult.Result.ToObject() is CallRuntimeInformation, "Result must be type of CallRuntimeInformation ");
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();
@@ -551,7 +544,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -661,7 +654,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 				#region case 3:
 				case 3:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 3
@@ -673,7 +666,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					result = (CallRuntimeInformation)context.ExecutionResult.Result.ToObject();
 					DbC.Assert(this, result.DestinationMethodParameters[0] is bool, "Return value is not from type bool!");
 					requestCall.Sender.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 4
@@ -735,7 +728,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -829,7 +822,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				#region case 3
 				case 3:
 					// result already sent upward
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 				#endregion case 3
 
@@ -884,7 +877,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -950,7 +943,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 				#region case 2:
 				case 2:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 					#endregion case 2
@@ -1065,7 +1058,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1128,7 +1121,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 				#region case 2
 				case 2:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 2
@@ -1174,7 +1167,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1230,7 +1223,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					// The caller receives the lifetime manager's result from case 1; the parameter
 					// manager's result is waited for but not forwarded.
 					requestCall.Sender.Execute(callIdentifier, paramCallResult);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 					#endregion case 2
@@ -1600,7 +1593,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1651,7 +1644,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					DbC.Require(this, context.ExecutionResult.Result.ToObject() is CallRuntimeInformation, "Result must be type of CallRuntimeInformation ");
 					result = (CallRuntimeInformation)context.ExecutionResult.Result.ToObject();
 					requestCall.Sender.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 2
@@ -1981,7 +1974,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1996,7 +1989,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					result = callRuntimeInformation.CreateResponse();
 					_HostConnector.Execute(callIdentifier, result);
 
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 0
@@ -2337,7 +2330,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -2360,7 +2353,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					acceptRequest = From != null;
 					if (!acceptRequest)
 					{
-						context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+						context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 						return;
 					}
 
@@ -2377,7 +2370,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					// The answer goes out under the caller's callIdentifier, not this context's
 					// RequestIdentifier, so the caller can match it to its own request.
 					From.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();
@@ -2435,7 +2428,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -2569,7 +2562,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					{
 						Log.Error(this, "Prevent Signalcounter decrement lower 0 (" + _Signalcounter + ").");
 					}
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 					#endregion case 3
 			}
@@ -2701,7 +2694,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			switch (context.ExecutionPosition)
 			{
@@ -2715,7 +2708,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					goto case 1;
 
 				case 1:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();
@@ -2750,7 +2743,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			switch (context.ExecutionPosition)
 			{
@@ -2764,7 +2757,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					goto case 1;
 
 				case 1:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();

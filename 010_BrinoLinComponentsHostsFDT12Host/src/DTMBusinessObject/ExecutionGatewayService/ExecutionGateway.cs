@@ -1,9 +1,4 @@
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configuration;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Diagnosis;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Persistency;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UIFactory;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.User;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Verification;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;

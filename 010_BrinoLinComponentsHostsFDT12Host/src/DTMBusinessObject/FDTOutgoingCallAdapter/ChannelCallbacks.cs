@@ -3,20 +3,16 @@ using System;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Services.Extension.Fdt.Topology;
 
-using EventsOnAbort = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnAbort;
 using EventsOnAbortRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnAbort.Request;
-using EventsOnConnect = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnConnectResponse;
 using EventsOnConnectRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnConnectResponse.Request;
-using EventsOnDisconnect = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnDisconnectResponse;
 using EventsOnDisconnectRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnDisconnectResponse.Request;
-using EventsOnTransaction = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnTransactionResponse;
 using EventsOnTransactionRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnTransactionResponse.Request;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter
@@ -67,7 +63,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// The container is passed as the single call parameter, so the handler for this signal
 			// must unpack exactly one data container.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)EventsOnAbort.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnAbort.Request, nestedHandleObject, attributes, dataContainer);
 
 			// The callIdentifier travels beside the call information so the state machine can
 			// match a later response to this call.
@@ -97,7 +93,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				channelReference, baseCommunicationReference, successfulReleased, invokeId, response);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)EventsOnDisconnect.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnDisconnectResponse.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -123,7 +119,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				channelReference, baseCommunicationReference, successfulCreated, invokeId, response);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)EventsOnConnect.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnConnectResponse.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -147,7 +143,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				channelReference, baseCommunicationReference, invokeId, response);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)EventsOnTransaction.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnTransactionResponse.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);

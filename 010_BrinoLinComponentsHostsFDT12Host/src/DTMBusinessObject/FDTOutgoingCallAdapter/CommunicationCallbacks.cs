@@ -2,20 +2,16 @@ using System;
 
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 
-using DefaultReturnValues = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.DefaultReturnValues;
+using DefaultReturnValues = BrinoLin.Components.Hosts.FDT12Host.DefaultReturnValues;
 using HostSignals = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.HostSignal;
-using EventsAbort = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.Abort;
 using EventsAbortRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.Abort.Request;
-using EventsConnectRequest = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.ConnectRequest;
 using EventsConnectRequestRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.ConnectRequest.Request;
-using EventsDisconnectRequest = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.DisconnectRequest;
 using EventsDisconnectRequestRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.DisconnectRequest.Request;
-using EventsTransactionRequest = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.TransactionRequest;
 using EventsTransactionRequestRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.TransactionRequest.Request;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter
@@ -62,7 +58,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				abortPrimaryConnection, fieldbusFrame);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)EventsAbort.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.Abort.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -90,7 +86,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// Passing sender is the one difference from the other requests; dropping it would lose
 			// the reply path.
 			CallRuntimeInformation callInformation = CreateCallInformation(sender,
-				(HostSignals)EventsConnectRequest.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.ConnectRequest.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -114,7 +110,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// Unlike connect, no sender is passed, so the reply goes through the path bound to
 			// callIdentifier.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)EventsDisconnectRequest.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.DisconnectRequest.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -138,7 +134,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				invokeId, fieldbusFrame);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)EventsTransactionRequest.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.TransactionRequest.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);

@@ -2,7 +2,7 @@ using System;
 
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.InternalSignals;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.InternalSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
@@ -11,10 +11,6 @@ using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 
 using HostSignals = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.HostSignal;
-using EventsGetDtmChannel = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmChannel.Outgoing.GetChannels;
-using EventsGetDtmParameters = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmParameter.Outgoing.GetParameters;
-using EventsSetDtmParameters = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmParameter.Outgoing.SetParameters;
-using InternalEventsExecuteDirect = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.InternalSignals.DirectExecution.Outgoing.ExecuteDirect;
 using InternalEventsExecuteDirectRequestDataContainers = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals.IDirectExecutionDataContainer.Outgoing.ExecuteDirect.Request;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter
@@ -48,7 +44,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
 			// The handler reads the parameters by position, dtmInstance first, then path.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)EventsGetDtmParameters.Request, nestedHandleObject, attributes, dtmInstance, path);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmParameter.Outgoing.GetParameters.Request, nestedHandleObject, attributes, dtmInstance, path);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -66,7 +62,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// Three loose parameters in order dtmInstance, path, xmlDocument; the XML is not
 			// checked here.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)EventsSetDtmParameters.Request, nestedHandleObject, attributes, dtmInstance, path, xmlDocument);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmParameter.Outgoing.SetParameters.Request, nestedHandleObject, attributes, dtmInstance, path, xmlDocument);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -82,7 +78,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
 			// Only dtmInstance is passed; the channels are produced by the handler of this signal.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)EventsGetDtmChannel.Request, nestedHandleObject, attributes, dtmInstance);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmChannel.Outgoing.GetChannels.Request, nestedHandleObject, attributes, dtmInstance);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -109,7 +105,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				new ReturnValueRequiredAttribute() };
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)InternalEventsExecuteDirect.Request, nestedHandleObject, attributes, dataContainer);
+				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.InternalSignals.DirectExecution.Outgoing.ExecuteDirect.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);

@@ -8,7 +8,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using SimpleDataObjectContainerDatasetBase = BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.SimpleDataObjectContainerDatasetBase;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.ApplicationTypes;
 using System.Windows.Forms;
 using FDTSignals = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals;
 

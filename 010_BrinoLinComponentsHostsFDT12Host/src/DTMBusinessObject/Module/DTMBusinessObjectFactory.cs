@@ -20,7 +20,6 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.DataTypeAccess;
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 {
     /// <summary>

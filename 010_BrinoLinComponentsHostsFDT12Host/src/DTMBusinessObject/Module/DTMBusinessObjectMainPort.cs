@@ -4,10 +4,8 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Services.AbstractService;
 
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Services;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module.TransparentClients;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Enumerate;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
@@ -16,7 +14,6 @@ using BrinoLin.Infrastructure.RequestIdentifiers;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.ManagersExceptions;
 
 using BrinoLin.Services.AbstractService;
 using  BrinoLin.Services.Application.Communication.ScanningService;
@@ -259,7 +256,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 			// entry and becomes 1 when resuming after the single wait point.
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// On a resume the locals are restored from the context stack in the reverse of the
 			// push order below (hasNext, factory, enumerator). Any change to one list must be
@@ -717,7 +714,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 
 			if ( context.ExecutionPosition < 0 )
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if ( context.ExecutionPosition != 0 )
 			{
@@ -848,7 +845,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 
 			if ( context.ExecutionPosition < 0 )
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if ( context.ExecutionPosition != 0 )
 			{
@@ -962,7 +959,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 
 			if ( context.ExecutionPosition < 0 )
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if ( context.ExecutionPosition != 0 )
 				initialized = (bool)context.PopObject();
@@ -1034,7 +1031,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{

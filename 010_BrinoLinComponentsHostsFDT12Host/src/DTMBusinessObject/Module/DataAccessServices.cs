@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.AbstractService.EventPortService;
 
 using BrinoLin.Services.Application.DataAccess.DataAccessService; 
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService; 

@@ -31,7 +31,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 			}
 		}
 
-		[SequenceImplementation]
+		[SequenceImplementationFound]
 		public void  Sequence_WaitUntilConnectSequencesComplete(SequenceContext context)
 		{
 			switch (context.ExecutionPosition)
@@ -67,7 +67,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 						CoRoutine.SequenceDomains.OnDomainEmpty -= new SequenceDomains.EmptyDomainEventHandler(OnEmptyConnectSequencesDomain_Handler);
 					}
 
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Executed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 					break;
 

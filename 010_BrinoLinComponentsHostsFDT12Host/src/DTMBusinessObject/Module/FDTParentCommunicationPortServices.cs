@@ -3,12 +3,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
   using System;
   
 
-  using BrinoLin.Infrastructure.Xml;
   using BrinoLin.Components.DeviceApplicationServer;
   using BrinoLin.Services;
   using BrinoLin.Services.AbstractService;
 
-  using BrinoLin.Services.Application.DeviceProxy;
   using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
   using BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService;
 

@@ -1,7 +1,6 @@
 using System;
 using Sanford.StateMachineToolkit;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Messages;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Implementation;

@@ -2,7 +2,6 @@ using System;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
-using BrinoLin.Services.AbstractService.EventPortService;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Implementation;
 using BrinoLin.Services.Application.DataAccess.DataAccessService; 

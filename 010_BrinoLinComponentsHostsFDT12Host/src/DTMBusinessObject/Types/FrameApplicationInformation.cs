@@ -7,6 +7,7 @@ using BrinoLin.Components.DeviceApplicationServer.ApplicationInformation;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
+using Assembly = System.Reflection.Assembly;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 

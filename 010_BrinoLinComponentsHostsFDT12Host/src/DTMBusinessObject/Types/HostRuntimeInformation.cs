@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
 
-using BrinoLin.Infrastructure.Super;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicTypes.DtmInformation;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interfaces.Resources;
 using BrinoLin.Services;
 using BrinoLin.Services.Extension.Fdt.Topology;
 

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections;
 
 using BrinoLin.Infrastructure.Text;
-using BrinoLin.Infrastructure.Validation;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser

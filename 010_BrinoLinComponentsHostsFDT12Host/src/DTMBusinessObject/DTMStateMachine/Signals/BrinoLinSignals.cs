@@ -1,30 +1,9 @@
-using BrinoLin.Framework.Core.Technology.CommunicationChannels;
 
-using BrinoLin.Framework.Generic.Management;
-using BrinoLin.Framework.Generic.Sequences;
-using BrinoLin.Framework.Generic.Management.ManagementOperationModels;
 
-using BrinoLin.Services.Types;
-using BrinoLin.Services.Communication;
-using BrinoLin.Services.Persistance;
 using BrinoLin.Services.Application;
-using BrinoLin.Services.Configuration;
-using BrinoLin.Services.Communication.ConnectionManagementService;
-using BrinoLin.Services.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using BrinoLin.Services.Common.BaseSubscriptionService;
-using BrinoLin.Services.Application.FunctionExecutionService;
-using BrinoLin.Services.Persistance.InformationItems;
 
 using BrinoLin.Services;
-using BrinoLin.Services.Communication.ConnectionManagementService.PrimitiveElements;
-using BrinoLin.Services.Communication.TransactionManagementService.PrimitiveElements;
-using BrinoLin.Services.Persistance.InformationItems.AtomicItems;
-using BrinoLin.Services.Common.BaseSubscriptionService.PrimitiveElements;
-using BrinoLin.Services.Application.FunctionExecutionService.PrimitiveElements;
-using BrinoLin.Services.Application.UserInteraction.MessagingService.PrimitiveElements;
-using BrinoLin.Services.Application.UserInteraction.ProgressInformationService.PrimitiveElements;
-using BrinoLin.Services.Configuration.Discovery.PrimitiveElements;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals
 {

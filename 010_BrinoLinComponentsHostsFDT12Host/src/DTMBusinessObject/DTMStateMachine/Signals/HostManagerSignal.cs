@@ -1,26 +1,9 @@
 using System;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Events;
 using BrinoLin.Infrastructure.Exceptions;
-using SanfordStatemachine;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.UserManagement.UserManagementService.UserManagementClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.UserManagement.UserManagementClientTypes;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Scripting.ApplicationScriptingService.ApplicationScriptingClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.TreeNodeService.TreeNodeClientData;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.UserManagement;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.CommunicationDevice;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.CommunicationDevice.DeviceTopologyService.DeviceTopologyClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.CommunicationDevice.ChannelConditionService.ChannelConditionClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DeviceManagementService.DeviceManagementClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.FdtApplicationService.FdtApplicationClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.ImportExportService.ImportExportClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.CommServerTransmissionService.CommServerTransmissionClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Views.ViewService.ViewClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.DtmCollectionService.DtmCollectionClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
 
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals

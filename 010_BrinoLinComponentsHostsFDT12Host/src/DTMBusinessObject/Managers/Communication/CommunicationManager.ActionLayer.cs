@@ -5,7 +5,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMData;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;

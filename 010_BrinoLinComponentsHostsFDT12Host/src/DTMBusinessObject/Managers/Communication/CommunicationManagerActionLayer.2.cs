@@ -4,26 +4,16 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Services.Manager;
 using BrinoLin.Services.Application.Communication;
-using BrinoLin.Services.Extension.Extension.Topology;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Extension.Fdt.Topology;
-using BrinoLin.Services.Extension.Fdt.Provider;
-using BrinoLin.Services.Extension.Fdt.Manager;
-using BrinoLin.Services.Extension.Fdt.Product;
-using BrinoLin.Services.Extension.Fdt.Implementation.Clients.Extension.Topology.NetworkManagementService;
 using BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.States;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Conversion;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.States.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Services.Implementation.Extension.Fdt.Manager;
 using BrinoLin.Infrastructure;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communication {
@@ -79,7 +69,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
     private void Sequence_ConnectRequestRequest_Impl_53aa8124(SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation) {
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       ConnectRequestSequenceState state;
       // A fresh sequence starts at position 0 with new state; any later position resumes, so the

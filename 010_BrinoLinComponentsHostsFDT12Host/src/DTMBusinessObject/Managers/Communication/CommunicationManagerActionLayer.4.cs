@@ -3,24 +3,16 @@ using System.Collections;
 using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.EventQueues;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.Communication;
-using BrinoLin.Services.Application.Communication.MasterCommunicationProtocolService;
 using BrinoLin.Services.Extension.Fdt.Application.Communication.ScanningService;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Application.ConfigurationManagement.ConfigurationManagementService;
-using BrinoLin.Services.Application.ConfigurationManagement.ParameterManagementService;
-using BrinoLin.Services.Application.ConfigurationManagement.Reference;
-using BrinoLin.Services.Implementation.Clients.Application.ConfigurationManagement.ConfigurationManagementService;
-using BrinoLin.Services.Implementation.Clients.Application.ConfigurationManagement.ParameterManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.ScanningService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Implementation.Clients.Application.Communication.MasterCommunicationProtocolService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService;
 using FdtTransactionResponse = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Incoming.OnTransactionResponse.Response;
@@ -29,11 +21,7 @@ using CloseConnectionResponse = BrinoLin.Services.Implementation.Clients.Applica
 using ExecuteTransactionsResponse = BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
 using StartScanResponse = BrinoLin.Services.Implementation.Clients.Application.Communication.ScanningService.ScanningClientData.StartScanResponse;
 using ScanFinishedNotification = BrinoLin.Services.Implementation.Clients.Application.Communication.ScanningService.ScanningClientData.ScanFinishedNotification;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Clients;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMModules;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.Statemachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communication.Communication;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -124,7 +112,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			SequenceContext childSequenceContext = null;
 			bool __IfCondition__ = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Any non-zero position is a resume, so the locals saved by PushSequenceState are
 			// restored in reverse push order.
 			if (context.ExecutionPosition != 0)
@@ -319,7 +307,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			bool __DoWhile__ = false;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 			int resumePosition = context.ExecutionPosition;
-			context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (resumePosition != 0)
 			{
 				__DoWhile__ = (bool) context.PopObject();
@@ -513,7 +501,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		private void Sequence_CancelScanRequest_Impl_f096276f(SequenceContext context, int callIdentifier, CallRuntimeInformation requestCall)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();
 			DbC.Fail (this, "not implemented");
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -1,12 +1,11 @@
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communication
 {
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-    using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals;
+    using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
-    using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationTranslationService;
 
     /// <summary>
     /// Specific implementation of the communication manager. It contains sequences to open or abort a
@@ -70,7 +69,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // On resume, locals are popped in the exact reverse of the push order at the end of
             // the method; adding or moving a local means changing both lists together, or values
             // land in the wrong variables.
@@ -271,7 +270,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // Reaching here unsuspended means every branch has run to completion, so the context
             // is marked finished and no locals are saved.
             if ((suspended == false)) {
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
@@ -373,7 +372,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // The pop order is the reverse of the pushes at the end of this method.
             if ((context.ExecutionPosition > 0)) {
                 testChildTransactCount = ((bool)(context.PopObject()));
@@ -439,7 +438,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // After the reply at position 1, nothing further is required, so the sequence simply
             // finishes.
             if ((suspended == false)) {
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
@@ -546,7 +545,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // The pop order is the reverse of the pushes at the end of this method.
             if ((context.ExecutionPosition > 0)) {
                 testIfSuccessfulAndEmpty = ((bool)(context.PopObject()));
@@ -668,7 +667,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 cr = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.Abort.Response(testIsSuccessfull, commRef);
                 callInfo = callRuntimeInformation.CreateResponse(cr);
                 _FdtOutgoingCallAdapter.Execute(callIdentifier, callInfo);
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
@@ -753,7 +752,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // The pop order is the reverse of the two pushes at the end of this method.
             if ((context.ExecutionPosition > 0)) {
                 testOnlineState = ((bool)(context.PopObject()));
@@ -785,7 +784,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if ((testOnlineState == true)) {
                     _waitForNoConnection.ContinueWaitingSequences();
                 }
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 

@@ -89,7 +89,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.DisconnectRequest.Request request = null;
             string communicationReference = null;

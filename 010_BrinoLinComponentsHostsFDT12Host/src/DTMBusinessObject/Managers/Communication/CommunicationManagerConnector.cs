@@ -1,9 +1,6 @@
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communication
 {
-    using BrinoLin.Infrastructure.Collections;
-    using BrinoLin.Infrastructure.Events;
     using BrinoLin.Infrastructure.Exceptions;
-    using BrinoLin.Infrastructure.TestSupport.Logging;
     using BrinoLin.Infrastructure.AsynchronousExecution;
     using BrinoLin.Services;
     using BrinoLin.Services.Extension.Fdt;

@@ -4,7 +4,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Exceptions;
 
-	using BrinoLin.Infrastructure.Types;
 
     using BrinoLin.Infrastructure.AsynchronousExecution;
 	using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configuration;

@@ -180,7 +180,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionRunning;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On resume, only crID was saved, so only crID is popped back.
             if (context.ExecutionPosition != 0)
@@ -221,7 +221,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // This throws if CommunicationManagerConnectorRef was never set before the reply
             // arrives.
             _CommunicationManagerConnector.Execute(requestId, crID);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]

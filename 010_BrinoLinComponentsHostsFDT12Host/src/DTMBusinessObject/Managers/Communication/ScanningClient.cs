@@ -163,7 +163,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState =  SequenceContext.SequenceExecutionState.ExecutionRunning;
+            context.ExecutionState =  SequenceContext.SequenceExecutionState.Executing;
             
             // On resume, locals are restored from the context stack in reverse push order: crID
             // first, then response. Changing the push order below without changing this pop order
@@ -215,7 +215,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // This throws if CommunicationManagerConnectorRef was never assigned before the reply
             // arrives.
             _CommunicationManagerConnector.Execute(requestId, crID);
-            context.ExecutionState =  SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState =  SequenceContext.SequenceExecutionState.Finished;
         }
         
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]
@@ -264,7 +264,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState =  SequenceContext.SequenceExecutionState.ExecutionRunning;
+            context.ExecutionState =  SequenceContext.SequenceExecutionState.Executing;
             
             if(context.ExecutionPosition != 0)
             {
@@ -301,7 +301,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             response = context.ExecutionResult.Result as ScanningClientData.StartScanResponse;
             crID = new Types.CallRuntimeInformation((DTMStateMachine.Signals.HostSignal)DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.StartScanRequest.Response, response);
             _CommunicationManagerConnector.Execute(requestId, crID);
-            context.ExecutionState =  SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState =  SequenceContext.SequenceExecutionState.Finished;
         }
         
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]
@@ -344,7 +344,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState =  SequenceContext.SequenceExecutionState.ExecutionRunning;
+            context.ExecutionState =  SequenceContext.SequenceExecutionState.Executing;
             
             if(context.ExecutionPosition != 0)
             {
@@ -380,7 +380,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             response = context.ExecutionResult.Result as ScanningClientData.StartScanResponse;
             crID = new Types.CallRuntimeInformation((DTMStateMachine.Signals.HostSignal)DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.StartScanRequest.Response, response);
             _CommunicationManagerConnector.Execute(requestId, crID);
-            context.ExecutionState =  SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState =  SequenceContext.SequenceExecutionState.Finished;
         }
         
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]

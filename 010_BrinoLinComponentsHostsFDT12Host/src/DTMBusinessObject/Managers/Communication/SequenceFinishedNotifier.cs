@@ -7,24 +7,7 @@ using System.Xml.XPath;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.AsynchronousExecution.SanfordAsynchronousSupport;
-using BrinoLin.Infrastructure.AsynchronousExecution.SanfordAsynchronousSupport.AsynchronousStateMachine;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Extension.Fdt.BasicBaseModules;
-using BrinoLin.Services.Extension.Fdt.BasicDataReferences;
-using BrinoLin.Services.Extension.Fdt.BasicDataTypes;
-using BrinoLin.Services.Extension.Fdt.Catalog;
-using BrinoLin.Services.Extension.Fdt.DeviceApplicationServer;
-using BrinoLin.Services.Extension.Fdt.DeviceApplicationServer.BasicDataReferences;
-using BrinoLin.Services.Extension.Fdt.DeviceApplicationServer.BasicDataRepresentation;
-using BrinoLin.Services.Extension.Fdt.DeviceApplicationServer.BasicDataResources;
-using BrinoLin.Services.Extension.Fdt.DeviceApplicationServer.BasicDataTypeResources;
-using BrinoLin.Services.Extension.Fdt.DeviceApplicationServer.DependencyGroup;
-using BrinoLin.Services.Extension.Fdt.DeviceCommunicationModules;
-using BrinoLin.Services.Extension.Fdt.DeviceHost;
-using BrinoLin.Services.Extension.Fdt.ObjectModel;
-using BrinoLin.Services.Extension.Fdt.Shared;
-using BrinoLin.Services.Extension.Fdt.StructuredObjectModel;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communication
 {
@@ -57,7 +40,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Position 1 means the awaited sequence has already signalled completion, so the code
             // skips straight to cleanup. Any other value above 1 means this sequence already ran

@@ -11,38 +11,10 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Sign
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communication
 {
-	using PDTransactionType_FC			= BrinoLin.Services.Application.Communication.FieldCommunicationService.PDTransactionType;
-	using PDTransactionType_AM			= BrinoLin.Services.Application.Communication.ApplicationManagementService.PDTransactionType;
-	using PDTransactionType_DRM			= BrinoLin.Services.Application.Communication.DataRepresentationManagementService.PDTransactionType;
-	using PDTransactionType_DSMS		= BrinoLin.Services.Application.Communication.DataStorageManagementService.PDTransactionType;
-	using PDTransactionType_TM			= BrinoLin.Services.Application.Communication.TransactionManagementService.PDTransactionType;
-	using PDTransactionType_ParamM		= BrinoLin.Services.Application.Communication.DataStorageManagementService.PDTransactionType;
 	
-	using DataStorageParameterCommandTransactionRequest			= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterCommandTransactionRequest;
-	using DataStorageParameterCommandTransactionResponse		= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterCommandTransactionResponse;
-	using DataStorageParameterReadTransactionRequest			= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterReadTransactionRequest;
-	using DataStorageParameterReadTransactionResponse			= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterReadTransactionResponse;
-	using DataStorageParameterWriteTransactionRequest			= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterWriteTransactionRequest;
-	using DataStorageParameterWriteTransactionResponse			= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterWriteTransactionResponse;
-	using DataStorageParameterManufRequestTransactionRequest	= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterManufRequestTransactionRequest;
-	using DataStorageParameterManufRequestTransactionResponse	= BrinoLin.Services.Application.Communication.DataStorageManagementService.ParameterManufRequestTransactionResponse;
 
-	using ApplicationManagementParameterCommandTransactionRequest		= BrinoLin.Services.Application.Communication.ApplicationManagementService.ParameterCommandTransactionRequest;
-	using ApplicationManagementParameterCommandTransactionResponse		= BrinoLin.Services.Application.Communication.ApplicationManagementService.ParameterCommandTransactionResponse;
-	using ApplicationManagementParameterReadTransactionRequest			= BrinoLin.Services.Application.Communication.ApplicationManagementService.ParameterReadTransactionRequest;
-	using ApplicationManagementParameterReadTransactionResponse			= BrinoLin.Services.Application.Communication.ApplicationManagementService.ParameterReadTransactionResponse;
 
-	using FieldManagementParameterCommandTransactionRequest		= BrinoLin.Services.Application.Communication.FieldCommunicationService.ParameterCommandTransactionRequest;
-	using FieldManagementParameterCommandTransactionResponse	= BrinoLin.Services.Application.Communication.FieldCommunicationService.ParameterCommandTransactionResponse;
-	using FieldManagementParameterReadTransactionRequest		= BrinoLin.Services.Application.Communication.FieldCommunicationService.ParameterReadTransactionRequest;
-	using FieldManagementParameterReadTransactionResponse		= BrinoLin.Services.Application.Communication.FieldCommunicationService.ParameterReadTransactionResponse;
-	using FieldManagementParameterWriteTransactionRequest		= BrinoLin.Services.Application.Communication.FieldCommunicationService.ParameterWriteTransactionRequest;
-	using FieldManagementParameterWriteTransactionResponse		= BrinoLin.Services.Application.Communication.FieldCommunicationService.ParameterWriteTransactionResponse;
 
-	using DataRepresentationManagementConversionValueToBinaryDataTransactionRequest		= BrinoLin.Services.Application.Communication.DataRepresentationManagementService.ConversionValueToBinaryDataTransactionRequest;
-	using DataRepresentationManagementConversionValueToBinaryDataTransactionResponse	= BrinoLin.Services.Application.Communication.DataRepresentationManagementService.ConversionValueToBinaryDataTransactionResponse;
-	using DataRepresentationManagementConversionBinaryDataToValueTransactionRequest		= BrinoLin.Services.Application.Communication.DataRepresentationManagementService.ConversionBinaryDataToValueTransactionRequest;
-	using DataRepresentationManagementConversionBinaryDataToValueTransactionResponse	= BrinoLin.Services.Application.Communication.DataRepresentationManagementService.ConversionBinaryDataToValueTransactionResponse;
 
 
 	/// <summary>
@@ -178,7 +150,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			CallRuntimeInformation callRuntimeInformation = null;
 			// A negative position means the engine never started this sequence.
 			if ( context.ExecutionPosition < 0 ) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// On resume, pop in reverse of the push order below: callRuntimeInformation was pushed
 			// last, so it comes off first.
 			if ( context.ExecutionPosition > 0 )
@@ -231,7 +203,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.IS_READY;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		} //Sequence_ExecuteTransactionsRequest
 
 		/// <summary>
@@ -302,7 +274,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			object[] response = null;
 			CallRuntimeInformation callRuntimeInformation = null;
 			if ( context.ExecutionPosition < 0 ) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Pop order is the reverse of the push order used before suspending.
 			if ( context.ExecutionPosition > 0 )
 			{
@@ -346,7 +318,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.IS_READY;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		} //Sequence_AbortConnectionRequest
 
 		/// <summary>
@@ -409,7 +381,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			object[] response = null;
 			CallRuntimeInformation callRuntimeInformation = null;
 			if ( context.ExecutionPosition < 0 ) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if ( context.ExecutionPosition > 0 )
 			{
 				callRuntimeInformation = (CallRuntimeInformation) context.PopObject();
@@ -451,7 +423,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.IS_READY;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		} //Sequence_CloseConnectionRequest
 
 		/// <summary>
@@ -516,7 +488,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			object[] response = null;
 			CallRuntimeInformation callRuntimeInformation = null;
 			if ( context.ExecutionPosition < 0 ) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if ( context.ExecutionPosition > 0 )
 			{
 				// A single pop matches the single push below; adding a push here requires adding a
@@ -562,7 +534,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.IS_READY;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		} //Sequence_OpenConnectionRequest
 
 		/// <summary>

@@ -69,7 +69,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_ExecuteTransactions_Impl_5663e44e(SequenceContext context, int clientRequestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             ExecuteTransactionsResponse response = default(ExecuteTransactionsResponse);
             string executeTransactionsName;
             object[] parameterArray;
@@ -125,7 +125,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // with its own clientRequestId, never the internal identifier.
             DbC.Ensure(this, context.RequestIdentifier == response.RequestIdentifier, "request identifiers require to be equal here");
             _ServiceClient.ExecuteTransactionsResponse(clientRequestId, response.ResponseCode, response.Handle, response.TransactionResponses);
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [SynchronousExecutionAllowed]
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
@@ -164,7 +164,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_LockConnection_Impl_8f0910ff(SequenceContext context, int requestId, ConnectionHandle handle)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             object[] parameterArray;
             Types.CallRuntimeInformation callRuntimeInformation;
             if (context.ExecutionPosition != 0)
@@ -195,7 +195,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 }
                 context.BreakAfterYield = true;
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_LockConnection_Proxy_8f0910ff(SequenceContext context)
@@ -221,7 +221,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_UnlockConnection_Impl_bae3b70c(SequenceContext context, int requestId, ConnectionHandle handle, string lockReference)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             object[] parameterArray;
             Types.CallRuntimeInformation callRuntimeInformation;
             if (context.ExecutionPosition != 0)
@@ -250,7 +250,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 }
                 context.BreakAfterYield = true;
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_UnlockConnection_Proxy_bae3b70c(SequenceContext context)
@@ -277,7 +277,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_AbortConnection_Impl_3e9181a0(SequenceContext context, int requestId, ConnectionHandle handle, AbortRequestParameters parameters)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             AbortConnectionResponse response = default(AbortConnectionResponse);
             string abortConnectionName;
             Types.CallRuntimeInformation callRuntimeInformation;
@@ -313,7 +313,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             response = context.ExecutionResult.Result as AbortConnectionResponse;
             DbC.Ensure(this, context.RequestIdentifier == response.RequestIdentifier, "Request identifiers require to be equal here.");
             _ServiceClient.AbortConnectionResponse(requestId, response.ResponseCode, response.Parameters);
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [SynchronousExecutionAllowed]
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
@@ -341,7 +341,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_CloseConnection_Impl_39f80de5(SequenceContext context, int requestId, ConnectionHandle handle, CloseRequestParameters parameters)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             CloseConnectionResponse response = default(CloseConnectionResponse);
             string closeConnectionName;
             object[] parameterArray;
@@ -379,7 +379,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             response = context.ExecutionResult.Result as CloseConnectionResponse;
             DbC.Ensure(this, context.RequestIdentifier == response.RequestIdentifier, "request identifiers require to be equal here");
             _ServiceClient.CloseConnectionResponse(requestId, response.ResponseCode, response.Parameters);
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [SynchronousExecutionAllowed]
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
@@ -407,7 +407,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_OpenConnection_Impl_91e0c961(SequenceContext context, int requestId, int clientReference, string connectionName, OpenRequestParameters parameters)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             OpenConnectionResponse response = default(OpenConnectionResponse);
             string openConnectionName;
             object[] parameterArray;
@@ -450,7 +450,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // The returned handle is the one the client uses for later lock, protect and close
             // requests.
             _ServiceClient.OpenConnectionResponse(requestId, response.ResponseCode, response.Handle, response.ResponseData);
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [SynchronousExecutionAllowed]
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
@@ -478,7 +478,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_ProtectConnection_Impl_62c7d712(SequenceContext context, int requestId, ConnectionHandle handle)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             ProtectConnectionResponse response = default(ProtectConnectionResponse);
             string protectConnectionName;
             object[] parameterArray;
@@ -515,7 +515,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             response = context.ExecutionResult.Result as ProtectConnectionResponse;
             DbC.Ensure(this, context.RequestIdentifier == response.RequestIdentifier, "request identifiers require to be equal here");
             _ServiceClient.ProtectConnectionResponse(requestId, response.ResponseCode, response.Handle);
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_ProtectConnection_Proxy_62c7d712(SequenceContext context)
@@ -541,7 +541,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         private void Sequence_UnprotectConnection_Impl_fe49f45e(SequenceContext context, int requestId, ConnectionHandle handle)
         {            
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             UnprotectConnectionResponse response = default(UnprotectConnectionResponse);
             string unprotectConnectionName;
             object[] parameterArray;
@@ -578,7 +578,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             response = context.ExecutionResult.Result as UnprotectConnectionResponse;
             DbC.Ensure(this, context.RequestIdentifier == response.RequestIdentifier, "Request identifiers require to be equal here");
             _ServiceClient.ProtectConnectionResponse(requestId, response.ResponseCode, response.Handle);
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_UnprotectConnection_Proxy_fe49f45e(SequenceContext context)

@@ -1,39 +1,14 @@
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Services.Application.Core.Base.ApplicationBase;
-using BrinoLin.Services.Application.Frame.DataTypeService;
-using BrinoLin.Services.Application.Frame.FrameService;
 
-using BrinoLin.Services.Implementation.Frame.DataTypeService;
-using BrinoLin.Services.Implementation.Frame.FrameService;
-using BrinoLin.Services.Extension.Fdt.Frame;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Components.Hosts.FDT.DTMBusinessObject;
 
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Extension.Fdt.Topology;
-using BrinoLin.Services.Application.Fdt.DTM.v120;
-using BrinoLin.Services.Application.Frame.FileService;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
-using BrinoLin.Services.Extension.Fdt.DTM.v120;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Implementation.Topology.Helpers;
-using BrinoLin.Services.Application.Communication.CommunicationService;
-using BrinoLin.Services.Application.Topology.Helpers;
-using BrinoLin.Services.Implementation.ProjectTreeStructure;
-using BrinoLin.Services.Application.Persistence.PersistenceService;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.Framework.PropertyDefinition;
-using BrinoLin.Components.Hosts.FDT.FDT.Builder;
-using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationService;
-using BrinoLin.Services.Extension.Fdt.FDT.Builder.FDT12;
-using BrinoLin.Services.Extension.Fdt.FDT.Builder.FDT12.ProductsParameters;
-using BrinoLin.Services.Extension.Fdt.FDT.Builder.FDT12.EnvironmentsParameters;
-using BrinoLin.Services.Extension.Fdt.FDT.Builder.FDT12.DTMParametersParameters;
-using BrinoLin.Services.Extension.Fdt.FDT.Builder.FDT12.ChannelsParameters;
-using BrinoLin.Services.Implementation.Topology;
-using BrinoLin.Components.Hosts.FDT.DTMBusinessObject.ConfigurationManagerNames;
 
  
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configuration

@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;

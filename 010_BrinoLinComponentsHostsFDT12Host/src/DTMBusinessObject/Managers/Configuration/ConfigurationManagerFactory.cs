@@ -9,6 +9,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Services.Infrastructure.ApplicationService;
 using System.Globalization;
 using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.DesignByContract;
 
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configuration
@@ -63,6 +64,41 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
         #endregion
 
         #region Protected, public implementation IChannelManagerFactory members
+
+        // The configuration manager, like the lifetime manager, offers no required or provided
+        // services to the host.
+        protected internal sealed override IAbstractClient GetRequiredClient(string portName, Type serviceType)
+        {
+            DbC.Fail(this, "The service type is not supported.");
+            return null;
+        }
+
+        protected internal sealed override void InitializeRequiredClient(string portName, Type serviceType, IAbstractServer server)
+        {
+            DbC.Fail(this, "The required client could not be initialized because of invalid service server instance.");
+        }
+
+        protected internal sealed override void ReleaseRequiredClient(string portName, Type serviceType)
+        {
+            DbC.Fail(this, "The required client could not be initialized because of invalid service server instance.");
+        }
+
+        protected internal sealed override IAbstractServer GetProvidedServer(string portName, Type serviceType)
+        {
+            DbC.Fail(this, "The service type is not supported.");
+            return null;
+        }
+
+        protected internal sealed override void InitializeProvidedServer(string portName, Type serviceType, IAbstractServer server, IAbstractClient client, out int serverId)
+        {
+            DbC.Fail(this, "The service type is not supported.");
+            serverId = 0;
+        }
+
+        protected internal sealed override void ReleaseProvidedServer(int serverId)
+        {
+            DbC.Fail(this, "No provided server is supported, so no provided server could be released.");
+        }
 
         protected internal sealed override ISignalConnector GetSignalConnector()
         {

@@ -1,6 +1,5 @@
 using System;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.DataObjects;
 
 using BasicDataObjectContainerBase = BrinoLin.Frameworks.
 	BasicDataObjects                                               .BasicDataObjectContainerBase;

@@ -8,9 +8,7 @@ using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
 
 using FDTException   = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.FDTException;
 
-using FDTUserInfo    = BrinoLin.Components.Hosts.FDT12Host.FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.DataObjects;
 
 using BasicDataObjectContainerBase = BrinoLin.Frameworks.
 	BasicDataObjects                                               .BasicDataObjectContainerBase;
@@ -84,36 +82,36 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
 			RootDataObject rootD = (dtmBoDs.DataObjectContainer as RootDataObject);
 
 			// extract data from xml user information
-			FDTDocumentNode node = treeNode.GetNode(FDTUserInfo.administrator);
+			FDTDocumentNode node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.administrator);
 			if (node != null)
 			{
                 // Only the exact text "1" counts as true; "true" or any other value gives false.
                 rootD.UserInformation.Administrator.Value = node.Value.Equals("1");
 			    
 			}
-			node = treeNode.GetNode(FDTUserInfo.loginLocation);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.loginLocation);
 			if (node != null)
 			{
 				rootD.UserInformation.LoginLocation.Value = node.Value;
 			}
-			node = treeNode.GetNode(FDTUserInfo.loginTime);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.loginTime);
 			if (node != null)
 			{
 				// Convert.ToDateTime uses the current culture and throws on unparsable text, which
 				// ends up in the returned FDTException.
 				rootD.UserInformation.LoginTime.Value = Convert.ToDateTime(node.Value);
 			}
-			node = treeNode.GetNode(FDTUserInfo.oemService);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.oemService);
 			if (node != null)
 			{
 				rootD.UserInformation.OEMService.Value = node.Value.Equals("1");
 			}
-			node = treeNode.GetNode(FDTUserInfo.projectName);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.projectName);
 			if (node != null)
 			{
 				rootD.UserInformation.ProjectName.Value = node.Value;
 			}
-			node = treeNode.GetNode(FDTUserInfo.sessionDescription);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.sessionDescription);
 			if (node != null)
 			{
 				rootD.UserInformation.SessionDescription.Value = node.Value;
@@ -121,7 +119,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
 
 
 			// generate a string reference to the user level               
-			node = treeNode.GetNode(FDTUserInfo.userLevel);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.userLevel);
 			if (node != null)
 			{
 
@@ -200,7 +198,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
 				}
 			}
            
-			node = treeNode.GetNode(FDTUserInfo.userName);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.userName);
 			if (node != null) 
 			{
 				rootD.UserInformation.UserName.Value = node.Value;
@@ -253,43 +251,43 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
 			bool returnValue = true;
 			// Check for user information 
 			FDTDocumentNode node = 
-				treeNode.GetNode(FDTUserInfo.administrator);
+				treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.administrator);
 			if (node != null)
 				returnValue = returnValue && 
 					rootD.UserInformation.Administrator.Value.Equals
 					(node.Value.Equals("1"));
 			
-			node = treeNode.GetNode(FDTUserInfo.loginLocation);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.loginLocation);
 			if (node != null)
 				returnValue = returnValue && 
 					rootD.UserInformation.LoginLocation.Value.Equals
 					(node.Value);
 
-			node = treeNode.GetNode(FDTUserInfo.loginTime);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.loginTime);
 			if (node != null)
 				returnValue = returnValue && 
 					rootD.UserInformation.LoginTime.Value.Equals
 					(Convert.ToDateTime(node.Value));
 
-			node = treeNode.GetNode(FDTUserInfo.oemService);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.oemService);
 			if (node != null)
 				returnValue = returnValue && 
 					rootD.UserInformation.OEMService.Value.Equals
 					(node.Value.Equals("1"));
 
-			node = treeNode.GetNode(FDTUserInfo.projectName);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.projectName);
 			if (node != null)
 				returnValue = returnValue && 
 					rootD.UserInformation.ProjectName.Value.Equals
 					(node.Value);
 
-			node = treeNode.GetNode(FDTUserInfo.sessionDescription);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.sessionDescription);
 			if (node != null)
 				returnValue = returnValue && 
 					rootD.UserInformation.SessionDescription.Value.Equals
 					(node.Value);
 			
-			node = treeNode.GetNode(FDTUserInfo.userName);
+			node = treeNode.GetNode(FDT.Parser.FDTNamespace.FDT12.FDTUserInformation.FDTUserInformation.userName);
 			if (node != null)
 				returnValue = returnValue && 
 					rootD.UserInformation.UserName.Value.Equals

@@ -1,4 +1,3 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.DataObjects;
 
 
 using BasicDataObjectContainerBase = BrinoLin.Frameworks.

@@ -4,9 +4,7 @@ using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Infrastructure.Collections.Generic;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Events;
 using BrinoLin.BasicDataTypes;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager

@@ -2,14 +2,11 @@ using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Alert;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Dips;
-using BrinoLin.Services.Application.Communication.SingleResultCommunicationService;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager
 {
@@ -138,7 +135,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             // whose mapSignal may turn it into a continuation.
             result = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation(responseSignal, context.ExecutionResult.Result);
             _FunctionManagerConnector.Execute(callIdentifier, result);
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishingWithResult;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
 		}
 
         #region To be synchronized compatible section

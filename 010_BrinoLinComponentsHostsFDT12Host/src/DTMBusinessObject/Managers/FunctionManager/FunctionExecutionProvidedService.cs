@@ -5,7 +5,7 @@ using BrinoLin.Services.Implementation;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager
 {
     /// <summary>

@@ -2,16 +2,11 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Dips;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Collections.Generic;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.IDtmTopology.Types;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Events;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.BasicDataTypes.XML;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 

@@ -2,7 +2,6 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.LifetimeMan
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Common2.SequenceHandling;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.LifetimeManager

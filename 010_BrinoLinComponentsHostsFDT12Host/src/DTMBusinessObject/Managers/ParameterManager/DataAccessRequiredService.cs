@@ -7,7 +7,6 @@ using BrinoLin.Services;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Environment;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 
@@ -176,7 +175,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
             // Marking the sequence executed ends it; a later resume would hit the position check
             // above.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Environment;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess;
@@ -258,7 +257,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             //Send response.
             _ServiceClient.LockDatasetResponse(request, response);
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -423,7 +422,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 Log.Error(this, "Sequence_UnlockDataset: provided Server is already released. Maybe external client did not wait until UnlockDatasetResponse before responding DeactivateRequest. RequestId: " + request.ToString());
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameter
 using BrinoLin.Services.Extension.Fdt.Implementation.Clients.Extension.Fdt.DataAccess.FdtChannelParameterService;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Environment;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager
 {

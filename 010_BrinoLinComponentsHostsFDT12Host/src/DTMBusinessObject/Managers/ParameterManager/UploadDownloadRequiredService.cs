@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService;
-using BrinoLin.Services.Implementation.Clients.Communication;
 using System;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager
@@ -84,7 +83,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 			CallRuntimeInformation runtimeInfo = default(CallRuntimeInformation);
 			string description = default(string);
 			if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Working;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			bool valid;
 			if (context.ExecutionPosition != 0)
 			{

@@ -1,7 +1,6 @@
 using System;
 using Jigfdt.Fdt100;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.DeviceServices;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -113,7 +112,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On resume, the locals come back from the context stack in reverse push order: name,
             // then flag, then call info.
@@ -169,7 +168,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             context.SetSequenceResult(new AsyncResult[] { context.ExecutionResult.Result });
             responseCallInfo = new CallRuntimeInformation(responseSignal, new object[] { context.ExecutionResult.Result });
             _TopologyManagerConnector.Execute(callIdentifier, responseCallInfo);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion

@@ -8,7 +8,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyManagementService;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager
 {
@@ -198,7 +198,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				
 			// The state is set to Reexecuting because the method body is entered again on every
 			// resume, and it only counts as Finished once it reaches the end.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			CallRuntimeInformation __runtimeInformation;
 			NestedCallHandle __nestedCallHandle;
@@ -265,7 +265,7 @@ _TopologyManagementServiceClient.GetChildDtmsResponse(requestId, __responseHandl
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 				
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			CallRuntimeInformation __runtimeInformation;
 			NestedCallHandle __nestedCallHandle;
@@ -320,7 +320,7 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 				
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			NestedCallHandle __nestedCallHandle = null;
 			DtmReference __dtmReference = null;
@@ -433,7 +433,7 @@ _TopologyManagementServiceClient.MoveChildDtmsResponse(requestId, __responseHand
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 				
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			CallRuntimeInformation __runtimeInformation = null;
 			GetParentDtmsResponse __responseHandler = null;
@@ -517,7 +517,7 @@ _TopologyManagementServiceClient.GetParentDtmResponse(requestId, __responseHandl
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 				
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			CallRuntimeInformation __runtimeInformation;
 			NestedCallHandle __nestedCallHandle;
@@ -574,7 +574,7 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 				
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			NestedCallHandle __nestedCallHandle = null;
 			DtmReference __dtmReference = null;
@@ -674,7 +674,7 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 				
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			CallRuntimeInformation __runtimeInformation;
 			NestedCallHandle __nestedCallHandle;
@@ -732,7 +732,7 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 				
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Reexecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			NestedCallHandle __nestedCallHandle = null;
 			DtmReference __dtmReference = null;

@@ -8,7 +8,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.Data;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;

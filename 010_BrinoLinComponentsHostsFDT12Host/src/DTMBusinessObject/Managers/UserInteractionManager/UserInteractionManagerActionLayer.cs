@@ -18,7 +18,7 @@ using BrinoLin.Services;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Services.Extension.Fdt.Topology;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInteractionManager
 {

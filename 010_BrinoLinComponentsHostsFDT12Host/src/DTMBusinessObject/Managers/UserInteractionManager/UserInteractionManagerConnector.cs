@@ -2,22 +2,15 @@ using System;
 using System.Windows.Forms;
 
 using BrinoLin.Services;
-using BrinoLin.Services.Configuration;
 
-using BrinoLin.Components.DeviceApplicationServer.Device;
-using BrinoLin.Components.Dtm;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
-using BrinoLin.Services.Types;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Components.DeviceApplicationServer;
-using BrinoLin.Components.Common.ProgressInformation;
-using BrinoLin.Components.DeviceApplicationServer.Parameters.DataRepRef.Types;
-using BrinoLin.Services.Persistance.InformationItems;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInteractionManager

@@ -7,6 +7,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module.ManagerAd
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
     using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
+    using Assembly = System.Reflection.Assembly;
     using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
     using BrinoLin.Infrastructure.DesignByContract;
 

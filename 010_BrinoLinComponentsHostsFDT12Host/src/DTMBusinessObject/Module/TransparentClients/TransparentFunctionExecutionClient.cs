@@ -1,7 +1,6 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Infrastructure.Messages;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService; 

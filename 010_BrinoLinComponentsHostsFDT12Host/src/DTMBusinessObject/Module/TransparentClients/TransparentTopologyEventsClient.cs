@@ -1,6 +1,5 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Infrastructure.Messages;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyEventsService; 

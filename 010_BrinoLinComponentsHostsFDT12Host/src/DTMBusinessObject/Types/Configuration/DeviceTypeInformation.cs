@@ -11,10 +11,8 @@ using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Types;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Components.DeviceApplicationServer;
-using BrinoLin.Frameworks.BasicDataObjects.ByteArrays;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configuration {
     /// <summary>

@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
-using BrinoLin.Infrastructure.Synchronization;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Services.Extension.Fdt.Topology;
+using DtmAccessService = BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces

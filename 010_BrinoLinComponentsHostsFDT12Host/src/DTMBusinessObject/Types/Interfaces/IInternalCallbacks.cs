@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Infrastructure.Synchronization;
 using BrinoLin.Infrastructure;
 
 using BrinoLin.Services.Application.UserInteraction;

@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Synchronization;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces

@@ -1,28 +1,16 @@
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer;
 using Sanford.StateMachineToolkit;
-using BrinoLin.Services.Interfaces.Core.Base;
-using BrinoLin.Services.Application.Core.Base.ApplicationBase;
-using BrinoLin.Infrastructure.AsynchronousExecution.Serialization;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Components.Hosts.FDT.DTMBusinessObject;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Application.Frame.FrameService;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Application.Persistence.PersistenceService;
-using BrinoLin.Services.Implementation.Persistence.PersistenceService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
-using BrinoLin.Framework.Serialization.BrinoLinDataSetXml;
 using System.Xml.Schema;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Services.Implementation.Clients.Application.Frame.FrameService;
-using BrinoLin.Services.Implementation.Clients.ServiceClientBases;
-using BrinoLin.Services.Extension.Fdt.FDT.Builder.FDT12.DTMParametersParameters;
-using BrinoLin.Services.Extension.Fdt.Frame;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine
 {

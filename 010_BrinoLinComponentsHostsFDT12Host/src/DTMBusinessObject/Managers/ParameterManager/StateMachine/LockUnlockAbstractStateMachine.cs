@@ -1,11 +1,6 @@
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine
 {
    using DTMStateMachine = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
-   using FDTParametersPort = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT12Port.FDTParametersPort;
-   using FDTIdentificationPort = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT12Port.FDTIdentificationPort;
-   using FDTHardReference = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT12Port.FDTIdentificationPort.FDTHardReference;
-   using FDTApplicationReference = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT12Port.FDTIdentificationPort.FDTApplicationReference;
-   using FDTDeviceInstanceReference = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT12Port.FDTIdentificationPort.FDTDeviceInstanceReference;
 
 /// <summary>
 /// Generated state machine for the parameter data set lock; subclasses supply the guards and

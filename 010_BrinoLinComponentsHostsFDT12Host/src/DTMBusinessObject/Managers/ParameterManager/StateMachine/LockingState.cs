@@ -5,9 +5,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Application.Core.Base.ApplicationBase;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Extension.Fdt.DTM.v120;
 using Sanford.StateMachineToolkit;
 using System;
 

@@ -2,10 +2,9 @@
 using System;
 using Sanford.StateMachineToolkit;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.ObjectOrientedProgrammingExtensions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services;
-using BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService.UploadDownloadClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService.UploadDownloadClientData;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;

@@ -1,32 +1,13 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Threading;
-using BrinoLin.Infrastructure.Threading.Delegates.Delegates;
-using BrinoLin.Components.Hosts.FDT12Host.UserInterface;
 using BrinoLin.Services.Extension.Fdt;
-using BrinoLin.Services.Extension.Fdt.Structure.CommunicationDevice;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.CommunicationDevice.ChannelConditionService.ChannelConditionClientData;
-using BrinoLin.Services.Extension.Fdt.Structure.UserManagement;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.UserManagement.UserManagementService.UserManagementClientData;
 using BrinoLin.Services.Extension.Fdt.Topology;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DeviceManagementService.DeviceManagementClientData;
-using BrinoLin.Services.Extension.Fdt.Structure.UserManagement.UserProfileApis;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.UserManagement.UserManagementClientTypes;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.CommServerTransmissionService.CommServerTransmissionClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.FdtApplicationService.FdtApplicationClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.ImportExportService.ImportExportClientData;
-using BrinoLin.Services.Extension.Fdt.Views;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Views.ViewService.ViewClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.MainService.ICOM;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Abstractions.ActionLayer.FdtComServerAccess;
-using SanfordStatemachine;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Types.Strong;
-using BrinoLin.Services.Interfaces;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine   
 {

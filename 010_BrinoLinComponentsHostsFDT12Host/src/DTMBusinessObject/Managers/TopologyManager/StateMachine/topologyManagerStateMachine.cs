@@ -498,6 +498,37 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             _TopologyManagerActionLayer.Sequence_Action_GetChannelsResponse(null, sequenceId, callRuntimeInformation);
         }   
         
+
+        // No sender in the tree routes these signals to the topology manager (the module answers
+        // through TopologyEventsRequiredService, and GetDtmInfoList goes from the DTM state machine
+        // to the frame), so, like the SetParameters response transition, they end without an action.
+        protected override void MainPort_TopologyEventsService_AddChilDtm_Request (object[] args)
+        {
+        }
+
+        protected override void MainPort_TopologyEventsService_ChildDtmParametersChanged_Request (object[] args)
+        {
+        }
+
+        protected override void MainPort_TopologyEventsService_RemoveChildDtm_Request (object[] args)
+        {
+        }
+
+        protected override void MainPort_TopologyEventsService_ValidateAddChildDtm_Request (object[] args)
+        {
+        }
+
+        protected override void MainPort_TopologyEventsService_ValidateRemoveChildDtm_Request (object[] args)
+        {
+        }
+
+        protected override void TopologyManagementService_GetChildDtms_Response (object[] args)
+        {
+        }
+
+        protected override void IFdtTopology_GetDtmInfoList_Request (object[] args)
+        {
+        }
         #endregion
         #region Public Methods        
         

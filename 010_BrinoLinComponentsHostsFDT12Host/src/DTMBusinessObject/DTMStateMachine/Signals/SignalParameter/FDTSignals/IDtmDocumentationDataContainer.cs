@@ -1,9 +1,7 @@
 using System;
 using System.Text;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.VariableInformation;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.IDtmTopology.Helper;
 using Jigfdt.Fdt100;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals

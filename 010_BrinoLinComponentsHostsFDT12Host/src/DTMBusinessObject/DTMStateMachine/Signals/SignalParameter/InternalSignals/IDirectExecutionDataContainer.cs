@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Exceptions.Fdt;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services;
 using BrinoLin.Services.Extension.Fdt;

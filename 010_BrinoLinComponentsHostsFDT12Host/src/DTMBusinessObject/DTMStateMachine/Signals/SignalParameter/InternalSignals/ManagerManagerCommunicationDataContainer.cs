@@ -3,8 +3,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using System.Text;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Dips;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.IDtmTopology.Helper.Dips;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 

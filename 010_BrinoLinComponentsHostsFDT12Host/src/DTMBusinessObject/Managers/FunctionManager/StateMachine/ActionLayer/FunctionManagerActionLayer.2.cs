@@ -25,15 +25,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 	using global::BrinoLin.Infrastructure.Exceptions;
 	using global::BrinoLin.Infrastructure.Logging;
 	using global::BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
-	using global::BrinoLin.Infrastructure.Utils;
-	using global::BrinoLin.Infrastructure.Xml;
 	using global::BrinoLin.Services;
 	using global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 	using global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 	using global::BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.UserInteraction.FunctionExecutionService;
-	using global::SanfordStatemachine;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using global::BrinoLin.Components.DeviceApplicationServer.DeviceApplicationModules;
 	
 	
 	
@@ -206,7 +202,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 		{
 			int executionPosition = context.ExecutionPosition;
 			if (executionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			ISignalConnector connector = null;
 			OnPrintFunctionParameters onPrint = null;
@@ -335,7 +331,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 		{
 			int executionPosition = context.ExecutionPosition;
 			if (executionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			bool doSend = false;
 			bool failed = false;
@@ -452,7 +448,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 		{
 			int executionPosition = context.ExecutionPosition;
 			if (executionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			SequenceContext operationContext = null;
 			CallRuntimeInformation response = null;

@@ -1,35 +1,23 @@
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Templates;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT10;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
 using BrinoLin.Components.Hosts.FDT12Host;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort.ExternalFunctionManagerConnector.ExternalFunctionManagerOutlet;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.VerticalService;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort.ExternalFunctionManagerConnector;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.BusinessObject;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Linq;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Services;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalClasses;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Templates.Operational.SendMessage;
 using System;
 using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Templates.StandardMessage.SendMessage.SendMessageWithAnswer;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT.Data.FDT11;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12.Documents.Modern;
 using FDT12 = BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
 using TemplateBasedXmlBuilder = BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 
@@ -251,7 +239,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     throw new ExecutionFinishedException();
 
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -320,7 +308,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 default:
                     throw new ExecutionFinishedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
@@ -586,7 +574,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     throw new ExecutionFinishedException();
 
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

@@ -2,23 +2,17 @@ using System.Collections;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Exception;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.ActionLayer;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.State;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Application.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Serialization;
-using BrinoLin.Services.Application.MessageBus;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
 using System;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using Exception=System.Exception;
-using Trace=BrinoLin.Infrastructure.Application.Logging.Trace;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.ActionLayer
 {
@@ -162,7 +156,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     // Callers read the result array by position: functions table, id mapping
                     // table, top-level list.
                     context.SetSequenceResult(responseCode, new object[] { functionsHashtable, functionIdMappingHashtable, topLevelFunctionList });
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     break;
                 }
                 default:
@@ -221,7 +215,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                         context.SetSequenceResult(responseCode, null);
                     }
 
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     break;
                 }
             }
@@ -334,7 +328,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     }
 
                     _FunctionManagerConnector.Execute(context.RequestIdentifier, callRuntimeInformation);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     #endregion
 
                     break;
@@ -407,7 +401,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     }
 
                     context.SetSequenceResult(responseCode);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                     break;
                 default:
@@ -432,7 +426,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 case 1: // Fall into Position
 
                     context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                     break;
                 default:
@@ -476,7 +470,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     callRuntimeInformation = new CallRuntimeInformation(FunctionManagerSequenceSignals.Deactivate.Succeeded, BrinoLinException.Success);
                     _FunctionManagerConnector.Execute(context.RequestIdentifier, callRuntimeInformation);
 
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     break;
                 #endregion
             }

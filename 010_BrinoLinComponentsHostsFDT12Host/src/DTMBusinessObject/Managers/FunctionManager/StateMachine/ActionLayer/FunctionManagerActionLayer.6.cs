@@ -3,11 +3,10 @@ using System.Collections;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Threading;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DataProcessing.FdtMethodExecutors;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using System.Windows.Forms;
@@ -156,7 +155,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
       IDisposable iEnumerator_1 = null;
       bool releaseMutex = false;
       if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if(context.ExecutionPosition != 0) {
         // Saved locals are popped in exactly the reverse of the push order at the end of the
         // method; adding or reordering a local means changing both lists together, or values land
@@ -304,7 +303,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
       InvokeFunctionResponse invokeFunctionResponse = null;
       FunctionInstanceHandle nestedFunctionInstanceHandle = null;
       if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if(context.ExecutionPosition != 0) {
         nestedFunctionInstanceHandle = (FunctionInstanceHandle)context.PopObject();
         invokeFunctionResponse = (InvokeFunctionResponse)context.PopObject();
@@ -430,7 +429,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
       bool sendRequestResult = false;
       InvokeFunctionResponse invokeFunctionResponse = null;
       if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if(context.ExecutionPosition != 0) {
         invokeFunctionResponse = (InvokeFunctionResponse)context.PopObject();
         sendRequestResult = (bool)context.PopObject();

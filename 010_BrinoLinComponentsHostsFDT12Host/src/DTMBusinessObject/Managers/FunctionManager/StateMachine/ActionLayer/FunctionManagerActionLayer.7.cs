@@ -2,7 +2,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.FDT;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -12,9 +11,10 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 using System;
-using FunctionContainer = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.FDT.FunctionContainer;
+using FunctionParameters = BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters;
+using FunctionContainer = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.FunctionContainer;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.ActionLayer
 {
@@ -49,7 +49,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             bool isResponseOk = false;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionStarted;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             int executionPosition = context.ExecutionPosition;
 
@@ -164,7 +164,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                 // After this the sequence cannot be resumed; a later call with a position above 3
                 // throws ExecutionFinishedException.
-                context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                 return;
             }
@@ -280,7 +280,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             bool isActiveXControlAlreadyOpened = false;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionStarted;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -333,7 +333,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 _numSetSignalsForWaitOpenActiveXControl++;
                 _waitOpenActiveXControl_Response.ContinueWaitingSequences();
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                 return;
             }

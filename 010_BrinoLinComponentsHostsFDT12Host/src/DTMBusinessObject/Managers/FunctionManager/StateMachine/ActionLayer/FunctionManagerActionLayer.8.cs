@@ -1,8 +1,5 @@
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Dispatcher;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IDtmActiveXControlDataContainer;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IDtmActiveXInformation;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Services.CommunicationService;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IDtmActiveXControlDataContainer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
@@ -48,7 +45,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Head;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData.CancelResponse cancelResponse = null;
             FunctionInstanceHandle handle = null;
@@ -226,7 +223,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Head;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Positions 1 and 2 both restore the locals. The pop order is the reverse of the Exit
             // push list and must match it exactly.
@@ -447,7 +444,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Head;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             SignalParameter.FDTSignals.IDtmActiveXControlDataContainer.PrepareToRelease.Response response = null;
             CallRuntimeInformation callRuntimeInformation = null;

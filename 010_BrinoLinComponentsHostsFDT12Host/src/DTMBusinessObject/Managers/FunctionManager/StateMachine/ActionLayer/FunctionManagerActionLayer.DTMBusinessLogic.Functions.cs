@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using FDT12;
 using Jigfdt.Fdt100;
 using Microsoft.Win32;
-using SanfordSoftware.Statemachine;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.AssemblyBinding;
-using BrinoLin.Infrastructure.AssemblyCreation;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject;
@@ -20,37 +16,13 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapt
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.ActionLayer;
-using BrinoLin.Services.Infrastructure.Base.DataExchange;
 using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
-using BrinoLin.Services.Infrastructure.Base.UserInterface;
 using BrinoLin.Services.Infrastructure.ApplicationService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.Diagnostic; 
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.Asset;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.BusinessLogic;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.BusinessLogic.Parameter;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.Collector;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.CommunicationService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.DeviceType;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.Documentation;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.Event;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.Library;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.TagDescription;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.UserInterface;
-using BrinoLin.Services.Implementation.Clients.Application.Framework.DeviceConfiguration;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application;
-using BrinoLin.Services.Application.Framework.AssetManagement;
 using BrinoLin.Services.Application.UserInteraction;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.UserInteraction;
-using BrinoLin.Frameworks.BasicDataObjects.Extensibility;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.UserInterface.Controls;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicDataObjects.UserInteractionContents;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicDataObjects.UserInteractionContents.DataItemTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ApplicationCore;
-using BrinoLin.Components.DeviceApplicationServer.ApplicationServices.Infrastructure.UserInterface;
-using DeviceType = BrinoLin.Services.Infrastructure.Base.Data.DeviceType;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.ActionLayer
 {
@@ -65,7 +37,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         public void Sequence_InternalCloseGUIFunction(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             bool success = default(bool);
             BrinoLinException exception = default(BrinoLinException);
@@ -427,7 +399,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_InternalNestedCloseGUIFunction(SequenceContext context, ISignalConnector serviceConnector, int exeternalCancelRequestCallIdentifier, CallRuntimeInformation externalCancelRequest, FunctionInstance functionInstance)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             bool success = default(bool);
             string invokeId = default(string);
@@ -623,7 +595,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_CloseControlModule(SequenceContext context, ISignalConnector serviceConnector, FunctionInstance functionInstance, object control)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             CallRuntimeInformation notification = default(CallRuntimeInformation);
             string invokeId = default(string);
@@ -779,10 +751,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         // ********************************** Sequence_ExitApplicationError Starts Here ************************************************
         //
         [SynchronousExecutionAllowed]
-        private void Sequence_ExitApplicationError(SequenceContext context, HostException exception, bool showError, bool processNextSignal)
+        private void Sequence_ExitApplicationError_Impl(SequenceContext context, HostException exception, bool showError, bool processNextSignal)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             LocalizedStringValue captionText = default(LocalizedStringValue);
             LocalizedStringValue errorText = default(LocalizedStringValue);

@@ -11,21 +11,14 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
 using BrinoLin.Components.DeviceApplicationServer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Constants;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Data;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Utilities;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Application.FrameworkRepository;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Application.UserInteraction.HostRuntime;
-using BrinoLin.Services.Application.UserInteraction.HostLoadAndConfiguration;
-using BrinoLin.Services.Application.UserInteraction.HostConfigurationManagerService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
 
@@ -359,7 +352,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             if ( context.ExecutionPosition < 0 )
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ContinuingExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             LocalizedStringValue errorTitle = null;
             LocalizedStringValue errorText = null;
@@ -461,7 +454,7 @@ CoRoutine.ExecuteSequence(seqContext, seqParams);
             if ( context.ExecutionPosition < 0 )
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ContinuingExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             LocalizedStringValue errorTitle = null;
             LocalizedStringValue errorText = null;
@@ -544,7 +537,7 @@ CoRoutine.ExecuteSequence(seqContext, seqParams);
             if ( context.ExecutionPosition < 0 )
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ContinuingExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             LocalizedStringValue errorTitle = null;
             LocalizedStringValue errorText = null;

@@ -5,18 +5,11 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.EventNotification;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Extension.Fdt.Client;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionClient;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 using BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.SignalsImport.InternalSignals.Mgmt;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.SignalsImport.InternalSignals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.SignalsImport.BrinoLinSignals.MainPort.FunctionExecutionService;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.SignalsImport.BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
 
@@ -510,7 +503,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             _FunctionManagerConnector.Execute(context.RequestIdentifier, answer);
 
             // Terminate execution of 'Sequence_GetDocumentation'.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Successful;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
             #endregion
         }
@@ -662,7 +655,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Error during OnInvokedFunctionFinishedRequest call: ", context.ExecutionResult.Result.ResponseCode);
 
             // Terminate execution of 'Sequence_FinishFunction'.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Successful;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
             #endregion
         }

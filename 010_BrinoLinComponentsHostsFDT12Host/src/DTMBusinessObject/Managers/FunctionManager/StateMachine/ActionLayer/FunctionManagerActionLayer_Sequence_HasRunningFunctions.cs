@@ -7,7 +7,6 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapt
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Actions;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.ActionLayer
@@ -18,7 +17,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// Single-step sequence: answers whether any function is currently running and finishes at
         /// position 0.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         [SynchronousExecutionAllowed]
         private void Sequence_HasRunningFunctions_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation) 
         {
@@ -26,7 +25,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.HasRunningChild;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             bool hasRunningFunctions;
             CallRuntimeInformation callRuntimeInformationResponse;
             switch (context.ExecutionPosition)
@@ -57,7 +56,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             }
         }
 
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         [SynchronousExecutionAllowed]
         private void Sequence_HasRunningFunctions_Proxy(SequenceContext context) 
         {

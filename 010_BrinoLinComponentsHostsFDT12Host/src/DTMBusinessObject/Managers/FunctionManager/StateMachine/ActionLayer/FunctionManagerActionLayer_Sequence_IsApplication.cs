@@ -17,7 +17,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// Single-step sequence: runs entirely at position 0 and answers the caller before
         /// finishing, so it never yields.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         [SynchronousExecutionAllowed]
         private void Sequence_IsApplication_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation) 
         {
@@ -27,7 +27,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.HasRunningChild;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             string functionIdentifier;
             bool isApplication;
             string functionName;
@@ -74,7 +74,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         [SynchronousExecutionAllowed]
         private void Sequence_IsApplication_Proxy(SequenceContext context) 
         {

@@ -7,7 +7,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter.Transmit;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.StateMachine.ActionLayer
@@ -18,7 +17,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// Two-step sequence: position 0 waits for pending function changes to settle, position 1
         /// sends the confirmation.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         [SynchronousExecutionAllowed]
         private void Sequence_SynchronizeOnlineFunctions_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation call) 
         {
@@ -27,7 +26,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.HasRunningChild;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // At position 1 the wait has completed, so the checks and the wait are skipped and
             // only the reply is sent.
             if (context.ExecutionPosition != 1)
@@ -63,7 +62,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         [SynchronousExecutionAllowed]
         private void Sequence_SynchronizeOnlineFunctions_Proxy(SequenceContext context) 
         {

@@ -5,15 +5,15 @@ using System.Xml;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ServiceProviderClientData;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
 using FdtNamespace = BrinoLin.Components.Hosts.FDT12Host.FDT.Parser.FDTNamespace;
 using DtmStateMachine = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT;
 
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 
@@ -28,7 +28,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// BrinoLin internal function.
         /// Open local control port for GUI communication initiated by indirect call.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         private void Sequence_CreateControlModule(SequenceContext context, FunctionIdentifier functionId, Control control,
             FunctionInstance functionInstance, FunctionParameters parameters, string remotingChannelUri)
         {
@@ -195,7 +195,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// Handles a external function call or external application start.
         /// </summary>
         [SynchronousExecutionAllowed()]
-        [SequenceImplementation()]
+        [SequenceImplementationFound()]
         public void Sequence_ExternalInvokeFunctionOrStartApplication(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             // The placeholder key is unique per call identifier, so concurrent starts do not

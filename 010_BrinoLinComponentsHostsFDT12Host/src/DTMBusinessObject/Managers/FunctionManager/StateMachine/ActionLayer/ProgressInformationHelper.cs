@@ -1,12 +1,9 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Types.Interfaces;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
@@ -152,7 +149,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             bool suspended = false;
 
             if(context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Only wasVisible is pushed, so it is the only value popped when resuming.
             if(context.ExecutionPosition != 0)
@@ -268,7 +265,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             bool suspended = false;
 
             if(context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Popped in the reverse order of the pushes below; adding a local means editing both
             // lists in step.

@@ -9,8 +9,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.BasicDataTypes.Device.Callbacks;
-using BrinoLin.Infrastructure.Events;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.LifetimeManager.StateMachine.ActionLayer
 {
@@ -85,7 +83,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
         if (context.ExecutionPosition < 0)
           throw new ExecutionNotStartedException();
 
-        context.ExecutionState=SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState=SequenceContext.SequenceExecutionState.Executing;
         
 
         // On re-entry the locals come back from the context stack in the reverse of their push
@@ -186,7 +184,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
         if (context.ExecutionPosition < 0)
           throw new ExecutionNotStartedException();
 
-        context.ExecutionState=SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState=SequenceContext.SequenceExecutionState.Executing;
         
 
         if ( context.ExecutionPosition != 0 )
@@ -307,7 +305,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
         if (context.ExecutionPosition < 0)
           throw new ExecutionNotStartedException();
 
-        context.ExecutionState=SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState=SequenceContext.SequenceExecutionState.Executing;
         
 
         // Four locals are restored here in reverse push order. Their order must mirror the pushes
@@ -397,7 +395,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
         if (context.ExecutionPosition < 0)
           throw new ExecutionNotStartedException();
 
-        context.ExecutionState=SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState=SequenceContext.SequenceExecutionState.Executing;
         
 
         if ( context.ExecutionPosition != 0 )

@@ -11,7 +11,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
     using BrinoLin.Infrastructure.Text.xml;
     using BrinoLin.Services.Application.DataAccess;
     using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-    using BrinoLin.Services.DTM.DataAccess;
     using BrinoLin.Services.Extension.Fdt.Topology;
     using BrinoLin.BasicDataTypes;
     using BrinoLin.Frameworks.BasicDataObjects.Framework;
@@ -22,10 +21,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
     using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder;
     using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
     using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
-    using BrinoLin.Components.Hosts.FDT12Host.FDTSchema.Cif;
-    using BrinoLin.Components.Hosts.FDT12Host.FDTSchema.DeviceTypeSchema;
-    using BrinoLin.Components.Hosts.FDT12Host.FDTSchema.FdtSchema;
-    using BrinoLin.Components.Hosts.FDT12Host.FDTSchema.Net;
 
     using XMLDocument = BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder.XMLDocument;
     using ReadDataObjectsResponse = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
@@ -50,7 +45,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Resuming after a yield: locals are restored from the context stack in the reverse of
             // the push order at the end of this method, so both lists must change together.
@@ -304,7 +299,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {

@@ -37,7 +37,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // A negative position means the co-routine driver has not started this context.
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             string parameters;
             CallRuntimeInformation response;
@@ -67,7 +67,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 response = call.CreateResponse(parameters);
                 _FdtOutgoingCallAdapter.Execute(callIdentifier, response);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             int executionPosition = context.ExecutionPosition;
             if (executionPosition != 0)
@@ -450,7 +450,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // Reached either after the unlock response or when no unlock was needed.
             if (!waitingForResponse)
             {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                 return;
             }
@@ -578,7 +578,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             int executionPosition = context.ExecutionPosition;
             if (executionPosition != 0)
@@ -752,7 +752,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     new CallRuntimeInformation(ParameterManagerSequenceSignals.GetDocumentation.Succeeded);
                 _ParameterManagerConnector.Execute(context.RequestIdentifier, response);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                 return;
             }

@@ -6,6 +6,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Text.xml;
+using TemplateBasedXmlBuilder = BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 
 using BrinoLin.Services.Extension.Fdt;
 using BrinoLin.Services.Extension.Fdt.Topology;
@@ -14,7 +15,7 @@ using BrinoLin.Services.Extension.Fdt.Implementation.Clients.Extension.Fdt.DataA
 
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configuration;
@@ -192,7 +193,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 			// Anything higher means the sequence already completed.
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 1)
 				throw new ExecutionFinishedException();
 
@@ -228,7 +229,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 			// sequence succeeded.
 			_ParameterManagerConnector.Execute(context.RequestIdentifier, internalCallGetChannelsSucceededEvent);
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.TERMINATED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]
@@ -258,7 +259,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 1)
 				throw new ExecutionFinishedException();
 
@@ -295,7 +296,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 			CallRuntimeInformation internalCallGetChannelParametersSucceededEvent = new CallRuntimeInformation(ParameterManagerSequenceSignals.GetChannelParameters.Succeeded);
 			_ParameterManagerConnector.Execute(context.RequestIdentifier, internalCallGetChannelParametersSucceededEvent);
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.TERMINATED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		#endregion (GetChannelParameters) Execution - end
@@ -358,7 +359,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 2)
 				throw new ExecutionFinishedException();
 
@@ -455,7 +456,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 			// The single response parameter is the document string.
 			// Sequence_GetChannelParameters_Impl reads it as ResponseParameters[0].
 			context.SetSequenceResult(result, new object[] { document });
-			context.ExecutionState = SequenceContext.SequenceExecutionState.TERMINATED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		#endregion Sequence_CreateChannelParametersDocument

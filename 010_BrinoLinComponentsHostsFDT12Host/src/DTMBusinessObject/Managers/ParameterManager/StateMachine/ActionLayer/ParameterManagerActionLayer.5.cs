@@ -20,15 +20,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
     partial class ParameterManagerActionLayer
     {
-        private readonly IParameterManagerConnector _ParameterManagerConnector;
-        private readonly FdtOutgoingCallAdapterBase _FdtOutgoingCallAdapter;
-        private readonly IFdtChannelParameterRequiredService _FdtChannelParameterRequiredService;
-        private readonly IHostRuntimeInformation _HostRuntimeInformation;
-
-        private Hashtable _CachedChannelParametersDocument;
-
-        private IFrameApplicationCallbacks _Frame { get; }
-
         public void Sequence_GetOfflineChannelParameters(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int callIdentifier, BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation call)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(Sequence_GetOfflineChannelParameters_Proxy);
@@ -53,7 +44,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             bool createDocument = false;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Resuming at position 1 after the child sequence finishes: restore the two values
             // that were pushed before yielding. They are popped in reverse of the push order, so
@@ -174,7 +165,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
             int position = context.ExecutionPosition;
             if (position < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Position 0 is a fresh start with nothing on the stack; any later position was
             // reached through saveState, so all seven values are restored before branching.
@@ -332,7 +323,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             bool result, isLock;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 1)
             {
@@ -393,7 +384,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             bool result;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 1)
             {
@@ -427,7 +418,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             int position = context.ExecutionPosition;
             if (position < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Positions 1 and 2 are resume points after the unlock reply and after the connector's
             // response. Anything higher means the sequence already finished.

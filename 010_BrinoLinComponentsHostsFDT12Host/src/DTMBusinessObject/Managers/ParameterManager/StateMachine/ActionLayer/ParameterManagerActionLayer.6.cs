@@ -1,38 +1,19 @@
 using System;
 using System.Collections;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.ConfigurationFile.BusinessLogic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Functions;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Functions.FB.DataSynchronization;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Functions.FB.ProgressIndicator;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Functions.FB.ProgressIndicator.DataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.BlockManager;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.IPCSchema;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Timer;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Communication.DataControl;
-using BrinoLin.Services.Communication.ProgressIndicator;
 using BrinoLin.Services.Extension.Fdt;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter.OutgoingCallAdapterUnitializedState;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter.CallAdapter.CommunicationManagementServices_1_0;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Extensions;
-using BrinoLin.Infrastructure.XDDevicePackage.DataAccessLayer;
-using BrinoLin.Infrastructure.Exceptions.Logging.ErrorMessages;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.EventLayer;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.StateMachine.Signals.ParameterManagerSignals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.InformationFilePersistence.EventLayer;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
-using BrinoLin.Services.Communication.DataControl.ObjectModels;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer
 {
@@ -66,7 +47,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // A negative position means the run was never started through ExecuteSequence.
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // On any resume the locals come back from the stack. They are popped in the reverse
             // order of the pushes at the end of the method: data3 first, data1 last.
             if (context.ExecutionPosition != 0)
@@ -111,7 +92,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     context.BreakAfterYield = true;
                     goto case 2;
                 case 2:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();
@@ -158,7 +139,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             CallRuntimeInformation __data3 = default(CallRuntimeInformation);
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Pops run in reverse of the pushes at the bottom: data1, then data2, then data3.
             if (context.ExecutionPosition != 0)
             {
@@ -203,7 +184,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     _ParameterManagerConnector.Execute(id, __data3);
                     _counterAccess.SignalCounter--;
                     _counterAccess.SignalCounterLog.Decrement("Sequence_SaveRequestAndOnParameterChanged");
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();
@@ -246,7 +227,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             Boolean __data3 = default(Boolean);
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 __data3 = (Boolean)context.PopObject();
@@ -315,14 +296,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     // A true answer, or an unmatched reply, ends the run here with the Success
                     // result from case 0.
                     context.SetSequenceResult(__data1);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 case 3:
                     // The state is still set to Succeeded, because the sequence itself completed.
                     // The failure is carried only in the result object that the caller checks.
                     __data1 = new BrinoLinException("SaveRequest Failed");
                     context.SetSequenceResult(__data1);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();
@@ -374,7 +355,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             LocalizedStringValue __data1 = default(LocalizedStringValue);
             LocalizedStringValue __data2 = default(LocalizedStringValue);
             // Pops run in reverse of the pushes at the end: data2, then data1.
@@ -398,7 +379,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     context.BreakAfterYield = true;
                     goto case 1;
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();
@@ -429,7 +410,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             LocalizedStringValue __data1 = default(LocalizedStringValue);
             LocalizedStringValue __data2 = default(LocalizedStringValue);
             if (context.ExecutionPosition != 0)
@@ -450,7 +431,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     context.BreakAfterYield = true;
                     goto case 1;
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();
@@ -482,7 +463,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             LocalizedStringValue __data1 = default(LocalizedStringValue);
             LocalizedStringValue __data2 = default(LocalizedStringValue);
             if (context.ExecutionPosition != 0)
@@ -502,7 +483,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     context.BreakAfterYield = true;
                     goto case 1;
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();
@@ -532,7 +513,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             LocalizedStringValue __data1 = default(LocalizedStringValue);
             LocalizedStringValue __data2 = default(LocalizedStringValue);
             if (context.ExecutionPosition != 0)
@@ -552,7 +533,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     context.BreakAfterYield = true;
                     goto case 1;
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();
@@ -585,7 +566,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             LocalizedStringValue __data1 = default(LocalizedStringValue);
             LocalizedStringValue __data2 = default(LocalizedStringValue);
             if (context.ExecutionPosition != 0)
@@ -606,7 +587,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     context.BreakAfterYield = true;
                     goto case 1;
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     throw new ExecutionFinishedException();

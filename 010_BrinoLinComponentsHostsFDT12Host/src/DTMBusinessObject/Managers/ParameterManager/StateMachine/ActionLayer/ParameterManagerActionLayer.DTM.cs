@@ -2,18 +2,15 @@ using System;
 using System.Windows.Forms;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Extensions;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService.UploadDownloadClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService.UploadDownloadClientData;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
-using BrinoLin.Services.Implementation.Server.Application.Communication.UploadDownloadService.UploadDownloadServerData;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.PreconfiguredDTMSignalStructure;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer
 {

@@ -8,13 +8,8 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.DataAccess.Types;
-using BrinoLin.Services.Extension.Fdt.DataAccess.DataAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology;
-using BrinoLin.Services.Extension.Fdt.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Services.Modules.UploadDownload.UploadDownloadService;
-using BrinoLin.Services.Modules.UploadDownload.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
@@ -170,7 +165,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // ActivateResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.Created sends ParameterManagerSequenceSignals.Activate
             
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Locale;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             CallRuntimeInformation call = null;
             SequenceContext writeContext;
@@ -222,7 +217,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         // DeactivateResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.Active sends ParameterManagerSequenceSignals.Deactivate
 
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Locale;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             
             CallRuntimeInformation call = null;
             // Only the call object survives a suspension here; its push below and this pop must
@@ -257,7 +252,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         // ConnectorDisposeResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.* sends ParameterManagerSequenceSignals.Disposing
 
             if (context.ExecutionPosition < 0)  throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Locale;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             
             BrinoLinException result;
             CallRuntimeInformation call;

@@ -1,38 +1,22 @@
 using System;
 using System.Windows;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Events;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.MainService.ICOM;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Abstractions.ActionLayer;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Abstractions.ActionLayer.FdtComServerAccess;
-using SanfordStatemachine;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services;
-using CommSrv = BrinoLin.Services.Extension.Fdt.Topology.CommServerTransmissionService;
-using BrinoLin.Services.Extension.Fdt;
-using BrinoLin.Services.Extension.Fdt.Views;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using TopSrv = BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Scripting;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Diagnosis;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Structure.DtmCollectionService;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Diagnosis.FunctionInformationService;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DirectExecutionService.DirectExecutionClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DirectExecutionService.DirectExecutionClientData;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
-using BrinoLin.Infrastructure.Types.Strong;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Services.Interfaces;
-using HelpingMethods;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer
 {
@@ -58,7 +42,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			// A negative position means the coroutine engine never started this context.
 			if (context.ExecutionPosition<0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				// On resume the locals come back in the reverse order of the pushes below, so both
@@ -148,7 +132,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			// identifier.
 			callerService.Execute(callIdentifier, responeCallRuntimeInformation);
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceEnded;      
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;      
 		}
 		/// <summary>
 		/// Re-entry point used by the coroutine engine; it unpacks the stored parameters.
@@ -201,7 +185,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals.IDirectExecutionDataContainer.Incoming.ExecuteDirect.Response errorDataContainer = null;
 			if (context.ExecutionPosition<0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecuting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				errorDataContainer = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals.IDirectExecutionDataContainer.Incoming.ExecuteDirect.Response)context.PopObject();
@@ -233,7 +217,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 						new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals.IDirectExecutionDataContainer.Incoming.ExecuteDirect.Response(errorResult, errorFunctionResult);
 
 					_FdtOutgoingCallAdapter.Execute(callIdentifier, call.CreateResponse(errorResult, new object[] {errorDataContainer}));
-					context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceEnded;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 				}
 
@@ -274,7 +258,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			functionResultToUse = responseContainer.FunctionResult;
 				retDataContainer = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals.IDirectExecutionDataContainer.Incoming.ExecuteDirect.Response(resultToUse, functionResultToUse);
 			_FdtOutgoingCallAdapter.Execute(callIdentifier, call.CreateResponse(resultToUse, new object[] { retDataContainer }));
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceEnded;      
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;      
 		}
 		[SequenceImplementationFound]
 		private void Sequence_DirectExecution_ExecuteDirect_Proxy(SequenceContext context)

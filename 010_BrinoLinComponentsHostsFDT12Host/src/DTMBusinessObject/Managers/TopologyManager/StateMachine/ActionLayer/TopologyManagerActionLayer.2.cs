@@ -56,7 +56,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       if (context.ExecutionPosition == 0)
         goto INIT;
@@ -80,7 +80,7 @@ INIT:;
   // An empty result array is passed so the waiting sequence always receives a non-null result set.
   CoRoutine.ContinueSequence(callIdentifier, call.Exception, new object[] { });
 
-  context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+  context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 #endregion
     }

@@ -16,7 +16,6 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapt
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser.Implementation;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer
 {
@@ -61,7 +60,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       bool childResult;
 
@@ -92,7 +91,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         // deleted travels only in childResult.
         CoRoutine.ContinueSequence(callIdentifier, BrinoLinException.Success, childResult);
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 #endregion
     }

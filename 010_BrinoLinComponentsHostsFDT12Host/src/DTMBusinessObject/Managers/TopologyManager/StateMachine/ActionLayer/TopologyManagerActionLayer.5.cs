@@ -16,7 +16,6 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapt
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser.Implementation;
 
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer
@@ -62,7 +61,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       bool childResult;
 
@@ -91,7 +90,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
       // The call is always reported as a success at this level. Whether the move happened travels
       // only in childResult.
       CoRoutine.ContinueSequence(callIdentifier, BrinoLinException.Success, childResult);
-      context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
       #endregion
     }
   }

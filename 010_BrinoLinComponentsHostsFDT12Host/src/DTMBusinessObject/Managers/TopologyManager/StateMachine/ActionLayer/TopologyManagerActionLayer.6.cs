@@ -9,7 +9,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Services.Extension.Fdt.Topology;
 
 using BrinoLin.Components.DeviceApplicationServer;
-using BrinoLin.Components.DeviceApplicationServer.BusinessObject.AsynchronousOperations;
 
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
@@ -61,7 +60,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       Boolean result = false;
       CallRuntimeInformation response = null;
@@ -144,7 +143,7 @@ RESUME:
     // the sequence is marked finished.
     _FdtOutgoingCallAdapter.Execute(callIdentifier, response);
 
-    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     return;
 #endregion
 

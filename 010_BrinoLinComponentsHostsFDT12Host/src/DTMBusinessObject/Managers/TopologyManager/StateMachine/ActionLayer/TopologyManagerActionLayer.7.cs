@@ -8,7 +8,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
     using BrinoLin.Infrastructure.Exceptions;
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Services.Extension.Fdt.Topology;
-    using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
+    using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
 
     internal partial class TopologyManagerActionLayer
     {
@@ -58,7 +58,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             string operationResult;
             FDTDocumentParser parser;
             FDTDocumentNode documentNode;
@@ -216,7 +216,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             DtmChannel[] channels;
             object[] sequenceOutParameters;
             if ((context.ExecutionPosition != 0))
@@ -292,7 +292,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             DtmChannel dtmChannel;
             DtmReference hostDtmReference;
             if ((context.ExecutionPosition != 0))
@@ -454,7 +454,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             string hostDocument;
             HostDtmType[] dtmTypes;
             object[] sequenceOutParameters;

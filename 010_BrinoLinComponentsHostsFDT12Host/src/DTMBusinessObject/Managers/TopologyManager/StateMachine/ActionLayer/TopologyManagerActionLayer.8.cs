@@ -1,12 +1,11 @@
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyManagementService;
-using BrinoLin.Infrastructure.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
@@ -16,7 +15,6 @@ using BrinoLin.Infrastructure.Threading.ExecutionEngine;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using FDT.Fdt100;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer
 {
@@ -34,7 +32,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         /// It then sends a SetDtmParametersResponse to the requesting DtmAccessProvidedService. The
         /// method is re-entrant: it is called once to start and once more to resume after the wait.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         public void Sequence_Action_SetDtmParametersRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             // A negative position means the engine has not started this sequence yet.
@@ -43,7 +41,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 throw (new ExecutionNotStartedException());
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             DtmAccessProvidedService client = default(DtmAccessProvidedService);
             bool dllReleased = default(bool);
             NestedHandleObject nestedCallHandleObject = default(NestedHandleObject);
@@ -184,7 +182,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 client.Execute(callIdentifier, response3);
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -192,7 +190,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         /// client. On every completed path it also updates the count of allocated DTMs for that
         /// instance's system tag.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         public void Sequence_Action_ReleaseDtmInstanceRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0)
@@ -200,7 +198,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 throw (new ExecutionNotStartedException());
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             string dtmSystemTag = default(string);
             DtmAccessProvidedService client = default(DtmAccessProvidedService);
             bool dllReleased = default(bool);
@@ -293,14 +291,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 client.Execute(callIdentifier, response2);
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
         /// Answers synchronously with the host's own DTM reference. There is no wait point, so only
         /// position 0 is valid.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         public void Sequence_Action_GetCurrentDtm(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0)
@@ -308,7 +306,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 throw (new ExecutionNotStartedException());
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             ISignalConnector responseSignalInterface = default(ISignalConnector);
             DtmReference dtmReference = default(DtmReference);
             AsyncResult asyncResult = default(AsyncResult);
@@ -343,14 +341,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             asyncResult = new AsyncResult(callIdentifier, BrinoLinException.Success, new object[] { dtmReference });
             response = call.CreateResponse(asyncResult);
             responseSignalInterface.Execute(callIdentifier, response);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
         /// Requests the list of available DTM types from the frame application. It then returns
         /// them to the TopologyManagementProvidedService client.
         /// </summary>
-        [SequenceImplementation]
+        [SequenceImplementationFound]
         public void Sequence_Action_GetDtmTypes(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0)
@@ -358,7 +356,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 throw (new ExecutionNotStartedException());
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             TopologyManagementProvidedService client = default(TopologyManagementProvidedService);
             bool dllReleased = default(bool);
             NestedHandleObject nestedCallHandleObject = default(NestedHandleObject);
@@ -439,7 +437,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 client.Execute(callIdentifier, response2);
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion

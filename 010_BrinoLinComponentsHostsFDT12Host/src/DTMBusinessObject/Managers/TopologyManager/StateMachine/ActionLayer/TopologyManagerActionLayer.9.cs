@@ -1,18 +1,13 @@
 using System;
 
-using BrinoLin.Components.CommonServices;
-using BrinoLin.Components.CommonServices.IPCalls;
 
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
-using BrinoLin.Infrastructure.ApplicationLayer;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.AsynchronousExecution.Basics;
 
-using BrinoLin.Components.Hosts.FDT12Host.Shared.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
@@ -23,8 +18,8 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Sign
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
 
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer
@@ -48,7 +43,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			NestedHandleObject _ipCallHandle;
 			DtmInstance dtmRef;
@@ -191,7 +186,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			DtmReference dtmRef;
 
@@ -303,7 +298,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			DtmReference dtmRef;
 			DtmChannel channel;
@@ -412,7 +407,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			NestedHandleObject nestedHandleObject;
 			DtmReference nestedCallParameter;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.BaseClasses;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Extensions;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -99,7 +97,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			DtmChannel dtmChannel;
 			DtmReference dtmReference;
@@ -226,7 +224,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			DtmReference dtmReference;
 			NestedCallHandle nestedCallHandle;
@@ -337,7 +335,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition > 0)
 			{
@@ -454,7 +452,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition > 0)
 			{

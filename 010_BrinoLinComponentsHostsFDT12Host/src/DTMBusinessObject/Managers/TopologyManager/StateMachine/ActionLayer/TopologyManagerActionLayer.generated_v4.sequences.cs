@@ -1,21 +1,14 @@
 using System;
 using System.Xml.Serialization;
-using FDT12;
 using Jigfdt.Fdt100;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Default;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.URIHandler;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.DTM_States;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.TopologyManagerStateMachine;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.TopologyManagerStateMachine.TopologyManager_States;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Default;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer;
@@ -24,8 +17,8 @@ using BrinoLin.Services.Extension.Fdt.Application;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyManagementService;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService.TopologyManagementClientData;
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer
 {
 	internal partial class TopologyManagerActionLayer
@@ -72,7 +65,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if ((context.ExecutionPosition < 0))
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLin.Services.Extension.Fdt.Topology.DtmReference childReference = default(BrinoLin.Services.Extension.Fdt.Topology.DtmReference);
 			BrinoLin.Infrastructure.Exceptions.BrinoLinException exception = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
 			bool hasChildReference = false;
@@ -118,7 +111,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			// the reference, where either may be null. It must run before the state is set to
 			// Ended.
 			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(callIdentifier, exception, childReference);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -156,7 +149,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if ((context.ExecutionPosition < 0))
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLin.Services.Extension.Fdt.Topology.DtmReference dtmReference = default(BrinoLin.Services.Extension.Fdt.Topology.DtmReference);
 			BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel = default(BrinoLin.Services.Extension.Fdt.Topology.DtmChannel);
 			TopologyManagementProvidedService service = default(TopologyManagementProvidedService);
@@ -245,7 +238,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				service.Execute(callIdentifier, errorResponse);
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -283,7 +276,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if ((context.ExecutionPosition < 0))
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLin.Infrastructure.Threading.ExecutionEngine.Types.NestedHandleObject nestedHandle = default(BrinoLin.Infrastructure.Threading.ExecutionEngine.Types.NestedHandleObject);
 			BrinoLin.Services.Extension.Fdt.Topology.DtmReference dtmReference = default(BrinoLin.Services.Extension.Fdt.Topology.DtmReference);
 			DtmAccessProvidedService service = default(DtmAccessProvidedService);
@@ -393,7 +386,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				service.Execute(callIdentifier, errorResponse);
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -430,7 +423,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if ((context.ExecutionPosition < 0))
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			BrinoLin.Infrastructure.Threading.ExecutionEngine.Types.NestedHandleObject nestedHandle = default(BrinoLin.Infrastructure.Threading.ExecutionEngine.Types.NestedHandleObject);
 			string parameterRequest = default(string);
 			DtmAccessProvidedService service = default(DtmAccessProvidedService);
@@ -548,7 +541,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				service.Execute(callIdentifier, errorResponse);
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>

@@ -8,29 +8,19 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.StateMachine;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.TopologyManagementService;
 
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology;
 
-using BrinoLin.Frameworks.Applications.ApplicationObjectServerService;
-using BrinoLin.Frameworks.Applications.DeviceApplicationServer.Data;
-using BrinoLin.Frameworks.Applications.DeviceApplicationServer.Data.Splitter;
-using BrinoLin.Frameworks.Applications.DeviceApplicationServer.Data.Generators;
 
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Types;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DataModel;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTStandardApplicationLayer;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT.Builder.FDTDocuments;
-using BrinoLin.Frameworks.BasicDataObjects.BasicDataTypes;
 
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager.StateMachine.ActionLayer
@@ -240,7 +230,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             CoRoutine.ContinueSequence(callIdentifier, exResult, result);
         }
 
-        public void Sequence_Action_CreateChildDtm(SequenceContext context, Int32 callIdentifier, CallRuntimeInformation call)
+        private void Sequence_Action_CreateChildDtm_Impl_a569e8ef(SequenceContext context, Int32 callIdentifier, CallRuntimeInformation call)
         {
             DbC.RequireParameterNotNull(this, call);
 
