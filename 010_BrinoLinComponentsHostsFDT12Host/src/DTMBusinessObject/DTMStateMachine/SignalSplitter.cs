@@ -302,7 +302,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 									new InternalIncomingAttribute(),
 									new AsynchronousAttribute(
 									AsynchronousCallType.AsynchronousRequest,
-									ThreadModes.PipeSameThreadMode) };
+									ThreadModes.Default) };
 					// A new internal request is built instead of forwarding requestCall, so the
 					// parameter manager receives MakePersistent with this splitter's outgoing
 					// adapter as sender and asynchronous, same-thread pipe attributes.
@@ -574,7 +574,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 						new InternalIncomingAttribute()
 						,new AsynchronousAttribute(
                          AsynchronousCallType.AsynchronousRequest,
-							ThreadModes.PipeSameThreadMode)};
+							ThreadModes.Default)};
 
 					// The original DestinationMethodParameters are carried over so the
 					// configuration manager sees the same communication arguments the DTM was
@@ -923,7 +923,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
                         new InternalIncomingAttribute()
                         , new AsynchronousAttribute(
                               AsynchronousCallType.AsynchronousRequest,
-                              ThreadModes.PipeSameThreadMode) };
+                              ThreadModes.Default) };
 					configurationManagerRequest = new CallRuntimeInformation(
 						 _OutgoingCallAdapteradapter
 						, requestCall.NestedHandle
@@ -1098,7 +1098,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 							new InternalIncomingAttribute(),
 							new AsynchronousAttribute(
 							AsynchronousCallType.AsynchronousRequest,
-							ThreadModes.PipeSameThreadMode) };
+							ThreadModes.Default) };
 
 						work = new CallRuntimeInformation(
 							_OutgoingCallAdapteradapter

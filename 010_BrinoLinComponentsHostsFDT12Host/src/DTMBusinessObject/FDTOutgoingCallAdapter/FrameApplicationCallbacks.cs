@@ -69,7 +69,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         {
             // Prepare the call informations
             var methodAttributes = new Attribute[]
-                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.Thread), new DefaultReturnValueAttribute(true)};
+                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.ThreadPool), new DefaultReturnValueAttribute(true)};
             CallRuntimeInformation callRuntimeInformation = CreateCallInformation(FDTSignals.IFdtContainer.UnlockDataSet.Request, nestedHandleObject, methodAttributes, dtmReference);
             //Dispatch the signal to the statemachine
             DTMStateMachine.SendAndExecute((int)callRuntimeInformation.DTMStateMachineSignal, new object[]
@@ -99,7 +99,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         {
             // Prepare the call informations
             var methodAttributes = new Attribute[]
-                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousCallback, ThreadModes.Thread)};
+                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousCallback, ThreadModes.ThreadPool)};
             CallRuntimeInformation callRuntimeInformation = CreateCallInformation(FDTSignals.IDtmEvents.OnApplicationClosed.Request, nestedHandleObject, methodAttributes, invokeId, control);
             //Dispatch the signal to the statemachine
             DTMStateMachine.SendAndExecute((int)callRuntimeInformation.DTMStateMachineSignal, new object[]
@@ -188,7 +188,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         {
             // Prepare the call informations
             var methodAttributes = new Attribute[]
-                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.Thread)};
+                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.ThreadPool)};
             CallRuntimeInformation callRuntimeInformation = CreateCallInformation(FDTSignals.IDtmEvents.OnProgress.Request, nestedHandleObject, methodAttributes, dtmReference, title, percent, show);
             //Dispatch the signal to the statemachine
             DTMStateMachine.SendAndExecute((int)callRuntimeInformation.DTMStateMachineSignal, new object[]

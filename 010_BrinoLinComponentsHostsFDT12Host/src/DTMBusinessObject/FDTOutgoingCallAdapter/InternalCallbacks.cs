@@ -207,14 +207,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         /// </summary>
         void IInternalCallbacks.InitializeApplication(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplication, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded);
+            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplication, callIdentifier, callerSignalConnector, ThreadModes.GUIThread);
         }
 
         void IInternalCallbacks.InitializeApplicationFromPersistency(int callIdentifier, ISignalConnector callerSignalConnector, object persistence)
         {
             // The persistence object goes after the thread mode. Placed earlier, it would bind to
             // the threadMode parameter or end up in the params array at the wrong position.
-            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplicationFromPersistency, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded,
+            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplicationFromPersistency, callIdentifier, callerSignalConnector, ThreadModes.GUIThread,
 
                 persistence
                 );
@@ -222,17 +222,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
         void IInternalCallbacks.TerminateApplication(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.TerminateApplication, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded);
+            RequestAsynchronously(ApplicationLifetimeManager.TerminateApplication, callIdentifier, callerSignalConnector, ThreadModes.GUIThread);
         }
 
         void IInternalCallbacks.GetPersistentDataSize(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentDataSize, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded);
+            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentDataSize, callIdentifier, callerSignalConnector, ThreadModes.GUIThread);
         }
 
         void IInternalCallbacks.GetPersistentData(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentData, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded
+            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentData, callIdentifier, callerSignalConnector, ThreadModes.GUIThread
                 
                 );
         }
@@ -247,7 +247,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         private void RequestAsynchronously(AsyncHostSignal signal, int callIdentifier, ISignalConnector callerSignalConnector,
          params object[] destinationParameter)
         {
-            RequestAsynchronously(signal, callIdentifier, callerSignalConnector, ThreadModes.MultiThreaded, destinationParameter);
+            RequestAsynchronously(signal, callIdentifier, callerSignalConnector, ThreadModes.ThreadPool, destinationParameter);
         }
 
         private void RequestAsynchronously(AsyncHostSignal signal, int callIdentifier, ISignalConnector callerSignalConnector,

@@ -51,7 +51,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
 						_DomainCallIdentifier = context.RequestIdentifier;
 
 						context.Yield();
-						if (context.WaitForResponse()) 
+						if (context.WaitForResponse(0)) 
 						{ 
 							isEmptyDomain = (bool)context.PopObject(); 
 						}

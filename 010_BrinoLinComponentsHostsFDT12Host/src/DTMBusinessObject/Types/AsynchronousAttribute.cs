@@ -21,7 +21,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 		public AsynchronousAttribute( AsynchronousCallType asynchronousCallType )
 		{
 			_AsynchronousCallType = asynchronousCallType;
-			_ThreadMode = ThreadModes.SingleThreaded;
+			_ThreadMode = ThreadModes.GUIThread;
 		}
 
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]

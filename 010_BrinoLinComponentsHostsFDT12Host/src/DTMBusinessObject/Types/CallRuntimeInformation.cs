@@ -228,7 +228,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                 _DestinationMethodParameters = destinationMethodParameters;    
             }
 
-            _ThreadMode = ThreadModes.CurrentThread;
+            _ThreadMode = ThreadModes.Default;
             _CallAttributes = CallAttributes.None;
             _AsynchronousCallType = AsynchronousCallType.AsynchronousRequest;
             _AllowedNestedCalls = new HostSignal[0];
@@ -272,13 +272,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
         }
 
 
-        public CallRuntimeInformation(HostSignal dtmStateMachineSignal, object[] destinationMethodParameters)
+        public CallRuntimeInformation(HostSignal dtmStateMachineSignal, params object[] destinationMethodParameters)
         {
             initialize(null, null, null, null, dtmStateMachineSignal, destinationMethodParameters);
         }
 
 
-        internal CallRuntimeInformation(ISignalConnector sender, HostSignal dtmStateMachineSignal, object[] destinationMethodParameters)
+        internal CallRuntimeInformation(ISignalConnector sender, HostSignal dtmStateMachineSignal, params object[] destinationMethodParameters)
         {
             initialize(sender, null, null, null, dtmStateMachineSignal, destinationMethodParameters);
         }

@@ -23,7 +23,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 		public SynchronousAttribute()
 		{
 			// With no mode given, the default is SingleThreaded.
-			_ThreadMode = ThreadModes.SingleThreaded;
+			_ThreadMode = ThreadModes.GUIThread;
 		}
 
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]

@@ -19,7 +19,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		protected AsyncHostSignal(string signalName, Type signalInterface, Type[] methodArgumentsTypes)
+		protected AsyncHostSignal(string signalName, Type signalInterface, Type[] methodArgumentsTypes = null)
 			: base(signalName, signalInterface, methodArgumentsTypes) {
 			// Both subsignals are created once per async signal and keep this instance as parent,
 			// so the Request and Response getters always return the same two objects for its

@@ -19,7 +19,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.
 		/// </summary>
 		private ExecutionFailedSignal    _ExecutionFailedSignal;
 
-		internal HostManagerSignal(string signalName, Type signalInterface, Type[] methodArgumentsTypes) : base(signalName, signalInterface, methodArgumentsTypes)
+		internal HostManagerSignal(string signalName, Type signalInterface, Type[] methodArgumentsTypes = null) : base(signalName, signalInterface, methodArgumentsTypes)
 		{
 			// The child signals keep a reference to this parent, so a completion can be traced
 			// back to its source signal.

@@ -68,6 +68,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.
 			String result = signal.ToString ();
 			return result;
 		}
+		// The state machines cast a signal id back to its signal; an unknown id gives null.
+		public static explicit operator HostSignal (Int32 signalId)
+		{
+			return GetHostSignal (signalId);
+		}
 		#endregion
 
 		#region Public interface

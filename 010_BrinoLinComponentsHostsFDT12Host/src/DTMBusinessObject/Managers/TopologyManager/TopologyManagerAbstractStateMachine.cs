@@ -1,5 +1,6 @@
 using Sanford.StateMachineToolkit;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
+using Signals = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.TopologyManager
 {

@@ -7,6 +7,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
 	using BrinoLin.Infrastructure.Localization;
 	using BrinoLin.Infrastructure.Logging;
 	using BrinoLin.Infrastructure.Text.xml;
+	using TemplateBasedXmlBuilder = BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 	using BrinoLin.Services.Application.UserInteraction.MessagingService;
 	using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder;
 	using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;

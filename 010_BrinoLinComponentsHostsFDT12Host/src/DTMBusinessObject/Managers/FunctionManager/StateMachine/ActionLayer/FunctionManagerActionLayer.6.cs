@@ -132,7 +132,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
     private void Sequence_EnableDisableAllFunctions_Proxy_b0bba22c(SequenceContext context) {
       object[] _params = context.SequenceParameters; Sequence_EnableDisableAllFunctions_Impl_b0bba22c(context, (bool)_params[0], (FunctionIdentifier[])_params[1]);
     }
-    private void Sequence_EnableDisableAllFunctions(SequenceContext context, bool enable, FunctionIdentifier[] exclusionList) {
+    private void Sequence_EnableDisableAllFunctions(SequenceContext context, bool enable, params FunctionIdentifier[] exclusionList) {
       SequenceFunction impl = new SequenceFunction(Sequence_EnableDisableAllFunctions_Proxy_b0bba22c); if (context == null) context = new SequenceContext(); if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
       context.ContextInformation.SequenceFunction = impl;
       SequenceContext _context = context; CoRoutine.ExecuteSequence(_context, enable, exclusionList);

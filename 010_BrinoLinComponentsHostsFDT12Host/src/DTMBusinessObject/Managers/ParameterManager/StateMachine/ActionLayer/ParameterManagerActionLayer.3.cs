@@ -18,6 +18,7 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Services.Application.DataAccess;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer
 {

@@ -9,6 +9,7 @@ using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
+using UploadDownloadService = BrinoLin.Services.Application.Communication.UploadDownloadService;
 using Ced = BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService.UploadDownloadClientData;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer
