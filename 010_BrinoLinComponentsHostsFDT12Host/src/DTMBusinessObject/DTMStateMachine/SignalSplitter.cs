@@ -2164,6 +2164,74 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				, callIdentifier, callRuntimeInformation);
 		}
 
+		/// <summary>
+		/// No manager state machine has a transition for these calls; like the channel functions
+		/// request they are answered at once with the call's DefaultExecutionResult.
+		/// </summary>
+		#region Calls without a manager
+
+		internal void IDtmInformation_GetInformation_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IFdtBulkData_GetInstanceRelatedPath_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IFdtBulkData_GetProjectRelatedPath_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmAuditTrailEvents_OnStartTransaction_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmAuditTrailEvents_OnEndTransaction_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmAuditTrailEvents_OnAuditTrailEvent_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_Verify_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_Compare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_InitCompare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_ReleaseCompare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmOnlineDiagnosis_Compare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmOnlineDiagnosis_GetDeviceStatus_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		#endregion
+
 		private void DelegateToFunctionManager(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
 		{
 			#region delegate

@@ -662,7 +662,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 
                         _ThreadMode = async.ThreadMode;
 
-                        _CallMode |= CallModes.AsyncCall;
+                        _CallMode |= CallModes.Asynchronous;
                     }
 
                     //Synchronout attribute
@@ -670,7 +670,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                     {
                         _CallAttributes |= CallAttributes.Synchronous;
 
-                        _CallMode |= CallModes.SynchronousCall;
+                        _CallMode |= CallModes.Synchronous;
 
                         SynchronousAttribute sync = attribute as SynchronousAttribute;
 
@@ -685,7 +685,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                         NestedSynchronousAttribute nestedSync = attribute as NestedSynchronousAttribute;
                         _AllowedNestedCalls = nestedSync.AllowedNestedCalls;
 
-                        _CallMode |= CallModes.NestedSynchronousCall;
+                        _CallMode |= CallModes.NestedSynchronous;
                     }
 
                     if (attribute is InternalIncomingAttribute)

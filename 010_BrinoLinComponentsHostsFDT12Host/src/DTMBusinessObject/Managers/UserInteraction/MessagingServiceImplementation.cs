@@ -207,10 +207,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
 			MessageType messageType = MessageType.messageInformation;
 			switch (icon)
 			{
-				case  InputDialogIcon.NoIcon:
+				case  InputDialogIcon.Information:
 					messageType = MessageType.messageInformation;
 					break;
-				case  InputDialogIcon.Warning:
+				case  InputDialogIcon.Exclamation:
 					messageType = MessageType.messageExclamation;
 					break;
 				case  InputDialogIcon.Error:

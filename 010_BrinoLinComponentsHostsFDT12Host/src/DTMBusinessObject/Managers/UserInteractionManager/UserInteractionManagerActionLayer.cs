@@ -589,21 +589,21 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
         }
 
         /// <summary>
-        /// Information maps to the exclamation message type; NoIcon and any unlisted value map to
-        /// information.
+        /// Exclamation maps to the exclamation message type; Information and any unlisted value map
+        /// to information.
         /// </summary>
         private MessageType getMessageType(InputDialogIcon icon)
         {
             MessageType type = MessageType.messageInformation;
             switch (icon)
             {
-                case InputDialogIcon.NoIcon:
+                case InputDialogIcon.Information:
                     type = MessageType.messageInformation;
                     break;
-                case InputDialogIcon.Information:
+                case InputDialogIcon.Exclamation:
                     type = MessageType.messageExclamation;
                     break;
-                case InputDialogIcon.Stop:
+                case InputDialogIcon.Error:
                     type = MessageType.messageStop;
                     break;
                 case InputDialogIcon.Question:
@@ -615,7 +615,7 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
         }
 
         /// <summary>
-        /// CancelRetryContinue is shown with abort, retry and ignore buttons; unlisted values fall
+        /// AbortRetryIgnore is shown with abort, retry and ignore buttons; unlisted values fall
         /// back to Ok only.
         /// </summary>
         private MessageButtons getMessageButtons(InputDialogButtons buttons)
@@ -623,7 +623,7 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
             MessageButtons buttons1 = MessageButtons.buttonsOk;
             switch (buttons)
             {
-                case InputDialogButtons.CancelRetryContinue:
+                case InputDialogButtons.AbortRetryIgnore:
                     buttons1 = MessageButtons.buttonsAbortRetryIgnore;
                     break;
                 case InputDialogButtons.Ok:

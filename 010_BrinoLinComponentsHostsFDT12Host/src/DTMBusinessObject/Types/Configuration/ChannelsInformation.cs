@@ -202,7 +202,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
 		/// </summary>
 		protected override void RaiseException(string attribute, string message, Exception innerException)
 		{
-			throw new ChannelsInformationException(ExceptionClassification.ConfigDataError, "Channels are not specified correctly. The processing of Channels attribute \"" + attribute + "\" failed with error message: " + message + ".", innerException);
+			throw new ChannelsInformationException(ExceptionClassification.Error, "Channels are not specified correctly. The processing of Channels attribute \"" + attribute + "\" failed with error message: " + message + ".", innerException);
 		}
 	}
 }

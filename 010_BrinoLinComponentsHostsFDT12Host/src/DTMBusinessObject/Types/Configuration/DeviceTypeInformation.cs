@@ -890,7 +890,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
         {
             // This override always throws, and the helpers in this class rely on that to stop
             // processing after an invalid value.
-            throw new DeviceInformationException( ExceptionClassification.DeviceApplicationAttributes, "Device Information was not specified correctly. The processing of Device Information attribute \"" + attribute + "\" failed with error message: " + message + ".", innerException );
+            throw new DeviceInformationException( ExceptionClassification.Error, "Device Information was not specified correctly. The processing of Device Information attribute \"" + attribute + "\" failed with error message: " + message + ".", innerException );
         }
 
 

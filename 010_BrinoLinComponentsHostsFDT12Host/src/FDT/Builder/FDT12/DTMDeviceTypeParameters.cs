@@ -113,7 +113,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12
 
 			// None means no classification; otherwise the enum member name is written as the
 			// attribute value.
-			if (classificationId != DTMDeviceTypeClassificationId.None)
+			if (classificationId != DTMDeviceTypeClassificationId.none)
 			{
 				base.AddParameter(ClassificationId, (ClassificationIdValue).Replace(ClassificationId, classificationId.ToString()));
 			}

@@ -263,7 +263,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		
 		protected override void NotifyLock(object[] args)
 		{
-			_ActionLayer.LockStateChangedNotification(GetCallIdentifier(args), Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Locked_AnonymousParameterChanges, Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Unlocked);
+			_ActionLayer.LockStateChangedNotification(GetCallIdentifier(args), Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Locked, Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Unlocked);
 		}
 		
 		protected override void RespondOnUnlock(object[] args)

@@ -318,7 +318,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
             // Port and internal requests are answered through the outgoing adapter. The default
             // execution result is used when the call provides one.
-            if(call.DTMStateMachineSignal.GetSignalType() == HostSignalType.Ports ||
+            if(call.DTMStateMachineSignal.GetSignalType() == HostSignalType.BrinoLin ||
                 call.DTMStateMachineSignal.GetSignalType() == HostSignalType.Internal)
     		{
                 CallRuntimeInformation response;   
@@ -336,7 +336,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			{
 				// Other requests are service calls. Their client is expected as the first
 				// parameter, and it receives an error response through that connector.
-				BrinoLinException result = new BrinoLin.Infrastructure.Exceptions.HostException(ExceptionClassification.Unexpected, "Execution is not allowed by function manager state machine.");
+				BrinoLinException result = new BrinoLin.Infrastructure.Exceptions.HostException(ExceptionClassification.Error, "Execution is not allowed by function manager state machine.");
 				DbC.Require(this,call.DestinationMethodParameters.Length != 0, "Wrong amount of signal parameters.");
 				DbC.Require(this,call.DestinationMethodParameters[0] is ISignalConnector, "Server should support ISignalConnector");
 				AsyncResult serviceReturn = createServiceResponseDataWithError(callIdentifier, call, result);

@@ -272,14 +272,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // Provided services that are still registered count as a dispose failure.
             isSomeServiceProvidedNow = (_DataSynchronizationProvidedServices.Count > 0);
             if(isSomeServiceProvidedNow) {
-                result = new BrinoLinException(ExceptionClassification.AnyError, "Error disposing the parameter manager state machine. Some provided services are not released.");
+                result = new BrinoLinException(ExceptionClassification.Error, "Error disposing the parameter manager state machine. Some provided services are not released.");
             }
             
             // Pending signals are checked after services, so when both apply, the pending-signals
             // message is the one reported.
             arePendingSignalsEnqueued = (enqueuedSignals.Count > 0);
             if(arePendingSignalsEnqueued) {
-                result = new BrinoLinException(ExceptionClassification.AnyError, "Error disposing the parameter manager state machine. Some pending signlas are not processed.");
+                result = new BrinoLinException(ExceptionClassification.Error, "Error disposing the parameter manager state machine. Some pending signlas are not processed.");
             }
             
             // Exactly one of Disposing.Succeeded or Disposing.Failed is always sent back, and
@@ -330,7 +330,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             }
             
             // BrinoLin Services
-            BrinoLinException exception = new HostException(ExceptionClassification.AnyError, "Execution is not allowed by parameter manager state machine.");
+            BrinoLinException exception = new HostException(ExceptionClassification.Error, "Execution is not allowed by parameter manager state machine.");
             // Service requests carry their callback connector as the first destination parameter,
             // and the error response goes back through it.
             DbC.Require(this, call.DestinationMethodParameters.Length != 0, "Wrong amount of signal parameters.");

@@ -224,7 +224,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             else
             {
                 result = null;
-                exResult = new BrinoLinException(ExceptionClassification.Failure, "Could not perform call GetDtmForSystemTag due to wrong DTM-State.");
+                exResult = new BrinoLinException(ExceptionClassification.Error, "Could not perform call GetDtmForSystemTag due to wrong DTM-State.");
             }
 
             CoRoutine.ContinueSequence(callIdentifier, exResult, result);
