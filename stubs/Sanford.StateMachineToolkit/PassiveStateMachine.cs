@@ -10,7 +10,7 @@ using System.Collections.Generic;
 
 namespace Sanford.StateMachineToolkit
 {
-    public abstract class PassiveStateMachine
+    public abstract class PassiveStateMachine : StateMachine
     {
         private readonly LinkedList<KeyValuePair<int, object[]>> _Queue = new LinkedList<KeyValuePair<int, object[]>>();
         private readonly object _ExecuteLock = new object();
@@ -49,7 +49,7 @@ namespace Sanford.StateMachineToolkit
             EnterSubstates(initialState);
         }
 
-        public virtual void Send(int eventID, params object[] args)
+        public override void Send(int eventID, params object[] args)
         {
             lock (_Queue)
             {

@@ -10,6 +10,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject
     /// </summary>
     [DatasetAttribute]
     public class DTMBusinessObjectDataset : SimpleDataObjectContainerDatasetBase
-    { public DTMBusinessObjectDataset() : base(new RootDataObject()) { }
+    { public DTMBusinessObjectDataset() : base(new Managers.Configuration.RootDataObject(), 0) { }
     }
 }

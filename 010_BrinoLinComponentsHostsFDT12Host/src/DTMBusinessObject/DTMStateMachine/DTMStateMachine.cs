@@ -7,7 +7,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Logging;
 	using BrinoLin.Infrastructure.Exceptions;
-	using static BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
+	using BrinoLin.Infrastructure.AsynchronousExecution;
 	using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 	using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 	using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;

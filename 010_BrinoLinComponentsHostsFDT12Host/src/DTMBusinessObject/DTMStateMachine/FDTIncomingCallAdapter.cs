@@ -35,7 +35,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         internal void SetModuleData(IModuleDataset dataset)
         {
             _ModuleDataset = ((TransactionalDataObjectContainerDatasetBase)(dataset as SimpleDataObjectContainerDatasetBase)).DataObjectContainer as RootDataObject;
-            _Logger = new Log(this);
+            _Logger = new Log(GetType().ToString());
         }
 
         /// <summary>
@@ -50,10 +50,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             if (_ModuleDataset != null)
                 if (_ModuleDataset.FDTTag != null)
                 {
-                    _Logger.context.SetInstanceContext("FDTtag", _ModuleDataset.FDTTag);
+                    _Logger.context.SetInstanceContextForMessage("FDTtag", _ModuleDataset.FDTTag);
                     // callRuntimeInformation is dereferenced here, before the null precondition
                     // below runs.
-                    _Logger.Info("DTM \"" + _ModuleDataset.FDTTag + "\" called with signal \"" + callRuntimeInformation.DTMStateMachineSignal.ToString() + "\"");
+                    Log.Info(_Logger, "DTM \"" + _ModuleDataset.FDTTag + "\" called with signal \"" + callRuntimeInformation.DTMStateMachineSignal.ToString() + "\"");
                 }
 
             // callIdentifier is a value type, so this check can never fail.

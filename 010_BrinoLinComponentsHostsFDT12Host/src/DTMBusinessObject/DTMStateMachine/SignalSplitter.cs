@@ -14,6 +14,7 @@ using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachi
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
+using IDtmEvents = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmEvents;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 {

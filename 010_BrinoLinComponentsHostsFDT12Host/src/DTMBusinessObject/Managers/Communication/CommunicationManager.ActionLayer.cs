@@ -94,7 +94,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         {
             // Request identifiers are copied into an array first. This way the loop that resumes
             // sequences does not depend on the transaction collection while those sequences run.
-            CommRef commRef = _CommRefRecordCollectionParent[communicationReference];
+            CommRefRecord commRef = _CommRefRecordCollectionParent[communicationReference];
             Transactions transactions = commRef.ParentTransactions;
             int[] pendingTransactions = new int[transactions.Count];
             for (int iTrans = 0; iTrans < transactions.Count; iTrans++)

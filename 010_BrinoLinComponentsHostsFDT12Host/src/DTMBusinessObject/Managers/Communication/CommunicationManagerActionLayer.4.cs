@@ -153,7 +153,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 					fdtTransactionRequestParameters1 = __ScopeInitializer__[i1];
 					// Each child gets the parent's request identifier, and its context is kept so
 					// its result can be collected after the wait.
-					childSequenceContext = new SequenceContext(context.RequestIdentifier);
+					childSequenceContext = new SequenceContext(context);
 					childContexts.Add (fdtTransactionRequestParameters1, childSequenceContext);
 
 					LogTrace.Communication.Call (this,methodNameSingleTransactionRequest, fdtTransactionRequestParameters1, handle);

@@ -65,7 +65,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 new TransactionRequestRequestData(requestTransactionFromChild.Channel, requestTransactionFromChild.InvokeId, requestTransactionFromChild.FieldbusFrame));
             context.Yield();
             // checking for result from FdtCommunicationTranslationServer
-            if (context.WaitForResponse(step: 1))
+            if (context.WaitForResponse(executionPosition: 1))
                 return;
             // From here on the method runs on the resumed pass, with the translation result in
             // context.ExecutionResult.
@@ -149,7 +149,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 context.Yield();
                 // Step 2 waits for the device answer. The count stays raised while the sequence is
                 // suspended.
-                if (context.WaitForResponse(step: 2)) return;
+                if (context.WaitForResponse(executionPosition: 2)) return;
                 context.BreakAfterYield = true;
 
                 // Decremented on resume whatever the outcome, so the count matches the increment
@@ -170,7 +170,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                     _FdtOutgoingCallAdapter.ChannelCallbacks.OnTransactionResponseRequest(null, context.RequestIdentifier, requestTransactionFromChild.Channel, communicationReference.ToString(), requestTransactionFromChild.InvokeId, tMPFdtCommTransactionResponseParameters.FdtXmlDocument);
                     context.Yield();
                     // Step 3 waits for the channel to confirm the response before any cleanup.
-                    if (context.WaitForResponse(step: 3)) return;
+                    if (context.WaitForResponse(executionPosition: 3)) return;
                     context.BreakAfterYield = true;
                 }
             }
@@ -243,25 +243,25 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 connectionClosedMessage = new CommunicationErrorException("Can not abort connection. Connection handle is not known!");
                 _AbortConnectionResponse = new CommunicationManagementClient.AbortConnectionResponse(callIdentifier, connectionClosedMessage, null);
             }
-            if (_AbortConnectionResponse == null && _CommRefRecordCollectionParent[key: _ConnectionHandle].ConnectionHasBeenClosed()) {
+            if (_AbortConnectionResponse == null && _CommRefRecordCollectionParent[handle: _ConnectionHandle].ConnectionHasBeenClosed()) {
                 closedConnectionMessage = new CommunicationErrorException("Can not abort connection. Connection is closed!");
                 _AbortConnectionResponse = new CommunicationManagementClient.AbortConnectionResponse(callIdentifier, closedConnectionMessage, null);
             }
             if (_AbortConnectionResponse == null) {
                 // The record is marked aborted before the abort is passed on, so transactions
                 // arriving in between see it as aborted.
-                _CommRefRecordCollectionParent[key: _ConnectionHandle].MarkConnectionAborted();
+                _CommRefRecordCollectionParent[handle: _ConnectionHandle].MarkConnectionAborted();
                 abortRequest = _FdtAbortRequestParameters.FdtXmlDocument;
                 _FdtOutgoingCallAdapter.CommunicationCallbacks.AbortRequest(null, context.RequestIdentifier, true,  abortRequest);
                 // A local reference is kept because the record is removed from the collection
                 // before the wait. It is still needed after resuming to handle pending parent
                 // transactions.
-                cmRecord = _CommRefRecordCollectionParent[key: _ConnectionHandle];
+                cmRecord = _CommRefRecordCollectionParent[handle: _ConnectionHandle];
                 // Removal happens before yielding, so the handle is already unknown to any abort
                 // request arriving during the wait.
-                _CommRefRecordCollectionParent.Remove(key: _CommRefRecordCollectionParent[key: _ConnectionHandle].CommRef);
+                _CommRefRecordCollectionParent.Remove(commRef: _CommRefRecordCollectionParent[handle: _ConnectionHandle].CommRef);
                 context.Yield();
-                if (context.WaitForResponse(step: 1)) { return; }
+                if (context.WaitForResponse(executionPosition: 1)) { return; }
                 context.BreakAfterYield = true;
 
                 // Pending parent transactions are terminated only after the abort has been

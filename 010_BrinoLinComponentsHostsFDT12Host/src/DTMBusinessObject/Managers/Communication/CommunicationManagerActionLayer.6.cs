@@ -6,6 +6,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
+    using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
 
     /// <summary>
     /// Specific implementation of the communication manager. It contains sequences to open or abort a
@@ -165,8 +166,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 // has already been sent as successful; the user is only shown a message and the
                 // connection state stays unchanged.
                 if ((testRepeatWhile == false)) {
-                    headline = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRefTitle", "3fd85dc1-acf0-4080-8618-b65449f304d0", "Unknown CommunicationReference");
-                    errorMessage = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRef", "00000000-0002-0000-0001-000000000013", "Received an FDT OnAbort call for an unknown communication reference. Will be ignored staying in state \'Connected\'.");
+                    headline = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRefTitle", "3fd85dc1-acf0-4080-8618-b65449f304d0", "Unknown CommunicationReference", null);
+                    errorMessage = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRef", "00000000-0002-0000-0001-000000000013", "Received an FDT OnAbort call for an unknown communication reference. Will be ignored staying in state \'Connected\'.", null);
                     _FdtOutgoingCallAdapter.InternalCallbacks.ShowErrorMessageRequest(context.RequestIdentifier, _CommunicationConnector, headline, errorMessage);
 
                     // Wait until communication error message is acknowledged
@@ -734,7 +735,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             this.Sequence_OnOnlineStateChangedRequest(null, false);
 
             // Send back the response.
-            BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse responseArgs = new BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse(callIdentifier, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
+            BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse responseArgs = new BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse(callIdentifier, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, null);
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation CallRuntimeInfoForResponse = requestCall.CreateResponse(responseArgs);
             transactionManagementMasterService.Execute(callIdentifier, CallRuntimeInfoForResponse);
         }

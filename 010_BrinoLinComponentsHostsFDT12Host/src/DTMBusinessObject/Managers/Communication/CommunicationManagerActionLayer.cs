@@ -9,6 +9,7 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Sign
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
 
 using CommunicationClientCollection = System.Collections.Hashtable;
 

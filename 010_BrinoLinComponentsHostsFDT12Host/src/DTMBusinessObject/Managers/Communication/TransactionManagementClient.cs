@@ -131,7 +131,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		internal void ExecuteTransactionsRequest(	int requestId,
 													ConnectionHandle handle, 
 													string lockReference, 
-													BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase[] transactions	)
+													params BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase[] transactions	)
 		{
 			Sequence_ExecuteTransactionsRequest(	null, 
 													requestId, 

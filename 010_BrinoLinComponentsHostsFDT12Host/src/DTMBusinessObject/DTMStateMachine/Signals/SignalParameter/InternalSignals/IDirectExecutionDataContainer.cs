@@ -8,6 +8,9 @@ using BrinoLin.Services.Extension.Fdt;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService;
+using FunctionIsNotSupportedException = BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService.FunctionIsNotSupportedException;
+using InvalidDirectCallParametersException = BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService.InvalidDirectCallParametersException;
+using InvalidDtmReferenceException = BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService.InvalidDtmReferenceException;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals
 {

@@ -32,8 +32,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// </summary>
         public void Sequence_ExternalGetFunctions(SequenceContext context, int callIdentifier, CallRuntimeInformation call, bool performProcessNextSignal)
         {
-            context.ContextInformation.SequenceFunction = Sequence_ExternalGetFunctions_Proxy;
-            context.ExecuteSequence(callIdentifier, call, performProcessNextSignal);
+            context.ContextInformation.SequenceFunction = Sequence_ExternalGetFunctions_Proxy_c64eecbf;
+            CoRoutine.ExecuteSequence(context, callIdentifier, call, performProcessNextSignal);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         public void Sequence_GetFunctions(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             context.ContextInformation.SequenceFunction = Sequence_GetFunctions_Proxy;
-            context.ExecuteSequence(callIdentifier, call);
+            CoRoutine.ExecuteSequence(context, callIdentifier, call);
         }
 
         [SynchronousExecutionAllowed]
@@ -323,7 +323,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_SaveOperationPhase(SequenceContext context, String operationPhaseDocument)
         {
             context.ContextInformation.SequenceFunction = Sequence_SaveOperationPhase_Proxy;
-            context.ExecuteSequence(operationPhaseDocument);
+            CoRoutine.ExecuteSequence(context, operationPhaseDocument);
         }
 		
         /// <summary>
@@ -592,7 +592,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_ProcessParsingErrors(SequenceContext context, BrinoLinException exception)
         {
             context.ContextInformation.SequenceFunction = Sequence_ProcessParsingErrors_Proxy;
-            context.ExecuteSequence(exception);
+            CoRoutine.ExecuteSequence(context, exception);
         }
 
     }

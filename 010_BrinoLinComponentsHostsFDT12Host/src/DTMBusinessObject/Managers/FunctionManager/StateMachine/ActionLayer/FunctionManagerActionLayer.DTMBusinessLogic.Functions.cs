@@ -750,6 +750,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         //
         // ********************************** Sequence_ExitApplicationError Starts Here ************************************************
         //
+        [SequenceImplementationFound]
+        [SynchronousExecutionAllowed]
+        private void Sequence_ExitApplicationError_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_ExitApplicationError_Impl(context, (HostException)parameters[0], (bool)parameters[1], (bool)parameters[2]);
+        }
+
         [SynchronousExecutionAllowed]
         private void Sequence_ExitApplicationError_Impl(SequenceContext context, HostException exception, bool showError, bool processNextSignal)
         {

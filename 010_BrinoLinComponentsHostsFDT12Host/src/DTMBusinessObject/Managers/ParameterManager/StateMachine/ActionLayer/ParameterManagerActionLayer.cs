@@ -8,6 +8,7 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
