@@ -83,6 +83,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             get { return _ApplicationId; }
         }
 
+        /// <summary>
+        /// Availability kept per function by FunctionContainerCollection.SetAvailability.
+        /// </summary>
+        public bool IsAvailable
+        {
+            get { return _IsAvailable; }
+            set { _IsAvailable = value; }
+        }
+        private bool _IsAvailable;
+
         public bool IsSeparator
         {
             get { return _IsSeparator; }

@@ -23,6 +23,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private bool _IsClosing = false;
         private int _CloseSequenceIdentifier;
         private int _FunctionFinishedSequenceIdentifier;
+        private object _FunctionInstanceObject;
 
 
         public FunctionInstanceHandle ExternalHandle
@@ -128,6 +129,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
             _InternalHandle = internalHandle;
             _ExternalHandle = externalHandle;
+        }
+
+        /// <summary>
+        /// The control of a GUI function, set when its control module is created and handed to
+        /// the frame's OnApplicationClosed when the function is cancelled from outside.
+        /// </summary>
+        public object FunctionInstanceObject
+        {
+            get { return _FunctionInstanceObject; }
+            set { _FunctionInstanceObject = value; }
         }
 
         private FunctionInstance()

@@ -60,6 +60,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 OpenPortResponse portResponse = context.ExecutionResult.Result as OpenPortResponse;
 
                 functionInstance.PortIdentifier = portResponse.PortId;
+                functionInstance.FunctionInstanceObject = control;
             }
 
             // The response code is reported whether or not the port was opened, so the caller

@@ -595,5 +595,20 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             context.PushObject(__data1);
             context.PushObject(__data2);
         }
+        [SequenceImplementationFound]
+        private void Sequence_ShowDownloadError_Proxy(SequenceContext context)
+        {
+            Object[] __methodParameters = context.SequenceParameters;
+            Sequence_ShowDownloadError_Impl(context);
+        }
+        private void Sequence_ShowDownloadError(SequenceContext context)
+        {
+            SequenceFunction method = this.Sequence_ShowDownloadError_Proxy;
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext",
+                                                                        "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = method;
+            CoRoutine.ExecuteSequence(context);
+        }
     }
 }

@@ -186,7 +186,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 // Registers the wait for the SetAccessMode response before sending the request, so
                 // a response that arrives at once is not missed.
                 _DataAccessRequiredService.Sequence_WaitForResponse(writeContext, context.RequestIdentifier, BrinoLinSignals.MainPort.DataAccessService.SetAccessMode.Response);
-                _DataAccessRequiredService.DataAccessServer.SetAccessModeRequest(writeContext.RequestIdentifier, DataAccessService.DataAccessMode.Direct);
+                _DataAccessRequiredService.DataAccessServer.SetAccessModeRequest(writeContext.RequestIdentifier, DataAccessService.DataAccessMode.DirectMode);
                 context.Yield();
                 // True means the sequence is suspended waiting for position 1. The locals are
                 // pushed so the resumed call can pop them, and control returns to the scheduler.
