@@ -232,6 +232,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 
         private void Sequence_Action_CreateChildDtm_Impl_a569e8ef(SequenceContext context, Int32 callIdentifier, CallRuntimeInformation call)
         {
+            // Generated form: position 0 sends CreateChild to the frame and yields; position 1
+            // runs when Sequence_Action_CreateChildResponse continues this sequence.
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition != 1)
+            {
+            if (context.ExecutionPosition > 1)
+                throw new ExecutionFinishedException();
+
             DbC.RequireParameterNotNull(this, call);
 
             DbC.Require(this, call.DTMStateMachineSignal == BrinoLinSignals.FDTTopologyManagementPort.TopologyManagementService.CreateChildDtm.Request, "CreateChildDtm.Request is expected.");
@@ -246,16 +257,22 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 
             DtmChannel channel = (DtmChannel)call.DestinationMethodParameters[2];
             DtmType type = (DtmType)call.DestinationMethodParameters[3];
-            TopologyManagementProvidedService applicationObject = (TopologyManagementProvidedService)call.DestinationMethodParameters[0];
 
             //CreateChildDtm
             _FdtOutgoingCallAdapter.FrameApplicationCallbacks.CreateChildRequest(null, context.RequestIdentifier, type, channel);
 
-            yield();
-            // The action yields here and resumes once the frame application answers. If
-            // waitForResponse reports a signal other than CreateChild.Response, the action ends
-            // and no reply is sent to the application object.
-            if (!waitForResponse(FDTSignals.IFdtTopology.CreateChild.Response)) break;
+            // The action yields here and resumes once the frame application answers.
+            context.Yield();
+            if (context.WaitForResponse(1))
+            {
+                context.SequenceParameters[0] = callIdentifier;
+                context.SequenceParameters[1] = call;
+                return;
+            }
+            context.BreakAfterYield = true;
+            }
+
+            TopologyManagementProvidedService applicationObject = (TopologyManagementProvidedService)call.DestinationMethodParameters[0];
 
             bool success = context.ExecutionResult.IsSuccessful();
 
@@ -284,6 +301,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 CallRuntimeInformation compoundResponseCallInfo = call.CreateResponse(new object[] { new TopologyManagementClientData.CreateChildDtmResponse(callIdentifier, context.ExecutionResult.Result.ResponseCode, null) });
                 applicationObject.Execute(callIdentifier, compoundResponseCallInfo);
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
     }
 }
