@@ -62,7 +62,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
         /// <summary>
         /// Unlocking is a fire-and-forget notification run on a separate thread
-        /// (ThreadModes.Thread). Its fallback is true, the opposite of LockDataSetRequest: a
+        /// (ThreadModes.ThreadPool). Its fallback is true, the opposite of LockDataSetRequest: a
         /// release that cannot be confirmed is still reported as done.
         /// </summary>
         void IFrameApplicationCallbacks.UnlockDataSetRequest(NestedHandleObject nestedHandleObject, int callIdentifier, DTMReference dtmReference)

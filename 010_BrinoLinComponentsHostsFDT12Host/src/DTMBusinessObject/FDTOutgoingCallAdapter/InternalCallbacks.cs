@@ -49,8 +49,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         }
 
         /// <summary>
-        /// Uses the multi-threaded overload, so the host may serve this request concurrently with
-        /// other multi-threaded calls.
+        /// Uses the thread-pool overload, so the host may serve this request concurrently with
+        /// other thread-pool calls.
         /// </summary>
         void IInternalCallbacks.GetChannelIdentifiersRequest(int callIdentifier, ISignalConnector callerSignalConnector)
         {
@@ -202,8 +202,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         #region IInternalDtm
 
         /// <summary>
-        /// The lifecycle and persistence calls in this region pass ThreadModes.SingleThreaded
-        /// explicitly. The other requests fall back to MultiThreaded through the shorter overload.
+        /// The lifecycle and persistence calls in this region pass ThreadModes.GUIThread
+        /// explicitly. The other requests fall back to ThreadPool through the shorter overload.
         /// </summary>
         void IInternalCallbacks.InitializeApplication(int callIdentifier, ISignalConnector callerSignalConnector)
         {
@@ -242,7 +242,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         #region Helper methods
 
         /// <summary>
-        /// Default overload: any request that does not name a thread mode is sent as MultiThreaded.
+        /// Default overload: any request that does not name a thread mode is sent as ThreadPool.
         /// </summary>
         private void RequestAsynchronously(AsyncHostSignal signal, int callIdentifier, ISignalConnector callerSignalConnector,
          params object[] destinationParameter)

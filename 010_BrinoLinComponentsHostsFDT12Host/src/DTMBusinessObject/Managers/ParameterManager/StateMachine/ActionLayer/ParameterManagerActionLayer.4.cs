@@ -35,7 +35,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		private void Sequence_GetDocumentation_Proxy(SequenceContext context)
 		{
 			object[] args = (object[])context.SequenceParameters;
-			Sequence_GetDocumentation_Impl(context, (int)args[0], (CallRuntimeInformation)args[1]);
+			Sequence_GetDocumentation_Impl_5a5d30fb(context, (int)args[0], (CallRuntimeInformation)args[1]);
 		}
 		/// <summary>
 		/// Gets the documentation XML string that can be used at 
