@@ -284,6 +284,29 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
         }
 
         #region <<sequence>> Sequence_CreateProgress
+        /// <summary>
+        /// Creates the handle of a new progress display from its name and answers the source with
+        /// it. Nothing is shown yet: the first UpdateProgress sends the text and percent to the
+        /// frame and keeps the text for CloseProgress.
+        /// </summary>
+        private void Sequence_CreateProgress_Impl_44e3c9d2(SequenceContext context, int id, ISignalConnector source,
+            CallRuntimeInformation call)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            DbC.RequireParameterNotNull(this, call);
+            DbC.RequireParameterNotNull(this, call.DestinationMethodParameters);
+            DbC.Require(this, call.DestinationMethodParameters.Length == 1, "One destination parameter (name) expected!");
+            DbC.Require(this, call.DestinationMethodParameters[0] is LocalizedStringValue, "destination[0]: Expected name:LocalizedStringValue");
+
+            ProgressInformationHandle handle = new ProgressInformationHandle((LocalizedStringValue)call.DestinationMethodParameters[0]);
+            source.Execute(id, call.CreateResponse(new AsyncResult(id, BrinoLinException.Success, handle)));
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
         [SequenceImplementationFound()]
         private void Sequence_CreateProgress_Proxy_44e3c9d2(SequenceContext context)
         {
