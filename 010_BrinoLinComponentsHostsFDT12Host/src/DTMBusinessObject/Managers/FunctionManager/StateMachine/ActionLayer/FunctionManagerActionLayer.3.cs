@@ -1,35 +1,23 @@
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Templates;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT10;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
 using BrinoLin.Components.Hosts.FDT12Host;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort.ExternalFunctionManagerConnector.ExternalFunctionManagerOutlet;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.VerticalService;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort.ExternalFunctionManagerConnector;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.MainPort;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionManager.BusinessObject;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Linq;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Services;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalClasses;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Templates.Operational.SendMessage;
 using System;
 using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.Templates.StandardMessage.SendMessage.SendMessageWithAnswer;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDT.Data.FDT11;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12.Documents.Modern;
 using FDT12 = BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
 using TemplateBasedXmlBuilder = BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 
@@ -44,8 +32,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// </summary>
         public void Sequence_ExternalGetFunctions(SequenceContext context, int callIdentifier, CallRuntimeInformation call, bool performProcessNextSignal)
         {
-            context.ContextInformation.SequenceFunction = Sequence_ExternalGetFunctions_Proxy;
-            context.ExecuteSequence(callIdentifier, call, performProcessNextSignal);
+            context.ContextInformation.SequenceFunction = Sequence_ExternalGetFunctions_Proxy_c64eecbf;
+            CoRoutine.ExecuteSequence(context, callIdentifier, call, performProcessNextSignal);
         }
 
         /// <summary>
@@ -251,7 +239,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     throw new ExecutionFinishedException();
 
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -272,7 +260,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         public void Sequence_GetFunctions(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             context.ContextInformation.SequenceFunction = Sequence_GetFunctions_Proxy;
-            context.ExecuteSequence(callIdentifier, call);
+            CoRoutine.ExecuteSequence(context, callIdentifier, call);
         }
 
         [SynchronousExecutionAllowed]
@@ -320,7 +308,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 default:
                     throw new ExecutionFinishedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
@@ -335,7 +323,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_SaveOperationPhase(SequenceContext context, String operationPhaseDocument)
         {
             context.ContextInformation.SequenceFunction = Sequence_SaveOperationPhase_Proxy;
-            context.ExecuteSequence(operationPhaseDocument);
+            CoRoutine.ExecuteSequence(context, operationPhaseDocument);
         }
 		
         /// <summary>
@@ -586,7 +574,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     throw new ExecutionFinishedException();
 
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -604,7 +592,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_ProcessParsingErrors(SequenceContext context, BrinoLinException exception)
         {
             context.ContextInformation.SequenceFunction = Sequence_ProcessParsingErrors_Proxy;
-            context.ExecuteSequence(exception);
+            CoRoutine.ExecuteSequence(context, exception);
         }
 
     }

@@ -18,6 +18,7 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Services.Application.DataAccess;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.ParameterManager.StateMachine.ActionLayer
 {
@@ -37,7 +38,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // A negative position means the co-routine driver has not started this context.
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             string parameters;
             CallRuntimeInformation response;
@@ -67,7 +68,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 response = call.CreateResponse(parameters);
                 _FdtOutgoingCallAdapter.Execute(callIdentifier, response);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -146,7 +147,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             int executionPosition = context.ExecutionPosition;
             if (executionPosition != 0)
@@ -450,7 +451,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // Reached either after the unlock response or when no unlock was needed.
             if (!waitingForResponse)
             {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                 return;
             }
@@ -578,7 +579,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             int executionPosition = context.ExecutionPosition;
             if (executionPosition != 0)
@@ -752,7 +753,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     new CallRuntimeInformation(ParameterManagerSequenceSignals.GetDocumentation.Succeeded);
                 _ParameterManagerConnector.Execute(context.RequestIdentifier, response);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
                 return;
             }

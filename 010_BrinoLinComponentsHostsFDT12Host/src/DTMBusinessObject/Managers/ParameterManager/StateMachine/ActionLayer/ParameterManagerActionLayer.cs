@@ -8,13 +8,9 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.DataAccess.Types;
-using BrinoLin.Services.Extension.Fdt.DataAccess.DataAccessService;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology;
-using BrinoLin.Services.Extension.Fdt.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Services.Modules.UploadDownload.UploadDownloadService;
-using BrinoLin.Services.Modules.UploadDownload.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
@@ -170,7 +166,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // ActivateResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.Created sends ParameterManagerSequenceSignals.Activate
             
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Locale;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             CallRuntimeInformation call = null;
             SequenceContext writeContext;
@@ -190,7 +186,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 // Registers the wait for the SetAccessMode response before sending the request, so
                 // a response that arrives at once is not missed.
                 _DataAccessRequiredService.Sequence_WaitForResponse(writeContext, context.RequestIdentifier, BrinoLinSignals.MainPort.DataAccessService.SetAccessMode.Response);
-                _DataAccessRequiredService.DataAccessServer.SetAccessModeRequest(writeContext.RequestIdentifier, DataAccessService.DataAccessMode.Direct);
+                _DataAccessRequiredService.DataAccessServer.SetAccessModeRequest(writeContext.RequestIdentifier, DataAccessService.DataAccessMode.DirectMode);
                 context.Yield();
                 // True means the sequence is suspended waiting for position 1. The locals are
                 // pushed so the resumed call can pop them, and control returns to the scheduler.
@@ -222,7 +218,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         // DeactivateResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.Active sends ParameterManagerSequenceSignals.Deactivate
 
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Locale;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             
             CallRuntimeInformation call = null;
             // Only the call object survives a suspension here; its push below and this pop must
@@ -257,7 +253,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         // ConnectorDisposeResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.* sends ParameterManagerSequenceSignals.Disposing
 
             if (context.ExecutionPosition < 0)  throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Locale;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             
             BrinoLinException result;
             CallRuntimeInformation call;
@@ -277,14 +273,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // Provided services that are still registered count as a dispose failure.
             isSomeServiceProvidedNow = (_DataSynchronizationProvidedServices.Count > 0);
             if(isSomeServiceProvidedNow) {
-                result = new BrinoLinException(ExceptionClassification.AnyError, "Error disposing the parameter manager state machine. Some provided services are not released.");
+                result = new BrinoLinException(ExceptionClassification.Error, "Error disposing the parameter manager state machine. Some provided services are not released.");
             }
             
             // Pending signals are checked after services, so when both apply, the pending-signals
             // message is the one reported.
             arePendingSignalsEnqueued = (enqueuedSignals.Count > 0);
             if(arePendingSignalsEnqueued) {
-                result = new BrinoLinException(ExceptionClassification.AnyError, "Error disposing the parameter manager state machine. Some pending signlas are not processed.");
+                result = new BrinoLinException(ExceptionClassification.Error, "Error disposing the parameter manager state machine. Some pending signlas are not processed.");
             }
             
             // Exactly one of Disposing.Succeeded or Disposing.Failed is always sent back, and
@@ -335,7 +331,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             }
             
             // BrinoLin Services
-            BrinoLinException exception = new HostException(ExceptionClassification.AnyError, "Execution is not allowed by parameter manager state machine.");
+            BrinoLinException exception = new HostException(ExceptionClassification.Error, "Execution is not allowed by parameter manager state machine.");
             // Service requests carry their callback connector as the first destination parameter,
             // and the error response goes back through it.
             DbC.Require(this, call.DestinationMethodParameters.Length != 0, "Wrong amount of signal parameters.");
