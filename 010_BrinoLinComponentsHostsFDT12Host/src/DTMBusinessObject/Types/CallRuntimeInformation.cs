@@ -228,7 +228,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                 _DestinationMethodParameters = destinationMethodParameters;    
             }
 
-            _ThreadMode = ThreadModes.CurrentThread;
+            _ThreadMode = ThreadModes.Default;
             _CallAttributes = CallAttributes.None;
             _AsynchronousCallType = AsynchronousCallType.AsynchronousRequest;
             _AllowedNestedCalls = new HostSignal[0];
@@ -272,13 +272,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
         }
 
 
-        public CallRuntimeInformation(HostSignal dtmStateMachineSignal, object[] destinationMethodParameters)
+        public CallRuntimeInformation(HostSignal dtmStateMachineSignal, params object[] destinationMethodParameters)
         {
             initialize(null, null, null, null, dtmStateMachineSignal, destinationMethodParameters);
         }
 
 
-        internal CallRuntimeInformation(ISignalConnector sender, HostSignal dtmStateMachineSignal, object[] destinationMethodParameters)
+        internal CallRuntimeInformation(ISignalConnector sender, HostSignal dtmStateMachineSignal, params object[] destinationMethodParameters)
         {
             initialize(sender, null, null, null, dtmStateMachineSignal, destinationMethodParameters);
         }
@@ -662,7 +662,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 
                         _ThreadMode = async.ThreadMode;
 
-                        _CallMode |= CallModes.AsyncCall;
+                        _CallMode |= CallModes.Asynchronous;
                     }
 
                     //Synchronout attribute
@@ -670,7 +670,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                     {
                         _CallAttributes |= CallAttributes.Synchronous;
 
-                        _CallMode |= CallModes.SynchronousCall;
+                        _CallMode |= CallModes.Synchronous;
 
                         SynchronousAttribute sync = attribute as SynchronousAttribute;
 
@@ -685,7 +685,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                         NestedSynchronousAttribute nestedSync = attribute as NestedSynchronousAttribute;
                         _AllowedNestedCalls = nestedSync.AllowedNestedCalls;
 
-                        _CallMode |= CallModes.NestedSynchronousCall;
+                        _CallMode |= CallModes.NestedSynchronous;
                     }
 
                     if (attribute is InternalIncomingAttribute)
