@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Resources;
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -3,9 +3,7 @@ using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services.Application.DataAccess;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Services.Application.Logic;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Services.Application.Logic;
 using BrinoLin.BasicDataTypes;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects

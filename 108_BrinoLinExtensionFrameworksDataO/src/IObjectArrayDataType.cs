@@ -1,4 +1,3 @@
-using BrinoLin.Services.Application.TypeLib.TypeLibService;
 using BrinoLin.BasicDataTypes;
 
 

@@ -2,12 +2,7 @@ using System.Linq.Expressions;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Common;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.General;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Extension.Interfaces.Frameworks.Variables;
-using BrinoLin.Extension.Interfaces.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects

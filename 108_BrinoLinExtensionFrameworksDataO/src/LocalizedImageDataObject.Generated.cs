@@ -1,9 +1,6 @@
 using System.Linq.Expressions;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Common;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.General;
-using BrinoLin.Extension.Interfaces.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects

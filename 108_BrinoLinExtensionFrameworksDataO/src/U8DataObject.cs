@@ -1,11 +1,7 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Scope;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataAccess.Connections;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Factories.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.DataTypes;
 

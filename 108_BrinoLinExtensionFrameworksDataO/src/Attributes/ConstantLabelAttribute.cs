@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ExtensionInterfaces.DataTypes;
 using BrinoLin.BasicDataTypes;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes 

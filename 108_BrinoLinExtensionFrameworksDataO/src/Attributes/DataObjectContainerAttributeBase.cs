@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes

@@ -1,8 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using System;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.DataTypes;
-using BrinoLin.Extension.DataTypes.ProtocolSpecific.Profibus.PnLineDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes

@@ -1,12 +1,10 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
 {

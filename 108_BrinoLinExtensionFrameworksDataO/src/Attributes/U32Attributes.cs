@@ -3,7 +3,6 @@ using System.Linq;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Services.Units;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.BasicDataTypes;

@@ -5,9 +5,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Services.Implementation;
 using BrinoLin.Services;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.BasicDataTypes.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Services.Data.DataObject;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 

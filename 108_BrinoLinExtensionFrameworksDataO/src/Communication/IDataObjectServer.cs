@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes.InstantiationOrder;

@@ -6,16 +6,11 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Messages;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Linq;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.Framework;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Definitions;
-using BrinoLin.Infrastructure.Types.BasicDataTypes;
-using BrinoLin.Services.Application.InformationModel.InformationModelService;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 

@@ -8,8 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.PerformanceLogger;
-using BrinoLin.Extension.Services.AbstractService;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;

@@ -14,12 +14,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
     using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using BrinoLin.Services.Application.DataAccess.DataAccessService;
     using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-    using BrinoLin.BasicDataTypes.ValueTypes;
-    using BrinoLin.Frameworks.DeviceApplicationModules.StructureServiceProvider;
     using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-    using BrinoLin.Extension.Interfaces.Ed.Communication;
-    using BrinoLin.Extension.Interfaces.Ed.Communication.Device;
-    using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.Framework;
 
     /// <summary>
     /// This class synchronizes a set of dataobjects

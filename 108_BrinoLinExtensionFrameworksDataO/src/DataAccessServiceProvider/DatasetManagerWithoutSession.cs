@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using BrinoLin.Extension.Interfaces.Services.Application.Framework;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.DataTypes.Frameworks.DataObjects.Framework; //Typen
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services.Application.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
 using System.Runtime.Remoting;
 using System.Reflection;

@@ -1,21 +1,14 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Datatypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.ApplicationModules;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Infrastructure.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Services.Internal.TimeController;
-using BrinoLin.BasicDataTypes.DataTypes;
-using BrinoLin.Extension.Services.DataAccess;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
-using BrinoLin.Extension.Services.Data.DataObject;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 
 

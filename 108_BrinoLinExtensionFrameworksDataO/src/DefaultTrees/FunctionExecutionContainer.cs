@@ -1,8 +1,6 @@
 using System;
-using BrinoLin.Extension.Frameworks.DataObjects.Helper;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
 {

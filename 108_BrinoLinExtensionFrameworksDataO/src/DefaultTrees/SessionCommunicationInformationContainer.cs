@@ -3,8 +3,6 @@
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Modules.Communications;
-using BrinoLin.Extension.EDD.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;

@@ -1,7 +1,6 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.StandardContainerRuleBases;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees

@@ -2,7 +2,6 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Services;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Dependencies
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Types;
 using BrinoLin.BasicDataTypes;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Filters

@@ -2,8 +2,6 @@ using System;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;

@@ -1,10 +1,7 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes.Converting;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Filters

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Types;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
 {

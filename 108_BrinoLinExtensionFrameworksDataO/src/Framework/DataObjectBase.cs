@@ -13,19 +13,14 @@ using BrinoLin.Extension.Frameworks.DataObjects.Resources;
 
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Services;
 
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Attributes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Logging.LogAdapter;
-using BrinoLin.Infrastructure.Util;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
     /// <summary>
@@ -198,7 +193,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             return _cachedDefaultCSAttributes;
         }
 
-        IDataObjectDecoratorAttribute[] IDataObjectBase.GetCSAttributes() {
+        public IDataObjectDecoratorAttribute[] GetCSAttributes() {
             DataObjectDecoratorAttributeBase[] ooadAttributes = null;
             if(_myAttributes!=null) {
                 ooadAttributes = _myAttributes();

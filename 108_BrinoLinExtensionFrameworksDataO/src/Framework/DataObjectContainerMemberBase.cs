@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.InteropServices;
 using BrinoLin.Infrastructure.DesignByContract;
 using System;
 

@@ -8,14 +8,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
     using BrinoLin.Infrastructure;
     using BrinoLin.Infrastructure.DesignByContract;
-    using BrinoLin.Infrastructure.EnumTypes;
     using BrinoLin.Infrastructure.Localization;
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Infrastructure.Exceptions;
-    using BrinoLin.Infrastructure.ProjectComponents;
     using BrinoLin.Infrastructure.Threading;
-    using BrinoLin.Infrastructure.Threading.OperationQueues;
-    using BrinoLin.Infrastructure.Collection;
 
     using BrinoLin.Extension.EDDDataTypes;
     using BrinoLin.Extension.DataTypes;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Framework

@@ -1,4 +1,3 @@
-using BrinoLin.Services.Application.TypeLib;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Framework

@@ -3,7 +3,6 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Filters;
-using BrinoLin.Extension.Frameworks.DataObjects.States;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;

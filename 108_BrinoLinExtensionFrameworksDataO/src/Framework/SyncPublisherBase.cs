@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Exceptions;
-using BrinoLin.Extension.Interfaces.BasicServices;
-using BrinoLin.Extension.Interfaces.DAM.DAMBuilder;
-using BrinoLin.Extension.Frameworks.EDD.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.EDDDataTypes;

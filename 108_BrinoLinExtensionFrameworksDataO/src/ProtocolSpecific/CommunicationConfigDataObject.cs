@@ -3,7 +3,6 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
     using System.Collections;
     using BrinoLin.BasicDataTypes;
     using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
     using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using BrinoLin.Infrastructure.DesignByContract;
     using BrinoLin.Services.Application.Communication.TransactionManagementService;

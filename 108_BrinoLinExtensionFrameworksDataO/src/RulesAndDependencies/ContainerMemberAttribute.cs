@@ -1,8 +1,6 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjectsData;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Scale;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Binding;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;

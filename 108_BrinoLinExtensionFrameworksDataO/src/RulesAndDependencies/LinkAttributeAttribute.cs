@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies

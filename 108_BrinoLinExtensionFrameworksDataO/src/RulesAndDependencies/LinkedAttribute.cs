@@ -5,7 +5,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using System.Collections;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
@@ -860,13 +859,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             set { DbC.Fail(this, "Cannot set linked attributes as automatically synchronized."); }
         }
 
-        IDataObjectDecoratorAttribute[] IDataObjectBase.GetCSAttributes()
+        public IDataObjectDecoratorAttribute[] GetCSAttributes()
         {
             DbC.Fail( this, "not intended to be called in this implementation" );
             return null;
         }
 
-        IDataObjectDecoratorAttribute[] IDataObjectBase.GetDefaultCSAttributes()
+        public IDataObjectDecoratorAttribute[] GetDefaultCSAttributes()
         {
             DbC.Fail( this, "not intended to be called in this implementation" );
             return null;

@@ -1,12 +1,9 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.DataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Services.DatabaseServices;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Services.EDDServices;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies

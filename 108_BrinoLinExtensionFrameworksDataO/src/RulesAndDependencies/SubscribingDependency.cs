@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataAccess.Registry;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Scope;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.DesignByContract;
 
 

@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Collections;
-using BrinoLin.Services.Infrastructure.Configuration;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -11,20 +10,15 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
-using BrinoLin.Services.Helper;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Extension.Services.Deviceapplication.DeviceDataAccess.DeviceDataAccessService;
 using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 using C = BrinoLin.BasicDataTypes.BrinoLinValueConstants;
 using ExecuteTransactionsResponse = BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
 

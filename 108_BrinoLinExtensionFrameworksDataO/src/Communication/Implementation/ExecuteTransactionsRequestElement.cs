@@ -5,7 +5,6 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
     using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using BrinoLin.Services.Application.Communication;
     using BrinoLin.Infrastructure.Exceptions;
-    using BrinoLin.Extension.Interfaces.EDDDataTypes;
 
     /// <summary>
     /// This class represents a pending "execute transaction" operation in the queue

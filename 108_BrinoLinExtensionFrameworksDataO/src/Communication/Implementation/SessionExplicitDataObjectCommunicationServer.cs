@@ -13,7 +13,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.DataTypes;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
 

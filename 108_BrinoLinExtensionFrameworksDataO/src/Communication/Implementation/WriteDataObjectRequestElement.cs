@@ -4,7 +4,6 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
     using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using BrinoLin.BasicDataTypes;
     using BrinoLin.Extension.Services.Application.DataAccess;
-    using BrinoLin.Extension.Interfaces.EDDDataTypes;
 
     /// <summary>
     /// This class represents a pending "write data object" operation in the queue

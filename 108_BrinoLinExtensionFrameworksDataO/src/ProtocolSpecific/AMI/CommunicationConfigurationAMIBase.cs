@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.AMI.Transaction;

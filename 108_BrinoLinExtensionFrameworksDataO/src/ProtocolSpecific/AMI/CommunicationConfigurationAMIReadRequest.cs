@@ -8,7 +8,6 @@ using CDV = BrinoLin.Extension.Services.Implementation.Application.Communication
 using CDM = BrinoLin.Extension.Services.Implementation.Application.Communication.DeviceManagementService;
 using TM = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.AMI.Transaction;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Infrastructure.Logging;

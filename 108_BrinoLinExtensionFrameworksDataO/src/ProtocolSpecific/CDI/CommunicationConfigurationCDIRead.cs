@@ -1,6 +1,5 @@
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 

@@ -5,7 +5,6 @@ using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
 {

@@ -9,7 +9,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Serialization;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP
 {

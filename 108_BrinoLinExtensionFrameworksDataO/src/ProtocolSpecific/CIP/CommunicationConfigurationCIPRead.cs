@@ -3,7 +3,6 @@ using BrinoLin.Extension.Services.Implementation.Application.Communication.Trans
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP
 {

@@ -4,7 +4,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 using FF = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
 

@@ -1,10 +1,8 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.FF;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;

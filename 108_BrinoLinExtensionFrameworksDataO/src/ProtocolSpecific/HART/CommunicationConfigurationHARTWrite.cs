@@ -5,7 +5,6 @@ using BrinoLin.Services.Implementation.ServiceData.Application.Communication.Tra
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.Logging;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART

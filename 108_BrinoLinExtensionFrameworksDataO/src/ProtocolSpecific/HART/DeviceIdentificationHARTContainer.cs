@@ -1,10 +1,7 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Filters;
 
 using BrinoLin.Extension.DataTypes;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Xml;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
@@ -13,8 +10,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.DataObjects.Filters;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Infrastructure;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 

@@ -1,9 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Types;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 {

@@ -4,7 +4,6 @@ using System.Collections;
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
 {
     using BrinoLin.Infrastructure.DesignByContract;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
     using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;

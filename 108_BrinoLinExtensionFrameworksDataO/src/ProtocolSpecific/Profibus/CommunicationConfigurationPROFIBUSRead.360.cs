@@ -7,8 +7,6 @@ using System.Text;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;

@@ -11,7 +11,6 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 using AsynchronousExecution = BrinoLin.Infrastructure.AsynchronousExecution;
 

@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 
 using BrinoLin;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
@@ -14,7 +13,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Filters;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Services.Interfaces;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 {

@@ -1,9 +1,6 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.DataTypes.ProtocolSpecific.Profibus.IDPM;
-using BrinoLin.Extension.Frameworks.DataObjects.Binary;
-using BrinoLin.Extension.Frameworks.DataObjects.Binary.Profibus;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 {

@@ -1,9 +1,6 @@
 using System;
-using BrinoLin.Extension.DataTypes.ProtocolSpecific.Profibus.IDPM;
-using BrinoLin.Extension.Frameworks.DataObjects.Binary.Profibus;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ExtensionInterfaces;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Services.Communication.ProtocolSupport.CDI;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;

@@ -1,13 +1,10 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Constraint;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Services.Interfaces.Application.Communication;
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes
 {
     //---

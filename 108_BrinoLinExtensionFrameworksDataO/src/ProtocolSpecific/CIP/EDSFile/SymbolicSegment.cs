@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.Interfaces.Services.Device;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile

@@ -4,11 +4,6 @@ using System.Text;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Exception;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 {

@@ -3,7 +3,6 @@ using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 

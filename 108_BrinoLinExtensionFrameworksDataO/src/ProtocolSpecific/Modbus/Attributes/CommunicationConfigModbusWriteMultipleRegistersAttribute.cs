@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 using BrinoLin.Infrastructure.DesignByContract;

@@ -1,0 +1,34 @@
+namespace BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication
+{
+    /// <summary>
+    /// Size in bytes of a data object on the wire: the smallest and largest size the device may
+    /// send, and the size that is expected (the largest).
+    /// </summary>
+    public class CommunicationSize
+    {
+        private readonly int _minSizeInBytes;
+        private readonly int _maxSizeInBytes;
+
+        public CommunicationSize(int size)
+            : this(size, size)
+        {
+        }
+
+        public CommunicationSize(int minSizeInBytes, int maxSizeInBytes)
+        {
+            _minSizeInBytes = minSizeInBytes;
+            _maxSizeInBytes = maxSizeInBytes;
+        }
+
+        public int MinSizeInBytes { get { return _minSizeInBytes; } }
+
+        public int MaxSizeInBytes { get { return _maxSizeInBytes; } }
+
+        public int ExpectedSize { get { return _maxSizeInBytes; } }
+
+        public override string ToString()
+        {
+            return _minSizeInBytes == _maxSizeInBytes ? _maxSizeInBytes.ToString() : _minSizeInBytes + ".." + _maxSizeInBytes;
+        }
+    }
+}
