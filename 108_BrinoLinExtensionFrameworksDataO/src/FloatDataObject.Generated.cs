@@ -9,7 +9,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 
 namespace BrinoLin.Extension.Frameworks.DataObjects
 {
-    public class FloatDataObject : DataObjects.Real, IFloatDataObject
+    public class FloatDataObject : Real, IFloatDataObject
     {
         /// <summary>
         /// Shared template of attribute defaults for every FloatDataObject; it inherits from the

@@ -1,5 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
 {

@@ -6,6 +6,7 @@ using BrinoLin.Extension.Services.Application.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
+using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using System.Runtime.Remoting;
 using System.Reflection;
 using BrinoLin.Infrastructure.Logging;

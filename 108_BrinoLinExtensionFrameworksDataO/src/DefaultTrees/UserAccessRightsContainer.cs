@@ -10,7 +10,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
     /// NoConstraints, so the flags are not stored with the container and no rule restricts their
     /// values.
     /// </summary>
-    public class UserAccessRightsContainer : BrinoLin.Extension.Frameworks.DataObjects.StandardContainerRuleBases.IgnoreLockDataObjectContainerBase
+    public class UserAccessRightsContainer : IgnoreLockDataObjectContainerBase
     {
         #region Members
 

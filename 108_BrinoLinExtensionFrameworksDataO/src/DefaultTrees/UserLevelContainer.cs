@@ -9,7 +9,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
     /// Container for a single user level: a numeric Id and its localized Text. Neither member is
     /// persisted or constrained.
     /// </summary>
-    public class UserLevelContainer : BrinoLin.Extension.Frameworks.DataObjects.StandardContainerRuleBases.IgnoreLockDataObjectContainerBase
+    public class UserLevelContainer : IgnoreLockDataObjectContainerBase
     {
         #region Members
 

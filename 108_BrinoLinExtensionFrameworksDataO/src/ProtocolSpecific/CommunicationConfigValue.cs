@@ -94,13 +94,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         /// <summary>
         /// Each wrapper requires a configuration and passes the call to it unchanged.
         /// </summary>
-        public ByteArrayValue GetCommunicationDeviceValueResponse(TransactionResponseBase response, DeviceDictionaryBase deviceDictionary)
+        public BrinoLinValue GetCommunicationDeviceValueResponse(TransactionResponseBase response, IDeviceDictionary deviceDictionary)
         {
             DbC.RequireParameterNotNull(this, _config);
             return _config.GetCommunicationDeviceValueResponse(response, deviceDictionary);
         }
 
-        public TransactionRequestBase GetTransaction(ByteArrayValue value, DeviceDictionaryBase deviceDictionary)
+        public TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary)
         {
             DbC.RequireParameterNotNull(this, _config);
             return _config.GetTransaction(value, deviceDictionary);
@@ -109,7 +109,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         /// <summary>
         /// recordTransaction is passed through to the configuration's overload unchanged.
         /// </summary>
-        public TransactionRequestBase GetTransaction(ByteArrayValue value, DeviceDictionaryBase deviceDictionary, TransactionRequestBase recordTransaction)
+        public TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary, TransactionRequestBase recordTransaction)
         {
             DbC.RequireParameterNotNull(this, _config);
             return _config.GetTransaction(value, deviceDictionary, recordTransaction);

@@ -11,10 +11,41 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific {
     public abstract partial class CommunicationConfiguration
     {
 
-        public abstract ByteArrayValue GetCommunicationDeviceValueResponse(TransactionResponseBase response, DeviceDictionaryBase deviceDictionary);
+        public abstract BrinoLinValue GetCommunicationDeviceValueResponse(TransactionResponseBase response, IDeviceDictionary deviceDictionary);
 
-        public abstract TransactionRequestBase GetTransaction(ByteArrayValue value, DeviceDictionaryBase deviceDictionary);
-        public abstract TransactionRequestBase GetTransaction(ByteArrayValue value, DeviceDictionaryBase deviceDictionary, TransactionRequestBase recordTransaction);
+        public abstract TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary);
+        public abstract TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary, TransactionRequestBase recordTransaction);
+
+        /// <summary>
+        /// Packs the bits of a raw device value that the configuration's mask selects.
+        /// </summary>
+        public abstract byte[] GetMaskedValue(byte[] value);
+
+        /// <summary>
+        /// Spreads a packed value back onto the bit positions of the configuration's mask.
+        /// </summary>
+        public abstract byte[] GetUnmaskedValue(byte[] value);
+
+        /// <summary>
+        /// Byte offset of the value in the data of its transaction.
+        /// </summary>
+        public virtual int DataOffset
+        {
+            get { return 0; }
+        }
+
+        /// <summary>
+        /// Builds a configuration of the same protocol from the string ToXmlString wrote.
+        /// </summary>
+        public virtual CommunicationConfiguration FromXmlString(string argument)
+        {
+            throw new System.NotSupportedException(GetType().Name + " is not stored as a string");
+        }
+
+        public virtual string ToXmlString()
+        {
+            throw new System.NotSupportedException(GetType().Name + " is not stored as a string");
+        }
 
         public abstract CommunicationStatus GetCommunicationStatus(TransactionResponseBase response);
 
@@ -37,9 +68,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific {
         public abstract bool IsForWriting { get; }
 
         /// <summary>
-        /// Zero means not yet set; InitSize may set it only while it is still zero.
+        /// Null means not yet set; InitSize may set it only while it is still null.
         /// </summary>
-        int _size = 0;
+        CommunicationSize _size = null;
 
         /// <summary>
         /// C'tor without size param, the size can be set later by InitSize.
@@ -51,20 +82,20 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific {
 
         public CommunicationConfiguration(int Size)
         {
-            this._size = Size;
+            this._size = new CommunicationSize(Size);
         }
 
         /// <summary>
-        /// Sets the size once; a second call fails the contract because the size is no longer zero.
+        /// Sets the size once; a second call fails the contract because the size is already set.
         /// </summary>
-        internal void InitSize(int size)
+        internal void InitSize(CommunicationSize size)
         {
-            DbC.Require(this, _size == 0, "_size is already initalized.");
+            DbC.Require(this, _size == null, "_size is already initalized.");
 
             _size = size;
         }
 
-        protected int Size { get { return _size; } }
+        protected CommunicationSize Size { get { return _size; } }
 
         protected byte[] MaskResultLittleEndian(byte[] value, byte[] mask)
         {
@@ -162,6 +193,48 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific {
         /// <summary>
         /// Unmasking counterparts that spread packed bits back under the mask.
         /// </summary>
+        /// <summary>
+        /// The inverse of MaskResult: the bits of the packed value, taken in the order MaskResult
+        /// wrote them, go back to the bit positions that the mask selects; all other bits are 0.
+        /// Example: mask 0x0C and value 0x02 give 0x08.
+        /// </summary>
+        private byte[] UnmaskResult(byte[] value, byte[] mask, bool LittleEndian)
+        {
+            if (mask == null)
+            {
+                return value;
+            }
+            byte[] unmaskedResult = new byte[mask.Length];
+            if (value.Length > 0)
+            {
+                int maskedIndex = LittleEndian ? value.Length - 1 : 0;
+                byte maskedValue = 1;
+                for (int resultIndex = mask.Length - 1; resultIndex >= 0 && maskedIndex >= 0 && maskedIndex < value.Length; resultIndex--)
+                {
+                    int maskIndex = LittleEndian ? resultIndex : mask.Length - resultIndex - 1;
+                    for (int check = 1; check <= 128 && maskedIndex >= 0 && maskedIndex < value.Length; check *= 2)
+                    {
+                        if ((mask[maskIndex] & check) > 0)
+                        {
+                            if ((value[maskedIndex] & maskedValue) > 0)
+                                unmaskedResult[maskIndex] |= (byte)check;
+
+                            if (maskedValue == 128)
+                            {
+                                maskedValue = 1;
+                                maskedIndex += LittleEndian ? -1 : 1;
+                            }
+                            else
+                            {
+                                maskedValue *= 2;
+                            }
+                        }
+                    }
+                }
+            }
+            return unmaskedResult;
+        }
+
         protected byte[] UnmaskResultLittleEndian(byte[] value, byte[] mask)
         {
             return UnmaskResult(value, mask, true);

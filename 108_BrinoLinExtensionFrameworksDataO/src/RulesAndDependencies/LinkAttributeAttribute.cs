@@ -1,6 +1,7 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies

@@ -19,7 +19,6 @@ using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
-using C = BrinoLin.BasicDataTypes.BrinoLinValueConstants;
 using ExecuteTransactionsResponse = BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation 

@@ -4,7 +4,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
     /// Common base for protocol device dictionaries, passed through to transaction factories and
     /// configurations.
     /// </summary>
-    public abstract class DeviceDictionaryBase
+    public abstract class DeviceDictionaryBase : IDeviceDictionary
     {
         protected DeviceDictionaryBase()
         {

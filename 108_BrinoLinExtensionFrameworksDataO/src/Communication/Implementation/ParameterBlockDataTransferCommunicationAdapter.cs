@@ -3,6 +3,7 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;

@@ -14,17 +14,19 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlock
 	/// </summary>
 	public interface IBlockDataTransferTransactionFactory
 	{
+		void Initialize(ITransactionFactoryConfiguration configuration, IDataObjectToplevelTreenode rootNode);
+
 		/// <summary>
 		/// A request for open blocktransfer Transactions.
 		/// </summary>
 		/// <param name="configuration">contains all possible configuration parameters</param>
-		GetTransactionsResult GetOpenBlockDataTransferTransactions(ITransactionFactoryConfiguration configuration);
+		GetTransactionsResult GetOpenBlockDataTransferTransactions(ITransactionFactoryConfiguration configuration, IDeviceDictionary deviceDictionary);
 
 		/// <summary>
 		/// A request for close blocktransfer transactions.
 		/// </summary>
 		/// <param name="configuration">contains all possible configuration parameters</param>
-		GetTransactionsResult GetCloseBlockDataTransferTransactions(ITransactionFactoryConfiguration configuration);
+		GetTransactionsResult GetCloseBlockDataTransferTransactions(ITransactionFactoryConfiguration configuration, IDeviceDictionary deviceDictionary);
 
 		/// <summary>
 		/// A call for extraction of a block transfer result.
@@ -52,21 +54,27 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlock
 	public interface IReadTransactionFactory
 	{
 		/// <summary>
-		/// Builds the request transactions that read the given data objects, using the device
-		/// dictionary for addressing.
+		/// Prepares the read transactions for the given data objects, using the device
+		/// dictionary for addressing; GetNextReadTransaction then hands them out one by one.
 		/// </summary>
-		GetTransactionsResult GetReadTransactions(
+		void InitializeReadTransactions(
 			ITransactionFactoryConfiguration configuration,
 			IDataObjectBase[] dataObjects,
-			DeviceDictionaryBase deviceDictionary);
+			IDeviceDictionary deviceDictionary);
 
 		/// <summary>
-		/// Turns the read responses back into values for the given data objects.
+		/// The next read request, or null when all are done.
+		/// </summary>
+		TransactionRequestBase GetNextReadTransaction(ITransactionFactoryConfiguration configuration);
+
+		/// <summary>
+		/// Turns a read response back into values for the data objects.
 		/// </summary>
 		ExtractTransactionsResult ExtractReadTransactions(
 			ITransactionFactoryConfiguration configuration,
-			IDataObjectBase[] dataObjects,
-			TransactionResponseBase[] transactions);
+			TransactionResponseBase transaction);
+
+		uint GetProgress();
 	}
 
 	/// <summary>
@@ -78,19 +86,22 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlock
 		/// <summary>
 		/// The values array is expected to pair with dataObjects by position.
 		/// </summary>
-		GetTransactionsResult GetWriteTransactions(
+		void InitializeWriteTransactions(
 			ITransactionFactoryConfiguration configuration,
 			IDataObjectBase[] dataObjects,
 			BrinoLinValue[] values,
-			DeviceDictionaryBase deviceDictionary);
+			IDeviceDictionary deviceDictionary);
+
+		TransactionRequestBase GetNextWriteTransaction(ITransactionFactoryConfiguration configuration);
 
 		/// <summary>
-		/// Evaluates the write responses for the given data objects.
+		/// Evaluates a write response.
 		/// </summary>
 		ExtractTransactionsResult ExtractWriteTransactions(
 			ITransactionFactoryConfiguration configuration,
-			IDataObjectBase[] dataObjects,
-			TransactionResponseBase[] transactions);
+			TransactionResponseBase transaction);
+
+		uint GetProgress();
 	}
 
 	/// <summary>

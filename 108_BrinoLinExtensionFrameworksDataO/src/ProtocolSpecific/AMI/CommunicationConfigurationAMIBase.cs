@@ -12,7 +12,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI
 	/// logs each one.
 	/// </summary>
 	public abstract class CommunicationConfigurationAMIBase : 
-		BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.CommunicationConfiguration
+		CommunicationConfiguration
 	{	
 
 		private readonly bool _isForReading, 

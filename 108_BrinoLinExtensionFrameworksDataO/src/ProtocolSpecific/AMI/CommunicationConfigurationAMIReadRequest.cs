@@ -4,8 +4,6 @@ using System;
 using COM = BrinoLin.Extension.Services.Implementation.Application.Communication;
 
 //..Application
-using CDV = BrinoLin.Extension.Services.Implementation.Application.Communication.Common;
-using CDM = BrinoLin.Extension.Services.Implementation.Application.Communication.DeviceManagementService;
 using TM = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.AMI.Transaction;
 
 using BrinoLin.BasicDataTypes;

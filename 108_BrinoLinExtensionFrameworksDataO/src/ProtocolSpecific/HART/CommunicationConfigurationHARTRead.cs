@@ -12,7 +12,7 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 {
-  public class CommunicationConfigurationHARTRead : BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.CommunicationConfiguration
+  public class CommunicationConfigurationHARTRead : CommunicationConfiguration
   {
     protected ushort _command;
     protected byte[] _index;
@@ -473,7 +473,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
       }
     }
 
-    public override Interfaces.Frameworks.DataObjects.Communication.CommunicationConfiguration FromXmlString(string argument)
+    public override CommunicationConfiguration FromXmlString(string argument)
     {
       CommunicationConfiguration result = null;
       if (argument != null)

@@ -1,6 +1,7 @@
 using System;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI.Attributes

@@ -2,6 +2,7 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
