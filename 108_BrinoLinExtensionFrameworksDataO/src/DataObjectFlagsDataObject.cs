@@ -177,7 +177,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 if (parent.IsNotApplicable)
                     f |= EDataObjectFlags.IsNotApplicable;
                 if (parent.IncludeInPersistence)
-                    f |= EDataObjectFlags.IncludeInPersistence;
+                    f |= EDataObjectFlags.Persistent;
                 if (parent.IsPrintable)
                     f |= EDataObjectFlags.IsPrintable;
                 if (parent.ReadError)

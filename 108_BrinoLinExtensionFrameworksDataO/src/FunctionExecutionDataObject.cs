@@ -43,7 +43,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             Sequence_Execute(new SequenceContext(_sequenceDomain), argument);
         }
 
-        [SequenceFunction]
+        [SequenceImplementationFound]
         private void Sequence_Execute(SequenceContext context, string function)
         {
             if (context.ExecutionPosition < 0)

@@ -13,6 +13,7 @@ using System.Linq;
 using BrinoLin.Extension.DataTypes;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider

@@ -19,7 +19,7 @@ using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Communication.ExplicitDataObjectCommunicationClientData;
+using static BrinoLin.Extension.Frameworks.DataObjects.Communication.ExplicitDataObjectCommunicationClientData;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
     /// repeated requests fetch only uncached values from the device. The cache holds tree objects
     /// and lives until ResetCache or ResetCacheRequest.
     /// </summary>
-    public sealed class DataAccessServerCached : DataAccessServer, IDataAccessServerCached
+    public sealed class DataAccessServerCached : DataAccessServer, IDataAccessServerCached, Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached
     {
         public DataAccessServerCached(IDataObjectSession session)
             : base(session)

@@ -13,6 +13,7 @@ using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {
@@ -25,7 +26,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 	/// 			   + RevertEvent
     /// 			   + FreezeEvent
     ///               </remarks> 
-	public sealed class DataObjectSession : IDataObjectSessionMaintenance, BrinoLin.Infrastructure.Logging.IInstanceInfo
+	public sealed class DataObjectSession : IDataObjectSessionMaintenance, BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo
 	{
         #region instance management
         /// <summary>
@@ -652,7 +653,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         }
 
         #region IInstanceInfo members
-        string IInstanceInfo.ContextInfo()
+        string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.ContextInfo()
         {
             string masterName = "Type: " + _sessionType.ToString() + ", Master: ";
             if (_master != null)
@@ -662,7 +663,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             return masterName;
         }
 
-        string IInstanceInfo.InstanceName()
+        string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.InstanceName()
         {
             string instName;
             if (_session != null)

@@ -17,13 +17,14 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 
 using System.Collections.Generic;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {
 	/// <summary>
 	/// A session without a session
 	/// </summary>
-	public sealed class DataObjectSessionWithoutSession : IDataObjectSessionMaintenance
+	public sealed class DataObjectSessionWithoutSession : IDataObjectSessionMaintenance, BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo
 	{
 		/// <summary>
 		/// Master object
@@ -262,7 +263,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		/// Context information.
 		/// </summary>
 		/// <returns>Context information string.</returns>
-		string IInstanceInfo.ContextInfo()
+		string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.ContextInfo()
 		{
 			string msg = "Type: " + _datasetType.ToString() + ", Master: ";
 			// Only the master name is null-guarded, so the context text can still be built while
@@ -279,7 +280,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		/// Instance name
 		/// </summary>
 		/// <returns>Object type</returns>
-		string IInstanceInfo.InstanceName()
+		string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.InstanceName()
 		{
 			string type;
 			if ( _master != null )

@@ -171,7 +171,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             return s;
         }
 
-        public Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached CreateDataAccessServerCached(IDataAccessClient client, IExplicitDataObjectCommunicationServer explicitCommunicationServer)
+        public IDataAccessServerCached CreateDataAccessServerCached(IDataAccessClient client, IExplicitDataObjectCommunicationServer explicitCommunicationServer)
         {
             DbC.RequireNotDisposed(this, _disposed);
 

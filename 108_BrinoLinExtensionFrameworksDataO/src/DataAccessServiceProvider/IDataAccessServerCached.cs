@@ -1,5 +1,6 @@
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.BasicDataTypes;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {

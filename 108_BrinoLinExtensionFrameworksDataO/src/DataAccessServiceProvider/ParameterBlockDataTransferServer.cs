@@ -10,6 +10,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Implementation;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {

@@ -10,6 +10,7 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider

@@ -60,7 +60,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
     /// <summary>
     ///   Implements a record datapoint.
     /// </summary>
-    protected internal override sealed void SetVariantValue(BrinoLinValue value, EDataObjectFlags flagsToSet, EDataObjectFlags flagsToReset)
+    protected override sealed void SetVariantValue(BrinoLinValue value, EDataObjectFlags flagsToSet, EDataObjectFlags flagsToReset)
     {
       // Check recursion count (i.e. throw exception if recursion occures)
       if (_writingVariantValue)

@@ -53,8 +53,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         /// on the device, with constraints satisfied.
         /// </summary>
         private const EDataObjectFlags _flagsDefaultValue =
-            EDataObjectFlags.Constraint | EDataObjectFlags.DAWritable | EDataObjectFlags.DAReadable
-            | EDataObjectFlags.IncludeInPersistence | EDataObjectFlags.Printable | EDataObjectFlags.Freezable
+            EDataObjectFlags.ConstraintsSatisfied | EDataObjectFlags.DAWritable | EDataObjectFlags.DAReadable
+            | EDataObjectFlags.Persistent | EDataObjectFlags.Printable | EDataObjectFlags.Freezable
             | EDataObjectFlags.DeviceWritable | EDataObjectFlags.FreezeBeforeWrite | EDataObjectFlags.DeviceReadable
             | EDataObjectFlags.Visible | EDataObjectFlags.Valid | EDataObjectFlags.DynamicHandling;
 
@@ -973,7 +973,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
 
 
 
-        CommunicationType IDataObjectContext.CommunicationType { 
+        BrinoLin.Extension.DataTypes.CommunicationType IDataObjectContext.CommunicationType { 
             get { return (Parent as IDataObjectContext).CommunicationType; }
             set { (Parent as IDataObjectContext).CommunicationType = value; }
         }
@@ -1043,9 +1043,16 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         #region structural tag access
 
         /// <summary>
+        /// True for records; RecordDataObjectBase answers true.
+        /// </summary>
+        public virtual bool IsRecord {
+            get { return false; }
+        }
+
+        /// <summary>
         /// Parent element.
         /// </summary> 
-        public IDataObjectParent Parent {
+        public virtual IDataObjectParent Parent {
             get {
                 return _parent;
             }
@@ -1346,8 +1353,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
     
         public bool AreConstraintsSatisfied {
-            get { return DynamicFlagState(EDataObjectFlags.Constraint); }
-            set { SetDynamicFlagState(EDataObjectFlags.Constraint, value); }
+            get { return DynamicFlagState(EDataObjectFlags.ConstraintsSatisfied); }
+            set { SetDynamicFlagState(EDataObjectFlags.ConstraintsSatisfied, value); }
         }
 
         public virtual bool IsDAReadable {
@@ -1390,8 +1397,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public bool IncludeInPersistence {
-            get { return DynamicFlagState(EDataObjectFlags.IncludeInPersistence); }
-            set { SetDynamicFlagState(EDataObjectFlags.IncludeInPersistence, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Persistent); }
+            set { SetDynamicFlagState(EDataObjectFlags.Persistent, value); }
         }
         
         public bool IsPrintable {

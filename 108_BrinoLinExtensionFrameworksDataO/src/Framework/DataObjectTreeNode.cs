@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
     /// </summary>
     public sealed class DataObjectTreeNode
         : SyncPublisherBase
-        , IDataObjectToplevelTreenode, IDataObjectParent
+        , IDataObjectToplevelTreenode, IDataObjectParent, IDataObjectTreeNodeInitialization
     {
         BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectContainer _container;
         BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.ILinkedList _dataObjects;
@@ -48,7 +48,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             {
                 // The communication type can be set once from None. After that only the same value
                 // is accepted, so all members of one container use one bus protocol.
-                if (_communicationType != BrinoLin.Extension.DataTypes.CommunicationType.None
+                if (_communicationType != BrinoLin.Extension.DataTypes.CommunicationType.Undefined
                     && _communicationType != value)
                 {
                     DbC.Fail(this, "Different communication types (bus protocol) in one container: "
@@ -57,7 +57,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 _communicationType = value;
             }
         }
-        BrinoLin.Extension.DataTypes.CommunicationType _communicationType = BrinoLin.Extension.DataTypes.CommunicationType.None;
+        BrinoLin.Extension.DataTypes.CommunicationType _communicationType = BrinoLin.Extension.DataTypes.CommunicationType.Undefined;
 
         #region IDataObjectTreeNode CommunicationIDToDataObject/DataObjectToCommunicationConfig
 

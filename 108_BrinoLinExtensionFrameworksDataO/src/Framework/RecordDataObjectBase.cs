@@ -21,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 	/// </summary>
 	public abstract class RecordDataObjectBase
 		: DataObjectBase,
-		  IRecordDataObjectBase
+		  IRecordDataObjectBase, IDataObjectManagement
 	{
 		/// <summary>
 		/// These bits are summed up from members and only enter through the tree node state object.

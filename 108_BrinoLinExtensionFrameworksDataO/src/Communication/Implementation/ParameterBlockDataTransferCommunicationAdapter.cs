@@ -19,10 +19,10 @@ using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService.ParameterBlockDataTransferClientData;
+using static BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService.ParameterBlockDataTransferClientData;
 using System.Text;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation

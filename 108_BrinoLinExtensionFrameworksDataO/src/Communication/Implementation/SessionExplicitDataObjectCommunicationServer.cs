@@ -7,6 +7,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
 using BrinoLin.Infrastructure.DesignByContract;
 
@@ -332,7 +333,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         /// </summary>
         /// <param name="context">Thread-Context environment</param>
 		[SynchronousExecutionAllowed]
-		[SequenceBody(SequenceDomain="aSequenceDomain.SessionExplicitCommunicationServer")]
+		[SequenceImplementationFound]
 		public void Sequence_BeginLockedCommunication(SequenceContext context)
 		{
 			DbC.Fail(this,"not used");
@@ -364,7 +365,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         /// <seealso cref="ReadDataObjectRequest"/>
         /// <seealso cref="ReadMultipleDataObjectsRequest"/>
 		[SynchronousExecutionAllowed]
-		[SequenceBody(SequenceDomain="aSequenceDomain.SessionExplicitCommunicationServer")]
+		[SequenceImplementationFound]
 		private void Sequence_ReadDataObjects(SequenceContext context, int originalRequestId, int clientRef, IDataObjectBase[] sessionObjects, bool multiple)
 		{
 			DbC.RequireMemberNotNull(this, _server);
@@ -509,7 +510,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         /// <seealso cref="WriteDataObjectRequest"/>
         /// <seealso cref="WriteMultipleDataObjectsRequest"/>
 		[SynchronousExecutionAllowed]
-		[SequenceBody(SequenceDomain="aSequenceDomain.SessionExplicitCommunicationServer")]
+		[SequenceImplementationFound]
 		private void Sequence_WriteDataObjects(SequenceContext context, int originalRequestId, int clientRef, IDataObjectBase[] sessionObjects, BrinoLinValue[] dataValues, bool multiple)
 		{
 			DbC.RequireMemberNotNull(this, _server);

@@ -16,40 +16,40 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
     {
         //"Device order code"
         [CommunicationConfigCDIRead(blockId: 0x0000, paramId: 0x001C, instance: 0x00)]
-        [ConstantDeviceFilter(portId: 0, factory: typeof(ByteArrayToASCIIString))]
-        [ConstantDeviceFilter(portId: 1, factory: typeof(StringRemoveZero))]
+        [ConstantDeviceFilter(position: 0, filterType: typeof(ByteArrayToASCIIString))]
+        [ConstantDeviceFilter(position: 1, filterType: typeof(StringRemoveZero))]
         [StringSize(18)]
         [NoConstraints]
 		public StringDataObject ENPDeviceOrderCode;		
 
         //"Device firmware revision"
         [CommunicationConfigCDIRead(blockId: 0x0000, paramId: 0x0018, instance: 0x00)]
-        [ConstantDeviceFilter(portId: 0, factory: typeof(ByteArrayToASCIIString))]
-        [ConstantDeviceFilter(portId: 1, factory: typeof(StringRemoveZero))]
+        [ConstantDeviceFilter(position: 0, filterType: typeof(ByteArrayToASCIIString))]
+        [ConstantDeviceFilter(position: 1, filterType: typeof(StringRemoveZero))]
         [StringSize(8)]
         [NoConstraints]
 		public StringDataObject ENPDeviceFirmwareRevision;
 
         //"Device serial number"
         [CommunicationConfigCDIRead(blockId: 0x0000, paramId: 0x001B, instance: 0x00)]
-        [ConstantDeviceFilter(portId: 0, factory: typeof(ByteArrayToASCIIString))]
-        [ConstantDeviceFilter(portId: 1, factory: typeof(StringRemoveZero))]
+        [ConstantDeviceFilter(position: 0, filterType: typeof(ByteArrayToASCIIString))]
+        [ConstantDeviceFilter(position: 1, filterType: typeof(StringRemoveZero))]
         [StringSize(11)]
         [NoConstraints]
 		public StringDataObject ENPDeviceSerialNumber;
 
         //"Device name"
         [CommunicationConfigCDIRead(blockId: 0x0000, paramId: 0x0014, instance: 0x00)]
-        [ConstantDeviceFilter(portId: 0, factory: typeof(ByteArrayToASCIIString))]
-        [ConstantDeviceFilter(portId: 1, factory: typeof(StringRemoveZero))]
+        [ConstantDeviceFilter(position: 0, filterType: typeof(ByteArrayToASCIIString))]
+        [ConstantDeviceFilter(position: 1, filterType: typeof(StringRemoveZero))]
         [StringSize(16)]
         [NoConstraints]
 		public StringDataObject ENPDeviceName;
 
         //"Device version"
         [CommunicationConfigCDIRead(blockId: 0x0000, paramId: 0x0020, instance: 0x00)]
-        [ConstantDeviceFilter(portId: 0, factory: typeof(ByteArrayToASCIIString))]
-        [ConstantDeviceFilter(portId: 1, factory: typeof(StringRemoveZero))]
+        [ConstantDeviceFilter(position: 0, filterType: typeof(ByteArrayToASCIIString))]
+        [ConstantDeviceFilter(position: 1, filterType: typeof(StringRemoveZero))]
         [StringSize(8)]
         [NoConstraints]
 		public StringDataObject ENPVersion;

@@ -1,4 +1,4 @@
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FLEX;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FLEX

@@ -14,7 +14,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FLEX
 	/// Provides a serializable value wrapper for the FLEXNodeID data type.
 	/// </summary>
 	[Serializable]
-	public class FLEXNodeIDValue : ValueType, IPersistenceSerializer
+	public class FLEXNodeIDValue : BrinoLin.BasicDataTypes.ValueType, IPersistenceSerializer
 	{
 		#region Construction
 

@@ -4,6 +4,8 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
+using TransactionRequestBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase;
+using TransactionResponseBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;

@@ -63,7 +63,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
         /// is not possible to recalculate this from within the base class. Most of the PRM configuration
         /// for some of the profibus profiles we currently have are calculated with non-publicly available data.
         /// </summary>
-        [NoConstraints, Persistent]
+        [NoConstraints]
         internal ByteArrayDataObject StandardPrm = null;
 
         /// <summary>

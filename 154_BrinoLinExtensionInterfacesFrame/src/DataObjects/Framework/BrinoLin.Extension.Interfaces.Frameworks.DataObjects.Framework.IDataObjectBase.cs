@@ -25,7 +25,7 @@ namespace BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework
         BrinoLinDeviceValue CommunicationDeviceValue { get; set; }
         IFilter DeviceFilter { get; set; }
         string DeviceParameterName { get; set; }
-        int Size { get; set; }
+        BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.CommunicationSize Size { get; set; }
         IDataObjectBase MasterDataObject { set; }
         bool IsDataObjectInMasterDataset { get; }
         DataObjectReferenceValue BasePath { get; }

@@ -265,7 +265,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             _Write.ApplyToDataObject(dataObject);
 
             // Set last, after both read and write attributes have been applied.
-            dataObject.CommunicationType = CommunicationType.BUS;
+            dataObject.CommunicationType = CommunicationType.CDI;
         }
 
         /// <summary>

@@ -158,7 +158,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
                   cipObjectId: cipObjectId,
                   accessKind: CommunicationConfigAttributeBase.AccessKind.Read | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0),
                   mask: mask,
-                  commType: DataTypes.CommunicationType.Ethernet_IP)
+                  commType: DataTypes.CommunicationType.EthernetIP)
         { }
     }//end class CommunicationConfigETHERNETIPReadAttribute
 
@@ -256,7 +256,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
                   cipObjectId: cipObjectId,
                   accessKind: CommunicationConfigAttributeBase.AccessKind.Read | CommunicationConfigAttributeBase.AccessKind.Write | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0),
                   mask: mask,
-                  commType: CommunicationType.Ethernet_IP)
+                  commType: CommunicationType.EthernetIP)
         { }
     }//end class CommunicationConfigETHERNETIPReadWriteAttribute
 
@@ -356,7 +356,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
                   cipObjectId: cipObjectId,
                   accessKind: CommunicationConfigAttributeBase.AccessKind.Write | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0),
                   mask: mask,
-                  commType: CommunicationType.Ethernet_IP)
+                  commType: CommunicationType.EthernetIP)
         { }
     }//end class CommunicationConfigETHERNETIPWriteAttribute
 

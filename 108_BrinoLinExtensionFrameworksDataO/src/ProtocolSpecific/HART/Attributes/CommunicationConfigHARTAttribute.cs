@@ -471,7 +471,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 		public override void ApplyToDataObject( IDataObjectBase dataObject )
 		{
 			base.ApplyToDataObject( dataObject );
-			((IDataObjectContext)dataObject).CommunicationType = CommunicationType.HART;
+			((IDataObjectContext)dataObject).CommunicationType = CommunicationType.Hart;
 		}
 
 		/// <summary>

@@ -173,7 +173,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
         {
             base.ApplyToDataObject(dataObject); // be sure that all objects exist!
 
-            dataObject.CommunicationType = DataTypes.CommunicationType.HART;
+            dataObject.CommunicationType = DataTypes.CommunicationType.Hart;
         }
 
 

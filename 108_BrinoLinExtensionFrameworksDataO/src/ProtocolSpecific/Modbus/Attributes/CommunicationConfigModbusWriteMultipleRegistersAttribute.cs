@@ -112,7 +112,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
 		{
 			base.ApplyToDataObject(dataObject);
 			// Tags the data object as Modbus after the base attribute has been applied.
-			dataObject.CommunicationType = CommunicationType.Modbus;
+			dataObject.CommunicationType = CommunicationType.ModbusTCP;
 		}
 
 		protected override void LateApplyToDataObject(IDataObjectBase dataObject)

@@ -94,7 +94,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             // LateApplyToDataObject looks them up.
             base.ApplyToDataObject(dataObject); // be sure that all objects exist!
 
-            dataObject.CommunicationType = DataTypes.CommunicationType.PROFIBUS;
+            dataObject.CommunicationType = DataTypes.CommunicationType.Profibus;
         }
 
         /// <summary>
