@@ -37,9 +37,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 bool bvalue = false;
                 // Only Executing maps to true, and Ready or Finished to false. Start and Error
                 // have no boolean form and are reported as a contract failure.
-                if(State == ECommandState.Executing) {
+                if(State == ECommandState.Active) {
                     bvalue = true;
-                } else if(State == ECommandState.Finished || State == ECommandState.Ready) {
+                } else if(State == ECommandState.Success || State == ECommandState.Inactive) {
                     bvalue = false;
                 } else {
                     DbC.Fail(this, "Invalid BooleanCommandDataObject state: " + State.ToString());
@@ -53,13 +53,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 // Throws if the filtered value is not a BooleanValue.
                 bool message = (DeviceFilter.Forward(value) as BooleanValue).Value;
                 if(message) {
-                    val = new CommandValue(new Command(ECommandState.Executing));
+                    val = new CommandValue(new Command(ECommandState.Active));
                 } else {
-                    val = new CommandValue(new Command(ECommandState.Finished));
+                    val = new CommandValue(new Command(ECommandState.Success));
                 }
 
                 // Device and DataObject: Consistency check
-                if((State == ECommandState.Ready || State == ECommandState.Finished) && val.State == ECommandState.Finished) {
+                if((State == ECommandState.Inactive || State == ECommandState.Success) && val.State == ECommandState.Success) {
                     return;
                 }
 

@@ -147,13 +147,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 // Executing may go to Error or Finished or stay. Any other state may only repeat
                 // itself.
                 switch(state) {
-                    case ECommandState.Ready:
-                    case ECommandState.Finished:
+                    case ECommandState.Inactive:
+                    case ECommandState.Success:
                     case ECommandState.Error:
                         isValidTransition = cmdValue.State == ECommandState.Start || state == cmdValue.State;
                         break;
                     default:
-                        isValidTransition = (state == ECommandState.Executing && (cmdValue.State == ECommandState.Error || cmdValue.State == ECommandState.Finished)) || state == cmdValue.State;
+                        isValidTransition = (state == ECommandState.Active && (cmdValue.State == ECommandState.Error || cmdValue.State == ECommandState.Success)) || state == cmdValue.State;
                         break;
                 }
                 DbC.Require(this, isValidTransition, "Invalid command state transition: " + state.ToString() + " -> " + cmdValue.State.ToString());
@@ -163,7 +163,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 // Executing and is accepted.
                 if(cmdValue.State == ECommandState.Start) {
                     // Our commands are always fully automatic: write true => command is executed and result is available immediately.
-                    base.SetVariantValue(new CommandValue(ECommandState.Executing, cmdValue.Argument), flagsToSet, flagsToReset | EDataObjectFlags.DoNotPublish);
+                    base.SetVariantValue(new CommandValue(ECommandState.Active, cmdValue.Argument), flagsToSet, flagsToReset | EDataObjectFlags.DoNotPublish);
                     DbC.Assert(this, _ExecuteCommandEvent != null, "Command fired but noone cared");
                     // The handler runs synchronously inside the write, so on return the command
                     // may already be Finished or Error.
@@ -192,8 +192,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
 
             // Outside Executing the call does nothing, so a late or duplicate completion is
             // silently dropped.
-            if(state == ECommandState.Executing) {
-                VariantValue = new CommandValue(new Command(ECommandState.Finished));
+            if(state == ECommandState.Active) {
+                VariantValue = new CommandValue(new Command(ECommandState.Success));
             }
         }
 
@@ -206,7 +206,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
             // Correct state is Executing, Busy, Start... and what not.            
             ECommandState state = State;
 
-            if(state == ECommandState.Executing) {
+            if(state == ECommandState.Active) {
                 // The error command carries an empty argument and only the message.
                 VariantValue = new CommandValue(new Command(ECommandState.Error, "", errorMessage));
             }
@@ -287,7 +287,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 this.Parent = DataObjectBase.GetStaticTemplate;
                 this.Name = "CommandDataObjectStaticTemplate";
                 // New commands default to Ready, which is a valid source state for Start.
-                this.AddAttribute("Default", new CommandDataObject(new Command(ECommandState.Ready)));
+                this.AddAttribute("Default", new CommandDataObject(new Command(ECommandState.Inactive)));
             }
 
             public static DataObjectTemplate Instance() {

@@ -100,7 +100,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 Name = "ConnectionStateDataObjectStaticTemplate";
                 // The template's default is NotConnected, which is given explicitly here rather
                 // than taken from the parameterless value.
-                AddAttribute("Default", new ConnectionStateDataObject(EConnectionState.NotConnected));
+                AddAttribute("Default", new ConnectionStateDataObject(EConnectionState.Disconnected));
             }
 
             public static DataObjectTemplate Instance()

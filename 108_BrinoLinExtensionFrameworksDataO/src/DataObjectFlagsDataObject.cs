@@ -147,25 +147,25 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 if (parent.IsDynamic)
                     f |= EDataObjectFlags.IsDynamic;
                 if (parent.AreConstraintsSatisfied)
-                    f |= EDataObjectFlags.AreConstraintsSatisfied;
+                    f |= EDataObjectFlags.ConstraintsSatisfied;
                 if (parent.IsDAReadable)
-                    f |= EDataObjectFlags.IsDAReadable;
+                    f |= EDataObjectFlags.DAReadable;
                 if (parent.IsDAWritable)
-                    f |= EDataObjectFlags.IsDAWritable;
+                    f |= EDataObjectFlags.DAWritable;
                 if (parent.IsDeviceParameter)
-                    f |= EDataObjectFlags.IsDeviceParameter;
+                    f |= EDataObjectFlags.Device;
                 if (parent.IsDeviceAccessDenied)
-                    f |= EDataObjectFlags.IsDeviceAccessDenied;
+                    f |= EDataObjectFlags.DeviceAccessDenied;
                 if (parent.IsDeviceReadable)
-                    f |= EDataObjectFlags.IsDeviceReadable;
+                    f |= EDataObjectFlags.DeviceReadable;
                 if (parent.IsDeviceSynchronized)
-                    f |= EDataObjectFlags.IsDeviceSynchronized;
+                    f |= EDataObjectFlags.DeviceSynchronized;
                 if (parent.IsDeviceWritable)
-                    f |= EDataObjectFlags.IsDeviceWritable;
+                    f |= EDataObjectFlags.DeviceWritable;
                 if (parent.DynamicTrigger)
                     f |= EDataObjectFlags.DynamicTrigger;
                 if (parent.IsFreezable)
-                    f |= EDataObjectFlags.IsFreezable;
+                    f |= EDataObjectFlags.Freezable;
                 if (parent.FreezeBeforeWrite)
                     f |= EDataObjectFlags.FreezeBeforeWrite;
                 if (parent.IsUserLevelHandlingFalse)
@@ -175,31 +175,31 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 if (parent.MayCauseRefresh)
                     f |= EDataObjectFlags.MayCauseRefresh;
                 if (parent.IsNotApplicable)
-                    f |= EDataObjectFlags.IsNotApplicable;
+                    f |= EDataObjectFlags.NotApplicable;
                 if (parent.IncludeInPersistence)
                     f |= EDataObjectFlags.Persistent;
                 if (parent.IsPrintable)
-                    f |= EDataObjectFlags.IsPrintable;
+                    f |= EDataObjectFlags.Printable;
                 if (parent.ReadError)
                     f |= EDataObjectFlags.ReadError;
                 if (parent.IsSessionModified)
-                    f |= EDataObjectFlags.IsSessionModified;
+                    f |= EDataObjectFlags.SessionModified;
                 if (parent.StorageTargetIsDevice)
-                    f |= EDataObjectFlags.StorageTargetIsDevice;
+                    f |= EDataObjectFlags.StorageTargetDevice;
                 if (parent.StorageTargetIsSession)
-                    f |= EDataObjectFlags.StorageTargetIsSession;
+                    f |= EDataObjectFlags.StorageTargetSession;
                 if (parent.ToBeRead)
                     f |= EDataObjectFlags.ToBeRead;
                 if (parent.ToBeWritten)
                     f |= EDataObjectFlags.ToBeWritten;
                 if (parent.IsValid)
-                    f |= EDataObjectFlags.IsValid;
+                    f |= EDataObjectFlags.Valid;
                 if (parent.IsVirtualDeviceParameter)
-                    f |= EDataObjectFlags.IsVirtualDeviceParameter;
+                    f |= EDataObjectFlags.VirtualDeviceParameter;
                 if (parent.IsVisible)
-                    f |= EDataObjectFlags.IsVisible;
+                    f |= EDataObjectFlags.Visible;
                 if (parent.IsWriteCommandActive)
-                    f |= EDataObjectFlags.IsWriteCommandActive;
+                    f |= EDataObjectFlags.WriteCommandActive;
                 if (parent.WriteError)
                     f |= EDataObjectFlags.WriteError;
 

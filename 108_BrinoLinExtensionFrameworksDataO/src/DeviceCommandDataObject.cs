@@ -28,16 +28,16 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
 
                 // While the command is already scheduled or running, a device report of
                 // "executing" is dropped so it does not overwrite the current state.
-                if (State == ECommandState.ExecutionScheduled || State == ECommandState.Executing)
+                if (State == ECommandState.Start || State == ECommandState.Active)
                 {
-                    if (v.State == ECommandState.Executing)
+                    if (v.State == ECommandState.Active)
                     {
                         return;
                     }
                 }
                 // Any other incoming state, or any state while idle, is stored as the new initial
                 // value.
-                this.SetVariantValue(v, EDataObjectFlags.InitialValue, EDataObjectFlags.NullFlags);
+                this.SetVariantValue(v, EDataObjectFlags.InitialValue, EDataObjectFlags.None);
             }
         }
     }

@@ -86,7 +86,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             // A command starts by writing a new value in the Step state; the write itself is the
             // trigger.
             VariantValue = new CommandValue(
-                new Command(ECommandState.Step));
+                new Command(ECommandState.Start));
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         public void StartCommand(string argument)
         {
             VariantValue = new CommandValue(
-                new Command(ECommandState.Step, argument));
+                new Command(ECommandState.Start, argument));
         }
         #endregion
 

@@ -50,7 +50,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Position 0 is the first entry and 1 the resume after the response; any higher
             // position means the sequence has already finished.
             switch (context.ExecutionPosition)
@@ -83,7 +83,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                     throw new ExecutionFinishedException();
             }
             ExecutionFinishedWithSuccess();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Succeeded;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
     }
 }

@@ -194,7 +194,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
         public CommunicationConfigPROFIBUSReadBlockRelativeAttribute(ProfibusRef blockType, Byte blockNumber, Byte relativeIndex, bool isDynamic)
             : base(blockType, blockNumber,
                     relativeIndex, Framework.Placeholder.None,
-                    0, 0, null, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    0, 0, null, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // With isDynamic true, read_non_session is OR-ed onto read. With false, only read is
             // set.
@@ -222,7 +222,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                     bool isDynamic, Byte offset)
             : base(blockType, blockNumber,
                     relativeIndex, Framework.Placeholder.None,
-                    0, offset, null, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    0, offset, null, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above. The offset does not affect them.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
@@ -252,7 +252,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                     bool isDynamic, Byte offset, Byte[] mask)
             : base(blockType, blockNumber,
                     relativeIndex, Framework.Placeholder.None,
-                    0, offset, mask, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    0, offset, mask, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above. Mask and offset are passed through unchecked.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
@@ -355,7 +355,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                     Framework.Placeholder indexOffset, bool isDynamic)
             : base(blockType, blockNumber,
                     relativeIndex, indexOffset,
-                    0, 0, null, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    0, 0, null, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above. The access kind depends on isDynamic.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
@@ -385,7 +385,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                     Framework.Placeholder indexOffset, bool isDynamic, Byte offset)
             : base(blockType, blockNumber,
                     relativeIndex, indexOffset,
-                    0, offset, null, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    0, offset, null, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
@@ -418,7 +418,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                     Framework.Placeholder indexOffset, bool isDynamic, Byte offset, Byte[] mask)
             : base(blockType, blockNumber,
                      relativeIndex, indexOffset,
-                     0, offset, mask, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                     0, offset, mask, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
@@ -535,7 +535,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                         bool isDynamic)
             : base(blockType, blockNumber,
                     relativeIndex, indexOffset,
-                    startIndexAfterOverflow, 0, null, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    startIndexAfterOverflow, 0, null, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
@@ -570,7 +570,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                         bool isDynamic, Byte offset)
             : base(blockType, blockNumber,
                     relativeIndex, indexOffset,
-                    startIndexAfterOverflow, offset, null, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    startIndexAfterOverflow, offset, null, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
@@ -607,7 +607,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
                                         bool isDynamic, Byte offset, Byte[] mask)
             : base(blockType, blockNumber,
                     relativeIndex, indexOffset,
-                    startIndexAfterOverflow, offset, mask, AccessKind.read | (isDynamic ? AccessKind.read_non_session : 0))
+                    startIndexAfterOverflow, offset, mask, AccessKind.read | (isDynamic ? AccessKind.dynamic : 0))
         {
             // Same checks as above. This constructor takes every parameter.
             DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");

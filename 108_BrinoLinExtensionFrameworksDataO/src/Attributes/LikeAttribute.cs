@@ -41,7 +41,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             object[] attributes = field.GetCustomAttributes(typeof(IDataObjectDecoratorAttribute), false);
             // Sorting uses each attribute's CompareTo, so copied decorators are applied in the
             // same order as on the source field.
-            Array.Sort(attributes);
+            System.Array.Sort(attributes);
             foreach (IDataObjectDecoratorAttribute attribute in attributes)
             {
                 // Dependencies cannot be copied because they point at the source field's context;

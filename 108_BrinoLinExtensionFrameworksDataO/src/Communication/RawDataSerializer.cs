@@ -65,7 +65,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication
             object[] result = new object[lengthOfStructArray];
             for(int i = 0; i < lengthOfStructArray; i ++)
             {
-                Array.Copy(rawBytes, i * sizeOfElement, data, 0, sizeOfElement);
+                System.Array.Copy(rawBytes, i * sizeOfElement, data, 0, sizeOfElement);
                 object o = RawDeserialize(data, elementType);
                 result[i] = o;
             }

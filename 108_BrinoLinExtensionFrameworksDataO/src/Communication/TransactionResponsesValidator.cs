@@ -81,7 +81,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication
             TransactionRequestBase[] transactions, TimeSpan nextRetry, int retries)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             TransactionManagementClientData.ExecuteTransactionsResponse response = null;
             bool valid = false;
@@ -306,7 +306,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication
             TransactionRequestBase[] transactions, TimeSpan nextRetry, int retries)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             bool responsesValid = false;
             TransactionResponseBase[] responses = null;

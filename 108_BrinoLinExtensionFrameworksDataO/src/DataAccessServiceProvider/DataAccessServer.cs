@@ -116,7 +116,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			int startPosition = context.ExecutionPosition;
 			#endregion
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
 			#region Pop values from previous execution
 			// The pops run in the reverse order of the pushes in the paused branch, because the
@@ -296,7 +296,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			int startPosition = context.ExecutionPosition;
 			#endregion
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
 			#region Pop values from previous execution
 			if (context.ExecutionPosition != 0)
@@ -528,7 +528,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			bool resumeInLoop = startPosition == 2;
 			#endregion
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
 			#region Pop values from previous execution
 			if (context.ExecutionPosition != 0)
@@ -1249,11 +1249,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			}
 			else 
 			{
-				if(_dataAccessMode == DataAccessMode.Direct && _session.Frozen)
+				if(_dataAccessMode == DataAccessMode.DirectMode && _session.Frozen)
 				{
 					DbC.Fail(this, "Write access in DIRECT MODE on a FROZEN session detected! Direct mode sessions are never frozen.");
 				}
-				if(_dataAccessMode == DataAccessMode.Block && !_session.Frozen && attribute.FreezeBeforeWrite)
+				if(_dataAccessMode == DataAccessMode.BlockMode && !_session.Frozen && attribute.FreezeBeforeWrite)
 				{
 					DbC.Fail(this, "Write access in BLOCK MODE on a NON-FROZEN session detected! You must freeze a session before performing write accesses!");
 				}

@@ -157,7 +157,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
             // Position 0 means first entry. Any other position means locals must be restored from
             // the context stack.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resuming;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -378,7 +378,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                                 // Trims the packed array to its used length. For example, 5
                                 // references with 2 skipped leave 3 slots copied.
                                 deviceObjects = new IDataObjectBase[DataRefs.Length - skippedCount];
-                                Array.Copy(collectedObjects, deviceObjects, DataRefs.Length - skippedCount);
+                                System.Array.Copy(collectedObjects, deviceObjects, DataRefs.Length - skippedCount);
                             }
 
                             uncachedObjects = new ArrayList();

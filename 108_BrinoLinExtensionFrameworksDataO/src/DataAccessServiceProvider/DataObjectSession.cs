@@ -287,7 +287,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                             EDataObjectFlags sessionFlags = (sessionDataObject.Flags as DataObjectFlagsValue).Value;
 
                             SumUpFlag(EDataObjectFlags.Originatable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.Writable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.DAWritable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
                             SumUpFlag(EDataObjectFlags.IsConstValue, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
                             SumUpFlag(EDataObjectFlags.MinOfAreaDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
                             SumUpFlag(EDataObjectFlags.MaxOfAreaDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
@@ -498,12 +498,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             DataAccessService.DataAccessMode ret;
             switch (accessMode)
             {
-                case DataAccessService.DataAccessMode.POLLED:
-                    ret = DataAccessService.DataAccessMode.POLLED;
+                case DataAccessService.DataAccessMode.BlockMode:
+                    ret = DataAccessService.DataAccessMode.BlockMode;
                     break;
-                case DataAccessService.DataAccessMode.IMMEDIATE:
+                case DataAccessService.DataAccessMode.DirectMode:
                 default:
-                    ret = DataAccessService.DataAccessMode.IMMEDIATE;
+                    ret = DataAccessService.DataAccessMode.DirectMode;
                     break;
             }
             return ret;

@@ -462,7 +462,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			ArrayList clientRefs = null;
 			int inx = 0;
@@ -543,7 +543,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				}
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		
 		/// <summary>
@@ -577,7 +577,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			bool subscribed = false;
 			if (context.ExecutionPosition != 0)
@@ -625,7 +625,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				context.SetSequenceResult(BrinoLinException.Success);
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		
 		/// <summary>
@@ -662,7 +662,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			DataReference[] dataList = null;
 			// Positions 1 and 2 are resumes and restore the array pushed before yielding.
@@ -717,7 +717,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			}
 
 			context.SetSequenceResult(BrinoLinException.Success);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		
 		/// <summary>

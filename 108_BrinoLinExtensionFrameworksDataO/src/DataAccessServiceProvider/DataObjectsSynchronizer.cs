@@ -44,7 +44,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         {
         // A negative position means the coroutine was never started by ExecuteSequence.
         if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-        context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_BLOCKED;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
         switch(context.ExecutionPosition)
         {
@@ -72,7 +72,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         // Subscriptions are only registered after the base connect has finished.
         StartObserveInternal(sourceDestinationDictionary, targetTree);
             
-        context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_FINISHED;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     [SequenceImplementationFound()]
@@ -103,7 +103,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         bool HasToWait = default(bool);
         bool ReleaseWaitEvent = false;
         if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-        context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_BLOCKED;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
         // On resume the local flag is lost, so it is restored from the context stack where it was
         // pushed before yielding.
@@ -170,7 +170,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         }
 
         context.SetSequenceResult(BrinoLinException.Success);
-        context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_FINISHED;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     [SequenceImplementationFound()]
@@ -283,7 +283,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         bool IsWaitingAfterWrite = default(bool);
         WriteRequestData[] Requests;
         if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-        context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_BLOCKED;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
         if(context.ExecutionPosition != 0)
         {
@@ -339,7 +339,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             _waitUntilWritingFinished.ContinueWaitingSequences();
         }
             
-        context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_FINISHED;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     [SequenceImplementationFound()]

@@ -167,7 +167,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.OpenBlockDataPortResponse responseToClient = null;
 			bool portRequested = false;
 			bool configurationInUse = false;
@@ -298,7 +298,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			}
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -333,7 +333,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.CloseBlockDataPortResponse responseToClient = null;
 			bool closeRequested = false;
 
@@ -436,7 +436,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -468,7 +468,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.ReadBlockDataResponse responseToClient = null;
 			DataObjectList deviceParams = null;
 			DataObjectList localParams = null;
@@ -708,7 +708,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -740,7 +740,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			RequiredDataObjectsResolver resolver = null;
 			DataObjectList addCalcs = null;
 			RequiredDataObjectsResolver.CollectedParameter[] tmpParams = null;
@@ -861,7 +861,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			    parm = resolver.GetNextUndone();
 			}
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -892,7 +892,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.WriteBlockDataResponse responseToClient = null;
 			BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode = null;
 			bool collected = false;       // all data objects found, the response is built at the end
@@ -1048,7 +1048,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}

@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			// The connection state starts as OFFLINE, not AUTO_OFFLINE, so until the first
 			// ConnectionStateChangedEvent an open request while not connected fails at once
 			// instead of waiting. The transfer state starts at its default, Initial.
-			_connectionState = EConnectionState.OFFLINE;
+			_connectionState = EConnectionState.Disconnected;
 			_handle = null;
 			_aborted = false;
 			_waitIDs = new int[0];
@@ -105,7 +105,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			// The online flag follows the connection state: only ONLINE counts as connected.
 			_connectionState = connectionState;
 
-			if(connectionState == EConnectionState.ONLINE)
+			if(connectionState == EConnectionState.Connected)
 			{
 				_connectionEstablished = true;
 			} else {
@@ -163,7 +163,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		{
 			// A negative position means the sequence was never started.
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			BrinoLinException result = default(BrinoLinException);
 			bool respond = default(bool);
@@ -221,7 +221,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 					{
 						// Only AUTO_OFFLINE is treated as a temporary loss worth waiting for; any
 						// other offline state fails at once.
-						waitForOnline = _connectionState == EConnectionState.AUTO_OFFLINE;
+						waitForOnline = _connectionState == EConnectionState.Disconnected;
 						if(waitForOnline)
 						{
 							// Appends this sequence to the waiters by copying into an array one
@@ -424,7 +424,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		private void Sequence_CloseBlockDataPortRequest_Impl(SequenceContext context, int requestId, BlockDataTransferHandle handle)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			BrinoLinException result = default(BrinoLinException);
 			bool invalidState = default(bool);
@@ -563,7 +563,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		private void Sequence_ReadBlockDataRequest_Impl(SequenceContext context, int requestId, BlockDataTransferHandle handle, DataReference[] references)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			BrinoLinException result = default(BrinoLinException);
 			DataAccessService.ReadResponseData[] data  = default(DataAccessService.ReadResponseData[]);
@@ -724,7 +724,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		private void Sequence_WriteBlockDataRequest_Impl(SequenceContext context, int requestId, BlockDataTransferHandle handle, DataAccessService.WriteRequestData[] writeData)
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			BrinoLinException result = default(BrinoLinException);
 			bool invalidHandle = default(bool);

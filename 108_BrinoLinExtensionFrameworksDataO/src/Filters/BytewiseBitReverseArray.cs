@@ -27,7 +27,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             ByteArrayValue bav= value as ByteArrayValue;
             DbC.Require (this, bav != null, "Forward: Input object type incorrect");
             byte[] bOut= new byte[bav.Value.Length];
-            Array.Copy (bav.Value, bOut, bav.Value.Length);
+            System.Array.Copy (bav.Value, bOut, bav.Value.Length);
             // Only the bits inside each byte are mirrored; the byte order stays as it is, so for
             // 0x01 0x02 the result is 0x80 0x40.
             SetBitOrder (bOut, 0, bOut.Length);

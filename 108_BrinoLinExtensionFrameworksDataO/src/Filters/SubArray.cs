@@ -111,7 +111,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             byte[] bOut= CreateInitializedByteArray (_ReadOutputSize, _ReadOutputFiller);
 
             // copy wanted range from byte array to output buffer
-            Array.Copy (bIn, _ReadInputOffset, bOut, _ReadOutputOffset, _Length);
+            System.Array.Copy (bIn, _ReadInputOffset, bOut, _ReadOutputOffset, _Length);
 
             // bytes to byte array
             return new ByteArrayValue (bOut);
@@ -143,7 +143,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             byte[] bOut= CreateInitializedByteArray (_ReadInputSize, _WriteOutputFiller);
 
             // copy wanted range from byte array to output buffer
-            Array.Copy (bIn, _ReadOutputOffset, bOut, _ReadInputOffset, _Length);
+            System.Array.Copy (bIn, _ReadOutputOffset, bOut, _ReadInputOffset, _Length);
 
             // bytes to byte array
             return new ByteArrayValue (bOut);

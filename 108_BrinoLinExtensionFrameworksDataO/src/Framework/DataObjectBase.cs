@@ -1407,8 +1407,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public virtual bool IsDeviceParameter {
-            get { return DynamicFlagState(EDataObjectFlags.DeviceParameter); }
-            set { SetDynamicFlagState(EDataObjectFlags.DeviceParameter, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Device); }
+            set { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
         
         public bool IsVirtualDeviceParameter {
@@ -1417,8 +1417,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public bool IsDeviceAccessDenied {
-            get { return DynamicFlagState(EDataObjectFlags.IsDeviceAccessDenied); }
-            set { SetDynamicFlagState(EDataObjectFlags.IsDeviceAccessDenied, value); }
+            get { return DynamicFlagState(EDataObjectFlags.DeviceAccessDenied); }
+            set { SetDynamicFlagState(EDataObjectFlags.DeviceAccessDenied, value); }
         }
 
         public virtual bool IsDeviceWritable {
@@ -1535,17 +1535,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         /// dynamic validity is overruled to false by user level
         /// </summary>
         public virtual bool IsUserLevelValidityFalse {
-            get { return DynamicFlagState(EDataObjectFlags.UserLevelValidityFalse); }
-            set { SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value); }
+            get { return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse); }
+            set { SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value); }
         }
 
         /// <summary>
         /// dynamic handling is overruled to false by user level
         /// </summary>
         public virtual bool IsUserLevelHandlingFalse {
-            get { return DynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse); }
+            get { return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse); }
             set {
-                SetDynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse, value); 
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value); 
                 SetDynamicFlagState(EDataObjectFlags.Valid, IsValid); 
             }
         }

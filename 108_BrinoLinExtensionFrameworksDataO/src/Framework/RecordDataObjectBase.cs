@@ -264,7 +264,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 				// The IsDeviceSynchronized bit is passed as a flag to set.
 				// WriteChecksAndFireObservers turns it into marking every member as synchronized,
 				// and the bit never reaches the record's own flags.
-				WriteChecksAndFireObservers(! oldValue.Equals(RecordDeviceValue), oldFlags.Value, EDataObjectFlags.IsDeviceSynchronized, 0);
+				WriteChecksAndFireObservers(! oldValue.Equals(RecordDeviceValue), oldFlags.Value, EDataObjectFlags.DeviceSynchronized, 0);
 			}
 		}
 
@@ -449,20 +449,20 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 			// record's own write is then published once, by the base call, instead of once per
 			// member.
 			_writingVariantValue = true;
-			if ((flagsToSet & EDataObjectFlags.IsDeviceSynchronized) != 0)
+			if ((flagsToSet & EDataObjectFlags.DeviceSynchronized) != 0)
 			{
 				foreach (IDataObjectBase member in Treenode.DataObjects)
 					member.IsDeviceSynchronized = true;
 				// The bit is stripped after the members are set, so the base only sees the
 				// remaining flags and never records synchronization on the record itself.
-				flagsToSet &= ~EDataObjectFlags.IsDeviceSynchronized;
+				flagsToSet &= ~EDataObjectFlags.DeviceSynchronized;
 			}
 
-			if ((flagsToReset & EDataObjectFlags.IsDeviceSynchronized) != 0)
+			if ((flagsToReset & EDataObjectFlags.DeviceSynchronized) != 0)
 			{
 				foreach (IDataObjectBase member in Treenode.DataObjects)
 					member.IsDeviceSynchronized = false;
-				flagsToReset &= ~EDataObjectFlags.IsDeviceSynchronized;
+				flagsToReset &= ~EDataObjectFlags.DeviceSynchronized;
 			}
 			_writingVariantValue = _backup;
 

@@ -342,7 +342,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             DbC.RequireMemberNotNull(this, _treeNode);
             
             _treeNode.TreeElementEvent += new DataObjectTreeElementEventDelegate(TreeElementEventNotification);
-            DataObjectFlagsValue dataObjectCollectorFlags = new DataObjectFlagsValue(EDataObjectFlags.FLAG_IS_DEVICE_PARAMETER | EDataObjectFlags.FLAG_REFRESH_ENABLED);
+            DataObjectFlagsValue dataObjectCollectorFlags = new DataObjectFlagsValue(EDataObjectFlags.Device | EDataObjectFlags.FLAG_REFRESH_ENABLED);
             DataObjectCollectorVisitor collector = new DataObjectCollectorVisitor(dataObjectCollectorFlags, null);
 
             _treeNode.VisitHierarchy(collector);
@@ -944,7 +944,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             Stopwatch sw = null;
             long averageTime = 0;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -984,7 +984,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 
             // mark the tree element of dataObject (knows this code) that it has a new value:
             _treeNode.TransactionFinished();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1032,7 +1032,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         private void Sequence_ImplicitWriteDataObjects_Impl_15285b7d (SequenceContext context, BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase[] dataObjects)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 1)
             {
@@ -1050,7 +1050,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 }
                 else context.BreakAfterYield = true;
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1092,7 +1092,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             TransactionRequestBase[] expectedTransactions = null;
             bool transactionsExecuted;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The pop order is the reverse of the seven-element local state array used at every
             // save below.
@@ -1263,7 +1263,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 ContinueWaitingSequences(false);
             }
             context.SetSequenceResult(result);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1441,7 +1441,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             bool commClosing = false;
             bool commStopped = false;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -1481,7 +1481,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 CheckParametersForRefresh();
                 ProcessMonitorCache();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1657,7 +1657,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             IDataObjectBase[] checkedObjects = null;
             BrinoLinValue[] checkedValues = null;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -1771,7 +1771,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 }
             }
             _treeNode.TransactionFinished();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         [SynchronousExecutionAllowed]
         [SequenceImplementationFound]
@@ -1815,7 +1815,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             TransactionRequestBase[] transactionsRequest = null;
             bool transactionsExecuted;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -2021,7 +2021,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             {
                 ProcessMonitorCache();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
         }
         [SequenceImplementationFound]
@@ -2558,7 +2558,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         {
             bool waitForCommunication = false;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -2581,7 +2581,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                     else context.BreakAfterYield = true;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -2612,12 +2612,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         private void Sequence_EndLockedCommunication_Impl_2920f205(SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();// specified continuation point was not found
             _toBeMonitored.Enabled = true;
             context.SetSequenceResult(BrinoLinException.Success);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -2700,7 +2700,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             TransactionResponseBase transactionResponse = null;
             bool responseCountIsOK = false;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -2730,7 +2730,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 transactionResponse = response.TransactionResponses[0];
             }
             command.SendTransactionResponse(new TransactionResponseInfo(request.Id, transactionResponse, response.ResponseCode));
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
     }

@@ -45,7 +45,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				sortCount[i] = sort;
 			}
 
-			Array.Sort(sortCount, toBeSorted);
+			System.Array.Sort(sortCount, toBeSorted);
 		}
 	}
 }

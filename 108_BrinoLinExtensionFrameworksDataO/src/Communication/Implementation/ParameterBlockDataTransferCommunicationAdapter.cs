@@ -342,7 +342,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -560,7 +560,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -755,7 +755,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -1176,7 +1176,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -1533,7 +1533,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				exc = (BrinoLinException)context.PopObject();
@@ -1749,7 +1749,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 1)
 			{
 				throw new ExecutionFinishedException();

@@ -85,7 +85,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		/// The state starts Offline, so requests before InitConnectionState or
 		/// ConnectionStateChanged are rejected at once, not queued.
 		/// </summary>
-		private EConnectionState         _currentConnectionState = EConnectionState.Offline;
+		private EConnectionState         _currentConnectionState = EConnectionState.Disconnected;
 		private ReadWriteDataObjectQueue _ReadWriteDataObjectQueue;
 		private EConstraintCheckBeforeWrite  _constraintCheck;
 		private bool                     _writingAllowed;
@@ -207,7 +207,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		{
 			DbC.Require(this, _client != null, "Cannot operate without a client");
 			
-			if(_currentConnectionState == EConnectionState.Online)
+			if(_currentConnectionState == EConnectionState.Connected)
 			{
 				CheckDataObjectsValid(dataObject);
 				// Single requests use clientRef 0 and multiple=false, so the shared sequence sends
@@ -240,7 +240,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		{
 			DbC.Require(this, _client != null, "Cannot operate without a client");
 			
-			if(_currentConnectionState == EConnectionState.Online)
+			if(_currentConnectionState == EConnectionState.Connected)
 			{
 				CheckDataObjectsValid(dataObjects);
 				Sequence_ReadDataObjects(CreateSequenceContext(), requestId, clientRef, dataObjects, true);
@@ -268,7 +268,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		{
 			DbC.Require(this, _client != null, "Cannot operate without a client");
 
-			if(_currentConnectionState == EConnectionState.Online)
+			if(_currentConnectionState == EConnectionState.Connected)
 			{
 				CheckDataObjectsValid(dataObject);
 				Sequence_WriteDataObjects(CreateSequenceContext(), requestId, 0, new IDataObjectBase[]{dataObject}, new BrinoLinValue[]{dataValue}, false);
@@ -298,7 +298,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		{
 			DbC.Require(this, _client != null, "Cannot operate without a client");
 
-			if(_currentConnectionState == EConnectionState.Online)
+			if(_currentConnectionState == EConnectionState.Connected)
 			{
 				CheckDataObjectsValid(dataObjects);
 				Sequence_WriteDataObjects(CreateSequenceContext(), requestId, clientRef, dataObjects, dataValues, true);
@@ -713,7 +713,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			// Going online first sets the state and only then drains the queue, so requests
 			// replayed through ContinueRequest see Online and run at once instead of being queued
 			// again.
-			if(connectionState == EConnectionState.Online){
+			if(connectionState == EConnectionState.Connected){
 				_currentConnectionState = connectionState;
 
 				while(!_ReadWriteDataObjectQueue.isEmpty)
@@ -725,10 +725,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			// but Online), when a connect is aborted (Offline_Online to Online_Offline), and on
 			// Offline or Established. Other transitions, such as Offline to Offline_Online, only
 			// record the new state and keep the queue.
-			if(((_currentConnectionState == EConnectionState.Online_Offline) && (connectionState != EConnectionState.Online))
-			   || ((_currentConnectionState == EConnectionState.Offline_Online) && (connectionState == EConnectionState.Online_Offline))
-			   || (connectionState == EConnectionState.Offline)
-			   || (connectionState == EConnectionState.Established)){
+			if(((_currentConnectionState == EConnectionState.Disconnecting) && (connectionState != EConnectionState.Connected))
+			   || ((_currentConnectionState == EConnectionState.Connecting) && (connectionState == EConnectionState.Disconnecting))
+			   || (connectionState == EConnectionState.Disconnected)
+			   || (connectionState == EConnectionState.Connected)){
 
 				_currentConnectionState = connectionState;
 
@@ -745,7 +745,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		{
 			// Only plain Offline rejects new requests. In the transitional states, requests are
 			// kept until Online replays them or a final transition fails them.
-			get { return(_shutDown || (_currentConnectionState == EConnectionState.Offline)); }
+			get { return(_shutDown || (_currentConnectionState == EConnectionState.Disconnected)); }
 		}
 	}
 }

@@ -297,45 +297,45 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP
 
 				switch (tempCommunicationError.communicationError)
 				{
-					case eCommunicationError.Abort:
+					case eCommunicationError.abort:
 						isOk = false;
 						errorText = "Abort: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.Busy:
+					case eCommunicationError.busy:
 						isOk = false;
 						isCommunicationBusy = true;
 						errorText = "Busy:" + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.DtmSpecific:
+					case eCommunicationError.dtmSpecific:
 						isOk = false;
 						errorText = "DtmSpecific: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.InvalidCommunicationReference:
+					case eCommunicationError.invalidCommunicationReference:
 						isOk = false;
 						errorText = "InvalidCommunicationReference: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.NoConnection:
+					case eCommunicationError.noConnection:
 						isOk = false;
 						errorText = "noConnection: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.NoParallelServices:
+					case eCommunicationError.noParallelServices:
 						isOk = false;
 						errorText = "noParallelServices: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.NoPendingRequest:
+					case eCommunicationError.noPendingRequest:
 						isOk = false;
 						errorText = "noPendingRequest: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.NotSupportedFeature:
+					case eCommunicationError.notSupportedFeature:
 						isOk = false;
 						errorText = "notSupportedFeature: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.Timeout:
+					case eCommunicationError.timeout:
 						isOk = false;
 						isCommunicationTimeOut = true;
 						errorText = "timeout: " + tempCommunicationError.descriptor;
 						break;
-					case eCommunicationError.UnknownError:
+					case eCommunicationError.unknownError:
 						isOk = false;
 						errorText = "unknownError: " + tempCommunicationError.descriptor;
 						break;

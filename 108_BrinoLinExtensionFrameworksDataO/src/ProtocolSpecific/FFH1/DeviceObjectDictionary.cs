@@ -603,7 +603,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                 // Appended words keep going after the existing ones, so indices taken from the
                 // header still address the whole directory once it is joined together.
                 ushort[] tempSOD = new ushort[_SOdEntries.Length + data.Length / 2];
-                Array.Copy(_SOdEntries, tempSOD, _SOdEntries.Length);
+                System.Array.Copy(_SOdEntries, tempSOD, _SOdEntries.Length);
                 int idx = _SOdEntries.Length;
                 for (int i = 0; i < data.Length; i += 2)
                 {
@@ -701,7 +701,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                     if ((dataLength == fullLength) && (data[0] == hdr[0]) && (data[1] == hdr[1]))
                     {
                         data2 = new byte[sizeof_olr];
-                        Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
+                        System.Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
                     }
                     else if (dataLength == sizeof_olr)
                     {
@@ -712,7 +712,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                     {
                         Log.Warn(myType, "GetOd: more data than expected -- but header data contains correct length. Ignore the unexpected data.");
                         data2 = new byte[sizeof_olr];
-                        Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
+                        System.Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
                     }
                     else if ((dataLength == (fullLength - 20)) &&
                         (data[0] == hdr[0]) && (data[1] == (hdr[1] - 20)))
@@ -726,39 +726,39 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                         // AccessProtectionSupported (1 each) and VersionOd (2), which is 7 bytes
                         // in the Pack = 1 layout.
                         int c = 7;
-                        Array.Copy(data, i1, data2, i2, c); // Index..AccessProtectionSupported
+                        System.Array.Copy(data, i1, data2, i2, c); // Index..AccessProtectionSupported
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressOdOdes
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressOdOdes
                         i2 += c;
                         c = 2;
-                        Array.Copy(data, i1, data2, i2, c); // StOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // StOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressStOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressStOd
                         i2 += c;
                         c = 4;
-                        Array.Copy(data, i1, data2, i2, c); // FirstIndexSOd & SOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // FirstIndexSOd & SOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressSOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressSOd
                         i2 += c;
                         c = 4;
-                        Array.Copy(data, i1, data2, i2, c); // FirstIndexDVOd & DVOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // FirstIndexDVOd & DVOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressDVOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressDVOd
                         i2 += c;
                         c = 4;
-                        Array.Copy(data, i1, data2, i2, c); // FirstIndexDPOd & DPOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // FirstIndexDPOd & DPOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressDPOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressDPOd
                         i2 += c;
                         // The copies total 7+4+2+4+4+4+4+4+4+4 = 41 bytes, and this must equal the
                         // marshalled size of the class, or else a field was missed.

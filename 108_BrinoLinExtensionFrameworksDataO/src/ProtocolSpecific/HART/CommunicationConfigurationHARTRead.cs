@@ -93,14 +93,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 		      // lengths are shown only as raw bytes.
 		      if (this._index.Length == 2) {
 			      byte[] buffer = new byte[2];
-			      Array.Copy(this._index, buffer, 2);
-			      Array.Reverse(buffer);
+			      System.Array.Copy(this._index, buffer, 2);
+			      System.Array.Reverse(buffer);
 			      Int16 number16 = BitConverter.ToInt16(buffer, 0);
 			      sb.AppendFormat("(short={0})", number16);
 		      } else if (this._index.Length == 3) {
 			      byte[] buffer = new byte[2];
-			      Array.Copy(this._index, buffer, 2);
-			      Array.Reverse(buffer);
+			      System.Array.Copy(this._index, buffer, 2);
+			      System.Array.Reverse(buffer);
 			      Int16 number16 = BitConverter.ToInt16(buffer, 0);
 			      Byte number = this._index[2];
 			      sb.AppendFormat("(short={0}, byte={1})", number16, number);

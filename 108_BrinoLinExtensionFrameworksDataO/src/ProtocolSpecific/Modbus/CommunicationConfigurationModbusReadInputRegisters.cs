@@ -170,6 +170,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
             return result;
         }
 
+        /// <summary>
+        /// A read request does not merge with a record's request; it is built as a single one.
+        /// </summary>
+        public override TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary, TransactionRequestBase recordTransaction)
+        {
+            return GetTransaction(value, deviceDictionary);
+        }
+
         public override byte[] GetMaskedValue(byte[] value)
         {
             return MaskResultBigEndian(value, _mask);

@@ -273,7 +273,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 
             // 3. Implement Sequence Code
             if (context.ExecutionPosition < 0) throw new AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             int position = context.ExecutionPosition;
             if (position != 0)
@@ -393,7 +393,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                     entries = new DirectoryEntry[objs.Length + offset];
                 }
 
-                Array.Copy(objs, 0, entries, offset, objs.Length);
+                System.Array.Copy(objs, 0, entries, offset, objs.Length);
                 offset += objs.Length;
                 obj++;
             }
@@ -508,7 +508,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 
             // 3. Implement Sequence Code
             if (context.ExecutionPosition < 0) throw new AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             int position = context.ExecutionPosition;
             if (position != 0)

@@ -25,7 +25,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
             // most significant byte first, so index 0 is the unused top byte and 1..3 are
             // Code0..Code2.
             byte[] errorCodeByte = BitConverter.GetBytes(errorCode);
-            Array.Reverse(errorCodeByte);
+            System.Array.Reverse(errorCodeByte);
             // Only values up to 0xFFFFFF are valid, since the top byte must be zero.
             DbC.Assert(this, errorCodeByte[0] == 0, "Profibus ErrorCode consists of 3bytes -- high byte of int is not 0");
             Code0 = (ErrorDecode)errorCodeByte[1];

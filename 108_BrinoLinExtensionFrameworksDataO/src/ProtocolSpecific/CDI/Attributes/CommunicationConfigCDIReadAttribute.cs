@@ -168,7 +168,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, byte arrayId, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic  ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, byte arrayId, bool isDynamic) : base((AccessKind.read | (isDynamic  ? AccessKind.dynamic : 0)))
         {
             // The instance byte is fixed here and is not replaced later, because both placeholder
             // fields are cleared below.
@@ -182,7 +182,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, Placeholder instance_offset, byte arrayId, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, Placeholder instance_offset, byte arrayId, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             this.init(blockId, paramId, instance, arrayId, 0);
             this._instance = null;
@@ -196,7 +196,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, object[] instance_placeholder, byte arrayId, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, object[] instance_placeholder, byte arrayId, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             // Without a placeholder array the instance byte would silently stay 0, because init
             // receives 0 for it.
@@ -215,7 +215,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, object[] instance_placeholder, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, object[] instance_placeholder, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             // A 2-byte short ID is accepted here, but a placeholder writes byte 2 of the ID, so
             // only a 6-byte ID has that position.
@@ -230,7 +230,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, Placeholder instance_offset, bool isDynamic, PlaceholderMeaning placeholderMeaning) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, Placeholder instance_offset, bool isDynamic, PlaceholderMeaning placeholderMeaning) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             this.init(parameterID, offset);
             this._instance = null;
@@ -246,7 +246,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             this.init(parameterID, offset);
             this._instance = null;

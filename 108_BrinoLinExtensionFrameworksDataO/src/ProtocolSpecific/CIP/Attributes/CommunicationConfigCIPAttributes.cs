@@ -70,7 +70,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
 			int sizeMax = dataObject.Size.MaxSizeInBytes;
 			// A flag test is used rather than equality, so that Read | Dynamic and Read | Write
 			// still produce a read configuration.
-			if ((this._accessKind & AccessKind.Read) > 0)
+			if ((this._accessKind & AccessKind.read) > 0)
 			{
 				// The configuration object is wrapped before its size is set. InitSize therefore
 				// has to act on the same instance held by val, not on a copy.
@@ -83,7 +83,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
 			}
 			// This is independent of the read branch. A read-write attribute builds two separate
 			// configurations that share the same object id and mask.
-			if ((this._accessKind & AccessKind.Write) > 0)
+			if ((this._accessKind & AccessKind.write) > 0)
 			{
 				var commObject = new CommunicationConfigurationCIPWrite(_serviceCodeWrite, new CIPObjectAddress(this._cipObjectId), this._mask);
 				CommunicationConfigValue val = new CommunicationConfigValue(commObject);
@@ -137,7 +137,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
         { }
 
         /// <summary>
-        /// isDynamic adds AccessKind.Dynamic to the access flags. When it is false, the added flag
+        /// isDynamic adds AccessKind.dynamic to the access flags. When it is false, the added flag
         /// is 0 and only Read is set.
         /// </summary>
         public CommunicationConfigEthernetIPReadAttribute(byte serviceCode, CIPObjectId cipObjectId, bool isDynamic)
@@ -156,7 +156,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
             : base(serviceCodeRead: serviceCode,
                   serviceCodeWrite: 0,
                   cipObjectId: cipObjectId,
-                  accessKind: CommunicationConfigAttributeBase.AccessKind.Read | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0),
+                  accessKind: CommunicationConfigAttributeBase.AccessKind.read | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.dynamic : 0),
                   mask: mask,
                   commType: DataTypes.CommunicationType.EthernetIP)
         { }
@@ -254,7 +254,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
             : base(serviceCodeRead: serviceCodeRead,
                   serviceCodeWrite: serviceCodeWrite,
                   cipObjectId: cipObjectId,
-                  accessKind: CommunicationConfigAttributeBase.AccessKind.Read | CommunicationConfigAttributeBase.AccessKind.Write | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0),
+                  accessKind: CommunicationConfigAttributeBase.AccessKind.read | CommunicationConfigAttributeBase.AccessKind.write | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.dynamic : 0),
                   mask: mask,
                   commType: CommunicationType.EthernetIP)
         { }
@@ -354,7 +354,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
             : base(serviceCodeRead: 0,
                   serviceCodeWrite: serviceCode,
                   cipObjectId: cipObjectId,
-                  accessKind: CommunicationConfigAttributeBase.AccessKind.Write | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0),
+                  accessKind: CommunicationConfigAttributeBase.AccessKind.write | (isDynamic ? CommunicationConfigAttributeBase.AccessKind.dynamic : 0),
                   mask: mask,
                   commType: CommunicationType.EthernetIP)
         { }

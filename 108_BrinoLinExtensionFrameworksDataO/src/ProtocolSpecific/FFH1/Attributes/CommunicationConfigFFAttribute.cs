@@ -108,8 +108,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attrib
       RWAccess access)
       : base(
         (access == RWAccess.Read) ? 
-          AccessKind.Read :
-          AccessKind.Write)
+          AccessKind.read :
+          AccessKind.write)
     {
             // Exactly one addressing mode is allowed. Either blockAddress is non-zero with all
             // profile fields zero (FBAP), or blockAddress is 0 with a non-zero profile and

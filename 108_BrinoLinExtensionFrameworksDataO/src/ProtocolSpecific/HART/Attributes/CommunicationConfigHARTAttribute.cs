@@ -449,7 +449,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 			short subindex, byte subindex_numberOfBytes,
 			byte byteOffset,
 			bool isDynamic )
-			: base( CommunicationConfigAttributeBase.AccessKind.Communication | CommunicationConfigAttributeBase.AccessKind.ForWrite | ( isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0 ) )
+			: base( CommunicationConfigAttributeBase.AccessKind.read | CommunicationConfigAttributeBase.AccessKind.write | ( isDynamic ? CommunicationConfigAttributeBase.AccessKind.dynamic : 0 ) )
 		{
 			this._commandRead = commandRead;
 			this._commandWrite = commandWrite;

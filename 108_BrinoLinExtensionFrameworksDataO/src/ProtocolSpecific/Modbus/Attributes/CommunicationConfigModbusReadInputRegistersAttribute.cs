@@ -102,7 +102,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
         /// Static or variable access depends on isDynamic; read access is always set.
         /// </summary>
         private CommunicationConfigModbusReadInputRegistersAttribute(ushort startAddress, byte[] mask, ushort quantity, bool isDynamic, string parameterByteOrder, Placeholder placeholder)
-            : base(AccessKind.Read | (isDynamic ? AccessKind.Variable : AccessKind.Static)) // READable and static or variable
+            : base(AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)) // READable and static or variable
         {
             _startAddress = startAddress;
             _quantity = quantity;

@@ -82,7 +82,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
 		/// not-dynamic flag.
 		/// </summary>
 		private CommunicationConfigModbusWriteMultipleRegistersAttribute(ushort outputAddress, byte[] mask, bool isDynamic, string parameterByteOrder, Placeholder placeholder)
-			: base((AccessKind.Write | (isDynamic ? AccessKind.IsDynamic : AccessKind.IsNotDynamic)))
+			: base((AccessKind.write | (isDynamic ? AccessKind.dynamic : 0)))
 		{
 			_outputAddress = outputAddress;
 			_parameterForByteOrder = parameterByteOrder;

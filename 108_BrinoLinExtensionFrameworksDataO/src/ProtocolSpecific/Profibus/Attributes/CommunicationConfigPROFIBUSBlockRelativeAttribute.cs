@@ -37,7 +37,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
   /// checks.
   /// </summary>
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, bool isDynamic)
-   : base(blockType, blockNumber, relativeIndex, Placeholder.None, 0, 0,null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, Placeholder.None, 0, 0,null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    // Slot addressing belongs to the slot/index attribute; allowing ProfibusRef.Slot here would let
    // a block-relative index be read as an absolute slot index.
@@ -48,14 +48,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
   }
 
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, bool isDynamic, byte offset)
-   : base(blockType, blockNumber, relativeIndex, Placeholder.None, 0, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, Placeholder.None, 0, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");
   }
 
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, bool isDynamic, byte offset, byte[] mask)
-   : base(blockType, blockNumber, relativeIndex, Placeholder.None, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, Placeholder.None, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");
@@ -81,21 +81,21 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
   }
 
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, Placeholder indexOffset, bool isDynamic)
-   : base(blockType, blockNumber, relativeIndex, indexOffset, 0, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, indexOffset, 0, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");
   }
 
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, Placeholder indexOffset, bool isDynamic, byte offset)
-   : base(blockType, blockNumber, relativeIndex, indexOffset, 0, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, indexOffset, 0, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");
   }
 
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, Placeholder indexOffset, bool isDynamic, byte offset, byte[] mask)
-   : base(blockType, blockNumber, relativeIndex, indexOffset, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, indexOffset, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");
@@ -125,21 +125,21 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
   /// negative or large values reach the base unchanged.
   /// </summary>
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, Placeholder indexOffset, int startIndexAfterOverflow, bool isDynamic)
-   : base(blockType, blockNumber, relativeIndex, indexOffset, startIndexAfterOverflow, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, indexOffset, startIndexAfterOverflow, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");
   }
 
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, Placeholder indexOffset, int startIndexAfterOverflow, bool isDynamic, byte offset)
-   : base(blockType, blockNumber, relativeIndex, indexOffset, startIndexAfterOverflow, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, indexOffset, startIndexAfterOverflow, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");
   }
 
   public CommunicationConfigPROFIBUSBlockRelativeAttribute(ProfibusRef blockType, byte blockNumber, byte relativeIndex, Placeholder indexOffset, int startIndexAfterOverflow, bool isDynamic, byte offset, byte[] mask)
-   : base(blockType, blockNumber, relativeIndex, indexOffset, startIndexAfterOverflow, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(blockType, blockNumber, relativeIndex, indexOffset, startIndexAfterOverflow, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
    DbC.Require(this, blockType != ProfibusRef.Slot, "blockType==slot in block-relative address attribute");
    DbC.Require(this, blockNumber > 0, "value of parameter blockNumber has to be in range [1..255]");

@@ -35,17 +35,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
   /// equivalent.
   /// </summary>
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isDynamic)
-   : base(ProfibusRef.Slot, slot, index, Placeholder.None, 0, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, Placeholder.None, 0, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isDynamic, byte offset)
-   : base(ProfibusRef.Slot, slot, index, Placeholder.None, 0, offset, null, AccessKind.read | AccessKind.write| (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, Placeholder.None, 0, offset, null, AccessKind.read | AccessKind.write| (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isDynamic, byte offset, byte[] mask)
-   : base(ProfibusRef.Slot, slot, index, Placeholder.None, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, Placeholder.None, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
@@ -69,17 +69,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder indexOffset, bool isDynamic)
-   : base(ProfibusRef.Slot, slot, index, indexOffset, 0, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, indexOffset, 0, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder indexOffset, bool isDynamic, byte offset)
-   : base(ProfibusRef.Slot, slot, index, indexOffset, 0, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, indexOffset, 0, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder indexOffset, bool isDynamic, byte offset, byte[] mask)
-   : base(ProfibusRef.Slot, slot, index, indexOffset, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, indexOffset, 0, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
@@ -107,17 +107,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder indexOffset, int startIndexAfterOverflow, bool isDynamic)
-   : base(ProfibusRef.Slot, slot, index, indexOffset, startIndexAfterOverflow, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, indexOffset, startIndexAfterOverflow, 0, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder indexOffset, int startIndexAfterOverflow, bool isDynamic, byte offset)
-   : base(ProfibusRef.Slot, slot, index, indexOffset, startIndexAfterOverflow, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, indexOffset, startIndexAfterOverflow, offset, null, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
 
   public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder indexOffset, int startIndexAfterOverflow, bool isDynamic, byte offset, byte[] mask)
-   : base(ProfibusRef.Slot, slot, index, indexOffset, startIndexAfterOverflow, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : AccessKind.basic))
+   : base(ProfibusRef.Slot, slot, index, indexOffset, startIndexAfterOverflow, offset, mask, AccessKind.read | AccessKind.write | (isDynamic ? AccessKind.dynamic : 0))
   {
   }
  }
