@@ -1,4 +1,5 @@
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
@@ -7,12 +8,6 @@ using System.Text;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
 {
-    /// <summary>
-    /// Protocols a communication configuration can belong to; Undefined goes with a null
-    /// configuration.
-    /// </summary>
-    public enum CommunicationType { Undefined, Hart, Profibus, CDI, FFH1 }
-
     /// <summary>
     /// Encapsulates a protocol specific communication configuration value.
     /// </summary>
@@ -38,6 +33,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         /// </summary>
         public CommunicationConfigValue()
             : this(null, CommunicationType.Undefined)
+        {
+        }
+
+        /// <summary>
+        /// A value whose protocol type is not given is Undefined.
+        /// </summary>
+        public CommunicationConfigValue(CommunicationConfiguration config)
+            : this(config, CommunicationType.Undefined)
         {
         }
 
