@@ -64,7 +64,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 }
 
                 // Flagged as Transmitted because the value comes from the device side.
-                SetVariantValue(val, EDataObjectFlags.Transmitted, EDataObjectFlags.None);
+                SetVariantValue(val, EDataObjectFlags.DeviceSynchronized, EDataObjectFlags.None);
             }
         }
     }

@@ -133,7 +133,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
             CommandValue cmdValue = value as CommandValue;
             if(this._sessionObject) {
                 // Publishing is always suppressed on session copies.
-                base.SetVariantValue(value, flagsToSet, flagsToReset | EDataObjectFlags.DoNotPublish);
+                base.SetVariantValue(value, flagsToSet, flagsToReset | EDataObjectFlags.None);
                 // When a session copy is started, it takes the master object's current value
                 // instead of keeping Start.
                 if(cmdValue.State == ECommandState.Start) {
@@ -163,14 +163,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 // Executing and is accepted.
                 if(cmdValue.State == ECommandState.Start) {
                     // Our commands are always fully automatic: write true => command is executed and result is available immediately.
-                    base.SetVariantValue(new CommandValue(ECommandState.Active, cmdValue.Argument), flagsToSet, flagsToReset | EDataObjectFlags.DoNotPublish);
+                    base.SetVariantValue(new CommandValue(ECommandState.Active, cmdValue.Argument), flagsToSet, flagsToReset | EDataObjectFlags.None);
                     DbC.Assert(this, _ExecuteCommandEvent != null, "Command fired but noone cared");
                     // The handler runs synchronously inside the write, so on return the command
                     // may already be Finished or Error.
                     _ExecuteCommandEvent(this, cmdValue.Argument);
                 } else {
                     // Publishing is suppressed for every stored value, not only for Executing.
-                    base.SetVariantValue(value, flagsToSet, flagsToReset | EDataObjectFlags.DoNotPublish);
+                    base.SetVariantValue(value, flagsToSet, flagsToReset | EDataObjectFlags.None);
                 }
             }
         }

@@ -145,7 +145,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 if (parent.BypassSessionManagement)
                     f |= EDataObjectFlags.BypassSessionManagement;
                 if (parent.IsDynamic)
-                    f |= EDataObjectFlags.IsDynamic;
+                    f |= EDataObjectFlags.ClassDynamic;
                 if (parent.AreConstraintsSatisfied)
                     f |= EDataObjectFlags.ConstraintsSatisfied;
                 if (parent.IsDAReadable)

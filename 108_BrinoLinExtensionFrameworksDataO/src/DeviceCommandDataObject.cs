@@ -37,7 +37,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 }
                 // Any other incoming state, or any state while idle, is stored as the new initial
                 // value.
-                this.SetVariantValue(v, EDataObjectFlags.InitialValue, EDataObjectFlags.None);
+                this.SetVariantValue(v, EDataObjectFlags.None, EDataObjectFlags.None);
             }
         }
     }

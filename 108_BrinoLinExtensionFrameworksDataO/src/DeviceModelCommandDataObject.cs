@@ -71,7 +71,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         {
             // Every value write also resets the transaction state, so a started command is not
             // held in a pending transaction.
-            flagsToReset |= EDataObjectFlags.ForceTransactionReset;
+            flagsToReset |= EDataObjectFlags.WriteCommandActive;
             base.SetVariantValue(value, flagsToSet, flagsToReset);
         }
 

@@ -130,7 +130,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 (GetAttributeDataObject("Range") as IDataObjectStateWritable).IsNotApplicable;
             if (rangeIsNotApwelliable)
             {
-                statusValue.AddStatus(EStatus.Good, new StatusInfo("Range is not applicable"));
+                statusValue.AddStatus(EStatus.Valid, new StatusInfo("Range is not applicable"));
             }
             return statusValue;
         }

@@ -286,14 +286,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                             EDataObjectFlags flags = (masterDataObject.Flags as DataObjectFlagsValue).Value;                            
                             EDataObjectFlags sessionFlags = (sessionDataObject.Flags as DataObjectFlagsValue).Value;
 
-                            SumUpFlag(EDataObjectFlags.Originatable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
                             SumUpFlag(EDataObjectFlags.DAWritable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.IsConstValue, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.MinOfAreaDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.MaxOfAreaDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.DefaultValueDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.ScaleFactorDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.OffsetDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
                             
                             // When a value was also written, the flag masks travel with
                             // SetSessionManagementVariantValue below, so a separate flags object

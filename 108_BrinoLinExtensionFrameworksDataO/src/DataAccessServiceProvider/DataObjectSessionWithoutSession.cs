@@ -175,7 +175,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		public DataAccessService.DataAccessMode SetAccessMode(DataAccessService.DataAccessMode accessMode)
 		{
 			// The requested mode is ignored and listen-only is always reported.
-			return DataAccessService.DataAccessMode.ListenOnly;
+			return DataAccessService.DataAccessMode.Undefined;
 		}
 
 
@@ -191,7 +191,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (! _master.AllMembersConstraintsSatisfied)
 			{
 				// write object names (that are inconsistent) into the log file
-				DataObjectCollectorVisitor collector = new DataObjectCollectorVisitor(null,new DataObjectFlagsValue(EDataObjectFlags.HasConstraint)); 
+				DataObjectCollectorVisitor collector = new DataObjectCollectorVisitor(null,new DataObjectFlagsValue(EDataObjectFlags.ConstraintsSatisfied)); 
 				_master.VisitHierarchy(collector);
 				IDataObjectBase[] objs = collector.GetDataObjects();                                    
 				BrinoLin.Infrastructure.Logging.Log.Error(this, "Apply for master dataset. List of invalid DataObjects: " + objs.Length);

@@ -411,8 +411,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                         // before the read error, the read error before the write error.
                         switch(value.Value.Value) {
                             case EStatus.Valid:
-                            case EStatus.Secure:
-                            case EStatus.InConsistent:      statusString = LocalizedStrings.Empty; break;
+                            case EStatus.Dynamic1:
+                            case EStatus.Dynamic2:      statusString = LocalizedStrings.Empty; break;
                             case EStatus.Modified:          statusString = LocalizedStrings.ValueModified; break;
                             case EStatus.Invalid:
                             if(!AreConstraintsSatisfied) {
@@ -1315,7 +1315,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             } else if (ToBeWritten) {
                 Status.AddStatus(EStatus.Modified, new StatusInfo("Parameter is modified and will be written"));
             } else if (IsDynamic) {
-                Status.AddStatus(DynamicTrigger ? EStatus.Secure : EStatus.InConsistent);
+                Status.AddStatus(DynamicTrigger ? EStatus.Dynamic1 : EStatus.Dynamic2);
             } else {
                 // entry is valid
             }
@@ -1392,8 +1392,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         /// data object is dynamic
         /// </summary>
         public bool IsDynamic {
-            get { return DynamicFlagState(EDataObjectFlags.Dynamic); }
-            set { SetDynamicFlagState(EDataObjectFlags.Dynamic, value); }
+            get { return DynamicFlagState(EDataObjectFlags.ClassDynamic); }
+            set { SetDynamicFlagState(EDataObjectFlags.ClassDynamic, value); }
         }
 
         public bool IncludeInPersistence {
@@ -1448,8 +1448,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public virtual bool BypassSessionManagement {
-            get { return DynamicFlagState(EDataObjectFlags.BypassModeActive); }
-            set { SetDynamicFlagState(EDataObjectFlags.BypassModeActive, value); }
+            get { return DynamicFlagState(EDataObjectFlags.BypassSessionManagement); }
+            set { SetDynamicFlagState(EDataObjectFlags.BypassSessionManagement, value); }
             }
 
         public bool StorageTargetIsDevice {
@@ -1610,7 +1610,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public void ValueInitialized() {        
-            _flags &= ~EDataObjectFlags.VariantValueUnInitialized;
+            _flags &= ~EDataObjectFlags.None;
         }
         
         /// <summary>

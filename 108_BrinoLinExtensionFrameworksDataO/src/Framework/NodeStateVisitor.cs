@@ -32,7 +32,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		/// </summary>
 		public void Restart()
 		{
-			_state = EDataObjectFlags.flags_ready_for_use | EDataObjectFlags.flags_device_state_valid | EDataObjectFlags.flags_application_state_valid;
+			_state = EDataObjectFlags.NotApplicable | EDataObjectFlags.DeviceSynchronized | EDataObjectFlags.ConstraintsSatisfied;
 		}
 
 		public void VisitSubnode(IDataObjectTreeNode node)
@@ -48,20 +48,20 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 			if (d.AreRulesInitialized)
 			{
 				EDataObjectFlags flags = (d.Flags as DataObjectFlagsValue).Value;
-				if ((flags & EDataObjectFlags.flags_ready_for_use) == 0)
+				if ((flags & EDataObjectFlags.NotApplicable) == 0)
 				{
 					// For a not-ready object, clears ready_for_use and also clears
 					// application_state_valid when that bit is missing in the object.
-					_state &= ~((((flags ^ EDataObjectFlags.flags_application_state_valid) & EDataObjectFlags.flags_application_state_valid) | EDataObjectFlags.flags_ready_for_use));
+					_state &= ~((((flags ^ EDataObjectFlags.ConstraintsSatisfied) & EDataObjectFlags.ConstraintsSatisfied) | EDataObjectFlags.NotApplicable));
 					// Changed bits from any not-ready object stick in the aggregate.
-					_state |= (flags & EDataObjectFlags.flags_changed);
+					_state |= (flags & EDataObjectFlags.SessionModified);
 				}
 				// Active objects clear device_state_valid if they lack it and contribute their
 				// written bit.
-				if ((flags & EDataObjectFlags.flags_deactivated) == 0)
+				if ((flags & EDataObjectFlags.NotApplicable) == 0)
 				{
-					_state &= ~((flags ^ EDataObjectFlags.flags_device_state_valid) & EDataObjectFlags.flags_device_state_valid);
-					_state |= (flags & EDataObjectFlags.flags_written);
+					_state &= ~((flags ^ EDataObjectFlags.DeviceSynchronized) & EDataObjectFlags.DeviceSynchronized);
+					_state |= (flags & EDataObjectFlags.ToBeWritten);
 				}
 			}
 		}

@@ -165,7 +165,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
     public sealed override void SetSessionManagementVariantValue( BrinoLinValue value, EDataObjectFlags flagsToSet, EDataObjectFlags flagsToReset )
     {
       // Session writes always clear the dirty flag, whatever flags the caller passes.
-      SetVariantValue( value, flagsToSet, flagsToReset | EDataObjectFlags.NotDirty );
+      SetVariantValue( value, flagsToSet, flagsToReset | EDataObjectFlags.SessionModified );
     }
 
     #endregion // Variant class attributes

@@ -342,7 +342,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             DbC.RequireMemberNotNull(this, _treeNode);
             
             _treeNode.TreeElementEvent += new DataObjectTreeElementEventDelegate(TreeElementEventNotification);
-            DataObjectFlagsValue dataObjectCollectorFlags = new DataObjectFlagsValue(EDataObjectFlags.Device | EDataObjectFlags.FLAG_REFRESH_ENABLED);
+            DataObjectFlagsValue dataObjectCollectorFlags = new DataObjectFlagsValue(EDataObjectFlags.Device | EDataObjectFlags.MayCauseRefresh);
             DataObjectCollectorVisitor collector = new DataObjectCollectorVisitor(dataObjectCollectorFlags, null);
 
             _treeNode.VisitHierarchy(collector);

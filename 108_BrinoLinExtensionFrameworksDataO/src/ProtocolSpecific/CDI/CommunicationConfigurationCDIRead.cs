@@ -120,9 +120,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
             {
 
                 if (isReadCommand)
-                    _Command = new CDICommand(CDICommand.CommandType.ShortReadParameterInitiateTransferCommand, parameterID[0], parameterID[1]);
+                    _Command = new CDICommand(CDICommand.CommandType.Get, parameterID[0], parameterID[1]);
                 else
-                    _Command = new CDICommand(CDICommand.CommandType.ShortWriteParameterInitiateTransferCommand, parameterID[0], parameterID[1]);
+                    _Command = new CDICommand(CDICommand.CommandType.Set, parameterID[0], parameterID[1]);
 
             }
 
@@ -137,9 +137,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
                 CDILongAddress longAddress = new CDILongAddress(Convert.ToUInt16(parameterID[0] + (parameterID[1] * 0x0100)), parameterID[2], Convert.ToUInt16(parameterID[3] + (parameterID[4] * 0x0100)), parameterID[5]);
 
                 if (isReadCommand)
-                    _Command = new CDICommand(CDICommand.CommandType.LongReadParameterInitiateTransferCommand, longAddress);
+                    _Command = new CDICommand(CDICommand.CommandType.Read, longAddress);
                 else
-                    _Command = new CDICommand(CDICommand.CommandType.LongWriteParameterInitiateTransferCommand, longAddress);
+                    _Command = new CDICommand(CDICommand.CommandType.Write, longAddress);
 
             }
 

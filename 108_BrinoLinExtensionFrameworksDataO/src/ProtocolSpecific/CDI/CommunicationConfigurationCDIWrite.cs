@@ -60,7 +60,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
             // named ShortRead or LongRead; only the data attached makes it a write.
             if (_Command.CommunicationBytes.Length == 2)
             {
-                CDICommand command = new CDICommand(CDICommand.CommandType.ShortRead,
+                CDICommand command = new CDICommand(CDICommand.CommandType.Get,
                                                     new CDIShortAddress(_Command.CommunicationBytes[0], _Command.CommunicationBytes[1]));
 
                 transactionRequest = new CDITransactionRequest(command, valueBytes);
@@ -70,7 +70,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
                 byte[] communicationBytes = this.Command.CommunicationBytes;
                 // The 16-bit fields are little-endian: bytes 0–1 and 3–4 become low + high*256.
                 // For example, 0x34 0x12 gives 0x1234.
-                CDICommand command = new CDICommand(CDICommand.CommandType.LongRead,
+                CDICommand command = new CDICommand(CDICommand.CommandType.Read,
                                                     new CDILongAddress(Convert.ToUInt16(communicationBytes[0] + communicationBytes[1] * 256),
                                                                        communicationBytes[2],
                                                                        Convert.ToUInt16(communicationBytes[3] + communicationBytes[4] * 256),

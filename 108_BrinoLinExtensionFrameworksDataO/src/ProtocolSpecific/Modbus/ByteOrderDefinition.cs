@@ -27,7 +27,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
         private IAttribute _ParameterByteOrder = null;
         string _Key = null; // The name of the attribute in the ModuleConfig section
 
-        eByteOrder4 _ByteOrder = eByteOrder4.BigEndian;
+        eByteOrder4 _ByteOrder = eByteOrder4.ByteOrder_0123;
 
         /// <summary>
         /// This flag is used for string data types (as the attributes "Modbus_ByteOrder_String" and "MB_StringByteOrder_1" exist)
@@ -212,16 +212,16 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
             {
                 switch (_ByteOrder)
                 {
-                    case eByteOrder4.BigEndian:
+                    case eByteOrder4.ByteOrder_0123:
                         result = new byte[array.Length];
                         array.CopyTo(result, 0);
                         break;
 
-                    case eByteOrder4.LittleEndian:
+                    case eByteOrder4.ByteOrder_3210:
                         result = Reverse(array);
                         break;
 
-                    case eByteOrder4.BigEndianByteSwapped:
+                    case eByteOrder4.ByteOrder_1032:
                         if (_HandleAsString)
                         {
                             // Logs only, and still applies the pairwise swap.
@@ -230,7 +230,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
                         result = Swap2(array);
                         break;
 
-                    case eByteOrder4.LittleEndianByteSwapped:
+                    case eByteOrder4.ByteOrder_2301:
                         if (_HandleAsString)
                         {
                             Log.Error(this, "Not supported byte order for strings" + _ByteOrder.ToString());
@@ -368,11 +368,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
             {
                 switch (_ByteOrder)
                 {
-                case eByteOrder4.BigEndian:
-                    _ByteOrder = eByteOrder4.BigEndian;
+                case eByteOrder4.ByteOrder_0123:
+                    _ByteOrder = eByteOrder4.ByteOrder_0123;
                     break;
-                case eByteOrder4.LittleEndian:
-                    _ByteOrder = eByteOrder4.LittleEndian;
+                case eByteOrder4.ByteOrder_3210:
+                    _ByteOrder = eByteOrder4.ByteOrder_3210;
                     break;
                 default:
                     Log.Error(this, "Unkown byte order for strings: " + _ByteOrder.ToString());
