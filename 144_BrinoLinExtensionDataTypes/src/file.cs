@@ -85,7 +85,9 @@ EthernetIP,
 AMI,
 Asynchronous,
 CIP_HART,
-EmPcInputOnly
+EmPcInputOnly,
+ReadWrite,
+WriteOnly
 }
 public enum  ECommandState{
 Start,

@@ -21,6 +21,7 @@ using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
+using static BrinoLin.Extension.Interfaces.Frameworks.PerformanceLogger;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {

@@ -7,6 +7,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Logging.LogAdapter;
 using System.Xml;
 using System.IO;
+using BrinoLin.Extension.Interfaces.Frameworks;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {

@@ -1210,7 +1210,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			/// <summary>
 			/// The configuration of the transaction factory. It consists of a list of key-value pairs. 
 			/// </summary>
-			public ITransactionFactoryConfiguration Configuration = new BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer.TransactionFactoryConfiguration();
+			public ITransactionFactoryConfiguration Configuration = new TransactionFactoryConfiguration();
 
 			private IBlockDataTransferTransactionFactory _TransactionFactory = null;
 		}

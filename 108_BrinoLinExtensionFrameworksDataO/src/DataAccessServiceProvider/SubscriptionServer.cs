@@ -19,6 +19,7 @@ using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess;
 
 using BrinoLin.Infrastructure.RequestIdentifiers;
+using BrinoLin.Extension.Interfaces.Frameworks;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {

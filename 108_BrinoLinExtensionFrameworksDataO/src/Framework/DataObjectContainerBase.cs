@@ -158,16 +158,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         }
 
         /// <summary>
-        /// Names the tree node of a container (or record) and links its public fields into it:
+        /// Names the tree node of a container or record and links its public fields into it:
         /// data objects are tagged with the field name, added and given their attributes; other
         /// containers become subnodes, decorated under the field name. Arrays of containers are
         /// named "field[i]". A top level container starts a new decoration pass.
         /// </summary>
         public static void DecorateObject(object dataObjectContainer, string name, bool forceInternal)
         {
+            RecordDataObjectBase record = dataObjectContainer as RecordDataObjectBase;
             IDataObjectContainer container = dataObjectContainer as IDataObjectContainer;
-            DbC.Require(typeof(DataObjectContainerBase), container != null, "Object to decorate is no IDataObjectContainer: " + name);
-            IDataObjectTreeNode treeNode = container.Treenode;
+            DbC.Require(typeof(DataObjectContainerBase), record != null || container != null, "Object to decorate is no record or IDataObjectContainer: " + name);
+            IDataObjectTreeNode treeNode = record != null ? record.Treenode : container.Treenode;
             // One DecoratingInfo is shared by all nodes of a decoration pass; the outermost call owns it.
             DecoratingInfo decorating = _currentDecoration == null ? new DecoratingInfo() : null;
             if (decorating != null)
@@ -225,7 +226,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetDefaultCSAttributes());
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetCSAttributes());
                 }
-                IDataObjectContainer record = member as IDataObjectContainer;
+                RecordDataObjectBase record = member as RecordDataObjectBase;
                 if (record != null)
                 {
                     record.Decorate(name, forceInternal);

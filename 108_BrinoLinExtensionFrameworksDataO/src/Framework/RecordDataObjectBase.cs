@@ -94,7 +94,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		/// </summary>
 		protected RecordDataObjectBase()
 		{
-			_treeNode = new DataObjectTreeNode(true);
+			_treeNode = new DataObjectTreeNode(null);
 			// This subscription is removed again in Dispose(bool).
 			_treeNode.TreeElementEvent						+= _treeNode_TreeElementEvent;
 		}
@@ -234,7 +234,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		/// </summary>
 		public sealed override IDataObjectParent Parent
 		{
-			get { return _treeNode.Parent; }
+			get { return ((IDataObjectTreeNode)_treeNode).Parent; }
 			// The parent always comes from the tree node, so assignments are ignored without
 			// notice.
 			set { }
@@ -383,7 +383,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 if (sender != this)
                 {
                     // TreeNode State Object or other member?
-                    if (sender == _treeNode.NodeStateDataObject)
+                    if (sender == ((IDataObjectTreeNode)_treeNode).NodeStateDataObject)
                     {
                         // A treenode state object from outside just send updated flags. Take them over.
                         EDataObjectFlags newFlags = 

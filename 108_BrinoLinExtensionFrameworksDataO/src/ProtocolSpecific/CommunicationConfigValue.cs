@@ -118,6 +118,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
             return _config.GetTransaction(value, deviceDictionary, recordTransaction);
         }
 
+        public int DataOffset
+        {
+            get
+            {
+                DbC.RequireParameterNotNull(this, _config);
+                return _config.DataOffset;
+            }
+        }
+
         public CommunicationStatus GetCommunicationStatus(TransactionResponseBase response)
         {
             DbC.RequireParameterNotNull(this, _config);

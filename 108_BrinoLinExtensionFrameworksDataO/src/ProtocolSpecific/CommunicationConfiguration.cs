@@ -235,6 +235,20 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific {
             return unmaskedResult;
         }
 
+        /// <summary>
+        /// A copy of the bytes in reverse order; null stays null.
+        /// </summary>
+        protected static byte[] Swap(byte[] value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            byte[] swapped = (byte[])value.Clone();
+            System.Array.Reverse(swapped);
+            return swapped;
+        }
+
         protected byte[] UnmaskResultLittleEndian(byte[] value, byte[] mask)
         {
             return UnmaskResult(value, mask, true);

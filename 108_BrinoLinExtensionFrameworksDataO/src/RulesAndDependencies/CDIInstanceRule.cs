@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
@@ -33,7 +34,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 CommunicationType protocolType;
                 if (_readcommand)
                 {
-                    CommunicationConfigDataObject testcfg = dataobject.DeviceParameterReadAddress;
+                    ICommunicationConfigDataObject testcfg = dataobject.DeviceParameterReadAddress;
                     CommunicationConfigValue testcfgvalue = testcfg.Value;
                     protocolType = testcfgvalue.ProtocolType;
                     CommunicationConfigurationCDIRead testconfig = testcfgvalue.Configuration as CommunicationConfigurationCDIRead;
@@ -43,7 +44,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 }
                 else
                 {
-                    CommunicationConfigDataObject testcfg = dataobject.DeviceParameterWriteAddress;
+                    ICommunicationConfigDataObject testcfg = dataobject.DeviceParameterWriteAddress;
                     CommunicationConfigValue testcfgvalue = testcfg.Value;
                     protocolType = testcfgvalue.ProtocolType;
                     CommunicationConfigurationCDIWrite testconfig = testcfgvalue.Configuration as CommunicationConfigurationCDIWrite;
@@ -71,11 +72,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 // initialized with empty size, it will be configured to the correct size
                 if (_readcommand)
                 {
-                    cfgObj = new CommunicationConfigDataObject(new CommunicationConfigValue(new CommunicationConfigurationCDIRead(pnumod, offset), protocolType));
+                    cfgObj = new CommunicationConfigDataObject(new CommunicationConfigValue(new CommunicationConfigurationCDIRead(pnumod, offset, null), protocolType));
                 }
                 else
                 {
-                    cfgObj = new CommunicationConfigDataObject(new CommunicationConfigValue(new CommunicationConfigurationCDIWrite(pnumod, offset), protocolType));
+                    cfgObj = new CommunicationConfigDataObject(new CommunicationConfigValue(new CommunicationConfigurationCDIWrite(pnumod, offset, null), protocolType));
                 }
                 // The parent is set before reading CommunicationID below.
                 cfgObj.Parent = dataobject;

@@ -2653,6 +2653,38 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             Sequence_ExecuteTransactionsRequest(CreateSequenceContext(), requestId, client, handle, transactions);
         }
 
+        /// <summary>
+        /// Runs raw transactions on the given connection through the response validator and answers
+        /// the client, if there is one, with the outcome. The response is also the result of the
+        /// sequence, so a parent sequence reads it from its ExecutionResult.
+        /// </summary>
+        private void Sequence_ExecuteTransactionsRequest_Impl_5a93202c(SequenceContext context, int requestId, ITransactionManagementClient client, ConnectionHandle handle, TransactionRequestBase[] transactions)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();// specified continuation point was not found
+            if (context.ExecutionPosition == 0)
+            {
+                _responsesValidator.Sequence_ExecuteTransactionsRequest(context.NewChild(), handle, LockReference, transactions, _retryWriteTimeSpan, _writeRetries);
+                context.Yield();
+                if (context.WaitForResponse(1))
+                {
+                    SaveSequenceState(context, new object[0], new object[] { requestId, client, handle, transactions });
+                    return;
+                }
+                else context.BreakAfterYield = true;
+            }
+            ExecuteTransactionsResponse response = context.ExecutionResult.Result as ExecuteTransactionsResponse;
+            DbC.Assert(this, response != null, "received unexpected kind of response");
+            if (client != null)
+            {
+                client.ExecuteTransactionsResponse(requestId, response.ResponseCode, handle, response.TransactionResponses);
+            }
+            context.SetSequenceResult(new AsyncResult[] { response });
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
         [SequenceImplementationFound]
         private void Sequence_ExecuteTransactionsRequest_Proxy_5a93202c(SequenceContext context)
         {

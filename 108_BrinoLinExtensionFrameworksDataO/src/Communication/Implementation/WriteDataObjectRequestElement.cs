@@ -4,6 +4,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
     using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using BrinoLin.BasicDataTypes;
     using BrinoLin.Extension.Services.Application.DataAccess;
+using DataAccessService = BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 
     /// <summary>
     /// This class represents a pending "write data object" operation in the queue

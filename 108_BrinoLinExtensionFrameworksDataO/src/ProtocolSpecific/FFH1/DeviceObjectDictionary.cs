@@ -880,6 +880,56 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
             BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(sequenceContext, _params);
         }
 
+        /// <summary>
+        /// A single FF transaction on the connection. It succeeds when the server answers with
+        /// exactly one good FF response; the response is the first result value either way.
+        /// </summary>
+        private void Sequence_PerformTransaction_Impl_c794d49b(Infrastructure.AsynchronousExecution.SequenceContext context, BrinoLin.Services.Application.Communication.ConnectionHandle handle, String lockRef, BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer commServer, Services.Implementation.Application.Communication.TransactionManagementService.FF.TransactionRequestBase trans)
+        {
+            if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition > 1) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+            if (context.ExecutionPosition == 0)
+            {
+                commServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockRef,
+                    new BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase[] { trans });
+                context.Yield();
+                if (context.WaitForResponse(1))
+                {
+                    object[] _params = context.SequenceParameters;
+                    _params[0] = handle;
+                    _params[1] = lockRef;
+                    _params[2] = commServer;
+                    _params[3] = trans;
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+
+            Infrastructure.Exceptions.BrinoLinException problem = null;
+            BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase response = null;
+            if (context.ExecutionResult.IsSuccessful())
+            {
+                BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse result =
+                    context.ExecutionResult.Result as BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
+                if (result != null && result.TransactionResponses != null && result.TransactionResponses.Length == 1)
+                {
+                    response = result.TransactionResponses[0];
+                    if (response is Services.Implementation.Application.Communication.TransactionManagementService.FF.GoodTransactionResponseBase)
+                    {
+                        problem = Infrastructure.Exceptions.BrinoLinException.Success;
+                    }
+                }
+            }
+            if (problem == null)
+            {
+                problem = new Infrastructure.Exceptions.BrinoLinException("FF transaction failed: " + trans);
+            }
+            context.SetSequenceResult(problem, response);
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+        }
+
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute()]
         private void Sequence_PerformTransaction_Proxy_c794d49b(Infrastructure.AsynchronousExecution.SequenceContext context)
         {

@@ -322,10 +322,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
             ProfibusTransactionResponse.AnalyzedErrorCode code = res.SplitedErrorCode;
             switch ((ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode)code.Code0)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsNoError:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsFlAndFmsError1:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsFlAndFmsError2:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsLayer8Error:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.noError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ProfileSpecific254:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ProfileSpecific255:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.DPV1:
                     break;
                 default:
                     Log.Warn(this, "unknown Error_Decode: " + code.Code0);

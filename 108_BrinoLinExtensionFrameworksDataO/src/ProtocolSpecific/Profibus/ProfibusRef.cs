@@ -10,5 +10,16 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
         Block_Transducer = 3,
         Block_Function = 4,
         Block_LinkObject = 5,
+        DSSlot,
+        DTSlot,
+        ExtSlot,
+        RelSlotBlockId,
+        RelSlotBlockIdIncAIFuncBlocks,
+        RelSlotParameterNumber,
+        RelSlotParameterNumberIncAIFuncBlocks,
+        BlockCurValue,
+        BlockDefaultValue,
+        BlockMin,
+        BlockMax,
     }
 }

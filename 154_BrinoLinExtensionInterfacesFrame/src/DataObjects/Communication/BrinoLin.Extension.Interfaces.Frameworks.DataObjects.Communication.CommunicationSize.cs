@@ -26,6 +26,19 @@ namespace BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication
 
         public int ExpectedSize { get { return _maxSizeInBytes; } }
 
+        /// <summary>
+        /// Negative when a length is below the smallest size, positive when above the largest,
+        /// zero when it fits.
+        /// </summary>
+        public int CompareSize(int length)
+        {
+            if (length < _minSizeInBytes)
+            {
+                return -1;
+            }
+            return length > _maxSizeInBytes ? 1 : 0;
+        }
+
         public override string ToString()
         {
             return _minSizeInBytes == _maxSizeInBytes ? _maxSizeInBytes.ToString() : _minSizeInBytes + ".." + _maxSizeInBytes;

@@ -132,7 +132,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, bool isDynamic) : this(blockId, paramId, instance, 0, isDynamic)
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, bool isDynamic) : this(blockId, paramId, instance, (byte)0, isDynamic)
         {   
         }
 
@@ -361,7 +361,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             }
 
             // _mask is never assigned in this class, so it is null unless a derived class sets it.
-            CommunicationConfigValue myInitialValue = new CommunicationConfigValue(new BrinoLin.Extension.Frameworks.DataObjects.Communication.CommunicationConfigurationCDIRead(realID, _offset, _mask));
+            CommunicationConfigValue myInitialValue = new CommunicationConfigValue(new CommunicationConfigurationCDIRead(realID, _offset, _mask));
             // Sizes the read configuration from the data object, for example 2 bytes for a
             // U16DataObject.
             myInitialValue.Configuration.InitSize(dataObject.Size);

@@ -80,11 +80,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         {}
 
         public CommunicationConfigCDIReadWriteAttribute(bool isDynamic, ushort blockId, ushort paramId, byte instance)
-            : this(isDynamic, blockId, paramId, instance, 0)
+            : this(isDynamic, blockId, paramId, instance, (byte)0)
         { }
 
         public CommunicationConfigCDIReadWriteAttribute(bool isDynamic, ushort blockId, ushort paramId, byte instance, Placeholder instance_offset)
-            : this(isDynamic, blockId, paramId, instance, instance_offset, 0)
+            : this(isDynamic, blockId, paramId, instance, instance_offset, (byte)0)
         { }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// given meaning.
         /// </summary>
         public CommunicationConfigCDIReadWriteAttribute(bool isDynamic, ushort blockId, ushort paramId, byte instance, Placeholder instance_offset, PlaceholderMeaning meaning)
-            : this(isDynamic, blockId, paramId, instance, instance_offset, 0)
+            : this(isDynamic, blockId, paramId, instance, instance_offset, (byte)0)
         {
             _PlaceholderMeaning = meaning;
         }

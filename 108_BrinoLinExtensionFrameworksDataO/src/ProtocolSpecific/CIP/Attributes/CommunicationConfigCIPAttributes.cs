@@ -78,7 +78,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
 				CommunicationConfigValue val = new CommunicationConfigValue(commObject);
 				commObject.InitSize(new CommunicationSize(sizeMin, sizeMax));
 
-				IDataObject read = GetCommObjectRead(dataObject);
+				IDataObjectBase read = GetCommObjectRead(dataObject);
 				read.InitialVariantValue = val;
 			}
 			// This is independent of the read branch. A read-write attribute builds two separate
@@ -88,7 +88,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
 				var commObject = new CommunicationConfigurationCIPWrite(_serviceCodeWrite, new CIPObjectAddress(this._cipObjectId), this._mask);
 				CommunicationConfigValue val = new CommunicationConfigValue(commObject);
 				commObject.InitSize(new CommunicationSize(sizeMin, sizeMax));
-				IDataObject write = GetCommObjectWrite(dataObject);
+				IDataObjectBase write = GetCommObjectWrite(dataObject);
 				write.InitialVariantValue = val;
 			}
         }

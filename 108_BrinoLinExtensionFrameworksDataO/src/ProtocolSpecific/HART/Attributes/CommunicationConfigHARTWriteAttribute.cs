@@ -213,7 +213,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
                                                mask));
             // Size is initialised before the value is assigned to the write communication object.
             value.Configuration.InitSize(dataObject.Size);
-            ((CommunicationConfigObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+            ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
         }
     }
 }

@@ -146,7 +146,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             {
                 CommunicationConfigValue value = new CommunicationConfigValue(
                     new CommunicationConfigurationPROFIBUSRead(_type, blockOrSlotFinal, indexFinal, _offset, mask));
-                ((CommunicationConfigObject)GetCommObjectRead(dataObject)).InitialVariantValue = value;
+                ((CommunicationConfigDataObject)GetCommObjectRead(dataObject)).InitialVariantValue = value;
 
                 // Size is taken from the data object so the configuration knows how many bytes to
                 // transfer for this value.
@@ -156,7 +156,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             {
                 CommunicationConfigValue value = new CommunicationConfigValue(
                    new CommunicationConfigurationPROFIBUSWrite(_type, blockOrSlotFinal, indexFinal, _offset, mask));
-                ((CommunicationConfigObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+                ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
 
                 value.Configuration.InitSize(dataObject.Size);
             }

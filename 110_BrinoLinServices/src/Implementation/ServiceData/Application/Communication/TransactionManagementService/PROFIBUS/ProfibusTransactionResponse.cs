@@ -110,6 +110,26 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 				resource_UserSpecific13 = 0xCD,
 				resource_UserSpecific14 = 0xCE,
 				resource_Other = 0xCF,
+				// Status codes of the master's response (the PROFIBUS read configuration reads the
+				// byte this way); the value is the number in the name.
+				Status1Error1StillActive = 1,
+				Status1Error2NoSuccessOnLastOperation = 2,
+				Status1Error4TypeConflict = 4,
+				Status1Error8ExceptionDetailsFollow = 8,
+				Status1Error16DInUseOrSlave = 16,
+				Status1Error32NegativeConfirmationFollows = 32,
+				Status1Error32AbortService,
+				Status1Error38Ignore = 38,
+				Status1Error40CommunicationError = 40,
+				Status1Error48AIIndex = 48,
+				Status1Error56CsI = 56,
+				Status1Error64objectDontExist = 64,
+				Status1Error72SKCBForParameterOrGSD = 72,
+				Status1Error80DataOO = 80,
+				Status1Error84ACV = 84,
+				Status1Error96DataUU = 96,
+				Status1Error112ServiceTimedOut = 112,
+				Status192ErrorNoError = 192,
 			}
 
 			/// <summary>
