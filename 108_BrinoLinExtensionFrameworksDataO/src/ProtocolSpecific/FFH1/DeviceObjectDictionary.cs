@@ -854,6 +854,165 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
             }
         }
 
+        /// <summary>
+        /// Reads the object dictionary of the device: the OD description (GetOD of index 0) gives
+        /// the first index of the static OD, which holds the directory; the directory (and its
+        /// further objects, if any) lists the start index of every block; the characteristics
+        /// record of each block (subindex 0 of its start index) gives its profile. The blocks are
+        /// kept in the order of the directory, numbered per profile and revision.
+        /// </summary>
+        private void Sequence_PerformGetOd_Impl_48eb75c3(Infrastructure.AsynchronousExecution.SequenceContext context, BrinoLin.Services.Application.Communication.ConnectionHandle handle, BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer commServer, String lockRef)
+        {
+            SOdData directory = null;
+            uint directoryIndex = 0;
+            AddressInstance[] blocks = null;
+            int blockNo = 0;
+            ArrayList blockInformations = null;
+            intHashTable sameProfileCounter = null;
+
+            if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+
+            int position = context.ExecutionPosition;
+            if (position > 3) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+            if (position != 0)
+            {
+                sameProfileCounter = (intHashTable)context.PopObject();
+                blockInformations = (ArrayList)context.PopObject();
+                blockNo = (int)context.PopObject();
+                blocks = (AddressInstance[])context.PopObject();
+                directoryIndex = (uint)context.PopObject();
+                directory = (SOdData)context.PopObject();
+            }
+
+            while (true)
+            {
+                BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase request;
+                int next;
+                if (position == 0)
+                {
+                    request = new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODRequest(
+                        false, false, Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODRequest.FmsOdAccessSpecification.index, 0);
+                    next = 1;
+                }
+                else
+                {
+                    byte[] data = GetOdResponseData(context);
+                    if (data == null)
+                    {
+                        context.SetSequenceResult(new Infrastructure.Exceptions.BrinoLinException("Reading the object dictionary failed at step " + position));
+                        context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                        return;
+                    }
+                    if (position == 1)
+                    {
+                        GetOdResponse description = GetOdResponse.DeserializeMsg(data);
+                        if (description == null)
+                        {
+                            context.SetSequenceResult(new Infrastructure.Exceptions.BrinoLinException("Reading the object dictionary failed: no OD description"));
+                            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                            return;
+                        }
+                        directoryIndex = description.FirstIndexSOd;
+                        request = new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(directoryIndex);
+                        next = 2;
+                    }
+                    else if (position == 2)
+                    {
+                        if (directory == null)
+                        {
+                            directory = new SOdData(data);
+                        }
+                        else
+                        {
+                            directory.AppendEntries(data);
+                        }
+                        if (directory.NumRequiredAppendings > 0)
+                        {
+                            directoryIndex++;
+                            request = new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(directoryIndex);
+                            next = 2;
+                        }
+                        else
+                        {
+                            blocks = directory.GetAllBlocksStartIndex();
+                            blockNo = 0;
+                            blockInformations = new ArrayList();
+                            sameProfileCounter = new intHashTable();
+                            request = blocks.Length > 0 ? new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(blocks[0].Address, 0) : null;
+                            next = 3;
+                        }
+                    }
+                    else
+                    {
+                        BlockCharacteristics characteristics = BrinoLin.Extension.Frameworks.DataObjects.Communication.RawDataSerializer.RawDeserialize(
+                            data, false, typeof(BlockCharacteristics)) as BlockCharacteristics;
+                        blockInformations.Add(new BlockInstanceInformation(blocks[blockNo].Address, blocks[blockNo].Instance,
+                            sameProfileCounter.inc(characteristics.PROFILE, characteristics.PROFILE_REVISION), characteristics));
+                        blockNo++;
+                        request = blockNo < blocks.Length ? new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(blocks[blockNo].Address, 0) : null;
+                        next = 3;
+                    }
+                }
+
+                if (request == null)
+                {
+                    _ObjectDirectory = directory;
+                    _AllBlockInstanceInformations = blockInformations;
+                    context.SetSequenceResult(Infrastructure.Exceptions.BrinoLinException.Success);
+                    context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                    return;
+                }
+
+                commServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockRef,
+                    new BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase[] { request });
+                context.Yield();
+                if (context.WaitForResponse(next))
+                {
+                    context.PushObject(directory);
+                    context.PushObject(directoryIndex);
+                    context.PushObject(blocks);
+                    context.PushObject(blockNo);
+                    context.PushObject(blockInformations);
+                    context.PushObject(sameProfileCounter);
+                    object[] _params = context.SequenceParameters;
+                    _params[0] = handle;
+                    _params[1] = commServer;
+                    _params[2] = lockRef;
+                    return;
+                }
+                context.BreakAfterYield = true;
+                position = next;
+            }
+        }
+
+        /// <summary>
+        /// The data of the single good GetOD or Read response of the last step; null when the step
+        /// failed.
+        /// </summary>
+        private static byte[] GetOdResponseData(Infrastructure.AsynchronousExecution.SequenceContext context)
+        {
+            if (!context.ExecutionResult.IsSuccessful())
+            {
+                return null;
+            }
+            BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse result =
+                context.ExecutionResult.Result as BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
+            if (result == null || result.TransactionResponses == null || result.TransactionResponses.Length != 1)
+            {
+                return null;
+            }
+            Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODResponse od =
+                result.TransactionResponses[0] as Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODResponse;
+            if (od != null)
+            {
+                return od.ListOfObjectDescriptions;
+            }
+            Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadResponse read =
+                result.TransactionResponses[0] as Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadResponse;
+            return read == null ? null : read.Data;
+        }
+
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute()]
         private void Sequence_PerformGetOd_Proxy_48eb75c3(Infrastructure.AsynchronousExecution.SequenceContext context)
         {
