@@ -13,19 +13,14 @@ using BrinoLin.Extension.Frameworks.DataObjects.Resources;
 
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Services;
 
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Attributes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Logging.LogAdapter;
-using BrinoLin.Infrastructure.Util;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
     /// <summary>
@@ -58,8 +53,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         /// on the device, with constraints satisfied.
         /// </summary>
         private const EDataObjectFlags _flagsDefaultValue =
-            EDataObjectFlags.Constraint | EDataObjectFlags.DAWritable | EDataObjectFlags.DAReadable
-            | EDataObjectFlags.IncludeInPersistence | EDataObjectFlags.Printable | EDataObjectFlags.Freezable
+            EDataObjectFlags.ConstraintsSatisfied | EDataObjectFlags.DAWritable | EDataObjectFlags.DAReadable
+            | EDataObjectFlags.Persistent | EDataObjectFlags.Printable | EDataObjectFlags.Freezable
             | EDataObjectFlags.DeviceWritable | EDataObjectFlags.FreezeBeforeWrite | EDataObjectFlags.DeviceReadable
             | EDataObjectFlags.Visible | EDataObjectFlags.Valid | EDataObjectFlags.DynamicHandling;
 
@@ -198,7 +193,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             return _cachedDefaultCSAttributes;
         }
 
-        IDataObjectDecoratorAttribute[] IDataObjectBase.GetCSAttributes() {
+        public IDataObjectDecoratorAttribute[] GetCSAttributes() {
             DataObjectDecoratorAttributeBase[] ooadAttributes = null;
             if(_myAttributes!=null) {
                 ooadAttributes = _myAttributes();
@@ -416,8 +411,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                         // before the read error, the read error before the write error.
                         switch(value.Value.Value) {
                             case EStatus.Valid:
-                            case EStatus.Secure:
-                            case EStatus.InConsistent:      statusString = LocalizedStrings.Empty; break;
+                            case EStatus.Dynamic1:
+                            case EStatus.Dynamic2:      statusString = LocalizedStrings.Empty; break;
                             case EStatus.Modified:          statusString = LocalizedStrings.ValueModified; break;
                             case EStatus.Invalid:
                             if(!AreConstraintsSatisfied) {
@@ -978,7 +973,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
 
 
 
-        CommunicationType IDataObjectContext.CommunicationType { 
+        BrinoLin.Extension.DataTypes.CommunicationType IDataObjectContext.CommunicationType { 
             get { return (Parent as IDataObjectContext).CommunicationType; }
             set { (Parent as IDataObjectContext).CommunicationType = value; }
         }
@@ -1048,9 +1043,16 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         #region structural tag access
 
         /// <summary>
+        /// True for records; RecordDataObjectBase answers true.
+        /// </summary>
+        public virtual bool IsRecord {
+            get { return false; }
+        }
+
+        /// <summary>
         /// Parent element.
         /// </summary> 
-        public IDataObjectParent Parent {
+        public virtual IDataObjectParent Parent {
             get {
                 return _parent;
             }
@@ -1313,7 +1315,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             } else if (ToBeWritten) {
                 Status.AddStatus(EStatus.Modified, new StatusInfo("Parameter is modified and will be written"));
             } else if (IsDynamic) {
-                Status.AddStatus(DynamicTrigger ? EStatus.Secure : EStatus.InConsistent);
+                Status.AddStatus(DynamicTrigger ? EStatus.Dynamic1 : EStatus.Dynamic2);
             } else {
                 // entry is valid
             }
@@ -1351,8 +1353,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
     
         public bool AreConstraintsSatisfied {
-            get { return DynamicFlagState(EDataObjectFlags.Constraint); }
-            set { SetDynamicFlagState(EDataObjectFlags.Constraint, value); }
+            get { return DynamicFlagState(EDataObjectFlags.ConstraintsSatisfied); }
+            set { SetDynamicFlagState(EDataObjectFlags.ConstraintsSatisfied, value); }
         }
 
         public virtual bool IsDAReadable {
@@ -1390,13 +1392,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         /// data object is dynamic
         /// </summary>
         public bool IsDynamic {
-            get { return DynamicFlagState(EDataObjectFlags.Dynamic); }
-            set { SetDynamicFlagState(EDataObjectFlags.Dynamic, value); }
+            get { return DynamicFlagState(EDataObjectFlags.ClassDynamic); }
+            set { SetDynamicFlagState(EDataObjectFlags.ClassDynamic, value); }
         }
 
         public bool IncludeInPersistence {
-            get { return DynamicFlagState(EDataObjectFlags.IncludeInPersistence); }
-            set { SetDynamicFlagState(EDataObjectFlags.IncludeInPersistence, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Persistent); }
+            set { SetDynamicFlagState(EDataObjectFlags.Persistent, value); }
         }
         
         public bool IsPrintable {
@@ -1405,8 +1407,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public virtual bool IsDeviceParameter {
-            get { return DynamicFlagState(EDataObjectFlags.DeviceParameter); }
-            set { SetDynamicFlagState(EDataObjectFlags.DeviceParameter, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Device); }
+            set { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
         
         public bool IsVirtualDeviceParameter {
@@ -1415,8 +1417,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public bool IsDeviceAccessDenied {
-            get { return DynamicFlagState(EDataObjectFlags.IsDeviceAccessDenied); }
-            set { SetDynamicFlagState(EDataObjectFlags.IsDeviceAccessDenied, value); }
+            get { return DynamicFlagState(EDataObjectFlags.DeviceAccessDenied); }
+            set { SetDynamicFlagState(EDataObjectFlags.DeviceAccessDenied, value); }
         }
 
         public virtual bool IsDeviceWritable {
@@ -1446,8 +1448,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public virtual bool BypassSessionManagement {
-            get { return DynamicFlagState(EDataObjectFlags.BypassModeActive); }
-            set { SetDynamicFlagState(EDataObjectFlags.BypassModeActive, value); }
+            get { return DynamicFlagState(EDataObjectFlags.BypassSessionManagement); }
+            set { SetDynamicFlagState(EDataObjectFlags.BypassSessionManagement, value); }
             }
 
         public bool StorageTargetIsDevice {
@@ -1533,17 +1535,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         /// dynamic validity is overruled to false by user level
         /// </summary>
         public virtual bool IsUserLevelValidityFalse {
-            get { return DynamicFlagState(EDataObjectFlags.UserLevelValidityFalse); }
-            set { SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value); }
+            get { return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse); }
+            set { SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value); }
         }
 
         /// <summary>
         /// dynamic handling is overruled to false by user level
         /// </summary>
         public virtual bool IsUserLevelHandlingFalse {
-            get { return DynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse); }
+            get { return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse); }
             set {
-                SetDynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse, value); 
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value); 
                 SetDynamicFlagState(EDataObjectFlags.Valid, IsValid); 
             }
         }
@@ -1608,7 +1610,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         }
 
         public void ValueInitialized() {        
-            _flags &= ~EDataObjectFlags.VariantValueUnInitialized;
+            _flags &= ~EDataObjectFlags.None;
         }
         
         /// <summary>

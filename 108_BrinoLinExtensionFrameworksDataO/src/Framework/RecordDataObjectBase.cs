@@ -3,7 +3,6 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Filters;
-using BrinoLin.Extension.Frameworks.DataObjects.States;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -22,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 	/// </summary>
 	public abstract class RecordDataObjectBase
 		: DataObjectBase,
-		  IRecordDataObjectBase
+		  IRecordDataObjectBase, IDataObjectManagement
 	{
 		/// <summary>
 		/// These bits are summed up from members and only enter through the tree node state object.
@@ -95,7 +94,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		/// </summary>
 		protected RecordDataObjectBase()
 		{
-			_treeNode = new DataObjectTreeNode(true);
+			_treeNode = new DataObjectTreeNode(null);
 			// This subscription is removed again in Dispose(bool).
 			_treeNode.TreeElementEvent						+= _treeNode_TreeElementEvent;
 		}
@@ -235,7 +234,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		/// </summary>
 		public sealed override IDataObjectParent Parent
 		{
-			get { return _treeNode.Parent; }
+			get { return ((IDataObjectTreeNode)_treeNode).Parent; }
 			// The parent always comes from the tree node, so assignments are ignored without
 			// notice.
 			set { }
@@ -265,7 +264,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 				// The IsDeviceSynchronized bit is passed as a flag to set.
 				// WriteChecksAndFireObservers turns it into marking every member as synchronized,
 				// and the bit never reaches the record's own flags.
-				WriteChecksAndFireObservers(! oldValue.Equals(RecordDeviceValue), oldFlags.Value, EDataObjectFlags.IsDeviceSynchronized, 0);
+				WriteChecksAndFireObservers(! oldValue.Equals(RecordDeviceValue), oldFlags.Value, EDataObjectFlags.DeviceSynchronized, 0);
 			}
 		}
 
@@ -384,7 +383,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 if (sender != this)
                 {
                     // TreeNode State Object or other member?
-                    if (sender == _treeNode.NodeStateDataObject)
+                    if (sender == ((IDataObjectTreeNode)_treeNode).NodeStateDataObject)
                     {
                         // A treenode state object from outside just send updated flags. Take them over.
                         EDataObjectFlags newFlags = 
@@ -450,20 +449,20 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 			// record's own write is then published once, by the base call, instead of once per
 			// member.
 			_writingVariantValue = true;
-			if ((flagsToSet & EDataObjectFlags.IsDeviceSynchronized) != 0)
+			if ((flagsToSet & EDataObjectFlags.DeviceSynchronized) != 0)
 			{
 				foreach (IDataObjectBase member in Treenode.DataObjects)
 					member.IsDeviceSynchronized = true;
 				// The bit is stripped after the members are set, so the base only sees the
 				// remaining flags and never records synchronization on the record itself.
-				flagsToSet &= ~EDataObjectFlags.IsDeviceSynchronized;
+				flagsToSet &= ~EDataObjectFlags.DeviceSynchronized;
 			}
 
-			if ((flagsToReset & EDataObjectFlags.IsDeviceSynchronized) != 0)
+			if ((flagsToReset & EDataObjectFlags.DeviceSynchronized) != 0)
 			{
 				foreach (IDataObjectBase member in Treenode.DataObjects)
 					member.IsDeviceSynchronized = false;
-				flagsToReset &= ~EDataObjectFlags.IsDeviceSynchronized;
+				flagsToReset &= ~EDataObjectFlags.DeviceSynchronized;
 			}
 			_writingVariantValue = _backup;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Collections;
-using BrinoLin.Services.Infrastructure.Configuration;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -11,21 +10,15 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
-using BrinoLin.Services.Helper;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Extension.Services.Deviceapplication.DeviceDataAccess.DeviceDataAccessService;
 using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.BasicDataTypes;
-using C = BrinoLin.BasicDataTypes.BrinoLinValueConstants;
 using ExecuteTransactionsResponse = BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation 
@@ -349,7 +342,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             DbC.RequireMemberNotNull(this, _treeNode);
             
             _treeNode.TreeElementEvent += new DataObjectTreeElementEventDelegate(TreeElementEventNotification);
-            DataObjectFlagsValue dataObjectCollectorFlags = new DataObjectFlagsValue(EDataObjectFlags.FLAG_IS_DEVICE_PARAMETER | EDataObjectFlags.FLAG_REFRESH_ENABLED);
+            DataObjectFlagsValue dataObjectCollectorFlags = new DataObjectFlagsValue(EDataObjectFlags.Device | EDataObjectFlags.MayCauseRefresh);
             DataObjectCollectorVisitor collector = new DataObjectCollectorVisitor(dataObjectCollectorFlags, null);
 
             _treeNode.VisitHierarchy(collector);
@@ -951,7 +944,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             Stopwatch sw = null;
             long averageTime = 0;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -991,7 +984,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 
             // mark the tree element of dataObject (knows this code) that it has a new value:
             _treeNode.TransactionFinished();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1039,7 +1032,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         private void Sequence_ImplicitWriteDataObjects_Impl_15285b7d (SequenceContext context, BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase[] dataObjects)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 1)
             {
@@ -1057,7 +1050,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 }
                 else context.BreakAfterYield = true;
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1099,7 +1092,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             TransactionRequestBase[] expectedTransactions = null;
             bool transactionsExecuted;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The pop order is the reverse of the seven-element local state array used at every
             // save below.
@@ -1270,7 +1263,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 ContinueWaitingSequences(false);
             }
             context.SetSequenceResult(result);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1448,7 +1441,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             bool commClosing = false;
             bool commStopped = false;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -1488,7 +1481,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 CheckParametersForRefresh();
                 ProcessMonitorCache();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -1664,7 +1657,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             IDataObjectBase[] checkedObjects = null;
             BrinoLinValue[] checkedValues = null;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -1778,7 +1771,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 }
             }
             _treeNode.TransactionFinished();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         [SynchronousExecutionAllowed]
         [SequenceImplementationFound]
@@ -1822,7 +1815,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             TransactionRequestBase[] transactionsRequest = null;
             bool transactionsExecuted;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -2028,7 +2021,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             {
                 ProcessMonitorCache();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
         }
         [SequenceImplementationFound]
@@ -2565,7 +2558,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         {
             bool waitForCommunication = false;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -2588,7 +2581,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                     else context.BreakAfterYield = true;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -2619,12 +2612,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
         private void Sequence_EndLockedCommunication_Impl_2920f205(SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();// specified continuation point was not found
             _toBeMonitored.Enabled = true;
             context.SetSequenceResult(BrinoLinException.Success);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
@@ -2658,6 +2651,38 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 }
             }
             Sequence_ExecuteTransactionsRequest(CreateSequenceContext(), requestId, client, handle, transactions);
+        }
+
+        /// <summary>
+        /// Runs raw transactions on the given connection through the response validator and answers
+        /// the client, if there is one, with the outcome. The response is also the result of the
+        /// sequence, so a parent sequence reads it from its ExecutionResult.
+        /// </summary>
+        private void Sequence_ExecuteTransactionsRequest_Impl_5a93202c(SequenceContext context, int requestId, ITransactionManagementClient client, ConnectionHandle handle, TransactionRequestBase[] transactions)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();// specified continuation point was not found
+            if (context.ExecutionPosition == 0)
+            {
+                _responsesValidator.Sequence_ExecuteTransactionsRequest(context.NewChild(), handle, LockReference, transactions, _retryWriteTimeSpan, _writeRetries);
+                context.Yield();
+                if (context.WaitForResponse(1))
+                {
+                    SaveSequenceState(context, new object[0], new object[] { requestId, client, handle, transactions });
+                    return;
+                }
+                else context.BreakAfterYield = true;
+            }
+            ExecuteTransactionsResponse response = context.ExecutionResult.Result as ExecuteTransactionsResponse;
+            DbC.Assert(this, response != null, "received unexpected kind of response");
+            if (client != null)
+            {
+                client.ExecuteTransactionsResponse(requestId, response.ResponseCode, handle, response.TransactionResponses);
+            }
+            context.SetSequenceResult(new AsyncResult[] { response });
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound]
@@ -2707,7 +2732,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
             TransactionResponseBase transactionResponse = null;
             bool responseCountIsOK = false;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InsideImpl;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -2737,7 +2762,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 transactionResponse = response.TransactionResponses[0];
             }
             command.SendTransactionResponse(new TransactionResponseInfo(request.Id, transactionResponse, response.ResponseCode));
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
     }

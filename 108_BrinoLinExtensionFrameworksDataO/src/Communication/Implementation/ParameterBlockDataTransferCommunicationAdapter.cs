@@ -3,11 +3,9 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
+using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Extension.Services.Application.Communication.Wrappers;
 using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
@@ -19,13 +17,12 @@ using BrinoLin.Services.Application.Communication.CommunicationManagementService
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.FieldbusConnectionSetup.V3;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService.ParameterBlockDataTransferClientData;
+using static BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService.ParameterBlockDataTransferClientData;
 using System.Text;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
@@ -345,7 +342,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -563,7 +560,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -758,7 +755,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -1179,7 +1176,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			position = context.ExecutionPosition;
 			if (position != 0)
 			{
@@ -1536,7 +1533,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				exc = (BrinoLinException)context.PopObject();
@@ -1752,7 +1749,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 1)
 			{
 				throw new ExecutionFinishedException();

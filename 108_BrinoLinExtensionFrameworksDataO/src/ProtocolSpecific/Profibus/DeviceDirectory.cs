@@ -11,7 +11,6 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 using AsynchronousExecution = BrinoLin.Infrastructure.AsynchronousExecution;
 
@@ -274,7 +273,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 
             // 3. Implement Sequence Code
             if (context.ExecutionPosition < 0) throw new AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             int position = context.ExecutionPosition;
             if (position != 0)
@@ -394,7 +393,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                     entries = new DirectoryEntry[objs.Length + offset];
                 }
 
-                Array.Copy(objs, 0, entries, offset, objs.Length);
+                System.Array.Copy(objs, 0, entries, offset, objs.Length);
                 offset += objs.Length;
                 obj++;
             }
@@ -509,7 +508,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 
             // 3. Implement Sequence Code
             if (context.ExecutionPosition < 0) throw new AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             int position = context.ExecutionPosition;
             if (position != 0)

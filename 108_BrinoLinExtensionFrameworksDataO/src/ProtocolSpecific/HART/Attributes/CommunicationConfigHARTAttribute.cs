@@ -4,11 +4,6 @@ using System.Text;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Exception;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 {
@@ -454,7 +449,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 			short subindex, byte subindex_numberOfBytes,
 			byte byteOffset,
 			bool isDynamic )
-			: base( CommunicationConfigAttributeBase.AccessKind.Communication | CommunicationConfigAttributeBase.AccessKind.ForWrite | ( isDynamic ? CommunicationConfigAttributeBase.AccessKind.Dynamic : 0 ) )
+			: base( CommunicationConfigAttributeBase.AccessKind.read | CommunicationConfigAttributeBase.AccessKind.write | ( isDynamic ? CommunicationConfigAttributeBase.AccessKind.dynamic : 0 ) )
 		{
 			this._commandRead = commandRead;
 			this._commandWrite = commandWrite;
@@ -476,7 +471,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 		public override void ApplyToDataObject( IDataObjectBase dataObject )
 		{
 			base.ApplyToDataObject( dataObject );
-			((IDataObjectContext)dataObject).CommunicationType = CommunicationType.HART;
+			((IDataObjectContext)dataObject).CommunicationType = CommunicationType.Hart;
 		}
 
 		/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 using BrinoLin.Infrastructure.DesignByContract;
@@ -83,7 +82,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
 		/// not-dynamic flag.
 		/// </summary>
 		private CommunicationConfigModbusWriteMultipleRegistersAttribute(ushort outputAddress, byte[] mask, bool isDynamic, string parameterByteOrder, Placeholder placeholder)
-			: base((AccessKind.Write | (isDynamic ? AccessKind.IsDynamic : AccessKind.IsNotDynamic)))
+			: base((AccessKind.write | (isDynamic ? AccessKind.dynamic : 0)))
 		{
 			_outputAddress = outputAddress;
 			_parameterForByteOrder = parameterByteOrder;
@@ -113,7 +112,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
 		{
 			base.ApplyToDataObject(dataObject);
 			// Tags the data object as Modbus after the base attribute has been applied.
-			dataObject.CommunicationType = CommunicationType.Modbus;
+			dataObject.CommunicationType = CommunicationType.ModbusTCP;
 		}
 
 		protected override void LateApplyToDataObject(IDataObjectBase dataObject)
