@@ -13,6 +13,7 @@ using BrinoLin.Extension.Services.Implementation.Application.Communication.Trans
 using TransactionRequestBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase;
 using TransactionResponseBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific
 {

@@ -3,6 +3,7 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

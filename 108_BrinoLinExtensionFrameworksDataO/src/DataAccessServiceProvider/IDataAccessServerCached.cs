@@ -7,7 +7,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
     /// <summary>
     /// This interface defines methods that the CachedDataAccessService should implement
     /// </summary>
-    public interface IDataAccessServerCached : DataAccessService.IDataAccessServer
+    public interface IDataAccessServerCached : DataAccessService.IDataAccessServer, Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached
     {
         void ResetCache();
         /// <summary>
