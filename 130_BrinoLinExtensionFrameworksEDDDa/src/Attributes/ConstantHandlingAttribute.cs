@@ -27,8 +27,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         {
             // A bit counts as set when the masked result is nonzero. For example, Read|Write makes
             // both flags true.
-            _readable = (handling & EnumVariableHandling.Read) > 0;
-            _writable = (handling & EnumVariableHandling.Write) > 0;
+            _readable = (handling & EnumVariableHandling.READ) > 0;
+            _writable = (handling & EnumVariableHandling.WRITE) > 0;
         }
 
         private bool _readable = false;

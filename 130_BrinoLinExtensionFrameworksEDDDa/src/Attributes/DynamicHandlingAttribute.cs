@@ -27,8 +27,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         {
             // Each flag comes from its own bit, so Write alone makes the object writable but not
             // readable.
-            _readable = (handling & EnumVariableHandling.Read) > 0;
-            _writable = (handling & EnumVariableHandling.Write) > 0;
+            _readable = (handling & EnumVariableHandling.READ) > 0;
+            _writable = (handling & EnumVariableHandling.WRITE) > 0;
         }
 
         private bool _readable = false;

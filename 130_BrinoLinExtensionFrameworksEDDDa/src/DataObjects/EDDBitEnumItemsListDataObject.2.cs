@@ -1,7 +1,6 @@
 using System;
 using Interface=BrinoLin.Extension.Interfaces.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Manager;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension;
 using BrinoLin.Extension.DataTypes;
@@ -10,7 +9,6 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItemList;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {

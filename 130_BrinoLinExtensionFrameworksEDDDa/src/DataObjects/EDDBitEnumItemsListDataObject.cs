@@ -3,12 +3,9 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Math;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.List;
 
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using DDSystem = BrinoLin.Extension.DataTypes.DeviceApplicationSystem.EDDApplicationSystem;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.List;

@@ -14,13 +14,10 @@ using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.BitEnum;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.GUIControlBuilder;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Singleton;
-using IVisitable = BrinoLin.Frameworks.BasicDataObjects.IVisitable;
+using IVisitable = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IVisitable;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {

@@ -5,7 +5,6 @@ using BrinoLin.Infrastructure.Serialization;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.BitEnum;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
@@ -17,11 +16,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Va
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.GUIControlBuilder;
-using BrinoLin.Infrastructure.Singleton;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
-using IVisitable = BrinoLin.Frameworks.BasicDataObjects.IVisitable;
+using IVisitable = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IVisitable;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {

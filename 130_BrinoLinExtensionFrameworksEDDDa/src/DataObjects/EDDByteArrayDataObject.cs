@@ -4,18 +4,14 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.TransferProtocol;
-using BrinoLin.Extension.Frameworks.DataObjects.TransferProtocol.CommunicationAttributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TransferProtocol.DataLinkLayer;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -185,14 +181,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return false;
                 else
-                    return DynamicFlagState(EDataObjectFlags.IsDeviceReadable);
+                    return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
             set
             {
                 // An attribute may be set to false but never to true.
                 DbC.Require(this,!IsAttribute || !value,"Attributes can't be DeviceReadable!");
 
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceReadable,value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable,value);
                 // Write access passed on to Handling stays off while user-level handling is false,
                 // even if the writable flag is set.
                 SetHandling(value, IsDeviceWritable && !this.IsUserLevelHandlingFalse, DynamicHandling);
@@ -214,13 +210,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return false;
                 else
-                    return DynamicFlagState(EDataObjectFlags.IsDeviceWritable);
+                    return DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
             set
             {
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
 
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceWritable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // Handling gets Write only if the value is true and user-level handling is not
                 // false. Example: writable true with user-level false gives Read|Dynamic without
                 // Write.
@@ -272,13 +268,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return true;
                 else
-                    return DynamicFlagState(EDataObjectFlags.HasDynamicHandling);
+                    return DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a DynamicHandling!");
 
-                SetDynamicFlagState(EDataObjectFlags.HasDynamicHandling, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                 SetHandling(IsDeviceReadable, !this.IsUserLevelHandlingFalse && IsDeviceWritable, value);
             }
         }
@@ -303,11 +299,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     EnumVariableHandling handling = 0;
 
                     if (read)
-                        handling |= EnumVariableHandling.Read;
+                        handling |= EnumVariableHandling.READ;
                     if (write)
-                        handling |= EnumVariableHandling.Write;
+                        handling |= EnumVariableHandling.WRITE;
                     if (dynamicHandling)
-                        handling |= EnumVariableHandling.Dynamic;
+                        handling |= EnumVariableHandling.DYNAMIC;
 
                     GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
                 }
@@ -325,11 +321,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get 
             {
-                return DynamicFlagState(EDataObjectFlags.IsVisible);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set 
             {
-                SetDynamicFlagState(EDataObjectFlags.IsVisible, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 // The visible, not-applicable and user-level-validity setters all recompute
                 // validity, because IsValid is derived from them.
                 SetValidity();
@@ -347,11 +343,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.IsNotApplicable);
+                return DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -389,8 +385,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             ///
             /// Set the qualifier attribute
             /// 
-            if (DynamicFlagState(EDataObjectFlags.IsValid) != IsValid)
-                SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
 
             ///
             /// Set the validity attribute
@@ -428,11 +424,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get 
             {
-                return DynamicFlagState(EDataObjectFlags.IsClassDevice); 
+                return DynamicFlagState(EDataObjectFlags.Device); 
             }
             set 
             {
-                SetDynamicFlagState(EDataObjectFlags.IsClassDevice,value);
+                SetDynamicFlagState(EDataObjectFlags.Device,value);
             }
         }
 

@@ -111,27 +111,26 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDChartDataObject() 
         {
-            // Every constructor clears CommunicatedEnumValue, so a chart value is never treated as
-            // a communicated enum.
-            _flags &= ~EDataObjectFlags.CommunicatedEnumValue;
+            // Every constructor clears ClassDynamic, so a chart starts as a non-dynamic object.
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             _value = new EDDChartValue();
         }
 
         public EDDChartDataObject(EDDChartValue value) 
         {
-            _flags &= ~EDataObjectFlags.CommunicatedEnumValue;
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             _value = value;
         }
 
         public EDDChartDataObject(DataObjectBase.AttributesProvider myAttributes) : base(myAttributes)
         {
-            _flags &= ~EDataObjectFlags.CommunicatedEnumValue;
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             _value = new EDDChartValue();
         }
 
         public EDDChartDataObject(DataObjectBase.AttributesProvider myAttributes, EDDChartValue value) : base(myAttributes)
         {
-            _flags &= ~EDataObjectFlags.CommunicatedEnumValue;
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             _value = value;
         }
 

@@ -150,7 +150,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return false;
                 }
-                return DynamicFlagState(EDataObjectFlags.ReadIsSet);
+                return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
             set
             {
@@ -158,7 +158,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // The flag is stored before SetHandling runs. The handling value takes its write
                 // part from the current flags, and write access counts only when user-level
                 // handling is not false.
-                SetDynamicFlagState(EDataObjectFlags.ReadIsSet, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
 
                 // Set Handling
                 SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -177,7 +177,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return false;
                 }
-                return DynamicFlagState(EDataObjectFlags.WriteIsSet);
+                return DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
             set
             {
@@ -185,7 +185,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // Writes count in Handling only while user-level handling is not false. Setting
                 // this to true while IsUserLevelHandlingFalse holds leaves Write out of Handling,
                 // but the flag is still stored.
-                SetDynamicFlagState(EDataObjectFlags.WriteIsSet, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
 
                 // Set Handling
                 SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -206,13 +206,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return true;
                 }
-                return DynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!" );
                 // A true value clears Write from Handling even while IsDeviceWritable stays true.
-                SetDynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
 
                 // Set Handling
                 SetHandling(IsDeviceReadable, !value && IsDeviceWritable, DynamicHandling);
@@ -261,17 +261,17 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     EnumVariableHandling handlingValue = new EnumVariableHandling();
                     if (read)
                     {
-                        handlingValue |= EnumVariableHandling.Read;
+                        handlingValue |= EnumVariableHandling.READ;
                     }
                     if (write)
                     {
-                        handlingValue |= EnumVariableHandling.Write;
+                        handlingValue |= EnumVariableHandling.WRITE;
                     }
 
                     // DynamicReadWrite default values
                     if (dynamicHandling)
                     {
-                        handlingValue |= EnumVariableHandling.DynamicReadWrite;
+                        handlingValue |= EnumVariableHandling.DYNAMIC;
                     }
 
                     // Set Handling
@@ -292,13 +292,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.VisibilityIsFalse);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
                 // Every change of a dynamic flag that affects validity re-runs SetValidity, so the
                 // Valid flag and the Validity attribute follow at once.
-                SetDynamicFlagState(EDataObjectFlags.VisibilityIsFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 SetValidity();
             }
         }
@@ -311,12 +311,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.IsNotApplicable);
+                return DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
             set
             {
                 // Like the visibility flag, this change updates validity straight away.
-                SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -329,12 +329,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.UserLevelValidityFalse);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
                 // Also feeds IsValid, so validity is recomputed after the flag is stored.
-                SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 SetValidity();
             }
         }
@@ -388,11 +388,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.ClassIsSet);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.ClassIsSet, value); 
+                SetDynamicFlagState(EDataObjectFlags.Device, value); 
             }
         }
         #endregion Class handling

@@ -1,6 +1,5 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
@@ -10,8 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Visiting;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Localization;
@@ -19,8 +16,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Services;
 
-using EDDServices = BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
-using BrinoLin.Extension.Services.EDD;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
@@ -167,14 +162,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return false;
                 }
-                return DynamicFlagState(EDataObjectFlags.K_DEVICE_READABLE_STATIC);
+                return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
             set
             {
                 // Only clearing is allowed on an attribute; setting true on one breaks the
                 // contract.
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                SetDynamicFlagState(EDataObjectFlags.K_DEVICE_READABLE_STATIC, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // Write access is granted only when the writable flag is set and user-level
                 // handling is not false, so the written Handling never shows write while
                 // handling-false is on.
@@ -194,12 +189,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     return false;
                 }
                 // The doubled semicolon is an empty statement and changes nothing.
-                return DynamicFlagState(EDataObjectFlags.K_DEVICE_WRITEABLE_STATIC);;
+                return DynamicFlagState(EDataObjectFlags.DeviceWritable);;
             }
             set
             {
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                SetDynamicFlagState(EDataObjectFlags.K_DEVICE_WRITEABLE_STATIC, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // Same rule as the read setter: the new writable value is masked by the
                 // handling-false flag before it reaches Handling.
                 SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -218,12 +213,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return true;
                 }
-                return DynamicFlagState(EDataObjectFlags.K_HANDLING_FALSE);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
-                SetDynamicFlagState(EDataObjectFlags.K_HANDLING_FALSE, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
                 // Turning handling-false on removes write from Handling even though the writable
                 // flag itself stays set; turning it off restores write if that flag is set.
                 SetHandling(IsDeviceReadable, !value && IsDeviceWritable, DynamicHandling);
@@ -245,12 +240,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     // or written.
                     return true;
                 }
-                return DynamicFlagState(EDataObjectFlags.K_HANDLING_DYNAMIC);
+                return DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a DynamicHandling!");
-                SetDynamicFlagState(EDataObjectFlags.K_HANDLING_DYNAMIC, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                 // Each handling setter rebuilds all three bits from current flags, so the flag
                 // must be stored before SetHandling reads it back.
                 SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
@@ -277,15 +272,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     EnumVariableHandling handling = new EnumVariableHandling();
                     if (read)
                     {
-                        handling |= EnumVariableHandling.K_HANDLING_READ;
+                        handling |= EnumVariableHandling.READ;
                     }
                     if (write)
                     {
-                        handling |= EnumVariableHandling.K_HANDLING_WRITE;
+                        handling |= EnumVariableHandling.WRITE;
                     }
                     if (dynamicHandling)
                     {
-                        handling |= EnumVariableHandling.K_HANDLING_DYNAMIC;
+                        handling |= EnumVariableHandling.DYNAMIC;
                     }
                     // set value to local attribute
                     GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
@@ -305,11 +300,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.K_VISIBLE);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.K_VISIBLE, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 // Visibility feeds into IsValid, so the derived validity is refreshed after the
                 // flag changes.
                 SetValidity();
@@ -324,11 +319,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.K_NOT_APPLICABLE);
+                return DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.K_NOT_APPLICABLE, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 // Not-applicable also feeds into IsValid; refreshed the same way as the other
                 // validity flags.
                 SetValidity();
@@ -343,11 +338,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.K_VALIDITY_FALSE);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.K_VALIDITY_FALSE, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 // The user-level validity flag changes IsValid, so the derived state is refreshed.
                 SetValidity();
             }
@@ -358,11 +353,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         private void SetValidity()
         {
-            // Keeps K_NOT_PLOTTABLE equal to IsValid; the write is skipped when they already match
+            // Keeps the Valid flag equal to IsValid; the write is skipped when they already match
             // to avoid a needless flag change.
-            if (!(DynamicFlagState(EDataObjectFlags.K_NOT_PLOTTABLE) == IsValid))
+            if (!(DynamicFlagState(EDataObjectFlags.Valid) == IsValid))
             {
-                SetDynamicFlagState(EDataObjectFlags.K_NOT_PLOTTABLE, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
 
             if (!IsAttribute)
@@ -403,11 +398,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 // Stored in the K_MACHINE flag; the property name differs from the flag name but
                 // both refer to the same state.
-                return DynamicFlagState(EDataObjectFlags.K_MACHINE);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.K_MACHINE, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 

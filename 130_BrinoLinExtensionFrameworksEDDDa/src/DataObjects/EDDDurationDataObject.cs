@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -9,15 +8,11 @@ using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Visiting;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
 
-using EDDServices = BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
-using BrinoLin.Extension.Services.EDD;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects

@@ -1,16 +1,12 @@
 using System;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.DataItems.EnumListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.List;
-using BrinoLin.Extension.Interfaces.Frameworks.Visitor;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.BasicBaseTypes.Commands;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects

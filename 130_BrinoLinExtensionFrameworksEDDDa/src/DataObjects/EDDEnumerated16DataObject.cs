@@ -13,8 +13,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Visitor;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Visitors;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 

@@ -14,9 +14,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Text;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Visitable;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Visitable;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.Visitor;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {

@@ -139,12 +139,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 // An attribute object always reports true here, so attributes never count as user
                 // writable.
-                return base.IsAttribute || base.DynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse);
+                return base.IsAttribute || base.DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
                 DbC.Require(this, !base.IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
-                base.SetDynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse, value);
+                base.SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
                 // Clearing UserLevelHandlingFalse alone does not grant WRITE: the device must also
                 // be writable, so both flags have to permit writing before Handling shows WRITE.
                 this.SetHandling(this.IsDeviceReadable, !value && this.IsDeviceWritable, this.DynamicHandling);
@@ -223,11 +223,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return base.DynamicFlagState(EDataObjectFlags.UserValidityFalse);
+                return base.DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                base.SetDynamicFlagState(EDataObjectFlags.UserValidityFalse, value);
+                base.SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 this.SetValidity();
             }
         }
@@ -240,9 +240,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // The stored IsValid flag is compared with the computed IsValid and written only when
             // they differ, which avoids a redundant flag change each time one of the three inputs
             // is set.
-            if (base.DynamicFlagState(EDataObjectFlags.IsValid) != this.IsValid)
+            if (base.DynamicFlagState(EDataObjectFlags.Valid) != this.IsValid)
             {
-                base.SetDynamicFlagState(EDataObjectFlags.IsValid, this.IsValid);
+                base.SetDynamicFlagState(EDataObjectFlags.Valid, this.IsValid);
             }
             if (!base.IsAttribute)
             {
@@ -269,11 +269,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return base.DynamicFlagState(EDataObjectFlags.ClassDevice);
+                return base.DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                base.SetDynamicFlagState(EDataObjectFlags.ClassDevice, value);
+                base.SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
         public eValueType ValueType

@@ -10,18 +10,13 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.StaticAttributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Enumeration;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Patterns;
 using BrinoLin.Infrastructure.Text;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.SubDataObjects;
 using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 
@@ -223,13 +218,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 }
                 else
                 {
-                    return DynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse);
+                    return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
                 }
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
-                SetDynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
 
                 // A true value here means user handling is off, so it is negated before it is
                 // combined with the device write flag.
@@ -308,11 +303,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.VisibilityForUsability);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.VisibilityForUsability, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 SetValidity();
             }
         }
@@ -332,11 +327,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.UserLevelValidityFalse);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 SetValidity();
             }
         }
@@ -347,9 +342,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         private void SetValidity()
         {
-            if (DynamicFlagState(EDataObjectFlags.DeviceValidity) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.DeviceValidity, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
 
             // Attribute objects carry no Validity attribute of their own, so only the flag is
@@ -383,11 +378,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.ClassDevice);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.ClassDevice, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 

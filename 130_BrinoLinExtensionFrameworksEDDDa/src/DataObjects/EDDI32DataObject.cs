@@ -224,12 +224,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         // Their setters refuse any value.
         if(IsAttribute)
           return true;
-        return DynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse);
+        return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
       }
       set {
         DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
 
-        SetDynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse, value);
+        SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
         // Setting user-level handling false removes Write from the Handling attribute even though
         // the DeviceWritable flag itself stays set. Clearing it again restores Write when the
         // object is writable.
@@ -275,11 +275,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
       // Starts from no bits, so any input that is false is absent from the result.
       EnumVariableHandling handlingValue = 0;
       if(read)
-        handlingValue |= EnumVariableHandling.Read;
+        handlingValue |= EnumVariableHandling.READ;
       if(write)
-        handlingValue |= EnumVariableHandling.Write;
+        handlingValue |= EnumVariableHandling.WRITE;
       if(dynamicHandling)
-        handlingValue |= EnumVariableHandling.Dynamic;
+        handlingValue |= EnumVariableHandling.DYNAMIC;
 
       GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handlingValue);
     }
@@ -292,10 +292,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
     /// <date>20.01.2008</date>
     public override bool IsVisible {
       get {
-        return DynamicFlagState(EDataObjectFlags.Hidden);
+        return DynamicFlagState(EDataObjectFlags.Visible);
       }
       set {
-        SetDynamicFlagState(EDataObjectFlags.Hidden, value);
+        SetDynamicFlagState(EDataObjectFlags.Visible, value);
         // Each visibility, applicability or user-validity change recomputes validity, so the
         // IsValid flag and the Validity attribute follow it.
         SetValidity();
@@ -326,10 +326,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
     /// <date>20.01.2008</date>
     public override bool IsUserLevelValidityFalse {
       get {
-        return DynamicFlagState(EDataObjectFlags.UserLevelValidityFalse);
+        return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
       }
       set {
-        SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value);
+        SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
         SetValidity();
       }
     }
@@ -341,8 +341,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
     private void SetValidity() {
 
       // set dynamic flag state
-      if(DynamicFlagState(EDataObjectFlags.IsValid) != IsValid) {
-        SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+      if(DynamicFlagState(EDataObjectFlags.Valid) != IsValid) {
+        SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
       }
 
       if(!IsAttribute) {
@@ -374,10 +374,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
       get {
         // The device class is held in ClassBit0 of the dynamic flags, apart from the Class
         // attribute.
-        return DynamicFlagState(EDataObjectFlags.ClassBit0);
+        return DynamicFlagState(EDataObjectFlags.Device);
       }
       set {
-        SetDynamicFlagState(EDataObjectFlags.ClassBit0, value);
+        SetDynamicFlagState(EDataObjectFlags.Device, value);
       }
     }
 

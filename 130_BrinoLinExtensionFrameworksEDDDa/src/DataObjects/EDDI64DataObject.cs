@@ -16,8 +16,6 @@ using BrinoLin.Infrastructure.Text;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Helper;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Visitors;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -178,11 +176,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     EnumVariableHandling handling = 0;
 
                     if (read)
-                        handling |= EnumVariableHandling.READ_HANDLING;
+                        handling |= EnumVariableHandling.READ;
                     if (write)
-                        handling |= EnumVariableHandling.WRITE_HANDLING;
+                        handling |= EnumVariableHandling.WRITE;
                     if (dynamicHandling)
-                        handling |= EnumVariableHandling.DYNAMIC_HANDLING;
+                        handling |= EnumVariableHandling.DYNAMIC;
 
                     GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
                 }

@@ -155,14 +155,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // the other setters compute no Write.
                 return (IsAttribute)
                     ? true
-                    : DynamicFlagState(EDataObjectFlags.AccessUserLevelHandlingFalse);
+                    : DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
                 DbC.Require(this, !IsAttribute,
                     "Attributes can't cannot have a UserLevelHandling!");
 
-                SetDynamicFlagState(EDataObjectFlags.AccessUserLevelHandlingFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
 
                 // The value just stored is the user-level flag itself, so it is negated here:
                 // setting it true always clears Write in Handling, whatever IsDeviceWritable
@@ -177,14 +177,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 return (IsAttribute)
                     ? true
-                    : DynamicFlagState(EDataObjectFlags.VarHandlingInfo1);
+                    : DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
                 DbC.Require(this, !IsAttribute,
                     "Attributes can't cannot have a DynamicHandling!");
 
-                SetDynamicFlagState(EDataObjectFlags.VarHandlingInfo1, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
 
                 SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
             }
@@ -205,9 +205,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     // Starts from no bits, so a false input always clears its bit in the stored
                     // handling.
                     EnumVariableHandling flag = 0;
-                    if (read) { flag |= EnumVariableHandling.Read; }
-                    if (write) { flag |= EnumVariableHandling.Write; }
-                    if (dynamicHandling) { flag |= EnumVariableHandling.Dynamic; }
+                    if (read) { flag |= EnumVariableHandling.READ; }
+                    if (write) { flag |= EnumVariableHandling.WRITE; }
+                    if (dynamicHandling) { flag |= EnumVariableHandling.DYNAMIC; }
 
                     GetAttributeDataObject("Handling").VariantValue =
                         new EDDHandling(flag);
@@ -217,20 +217,20 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override bool IsVisible
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsVisible); }
+            get { return DynamicFlagState(EDataObjectFlags.Visible); }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsVisible, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 SetValidity();
             }
         }
 
         public override bool IsNotApplicable
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsNotApplicable); }
+            get { return DynamicFlagState(EDataObjectFlags.NotApplicable); }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -249,9 +249,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Stores the computed IsValid into the flag only when the two differ, so an unchanged
             // state does not rewrite the flag.
-            if (DynamicFlagState(EDataObjectFlags.IsValid) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
             if (!IsAttribute)
             {
@@ -279,8 +279,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public bool IsClassDevice
         {
-            get { return DynamicFlagState(EDataObjectFlags.VarClassDeviceInfo); }
-            set { SetDynamicFlagState(EDataObjectFlags.VarClassDeviceInfo, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Device); }
+            set { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
 
         public eValueType ValueType

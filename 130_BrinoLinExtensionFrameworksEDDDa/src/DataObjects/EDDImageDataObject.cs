@@ -18,7 +18,6 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
     #region EDDImage Subclass Imports
 
-    using EDD = EDDDataObjects.EDDDataObject;
     using BrinoLin.Infrastructure.Logging;
 
     #endregion
@@ -101,27 +100,27 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public EDDImageDataObject()
         {
-            _flags = _flags & (~EDataObjectFlags.Debug); // reset Debug flag
+            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
             _value = new EDDImage("image not initialized");
         }
 
         public EDDImageDataObject(string name)
         {
-            _flags = _flags & (~EDataObjectFlags.Debug); // reset Debug flag
+            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
             _value = new EDDImage(name);
         }
 
         public EDDImageDataObject(DataObjectBase.AttributesProvider myAttributes)
             : base(myAttributes)
         {
-            _flags = _flags & (~EDataObjectFlags.Debug); // reset Debug flag
+            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
             _value = new EDDImage("image not initialized");
         }
 
         public EDDImageDataObject(DataObjectBase.AttributesProvider myAttributes, string name)
             : base(myAttributes)
         {
-            _flags = _flags & (~EDataObjectFlags.Debug); // reset Debug flag
+            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
             _value = new EDDImage(name);
         }
 
@@ -225,11 +224,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.ImageHidden);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.ImageHidden, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
 
                 SetValidity();
             }
@@ -251,11 +250,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.UserLevelValidityFalse);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
 
                 SetValidity();
             }
@@ -268,10 +267,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         private void SetValidity()
         {
             // set validity flag to lowest priority state
-            if (DynamicFlagState(EDataObjectFlags.Invalid) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                // The Invalid flag is set to the value of IsValid.
-                SetDynamicFlagState(EDataObjectFlags.Invalid, IsValid);
+                // The Valid flag is set to the value of IsValid.
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
 
             // set validity of attribute
@@ -320,11 +319,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 // Backed by the Class flag. Setting it does not recompute validity.
-                return DynamicFlagState(EDataObjectFlags.Class);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.Class, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 
@@ -389,14 +388,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         #region Not Specified Attributes
 
         /// <summary>
-        /// Handling is always a new EDDHandling(true, false, false), Style is empty and Unit is an
+        /// Handling is always a new EDDHandling(true, false), Style is empty and Unit is an
         /// empty LocalizedString. Setting any of them fails the contract.
         /// </summary>
         public EDDHandling Handling
         {
             get
             {
-                return new EDDHandling(true, false, false);
+                return new EDDHandling(true, false);
             }
             set
             {

@@ -9,7 +9,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.EDDLike;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
@@ -20,7 +19,6 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
     #region EDDVariable Subclass Imports
 
-    using EDD = EDDDataObjects.EDDDataObject;
     #endregion
 
 

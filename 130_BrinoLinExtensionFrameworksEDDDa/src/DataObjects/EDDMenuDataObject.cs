@@ -9,8 +9,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Attributes;
-using BrinoLin.BasicDataTypes.Encoding;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
@@ -23,10 +21,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.List;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Menu;
@@ -129,7 +125,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
 			// The dynamic flag is cleared in every constructor before the value is set, so menus
 			// start as non-dynamic objects.
-			_flags &= ~EDataObjectFlags.FLAG_DYNAMIC;
+			_flags &= ~EDataObjectFlags.ClassDynamic;
             this._value = new EDDMenu("menu not initialized");
         }
 
@@ -139,7 +135,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject(string menuname)
             : base()
         {
-			_flags &= ~EDataObjectFlags.FLAG_DYNAMIC;
+			_flags &= ~EDataObjectFlags.ClassDynamic;
             this._value = new EDDMenu(menuname);
         }
 
@@ -149,7 +145,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject(AttributesProvider myAttributes)
             : base(myAttributes)
         {
-			_flags &= ~EDataObjectFlags.FLAG_DYNAMIC;
+			_flags &= ~EDataObjectFlags.ClassDynamic;
             this._value = new EDDMenu("menu not initialized");
         }
 
@@ -159,7 +155,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject(AttributesProvider myAttributes, string menuname)
             : base(myAttributes)
         {
-			_flags &= ~EDataObjectFlags.FLAG_DYNAMIC;
+			_flags &= ~EDataObjectFlags.ClassDynamic;
             this._value = new EDDMenu(menuname);
         }
 
@@ -248,7 +244,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 }
                 else
                 {
-                    return this.DynamicFlagState(EDataObjectFlags.FLAG_DEVICEREADABLE);
+                    return this.DynamicFlagState(EDataObjectFlags.DeviceReadable);
                 }
             }
             set
@@ -260,7 +256,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     !IsAttribute || !value,
                     "Attributes can't be DeviceReadable!");
 
-                this.SetDynamicFlagState(EDataObjectFlags.FLAG_DEVICEREADABLE, value);
+                this.SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
 
                 // sets the handling variable of EDD to the right value
                 SetHandling(value,
@@ -284,7 +280,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 }
                 else
                 {
-                    return this.DynamicFlagState(EDataObjectFlags.FLAG_DEVICEWRITABLE);
+                    return this.DynamicFlagState(EDataObjectFlags.DeviceWritable);
                 }
             }
             set
@@ -294,7 +290,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     !IsAttribute || !value,
                     "Attributes can't be DeviceWritable!");
 
-                this.SetDynamicFlagState(EDataObjectFlags.FLAG_DEVICEWRITABLE, value);
+                this.SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
 
                 // sets the handling variable of EDD to the right value
                 SetHandling(IsDeviceReadable,
@@ -317,7 +313,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     return true;
                 }
                 return
-                    this.DynamicFlagState(EDataObjectFlags.FLAG_USERLEVELHANDLINGFALSE);
+                    this.DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
@@ -328,7 +324,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     "Attributes can't cannot have a UserLevelHandling!");
 
                 // set the state
-                this.SetDynamicFlagState(EDataObjectFlags.FLAG_USERLEVELHANDLINGFALSE, value);
+                this.SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
 
                 // set the Handling attribute
                 SetHandling(IsDeviceReadable,
@@ -355,7 +351,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     return true;
                 }
                 return
-                    this.DynamicFlagState(EDataObjectFlags.FLAG_DYNAMICHANDLING);
+                    this.DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
@@ -364,7 +360,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     this,
                     !IsAttribute,
                     "Attributes can't cannot have a DynamicHandling!");
-                this.SetDynamicFlagState(EDataObjectFlags.FLAG_DYNAMICHANDLING, value);
+                this.SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
 
                 // set the Handling attribute
                 SetHandling(IsDeviceReadable,
@@ -385,7 +381,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 if (GetInstanceAttributeDataObject("Handling") != null)
                 {
-                    EnumVariableHandling h = EnumVariableHandling.NONE;
+                    EnumVariableHandling h = 0;
                     if (read)
                     {
                         h |= EnumVariableHandling.READ;
@@ -412,7 +408,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.FLAG_VISIBLE);
+                return this.DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
@@ -421,7 +417,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // nothing.
                 if (value != IsVisible)
                 {
-                    this.SetDynamicFlagState(EDataObjectFlags.FLAG_VISIBLE, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.Visible, value);
 
                     SetValidity();
                 }
@@ -436,13 +432,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.FLAG_NOTAPPLICABLE);
+                return this.DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
             set
             {
                 if (value != IsNotApplicable)
                 {
-                    this.SetDynamicFlagState(EDataObjectFlags.FLAG_NOTAPPLICABLE, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
 
                     SetValidity();
                 }
@@ -458,13 +454,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.FLAG_USERLEVELVALIDITYFALSE);
+                return this.DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
                 if (value != IsUserLevelValidityFalse)
                 {
-                    this.SetDynamicFlagState(EDataObjectFlags.FLAG_USERLEVELVALIDITYFALSE, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
 
                     SetValidity();
                 }
@@ -479,10 +475,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // The validity flag is updated only when it differs from IsValid, so repeated calls do
             // not write the flag again.
-            if (!(this.DynamicFlagState(EDataObjectFlags.FLAG_VALIDITY)
+            if (!(this.DynamicFlagState(EDataObjectFlags.Valid)
                 == this.IsValid))
             {
-                this.SetDynamicFlagState(EDataObjectFlags.FLAG_VALIDITY, this.IsValid);
+                this.SetDynamicFlagState(EDataObjectFlags.Valid, this.IsValid);
             }
 
             // if this is just an attribute dataobject it does not have attibutes itself and cannot set the Validiy attribute!!
@@ -516,11 +512,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.FLAG_CLASSDEVICE);
+                return this.DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                this.SetDynamicFlagState(EDataObjectFlags.FLAG_CLASSDEVICE, value);
+                this.SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 
@@ -727,7 +723,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>
         /// The EDD Menu structure attribute class.
         /// </summary>
-        public Structure.Structure Structure
+        public EDDDataObjects.Structure.Structure Structure
         {
             get
             {

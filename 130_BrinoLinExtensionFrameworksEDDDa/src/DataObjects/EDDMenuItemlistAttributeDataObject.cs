@@ -20,7 +20,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		//--- constructors ------------------------------------------------------
 		public EDDMenuItemlistAttributeDataObject()
 		{
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
             _value = new MenuItemsList();
 			// Each constructor registers a synchronizer; its only reference is held through the
 			// subscriber list.
@@ -30,14 +30,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		
 		public EDDMenuItemlistAttributeDataObject(MenuListItem[] value)
 		{
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
             _value = new MenuItemsList(value);
 			MenuRefreshSynchronizer.SyncMenuRefresh(this);
 		}
 
 		public EDDMenuItemlistAttributeDataObject(IEDDMenuItemsListProvider provider)
 		{
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
 			_value = new MenuItemsList(provider.GetList());
 			MenuRefreshSynchronizer.SyncMenuRefresh(this);
 		}
@@ -46,7 +46,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		public EDDMenuItemlistAttributeDataObject(DataObjectBase.AttributesProvider myAttributes) :
 			base(myAttributes)
 		{
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
             _value = new MenuItemsList();
 			MenuRefreshSynchronizer.SyncMenuRefresh(this);
 		}

@@ -53,26 +53,26 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		public EDDMethodDataObject()
 		{
 			// Methods are never dynamic, whatever the base constructor set.
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
 		}
 
 		public EDDMethodDataObject(Command value) :
 			base(value)
 		{
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
 		}
 
 
 		public EDDMethodDataObject(DataObjectBase.AttributesProvider myAttributes) :
 			base(myAttributes)
 		{
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
 		}
 
 		public EDDMethodDataObject(DataObjectBase.AttributesProvider myAttributes, Command value) :
 			base(myAttributes, value)
 		{
-			_flags &= ~(EDataObjectFlags.IsDynamic);
+			_flags &= ~(EDataObjectFlags.ClassDynamic);
 		}
 		#endregion
 		
@@ -148,13 +148,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 				if (IsAttribute)
 					return false;
 				
-				return DynamicFlagState(EDataObjectFlags.DRD);
+				return DynamicFlagState(EDataObjectFlags.DeviceReadable);
 			}
 			set
 			{
 				DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
 
-				SetDynamicFlagState(EDataObjectFlags.DRD, value);
+				SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
 				// Write access counts only while user-level handling is not false, so Handling
 				// stays DWR-free if that flag is set.
 				SetHandling(value, (this.IsDeviceWritable && !IsUserLevelHandlingFalse), this.DynamicHandling);
@@ -168,13 +168,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 				if (IsAttribute)
 					return false;
 				
-				return DynamicFlagState(EDataObjectFlags.DWR);
+				return DynamicFlagState(EDataObjectFlags.DeviceWritable);
 			}
 			set
 			{
 				DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
 
-				SetDynamicFlagState(EDataObjectFlags.DWR, value);
+				SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
 				// The new value must pass through the same user-level check as the other setters,
 				// or Handling would disagree with the flags.
 				this.SetHandling(IsDeviceReadable, (value && !IsUserLevelHandlingFalse), DynamicHandling);
@@ -236,15 +236,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 					EnumVariableHandling hand = 0;
 					if (read)
 					{
-						hand |= EnumVariableHandling.DRD;
+						hand |= EnumVariableHandling.READ;
 					}
 					if (write)
 					{
-						hand |= EnumVariableHandling.DWR;
+						hand |= EnumVariableHandling.WRITE;
 					}
 					if (dynamicHandling)
 					{
-						hand |= EnumVariableHandling.DynamicHandling;
+						hand |= EnumVariableHandling.DYNAMIC;
 					}
 
 					this.GetAttributeDataObject("Handling").VariantValue = new EDDHandling(hand);
@@ -258,11 +258,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		{
 			get
 			{
-				return DynamicFlagState(EDataObjectFlags.IsVisible);
+				return DynamicFlagState(EDataObjectFlags.Visible);
 			}
 			set
 			{
-				SetDynamicFlagState(EDataObjectFlags.IsVisible, value);
+				SetDynamicFlagState(EDataObjectFlags.Visible, value);
 				// Any change to visibility, not-applicable or user validity must refresh IsValid
 				// and the Validity attribute.
 				SetValidity();
@@ -273,11 +273,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		{
 			get
 			{
-                return DynamicFlagState(EDataObjectFlags.IsNA);
+                return DynamicFlagState(EDataObjectFlags.NotApplicable);
 			}
 			set
 			{
-				SetDynamicFlagState(EDataObjectFlags.IsNA, value);
+				SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
 				SetValidity();
 			}
 		}
@@ -298,9 +298,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		void SetValidity()
 		{
 			// Writes the flag only on change, to avoid a redundant update.
-			if (DynamicFlagState(EDataObjectFlags.IsValid) != this.IsValid)
+			if (DynamicFlagState(EDataObjectFlags.Valid) != this.IsValid)
 			{
-				SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+				SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
 			}
 
 			if (!IsAttribute)
@@ -328,11 +328,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		{
 			get
 			{
-				return DynamicFlagState(EDataObjectFlags.DeviceClass);
+				return DynamicFlagState(EDataObjectFlags.Device);
 			}
 			set
 			{
-				SetDynamicFlagState(EDataObjectFlags.DeviceClass, value);
+				SetDynamicFlagState(EDataObjectFlags.Device, value);
 			}
 		}
 

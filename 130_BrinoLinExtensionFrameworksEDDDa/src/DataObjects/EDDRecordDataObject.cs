@@ -221,9 +221,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         private void SetValidity()
         {
             // FLAG_IS_RECORD_VALID mirrors IsValid and is written only when it differs.
-            if (DynamicFlagState(EDataObjectFlags.FLAG_IS_RECORD_VALID) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.FLAG_IS_RECORD_VALID, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
             // Attribute objects keep no Validity attribute of their own. Instance objects push
             // IsValid into theirs, and the write is skipped when the value is unchanged.
@@ -255,11 +255,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.FLAG_VISIBLE);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.FLAG_VISIBLE, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 // Visibility feeds into IsValid, so the Validity attribute is refreshed after
                 // every set.
                 SetValidity();
@@ -273,11 +273,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.FLAG_NOT_APPLICABLE);
+                return DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.FLAG_NOT_APPLICABLE, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 // Applicability feeds into IsValid, so the Validity attribute is refreshed after
                 // every set.
                 SetValidity();
@@ -291,11 +291,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.FLAG_USER_LEVEL_VALIDITY_FALSE);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.FLAG_USER_LEVEL_VALIDITY_FALSE, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 // User-level validity feeds into IsValid, so the Validity attribute is refreshed
                 // after every set.
                 SetValidity();
@@ -312,7 +312,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 //Device Readable is always false for Attributes
                 if (IsAttribute)
                     return false;
-                return DynamicFlagState(EDataObjectFlags.FLAG_DEVICE_READABLE);
+                return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
             set
             {
@@ -322,7 +322,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     !IsAttribute || !value,
                     "Attributes can't be DeviceReadable!");
 
-                SetDynamicFlagState(EDataObjectFlags.FLAG_DEVICE_READABLE, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // Rebuilds the Handling attribute from the new read flag. Write access still
                 // counts only when user-level handling is not false.
                 SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -340,7 +340,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return false;
 
-                return DynamicFlagState(EDataObjectFlags.FLAG_DEVICE_WRITEABLE);
+                return DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
             set
             {
@@ -348,7 +348,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     !IsAttribute || !value,
                     "Attributes can't be DeviceWritable!");
 
-                SetDynamicFlagState(EDataObjectFlags.FLAG_DEVICE_WRITEABLE, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // Effective write access is the writable flag with user-level handling not false.
                 // Read access and dynamic handling are kept as they are.
                 SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -366,7 +366,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // for them in every SetHandling call.
                 if (IsAttribute)
                     return true;
-                return DynamicFlagState(EDataObjectFlags.FLAG_USER_LEVEL_HANDLING_FALSE);                
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);                
             }
             set
             {
@@ -374,7 +374,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     !IsAttribute,
                     "Attributes can't cannot have a UserLevelHandling!");
 
-                SetDynamicFlagState(EDataObjectFlags.FLAG_USER_LEVEL_HANDLING_FALSE, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
                 // Setting user-level handling false turns off effective write access even when the
                 // device is writable.
                 SetHandling(IsDeviceReadable, !value && IsDeviceWritable, DynamicHandling);
@@ -392,7 +392,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // for them.
                 if (IsAttribute)
                     return true;
-                return DynamicFlagState(EDataObjectFlags.FLAG_DYNAMIC_HANDLING);
+                return DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
@@ -400,7 +400,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     !IsAttribute,
                     "Attributes can't cannot have a DynamicHandling!");
 
-                SetDynamicFlagState(EDataObjectFlags.FLAG_DYNAMIC_HANDLING, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                 SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
             }
         }

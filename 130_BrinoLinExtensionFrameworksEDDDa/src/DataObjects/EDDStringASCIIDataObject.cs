@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

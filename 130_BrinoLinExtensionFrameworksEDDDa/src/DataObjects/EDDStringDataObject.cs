@@ -5,18 +5,12 @@ using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Frameworks.DataObjects.Custom;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable.Handling;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using System.Collections;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Custom;
-using BrinoLin.Extension.Interfaces.Generic.Services;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
@@ -124,14 +118,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return false;
                 }
-                return DynamicFlagState(EDataObjectFlags.IsDeviceReadable);
+                return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
             set
             {
                 // Clearing the flag on an attribute is allowed; only setting it to true breaks the
                 // contract.
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceReadable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // The write bit stays masked by the user-level flag, so Handling never allows
                 // writing while user-level handling is false.
                 SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -147,12 +141,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return false;
                 }
-                return DynamicFlagState(EDataObjectFlags.IsDeviceWritable);
+                return DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
             set
             {
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceWritable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // Read and dynamic bits are carried over unchanged, so only the write bit of
                 // Handling changes.
                 SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -188,13 +182,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return true;
                 }
-                return DynamicFlagState(EDataObjectFlags.IsDynamicHandling);
+                return DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
 
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a DynamicHandling!");
-                SetDynamicFlagState(EDataObjectFlags.IsDynamicHandling, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                 // Rebuilds the whole Handling value, so all three flags must be current before
                 // this call.
                 SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
@@ -217,18 +211,18 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 if (GetInstanceAttributeDataObject("Handling") != null)
                 {
-                    EnumVariableHandling v = EnumVariableHandling.none;
+                    EnumVariableHandling v = 0;
                     if (read)
                     {
-                        v |= EnumVariableHandling.read;
+                        v |= EnumVariableHandling.READ;
                     }
                     if (write)
                     {
-                        v |= EnumVariableHandling.write;
+                        v |= EnumVariableHandling.WRITE;
                     }
                     if (dynamicHandling)
                     {
-                        v |= EnumVariableHandling.dynamicHandling;
+                        v |= EnumVariableHandling.DYNAMIC;
                     }
                     // The enum is replaced as a whole; for example, read plus dynamic with no
                     // write gives read | dynamicHandling.
@@ -239,10 +233,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public override bool IsVisible
         {
             get
-            { return DynamicFlagState(EDataObjectFlags.IsVisible); }
+            { return DynamicFlagState(EDataObjectFlags.Visible); }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsVisible, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 // Visibility feeds validity, so the derived Validity attribute is refreshed after
                 // every change.
                 SetValidity();
@@ -252,10 +246,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public override bool IsNotApplicable
         {
             get
-            { return DynamicFlagState(EDataObjectFlags.IsNotApplicable); }
+            { return DynamicFlagState(EDataObjectFlags.NotApplicable); }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -275,9 +269,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         private void SetValidity()
         {
-            if (DynamicFlagState(EDataObjectFlags.HasValidValue) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.HasValidValue, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
             if (!IsAttribute)
             {
@@ -302,9 +296,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsClassDevice
         {
             get
-            { return DynamicFlagState(EDataObjectFlags.IsClassDevice); }
+            { return DynamicFlagState(EDataObjectFlags.Device); }
             set
-            { SetDynamicFlagState(EDataObjectFlags.IsClassDevice, value); }
+            { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
         public virtual eValueType ValueType
         {

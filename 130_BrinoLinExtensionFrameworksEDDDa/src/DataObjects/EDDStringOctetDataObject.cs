@@ -2,18 +2,14 @@ using System;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Visitors;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Custom;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
-using BrinoLin.BasicDataTypes.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 

@@ -119,7 +119,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return false;
                 }
-                return DynamicFlagState(EDataObjectFlags.IsDeviceReadable);
+                return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
 
             set
@@ -127,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // An attribute may only be set to false. Setting true on an attribute fails the
                 // contract.
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceReadable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
 				// The Handling attribute is rebuilt from all flags. Write access is granted only
 				// when device-writable and the user-level handling block is off.
 				SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);                
@@ -149,13 +149,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     return false;
                 }
-                return DynamicFlagState(EDataObjectFlags.IsDeviceWritable);
+                return DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
 
             set
             {
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                this.SetDynamicFlagState(EDataObjectFlags.IsDeviceWritable, value);
+                this.SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
 				// The new writable flag counts only if user-level handling is not blocked. For
 				// example, value true with IsUserLevelHandlingFalse true gives read-only handling.
 				SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -232,19 +232,19 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     // Starts from no access and adds one bit for each enabled direction. For
                     // example, read and dynamic with no write gives readViaInterface |
                     // dynamicHandling.
-                    EnumVariableHandling handling = EnumVariableHandling.neitherReadNorWriteViaInterface;
+                    EnumVariableHandling handling = 0;
 
                     if (read)
                     {
-                        handling |= EnumVariableHandling.readViaInterface;
+                        handling |= EnumVariableHandling.READ;
                     }
                     if (write)
                     {
-                        handling |= EnumVariableHandling.writeViaInterface;
+                        handling |= EnumVariableHandling.WRITE;
                     }
                     if (dynamicHandling)
                     {
-                        handling |= EnumVariableHandling.dynamicHandling;
+                        handling |= EnumVariableHandling.DYNAMIC;
                     }
                     GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
                 }
@@ -253,18 +253,18 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         /// <summary>
         /// Gets or sets a value indicating whether the variable is to be displayed in menus or in display areas.
-        /// <para>Sets or gets the EDataObjectFlags.IsVisible flag.</para>
+        /// <para>Sets or gets the EDataObjectFlags.Visible flag.</para>
         /// </summary>
         /// <returns>True if the variable is to be displayed in menus or in display areas.</returns>
         public override bool IsVisible
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.IsVisible);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsVisible, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 // Visibility feeds into IsValid, so the cached flag and the Validity attribute are
                 // recomputed.
                 SetValidity();
@@ -279,12 +279,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.IsNotApplicable);
+                return DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
 
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 // Not-applicable also feeds into validity.
                 SetValidity();
             }
@@ -316,9 +316,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         private void SetValidity()
         {
             // The flag is written only when it changes, so no redundant flag change is published.
-            if (DynamicFlagState(EDataObjectFlags.IsValid) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
 
             // Only real data objects mirror their validity into a Validity attribute.
@@ -353,11 +353,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.IsClassDevice);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsClassDevice, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 

@@ -117,14 +117,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // Attributes always report user-level handling as switched off, which matches
                 // their never being writable.
                 if (IsAttribute) return true;
-                return DynamicFlagState( EDataObjectFlags.UserLevelHandlingFalse);
+                return DynamicFlagState( EDataObjectFlags.IsUserLevelHandlingFalse);
             }
 
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
 
-                SetDynamicFlagState( EDataObjectFlags.UserLevelHandlingFalse, value);
+                SetDynamicFlagState( EDataObjectFlags.IsUserLevelHandlingFalse, value);
                 // The new flag is passed in directly because the getter would read the same stored
                 // state; write is set only when user-level handling is on and the object is device
                 // writable.
@@ -166,9 +166,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (GetInstanceAttributeDataObject("Handling") != null)
                 {
                     EnumVariableHandling handling = 0x00;
-                    if (read) handling |= EnumVariableHandling.DeviceReadable;
-                    if (write) handling |= EnumVariableHandling.DeviceWritable;
-                    if (dynamicHandling) handling |= EnumVariableHandling.DynamicHandling;
+                    if (read) handling |= EnumVariableHandling.READ;
+                    if (write) handling |= EnumVariableHandling.WRITE;
+                    if (dynamicHandling) handling |= EnumVariableHandling.DYNAMIC;
 
                     GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
                 }
@@ -207,11 +207,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState( EDataObjectFlags.UserLevelValidityFalse);
+                return DynamicFlagState( EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 SetValidity();
             }
         }
@@ -254,11 +254,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.IsClassDevice);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsClassDevice, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 

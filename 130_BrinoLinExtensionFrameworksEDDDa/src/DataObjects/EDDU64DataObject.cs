@@ -13,7 +13,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Application;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 
 
@@ -122,14 +121,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (((IAttribute)this).IsAttribute)
                     return false;
                 else
-                    return this.DynamicFlagState(EDataObjectFlags.Constant_IsDeviceReadable);
+                    return this.DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
             set
             {
                 // Attributes may only be set to false here; true would contradict the getter,
                 // which always reports false for them.
                 BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !((IAttribute)this).IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                this.SetDynamicFlagState(EDataObjectFlags.Constant_IsDeviceReadable, value);
+                this.SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // adjust Handling
                 this.SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, this.DynamicHandling);
             }
@@ -142,12 +141,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (((IAttribute)this).IsAttribute)
                     return false;
                 else
-                    return this.DynamicFlagState(EDataObjectFlags.Constant_IsDeviceWritable);
+                    return this.DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
             set
             {
                 BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !((IAttribute)this).IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                this.SetDynamicFlagState(EDataObjectFlags.Constant_IsDeviceWritable, value);
+                this.SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // adjust Handling
                 this.SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, this.DynamicHandling);
             }
@@ -162,12 +161,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (((IAttribute)this).IsAttribute)
                     return true;
                 else
-                    return this.DynamicFlagState(EDataObjectFlags.Dynamic_IsUserLevelHandlingFalse);
+                    return this.DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
                 BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !((IAttribute)this).IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
-                this.SetDynamicFlagState(EDataObjectFlags.Dynamic_IsUserLevelHandlingFalse, value);
+                this.SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
                 // Setting user-level handling false removes write handling even when the object
                 // stays device writable.
                 this.SetHandling(IsDeviceReadable, !value && IsDeviceWritable, this.DynamicHandling);
@@ -181,12 +180,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (((IAttribute)this).IsAttribute)
                     return true;
                 else
-                    return this.DynamicFlagState(EDataObjectFlags.Dynamic_Handling);
+                    return this.DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
                 BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !((IAttribute)this).IsAttribute, "Attributes can't cannot have a DynamicHandling!");
-                this.SetDynamicFlagState(EDataObjectFlags.Dynamic_Handling, value);
+                this.SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                 this.SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
             }
         }
@@ -208,11 +207,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     // removed rather than kept from the previous value.
                     EnumVariableHandling handling = (EnumVariableHandling)0;
                     if (read)
-                        handling |= EnumVariableHandling.eReadHandling;
+                        handling |= EnumVariableHandling.READ;
                     if (write)
-                        handling |= EnumVariableHandling.eWriteHandling;
+                        handling |= EnumVariableHandling.WRITE;
                     if (dynamicHandling)
-                        handling |= EnumVariableHandling.eDynHandling;
+                        handling |= EnumVariableHandling.DYNAMIC;
                     GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
                 }
             }
@@ -226,11 +225,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.Dynamic_IsVisible);
+                return this.DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                this.SetDynamicFlagState(EDataObjectFlags.Dynamic_IsVisible, value);
+                this.SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 SetValidity();
             }
         }
@@ -239,11 +238,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.Constant_IsNotApplicable);
+                return this.DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
             set
             {
-                this.SetDynamicFlagState(EDataObjectFlags.Constant_IsNotApplicable, value);
+                this.SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -252,11 +251,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.Dynamic_IsUserLevelValidityFalse);
+                return this.DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                this.SetDynamicFlagState(EDataObjectFlags.Dynamic_IsUserLevelValidityFalse, value);
+                this.SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 SetValidity();
             }
         }
@@ -265,8 +264,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // The system validity flag is written only when it differs from IsValid, which avoids
             // an extra flag change for every visibility or applicability update.
-            if (!(this.DynamicFlagState(EDataObjectFlags.Dynamic_SysIsValid) == this.IsValid))
-                this.SetDynamicFlagState(EDataObjectFlags.Dynamic_SysIsValid, this.IsValid);
+            if (!(this.DynamicFlagState(EDataObjectFlags.Valid) == this.IsValid))
+                this.SetDynamicFlagState(EDataObjectFlags.Valid, this.IsValid);
 
             if (!((IAttribute)this).IsAttribute)
             {
@@ -294,11 +293,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return this.DynamicFlagState(EDataObjectFlags.Dynamic_Class_IsClassDevice);
+                return this.DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                this.SetDynamicFlagState(EDataObjectFlags.Dynamic_Class_IsClassDevice, value);
+                this.SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 

@@ -107,7 +107,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
                 if (IsAttribute)
                     return false;
 
-                return DynamicFlagState(EDataObjectFlags.IsDeviceReadable);
+                return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
 
             set {
@@ -115,7 +115,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
                 // flag changes, the "Handling" attribute is rebuilt so it stays in step with the
                 // flags.
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceReadable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // Write access counts only when the object is device-writable and user-level
                 // handling is not false. The same rule is repeated in the other three setters.
                 SetHandling(value, this.IsDeviceWritable && !this.IsUserLevelHandlingFalse, this.DynamicHandling);
@@ -128,12 +128,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
                 if (IsAttribute)
                     return false;
 
-                return DynamicFlagState(EDataObjectFlags.IsDeviceWritable);
+                return DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
 
             set {
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceWritable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // The new value is combined with IsUserLevelHandlingFalse. If the user level
                 // forbids handling, setting writable true still yields handling without Write.
                 SetHandling(this.IsDeviceReadable, value && !this.IsUserLevelHandlingFalse, this.DynamicHandling);
@@ -167,12 +167,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
                 if (IsAttribute)
                     return true;
 
-                return DynamicFlagState(EDataObjectFlags.IsDynamicHandling);
+                return DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
 
             set {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a DynamicHandling!");
-                SetDynamicFlagState(EDataObjectFlags.IsDynamicHandling, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                 SetHandling(this.IsDeviceReadable, !this.IsUserLevelHandlingFalse && this.IsDeviceWritable, value);
             }
         }
@@ -194,17 +194,17 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
             // value is stored.
             EnumVariableHandling handling = (EnumVariableHandling) 0;
 
-            if (read) handling |= EnumVariableHandling.Read;
-            if (write) handling |= EnumVariableHandling.Write;
-            if (dynamicHandling) handling |= EnumVariableHandling.Dynamic;
+            if (read) handling |= EnumVariableHandling.READ;
+            if (write) handling |= EnumVariableHandling.WRITE;
+            if (dynamicHandling) handling |= EnumVariableHandling.DYNAMIC;
 
             GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
         }
 
         public override bool IsVisible {
-            get { return DynamicFlagState(EDataObjectFlags.IsVisible); }
+            get { return DynamicFlagState(EDataObjectFlags.Visible); }
             set {
-                SetDynamicFlagState(EDataObjectFlags.IsVisible, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 // IsValid depends on this flag, so the cached IsValid flag and the Validity
                 // attribute are refreshed after every change.
                 SetValidity();
@@ -212,9 +212,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         }
 
         public override bool IsNotApplicable {
-            get { return DynamicFlagState(EDataObjectFlags.IsNotApplicable); }
+            get { return DynamicFlagState(EDataObjectFlags.NotApplicable); }
             set {
-                SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -235,8 +235,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         private void SetValidity() {
             // This compares the stored flag with the computed property. Its value comes from the
             // base class.
-            if (DynamicFlagState(EDataObjectFlags.IsValid) != this.IsValid)
-                SetDynamicFlagState(EDataObjectFlags.IsValid, this.IsValid);
+            if (DynamicFlagState(EDataObjectFlags.Valid) != this.IsValid)
+                SetDynamicFlagState(EDataObjectFlags.Valid, this.IsValid);
 
             if (!IsAttribute) {
                 // Validity
@@ -256,8 +256,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         }
 
         public bool IsClassDevice {
-            get { return DynamicFlagState(EDataObjectFlags.IsClassDevice); }
-            set { SetDynamicFlagState(EDataObjectFlags.IsClassDevice, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Device); }
+            set { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
         #endregion
 

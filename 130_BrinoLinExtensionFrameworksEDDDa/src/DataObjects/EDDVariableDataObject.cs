@@ -29,14 +29,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         public EDDVariableDataObject() {
             // The IsDynamic flag is cleared before the value is assigned. This holds in all four
             // constructors.
-            _flags &= ~(EDataObjectFlags)EEDDFlags.IsDynamic;
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             // Defaults to an empty EDDVariable so that the forwarding getters below have a value
             // to read.
             _value = new EDDVariable();
         }
 
         public EDDVariableDataObject(EDDVariable var) {
-            _flags &= ~(EDataObjectFlags)EEDDFlags.IsDynamic;
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             // The given variable is stored as is. Passing null makes every forwarding getter below
             // throw NullReferenceException.
             _value = var;
@@ -55,7 +55,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         /// within the constructor of derived.
         /// </param>
         public EDDVariableDataObject(AttributesProvider myAttributes) : base(myAttributes) {
-            _flags &= ~(EDataObjectFlags)EEDDFlags.IsDynamic;
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             _value = new EDDVariable();
         }
 
@@ -73,7 +73,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         /// </param>
         /// <param name="var">_value of non-_flags information</param>
         public EDDVariableDataObject(AttributesProvider myAttributes, EDDVariable var) : base(myAttributes) {
-            _flags &= ~(EDataObjectFlags)EEDDFlags.IsDynamic;
+            _flags &= ~EDataObjectFlags.ClassDynamic;
             _value = var;
         }
         #endregion

@@ -69,7 +69,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// Possible types are Horizontal and Vertical. Currently this values are defined within
         /// constants in the EDD class. The default value is HORIZONTAL. 
         /// </summary>
-        String Style { get; set; }
+        string Style { get; set; }
         
         /// <summary>
         ///  Specifies the unit as presented to a user. The symbol index must match the symbol

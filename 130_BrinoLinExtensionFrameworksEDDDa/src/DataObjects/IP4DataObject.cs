@@ -11,10 +11,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using System.Collections;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.BasicDataTypes.BasicDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Base;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
@@ -140,13 +138,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // An object that is itself an attribute always reports not readable, whatever flag is
             // stored.
-            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.IsDeviceReadable); }
+            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.DeviceReadable); }
             set
             {
                 // Only clearing is allowed on attributes; setting true on an attribute fails the
                 // contract check.
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceReadable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // The write bit is derived, not stored: writable only while the user-level
                 // handling flag is clear, so Handling stays consistent with all four flags.
                 SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -159,11 +157,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         override public bool IsDeviceWritable
         {
-            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.IsDeviceWritable); }
+            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.DeviceWritable); }
             set
             {
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceWritable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // Reads the other flags back through their getters so the Handling attribute
                 // always reflects the full current state, not just this flag.
                 SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -220,9 +218,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // Start from an empty flag set and add one bit per true argument; e.g. read true,
             // write false, dynamic true gives ReadHandling | DynamicHandling.
             EnumVariableHandling h = ((EnumVariableHandling)0);
-            if (read) h |= EnumVariableHandling.ReadHandling;
-            if (write) h |= EnumVariableHandling.WriteHandling;
-            if (dynamicHandling) h |= EnumVariableHandling.DynamicHandling;
+            if (read) h |= EnumVariableHandling.READ;
+            if (write) h |= EnumVariableHandling.WRITE;
+            if (dynamicHandling) h |= EnumVariableHandling.DYNAMIC;
             // Replaces the whole Handling value rather than merging, so any bits not among these
             // three are cleared.
             GetAttributeDataObject(EDataAttributes.Handling).VariantValue = new EDDHandling(h);
@@ -235,15 +233,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         override public bool IsVisible
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsVisible); }
+            get { return DynamicFlagState(EDataObjectFlags.Visible); }
             // Each validity-related setter stores its flag first, then recomputes validity, since
             // IsValid is read from the flags.
-            set { SetDynamicFlagState(EDataObjectFlags.IsVisible, value); SetValidity(); }   // calls SetValidity() because when IsVisible == false then the data object is not valid.
+            set { SetDynamicFlagState(EDataObjectFlags.Visible, value); SetValidity(); }   // calls SetValidity() because when IsVisible == false then the data object is not valid.
         }
         override public bool IsNotApplicable
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsNotApplicable); }
-            set { SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value); SetValidity(); }   // calls SetValidity() because when IsNotApplicable == true then the data object is not valid.
+            get { return DynamicFlagState(EDataObjectFlags.NotApplicable); }
+            set { SetDynamicFlagState(EDataObjectFlags.NotApplicable, value); SetValidity(); }   // calls SetValidity() because when IsNotApplicable == true then the data object is not valid.
         }
         /// <summary>
         /// Indicates if ValidityFalse flag is set.
@@ -258,9 +256,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Only writes the cached IsValid flag when it differs, avoiding a redundant flag
             // change.
-            if (DynamicFlagState(EDataObjectFlags.IsValid) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
             if (!IsAttribute) // set the Validity attribute if this is set false by API (the attribute is the only interface device api to user.
             {
@@ -291,8 +289,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public bool IsClassDevice
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsClassDevice); }
-            set { SetDynamicFlagState(EDataObjectFlags.IsClassDevice, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Device); }
+            set { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
         #endregion
         /// <summary>

@@ -5,13 +5,8 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
-using BrinoLin.BasicDataTypes.BasicDataObjects;
-using BrinoLin.BasicDataTypes.BasicDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Base;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Infrastructure.Device.Constants;
-using BrinoLin.Utils.CodedValueMap;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects

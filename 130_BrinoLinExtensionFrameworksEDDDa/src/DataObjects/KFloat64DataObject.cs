@@ -9,17 +9,10 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Markers;
-using BrinoLin.Extension.Frameworks.DataObjects.Serialization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Persistency;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Lists;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Lists;
-using BrinoLin.Extension.EDDDataTypes.VariableType.BasicDataTypeConstraints;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -76,7 +69,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
            _size = new CommunicationSize(9);
 		}
 
-        public KFloat64DataObject(Double value, byte decimalplaces)
+        public KFloat64DataObject(double value, byte decimalplaces)
             : base()
         {
            // Decimal places come from the caller here; the parameterless constructors use whatever
@@ -92,7 +85,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
            _size = new CommunicationSize(9);
 		}
 
-        public KFloat64DataObject(AttributesProvider myAttributes, Double value, byte decimalplaces)
+        public KFloat64DataObject(AttributesProvider myAttributes, double value, byte decimalplaces)
             : base(myAttributes)
         {
            _value = new KFloat64Value(new KFloat64(value, decimalplaces));
@@ -151,7 +144,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
 
         #region misc. functions
-		public Double Min {
+		public double Min {
 						    get
 						    {
 						        // Min and Max are defined only for a range with exactly one
@@ -172,7 +165,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 						        Range = new NumericRange[] { new NumericRange(new DoubleValue(value), max) };
 						    }
 					   }
-					public Double Max {
+					public double Max {
 						    get
 						    {
 						        DbC.Require(this, Range.Length == 1, "Maximum can only be used if range has exactly one interval");
@@ -190,7 +183,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 						        Range = new NumericRange[] { new NumericRange(min, new DoubleValue(value)) };
 						    }
 					   }
-					public Double AbsMin {
+					public double AbsMin {
 					 	    get
 					        {
 					            // Without an override this returns the template default of
@@ -202,7 +195,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 					            GetAttributeDataObject("AbsMin").VariantValue = new DoubleValue(value);
 					        }
 					   }
-					public Double AbsMax {
+					public double AbsMax {
 					 	    get
 					        {
 					            return (this["AbsMax"] as DoubleValue).Value;

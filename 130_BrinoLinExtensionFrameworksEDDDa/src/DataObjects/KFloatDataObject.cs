@@ -6,18 +6,12 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.CS;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Serialization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.VariableType.BasicDataTypeConstraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Markers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Persistency;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DefaultAttributes.Dependency;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
@@ -152,14 +146,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 				{
 					if (this.IsAttribute)
 						return false;
-					return DynamicFlagState(EDataObjectFlags.kIsDeviceReadable);
+					return DynamicFlagState(EDataObjectFlags.DeviceReadable);
 				}
 				set
 				{
                     // An attribute may only have this set to false; setting true fails the
                     // contract.
                     DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                    this.SetDynamicFlagState(EDataObjectFlags.kIsDeviceReadable, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
 				    // The Handling attribute is rebuilt from all flags. Write is granted only when
 				    // the object is writable and user-level handling is not false.
 				    SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -175,12 +169,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 				{
 					if (this.IsAttribute)
 						return false;
-					return DynamicFlagState(EDataObjectFlags.kIsDeviceWritable);
+					return DynamicFlagState(EDataObjectFlags.DeviceWritable);
 				}
 				set
 				{
                     DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                    this.SetDynamicFlagState(EDataObjectFlags.kIsDeviceWritable, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
 				    // User-level handling false suppresses the WRITE bit even when this is set to
 				    // true.
 				    SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -197,7 +191,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     if (this.IsAttribute)
                         return true;
-                    return DynamicFlagState(EDataObjectFlags.kIsUserLevelHandlingFalse);
+                    return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
                 }
 
                 set
@@ -205,7 +199,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     // Only non-attribute objects may set this; the new value clears or restores
                     // WRITE together with IsDeviceWritable.
                     DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
-					this.SetDynamicFlagState(EDataObjectFlags.kIsUserLevelHandlingFalse, value);
+					this.SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
                     SetHandling(IsDeviceReadable, !value && IsDeviceWritable, DynamicHandling);
 				}
             }
@@ -219,12 +213,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     if (this.IsAttribute)
                         return true;
-                    return DynamicFlagState(EDataObjectFlags.kDynamicHandling);
+                    return DynamicFlagState(EDataObjectFlags.DynamicHandling);
                 }
                 set
 				{
                     DbC.Require(this, !IsAttribute, "Attributes can't cannot have a DynamicHandling!");
-                    this.SetDynamicFlagState(EDataObjectFlags.kDynamicHandling, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                     SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
 				}
             }
@@ -265,11 +259,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 get
                 {
-                    return DynamicFlagState(EDataObjectFlags.kIsVisible);
+                    return DynamicFlagState(EDataObjectFlags.Visible);
                 }
                 set
                 {
-                    this.SetDynamicFlagState(EDataObjectFlags.kIsVisible, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.Visible, value);
                     SetValidity();
                 }
             }
@@ -278,11 +272,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 get
                 {
-                    return DynamicFlagState(EDataObjectFlags.kIsNotApplicable);
+                    return DynamicFlagState(EDataObjectFlags.NotApplicable);
                 }
                 set
                 {
-                    this.SetDynamicFlagState(EDataObjectFlags.kIsNotApplicable, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                     SetValidity();
                 }
             }
@@ -291,11 +285,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 get
                 {
-                    return DynamicFlagState(EDataObjectFlags.kIsUserLevelValidityFalse);
+                    return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
                 }
                 set
                 {
-                    this.SetDynamicFlagState(EDataObjectFlags.kIsUserLevelValidityFalse, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                     SetValidity();
                 }
             }
@@ -306,9 +300,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             /// </summary>
             private void SetValidity()
             {
-                if (DynamicFlagState(EDataObjectFlags.kIsValidInDevice) != IsValid)
+                if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
                 {
-                    SetDynamicFlagState(EDataObjectFlags.kIsValidInDevice, IsValid);
+                    SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
                 }
                 if (!this.IsAttribute)
                 {
@@ -343,11 +337,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 get
                 {
-                    return DynamicFlagState(EDataObjectFlags.kIsClassDevice);
+                    return DynamicFlagState(EDataObjectFlags.Device);
                 }
                 set
                 {
-                    this.SetDynamicFlagState(EDataObjectFlags.kIsClassDevice, value);
+                    this.SetDynamicFlagState(EDataObjectFlags.Device, value);
                 }
             }
 

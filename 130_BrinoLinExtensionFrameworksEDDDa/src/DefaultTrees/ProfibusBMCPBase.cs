@@ -1,18 +1,11 @@
 using System;
 using BrinoLin.Infrastructure.SystemExtension; // needed for ToHexString of byte-arrays
-using BrinoLin.Services.ApplicationService;
-using BrinoLin.Extension.DataTypes.Interfaces;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.DataObject;
-using BrinoLin.Extension.String;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.BaseModules.BasicBase;
-using BrinoLin.Extension.BaseModules.FrameApplication;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.DesignByContract;

@@ -12,8 +12,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.Iterators;
-using BrinoLin.Extension.Frameworks.DataObjects.Translation;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Iterators;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

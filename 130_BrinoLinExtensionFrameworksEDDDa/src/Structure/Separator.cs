@@ -4,7 +4,6 @@ using BrinoLin.Extension.EDDDataTypes.Structure;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Iterators;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 {

@@ -7,16 +7,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
     using Extension.Frameworks.DataObjects.Framework;
     using Extension.Frameworks.DataObjects.RulesAndDependencies;
     using Extension.Frameworks.EDDDataObjects.DataObjects.Chart;
-    using Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectViews;
     using Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
     using Extension.Frameworks.EDDDataObjects.DataObjects.XML;
     using Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using Extension.Services.Frameworks.DataObjects.Constraints;
-    using Extension.Services.Services;
     using Infrastructure.DesignByContract;
     using Infrastructure.Localization;
-    using Infrastructure.Notification;
-    using Infrastructure.Notification.Services;
 
     /// <summary>
     /// Create a DataObject attribute

@@ -1,10 +1,8 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Registration;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
 {

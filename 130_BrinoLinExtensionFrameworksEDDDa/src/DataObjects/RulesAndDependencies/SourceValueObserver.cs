@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Chart;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.XML;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.DataObjects;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies
 {

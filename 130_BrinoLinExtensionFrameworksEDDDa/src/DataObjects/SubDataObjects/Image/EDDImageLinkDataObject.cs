@@ -1,8 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.DataTypes.BasicTypes;
 using BrinoLin.Extension.EDDDataTypes;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Image

@@ -1,27 +1,17 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Resources;
 using BrinoLin.Infrastructure.Serialization;
-using BrinoLin.Infrastructure.State;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Extension.Interfaces.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Trigger;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.EventManagering;
-using BrinoLin.Extension.DataTypes.BasicTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Types.Containers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Structure;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.Method;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Menu
 {

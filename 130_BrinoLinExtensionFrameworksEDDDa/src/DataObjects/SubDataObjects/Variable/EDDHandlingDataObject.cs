@@ -52,7 +52,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
         #region Construction and initialization
 
         public EDDHandlingDataObject()
-            : this(new EDDHandling())
+            : this(new EDDHandling(0))
         {
         }
         public EDDHandlingDataObject(EnumVariableHandling value)
@@ -64,7 +64,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
             _value = value;
         }
         public EDDHandlingDataObject(AttributesProvider myAttributes)
-            : this(myAttributes, new EDDHandling())
+            : this(myAttributes, new EDDHandling(0))
         {
         }
         public EDDHandlingDataObject(AttributesProvider myAttributes, EnumVariableHandling value)
@@ -148,7 +148,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
         /// </summary>
         private EDDHandling MakeHandlingReadOnly(EDDHandling handling)
         {
-            EnumVariableHandling value = handling.Value & ~EnumVariableHandling.Write;
+            EnumVariableHandling value = handling.Value & ~EnumVariableHandling.WRITE;
 
             EDDHandling newHandling = new EDDHandling(value);
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 
-using BrinoLin.Extension.Interfaces.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
