@@ -85,7 +85,9 @@ EthernetIP,
 AMI,
 Asynchronous,
 CIP_HART,
-EmPcInputOnly
+EmPcInputOnly,
+XML,
+PNIO
 }
 public enum  ECommandState{
 Start,

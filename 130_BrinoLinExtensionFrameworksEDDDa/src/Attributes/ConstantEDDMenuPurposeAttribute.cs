@@ -2,6 +2,7 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {

@@ -3,6 +3,7 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {

@@ -3,6 +3,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {

@@ -2,6 +2,7 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {

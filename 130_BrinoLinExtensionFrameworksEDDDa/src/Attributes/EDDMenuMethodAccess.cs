@@ -3,6 +3,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {

@@ -25,7 +25,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 	/// Bit-enumerated parameter stored as a 16-bit unsigned value. Each set bit is mapped to the
 	/// item or items of the bit enumeration list attribute that belong to it.
 	/// </summary>
-	public class EDDBitEnumerated16DataObject : EDDU16DataObject, IEDDBitEnumeratedDataObject
+	public class EDDBitEnumerated16DataObject : EDDU16DataObject, IEDDBitEnumeratedDataObject, IVisitable
 	{
 		/*******************************
 		 * STATIC PARTS
@@ -100,6 +100,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
 		public EDDVariableType Type
 		{
+			get { return this["Type"] as BitEnumerated; }
 			set
 			{
 				DbC.Assert(this, value is BitEnumerated, new LazyString("Type of EDD16BitEnumeratedDataObject cannot be set to ", value.ToString()));

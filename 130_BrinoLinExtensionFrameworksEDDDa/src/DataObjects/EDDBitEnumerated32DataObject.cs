@@ -26,7 +26,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 	/// Bit-enumerated parameter stored as a 32-bit unsigned value. Set bits are mapped to items of
 	/// the bit enumeration list attribute.
 	/// </summary>
-	public class EDDBitEnumerated32DataObject : EDDU32DataObject, IEDDBitEnumeratedDataObject
+	public class EDDBitEnumerated32DataObject : EDDU32DataObject, IEDDBitEnumeratedDataObject, IVisitable
 	{
 		/*******************************
 		 * STATIC PARTS
@@ -101,6 +101,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
 		public EDDVariableType Type
 		{
+			get { return this["Type"] as BitEnumerated; }
 			set
 			{
 				DbC.Assert(this, value is BitEnumerated, new LazyString("Type of EDD32BitEnumeratedDataObject cannot be set to ", value.ToString()));

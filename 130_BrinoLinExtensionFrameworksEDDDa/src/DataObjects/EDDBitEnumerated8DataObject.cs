@@ -24,7 +24,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 	/// <summary>
 	/// EDDBitEnumerated8DataObject
 	/// </summary>
-	public class EDDBitEnumerated8DataObject : EDDU8DataObject, IEDDBitEnumeratedDataObject
+	public class EDDBitEnumerated8DataObject : EDDU8DataObject, IEDDBitEnumeratedDataObject, IVisitable
 	{
 		#region Overridden properties
 		public override DataObjectTemplate StaticTemplate { get { return GetStaticTemplate; } }
@@ -97,7 +97,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		#endregion
 
 		#region BitEnum Properties
-		public EDDVariableType Type { set { DbC.Assert(this, value is BitEnumerated, new LazyString("Type of EDD8BitEnumeratedDataObject cannot be set to ", value.ToString())); this.GetAttributeDataObject("Type").VariantValue = value; } }
+		public EDDVariableType Type { get { return this["Type"] as BitEnumerated; } set { DbC.Assert(this, value is BitEnumerated, new LazyString("Type of EDD8BitEnumeratedDataObject cannot be set to ", value.ToString())); this.GetAttributeDataObject("Type").VariantValue = value; } }
 
 		public EDDVariable Base { get { return (EDDVariable)this["Base"]; } set { this.GetAttributeDataObject("Base").VariantValue = value; } }
 		#endregion

@@ -15,10 +15,11 @@ using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.List;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-  public class EDDEnumerated16DataObject: EDDU16DataObject, IEDDEnumeratedDataObject
+  public class EDDEnumerated16DataObject: EDDU16DataObject, IEDDEnumeratedDataObject, IVisitable
   {
     public override DataObjectTemplate StaticTemplate
     {
@@ -51,6 +52,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
     
     new public EDDVariableType Type
     {
+      get { return this["Type"] as Enumerated; }
       set
       {
         // Only Enumerated types are accepted, keeping Type consistent with the enumeration list

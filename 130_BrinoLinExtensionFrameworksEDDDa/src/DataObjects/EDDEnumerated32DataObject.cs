@@ -85,6 +85,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDVariableType Type
         {
+            get { return this["Type"] as Enumerated; }
             set
             {
                 // Only enumerated variable types are accepted; any other type fails the contract

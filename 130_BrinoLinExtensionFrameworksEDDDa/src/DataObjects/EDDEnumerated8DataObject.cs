@@ -63,6 +63,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         new public EDDVariableType Type
         {
+            get { return this["Type"] as Enumerated; }
             set
             {
                 DbC.Assert(this, value is Enumerated, new LazyString(new object[] { "Type of EDD8EnumeratedDataObject cannot be set to ", value.ToString() }));

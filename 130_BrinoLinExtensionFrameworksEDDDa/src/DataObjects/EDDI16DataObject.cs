@@ -17,7 +17,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
-using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
@@ -416,6 +415,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         }
         public EDDVariableType Type
         {
+            get { return this["Type"] as EDDDataTypes.VariableType.Integer; }
             set 
             {
                 

@@ -387,6 +387,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
     }
 
     public EDDVariableType Type {
+      get { return this["Type"] as VariableType.Integer; }
       set {
         // Only integer variable types are accepted for this object.
         DbC.Assert(this, value is VariableType.Integer, new LazyString("Type of EDDI23DataObject cannot be set to ", value.ToString()));

@@ -273,6 +273,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         // Attributes
         public EDDVariableType Type
         {
+            get { return this["Type"] as BrinoLin.Extension.EDDDataTypes.VariableType.Integer; }
             set
             {
                 // Only an Integer variable type is accepted for this object.

@@ -291,6 +291,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDVariableType Type
         {
+            get { return this["Type"] as Integer; }
             set
             {
                 // Only integer variable types are accepted, because the stored value is a signed

@@ -373,6 +373,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 			set { GetAttributeDataObject("Handling").VariantValue = value; }
 		}
 
+		/// <summary>
+		/// Methods have no style: it reads empty, and setting it fails the contract.
+		/// </summary>
+		public string Style
+		{
+			get { return string.Empty; }
+			set { DbC.Fail(this, "Style not supported for EDDMethodDataObject: " + value); }
+		}
+
 		public LocalizedString Unit
         {
             get { return ((LocalizedStringValue)this["Unit"]).Value; }

@@ -379,6 +379,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		/// </summary>
 		public EDDVariableType Type
 		{
+            get { return this["Type"] as UnsignedInteger; }
             set
             {
                 // Any UnsignedInteger subtype is accepted. Other types fail the contract.

@@ -270,6 +270,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         [SuppressMessage("Microsoft.Contracts", "CML1004:DbC: Public property setter without System.Contracts.Contract.Require.")]
         public EDDVariableType Type
         {
+            get { return this["Type"] as UnsignedInteger; }
             set
             {
                 // Only unsigned integer types fit a 32-bit unsigned object; any other type fails

@@ -316,6 +316,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDVariableType Type
         {
+            get { return this["Type"] as UnsignedInteger; }
             set
             {
                 // Only unsigned integer types are allowed, so the stored Type always matches the

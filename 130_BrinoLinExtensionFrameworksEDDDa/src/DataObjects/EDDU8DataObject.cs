@@ -275,6 +275,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         /// checking compatibility to EDD standard       
         /// </summary>
         public EDDVariableType Type {
+            get { return this["Type"] as UnsignedInteger; }
             set {
                 // Only UnsignedInteger types pass. The message is built lazily, so ToString runs
                 // only if the assertion fails. A null value would itself fail the type check.

@@ -14,7 +14,6 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.BasicDataObjects;
 using System.Text.RegularExpressions;
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
 {

@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific
             Type[] filterType = null;
             if (dataObject.IsDeviceParameter)
             {
-                DataObjects.Visitor.FilterVisitor visitor = new DataObjects.Visitor.FilterVisitor();
+                FilterVisitor visitor = new FilterVisitor();
                 // DbC.Fail reports a broken contract here; the cast below needs an IVisitable.
                 if(!(dataObject is IVisitable))
                 {

@@ -25,10 +25,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDBitEnumerated8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(ByteArrayToU8) };
 					break;
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				// On MODBUS and CDI, one-byte values are first reduced by
 				// TwoByteArrayToOneByteArray. Sixteen- and 32-bit types have no MODBUS/CDI case
 				// and fall through to the default single-step chain.
@@ -48,16 +49,16 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDBitEnumerated16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
+				case CommunicationType.Hart:
 				// HART and PROFIBUS get a byte swap before conversion. FF gets bit reversal
 				// instead of the swap, and MODBUS/CDI use the default.
-				case CommunicationType.PROFIBUS:
+				case CommunicationType.Profibus:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU16) };
 					break;
 				case CommunicationType.XML:
 					filterType = new System.Type[] { typeof(XmlStringToU16) };
 					break;
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(ByteArrayToU16) };
 					break;
 				default:
@@ -68,11 +69,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDBitEnumerated32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU32) };
 					break;
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(ByteArrayToU32) };
 					break;
 				case CommunicationType.XML:
@@ -86,7 +87,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDEnumerated8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(TwoByteArrayToOneByteArray), typeof(ByteArrayToU8) };
 					break;
@@ -100,12 +102,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		}
 		public void visit(EDDEnumerated16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
 				// For plain enumerations FF shares the HART/PROFIBUS byte swap, whereas the
 				// bit-enumerated visits give FF BytewiseBitReverseArray instead. Keep the two
 				// groups separate when editing.
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU16) };
 					break;
 				case CommunicationType.XML:
@@ -119,9 +121,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDEnumerated32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU32) };
 					break;
 				case CommunicationType.XML:
@@ -135,9 +137,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDDoubleDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToDouble) };
 					break;
 				case CommunicationType.XML:
@@ -151,9 +153,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDFloatDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToFloat) };
 					break;
 				case CommunicationType.XML:
@@ -167,7 +169,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDU8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(TwoByteArrayToOneByteArray), typeof(ByteArrayToU8) };
 					break;
@@ -182,9 +185,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDU16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU16) };
 					break;
 				case CommunicationType.XML:
@@ -198,9 +201,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDU32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU32) };
 					break;
 				case CommunicationType.XML:
@@ -218,9 +221,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDU64DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU64) };
 					break;
 				default:
@@ -231,7 +234,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDI8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(TwoByteArrayToOneByteArray), typeof(ByteArrayToI8) };
 					break;
@@ -246,9 +250,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDI16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToI16) };
 					break;
 				case CommunicationType.XML:
@@ -262,9 +266,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDI32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToI32) };
 					break;
 				case CommunicationType.XML:
@@ -282,9 +286,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDI64DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToI64) };
 					break;
 				default:
@@ -314,7 +318,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDStringASCIIDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(ByteArray8BitCharToString), typeof(StringPadRight), typeof(StringDeleteZeros) };
 					break;
@@ -338,7 +343,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 			switch (Communication.GetProtocol(dataObject)) {
 				// FF applies both bit reversal and byte swap before the ASCII conversion, in that
 				// listed order. Other protocols convert directly.
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(SwapByteArray), typeof(ByteArrayToASCIIString) };
 					break;
 				default:
@@ -387,7 +392,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDDateAndTimeDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(ByteArrayToEDDDateAndTimeFF) };
 					break;
 				case CommunicationType.PNIO:
@@ -408,7 +413,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDTimeDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
+				case CommunicationType.Hart:
 					dataObject.Size = new CommunicationSize(4);
 					filterType = new System.Type[] { typeof(ByteArray4ToEDDTime) };
 					break;
@@ -425,7 +430,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDTimeValueDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
+				case CommunicationType.Hart:
 					dataObject.Size = new CommunicationSize(4);
 					filterType = new System.Type[] { typeof(ByteArray4ToEDDTimeValue) };
 					break;

@@ -1,3 +1,4 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
 {
     using System;

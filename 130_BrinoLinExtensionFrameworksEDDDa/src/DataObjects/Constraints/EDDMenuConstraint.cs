@@ -3,6 +3,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
 {

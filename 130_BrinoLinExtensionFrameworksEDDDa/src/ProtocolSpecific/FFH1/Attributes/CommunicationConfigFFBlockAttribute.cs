@@ -13,6 +13,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attributes
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.Attributes
 {

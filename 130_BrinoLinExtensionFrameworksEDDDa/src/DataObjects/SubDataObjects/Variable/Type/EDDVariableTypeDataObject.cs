@@ -105,6 +105,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
             }
         }
      }
+
+      /// <summary>
+      /// The value type of the variable type held as value.
+      /// </summary>
+      public EDDDataTypes.eValueType ValueType
+      {
+         get { return ((EDDVariableType)this.VariantValue).ValueType; }
+      }
      #endregion
    }
 
