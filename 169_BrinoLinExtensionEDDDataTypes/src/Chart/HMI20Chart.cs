@@ -11,5 +11,6 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Chart
 		public string Id { get; set; }
 		public string ChartLabel { get; set; }
 		public LineCollection[] LineCollection { get; set; }
+		public AxisCollection[] AxisCollection { get; set; }
 	}
 }

@@ -80,14 +80,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
             bool found = false;
             // The loop condition stops at the first match, so duplicate chart ids after it are
             // ignored.
-            for (int i = 0; (i < xmlChartConfiguration.ChartData.Length) && (!found); i++)
+            for (int i = 0; (i < xmlChartConfiguration.ChartData.Chart.Length) && (!found); i++)
             {
-                if (xmlChartConfiguration.ChartData[i].Id == chartName)
+                if (xmlChartConfiguration.ChartData.Chart[i].Name == chartName)
                 {
-                    ChartConfigurationChart xmlChart = xmlChartConfiguration.ChartData[i];
+                    XMLChart xmlChart = xmlChartConfiguration.ChartData.Chart[i];
                     // The chart index i is passed on so the chart root refers to its position
                     // within the configuration.
-                    ChartRoot chartRoot = new ChartRoot(null, xmlChart, i);
+                    ChartRoot chartRoot = new ChartRoot(xmlChartConfiguration, xmlChart, i);
                     references = chartRoot.Identifiers.ListOfArguments;
                     found = true;
                 }
@@ -132,12 +132,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
 
             bool found = false;
             ChartRoot chartRoot = null;
-            for (int i = 0; (i < xmlChartConfiguration.ChartData.Length) && (!found); i++)
+            for (int i = 0; (i < xmlChartConfiguration.ChartData.Chart.Length) && (!found); i++)
             {
-                if (xmlChartConfiguration.ChartData[i].Id == this.ChartName)
+                if (xmlChartConfiguration.ChartData.Chart[i].Name == this.ChartName)
                 {
-                    ChartConfigurationChart xmlChart = xmlChartConfiguration.ChartData[i];
-                    ChartRoot eddChartValue = new ChartRoot(null, xmlChart, i);
+                    XMLChart xmlChart = xmlChartConfiguration.ChartData.Chart[i];
+                    ChartRoot eddChartValue = new ChartRoot(xmlChartConfiguration, xmlChart, i);
                     // One value tuple per argument identifier, in the same order as the
                     // identifiers.
                     List<ValueTuple> valueTuples = new List<ValueTuple>();

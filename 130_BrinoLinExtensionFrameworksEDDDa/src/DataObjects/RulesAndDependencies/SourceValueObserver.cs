@@ -18,7 +18,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
     /// </summary>
     public class SourceValueObserver : ValueDependency
     {
-        public ChartConfigurationChart Chart { get; internal set; }
+        public XMLChart Chart { get; internal set; }
         public int ChartId { get; internal set; }
 
         /// <summary>
