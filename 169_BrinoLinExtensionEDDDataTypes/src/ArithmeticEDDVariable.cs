@@ -1,0 +1,58 @@
+using System;
+
+using BrinoLin.BasicDataTypes;
+
+namespace BrinoLin.Extension.EDDDataTypes
+{
+	/// <summary>
+	/// Arithmetic variable with the paths of its display format, edit format, range and scaling
+	/// factor attributes.
+	/// </summary>
+	[Serializable]
+	public class ArithmeticEDDVariable : EDDVariable
+	{
+
+		public ArithmeticEDDVariable()
+		{
+			_Name=new DataObjectReferenceValue(UnitializedEDDName);
+		}
+
+		public ArithmeticEDDVariable(DataObjectReferenceValue VariableName):base(VariableName)
+		{
+		}
+
+		public DataObjectReferenceValue DISPLAY_FORMAT
+		{
+			get { return (new DataObjectReferenceValue(_Name, new string[]{"DisplayFormat"})); }
+		}
+
+		public DataObjectReferenceValue EDIT_FORMAT
+		{
+			get { return (new DataObjectReferenceValue(_Name, new string[]{"EditFormat"})); }
+		}
+
+		public DataObjectReferenceValue RANGE
+		{
+			get { return (new DataObjectReferenceValue(_Name, new string[]{"Range"})); }
+		}
+
+		public DataObjectReferenceValue SCALING_FACTOR
+		{
+			get { return (new DataObjectReferenceValue(_Name, new string[]{"ScalingFactor"})); }
+		}
+
+		#region ICloneable Member
+
+		public override Object Clone() //EDDVariable
+		{
+			ArithmeticEDDVariable clone = new ArithmeticEDDVariable(_Name);
+			return clone;
+		}
+		public override EDDVariable Clone(string newName)
+		{
+			EDDVariable clone = new ArithmeticEDDVariable(new DataObjectReferenceValue(newName));
+			return clone;
+		}
+		#endregion
+	}
+}
