@@ -3,24 +3,18 @@ using System.Collections;
 using System.Windows.Forms;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
-using Fdt.Dtm;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.BasicDataTypes.BasicDataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
-using FdtBusinessObject.Dtm.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.BasicDataTypes.BasicDataTypes.DataElement;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Exceptions;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.DTMParameters;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
-using Fdt.FdtBusinessObject.Enumerations;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
+using IDtmEvents = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmEvents;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 {
@@ -248,7 +242,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// Position 0 is the first entry and has nothing stored; any later position resumes
 			// after a push, so the pops must mirror the pushes at interrupt in reverse.
@@ -309,7 +303,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 									new InternalIncomingAttribute(),
 									new AsynchronousAttribute(
 									AsynchronousCallType.AsynchronousRequest,
-									ThreadModes.PipeSameThreadMode) };
+									ThreadModes.Default) };
 					// A new internal request is built instead of forwarding requestCall, so the
 					// parameter manager receives MakePersistent with this splitter's outgoing
 					// adapter as sender and asynchronous, same-thread pipe attributes.
@@ -335,7 +329,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					// not the parameter manager's answer; the MakePersistent outcome does not
 					// change what the caller receives.
 					requestCall.Sender.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 
@@ -401,7 +395,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -441,7 +435,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					{
 						// On rejection this sequence sends nothing upward itself; the answer to
 						// the caller comes from the child delegation started in case 0.
-						context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+						context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 						return;
 					}
 
@@ -464,7 +458,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				// Case  Configuration manager to Function manager:
 				case 2:
 					DbC.Require(this, context.ExecutionResult.Result.ToObject() is CallRuntimeInformation, "Result must be type of CallRuntimeInformation ");
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();
@@ -551,7 +545,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -581,7 +575,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 						new InternalIncomingAttribute()
 						,new AsynchronousAttribute(
                          AsynchronousCallType.AsynchronousRequest,
-							ThreadModes.PipeSameThreadMode)};
+							ThreadModes.Default)};
 
 					// The original DestinationMethodParameters are carried over so the
 					// configuration manager sees the same communication arguments the DTM was
@@ -661,7 +655,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 				#region case 3:
 				case 3:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 3
@@ -673,7 +667,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					result = (CallRuntimeInformation)context.ExecutionResult.Result.ToObject();
 					DbC.Assert(this, result.DestinationMethodParameters[0] is bool, "Return value is not from type bool!");
 					requestCall.Sender.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 4
@@ -735,7 +729,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -829,7 +823,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				#region case 3
 				case 3:
 					// result already sent upward
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 				#endregion case 3
 
@@ -884,7 +878,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -930,7 +924,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
                         new InternalIncomingAttribute()
                         , new AsynchronousAttribute(
                               AsynchronousCallType.AsynchronousRequest,
-                              ThreadModes.PipeSameThreadMode) };
+                              ThreadModes.Default) };
 					configurationManagerRequest = new CallRuntimeInformation(
 						 _OutgoingCallAdapteradapter
 						, requestCall.NestedHandle
@@ -950,7 +944,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 				#region case 2:
 				case 2:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 					#endregion case 2
@@ -1065,7 +1059,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1105,7 +1099,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 							new InternalIncomingAttribute(),
 							new AsynchronousAttribute(
 							AsynchronousCallType.AsynchronousRequest,
-							ThreadModes.PipeSameThreadMode) };
+							ThreadModes.Default) };
 
 						work = new CallRuntimeInformation(
 							_OutgoingCallAdapteradapter
@@ -1128,7 +1122,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 				#region case 2
 				case 2:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 2
@@ -1174,7 +1168,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1230,7 +1224,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					// The caller receives the lifetime manager's result from case 1; the parameter
 					// manager's result is waited for but not forwarded.
 					requestCall.Sender.Execute(callIdentifier, paramCallResult);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 					#endregion case 2
@@ -1600,7 +1594,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1651,7 +1645,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					DbC.Require(this, context.ExecutionResult.Result.ToObject() is CallRuntimeInformation, "Result must be type of CallRuntimeInformation ");
 					result = (CallRuntimeInformation)context.ExecutionResult.Result.ToObject();
 					requestCall.Sender.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 2
@@ -1981,7 +1975,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -1996,7 +1990,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					result = callRuntimeInformation.CreateResponse();
 					_HostConnector.Execute(callIdentifier, result);
 
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 
 				#endregion case 0
@@ -2171,6 +2165,74 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				, callIdentifier, callRuntimeInformation);
 		}
 
+		/// <summary>
+		/// No manager state machine has a transition for these calls; like the channel functions
+		/// request they are answered at once with the call's DefaultExecutionResult.
+		/// </summary>
+		#region Calls without a manager
+
+		internal void IDtmInformation_GetInformation_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IFdtBulkData_GetInstanceRelatedPath_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IFdtBulkData_GetProjectRelatedPath_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmAuditTrailEvents_OnStartTransaction_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmAuditTrailEvents_OnEndTransaction_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmAuditTrailEvents_OnAuditTrailEvent_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_Verify_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_Compare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_InitCompare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmDiagnosis_ReleaseCompare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmOnlineDiagnosis_Compare_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		internal void IDtmOnlineDiagnosis_GetDeviceStatus_Request(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			DelegateToUnkownManager(null, callIdentifier, callRuntimeInformation, callRuntimeInformation.DefaultExecutionResult);
+		}
+
+		#endregion
+
 		private void DelegateToFunctionManager(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
 		{
 			#region delegate
@@ -2337,7 +2399,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -2360,7 +2422,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					acceptRequest = From != null;
 					if (!acceptRequest)
 					{
-						context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+						context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 						return;
 					}
 
@@ -2377,7 +2439,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					// The answer goes out under the caller's callIdentifier, not this context's
 					// RequestIdentifier, so the caller can match it to its own request.
 					From.Execute(callIdentifier, result);
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();
@@ -2435,7 +2497,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition != 0)
 			{
@@ -2569,7 +2631,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					{
 						Log.Error(this, "Prevent Signalcounter decrement lower 0 (" + _Signalcounter + ").");
 					}
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 					#endregion case 3
 			}
@@ -2701,7 +2763,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			switch (context.ExecutionPosition)
 			{
@@ -2715,7 +2777,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					goto case 1;
 
 				case 1:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();
@@ -2750,7 +2812,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			switch (context.ExecutionPosition)
 			{
@@ -2764,7 +2826,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					goto case 1;
 
 				case 1:
-					context.ExecutionState = SequenceContext.SequenceExecutionState.Succeed;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 			}
 			throw new ExecutionFinishedException();

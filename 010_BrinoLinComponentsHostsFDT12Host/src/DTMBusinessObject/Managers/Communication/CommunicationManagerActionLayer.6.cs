@@ -1,12 +1,12 @@
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communication
 {
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-    using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals;
+    using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
     using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
-    using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationTranslationService;
+    using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
 
     /// <summary>
     /// Specific implementation of the communication manager. It contains sequences to open or abort a
@@ -70,7 +70,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // On resume, locals are popped in the exact reverse of the push order at the end of
             // the method; adding or moving a local means changing both lists together, or values
             // land in the wrong variables.
@@ -166,8 +166,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 // has already been sent as successful; the user is only shown a message and the
                 // connection state stays unchanged.
                 if ((testRepeatWhile == false)) {
-                    headline = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRefTitle", "3fd85dc1-acf0-4080-8618-b65449f304d0", "Unknown CommunicationReference");
-                    errorMessage = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRef", "00000000-0002-0000-0001-000000000013", "Received an FDT OnAbort call for an unknown communication reference. Will be ignored staying in state \'Connected\'.");
+                    headline = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRefTitle", "3fd85dc1-acf0-4080-8618-b65449f304d0", "Unknown CommunicationReference", null);
+                    errorMessage = new BrinoLin.BasicDataTypes.LocalizedStringValue("BrinoLin.DTMBusinessObject", "OnAbortBadCommRef", "00000000-0002-0000-0001-000000000013", "Received an FDT OnAbort call for an unknown communication reference. Will be ignored staying in state \'Connected\'.", null);
                     _FdtOutgoingCallAdapter.InternalCallbacks.ShowErrorMessageRequest(context.RequestIdentifier, _CommunicationConnector, headline, errorMessage);
 
                     // Wait until communication error message is acknowledged
@@ -271,7 +271,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // Reaching here unsuspended means every branch has run to completion, so the context
             // is marked finished and no locals are saved.
             if ((suspended == false)) {
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
@@ -373,7 +373,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // The pop order is the reverse of the pushes at the end of this method.
             if ((context.ExecutionPosition > 0)) {
                 testChildTransactCount = ((bool)(context.PopObject()));
@@ -439,7 +439,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // After the reply at position 1, nothing further is required, so the sequence simply
             // finishes.
             if ((suspended == false)) {
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
@@ -546,7 +546,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // The pop order is the reverse of the pushes at the end of this method.
             if ((context.ExecutionPosition > 0)) {
                 testIfSuccessfulAndEmpty = ((bool)(context.PopObject()));
@@ -668,7 +668,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 cr = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.Abort.Response(testIsSuccessfull, commRef);
                 callInfo = callRuntimeInformation.CreateResponse(cr);
                 _FdtOutgoingCallAdapter.Execute(callIdentifier, callInfo);
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
@@ -735,7 +735,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             this.Sequence_OnOnlineStateChangedRequest(null, false);
 
             // Send back the response.
-            BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse responseArgs = new BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse(callIdentifier, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
+            BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse responseArgs = new BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.AbortConnectionResponse(callIdentifier, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, null);
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation CallRuntimeInfoForResponse = requestCall.CreateResponse(responseArgs);
             transactionManagementMasterService.Execute(callIdentifier, CallRuntimeInfoForResponse);
         }
@@ -753,7 +753,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
             // Fetch local variables
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.RESUMING;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // The pop order is the reverse of the two pushes at the end of this method.
             if ((context.ExecutionPosition > 0)) {
                 testOnlineState = ((bool)(context.PopObject()));
@@ -785,7 +785,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if ((testOnlineState == true)) {
                     _waitForNoConnection.ContinueWaitingSequences();
                 }
-                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 

@@ -18,7 +18,7 @@ using BrinoLin.Services;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Services.Extension.Fdt.Topology;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInteractionManager
 {
@@ -284,6 +284,29 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
         }
 
         #region <<sequence>> Sequence_CreateProgress
+        /// <summary>
+        /// Creates the handle of a new progress display from its name and answers the source with
+        /// it. Nothing is shown yet: the first UpdateProgress sends the text and percent to the
+        /// frame and keeps the text for CloseProgress.
+        /// </summary>
+        private void Sequence_CreateProgress_Impl_44e3c9d2(SequenceContext context, int id, ISignalConnector source,
+            CallRuntimeInformation call)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            DbC.RequireParameterNotNull(this, call);
+            DbC.RequireParameterNotNull(this, call.DestinationMethodParameters);
+            DbC.Require(this, call.DestinationMethodParameters.Length == 1, "One destination parameter (name) expected!");
+            DbC.Require(this, call.DestinationMethodParameters[0] is LocalizedStringValue, "destination[0]: Expected name:LocalizedStringValue");
+
+            ProgressInformationHandle handle = new ProgressInformationHandle((LocalizedStringValue)call.DestinationMethodParameters[0]);
+            source.Execute(id, call.CreateResponse(new AsyncResult(id, BrinoLinException.Success, handle)));
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
         [SequenceImplementationFound()]
         private void Sequence_CreateProgress_Proxy_44e3c9d2(SequenceContext context)
         {
@@ -589,21 +612,21 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
         }
 
         /// <summary>
-        /// Information maps to the exclamation message type; NoIcon and any unlisted value map to
-        /// information.
+        /// Exclamation maps to the exclamation message type; Information and any unlisted value map
+        /// to information.
         /// </summary>
         private MessageType getMessageType(InputDialogIcon icon)
         {
             MessageType type = MessageType.messageInformation;
             switch (icon)
             {
-                case InputDialogIcon.NoIcon:
+                case InputDialogIcon.Information:
                     type = MessageType.messageInformation;
                     break;
-                case InputDialogIcon.Information:
+                case InputDialogIcon.Exclamation:
                     type = MessageType.messageExclamation;
                     break;
-                case InputDialogIcon.Stop:
+                case InputDialogIcon.Error:
                     type = MessageType.messageStop;
                     break;
                 case InputDialogIcon.Question:
@@ -615,7 +638,7 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
         }
 
         /// <summary>
-        /// CancelRetryContinue is shown with abort, retry and ignore buttons; unlisted values fall
+        /// AbortRetryIgnore is shown with abort, retry and ignore buttons; unlisted values fall
         /// back to Ok only.
         /// </summary>
         private MessageButtons getMessageButtons(InputDialogButtons buttons)
@@ -623,7 +646,7 @@ public void Sequence_ShowInputDialog(SequenceContext context, int clientRequestI
             MessageButtons buttons1 = MessageButtons.buttonsOk;
             switch (buttons)
             {
-                case InputDialogButtons.CancelRetryContinue:
+                case InputDialogButtons.AbortRetryIgnore:
                     buttons1 = MessageButtons.buttonsAbortRetryIgnore;
                     break;
                 case InputDialogButtons.Ok:

@@ -11,10 +11,8 @@ using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Types;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Components.DeviceApplicationServer;
-using BrinoLin.Frameworks.BasicDataObjects.ByteArrays;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configuration {
     /// <summary>
@@ -892,7 +890,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
         {
             // This override always throws, and the helpers in this class rely on that to stop
             // processing after an invalid value.
-            throw new DeviceInformationException( ExceptionClassification.DeviceApplicationAttributes, "Device Information was not specified correctly. The processing of Device Information attribute \"" + attribute + "\" failed with error message: " + message + ".", innerException );
+            throw new DeviceInformationException( ExceptionClassification.Error, "Device Information was not specified correctly. The processing of Device Information attribute \"" + attribute + "\" failed with error message: " + message + ".", innerException );
         }
 
 

@@ -2,13 +2,15 @@ using System;
 using System.Text;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Exceptions.Fdt;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services;
 using BrinoLin.Services.Extension.Fdt;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService;
+using FunctionIsNotSupportedException = BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService.FunctionIsNotSupportedException;
+using InvalidDirectCallParametersException = BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService.InvalidDirectCallParametersException;
+using InvalidDtmReferenceException = BrinoLin.Services.Extension.Fdt.Topology.DirectExecutionService.InvalidDtmReferenceException;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals
 {
