@@ -87,7 +87,8 @@ Asynchronous,
 CIP_HART,
 EmPcInputOnly,
 XML,
-PNIO
+PNIO,
+ASCII
 }
 public enum  ECommandState{
 Start,

@@ -13,5 +13,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 		TABLE = 5,
 		SEQUENCETABLE = 6,
 		SEQUENCEPAGE = 7,
+		EDDMENUITEMS = 8,
+		wao = 9,
 	}
 }

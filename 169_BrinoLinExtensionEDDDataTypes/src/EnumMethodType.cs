@@ -14,6 +14,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 		FLOAT = 6,
 		DOUBLE = 7,
 		DD_STRING = 8,
-		none = 9
+		none = 9,
+		CUSTOM = 10
 	}
 }

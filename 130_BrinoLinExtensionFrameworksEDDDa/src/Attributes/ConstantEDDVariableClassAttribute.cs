@@ -51,13 +51,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             base.ApplyToDataObject(dataObject);
              // Each bit is tested on its own, so a class with both Local and Dynamic set raises
              // both flags.
-             if ((_class & VariableClass.Local) == VariableClass.Local)
+             if ((_class & VariableClass.LOCAL) == VariableClass.LOCAL)
             {  
                 //Set the IsDeviceParameter Flag to true
                 dataObject.IsDeviceParameter = true;
             }
         
-            if ((_class & VariableClass.Dynamic) == VariableClass.Dynamic)
+            if ((_class & VariableClass.DYNAMIC) == VariableClass.DYNAMIC)
             {  
                 //Set the IsDynamic Flag to true
                 dataObject.IsDynamic = true;

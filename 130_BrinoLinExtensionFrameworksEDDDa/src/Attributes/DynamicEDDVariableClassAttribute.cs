@@ -62,13 +62,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             base.ApplyToDataObject(dataObject);
              // Flags are only ever raised here and never cleared, so a class without Local leaves
              // an earlier IsDeviceParameter value unchanged.
-             if ((_class & VariableClass.Local) == VariableClass.Local)
+             if ((_class & VariableClass.LOCAL) == VariableClass.LOCAL)
             {  
                 //Set the IsDeviceParameter Flag to true
                 dataObject.IsDeviceParameter = true;
             }
         
-            if ((_class & VariableClass.Dynamic) == VariableClass.Dynamic)
+            if ((_class & VariableClass.DYNAMIC) == VariableClass.DYNAMIC)
             {  
                 //Set the IsDynamic Flag to true
                 dataObject.IsDynamic = true;

@@ -81,7 +81,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
                 // Add class element to the template variable
                 ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Class");
                 dataObject.GetAttributeDataObject("Class").InitialVariantValue =
-                    new EDDVariableClass(VariableClass.Local);
+                    new EDDVariableClass(VariableClass.LOCAL);
             } 
 
             // Add class element to the template variable - EDD 7.1
@@ -89,10 +89,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             {
                 // Add class element to the template variable
                 ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Class");
-                // A dynamic device parameter gets both the Dynamic and UprocessupdatingA class
+                // A dynamic device parameter gets both the DYNAMIC and DEVICE class
                 // bits. A non-dynamic device parameter gets no Class entry here.
                 dataObject.GetAttributeDataObject("Class").InitialVariantValue =
-                    new EDDVariableClass(VariableClass.Dynamic | VariableClass.UprocessupdatingA);
+                    new EDDVariableClass(VariableClass.DYNAMIC | VariableClass.DEVICE);
             }
 
             // Add status element to the template variable

@@ -523,7 +523,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// <returns>The generated parameter.</returns>
     private ParameterMenuListItem GenerateWizardParameter(int position, string prefix, string suffix, bool useParameterContainer)
     {
-      ParameterMenuListItem item = new ParameterMenuListItem(position, MenuListItemAttribute.Default,
+      ParameterMenuListItem item = new ParameterMenuListItem(position, MenuListItemAttribute.none,
         string.Format("{0}.{1}", prefix, suffix), useParameterContainer);
 
       return item;

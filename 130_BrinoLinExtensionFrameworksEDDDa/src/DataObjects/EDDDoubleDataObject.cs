@@ -601,7 +601,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 // Marks the whole variable as not implemented while its scaling factor is not
                 // applicable, on top of the base status.
-                status.AddStatus(EStatus.K_NOT_IMPLEMENTED,  new StatusInfo("Scaling factor is not applicable"));
+                status.AddStatus(EStatus.Invalid,  new StatusInfo("Scaling factor is not applicable"));
             }
             return status;
         }

@@ -414,7 +414,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             bool isNotApplicable = ((IDataObjectStateWritable)this.GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
             if (isNotApplicable)
             {
-                statusValue.AddStatus(EStatus.NOT_APPLICABLE_STATUS, new StatusInfo("Scaling factor is not applicable"));
+                statusValue.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
             }
             return statusValue;
         }

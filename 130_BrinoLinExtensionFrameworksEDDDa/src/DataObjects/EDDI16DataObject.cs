@@ -539,7 +539,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             bool isScalingFactorNotApplicable = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
             if (isScalingFactorNotApplicable)
             {
-                statusValue.AddStatus(EStatus.InvalidationReasonDominantOK, new StatusInfo("Scaling factor is not applicable"));
+                statusValue.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
             }
 
             return statusValue;

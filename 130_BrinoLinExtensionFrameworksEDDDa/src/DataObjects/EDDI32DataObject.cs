@@ -456,7 +456,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
       // The template always adds one.
       bool scalingFactorNA = ((IDataObjectStateWritable)this.GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
       if(scalingFactorNA) {
-        status.AddStatus( EStatus.Warning, new StatusInfo("Scaling factor is not applicable") );
+        status.AddStatus( EStatus.Invalid, new StatusInfo("Scaling factor is not applicable") );
       }
 
       return status;

@@ -382,7 +382,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
             if (scalingFactorIsNotApplicable)
             {
-                val.AddStatus(EStatus.Warning, new StatusInfo("Scaling factor is not applicable"));
+                val.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
             }
             return val;
         }

@@ -616,7 +616,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public VariableClass Class
         {
-            get { return VariableClass.NONE; }
+            get { return 0; }
             set { DbC.Fail(this, "Cannot set the VariableClass of an EDDMenu"); }
         }
 
@@ -854,27 +854,25 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     if (helpRef != null)
                     {
                         LocalizedStringValue helpMessage = LocalizedStrings.Empty;
-                        // CORE, OK and PLAUSIBILITY clear the help text; MODIFIED, INVALID and
-                        // INSECURE each get their own menu text. Any other status fails the
+                        // Valid clears the help text; Modified, Invalid and Insecure each get their
+                        // own menu text. Any other status fails the
                         // contract check after the new status has already been stored.
                         switch (value.Value.Value)
                         {
                                 // no errors occured
-                            case EStatus.CORE:
-                            case EStatus.OK:
-                            case EStatus.PLAUSIBILITY:
+                            case EStatus.Valid:
                                 helpMessage = LocalizedStrings.Empty;
                                 break;
 
-                            case EStatus.MODIFIED:
+                            case EStatus.Modified:
                                 helpMessage = LocalizedStrings.MenuStatusModified;
                                 break;
 
-                            case EStatus.INVALID:
+                            case EStatus.Invalid:
                                 helpMessage = LocalizedStrings.MenuStatusInvalid;
                                 break;
 
-                            case EStatus.INSECURE:
+                            case EStatus.Insecure:
                                 helpMessage = LocalizedStrings.MenuStatusInsecure;
                                 break;
 

@@ -485,10 +485,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
             // Attribute Scaling factor: IsNotApplicable
             bool isScalingFactorNotApplicable = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
-            // A scaling factor marked not applicable adds NotLinkedToDD to the base status.
+            // A scaling factor marked not applicable adds Invalid to the base status.
             if (isScalingFactorNotApplicable)
             {
-                baseStatus.AddStatus(EStatus.NotLinkedToDD, new StatusInfo("Scaling factor is not applicable"));
+                baseStatus.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
             }
 
             // Return the new status.

@@ -366,7 +366,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // --- check for NoScalingFactor
             if( scalingFactorIsNotApplicable)
             {
-                retVal.AddStatus(    EStatus.EDD, new StatusInfo(    "Scaling factor is not applicable"));
+                retVal.AddStatus(    EStatus.Invalid, new StatusInfo(    "Scaling factor is not applicable"));
             }
             return retVal;
         }

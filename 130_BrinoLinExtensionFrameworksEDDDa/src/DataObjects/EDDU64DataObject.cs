@@ -470,7 +470,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             bool isScalingFactorNotAppl = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
             if (isScalingFactorNotAppl)
             {
-                info.AddStatus(EStatus.DataQualityWarning, new StatusInfo("Scaling factor is not applicable"));
+                info.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
             }
             return info;
         }

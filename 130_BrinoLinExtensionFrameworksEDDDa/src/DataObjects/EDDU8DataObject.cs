@@ -353,7 +353,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
             bool scalingFactorIsNotApplicable =
                 ((IDataObjectStateWritable) GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
             if (scalingFactorIsNotApplicable) {
-                status.AddStatus(EStatus.Warning,
+                status.AddStatus(EStatus.Invalid,
                                  new StatusInfo("Scaling factor is not applicable"));
             }
             return status;

@@ -214,7 +214,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // Attributes and objects without an instance Handling attribute are left untouched, so
             // flag setters still work on them without side effects.
             if (IsAttribute) return;
-            if (GetInstanceAttributeDataObject(EDataAttributes.Handling) == null) return;
+            if (GetInstanceAttributeDataObject(AttributeNames.HandlingAttributeName) == null) return;
             // Start from an empty flag set and add one bit per true argument; e.g. read true,
             // write false, dynamic true gives ReadHandling | DynamicHandling.
             EnumVariableHandling h = ((EnumVariableHandling)0);
@@ -223,7 +223,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             if (dynamicHandling) h |= EnumVariableHandling.DYNAMIC;
             // Replaces the whole Handling value rather than merging, so any bits not among these
             // three are cleared.
-            GetAttributeDataObject(EDataAttributes.Handling).VariantValue = new EDDHandling(h);
+            GetAttributeDataObject(AttributeNames.HandlingAttributeName).VariantValue = new EDDHandling(h);
         }
         #endregion
         #region Accessors for the EDDAttributes
@@ -264,7 +264,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 // Uses the instance attribute only; a null here means no per-instance Validity
                 // exists, which is logged as an error instead of being created.
-                IAttribute aValidity = GetInstanceAttributeDataObject(EDataAttributes.Validity);
+                IAttribute aValidity = GetInstanceAttributeDataObject(AttributeNames.ValidityAttributeName);
                 if (aValidity != null)
                 {
                     BooleanValue val = new BooleanValue(IsValid);
@@ -318,8 +318,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Reads the Default attribute; the template default is a fresh IP4DataObject built
             // with the parameterless constructor.
-            get { return (base[EDataAttributes.Default] as IP4Value).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Default).VariantValue = new IP4Value(value); }
+            get { return (base[AttributeNames.DefaultAttributeName] as IP4Value).Value; }
+            set { GetAttributeDataObject(AttributeNames.DefaultAttributeName).VariantValue = new IP4Value(value); }
         }
         #endregion
         #region -- Attribute Type --
@@ -330,13 +330,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public BrinoLin.Extension.EDDDataTypes.VariableType.EDDVariableType Type
         {
             // Returns null if the stored Type is not an IP4Address.
-            get { return base[EDataAttributes.Type] as IP4Address; }
+            get { return base[AttributeNames.TypeAttributeName] as IP4Address; }
             set
             {
                 // value.ToString() is evaluated before the assertion, so passing null throws
                 // before the check runs.
                 DbC.Assert(this, value is IP4Address, new Infrastructure.Text.LazyString(new object[] { "Type of IP4DataObject cannot be set to ", value.ToString() }));
-                GetAttributeDataObject(EDataAttributes.Type).VariantValue = value;
+                GetAttributeDataObject(AttributeNames.TypeAttributeName).VariantValue = value;
             }
         }
 
@@ -348,8 +348,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public EDDDataTypes.VariableClass Class
         {
-            get { return (base[EDataAttributes.Class] as EDDDataTypes.VariableType.EDDVariableClass).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Class).VariantValue = new EDDDataTypes.VariableType.EDDVariableClass(value); }
+            get { return (base[AttributeNames.ClassAttributeName] as EDDDataTypes.VariableType.EDDVariableClass).Value; }
+            set { GetAttributeDataObject(AttributeNames.ClassAttributeName).VariantValue = new EDDDataTypes.VariableType.EDDVariableClass(value); }
         }
         #endregion
         #region -- Attribute Base --
@@ -358,8 +358,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public BrinoLin.Extension.EDDDataTypes.EDDVariable Base
         {
-            get { EDDVariable v = (EDDVariable)base[EDataAttributes.Base]; return v; }
-            set { GetAttributeDataObject(EDataAttributes.Base).VariantValue = value; }
+            get { EDDVariable v = (EDDVariable)base[AttributeNames.BaseAttributeName]; return v; }
+            set { GetAttributeDataObject(AttributeNames.BaseAttributeName).VariantValue = value; }
         }
         #endregion
         #region -- Attribute Validity --
@@ -368,8 +368,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public BrinoLin.BasicDataTypes.BooleanValue Validity
         {
-            get { return (BrinoLin.BasicDataTypes.BooleanValue)base[EDataAttributes.Validity]; }
-            set { GetAttributeDataObject(EDataAttributes.Validity).VariantValue = value; }
+            get { return (BrinoLin.BasicDataTypes.BooleanValue)base[AttributeNames.ValidityAttributeName]; }
+            set { GetAttributeDataObject(AttributeNames.ValidityAttributeName).VariantValue = value; }
         }
         #endregion
         #region -- Attribute Handling --
@@ -378,8 +378,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public EDDDataTypes.EDDHandling Handling
         {
-            get { return (EDDDataTypes.EDDHandling)base[EDataAttributes.Handling]; }
-            set { GetAttributeDataObject(EDataAttributes.Handling).VariantValue = value; }
+            get { return (EDDDataTypes.EDDHandling)base[AttributeNames.HandlingAttributeName]; }
+            set { GetAttributeDataObject(AttributeNames.HandlingAttributeName).VariantValue = value; }
         }
         #endregion
         #region -- Attribute Style --
@@ -388,8 +388,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public string Style
         {
-            get { return ((BrinoLin.BasicDataTypes.StringValue)base[EDataAttributes.Style]).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Style).VariantValue = new BrinoLin.BasicDataTypes.StringValue(value); }
+            get { return ((BrinoLin.BasicDataTypes.StringValue)base[AttributeNames.StyleAttributeName]).Value; }
+            set { GetAttributeDataObject(AttributeNames.StyleAttributeName).VariantValue = new BrinoLin.BasicDataTypes.StringValue(value); }
         }
         #endregion
         #region -- Attribute Unit --
@@ -400,8 +400,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Unit is not among the attributes added by this template, so it must come from the
             // parent template.
-            get { return ((BrinoLin.BasicDataTypes.LocalizedStringValue)base[EDataAttributes.Unit]).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Unit).VariantValue = new BrinoLin.BasicDataTypes.LocalizedStringValue(value); }
+            get { return ((BrinoLin.BasicDataTypes.LocalizedStringValue)base[AttributeNames.UnitAttributeName]).Value; }
+            set { GetAttributeDataObject(AttributeNames.UnitAttributeName).VariantValue = new BrinoLin.BasicDataTypes.LocalizedStringValue(value); }
         }
         #endregion
         #endregion

@@ -155,8 +155,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public float AbsMin
         {
-            get { return (base[EDataAttributes.AbsMin] as FloatValue).Value; }
-            set { GetAttributeDataObject(EDataAttributes.AbsMin).VariantValue = new FloatValue(value); }
+            get { return (base[AttributeNames.AbsoluteMinAttributeName] as FloatValue).Value; }
+            set { GetAttributeDataObject(AttributeNames.AbsoluteMinAttributeName).VariantValue = new FloatValue(value); }
         }
         #endregion
 
@@ -166,8 +166,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public float AbsMax
         {
-            get { return (base[EDataAttributes.AbsMax] as FloatValue).Value; }
-            set { GetAttributeDataObject(EDataAttributes.AbsMax).VariantValue = new FloatValue(value); }
+            get { return (base[AttributeNames.AbsoluteMaxAttributeName] as FloatValue).Value; }
+            set { GetAttributeDataObject(AttributeNames.AbsoluteMaxAttributeName).VariantValue = new FloatValue(value); }
         }
         #endregion
 
@@ -178,8 +178,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         new public BrinoLin.Extension.DataTypes.KFloat32 Default
         {
             // Throws if the Default attribute holds something other than a KFloat32Value.
-            get { return (base[EDataAttributes.Default] as KFloat32Value).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Default).VariantValue = new KFloat32Value(value); }
+            get { return (base[AttributeNames.DefaultAttributeName] as KFloat32Value).Value; }
+            set { GetAttributeDataObject(AttributeNames.DefaultAttributeName).VariantValue = new KFloat32Value(value); }
         }
         #endregion
 
@@ -190,12 +190,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public override BrinoLin.Extension.EDDDataTypes.VariableType.EDDVariableType Type
         {
-            get { return base[EDataAttributes.Type] as BrinoLin.Extension.EDDDataTypes.VariableType.KFloat32; }
+            get { return base[AttributeNames.TypeAttributeName] as BrinoLin.Extension.EDDDataTypes.VariableType.KFloat32; }
             set {
                 // As in the IP4 type setter, a null value throws from ToString before the
                 // assertion.
                 DbC.Assert(this, value is BrinoLin.Extension.EDDDataTypes.VariableType.KFloat32, new Infrastructure.Text.LazyString(new object[] { "Type of KFloat32DataObject cannot be set to ", value.ToString() }));
-                GetAttributeDataObject(EDataAttributes.Type).VariantValue = value;
+                GetAttributeDataObject(AttributeNames.TypeAttributeName).VariantValue = value;
             }
         }
         #endregion

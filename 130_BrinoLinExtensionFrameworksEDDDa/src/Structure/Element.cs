@@ -157,7 +157,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                         var complexMenuItem = MenuItem as IComplexMenuListItem;
                         if (complexMenuItem != null)
                         {
-                            readOnly = (complexMenuItem.Attributes.HasFlag(MenuListItemAttribute.DisplayNoEditValue));
+                            readOnly = (complexMenuItem.Attributes.HasFlag(MenuListItemAttribute.READ_ONLY));
                         }
                     }
                 }
@@ -549,7 +549,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                 bool inline = false;
                 // Image elements are inline only when their complex menu item carries the Inline
                 // attribute. Simple items never are.
-                inline = MenuItemAttributes.HasFlag(MenuListItemAttribute.Inline);
+                inline = MenuItemAttributes.HasFlag(MenuListItemAttribute.INLINE);
                 return inline;
             }
         }

@@ -21,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
         private CommunicationConfigurationCDIRead _Value;
 
         private Placeholder _Placeholder = Placeholder.None;
-        private PlaceholderMeaning _Meaning = PlaceholderMeaning.Item;
+        private PlaceholderMeaning _Meaning = PlaceholderMeaning.ArrayId;
 
         private CommunicationIdentifierCDIAttribute(CommunicationConfigurationCDIRead config)
         {
@@ -68,7 +68,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
         }
 
         public CommunicationIdentifierCDIAttribute(ushort blockId, ushort paramId, byte instance, Placeholder placeholder_array)//This constructor is a little odd, but made to fit the EDD-structure
-            : this(blockId, paramId, instance, 0, placeholder_array, PlaceholderMeaning.Item)
+            : this(blockId, paramId, instance, 0, placeholder_array, PlaceholderMeaning.ArrayId)
         {
         }
 
@@ -95,7 +95,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
                 byte value = (byte)BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderHelper.GetPlaceholderValue(dataObject, _Placeholder);
                 switch (_Meaning)
                 {
-                    case PlaceholderMeaning.Item:
+                    case PlaceholderMeaning.ArrayId:
                         config = new CommunicationConfigurationCDIRead(new byte[6] 
                         { 
                             _Value.Command.CommunicationBytes[0],
@@ -106,7 +106,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
                             (byte)(_Value.Command.CommunicationBytes[5] + value)
                         }, _Value.Offset, _Value.Mask);
                         break;
-                    case PlaceholderMeaning.Instance:
+                    case PlaceholderMeaning.InstanceId:
                         config = new CommunicationConfigurationCDIRead(new byte[6] 
                         { 
                             _Value.Command.CommunicationBytes[0], 

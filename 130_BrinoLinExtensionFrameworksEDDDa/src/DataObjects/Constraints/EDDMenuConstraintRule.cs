@@ -174,7 +174,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
 
         /// <summary>
         /// Only items whose Validity is true contribute; an empty or all-invalid list gives an
-        /// empty array and a status of UNDEFINED.
+        /// empty array and a status of BitUnknown.
         /// </summary>
         DataObjectReferenceValue[] GetParameterAndMenuReferences(EDDMenuDataObject menu)
         {
@@ -210,14 +210,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
         }
 
         /// <summary>
-        /// Severity only rises: UNDEFINED to WARNING to ALARM, and OK never lowers it. ALARM ends
-        /// the loop early. An all-OK menu therefore stays UNDEFINED.
+        /// Severity only rises: BitUnknown to Insecure to Invalid, and Valid never lowers it. Invalid
+        /// ends the loop early. An all-Valid menu therefore stays BitUnknown.
         /// </summary>
         public void CalculateStatus()
         {
             EDDMenuDataObject menu = DataObject as EDDMenuDataObject;
 
-            EStatus newValue = EStatus.UNDEFINED;
+            EStatus newValue = EStatus.BitUnknown;
 
             foreach (IAttribute attr in _Arguments)
             {
@@ -226,46 +226,46 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
                     EStatus status = (attr as IDataObjectBase).Status.Value.Value;
 
                     //update output
-                    if (newValue == EStatus.UNDEFINED)
+                    if (newValue == EStatus.BitUnknown)
                     {
                         switch (status)
                         {
-                            case EStatus.ALARM:
-                                newValue = EStatus.ALARM;
+                            case EStatus.Invalid:
+                                newValue = EStatus.Invalid;
                                 break;
 
-                            case EStatus.OK:
+                            case EStatus.Valid:
                                 break;
 
-                            case EStatus.WARNING:
-                                newValue = EStatus.WARNING;
+                            case EStatus.Insecure:
+                                newValue = EStatus.Insecure;
                                 break;
                         }
                     }
-                    else if (newValue == EStatus.WARNING)
+                    else if (newValue == EStatus.Insecure)
                     {
                         switch (status)
                         {
-                            case EStatus.ALARM:
-                                newValue = EStatus.ALARM;
+                            case EStatus.Invalid:
+                                newValue = EStatus.Invalid;
                                 break;
 
-                            case EStatus.OK:
+                            case EStatus.Valid:
                                 break;
                         }
                     }
-                    else if (newValue == EStatus.OK)
+                    else if (newValue == EStatus.Valid)
                     {
                         switch (status)
                         {
-                            case EStatus.ALARM:
-                                newValue = EStatus.ALARM;
+                            case EStatus.Invalid:
+                                newValue = EStatus.Invalid;
                                 break;
                         }
                     }
 
                     //loop ready
-                    if (newValue == EStatus.ALARM)
+                    if (newValue == EStatus.Invalid)
                     {
                         break;
                     }

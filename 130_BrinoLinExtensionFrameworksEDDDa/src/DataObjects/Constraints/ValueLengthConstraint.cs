@@ -23,7 +23,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
             :base(typeof(ValueLengthConstraintRule))
         {
             _maxLength          = maxLength;
-            _options            = ValueLengthConstraintOptions.None;
+            _options            = 0;
         }
 
 

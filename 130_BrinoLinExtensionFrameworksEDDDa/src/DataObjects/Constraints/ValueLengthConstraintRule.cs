@@ -23,7 +23,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
         public ValueLengthConstraintRule()
         {
             _maxLength      = 0;
-            _options        = ValueLengthConstraintOptions.None;
+            _options        = 0;
             _info           = string.Empty;
         }
         public void InitializeRule(uint maxLength, ValueLengthConstraintOptions options)
@@ -78,12 +78,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
                     
                     // Options strip characters before counting; for example "-1,234.5" becomes
                     // "12345" with both options set, which is 5 characters.
-                    if ((_options & ValueLengthConstraintOptions.RemoveSeperatorsAndDecimalPoints) > 0)
+                    if ((_options & ValueLengthConstraintOptions.SeperatorNeedsNoPlace) > 0)
                     {
                         formattedValue = formattedValue.Replace(",", "");
                         formattedValue = formattedValue.Replace(".", "");
                     }
-                    if ((_options & ValueLengthConstraintOptions.RemoveMinusSign) > 0)
+                    if ((_options & ValueLengthConstraintOptions.MinusNeedsNoPlace) > 0)
                     {
                         formattedValue = formattedValue.Replace("-", "");
                     }

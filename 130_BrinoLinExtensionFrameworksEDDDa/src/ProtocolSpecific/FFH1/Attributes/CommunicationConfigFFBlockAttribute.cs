@@ -130,7 +130,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.Att
 			// for profile addressing.
 			int instanceNumber = (int) container.Treenode.LocalInstanceNumber;
 
-			container.Treenode.CommunicationType = CommunicationType.FF;
+			container.Treenode.CommunicationType = CommunicationType.FFH1;
 			BlockContainerBase blockContainer = container as BlockContainerBase;
 			// BlockInfo exists only on BlockContainerBase. Any other container type fails here,
 			// before the block data is written.

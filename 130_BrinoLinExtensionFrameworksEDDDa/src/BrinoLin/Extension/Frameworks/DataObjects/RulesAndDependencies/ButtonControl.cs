@@ -22,11 +22,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 			Type = type;
 			State = state;
 
-			Inactive = State == ECommandState.INACTIVE;
-			Active = State == ECommandState.ACTIVE;
-			Start = State == ECommandState.START;
-			Success = State == ECommandState.SUCCESS;
-			Error = State == ECommandState.ERROR;
+			Inactive = State == ECommandState.Inactive;
+			Active = State == ECommandState.Active;
+			Start = State == ECommandState.Start;
+			Success = State == ECommandState.Success;
+			Error = State == ECommandState.Error;
 		}
 
 		public override string ToString()

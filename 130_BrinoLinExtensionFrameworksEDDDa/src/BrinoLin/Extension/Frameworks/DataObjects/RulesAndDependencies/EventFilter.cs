@@ -54,15 +54,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 		public EventFilterForReading(IDataObjectBase parameter, WizardButton button)
 			: base(parameter, button)
 		{
-			_ReadingResult = ECommandState.ERROR;
+			_ReadingResult = ECommandState.Error;
 			_EventTriggered = false;
 		}
 
 		public override bool Process(bool previousProcessSucceeded)
 		{
-			_ReadingResult = (!Parameter.ReadError && previousProcessSucceeded) ? ECommandState.SUCCESS : ECommandState.ERROR;
+			_ReadingResult = (!Parameter.ReadError && previousProcessSucceeded) ? ECommandState.Success : ECommandState.Error;
 
-			return (_ReadingResult == ECommandState.SUCCESS);
+			return (_ReadingResult == ECommandState.Success);
 		}
 
 		public override bool Match(IDataObjectBase parameter, IPublishingReasons reasons)
@@ -126,15 +126,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 			: base(parameter, button)
 		{
 			Value = value;
-			_WritingResult = ECommandState.ERROR;
+			_WritingResult = ECommandState.Error;
 			_EventTriggered = false;
 		}
 
 		public override bool Process(bool previousProcessSucceeded)
 		{
-			_WritingResult = (!Parameter.WriteError && previousProcessSucceeded) ? ECommandState.SUCCESS : ECommandState.ERROR;
+			_WritingResult = (!Parameter.WriteError && previousProcessSucceeded) ? ECommandState.Success : ECommandState.Error;
 
-			return (_WritingResult == ECommandState.SUCCESS);
+			return (_WritingResult == ECommandState.Success);
 		}
 
 		public override bool Match(IDataObjectBase parameter, IPublishingReasons reasons)

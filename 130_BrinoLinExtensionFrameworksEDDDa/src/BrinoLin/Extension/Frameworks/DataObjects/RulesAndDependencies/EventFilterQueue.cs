@@ -49,7 +49,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             _Events = new ArrayList();
             _WriteLocalParametersEvents = new ArrayList();
             _success = true;
-            _lastResult = ECommandState.None;
+            _lastResult = ECommandState.Inactive;
         }
         #endregion Construction
 
@@ -68,7 +68,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 
             if((button != null))
             {
-                button.State = ECommandState.WriteStarted;
+                button.State = ECommandState.Active;
             }
 
             // Start only when this is the sole entry. Otherwise a request is already in flight,
@@ -131,7 +131,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             if((button != null))
             {
                 // Read requests also mark the button as WriteStarted.
-                button.State = ECommandState.WriteStarted;
+                button.State = ECommandState.Active;
             }
 
             if(_Events.Count == 1)
@@ -187,9 +187,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 ECommandState stateForButtons = _lastResult;
                 // With no stored result, the button state comes from the running flag: true gives
                 // None and false gives WriteFailed.
-                if(_lastResult == ECommandState.None)
+                if(_lastResult == ECommandState.Inactive)
                 {
-                    stateForButtons = _success ? ECommandState.None : ECommandState.WriteFailed;
+                    stateForButtons = _success ? ECommandState.Inactive : ECommandState.Error;
                 }
 
                 WizardButton associatedButton = null;
@@ -230,7 +230,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                         associatedButton.State = stateForButtons;
 
                         // and then set the state back to none because it was immediately read.
-                        _lastResult = ECommandState.None;
+                        _lastResult = ECommandState.Inactive;
                     }
                 }
 

@@ -64,7 +64,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             /// <summary>
             /// Shared instance meaning that no button command is in progress.
             /// </summary>
-            static ButtonControl s_ContextNone = new ButtonControl(EButtonType.None, ECommandState.None);
+            static ButtonControl s_ContextNone = new ButtonControl(EButtonType.None, ECommandState.Inactive);
             /// <summary>
             /// Target page, applied once all queued reads and writes are done and the device is in
             /// sync.
@@ -299,9 +299,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             #region private functions
 
             /// <summary>
-            /// Does not switch while a button is in Finalize, since its queued reactors are still
-            /// running. Otherwise it returns the button to None, clears the context and, unless the
-            /// button was already in None, moves to the nearest available page and unlocks the
+            /// Does not switch while a button is in Active, since its queued reactors are still
+            /// running. Otherwise it returns the button to Inactive, clears the context and, unless the
+            /// button was already in Inactive, moves to the nearest available page and unlocks the
             /// buttons.
             /// </summary>
             void PerformPageSwitch(int desiredPage, WizardButton button)
@@ -310,15 +310,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                     return;
                 if (button.ButtonType == EButtonType.None)
                     return;
-                if (button.State == ECommandState.Finalize)
+                if (button.State == ECommandState.Active)
                     return;
-                if (button.State == ECommandState.None)
+                if (button.State == ECommandState.Inactive)
                 {
                     _Context = s_ContextNone;
                 }
                 else
                 {
-                    button.State = ECommandState.None;
+                    button.State = ECommandState.Inactive;
                     _Context = s_ContextNone;
                     if (desiredPage != CurrentPage)
                     {
@@ -462,14 +462,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                         ECommandState state = button.State;
                         switch (state)
                         {
-                            case ECommandState.None:
+                            case ECommandState.Inactive:
                                 DbC.Ensure(this, _EventFilterQueue.ContainsAnyReactor == false, "In state 'Inactive' EventFilterQueue must be empty");
                                 break;
                             // The buttons stay locked from here until PerformPageSwitch unlocks
                             // them. The switch happens right away only if OnButtonClick queued no
                             // reads or writes and the device is in sync; otherwise UpdatePage
                             // completes it when the last reactor finishes.
-                            case ECommandState.Initialize:
+                            case ECommandState.Start:
                                 Lock(true);
                                
                                 OnButtonClick(reason, senderButtonType, state);
@@ -479,16 +479,16 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                                     PerformPageSwitch(_DesiredPage, button);
                                 }
                                 break;
-                            case ECommandState.Finalize:
+                            case ECommandState.Active:
                                 if (!_EventFilterQueue.ContainsAnyReactor)
                                 {
                                     Log.Error(this, "In state 'Active' EventFilterQueue cannot be empty");
                                 }
                                 break;
-                            // Unlike Initialize, these states do not lock the buttons before the
+                            // Unlike Start, these states do not lock the buttons before the
                             // click is handled.
-                            case ECommandState.Activating:
-                            case ECommandState.Abort:
+                            case ECommandState.Success:
+                            case ECommandState.Error:
                                 OnButtonClick(reason, senderButtonType, state);
 
                                 if (_EventFilterQueue.ContainsAnyReactor == false && IsDeviceSynchronized)
