@@ -11,6 +11,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using IEDDDataObject = BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDDataObject;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {

@@ -444,7 +444,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 // Value type = DATA TYPE
-                return eValueType.EDDValueType;
+                return eValueType.ByteArray;
             }
         }
 

@@ -16,6 +16,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -116,7 +117,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get 
             {
                 // Value type = DATE_AND_TIME
-                return eValueType.EDDValueType | eValueType.EDDDateAndTime;
+                return eValueType.DateAndTime;
             }
         }
 

@@ -16,6 +16,8 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
+using Date = BrinoLin.Extension.EDDDataTypes.VariableType.Date;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -116,7 +118,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get 
             {
                 // Value type = DATE
-                return eValueType.EDDValueType | eValueType.EDDDate;
+                return eValueType.Date;
             }
         }
 

@@ -419,7 +419,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 // Fixed for this class; it does not depend on the Type attribute.
-                return eValueType.K_DOUBLE;
+                return eValueType.Double;
             }
         }
         /// <summary>

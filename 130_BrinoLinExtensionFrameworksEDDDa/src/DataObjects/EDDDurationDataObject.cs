@@ -14,6 +14,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
 
 using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -116,7 +117,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return eValueType.K_TIME_VALUE;
+                return eValueType.Duration;
             }
         }
         #endregion

@@ -281,7 +281,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 // A float object always reports the FLOAT value type.
-                return eValueType.FLOAT;
+                return eValueType.Float;
             }
         }
         public EDDVariableType Type

@@ -410,7 +410,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 // Always INTEGER, whatever type has been set through the Type property.
-                return eValueType.INTEGER;
+                return eValueType.I16;
             }
         }
         public EDDVariableType Type

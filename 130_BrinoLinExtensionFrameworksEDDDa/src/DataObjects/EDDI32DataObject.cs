@@ -18,6 +18,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Text;
+using VariableType = BrinoLin.Extension.EDDDataTypes.VariableType;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
   #region EDDI32DataObject
@@ -383,7 +384,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
 
 
     public eValueType ValueType {
-      get { return eValueType.eVT_Integer; }
+      get { return eValueType.I32; }
     }
 
     public EDDVariableType Type {

@@ -267,7 +267,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return eValueType.SIGNED_64;
+                return eValueType.I64;
             }
         }
         // Attributes

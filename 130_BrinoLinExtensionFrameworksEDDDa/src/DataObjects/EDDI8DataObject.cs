@@ -15,6 +15,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
 using System;
 using System.Collections;
+using Integer = BrinoLin.Extension.EDDDataTypes.VariableType.Integer;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -286,7 +287,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public eValueType ValueType
         {
             // Always integer, whatever the Type attribute holds.
-            get { return eValueType.eVT_Integer; }
+            get { return eValueType.I8; }
         }
 
         public EDDVariableType Type

@@ -336,7 +336,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public eValueType ValueType
         {
-            get { return eValueType.vtImage; }
+            get { return eValueType.Image; }
         }
 
         public EDDImage Value

@@ -530,7 +530,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return eValueType.MENU;
+                return eValueType.Menu;
             }
         }
 

@@ -340,7 +340,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 		{
 			get
 			{
-				return eValueType.MethodType;	
+				return eValueType.Method;	
 				
 			}
 		}

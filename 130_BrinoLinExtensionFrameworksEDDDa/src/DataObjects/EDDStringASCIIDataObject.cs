@@ -139,7 +139,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override eValueType ValueType
         {
-            get { return eValueType.ASCII; }
+            get { return eValueType.StringASCII; }
         }
 
         #endregion

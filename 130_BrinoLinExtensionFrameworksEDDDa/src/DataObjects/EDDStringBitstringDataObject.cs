@@ -112,7 +112,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public override eValueType ValueType
         {
-            get { return eValueType.BITSTRING; }
+            get { return eValueType.StringBITSTRING; }
         }
 
         #endregion

@@ -14,6 +14,7 @@ using System.Collections;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -302,7 +303,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         }
         public virtual eValueType ValueType
         {
-            get { return eValueType.String; }
+            get { return eValueType.STRING; }
         }
         public VariableClass Class
         {

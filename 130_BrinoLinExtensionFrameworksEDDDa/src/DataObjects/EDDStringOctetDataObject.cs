@@ -86,7 +86,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override eValueType ValueType
         {
-            get { return eValueType.Octet; }
+            get { return eValueType.StringOCTET; }
         }
 
     }

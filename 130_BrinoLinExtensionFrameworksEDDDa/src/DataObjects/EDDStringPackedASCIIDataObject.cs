@@ -12,6 +12,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -88,7 +89,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override eValueType ValueType
         {
-            get { return eValueType.PackedAscii; }
+            get { return eValueType.StringPACKED_ASCII; }
         }
 
     }

@@ -89,7 +89,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override eValueType ValueType
         {
-            get { return eValueType.Password; }
+            get { return eValueType.StringPASSWORD; }
         }
 
     }

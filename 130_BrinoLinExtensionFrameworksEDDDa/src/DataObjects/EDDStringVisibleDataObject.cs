@@ -87,7 +87,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override eValueType ValueType
         {
-            get { return eValueType.Visible; }
+            get { return eValueType.StringVISIBLE; }
         }
 
     }

@@ -6,6 +6,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Va
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -66,7 +67,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public override eValueType ValueType
         {
-            get { return eValueType.EDD_value_time; }
+            get { return eValueType.Time; }
         }
 
         /// <summary>

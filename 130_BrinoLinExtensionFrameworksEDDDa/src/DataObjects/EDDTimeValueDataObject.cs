@@ -5,6 +5,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -50,7 +51,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // This is a distinct value type from EDD_value_time. Consumers tell the two apart by
             // it.
-            get { return eValueType.EDD_value_time_value; }
+            get { return eValueType.TimeValue; }
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using UnsignedInteger = BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -370,7 +371,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 // Always reports unsigned integer, even though the Type attribute is set up as
                 // Integer_U16.
-                return eValueType.EDD_value_uint;
+                return eValueType.U16;
             }
         }
 

@@ -13,6 +13,7 @@ using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using UnsignedInteger = BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -264,7 +265,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public eValueType ValueType
         {
-            get { return eValueType.Unsigned32; }
+            get { return eValueType.U32; }
         }
 
         [SuppressMessage("Microsoft.Contracts", "CML1004:DbC: Public property setter without System.Contracts.Contract.Require.")]

@@ -14,6 +14,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using UnsignedInteger = BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger;
 
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects

@@ -19,6 +19,7 @@ using BrinoLin.Infrastructure.Text;
 using BrinoLin.BasicDataTypes;
 
 using IAttribute = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute;
+using UnsignedInteger = BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
 
@@ -266,7 +267,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         public eValueType ValueType {
             // Fixed value: an unsigned 8-bit variable is always an integer, whatever the "Type"
             // attribute holds.
-            get { return eValueType.Integer; }
+            get { return eValueType.U8; }
         }
         /// <summary>
         /// the type of the EDD variable

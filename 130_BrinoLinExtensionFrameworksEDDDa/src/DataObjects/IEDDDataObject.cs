@@ -13,6 +13,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
     /// EDDDataObject
     /// </summary>
     public interface IEDDDataObject:
+        BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDDataObject,
         IDataObjectBase,
         IAttribute,
         ISyncPublisher,

@@ -297,7 +297,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// Returns the ValueType of the IP4DataObject.
         /// This can be used for HART Data Types.
         /// </summary>
-        public EDDDataTypes.eValueType ValueType { get { return eValueType.IPV4; } }
+        public EDDDataTypes.eValueType ValueType { get { return eValueType.IP4; } }
         
         /// <summary>
         /// Gets or sets the Value of the IP4DataObject.

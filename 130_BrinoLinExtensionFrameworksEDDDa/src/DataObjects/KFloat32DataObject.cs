@@ -8,6 +8,7 @@ using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -92,7 +93,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public override BrinoLin.Extension.EDDDataTypes.eValueType ValueType
         {
-            get { return eValueType.FLOAT; }
+            get { return eValueType.KFloat32; }
         }
 
         /// <summary>

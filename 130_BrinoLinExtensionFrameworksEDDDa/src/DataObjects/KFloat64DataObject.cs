@@ -16,6 +16,7 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using KFloat64 = BrinoLin.Extension.DataTypes.KFloat64;
 
 
@@ -102,13 +103,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         #region Datatype specific
 
         /// <summary>
-        /// Returns eValueType.VT_KFloat64 as an enumeration.
+        /// Returns eValueType.KFloat64 as an enumeration.
         /// </summary>
         public override eValueType ValueType
         {
             get
             {
-                return eValueType.VT_KFloat64;
+                return eValueType.KFloat64;
             }
         }
 

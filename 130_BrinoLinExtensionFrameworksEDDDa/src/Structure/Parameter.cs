@@ -95,7 +95,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 			{
 				EnumItemsList enumItemsList = null;
 
-				IEDDEnumeratedDataObject enumSource = DataObject as IEDDEnumeratedDataObject;
+				DataObjects.IEDDEnumeratedDataObject enumSource = DataObject as DataObjects.IEDDEnumeratedDataObject;
 				if (enumSource != null)
 				{
 					enumItemsList = enumSource.EnumList;
@@ -127,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 			{
 				BitEnumItemsList enumItemsList = null;
 
-				IEDDBitEnumeratedDataObject enumSource = DataObject as IEDDBitEnumeratedDataObject;
+				DataObjects.IEDDBitEnumeratedDataObject enumSource = DataObject as DataObjects.IEDDBitEnumeratedDataObject;
 				if (enumSource != null)
 				{
 					enumItemsList = enumSource.EnumList;

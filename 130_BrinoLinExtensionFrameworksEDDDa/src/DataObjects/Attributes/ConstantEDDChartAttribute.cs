@@ -3,6 +3,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
     using System;
     using System.Collections.Generic;
     using System.IO;
+    using BrinoLin.BasicDataTypes;
     using Extension.EDDDataTypes.EDDDataTypes;
     using Extension.Frameworks.DataObjects.Framework;
     using Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -12,6 +13,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
     using Extension.Interfaces.Frameworks.DataObjects.Framework;
     using Infrastructure.DesignByContract;
     using Infrastructure.Localization;
+    using ValueTuple = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ValueTuple;
 
     /// <summary>
     /// Create a DataObject attribute

@@ -14,7 +14,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
         /// </summary>
         /// <param name="target">The ID of the target (dd menu).</param>
         public JumpToMenuAttribute(string target)
-            : base(target, EDDMethodResult.eEDDMethodResultPostAction.eRedirect)
+            : base(target, EDDMethodResult.eEDDMethodResultPostAction.JumpToMenu)
         {
         }
     }

@@ -14,7 +14,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
         /// </summary>
         /// <param name="target">The ID of the target rack.</param>
         public OpenModuleAttribute(string target)
-            : base(target, EDDMethodResult.eEDDMethodResultPostAction.eModuleClassChange)
+            : base(target, EDDMethodResult.eEDDMethodResultPostAction.OpenModule)
         {
         }
     }
