@@ -26,6 +26,13 @@ namespace BrinoLin.Extension.EDDDataTypes
 				_value |= EnumVariableHandling.WRITE;
 		}
 
+		public EDDHandling(bool readable, bool writable, bool dynamic)
+			: this(readable, writable)
+		{
+			if (dynamic)
+				_value |= EnumVariableHandling.DYNAMIC;
+		}
+
 		public override Object BoxedValue
 		{
 			get { return _value; }

@@ -98,12 +98,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return false;
                 else
-                    return DynamicFlagState(IsDeviceReadableFlag);
+                    return DynamicFlagState(EDataObjectFlags.DeviceReadable);
             }
             set
             {
                 DbC.Require(this, !(IsAttribute && value), "Attributes can't be DeviceReadable!");
-                SetDynamicFlagState(IsDeviceReadableFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // Write handling is re-derived here because IsUserLevelHandlingFalse masks it;
                 // passing IsDeviceWritable alone would drop that mask.
                 SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -116,12 +116,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return false;
                 else
-                    return DynamicFlagState(IsDeviceWritableFlag);
+                    return DynamicFlagState(EDataObjectFlags.DeviceWritable);
             }
             set
             {
                 DbC.Require(this, !(IsAttribute && value), "Attributes can't be DeviceWritable!");
-                SetDynamicFlagState(IsDeviceWritableFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
             }
         }
@@ -134,12 +134,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return true;
                 else
-                    return DynamicFlagState(IsUserLevelHandlingFalseFlag);
+                    return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
-                SetDynamicFlagState(IsUserLevelHandlingFalseFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
                 // The incoming value is the new "handling false" flag, so write handling is its
                 // negation combined with IsDeviceWritable.
                 SetHandling(IsDeviceReadable, !value && IsDeviceWritable, DynamicHandling);
@@ -153,12 +153,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (IsAttribute)
                     return true;
                 else
-                    return DynamicFlagState(WriteProcSetValueDirectlyFlag);
+                    return DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a DynamicHandling!");
-                SetDynamicFlagState(WriteProcSetValueDirectlyFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
                 SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
             }
         }
@@ -191,11 +191,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(IsVariableVisibleFlag);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                SetDynamicFlagState(IsVariableVisibleFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 SetValidity();
             }
         }
@@ -203,11 +203,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(IsNotApplicableFlag);
+                return DynamicFlagState(EDataObjectFlags.NotApplicable);
             }
             set
             {
-                SetDynamicFlagState(IsNotApplicableFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -215,25 +215,25 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(IsUserLevelValidityFalseFlag);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(IsUserLevelValidityFalseFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 SetValidity();
             }
         }
         /// <summary>
         /// Keeps three places consistent after any visibility or applicability change: the
-        /// IsInvalid flag, and the instance-level Validity attribute. Both are only written when
+        /// Valid flag, and the instance-level Validity attribute. Both are only written when
         /// their value actually differs, to avoid needless change notifications.
         /// </summary>
         private void SetValidity()
         {
             // The flag is stored with the value of IsValid, compared against its current state
             // before writing.
-            if (DynamicFlagState(IsInvalidFlag) != this.IsValid)
-                SetDynamicFlagState(IsInvalidFlag, this.IsValid);
+            if (DynamicFlagState(EDataObjectFlags.Valid) != this.IsValid)
+                SetDynamicFlagState(EDataObjectFlags.Valid, this.IsValid);
 
             if (!IsAttribute)
             {
@@ -256,11 +256,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(IsCLASS_DEVICEFlag);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(IsCLASS_DEVICEFlag, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
         public eValueType ValueType

@@ -388,14 +388,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         #region Not Specified Attributes
 
         /// <summary>
-        /// Handling is always a new EDDHandling(true, false), Style is empty and Unit is an
+        /// Handling is always a new EDDHandling(true, false, false), Style is empty and Unit is an
         /// empty LocalizedString. Setting any of them fails the contract.
         /// </summary>
         public EDDHandling Handling
         {
             get
             {
-                return new EDDHandling(true, false);
+                return new EDDHandling(true, false, false);
             }
             set
             {

@@ -663,7 +663,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>
         /// Underlying attribute dataobject representing the menus Presentation Style (STACK|FRAME|GROUP|MATRIX_).
         /// </summary>
-        string IEDDDataObject.Style
+        string BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDDataObject.Style
         {
             get
             {

@@ -118,7 +118,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 CommunicationSize size = base.Size;
 
-                switch (CommunicationType)
+                switch (((IDataObjectContext)this).CommunicationType)
                 {
                     case CommunicationType.ASCII:
                         size = new CommunicationSize(size.MinSizeInBytes + 2, size.MaxSizeInBytes + 2);

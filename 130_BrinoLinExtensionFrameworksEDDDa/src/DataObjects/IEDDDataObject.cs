@@ -63,14 +63,6 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         EDDHandling Handling { get; set; }
 
-        /// <summary>
-        /// Specifies the Style of this DataItem. The idea is to use this attribute to specify the
-        /// so called ‘slider’ style for complex widgets. These widgets combine a data
-        /// dependant functionality and graphic with the data description. 
-        /// Possible types are Horizontal and Vertical. Currently this values are defined within
-        /// constants in the EDD class. The default value is HORIZONTAL. 
-        /// </summary>
-        string Style { get; set; }
         
         /// <summary>
         ///  Specifies the unit as presented to a user. The symbol index must match the symbol

@@ -22,7 +22,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Filters
             System.Array.Reverse(bytes);
 
             long longValue = System.BitConverter.ToInt64(bytes, 0);
-            return new EDDTimeValue(longValue);
+            return new EDDTimeValue((ulong)longValue);
         }
 
         public override BrinoLinValue Reverse(BrinoLinValue value)

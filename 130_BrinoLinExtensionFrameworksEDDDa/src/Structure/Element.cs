@@ -148,7 +148,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                     }
                     // A missing Handling attribute does not force read-only. Only one that is
                     // present and lacks the Write flag does.
-                    if (HandlingParameter != null && !HandlingParameter.Value.HasFlag(eEDDHandling.Write))
+                    if (HandlingParameter != null && !HandlingParameter.Value.HasFlag(EnumVariableHandling.WRITE))
                     {
                         readOnly = true;
                     }

@@ -35,7 +35,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
         #region Construction and initialization
 
         public EDDAccessDataObject()
-            : this(new EDDAccess())
+            : this(new EDDAccess(0))
         {
         }
         public EDDAccessDataObject(EnumMenuMethodAccess value)
@@ -47,7 +47,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
             _value = value;
         }
         public EDDAccessDataObject(AttributesProvider myAttributes)
-            : this(myAttributes, new EDDAccess())
+            : this(myAttributes, new EDDAccess(0))
         {
         }
         public EDDAccessDataObject(AttributesProvider myAttributes, EnumMenuMethodAccess value)
