@@ -8,6 +8,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
     /// This is the interface for the data elements defined in the .ddl files:
     /// </summary>
     public interface IEDDMenuDataObject :
+        BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDMenuDataObject,
         IEDDDataObject
     {
         #region Properties

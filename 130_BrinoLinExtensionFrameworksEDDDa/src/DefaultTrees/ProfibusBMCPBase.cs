@@ -243,7 +243,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
             public readonly string Name;
             public readonly byte[] Config;
             public readonly ChannelParameterData[] ChannelParameterData;
-            public ModuleData(string moduleName, byte[] configDataPart, ChannelParameterData[] channelParameterData)
+            public ModuleData(string moduleName, byte[] configDataPart, params ChannelParameterData[] channelParameterData)
             {
                 // A module may not declare more channels than the slot has entries for.
                 DbC.Require(this, channelParameterData.Length <= ChannelSlot.MaxNumSupportedChannelParameter,
@@ -437,7 +437,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
                             // The module name is a format string; {0} receives
                             // ChannelIndexReplacement.
                             LocalizedString customDisplayName = new UnlocalizedString(string.Format(moduleData[allowedModuleSelection].Name, channelIndexReplacement), new object[0]);
-                            string moduleConfigPartAsHexString = moduleData[allowedModuleSelection].Config.ToHexString();
+                            string moduleConfigPartAsHexString = BrinoLin.Infrastructure.SystemExtension.Convert.ToHexString(moduleData[allowedModuleSelection].Config);
                             LocalizedString displayNamePart2 = new UnlocalizedString(moduleConfigPartAsHexString, new object[0]);
                             // The list position becomes the item's first argument and the module
                             // index its value, so the stored value stays the module index even

@@ -83,12 +83,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 				// The cast assumes the data object also implements IAttribute; if it does not, an
 				// InvalidCastException is thrown here.
 				return new BrinoLin.Extension.EDDDataTypes.Structure.Chart(((IAttribute)DataObject).VariantValue, IsValid, Label, Help,
-					Unit, Reference);
+					Unit, Reference, IsReadOnly, Status, Image, Context);
 			}
 
 			// Without chart data, an empty chart is still returned so callers always get a value,
 			// keeping only the validity flag.
-			return new BrinoLin.Extension.EDDDataTypes.Structure.Chart(null, IsValid, null, null, null, null);
+			return new BrinoLin.Extension.EDDDataTypes.Structure.Chart(null, IsValid, null, null, null, null, false, null, null, null);
 		}
 
 		#endregion

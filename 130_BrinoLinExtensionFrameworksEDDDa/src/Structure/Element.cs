@@ -117,7 +117,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                 }
                 else if (MenuItem is IComplexMenuListItem)
                 {
-                    validity = ((MenuItem as IComplexMenuListItem)).Attributes.IsNotVisible() == false;
+                    validity = ((MenuItem as IComplexMenuListItem)).Attributes.HasFlag(MenuListItemAttribute.HIDDEN) == false;
                 }
                 return validity;
             }
@@ -612,16 +612,18 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                     this.Help,
                     this.Unit,
                     this.Reference,
+                    this.IsReadOnly,
                     this.Status,
+                    this.Image,
+                    Context,
                     Inline,
-                    this.ParameterSelectedForVisibility,
-                    Context);
+                    this.ParameterSelectedForVisibility);
             }
             else
             {
                 // When there is no image data object, the snapshot keeps only the validity.
                 // Everything else is null or false.
-                return new Extension.EDDDataTypes.Structure.Image(null, this.IsValid, null, null, null, null, null, false, null, null);
+                return new Extension.EDDDataTypes.Structure.Image(null, this.IsValid, null, null, null, null, false, null, null, null, false, null);
             }
         }
 

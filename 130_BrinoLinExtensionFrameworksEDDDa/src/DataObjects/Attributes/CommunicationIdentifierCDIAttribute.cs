@@ -34,7 +34,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
         }
 
         public CommunicationIdentifierCDIAttribute(ushort blockId, ushort paramId, byte instance)
-            : this(blockId, paramId, instance, 0)
+            : this(blockId, paramId, instance, (byte)0)
         {
         }
 
