@@ -23,7 +23,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         {
             (DataObject as DataObjectBase).GetAttributeDataObject("Base").InitialVariantValue = (DataObject as IEDDDataObject).Base.Clone(DataObject.BaseName.ToString());
             (DataObject as IEDDDataObject).Type = ((BrinoLinValue)(DataObject as IEDDDataObject).Type).Clone() as EDDVariableType;
-            (DataObject as IEDDDataObject).Type.Initialize(DataObject.BaseName);
+            ((IEDDVariableType)(DataObject as IEDDDataObject).Type).Initialize(DataObject.BaseName);
         }
 
         public override void Init()

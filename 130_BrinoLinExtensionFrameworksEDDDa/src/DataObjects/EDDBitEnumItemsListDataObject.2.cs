@@ -31,7 +31,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
    /// <summary>
    /// A bit enumerated data object that exposes its item list and the items currently in effect.
    /// </summary>
-   public interface IEDDBitEnumeratedDataObject:IEDDDataObject
+   public interface IEDDBitEnumeratedDataObject:BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDBitEnumeratedDataObject, IEDDDataObject
    {
       IBitEnumListItem[] GetCurrentItems();
       BitEnumItemsList EnumList{set; get;}

@@ -21,6 +21,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
   public class EDDEnumerated16DataObject: EDDU16DataObject, IEDDEnumeratedDataObject, IVisitable
   {
+    /// <summary>
+    /// Upper bound for item values of this type; EDDEnumItemsListDataObject.SetItemValue
+    /// rejects larger values when its parent is this class.
+    /// </summary>
+    public const ushort MaxEnumerationItemValue = 65535;
+
     public override DataObjectTemplate StaticTemplate
     {
       get

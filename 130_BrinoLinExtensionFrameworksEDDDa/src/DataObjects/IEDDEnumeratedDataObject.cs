@@ -7,7 +7,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>
 	/// This is the interface for the data elements defined in the .ddl files:
 	/// </summary>
-    public interface IEDDEnumeratedDataObject : IEDDDataObject
+    public interface IEDDEnumeratedDataObject : BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject, IEDDDataObject
     {
         /// <summary>
         /// This method fetches the EnumListItem that is set as the current item in the list.

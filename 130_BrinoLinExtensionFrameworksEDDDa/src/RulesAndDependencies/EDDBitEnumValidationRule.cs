@@ -10,6 +10,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
 {
@@ -69,7 +70,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
 			}
 			else
 			{
-				BitEnumItemsList currentItems = target.GetCurrentItems();
+				IBitEnumListItem[] currentItems = target.GetCurrentItems();
 				// A null item set means the value's bits cannot be formed from the current list.
 				// An empty set still passes.
 				aResult = (currentItems != null);

@@ -6,11 +6,16 @@ using BasicDataTypes = BrinoLin.BasicDataTypes;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable.Type
 {
+   using Extension.Frameworks.DataObjects.Framework.Xml;
    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
    using Extension.Interfaces.Frameworks.DataObjects.Framework;
+   using Extension.Frameworks.DataObjects.Framework.Externals;
+   using Extension.Interfaces.Frameworks.DataObjects.SubDataObjects.Variable.Type;
    using EDDDataTypes  =BrinoLin.Extension.EDDDataTypes;
+   using BrinoLin.Extension.EDDDataTypes.Identification;
    using Extension.EDDDataTypes.VariableType;
    using BasicDataTypes = BrinoLin.BasicDataTypes;
+   using Extension.Frameworks.DataObjects.Framework.Manager;
    using BrinoLin.Extension.Services;
    using BrinoLin.Infrastructure.DesignByContract;
    using BrinoLin.Infrastructure;
@@ -105,14 +110,6 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
             }
         }
      }
-
-      /// <summary>
-      /// The value type of the variable type held as value.
-      /// </summary>
-      public EDDDataTypes.eValueType ValueType
-      {
-         get { return ((EDDVariableType)this.VariantValue).ValueType; }
-      }
      #endregion
    }
 
