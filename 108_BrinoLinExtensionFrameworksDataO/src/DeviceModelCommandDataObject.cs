@@ -71,7 +71,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         {
             // Every value write also resets the transaction state, so a started command is not
             // held in a pending transaction.
-            flagsToReset |= EDataObjectFlags.ForceTransactionReset;
+            flagsToReset |= EDataObjectFlags.WriteCommandActive;
             base.SetVariantValue(value, flagsToSet, flagsToReset);
         }
 
@@ -86,7 +86,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             // A command starts by writing a new value in the Step state; the write itself is the
             // trigger.
             VariantValue = new CommandValue(
-                new Command(ECommandState.Step));
+                new Command(ECommandState.Start));
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         public void StartCommand(string argument)
         {
             VariantValue = new CommandValue(
-                new Command(ECommandState.Step, argument));
+                new Command(ECommandState.Start, argument));
         }
         #endregion
 

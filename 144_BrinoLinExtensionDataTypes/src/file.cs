@@ -86,6 +86,8 @@ AMI,
 Asynchronous,
 CIP_HART,
 EmPcInputOnly,
+ReadWrite,
+WriteOnly,
 XML,
 PNIO,
 ASCII

@@ -8,8 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.PerformanceLogger;
-using BrinoLin.Extension.Services.AbstractService;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
@@ -23,6 +21,7 @@ using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
+using static BrinoLin.Extension.Interfaces.Frameworks.PerformanceLogger;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {
@@ -118,7 +117,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			int startPosition = context.ExecutionPosition;
 			#endregion
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
 			#region Pop values from previous execution
 			// The pops run in the reverse order of the pushes in the paused branch, because the
@@ -298,7 +297,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			int startPosition = context.ExecutionPosition;
 			#endregion
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
 			#region Pop values from previous execution
 			if (context.ExecutionPosition != 0)
@@ -530,7 +529,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			bool resumeInLoop = startPosition == 2;
 			#endregion
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
 			#region Pop values from previous execution
 			if (context.ExecutionPosition != 0)
@@ -1251,11 +1250,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			}
 			else 
 			{
-				if(_dataAccessMode == DataAccessMode.Direct && _session.Frozen)
+				if(_dataAccessMode == DataAccessMode.DirectMode && _session.Frozen)
 				{
 					DbC.Fail(this, "Write access in DIRECT MODE on a FROZEN session detected! Direct mode sessions are never frozen.");
 				}
-				if(_dataAccessMode == DataAccessMode.Block && !_session.Frozen && attribute.FreezeBeforeWrite)
+				if(_dataAccessMode == DataAccessMode.BlockMode && !_session.Frozen && attribute.FreezeBeforeWrite)
 				{
 					DbC.Fail(this, "Write access in BLOCK MODE on a NON-FROZEN session detected! You must freeze a session before performing write accesses!");
 				}

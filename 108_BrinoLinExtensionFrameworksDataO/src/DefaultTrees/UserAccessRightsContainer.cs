@@ -1,7 +1,6 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.StandardContainerRuleBases;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
@@ -11,7 +10,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
     /// NoConstraints, so the flags are not stored with the container and no rule restricts their
     /// values.
     /// </summary>
-    public class UserAccessRightsContainer : BrinoLin.Extension.Frameworks.DataObjects.StandardContainerRuleBases.IgnoreLockDataObjectContainerBase
+    public class UserAccessRightsContainer : IgnoreLockDataObjectContainerBase
     {
         #region Members
 

@@ -8,14 +8,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
     using BrinoLin.Infrastructure;
     using BrinoLin.Infrastructure.DesignByContract;
-    using BrinoLin.Infrastructure.EnumTypes;
     using BrinoLin.Infrastructure.Localization;
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Infrastructure.Exceptions;
-    using BrinoLin.Infrastructure.ProjectComponents;
     using BrinoLin.Infrastructure.Threading;
-    using BrinoLin.Infrastructure.Threading.OperationQueues;
-    using BrinoLin.Infrastructure.Collection;
 
     using BrinoLin.Extension.EDDDataTypes;
     using BrinoLin.Extension.DataTypes;
@@ -33,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
     /// </summary>
     public sealed class DataObjectTreeNode
         : SyncPublisherBase
-        , IDataObjectToplevelTreenode, IDataObjectParent
+        , IDataObjectToplevelTreenode, IDataObjectParent, IDataObjectTreeNodeInitialization
     {
         BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectContainer _container;
         BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.ILinkedList _dataObjects;
@@ -52,7 +48,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             {
                 // The communication type can be set once from None. After that only the same value
                 // is accepted, so all members of one container use one bus protocol.
-                if (_communicationType != BrinoLin.Extension.DataTypes.CommunicationType.None
+                if (_communicationType != BrinoLin.Extension.DataTypes.CommunicationType.Undefined
                     && _communicationType != value)
                 {
                     DbC.Fail(this, "Different communication types (bus protocol) in one container: "
@@ -61,7 +57,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 _communicationType = value;
             }
         }
-        BrinoLin.Extension.DataTypes.CommunicationType _communicationType = BrinoLin.Extension.DataTypes.CommunicationType.None;
+        BrinoLin.Extension.DataTypes.CommunicationType _communicationType = BrinoLin.Extension.DataTypes.CommunicationType.Undefined;
 
         #region IDataObjectTreeNode CommunicationIDToDataObject/DataObjectToCommunicationConfig
 

@@ -603,7 +603,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                 // Appended words keep going after the existing ones, so indices taken from the
                 // header still address the whole directory once it is joined together.
                 ushort[] tempSOD = new ushort[_SOdEntries.Length + data.Length / 2];
-                Array.Copy(_SOdEntries, tempSOD, _SOdEntries.Length);
+                System.Array.Copy(_SOdEntries, tempSOD, _SOdEntries.Length);
                 int idx = _SOdEntries.Length;
                 for (int i = 0; i < data.Length; i += 2)
                 {
@@ -701,7 +701,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                     if ((dataLength == fullLength) && (data[0] == hdr[0]) && (data[1] == hdr[1]))
                     {
                         data2 = new byte[sizeof_olr];
-                        Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
+                        System.Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
                     }
                     else if (dataLength == sizeof_olr)
                     {
@@ -712,7 +712,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                     {
                         Log.Warn(myType, "GetOd: more data than expected -- but header data contains correct length. Ignore the unexpected data.");
                         data2 = new byte[sizeof_olr];
-                        Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
+                        System.Array.Copy(data, sizeof_hdr, data2, 0, sizeof_olr);
                     }
                     else if ((dataLength == (fullLength - 20)) &&
                         (data[0] == hdr[0]) && (data[1] == (hdr[1] - 20)))
@@ -726,39 +726,39 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                         // AccessProtectionSupported (1 each) and VersionOd (2), which is 7 bytes
                         // in the Pack = 1 layout.
                         int c = 7;
-                        Array.Copy(data, i1, data2, i2, c); // Index..AccessProtectionSupported
+                        System.Array.Copy(data, i1, data2, i2, c); // Index..AccessProtectionSupported
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressOdOdes
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressOdOdes
                         i2 += c;
                         c = 2;
-                        Array.Copy(data, i1, data2, i2, c); // StOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // StOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressStOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressStOd
                         i2 += c;
                         c = 4;
-                        Array.Copy(data, i1, data2, i2, c); // FirstIndexSOd & SOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // FirstIndexSOd & SOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressSOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressSOd
                         i2 += c;
                         c = 4;
-                        Array.Copy(data, i1, data2, i2, c); // FirstIndexDVOd & DVOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // FirstIndexDVOd & DVOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressDVOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressDVOd
                         i2 += c;
                         c = 4;
-                        Array.Copy(data, i1, data2, i2, c); // FirstIndexDPOd & DPOdLength
+                        System.Array.Copy(data, i1, data2, i2, c); // FirstIndexDPOd & DPOdLength
                         i1 += c;
                         i2 += c;
                         c = 4;
-                        Array.Copy(me, 0, data2, i2, c); // LocalAddressDPOd
+                        System.Array.Copy(me, 0, data2, i2, c); // LocalAddressDPOd
                         i2 += c;
                         // The copies total 7+4+2+4+4+4+4+4+4+4 = 41 bytes, and this must equal the
                         // marshalled size of the class, or else a field was missed.
@@ -854,6 +854,165 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
             }
         }
 
+        /// <summary>
+        /// Reads the object dictionary of the device: the OD description (GetOD of index 0) gives
+        /// the first index of the static OD, which holds the directory; the directory (and its
+        /// further objects, if any) lists the start index of every block; the characteristics
+        /// record of each block (subindex 0 of its start index) gives its profile. The blocks are
+        /// kept in the order of the directory, numbered per profile and revision.
+        /// </summary>
+        private void Sequence_PerformGetOd_Impl_48eb75c3(Infrastructure.AsynchronousExecution.SequenceContext context, BrinoLin.Services.Application.Communication.ConnectionHandle handle, BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer commServer, String lockRef)
+        {
+            SOdData directory = null;
+            uint directoryIndex = 0;
+            AddressInstance[] blocks = null;
+            int blockNo = 0;
+            ArrayList blockInformations = null;
+            intHashTable sameProfileCounter = null;
+
+            if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+
+            int position = context.ExecutionPosition;
+            if (position > 3) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+            if (position != 0)
+            {
+                sameProfileCounter = (intHashTable)context.PopObject();
+                blockInformations = (ArrayList)context.PopObject();
+                blockNo = (int)context.PopObject();
+                blocks = (AddressInstance[])context.PopObject();
+                directoryIndex = (uint)context.PopObject();
+                directory = (SOdData)context.PopObject();
+            }
+
+            while (true)
+            {
+                BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase request;
+                int next;
+                if (position == 0)
+                {
+                    request = new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODRequest(
+                        false, false, Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODRequest.FmsOdAccessSpecification.index, 0);
+                    next = 1;
+                }
+                else
+                {
+                    byte[] data = GetOdResponseData(context);
+                    if (data == null)
+                    {
+                        context.SetSequenceResult(new Infrastructure.Exceptions.BrinoLinException("Reading the object dictionary failed at step " + position));
+                        context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                        return;
+                    }
+                    if (position == 1)
+                    {
+                        GetOdResponse description = GetOdResponse.DeserializeMsg(data);
+                        if (description == null)
+                        {
+                            context.SetSequenceResult(new Infrastructure.Exceptions.BrinoLinException("Reading the object dictionary failed: no OD description"));
+                            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                            return;
+                        }
+                        directoryIndex = description.FirstIndexSOd;
+                        request = new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(directoryIndex);
+                        next = 2;
+                    }
+                    else if (position == 2)
+                    {
+                        if (directory == null)
+                        {
+                            directory = new SOdData(data);
+                        }
+                        else
+                        {
+                            directory.AppendEntries(data);
+                        }
+                        if (directory.NumRequiredAppendings > 0)
+                        {
+                            directoryIndex++;
+                            request = new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(directoryIndex);
+                            next = 2;
+                        }
+                        else
+                        {
+                            blocks = directory.GetAllBlocksStartIndex();
+                            blockNo = 0;
+                            blockInformations = new ArrayList();
+                            sameProfileCounter = new intHashTable();
+                            request = blocks.Length > 0 ? new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(blocks[0].Address, 0) : null;
+                            next = 3;
+                        }
+                    }
+                    else
+                    {
+                        BlockCharacteristics characteristics = BrinoLin.Extension.Frameworks.DataObjects.Communication.RawDataSerializer.RawDeserialize(
+                            data, false, typeof(BlockCharacteristics)) as BlockCharacteristics;
+                        blockInformations.Add(new BlockInstanceInformation(blocks[blockNo].Address, blocks[blockNo].Instance,
+                            sameProfileCounter.inc(characteristics.PROFILE, characteristics.PROFILE_REVISION), characteristics));
+                        blockNo++;
+                        request = blockNo < blocks.Length ? new Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadRequest(blocks[blockNo].Address, 0) : null;
+                        next = 3;
+                    }
+                }
+
+                if (request == null)
+                {
+                    _ObjectDirectory = directory;
+                    _AllBlockInstanceInformations = blockInformations;
+                    context.SetSequenceResult(Infrastructure.Exceptions.BrinoLinException.Success);
+                    context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                    return;
+                }
+
+                commServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockRef,
+                    new BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase[] { request });
+                context.Yield();
+                if (context.WaitForResponse(next))
+                {
+                    context.PushObject(directory);
+                    context.PushObject(directoryIndex);
+                    context.PushObject(blocks);
+                    context.PushObject(blockNo);
+                    context.PushObject(blockInformations);
+                    context.PushObject(sameProfileCounter);
+                    object[] _params = context.SequenceParameters;
+                    _params[0] = handle;
+                    _params[1] = commServer;
+                    _params[2] = lockRef;
+                    return;
+                }
+                context.BreakAfterYield = true;
+                position = next;
+            }
+        }
+
+        /// <summary>
+        /// The data of the single good GetOD or Read response of the last step; null when the step
+        /// failed.
+        /// </summary>
+        private static byte[] GetOdResponseData(Infrastructure.AsynchronousExecution.SequenceContext context)
+        {
+            if (!context.ExecutionResult.IsSuccessful())
+            {
+                return null;
+            }
+            BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse result =
+                context.ExecutionResult.Result as BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
+            if (result == null || result.TransactionResponses == null || result.TransactionResponses.Length != 1)
+            {
+                return null;
+            }
+            Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODResponse od =
+                result.TransactionResponses[0] as Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsGetODResponse;
+            if (od != null)
+            {
+                return od.ListOfObjectDescriptions;
+            }
+            Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadResponse read =
+                result.TransactionResponses[0] as Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsReadResponse;
+            return read == null ? null : read.Data;
+        }
+
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute()]
         private void Sequence_PerformGetOd_Proxy_48eb75c3(Infrastructure.AsynchronousExecution.SequenceContext context)
         {
@@ -878,6 +1037,56 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
             _params[1] = commServer;
             _params[2] = lockRef;
             BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(sequenceContext, _params);
+        }
+
+        /// <summary>
+        /// A single FF transaction on the connection. It succeeds when the server answers with
+        /// exactly one good FF response; the response is the first result value either way.
+        /// </summary>
+        private void Sequence_PerformTransaction_Impl_c794d49b(Infrastructure.AsynchronousExecution.SequenceContext context, BrinoLin.Services.Application.Communication.ConnectionHandle handle, String lockRef, BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer commServer, Services.Implementation.Application.Communication.TransactionManagementService.FF.TransactionRequestBase trans)
+        {
+            if (context.ExecutionPosition < 0) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition > 1) throw new Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+            if (context.ExecutionPosition == 0)
+            {
+                commServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockRef,
+                    new BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase[] { trans });
+                context.Yield();
+                if (context.WaitForResponse(1))
+                {
+                    object[] _params = context.SequenceParameters;
+                    _params[0] = handle;
+                    _params[1] = lockRef;
+                    _params[2] = commServer;
+                    _params[3] = trans;
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+
+            Infrastructure.Exceptions.BrinoLinException problem = null;
+            BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase response = null;
+            if (context.ExecutionResult.IsSuccessful())
+            {
+                BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse result =
+                    context.ExecutionResult.Result as BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
+                if (result != null && result.TransactionResponses != null && result.TransactionResponses.Length == 1)
+                {
+                    response = result.TransactionResponses[0];
+                    if (response is Services.Implementation.Application.Communication.TransactionManagementService.FF.GoodTransactionResponseBase)
+                    {
+                        problem = Infrastructure.Exceptions.BrinoLinException.Success;
+                    }
+                }
+            }
+            if (problem == null)
+            {
+                problem = new Infrastructure.Exceptions.BrinoLinException("FF transaction failed: " + trans);
+            }
+            context.SetSequenceResult(problem, response);
+            context.ExecutionState = Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute()]

@@ -2,12 +2,13 @@ using System;
 using System.Collections;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
+using TransactionRequestBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase;
+using TransactionResponseBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
 
@@ -167,6 +168,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
             ReadInputRegistersRequest result = new ReadInputRegistersRequest(this.StartAddress, this.Quantity);
 
             return result;
+        }
+
+        /// <summary>
+        /// A read request does not merge with a record's request; it is built as a single one.
+        /// </summary>
+        public override TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary, TransactionRequestBase recordTransaction)
+        {
+            return GetTransaction(value, deviceDictionary);
         }
 
         public override byte[] GetMaskedValue(byte[] value)

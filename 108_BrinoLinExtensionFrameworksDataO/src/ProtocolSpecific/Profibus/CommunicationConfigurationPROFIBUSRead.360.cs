@@ -7,8 +7,6 @@ using System.Text;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -324,10 +322,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
             ProfibusTransactionResponse.AnalyzedErrorCode code = res.SplitedErrorCode;
             switch ((ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode)code.Code0)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsNoError:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsFlAndFmsError1:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsFlAndFmsError2:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ErrorDecodeIsLayer8Error:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.noError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ProfileSpecific254:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ProfileSpecific255:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.DPV1:
                     break;
                 default:
                     Log.Warn(this, "unknown Error_Decode: " + code.Code0);

@@ -2,7 +2,6 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 {
@@ -95,7 +94,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             // LateApplyToDataObject looks them up.
             base.ApplyToDataObject(dataObject); // be sure that all objects exist!
 
-            dataObject.CommunicationType = DataTypes.CommunicationType.PROFIBUS;
+            dataObject.CommunicationType = DataTypes.CommunicationType.Profibus;
         }
 
         /// <summary>
@@ -147,7 +146,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             {
                 CommunicationConfigValue value = new CommunicationConfigValue(
                     new CommunicationConfigurationPROFIBUSRead(_type, blockOrSlotFinal, indexFinal, _offset, mask));
-                ((CommunicationConfigObject)GetCommObjectRead(dataObject)).InitialVariantValue = value;
+                ((CommunicationConfigDataObject)GetCommObjectRead(dataObject)).InitialVariantValue = value;
 
                 // Size is taken from the data object so the configuration knows how many bytes to
                 // transfer for this value.
@@ -157,7 +156,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             {
                 CommunicationConfigValue value = new CommunicationConfigValue(
                    new CommunicationConfigurationPROFIBUSWrite(_type, blockOrSlotFinal, indexFinal, _offset, mask));
-                ((CommunicationConfigObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+                ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
 
                 value.Configuration.InitSize(dataObject.Size);
             }
