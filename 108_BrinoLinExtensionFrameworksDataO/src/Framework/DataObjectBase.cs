@@ -353,7 +353,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         /// <param name="reason">the reason why this subscriber was called</param>
         public override void FireSubscriber(
             IPublishingReasons reason,
-            Object argument) {
+            Object argument = null) {
             // Flag changes and refresh requests mark the status as stale. It is recomputed here
             // before subscribers and the parent are notified, so they see the new Status.
             if (IsDataObject 

@@ -82,7 +82,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         /// </summary>
         /// <param name="reason">modification reason to propage to the subscribers</param>
         /// <param name="argument">modification parameter to propage to the subscribers</param>
-        public virtual void FireSubscriber(IPublishingReasons reason, object argument)
+        public virtual void FireSubscriber(IPublishingReasons reason, object argument = null)
         {
             // Send To Using Subscribers
             if (_usingSubscribers != null)

@@ -12,6 +12,7 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using IEDDDataObject = BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDDataObject;
+using ObjectValue = BrinoLin.Extension.Frameworks.DataObjects.ObjectValue;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {

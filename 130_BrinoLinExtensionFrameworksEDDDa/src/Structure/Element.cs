@@ -6,6 +6,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 {

@@ -28,6 +28,6 @@ namespace BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework
         void ModifyNumberOfUsingSubscribers(int number);
 
         /// <include file='ISyncPublisher.doc.xml' path='ISyncPublisher/FireSubscriber' />
-        void FireSubscriber(IPublishingReasons reason, object argument);
+        void FireSubscriber(IPublishingReasons reason, object argument = null);
     }
 }

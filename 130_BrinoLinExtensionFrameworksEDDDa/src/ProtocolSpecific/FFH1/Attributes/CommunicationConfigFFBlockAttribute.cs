@@ -14,6 +14,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attributes
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
+using ObjectValue = BrinoLin.Extension.Frameworks.DataObjects.ObjectValue;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.Attributes
 {
