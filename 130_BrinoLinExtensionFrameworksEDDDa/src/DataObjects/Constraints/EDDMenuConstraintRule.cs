@@ -174,7 +174,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
 
         /// <summary>
         /// Only items whose Validity is true contribute; an empty or all-invalid list gives an
-        /// empty array and a status of BitUnknown.
+        /// empty array and a status of Valid.
         /// </summary>
         DataObjectReferenceValue[] GetParameterAndMenuReferences(EDDMenuDataObject menu)
         {
@@ -210,14 +210,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
         }
 
         /// <summary>
-        /// Severity only rises: BitUnknown to Insecure to Invalid, and Valid never lowers it. Invalid
-        /// ends the loop early. An all-Valid menu therefore stays BitUnknown.
+        /// Severity only rises: Valid to Insecure to Invalid. Invalid ends the loop early. An
+        /// all-Valid menu stays Valid.
         /// </summary>
         public void CalculateStatus()
         {
             EDDMenuDataObject menu = DataObject as EDDMenuDataObject;
 
-            EStatus newValue = EStatus.BitUnknown;
+            EStatus newValue = EStatus.Valid;
 
             foreach (IAttribute attr in _Arguments)
             {
@@ -226,7 +226,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
                     EStatus status = (attr as IDataObjectBase).Status.Value.Value;
 
                     //update output
-                    if (newValue == EStatus.BitUnknown)
+                    if (newValue == EStatus.Valid)
                     {
                         switch (status)
                         {
