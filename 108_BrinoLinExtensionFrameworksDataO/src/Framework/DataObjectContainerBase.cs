@@ -93,7 +93,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         public void InitializeFull(string name, IModuleConfigAccess moduleConfig, IResourceManager resourceManager)
         {
             DbC.RequireNotDisposed(this, _disposed);
-            _treeNode.ModuleConfig = moduleConfig;
+            if (moduleConfig != null)
+            {
+                _treeNode.ModuleConfig = moduleConfig;
+            }
             if (resourceManager != null)
             {
                 _treeNode.ResourceManager = resourceManager;
@@ -219,6 +222,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             if (dataObject != null)
             {
                 dataObject.Tag = name;
+                ((IDataObjectManagement)dataObject).ConvertToDataObject();
                 treeNode.AddDataObject(dataObject);
                 DataObjectBase dataObjectBase = dataObject as DataObjectBase;
                 if (dataObjectBase != null)
@@ -226,6 +230,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetDefaultCSAttributes());
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetCSAttributes());
                 }
+                ((IDataObjectManagement)dataObject).ObjectCreationFinished();
                 RecordDataObjectBase record = member as RecordDataObjectBase;
                 if (record != null)
                 {

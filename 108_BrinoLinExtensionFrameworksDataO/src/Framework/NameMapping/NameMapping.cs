@@ -8,7 +8,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping {
     /// </summary>
     [Serializable]
     [XmlRoot("NameMapping", Namespace = Declarations.SchemaVersion)]
-    public class NameMapping : IEnumerable {
+    public class NameMapping {
         [XmlElement("Map", typeof(Map))]
         public MapCollection Maps = new MapCollection();
 

@@ -1,0 +1,83 @@
+using System.IO;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
+using Xunit;
+using U8DataObject = BrinoLin.Extension.Frameworks.DataObjects.U8DataObject;
+
+namespace FieldDevices.Tests.DataObjects
+{
+    public class LevelBox : DataObjectContainerBase
+    {
+        private static DataObjectDecoratorAttributeBase[] LevelAttributes()
+        {
+            return new DataObjectDecoratorAttributeBase[]
+            {
+                new ConstantU8MinAttribute(10), new ConstantU8MaxAttribute(200), new ConstraintAttribute(typeof(U8MinMaxRule))
+            };
+        }
+
+        public U8DataObject Level = new U8DataObject(new DataObjectBase.AttributesProvider(LevelAttributes));
+    }
+
+    public class DataObjectsTests
+    {
+        [Fact]
+        public void Decorating_a_container_links_its_fields_into_the_tree_under_their_names()
+        {
+            var box = new LevelBox();
+            box.InitializeFull("Box", null);
+
+            Assert.Equal("Box", box.Name);
+            Assert.Same(box.Level, ((DataObjectTreeNode)box.Treenode).GetDataObject("Level"));
+        }
+
+        [Fact]
+        public void Min_and_max_attributes_make_a_value_out_of_range_fail_its_constraint()
+        {
+            var box = new LevelBox();
+            box.InitializeFull("Box", new ModuleConfigAccess());
+
+            box.Level.Value = 5;
+            Assert.False(box.Level.AreConstraintsSatisfied);
+            box.Level.Value = 50;
+            Assert.True(box.Level.AreConstraintsSatisfied);
+        }
+
+        [Fact]
+        public void Cdi_write_puts_the_value_onto_the_bits_of_its_mask()
+        {
+            var config = new CommunicationConfigurationCDIWrite(new byte[] { 0x12, 0x34 }, 0, new byte[] { 0x0C });
+
+            var request = (CDITransactionRequest)config.GetTransaction(new ByteArrayValue(new byte[] { 0x02 }), null);
+
+            Assert.Equal(new byte[] { 0x08 }, request.CommunicationData);
+        }
+
+        [Fact]
+        public void A_name_mapping_file_gives_the_table_of_old_to_new_names()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file,
+                "<NameMapping xmlns=\"" + Declarations.SchemaVersion + "\">" +
+                "<Map Old=\"Device.Level\" New=\"Device.Height\" /><Map Old=\"Device.Unit\" New=\"Device.HeightUnit\" />" +
+                "</NameMapping>");
+            try
+            {
+                var table = new ReadMapping().ReadNameMapping(file);
+
+                Assert.Equal(2, table.Count);
+                Assert.Equal("Device.Height", table["Device.Level"]);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
