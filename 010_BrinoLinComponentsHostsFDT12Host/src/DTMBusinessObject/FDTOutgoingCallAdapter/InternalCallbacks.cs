@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.FDTInformationPort;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.FDTParametersPort;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.InternalSignals;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.BrinoLinSignals.FDTParametersPort;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.InternalSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Enums;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
@@ -51,8 +49,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         }
 
         /// <summary>
-        /// Uses the multi-threaded overload, so the host may serve this request concurrently with
-        /// other multi-threaded calls.
+        /// Uses the thread-pool overload, so the host may serve this request concurrently with
+        /// other thread-pool calls.
         /// </summary>
         void IInternalCallbacks.GetChannelIdentifiersRequest(int callIdentifier, ISignalConnector callerSignalConnector)
         {
@@ -204,19 +202,19 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         #region IInternalDtm
 
         /// <summary>
-        /// The lifecycle and persistence calls in this region pass ThreadModes.SingleThreaded
-        /// explicitly. The other requests fall back to MultiThreaded through the shorter overload.
+        /// The lifecycle and persistence calls in this region pass ThreadModes.GUIThread
+        /// explicitly. The other requests fall back to ThreadPool through the shorter overload.
         /// </summary>
         void IInternalCallbacks.InitializeApplication(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplication, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded);
+            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplication, callIdentifier, callerSignalConnector, ThreadModes.GUIThread);
         }
 
         void IInternalCallbacks.InitializeApplicationFromPersistency(int callIdentifier, ISignalConnector callerSignalConnector, object persistence)
         {
             // The persistence object goes after the thread mode. Placed earlier, it would bind to
             // the threadMode parameter or end up in the params array at the wrong position.
-            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplicationFromPersistency, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded,
+            RequestAsynchronously(ApplicationLifetimeManager.InitializeApplicationFromPersistency, callIdentifier, callerSignalConnector, ThreadModes.GUIThread,
 
                 persistence
                 );
@@ -224,17 +222,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
         void IInternalCallbacks.TerminateApplication(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.TerminateApplication, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded);
+            RequestAsynchronously(ApplicationLifetimeManager.TerminateApplication, callIdentifier, callerSignalConnector, ThreadModes.GUIThread);
         }
 
         void IInternalCallbacks.GetPersistentDataSize(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentDataSize, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded);
+            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentDataSize, callIdentifier, callerSignalConnector, ThreadModes.GUIThread);
         }
 
         void IInternalCallbacks.GetPersistentData(int callIdentifier, ISignalConnector callerSignalConnector)
         {
-            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentData, callIdentifier, callerSignalConnector, ThreadModes.SingleThreaded
+            RequestAsynchronously(ApplicationLifetimeManager.GetPersistentData, callIdentifier, callerSignalConnector, ThreadModes.GUIThread
                 
                 );
         }
@@ -244,12 +242,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         #region Helper methods
 
         /// <summary>
-        /// Default overload: any request that does not name a thread mode is sent as MultiThreaded.
+        /// Default overload: any request that does not name a thread mode is sent as ThreadPool.
         /// </summary>
         private void RequestAsynchronously(AsyncHostSignal signal, int callIdentifier, ISignalConnector callerSignalConnector,
          params object[] destinationParameter)
         {
-            RequestAsynchronously(signal, callIdentifier, callerSignalConnector, ThreadModes.MultiThreaded, destinationParameter);
+            RequestAsynchronously(signal, callIdentifier, callerSignalConnector, ThreadModes.ThreadPool, destinationParameter);
         }
 
         private void RequestAsynchronously(AsyncHostSignal signal, int callIdentifier, ISignalConnector callerSignalConnector,

@@ -5,9 +5,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Application.Core.Base.ApplicationBase;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Extension.Fdt.DTM.v120;
 using Sanford.StateMachineToolkit;
 using System;
 
@@ -265,7 +263,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		
 		protected override void NotifyLock(object[] args)
 		{
-			_ActionLayer.LockStateChangedNotification(GetCallIdentifier(args), Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Locked_AnonymousParameterChanges, Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Unlocked);
+			_ActionLayer.LockStateChangedNotification(GetCallIdentifier(args), Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Locked, Services.Application.DataAccess.DataSynchronizationService.DatasetLockState.Unlocked);
 		}
 		
 		protected override void RespondOnUnlock(object[] args)
