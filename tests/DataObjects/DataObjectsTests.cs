@@ -25,16 +25,24 @@ namespace FieldDevices.Tests.DataObjects
         public U8DataObject Level = new U8DataObject(new DataObjectBase.AttributesProvider(LevelAttributes));
     }
 
+    public class Tank : DataObjectContainerBase
+    {
+        public LevelBox Upper = new LevelBox();
+        public LevelBox Lower = new LevelBox();
+    }
+
     public class DataObjectsTests
     {
         [Fact]
         public void Decorating_a_container_links_its_fields_into_the_tree_under_their_names()
         {
-            var box = new LevelBox();
-            box.InitializeFull("Box", null);
+            var tank = new Tank();
+            tank.InitializeFull("Tank", null);
 
-            Assert.Equal("Box", box.Name);
-            Assert.Same(box.Level, ((DataObjectTreeNode)box.Treenode).GetDataObject("Level"));
+            var lower = (DataObjectTreeNode)((DataObjectTreeNode)tank.Treenode).GetSubnode("Lower");
+            Assert.Same(tank.Lower.Treenode, lower);
+            Assert.Same(tank.Lower.Level, lower.GetDataObject("Level"));
+            Assert.Equal("Tank.Lower", lower.FullName);
         }
 
         [Fact]

@@ -223,6 +223,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             {
                 dataObject.Tag = name;
                 ((IDataObjectManagement)dataObject).ConvertToDataObject();
+                // A record keeps its members in a tree node of its own, which hangs below the
+                // container's node under the record's name.
+                RecordDataObjectBase record = member as RecordDataObjectBase;
+                if (record != null)
+                {
+                    record.Treenode.Initialize(name, _currentDecoration);
+                    treeNode.AddSubnode(record.Treenode);
+                }
                 treeNode.AddDataObject(dataObject);
                 DataObjectBase dataObjectBase = dataObject as DataObjectBase;
                 if (dataObjectBase != null)
@@ -230,16 +238,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetDefaultCSAttributes());
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetCSAttributes());
                 }
-                ((IDataObjectManagement)dataObject).ObjectCreationFinished();
-                RecordDataObjectBase record = member as RecordDataObjectBase;
                 if (record != null)
                 {
                     record.Decorate(name, forceInternal);
                 }
+                ((IDataObjectManagement)dataObject).ObjectCreationFinished();
                 return;
             }
             IDataObjectContainer subContainer = member as IDataObjectContainer;
             DbC.Require(typeof(DataObjectContainerBase), subContainer != null, "Public field is no IDataObjectBase or IDataObjectContainer: " + name);
+            // The node is named before it is added, as the parent files its subnodes by name.
+            subContainer.Treenode.Initialize(name, _currentDecoration);
             treeNode.AddSubnode(subContainer.Treenode);
             subContainer.Decorate(name, forceInternal);
             DataObjectContainerBase containerBase = subContainer as DataObjectContainerBase;
