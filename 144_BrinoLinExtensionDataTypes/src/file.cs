@@ -88,6 +88,9 @@ CIP_HART,
 EmPcInputOnly,
 ReadWrite,
 WriteOnly,
+XML,
+PNIO,
+ASCII,
 FLEX
 }
 public enum  ECommandState{

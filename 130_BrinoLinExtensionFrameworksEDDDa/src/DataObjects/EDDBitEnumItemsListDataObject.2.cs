@@ -1,7 +1,6 @@
 using System;
 using Interface=BrinoLin.Extension.Interfaces.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Manager;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension;
 using BrinoLin.Extension.DataTypes;
@@ -10,7 +9,6 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItemList;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -33,7 +31,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
    /// <summary>
    /// A bit enumerated data object that exposes its item list and the items currently in effect.
    /// </summary>
-   public interface IEDDBitEnumeratedDataObject:IEDDDataObject
+   public interface IEDDBitEnumeratedDataObject:BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDBitEnumeratedDataObject, IEDDDataObject
    {
       IBitEnumListItem[] GetCurrentItems();
       BitEnumItemsList EnumList{set; get;}

@@ -1,7 +1,6 @@
 using System;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
@@ -10,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
@@ -18,6 +16,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -118,7 +117,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get 
             {
                 // Value type = DATE_AND_TIME
-                return eValueType.EDDValueType | eValueType.EDDDateAndTime;
+                return eValueType.DateAndTime;
             }
         }
 

@@ -13,15 +13,20 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Visitor;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Visitors;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.List;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-  public class EDDEnumerated16DataObject: EDDU16DataObject, IEDDEnumeratedDataObject
+  public class EDDEnumerated16DataObject: EDDU16DataObject, IEDDEnumeratedDataObject, IVisitable
   {
+    /// <summary>
+    /// Upper bound for item values of this type; EDDEnumItemsListDataObject.SetItemValue
+    /// rejects larger values when its parent is this class.
+    /// </summary>
+    public const ushort MaxEnumerationItemValue = 65535;
+
     public override DataObjectTemplate StaticTemplate
     {
       get
@@ -53,6 +58,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
     
     new public EDDVariableType Type
     {
+      get { return this["Type"] as Enumerated; }
       set
       {
         // Only Enumerated types are accepted, keeping Type consistent with the enumeration list

@@ -10,19 +10,13 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.StaticAttributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Enumeration;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Patterns;
 using BrinoLin.Infrastructure.Text;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.SubDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
@@ -223,13 +217,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 }
                 else
                 {
-                    return DynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse);
+                    return DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
                 }
             }
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
-                SetDynamicFlagState(EDataObjectFlags.UserLevelHandlingFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
 
                 // A true value here means user handling is off, so it is negated before it is
                 // combined with the device write flag.
@@ -308,11 +302,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.VisibilityForUsability);
+                return DynamicFlagState(EDataObjectFlags.Visible);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.VisibilityForUsability, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 SetValidity();
             }
         }
@@ -332,11 +326,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.UserLevelValidityFalse);
+                return DynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 SetValidity();
             }
         }
@@ -347,9 +341,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         private void SetValidity()
         {
-            if (DynamicFlagState(EDataObjectFlags.DeviceValidity) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.DeviceValidity, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
 
             // Attribute objects carry no Validity attribute of their own, so only the flag is
@@ -383,11 +377,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.ClassDevice);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.ClassDevice, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 
@@ -416,11 +410,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 // Always INTEGER, whatever type has been set through the Type property.
-                return eValueType.INTEGER;
+                return eValueType.I16;
             }
         }
         public EDDVariableType Type
         {
+            get { return this["Type"] as EDDDataTypes.VariableType.Integer; }
             set 
             {
                 
@@ -544,7 +539,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             bool isScalingFactorNotApplicable = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
             if (isScalingFactorNotApplicable)
             {
-                statusValue.AddStatus(EStatus.InvalidationReasonDominantOK, new StatusInfo("Scaling factor is not applicable"));
+                statusValue.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
             }
 
             return statusValue;

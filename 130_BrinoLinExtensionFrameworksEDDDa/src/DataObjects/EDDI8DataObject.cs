@@ -15,6 +15,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
 using System;
 using System.Collections;
+using Integer = BrinoLin.Extension.EDDDataTypes.VariableType.Integer;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -155,14 +156,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // the other setters compute no Write.
                 return (IsAttribute)
                     ? true
-                    : DynamicFlagState(EDataObjectFlags.AccessUserLevelHandlingFalse);
+                    : DynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse);
             }
             set
             {
                 DbC.Require(this, !IsAttribute,
                     "Attributes can't cannot have a UserLevelHandling!");
 
-                SetDynamicFlagState(EDataObjectFlags.AccessUserLevelHandlingFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelHandlingFalse, value);
 
                 // The value just stored is the user-level flag itself, so it is negated here:
                 // setting it true always clears Write in Handling, whatever IsDeviceWritable
@@ -177,14 +178,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 return (IsAttribute)
                     ? true
-                    : DynamicFlagState(EDataObjectFlags.VarHandlingInfo1);
+                    : DynamicFlagState(EDataObjectFlags.DynamicHandling);
             }
             set
             {
                 DbC.Require(this, !IsAttribute,
                     "Attributes can't cannot have a DynamicHandling!");
 
-                SetDynamicFlagState(EDataObjectFlags.VarHandlingInfo1, value);
+                SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
 
                 SetHandling(IsDeviceReadable, !IsUserLevelHandlingFalse && IsDeviceWritable, value);
             }
@@ -205,9 +206,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     // Starts from no bits, so a false input always clears its bit in the stored
                     // handling.
                     EnumVariableHandling flag = 0;
-                    if (read) { flag |= EnumVariableHandling.Read; }
-                    if (write) { flag |= EnumVariableHandling.Write; }
-                    if (dynamicHandling) { flag |= EnumVariableHandling.Dynamic; }
+                    if (read) { flag |= EnumVariableHandling.READ; }
+                    if (write) { flag |= EnumVariableHandling.WRITE; }
+                    if (dynamicHandling) { flag |= EnumVariableHandling.DYNAMIC; }
 
                     GetAttributeDataObject("Handling").VariantValue =
                         new EDDHandling(flag);
@@ -217,20 +218,20 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override bool IsVisible
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsVisible); }
+            get { return DynamicFlagState(EDataObjectFlags.Visible); }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsVisible, value);
+                SetDynamicFlagState(EDataObjectFlags.Visible, value);
                 SetValidity();
             }
         }
 
         public override bool IsNotApplicable
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsNotApplicable); }
+            get { return DynamicFlagState(EDataObjectFlags.NotApplicable); }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value);
+                SetDynamicFlagState(EDataObjectFlags.NotApplicable, value);
                 SetValidity();
             }
         }
@@ -249,9 +250,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Stores the computed IsValid into the flag only when the two differ, so an unchanged
             // state does not rewrite the flag.
-            if (DynamicFlagState(EDataObjectFlags.IsValid) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
             if (!IsAttribute)
             {
@@ -279,18 +280,19 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public bool IsClassDevice
         {
-            get { return DynamicFlagState(EDataObjectFlags.VarClassDeviceInfo); }
-            set { SetDynamicFlagState(EDataObjectFlags.VarClassDeviceInfo, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Device); }
+            set { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
 
         public eValueType ValueType
         {
             // Always integer, whatever the Type attribute holds.
-            get { return eValueType.eVT_Integer; }
+            get { return eValueType.I8; }
         }
 
         public EDDVariableType Type
         {
+            get { return this["Type"] as Integer; }
             set
             {
                 // Only integer variable types are accepted, because the stored value is a signed
@@ -381,7 +383,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
             if (scalingFactorIsNotApplicable)
             {
-                val.AddStatus(EStatus.Warning, new StatusInfo("Scaling factor is not applicable"));
+                val.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
             }
             return val;
         }

@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -9,6 +8,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -118,7 +118,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 CommunicationSize size = base.Size;
 
-                switch (CommunicationType)
+                switch (((IDataObjectContext)this).CommunicationType)
                 {
                     case CommunicationType.ASCII:
                         size = new CommunicationSize(size.MinSizeInBytes + 2, size.MaxSizeInBytes + 2);
@@ -139,7 +139,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public override eValueType ValueType
         {
-            get { return eValueType.ASCII; }
+            get { return eValueType.StringASCII; }
         }
 
         #endregion

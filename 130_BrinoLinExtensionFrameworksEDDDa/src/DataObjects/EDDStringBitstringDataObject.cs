@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -113,7 +112,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public override eValueType ValueType
         {
-            get { return eValueType.BITSTRING; }
+            get { return eValueType.StringBITSTRING; }
         }
 
         #endregion

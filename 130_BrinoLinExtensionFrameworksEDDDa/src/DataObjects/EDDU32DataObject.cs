@@ -13,6 +13,7 @@ using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using UnsignedInteger = BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -117,14 +118,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // Attributes always report user-level handling as switched off, which matches
                 // their never being writable.
                 if (IsAttribute) return true;
-                return DynamicFlagState( EDataObjectFlags.UserLevelHandlingFalse);
+                return DynamicFlagState( EDataObjectFlags.IsUserLevelHandlingFalse);
             }
 
             set
             {
                 DbC.Require(this, !IsAttribute, "Attributes can't cannot have a UserLevelHandling!");
 
-                SetDynamicFlagState( EDataObjectFlags.UserLevelHandlingFalse, value);
+                SetDynamicFlagState( EDataObjectFlags.IsUserLevelHandlingFalse, value);
                 // The new flag is passed in directly because the getter would read the same stored
                 // state; write is set only when user-level handling is on and the object is device
                 // writable.
@@ -166,9 +167,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 if (GetInstanceAttributeDataObject("Handling") != null)
                 {
                     EnumVariableHandling handling = 0x00;
-                    if (read) handling |= EnumVariableHandling.DeviceReadable;
-                    if (write) handling |= EnumVariableHandling.DeviceWritable;
-                    if (dynamicHandling) handling |= EnumVariableHandling.DynamicHandling;
+                    if (read) handling |= EnumVariableHandling.READ;
+                    if (write) handling |= EnumVariableHandling.WRITE;
+                    if (dynamicHandling) handling |= EnumVariableHandling.DYNAMIC;
 
                     GetAttributeDataObject("Handling").VariantValue = new EDDHandling(handling);
                 }
@@ -207,11 +208,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState( EDataObjectFlags.UserLevelValidityFalse);
+                return DynamicFlagState( EDataObjectFlags.IsUserLevelValidityFalse);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.UserLevelValidityFalse, value);
+                SetDynamicFlagState(EDataObjectFlags.IsUserLevelValidityFalse, value);
                 SetValidity();
             }
         }
@@ -254,22 +255,23 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get
             {
-                return DynamicFlagState(EDataObjectFlags.IsClassDevice);
+                return DynamicFlagState(EDataObjectFlags.Device);
             }
             set
             {
-                SetDynamicFlagState(EDataObjectFlags.IsClassDevice, value);
+                SetDynamicFlagState(EDataObjectFlags.Device, value);
             }
         }
 
         public eValueType ValueType
         {
-            get { return eValueType.Unsigned32; }
+            get { return eValueType.U32; }
         }
 
         [SuppressMessage("Microsoft.Contracts", "CML1004:DbC: Public property setter without System.Contracts.Contract.Require.")]
         public EDDVariableType Type
         {
+            get { return this["Type"] as UnsignedInteger; }
             set
             {
                 // Only unsigned integer types fit a 32-bit unsigned object; any other type fails
@@ -365,7 +367,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // --- check for NoScalingFactor
             if( scalingFactorIsNotApplicable)
             {
-                retVal.AddStatus(    EStatus.EDD, new StatusInfo(    "Scaling factor is not applicable"));
+                retVal.AddStatus(    EStatus.Invalid, new StatusInfo(    "Scaling factor is not applicable"));
             }
             return retVal;
         }

@@ -6,6 +6,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 {
@@ -117,7 +118,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                 }
                 else if (MenuItem is IComplexMenuListItem)
                 {
-                    validity = ((MenuItem as IComplexMenuListItem)).Attributes.IsNotVisible() == false;
+                    validity = ((MenuItem as IComplexMenuListItem)).Attributes.HasFlag(MenuListItemAttribute.HIDDEN) == false;
                 }
                 return validity;
             }
@@ -148,7 +149,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                     }
                     // A missing Handling attribute does not force read-only. Only one that is
                     // present and lacks the Write flag does.
-                    if (HandlingParameter != null && !HandlingParameter.Value.HasFlag(eEDDHandling.Write))
+                    if (HandlingParameter != null && !HandlingParameter.Value.HasFlag(EnumVariableHandling.WRITE))
                     {
                         readOnly = true;
                     }
@@ -157,7 +158,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                         var complexMenuItem = MenuItem as IComplexMenuListItem;
                         if (complexMenuItem != null)
                         {
-                            readOnly = (complexMenuItem.Attributes.HasFlag(MenuListItemAttribute.DisplayNoEditValue));
+                            readOnly = (complexMenuItem.Attributes.HasFlag(MenuListItemAttribute.READ_ONLY));
                         }
                     }
                 }
@@ -549,7 +550,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                 bool inline = false;
                 // Image elements are inline only when their complex menu item carries the Inline
                 // attribute. Simple items never are.
-                inline = MenuItemAttributes.HasFlag(MenuListItemAttribute.Inline);
+                inline = MenuItemAttributes.HasFlag(MenuListItemAttribute.INLINE);
                 return inline;
             }
         }
@@ -612,16 +613,18 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                     this.Help,
                     this.Unit,
                     this.Reference,
+                    this.IsReadOnly,
                     this.Status,
+                    this.Image,
+                    Context,
                     Inline,
-                    this.ParameterSelectedForVisibility,
-                    Context);
+                    this.ParameterSelectedForVisibility);
             }
             else
             {
                 // When there is no image data object, the snapshot keeps only the validity.
                 // Everything else is null or false.
-                return new Extension.EDDDataTypes.Structure.Image(null, this.IsValid, null, null, null, null, null, false, null, null);
+                return new Extension.EDDDataTypes.Structure.Image(null, this.IsValid, null, null, null, null, false, null, null, null, false, null);
             }
         }
 

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Iterators;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -96,7 +95,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 			{
 				EnumItemsList enumItemsList = null;
 
-				IEDDEnumeratedDataObject enumSource = DataObject as IEDDEnumeratedDataObject;
+				DataObjects.IEDDEnumeratedDataObject enumSource = DataObject as DataObjects.IEDDEnumeratedDataObject;
 				if (enumSource != null)
 				{
 					enumItemsList = enumSource.EnumList;
@@ -128,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 			{
 				BitEnumItemsList enumItemsList = null;
 
-				IEDDBitEnumeratedDataObject enumSource = DataObject as IEDDBitEnumeratedDataObject;
+				DataObjects.IEDDBitEnumeratedDataObject enumSource = DataObject as DataObjects.IEDDBitEnumeratedDataObject;
 				if (enumSource != null)
 				{
 					enumItemsList = enumSource.EnumList;

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Chart;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.XML;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.DataObjects;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies
 {
@@ -19,7 +18,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
     /// </summary>
     public class SourceValueObserver : ValueDependency
     {
-        public ChartConfigurationChart Chart { get; internal set; }
+        public XMLChart Chart { get; internal set; }
         public int ChartId { get; internal set; }
 
         /// <summary>
