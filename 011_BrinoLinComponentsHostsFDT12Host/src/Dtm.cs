@@ -1,4 +1,5 @@
 using BrinoLin.Services.Extension.Fdt.Topology;
+using DtmAccessService = BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.InternalSignals;

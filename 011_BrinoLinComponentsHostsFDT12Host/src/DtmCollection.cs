@@ -1,5 +1,6 @@
 using System.Collections;
 using BrinoLin.Services.Extension.Fdt.Topology;
+using DtmAccessService = BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 
 namespace BrinoLin.Components.Hosts.FDT12Host
 {

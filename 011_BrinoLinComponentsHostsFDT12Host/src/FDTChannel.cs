@@ -11,19 +11,16 @@ using BrinoLin.Infrastructure.Threading.ExecutionEngine;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Interfaces.Entry;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnAbort;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnConnectResponse;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnDisconnectResponse;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnTransactionResponse;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Syncronous.RunTime;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnAbort;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnConnectResponse;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnDisconnectResponse;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnTransactionResponse;
 using BrinoLin.Components.Hosts.FDT12Host;
 using System.Text;
-using FDTNamespace = BrinoLin.Components.Hosts.FDT12Host.FDT.Parser.FDTNamespace.FDT12;
 
 namespace BrinoLin.Components.Hosts.FDT12Host
 {
@@ -111,7 +108,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // The DTM answer is checked against the schema before it leaves the host; invalid XML
             // throws rather than returning, and the post-work trace is written only for valid
             // data.
-            if (IsValid(FDTNamespace.IFdtChannel.CallChannelParameters, parameters.Parameters))
+            if (IsValid(FDTNamespace.FDT12.IFdtChannel.CallChannelParameters, parameters.Parameters))
             {
                 LogTrace.FDT.InCallPostWork(c, parameters.Parameters);
                 return parameters.Parameters;
@@ -198,7 +195,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // An invalid operation phase never reaches the DTM; the caller gets the default
             // document instead of an error.
-            if (IsValid(FDTNamespace.FDTOperationPhase, operationState))
+            if (IsValid(FDTNamespace.FDT12.FDTOperationPhase, operationState))
             {
                 xmlDocument = (string)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.TrySwitching, xmlDocument, FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions.Request, _InternalChannel, operationState));
             }
@@ -222,7 +219,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // An invalid function call yields null; a valid one throws NotSupportedException, so
             // no GUID is ever returned.
-            if (!IsValid(FDTNamespace.DTMFunctionCall, functionCall))
+            if (!IsValid(FDTNamespace.FDT12.DTMFunctionCall, functionCall))
             {
                 LogTrace.FDT.InCallPostWork(lt, null);
                 return null;
@@ -245,7 +242,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // An invalid function call yields null; a valid one throws NotSupportedException, so
             // no progId is ever returned.
-            if (!IsValid(FDTNamespace.DTMFunctionCall, functionCall))
+            if (!IsValid(FDTNamespace.FDT12.DTMFunctionCall, functionCall))
             {
                 LogTrace.FDT.InCallPostWork(lt, null);
                 return null;

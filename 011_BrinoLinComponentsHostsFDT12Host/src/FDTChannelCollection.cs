@@ -1,9 +1,7 @@
 using System.Collections;
-using BrinoLin.Components.DTMBusinessObject;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Resources;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using BrinoLin.Components.DeviceApplicationServer;

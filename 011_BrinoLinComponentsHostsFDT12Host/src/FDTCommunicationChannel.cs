@@ -10,7 +10,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
-using BrinoLin.Infrastructure.Exception;
 
 #pragma warning disable 618
 namespace BrinoLin.Components.Hosts.FDT12Host {

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using BrinoLin.Services.Implementation.Infrastructure;
 using BrinoLin.Services.Infrastructure.ApplicationLifetimeService;
 using BrinoLin.Services.Implementation.Clients.Infrastructure.ApplicationLifetimeService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject;
@@ -9,13 +8,11 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.ExecutionGatewayService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configuration;
-using BrinoLin.Services.DeviceApplicationModule.Module;
 using BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents;
 
 using BrinoLin.Infrastructure.AssemblyUtils;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Interfaces;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Interfaces.Entry;
@@ -26,9 +23,7 @@ using BrinoLin.Infrastructure.Logging;
 
 
 using BrinoLin.Services.Infrastructure.Base.DataPersistencyService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.DataPersistencyClientData;
 using BrinoLin.Services.Infrastructure.Base.ApplicationInitializationService;
-using BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ApplicationInitializationClientData;
 using BrinoLin.Components.DeviceApplicationServer.ComponentGlue;
 using BrinoLin.Components.DeviceApplicationServer.ApplicationInformation;
 using BrinoLin.Components.Hosts.FDT12Host.HostPersistency;
@@ -36,8 +31,6 @@ using BrinoLin.Components.Hosts.FDT12Host.HostPersistency;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using System.Collections;
 using BrinoLin.Infrastructure.Serialization;
-using BrinoLin.Infrastructure.Serialization.Interfaces;
-using BrinoLin.Infrastructure.Serialization.Bases;
 
 namespace BrinoLin.Components.Hosts.FDT12Host
 {
@@ -295,27 +288,30 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         /// requestLocal so their values survive the yield, and executionPosition marks where
         /// execution resumes once the server answers.
         /// </summary>
-        [SequenceImplementation(SequenceSynchronizationType.ApplicationThreadInvoke)]
         void Sequence_performServerStartup(SequenceContext context)
         {
-            sequence_begin(context);
+            executeSequence(context, Sequence_performServerStartup_Proxy);
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        void Sequence_performServerStartup_Proxy(SequenceContext context)
+        {
+            sequence_begin(context, 1);
             bool success = false;
             ExecutionGateway executionGateway = null;
             ExecutionGateway tmp = null;
 
-            requestLocal(() => success);
-            requestLocal(() => executionGateway);
-            requestLocal(() => tmp);
-
             /* Communicate with device application server in its application thread. */
-            executionPosition = 1;
+            if (context.ExecutionPosition == 0)
+            {
             // Hands the host services client to the server. Its FatalError and Dirty events were
             // wired in the constructor, so they are live before the server can raise them.
             _DeviceApplicationServer.InitializeRequest(context.RequestIdentifier, _HostServicesClient);
             // Returns control until the device application server answers the request identified
             // by context.RequestIdentifier. The code after this runs on resumption with
             // context.ExecutionResult filled.
-            yield();
+            if (yield(context, 1)) return;
+            }
 
             success = context.ExecutionResult.IsSuccessful();
             if (success)
@@ -337,15 +333,48 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             sequence_finish(context);
         }
 
-        [SequenceImplementation(SequenceSynchronizationType.ApplicationThreadInvoke)]
         void Sequence_performSystemStartup(SequenceContext context, string configPath, bool createFromPersistency, object persistentData)
         {
-            sequence_begin(context);
+            executeSequence(context, Sequence_performSystemStartup_Proxy, configPath, createFromPersistency, persistentData);
+        }
+
+        /// <summary>
+        /// The server takes the application's data first (the stored data, or its defaults), then
+        /// the request to set up the application with the DTM business object factory as the init
+        /// data of the host module.
+        /// </summary>
+        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        void Sequence_performSystemStartup_Proxy(SequenceContext context)
+        {
+            bool createFromPersistency = (bool)context.SequenceParameters[1];
+            object persistentData = context.SequenceParameters[2];
+            sequence_begin(context, 2);
             /* Communicate with device application server in its application thread. */
-            requestParam(() => configPath, () => createFromPersistency, () => persistentData);
-            executionPosition = 1;
-            _DeviceApplicationServer.InitializeRequest(context.RequestIdentifier, configPath, createFromPersistency, persistentData);
-            yield();
+            if (context.ExecutionPosition == 0)
+            {
+                if (createFromPersistency)
+                {
+                    byte[] data; int encodingVersion; int encodingFormat;
+                    new NoEncoder(persistentData).Decode(out data, out encodingVersion, out encodingFormat);
+                    new HostPersistencyEncoder(data).Decode(out data, out encodingVersion, out encodingFormat);
+                    _DeviceApplicationServer.SetPersistentDataRequest(context.RequestIdentifier, data, encodingVersion, encodingFormat);
+                }
+                else
+                {
+                    _DeviceApplicationServer.SetDefaultDataRequest(context.RequestIdentifier);
+                }
+                if (yield(context, 1)) return;
+            }
+            if (context.ExecutionPosition == 1)
+            {
+                if (!context.ExecutionResult.IsSuccessful())
+                {
+                    sequence_finish(context);
+                    return;
+                }
+                _DeviceApplicationServer.InitializeApplicationRequest(context.RequestIdentifier, ModuleInformation.ModuleName, _DTMBusinessObjectFactory);
+                if (yield(context, 2)) return;
+            }
             sequence_finish(context);
         }
 
@@ -353,30 +382,33 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
         #region GetControlInformation
 
-        [SequenceImplementation(SequenceSynchronizationType.ApplicationThreadInvoke)]
         void Sequence_getControlInformation(SequenceContext context, int controlModuleHandle, string moduleName)
         {
-            sequence_begin(context);
+            executeSequence(context, Sequence_getControlInformation_Proxy, controlModuleHandle, moduleName);
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        void Sequence_getControlInformation_Proxy(SequenceContext context)
+        {
+            int controlModuleHandle = (int)context.SequenceParameters[0];
+            string moduleName = (string)context.SequenceParameters[1];
+            sequence_begin(context, 1);
             bool success = false;
             GetControlFactoryResponse getControlFactoryResponse = null;
             IControlFactory controlFactory = null;
             string controlClass = null;
             string controlAssembly = null;
 
-            requestLocal(() => success);
-            requestLocal(() => getControlFactoryResponse);
-            requestLocal(() => controlFactory);
-            requestLocal(() => controlClass);
-            requestLocal(() => controlAssembly);
-
             /* Communicate with device application server in its application thread. */
-            executionPosition = 1;
+            if (context.ExecutionPosition == 0)
+            {
 
             // Checked after resumption as well as in the constructor, because the call below must
             // reach the same server instance.
             DbC.RequireMemberNotNull(this, _DeviceApplicationServer);
             _DeviceApplicationServer.GetControlFactoryRequest(context.RequestIdentifier, moduleName);
-            yield();
+            if (yield(context, 1)) return;
+            }
             success = context.ExecutionResult.IsSuccessful();
             if (success)
             {
@@ -399,14 +431,21 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
         #region PerformNormalSystemShutdown
 
-        [SequenceImplementation(SequenceSynchronizationType.ApplicationThreadInvoke)]
         void Sequence_performNormalSystemShutdown(SequenceContext context)
         {
-            sequence_begin(context);
+            executeSequence(context, Sequence_performNormalSystemShutdown_Proxy);
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        void Sequence_performNormalSystemShutdown_Proxy(SequenceContext context)
+        {
+            sequence_begin(context, 1);
             /* Communicate with device application server in its application thread. */
-            executionPosition = 1;
+            if (context.ExecutionPosition == 0)
+            {
             _DeviceApplicationServer.ReleaseApplicationRequest(context.RequestIdentifier);
-            yield();
+            if (yield(context, 1)) return;
+            }
             // Shutdown failure is reported as a contract assertion carrying the server's response
             // code.
             DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Device application server could not successfully shut down", context.ExecutionResult.Result.ResponseCode);
@@ -444,17 +483,63 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             return data;
         }
 
-        [SequenceImplementation(SequenceSynchronizationType.ApplicationThreadInvoke)]
         void Sequence_performGetPersistency(SequenceContext context)
         {
-            sequence_begin(context);
+            executeSequence(context, Sequence_performGetPersistency_Proxy);
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        void Sequence_performGetPersistency_Proxy(SequenceContext context)
+        {
+            sequence_begin(context, 1);
 
             /* Communicate with device application server in its application thread. */
-            executionPosition = 1;
+            if (context.ExecutionPosition == 0)
+            {
             _DeviceApplicationServer.GetPersistentDataRequest(context.RequestIdentifier);
-            yield();
+            if (yield(context, 1)) return;
+            }
             sequence_finish(context);
         }
+
+        #region sequence steps
+        // The sequences of this class are in the generated form of the CoRoutine framework: a
+        // sequence that waits for the server records its position and returns; the framework calls
+        // its proxy again at that position when the server's answer has arrived. No local lives
+        // across a wait, and the parameters stay in context.SequenceParameters.
+
+        private static void executeSequence(SequenceContext context, SequenceFunction proxy, params object[] parameters)
+        {
+            if (context.IsDisposed())
+                throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = proxy;
+            CoRoutine.ExecuteSequence(context, parameters);
+        }
+
+        private static void sequence_begin(SequenceContext context, int lastPosition)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            if (context.ExecutionPosition > lastPosition) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+        }
+
+        /// <summary>
+        /// After a request to the server: true when the sequence has to return and wait for the
+        /// answer, false when the answer is already there.
+        /// </summary>
+        private static bool yield(SequenceContext context, int executionPosition)
+        {
+            context.Yield();
+            if (context.WaitForResponse(executionPosition)) return true;
+            context.BreakAfterYield = true;
+            return false;
+        }
+
+        private static void sequence_finish(SequenceContext context)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+        #endregion
 
         /// <summary>
         /// Order matters here. The gateway proxy must be handed to the connector before the

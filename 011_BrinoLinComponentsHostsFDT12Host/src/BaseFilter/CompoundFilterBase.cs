@@ -6,11 +6,9 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 
 using BrinoLin.Infrastructure.DesignByContract;
 
-using BrinoLin.Components.Hosts.FDT12Host.Utilities;
 using BrinoLin.Infrastructure.Logging;
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Components.FDT12Host.Base12HostComponentManifest;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
 {

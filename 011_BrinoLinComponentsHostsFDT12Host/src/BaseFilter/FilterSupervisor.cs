@@ -1,12 +1,11 @@
 using System;
 using System.Collections;
 using System.Reflection;
+using Assembly = System.Reflection.Assembly;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Lifetime;
-using BrinoLin.Infrastructure.Resources;
 using BrinoLin.Components.DeviceApplicationServer;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;

@@ -4,12 +4,10 @@ using BrinoLin.Infrastructure.Threading.ExecutionEngine.Interfaces.Entry;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 
-using BrinoLin.Components.Hosts.FDT12Host.Utilities;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 
-using BrinoLin.Components.FDT12Host.Base12HostComponentManifest;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
 {

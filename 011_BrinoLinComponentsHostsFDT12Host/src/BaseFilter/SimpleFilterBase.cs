@@ -6,7 +6,6 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 
 using BrinoLin.Infrastructure.DesignByContract;
 
-using BrinoLin.Components.Hosts.FDT12Host.Utilities;
 
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;

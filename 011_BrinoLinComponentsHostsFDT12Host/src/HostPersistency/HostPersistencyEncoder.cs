@@ -1,9 +1,7 @@
 using System;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Security;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Helper;
 
 using System.IO;
 

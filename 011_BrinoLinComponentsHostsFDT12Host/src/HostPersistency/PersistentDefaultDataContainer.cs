@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Resources;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.HostPersistency
 {

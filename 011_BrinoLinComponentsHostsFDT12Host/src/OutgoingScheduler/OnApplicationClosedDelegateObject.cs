@@ -1,8 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Threading.Task;
 using BrinoLin.Infrastructure.Processing;
-using BrinoLin.Infrastructure.Helper;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler

@@ -12,7 +12,16 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		/// <summary>
 		/// Synchronization of the next block is required.
 		/// </summary>
-		Required = 1
+		Required = 1,
+		/// <summary>
+		/// The sequence continues asynchronously; its next block needs no synchronization.
+		/// </summary>
+		Async = 2,
+		/// <summary>
+		/// The sequence runs on the application thread that calls it; its next block needs no
+		/// synchronization.
+		/// </summary>
+		ApplicationThreadInvoke = 3
 	}
 
 	namespace Implementation

@@ -10,7 +10,6 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Sign
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
-using BrinoLin.Components.Hosts.FDT12Host.Utilities;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Interfaces;
