@@ -204,7 +204,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             //// REQ FV+0+1+2
             string functions = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 DefaultReturnValues.IDtm.GetFunctions,
                 DTMStateMachine.Signals.FDTSignals.IDtm.GetFunctions.Request,
                 operationState
@@ -217,7 +217,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 false,
                 DTMStateMachine.Signals.FDTSignals.IDtm.SetLanguage.Request,
                 languageId
@@ -251,7 +251,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
               );
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
               (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 DTMStateMachine.Signals.FDTSignals.IDtm.Config.Request,
                 false,
                 nestedsync,
@@ -275,7 +275,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             _OutgoingScheduler.ReleaseCommunication();
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtm.ReleaseCommunication.Request,
                     false,
                     nestedsync
@@ -288,7 +288,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.FDTSignals.IDtm.PrepareToDelete.Request
                 ));
@@ -309,7 +309,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             {
                 result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                     (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.FDTSignals.IDtm.InitNew.Request
                     ));
@@ -326,10 +326,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // false as the default.
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 DTMStateMachine.Signals.FDTSignals.IDtm.PrepareToRelease.Request,
                 false,
-                AsynchronousCallType.Default,
+                AsynchronousCallType.AsynchronousRequest,
                 true
                 ));
             return result;
@@ -371,10 +371,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtm.PrepareToReleaseCommunication.Request,
                     false,
-                    AsynchronousCallType.Default,
+                    AsynchronousCallType.AsynchronousRequest,
                     true
                 ));
 
@@ -386,7 +386,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.FDTSignals.IDtm.PrivateDialogEnabled.Request,
                     enabled
@@ -407,7 +407,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // interface pointer itself never enters the engine.
             CallRuntimeInformation checkCommunication = CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.InternalSignals.Configuration.CheckCommunication.Request,
                     communication == null ? null : (object)true
@@ -421,7 +421,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 _OutgoingScheduler.SetCommunication(communication);
                 CallRuntimeInformation setCommunication = CallRuntimeInformation.CreateNestedSynchronousIncoming
                     (
-                        ExecutionModes.Connected,
+                        ExecutionModes.IncomingUsedParkedThreadManager,
                         DTMStateMachine.Signals.FDTSignals.IDtm.SetCommunication.Request,
                         false,
                         nestedSync,
@@ -443,10 +443,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             {
                 resultFunctionCall = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                     (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtm.InvokeFunctionRequest.Request,
                     false,
-                    AsynchronousCallType.Default,
+                    AsynchronousCallType.AsynchronousRequest,
                     true,
                     NormalizeInvokeId(invokeId),
                     functionCall
@@ -462,7 +462,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             {
                 result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                     (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.FDTSignals.IDtmApplication.StartApplication.Request,
                     NormalizeInvokeId(invokeId),
@@ -477,7 +477,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 false,
                 DTMStateMachine.Signals.FDTSignals.IDtmApplication.ExitApplication.Request,
                 NormalizeInvokeId(invokeId)
@@ -492,7 +492,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             {
                 result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                     (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.InternalSignals.Function.IsApplication.Request,
                     functionCall
@@ -509,7 +509,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // are allowed while the call runs.
             string result = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
                 (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 DTMStateMachine.Signals.FDTSignals.IDtmInformation.GetInformation.Request,
                 "",
                 nestedsync
@@ -544,7 +544,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                     );
                 result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
                     (
-                        ExecutionModes.Connected,
+                        ExecutionModes.IncomingUsedParkedThreadManager,
                         DTMStateMachine.Signals.FDTSignals.IDtmParameter.Incoming.SetParameters.Request,
                         false,
                         nestedsync,
@@ -570,7 +570,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 );
             string result = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmParameter.Incoming.GetParameters.Request,
                     "",
                     nestedsync,
@@ -596,7 +596,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             string result = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 "",
                 DTMStateMachine.Signals.FDTSignals.IDtmActiveXInformation.GetActiveXProgId.Request,
                 functionCall
@@ -609,7 +609,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             string result = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                ExecutionModes.Connected,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 "",
                 DTMStateMachine.Signals.FDTSignals.IDtmActiveXInformation.GetActiveXGuid.Request,
                 functionCall
@@ -628,10 +628,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // a DTM reference built from its system tag.
             ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtEvents.OnLockDataSet.Request,
                     null,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     new HostDtmReference(systemTag),
                     userName
@@ -642,10 +642,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtEvents.OnParameterChanged.Request,
                     null,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     new HostDtmReference(systemTag),
                     fdtXmlDocument
@@ -659,10 +659,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // false as the default.
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtEvents.OnUnlockDataSet.Request,
                     false,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     new HostDtmReference(systemTag),
                     userName
@@ -674,10 +674,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtEvents.OnChildParameterChanged.Request,
                     null,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     new HostDtmReference(systemTag)
                 ));
@@ -695,10 +695,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 = new SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Incoming.OnAbort.Request(communicationReference);
             ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Incoming.OnAbort.Request,
                     null,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     parameter
                 ));
@@ -710,10 +710,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 = new SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Incoming.OnConnectResponse.Request(NormalizeInvokeId(invokeId), response);
             ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Incoming.OnConnectResponse.Request,
                     null,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     parameter
                 ));
@@ -725,10 +725,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 = new SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Incoming.OnDisconnectResponse.Request(NormalizeInvokeId(invokeId), response);
             ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Incoming.OnDisconnectResponse.Request,
                     null,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     parameter
                 ));
@@ -740,10 +740,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 = new SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Incoming.OnTransactionResponse.Request(NormalizeInvokeId(invokeId), response);
             ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Incoming.OnTransactionResponse.Request,
                     null,
-                    AsynchronousCallType.Queued,
+                    AsynchronousCallType.AsynchronousNotification,
                     false,
                     parameter
                 ));
@@ -759,7 +759,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // place, and only unknown identifiers get a new object.
             DtmChannelCollection chs = (DtmChannelCollection)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DefaultReturnValues.IDtmChannel.GetChannels,
                     DTMStateMachine.Signals.FDTSignals.IDtmChannel.Incoming.GetChannels.Request
                 ));
@@ -815,7 +815,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // still yields the last saved bytes.
             CallRuntimeInformation callRuntimeInformation = CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     _DefaultPersistentValue,
                     DTMStateMachine.Signals.FDTSignals.IPersistXXX.Save.Request
                 );
@@ -846,7 +846,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // 0 is the size returned when the engine produces no value.
             long result = (long)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     0,
                     DTMStateMachine.Signals.FDTSignals.IPersistXXX.GetSizeMax.Request
                 ));
@@ -857,7 +857,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             byte[] result = (byte[])ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmImportExport.Export.Request
                 ));
             return result;
@@ -885,7 +885,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             object resultObject = ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.InternalSignals.DirectExecution.Incoming.ExecuteDirect.Request,
                     null,
                     nestedsync,
@@ -909,13 +909,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             SignalParameter.FDTSignals.IDtmDocumentationDataContainer.GetDocumentation.Request parameter
                 = new SignalParameter.FDTSignals.IDtmDocumentationDataContainer.GetDocumentation.Request(functionCall);
-            ExecutionModes executionMode = ExecutionModes.Connected;
+            ExecutionModes executionMode = ExecutionModes.IncomingUsedParkedThreadManager;
             // On the GUI thread the request runs immediately instead of being dispatched through
             // the connected mode, which is meant to avoid waiting on the thread that would have to
             // serve it.
             if (((uint)Infrastructure.Threading.Win32Threading.GetCurrentThreadId()) == _HostRuntimeInformation.GUIThreadId)
             {
-                executionMode = ExecutionModes.ImmediateExecution;
+                executionMode = ExecutionModes.IncomingUsedDoEvents;
             }
             // The embedded document is the response returned when the engine produces none.
             object resultObject = ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
@@ -935,10 +935,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmOnlineParameter.CancelAction.Request,
                     false,
-                    AsynchronousCallType.Default,
+                    AsynchronousCallType.AsynchronousRequest,
                     true,
                     NormalizeInvokeId(invokeId)
                 ));
@@ -949,10 +949,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmOnlineParameter.DownloadRequest.Request,
                     false,
-                    AsynchronousCallType.Default,
+                    AsynchronousCallType.AsynchronousRequest,
                     true,
                     NormalizeInvokeId(invokeId),
                     parameterPath
@@ -964,10 +964,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmOnlineParameter.UploadRequest.Request,
                     false,
-                    AsynchronousCallType.Default,
+                    AsynchronousCallType.AsynchronousRequest,
                     true,
                     NormalizeInvokeId(invokeId),
                     parameterPath
@@ -1007,10 +1007,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // The reply is a response object, and the bool sent back is its AcceptedRequest flag.
             object result = ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected, // Must be the GUI thread => CallRuntime knows this ...
+                    ExecutionModes.IncomingUsedParkedThreadManager, // Must be the GUI thread => CallRuntime knows this ...
                     DTMStateMachine.Signals.InternalSignals.Controls.Close.Request,
                     DefaultReturnValues.IDtmActiveXControl.PrepareToRelease,
-                    AsynchronousCallType.Default,
+                    AsynchronousCallType.AsynchronousRequest,
                     true,
                     parameter
                 ));
@@ -1025,10 +1025,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // The open request defaults to true and is not queued as a reply-waiting call.
             bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
-                    ExecutionModes.Connected, // Must be the GUI thread => CallRuntime knows this ...
+                    ExecutionModes.IncomingUsedParkedThreadManager, // Must be the GUI thread => CallRuntime knows this ...
                     DTMStateMachine.Signals.InternalSignals.Controls.Open.Request,
                     true,
-                    AsynchronousCallType.Default,
+                    AsynchronousCallType.AsynchronousRequest,
                     false,
                     controlModuleHandle,
                     NormalizeInvokeId(invokeId),
@@ -1042,7 +1042,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             object[] moduleInformation = (object[])ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
-                    ExecutionModes.Connected, // Must be the GUI thread => CallRuntime knows this ...
+                    ExecutionModes.IncomingUsedParkedThreadManager, // Must be the GUI thread => CallRuntime knows this ...
                     DefaultReturnValues.IDtmActiveXControl.InitializeControlModule,
                     DTMStateMachine.Signals.InternalSignals.Controls.Initialize.Request,
                     NormalizeInvokeId(invokeId),
@@ -1124,7 +1124,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             {
                 ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                     (
-                        ExecutionModes.Connected,
+                        ExecutionModes.IncomingUsedParkedThreadManager,
                         requestFromStateUp
                     ));
             }
@@ -1135,7 +1135,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             {
                 result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                     (
-                        ExecutionModes.Connected,
+                        ExecutionModes.IncomingUsedParkedThreadManager,
                         false,
                         DTMStateMachine.Signals.FDTSignals.IDtm.Environment.Request,
                         _PersistentData

@@ -103,7 +103,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Request(_InternalChannel, parameterPath, protocolId);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response parameters = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannel.Incoming.GetChannelParameters.Request, DefaultReturnValues.IFdtChannel.GetChannelParameters, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response parameters = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannel.Incoming.GetChannelParameters.Request, DefaultReturnValues.IFdtChannel.GetChannelParameters, nestedSynchronousAttribute, requestParamters));
 
             // The DTM answer is checked against the schema before it leaves the host; invalid XML
             // throws rather than returning, and the post-work trace is written only for valid
@@ -152,7 +152,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Request(_InternalChannel, parameterPath, protocolId, xmlDocument);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannel.Incoming.SetChannelParameters.Request, DefaultReturnValues.IFdtChannel.SetChannelParameters, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannel.Incoming.SetChannelParameters.Request, DefaultReturnValues.IFdtChannel.SetChannelParameters, nestedSynchronousAttribute, requestParamters));
 
             LogTrace.FDT.InCallPostWork(c, resultOk.Ok);
             return resultOk.Ok;
@@ -197,7 +197,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // document instead of an error.
             if (IsValid(FDTNamespace.FDT12.FDTOperationPhase, operationState))
             {
-                xmlDocument = (string)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.TrySwitching, xmlDocument, FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions.Request, _InternalChannel, operationState));
+                xmlDocument = (string)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, xmlDocument, FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions.Request, _InternalChannel, operationState));
             }
 
             LogTrace.FDT.InCallPostWork(lt, xmlDocument);
@@ -305,7 +305,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Request(this._InternalChannel, invokeId, request);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannelScan.Incoming.ScanRequest.Request, DefaultReturnValues.IFdtChannelScan.ScanRequest, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannelScan.Incoming.ScanRequest.Request, DefaultReturnValues.IFdtChannelScan.ScanRequest, nestedSynchronousAttribute, requestParamters));
 
             LogTrace.FDT.InCallPostWork(lt, resultOk.Ok);
             return resultOk.Ok;
@@ -340,7 +340,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Request(_InternalChannel, invokeId);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannelScan.Incoming.CancelAction.Request, DefaultReturnValues.IFdtChannelScan.CancelAction, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannelScan.Incoming.CancelAction.Request, DefaultReturnValues.IFdtChannelScan.CancelAction, nestedSynchronousAttribute, requestParamters));
 
             LogTrace.FDT.InCallPostWork(lt, resultOk.Ok);
             return resultOk.Ok;

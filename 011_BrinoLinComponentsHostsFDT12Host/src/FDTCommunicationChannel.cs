@@ -26,7 +26,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         /// </summary>
         public FDTCommunicationChannel(DtmChannel channel, ISyncCallExecution executionEngine, IFDTXmlValidator host) :
             base(channel, executionEngine, host) {
-            DbC.Assert(this, channel.ChannelType == DtmChannelType.CommunicationChannel, "Communication channel expected");
+            DbC.Assert(this, channel.ChannelType == DtmChannelType.Communication, "Communication channel expected");
         }
         #endregion
 
@@ -39,7 +39,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             
             // Runs synchronously; the new bool() argument is the default result, false, for the
             // engine to use.
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.Synchronous, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceStart.Request, _InternalChannel, fieldbusFrame));
+            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceStart.Request, _InternalChannel, fieldbusFrame));
             return result;
             
         }
@@ -49,7 +49,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         /// </summary>
         public bool SequenceEnd(string fieldbusFrame) {
 
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.Synchronous, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceEnd.Request, _InternalChannel, fieldbusFrame));
+            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceEnd.Request, _InternalChannel, fieldbusFrame));
             return result;
         }
 
@@ -70,10 +70,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             var requestStatus =
                 (DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.ConnectRequest.Response)
                 this.ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateAsynchronousIncoming(
-                    ExecutionModes.Synchronous,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Incoming.ConnectRequest.Request,
                     DefaultReturnValues.IFdtCommunication.ConnectRequestIncoming,
-                    DTMBusinessObject.Types.AsynchronousCallType.Deferred,
+                    DTMBusinessObject.Types.AsynchronousCallType.AsynchronousRequest,
                     true,
                     request));
             
@@ -91,7 +91,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         /// </summary>
         public bool SequenceBegin(string fieldbusFrame) {
 
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.Synchronous, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceBegin.Request, _InternalChannel, fieldbusFrame));
+            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceBegin.Request, _InternalChannel, fieldbusFrame));
             return result;
         }
 
@@ -107,10 +107,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             var requestStatus =
                 (DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.DisconnectRequest.Response)
                 this.ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateAsynchronousIncoming(
-                    ExecutionModes.Synchronous,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Incoming.DisconnectRequest.Request,
                     DefaultReturnValues.IFdtCommunication.DisconnectRequestIncoming,
-                    DTMBusinessObject.Types.AsynchronousCallType.Deferred,
+                    DTMBusinessObject.Types.AsynchronousCallType.AsynchronousRequest,
                     true,
                     request));
 
@@ -127,10 +127,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             // Fire-and-forget, so no later response is expected; the returned object is the
             // immediate abort status.
             object response = this.ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateAsynchronousIncoming(
-                ExecutionModes.Synchronous,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Incoming.Abort.Request,
                 DefaultReturnValues.IFdtCommunication.AbortIncoming,
-                DTMBusinessObject.Types.AsynchronousCallType.FireAndForget,
+                DTMBusinessObject.Types.AsynchronousCallType.AsynchronousNotification,
                 true,
                 request));
 
@@ -158,10 +158,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             var requestStatus =
                 (DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.TransactionRequest.Response)
                 this.ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateAsynchronousIncoming(
-                    ExecutionModes.Synchronous,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Incoming.TransactionRequest.Request,
                     DefaultReturnValues.IFdtCommunication.TransactionRequestIncoming,
-                    DTMBusinessObject.Types.AsynchronousCallType.Deferred,
+                    DTMBusinessObject.Types.AsynchronousCallType.AsynchronousRequest,
                     true,
                     request));
 
@@ -198,7 +198,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             // Null default result because the method returns nothing.
             this.ExecutionEngine.Execute(
                 DTMBusinessObject.Types.CallRuntimeInformation.CreateNestedSynchronousIncoming(
-                    ExecutionModes.Synchronous,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.OnRemoveChild.Request,
                     null,
                     attribute,
@@ -212,7 +212,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         /// </summary>
         public bool ScanRequest(string invokeId) {
             
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.Synchronous, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.ScanRequest.Request, _InternalChannel, invokeId));
+            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.ScanRequest.Request, _InternalChannel, invokeId));
             return result;
             
         }
@@ -242,7 +242,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             
             this.ExecutionEngine.Execute(
                 DTMBusinessObject.Types.CallRuntimeInformation.CreateNestedSynchronousIncoming(
-                    ExecutionModes.Synchronous,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.OnAddChild.Request,
                     null,
                     attribute,
@@ -275,7 +275,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             bool result =
             (bool)this.ExecutionEngine.Execute(
                 DTMBusinessObject.Types.CallRuntimeInformation.CreateNestedSynchronousIncoming(
-                    ExecutionModes.Synchronous,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.ValidateAddChild.Request,
                     false,
                     attribute,
@@ -306,7 +306,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             bool result =
             (bool)this.ExecutionEngine.Execute(
                 DTMBusinessObject.Types.CallRuntimeInformation.CreateNestedSynchronousIncoming(
-                    ExecutionModes.Synchronous,
+                    ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.ValidateRemoveChild.Request,
                     false,
                     attribute,

@@ -18,7 +18,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         internal FDTProcessChannel(DtmChannel channel, ISyncCallExecution executionEngine, IFDTXmlValidator host) :
             base(channel, executionEngine, host) {
 
-            DbC.Assert(this, channel.ChannelType == DtmChannelType.ProcessChannel, "Process channel expected");
+            DbC.Assert(this, channel.ChannelType == DtmChannelType.Process, "Process channel expected");
         }
         #endregion
         

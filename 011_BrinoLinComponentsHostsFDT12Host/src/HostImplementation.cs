@@ -23,7 +23,9 @@ using BrinoLin.Infrastructure.Logging;
 
 
 using BrinoLin.Services.Infrastructure.Base.DataPersistencyService;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.DataPersistencyClientData;
 using BrinoLin.Services.Infrastructure.Base.ApplicationInitializationService;
+using static BrinoLin.Services.Implementation.Clients.Infrastructure.Base.ApplicationInitializationClientData;
 using BrinoLin.Components.DeviceApplicationServer.ComponentGlue;
 using BrinoLin.Components.DeviceApplicationServer.ApplicationInformation;
 using BrinoLin.Components.Hosts.FDT12Host.HostPersistency;
@@ -584,10 +586,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // The module id and the error travel as the call's parameters, in that order.
             CallRuntimeInformation call = CallRuntimeInformation.CreateAsynchronousIncoming(
-                ExecutionModes.IncomingExecution,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 InternalSignals.ApplicationLifetimeManager.FatalError.Request,
                 null,
-                AsynchronousCallType.SoftClosableProcedureCall,
+                AsynchronousCallType.AsynchronousNotification,
                 false,
                 new object[] { moduleId, fatalError });
 
@@ -602,10 +604,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             ISyncCallExecution execution = _ExecutionEngine;
             execution.Execute(CallRuntimeInformation.CreateAsynchronousIncoming(
-                ExecutionModes.IncomingExecution,
+                ExecutionModes.IncomingUsedParkedThreadManager,
                 InternalSignals.ApplicationLifetimeManager.Dirty.Request,
                 null,
-                AsynchronousCallType.SoftClosableProcedureCall,
+                AsynchronousCallType.AsynchronousNotification,
                 false));
         }
 

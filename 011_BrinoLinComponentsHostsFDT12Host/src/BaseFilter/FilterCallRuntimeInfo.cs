@@ -17,7 +17,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
         /// replaces its whole attribute set, so callers must pass every attribute the call still
         /// needs.
         /// </summary>
-        public static CallRuntimeInformation CreateWithChangedAttributes(CallRuntimeInformation requestCall, Attribute[] attributes)
+        public static CallRuntimeInformation CreateWithChangedAttributes(CallRuntimeInformation requestCall, params Attribute[] attributes)
         {
             CallRuntimeInformation callRuntimeInfo = new CallRuntimeInformation(requestCall.NestedHandle, attributes, requestCall.DTMStateMachineSignal, requestCall.DestinationMethodParameters);
             return callRuntimeInfo;

@@ -55,7 +55,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 			DbC.RequireParameterNotNull(this, errorHandler);
 
 			_GUIThreadId = GUIThreadId;
-			_DefaultThreadMode = ThreadModes.AllowOutgoingCall;
+			_DefaultThreadMode = ThreadModes.GUIThread;
 			_ErrorHandler = errorHandler;
 
 			_ParkedThreadsManager = new ParkedThreadsManager();
@@ -278,17 +278,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 
 				switch (executionMode)
 				{
-					case ExecutionModes.GUIThreadDoesSynchronize:
+					case ExecutionModes.IncomingUsedParkedThreadManager:
 						DbC.Assert(this, _IsStarted, typeof(ExecutionDisabledException), "Execution is not possible because the execution engine is not started.");
 						result = ExecuteWithParkedThreadManager(callContainer);
 						break;
 
-					case ExecutionModes.GUIThreadDoesProcessMessages:
+					case ExecutionModes.IncomingUsedDoEvents:
 						DbC.Assert(this, _IsStarted, typeof(ExecutionDisabledException), "Execution is not possible because the execution engine is not started.");
 						result = ExecuteWithDoEvents(callContainer);
 						break;
 
-					case ExecutionModes.GUIThreadProhibited:
+					case ExecutionModes.Outgoing:
 					default:
 						DbC.Fail(this, "This execution mode is not supported");
 						break;
@@ -365,8 +365,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 
 				switch (mode)
 				{
-					case ExecutionModes.GUIThreadDoesSynchronize:
-					case ExecutionModes.GUIThreadDoesProcessMessages:
+					case ExecutionModes.IncomingUsedParkedThreadManager:
+					case ExecutionModes.IncomingUsedDoEvents:
 						param = new ExtendedLazyString(false, ((object)callContainer).ToString(), ", ", callId);
 						parameterList.Add(param);
 						param = new ExtendedLazyString(true, "========================================================");
@@ -374,7 +374,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 						param = new ExtendedLazyString(true, "FDTIncoming");
 						parameterList.Add(param);
 						break;
-					case ExecutionModes.GUIThreadProhibited:
+					case ExecutionModes.Outgoing:
 						param = new ExtendedLazyString(false, ((object)callContainer).ToString(), ", ", callId);
 						parameterList.Add(param);
 						param = new ExtendedLazyString(true, "========================================================");
@@ -407,21 +407,21 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 				// A GUI-thread execution mode is allowed only when the call's mode includes the
 				// GUIThreadAllowed flag. Anything else fails with ExecutionEngineException, which
 				// the generic handler below catches.
-				case ExecutionModes.GUIThreadDoesSynchronize:
+				case ExecutionModes.IncomingUsedParkedThreadManager:
 					if ((callContainer.CallMode & CallModes.GUIThreadAllowed) > 0)
 					{
 						isExecutionAllowed = true;
 					}
 					break;
 
-				case ExecutionModes.GUIThreadDoesProcessMessages:
+				case ExecutionModes.IncomingUsedDoEvents:
 					if ((callContainer.CallMode & CallModes.GUIThreadAllowed) > 0)
 					{
 						isExecutionAllowed = true;
 					}
 					break;
 
-				case ExecutionModes.GUIThreadProhibited:
+				case ExecutionModes.Outgoing:
 				default:
 					DbC.Fail(this, "This execution mode is not supported");
 					break;
@@ -795,10 +795,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 
 		private ThreadModes getAsynchronousMode(IAsyncCallContainer callContainer)
 		{
-            // Unspecified falls back to the engine default, which the constructor sets to
-            // AllowOutgoingCall.
+            // Default (no mode given) falls back to the engine default, which the constructor sets to
+            // the GUI thread.
             ThreadModes preferredExecutionMode = callContainer.ThreadMode;
-			if (preferredExecutionMode == ThreadModes.Unspecified)
+			if (preferredExecutionMode == ThreadModes.Default)
 			{
 				preferredExecutionMode = _DefaultThreadMode;
 			}

@@ -337,7 +337,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 					else if (info != null 
 								&& info.IsAsynchronous() 
 								&& info.GetAsynchronousExecutionMode() == ThreadModes.ThreadPool
-								&& info.GetAsynchronousCallType() == AsynchronousCallType.Out)
+								&& info.GetAsynchronousCallType() == AsynchronousCallType.AsynchronousNotification)
 					{
 						activeCalls = activeCalls + "(Ignored-AsyncNotification)";
 						asyncNotificationWasIgnored = true;

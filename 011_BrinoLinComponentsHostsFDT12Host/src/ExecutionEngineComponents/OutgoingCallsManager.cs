@@ -133,11 +133,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 		{
 			// A mode other than GUI or ThreadPool passes this check but is neither run nor queued,
 			// and the method still returns true, so the call is dropped from the list.
-			DbC.Require(this,call.ThreadMode != Infrastructure.Threading.ExecutionEngine.Types.ThreadModes.Undefined,
+			DbC.Require(this,call.ThreadMode != Infrastructure.Threading.ExecutionEngine.Types.ThreadModes.Default,
 				"Undefined execution mode found");
 					
 			//Transport based call
-			if (call.ThreadMode == BrinoLin.Infrastructure.Threading.ExecutionEngine.Types.ThreadModes.GUI)
+			if (call.ThreadMode == BrinoLin.Infrastructure.Threading.ExecutionEngine.Types.ThreadModes.GUIThread)
 				_GUIThreadExecution.Execute(call);
 			// Both branches are independent ifs, but a call has one mode, so at most one of them
 			// runs.

@@ -22,7 +22,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
         Object result;
         #endregion
 
-        public CallIFdtCommunication(IFdtCommunication communication, String function, Object[] arguments)
+        public CallIFdtCommunication(IFdtCommunication communication, String function, params Object[] arguments)
         {
             this.communication = communication;
             this.function = function;

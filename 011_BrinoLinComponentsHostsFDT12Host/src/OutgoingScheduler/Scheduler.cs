@@ -8,7 +8,7 @@ using Signals = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMa
 using InternalSignals = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.InternalSignals;
 using SignalParameter = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter;
 using FDT=BrinoLin.Components.Hosts.FDT12Host.FDT;
-using DTMAccessService=BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
+using DtmAccessService=BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services;
 using System.Windows.Forms;
 using System.Threading;
@@ -128,10 +128,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             // the cast uses as.
             switch (info.DTMStateMachineSignal.GetSignalType())
             {
-                case Signals.HostSignalType.FDTSignal:
+                case Signals.HostSignalType.FDT:
                     result = ExecuteFdtCall(info);
                     break;
-                case Signals.HostSignalType.InternalApplicationSignal:
+                case Signals.HostSignalType.Internal:
                     result = ExecuteInternalCall(info);
                     break;
                 default:
@@ -619,6 +619,28 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
         }
 
 
+        private object ExecuteIDtmScanEventsCall(Signals.RequestSignal requestSignal, Types.CallRuntimeInformation info)
+        {
+            object result = null;
+            Jigfdt.Fdt100.IDtmScanEvents fdtScanEvents = _FrameApplication.DtmScanEvents;
+            if (requestSignal == Signals.FDTSignals.IDtmScanEvents.OnScanResponse.Request)
+            {
+                fdtScanEvents.OnScanResponse((string)((object[])info.DestinationMethodParameters)[0],
+                                             (string)((object[])info.DestinationMethodParameters)[1]);
+            }
+            else if (requestSignal == Signals.FDTSignals.IDtmScanEvents.OnScanHardwareResponse.Request)
+            {
+                fdtScanEvents.OnScanHardwareResponse((string)((object[])info.DestinationMethodParameters)[0],
+                                                     (string)((object[])info.DestinationMethodParameters)[1]);
+            }
+            else
+            {
+                DbC.Fail(this, "Method not implemented");
+            }
+
+            return result;
+        }
+
         private object ExecuteIDtmAuditTrailEventsCall(Signals.RequestSignal requestSignal, Types.CallRuntimeInformation info)
         {
             object result = null;
@@ -773,15 +795,15 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
                 foreach (Jigfdt.Fdt100.IFdtChannel fdtChannelObject in channels)
                 {
                     Jigfdt.Fdt100.IFdtCommunication fdtCommunication = fdtChannelObject as Jigfdt.Fdt100.IFdtCommunication;
-                    BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType channelType = BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.Base;
+                    BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType channelType = BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.Process;
                     // A channel implementing the communication interface is an IO channel; all
                     // others are base channels.
                     if (fdtCommunication != null)
-                        channelType = BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.IO;
+                        channelType = BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.Communication;
                     else
-                        channelType = BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.Base;
+                        channelType = BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.Process;
 
-                    if (channelType == BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.IO)
+                    if (channelType == BrinoLin.Services.Extension.Fdt.Topology.DtmChannelType.Communication)
                     {
                         string supportedProtocols;
                         supportedProtocols = fdtCommunication.GetSupportedProtocols();
@@ -1030,7 +1052,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
                         DtmReference dtmReference = DtmReference.CurrentDtmReference;
 
                         // create internal call
-                        Types.CallRuntimeInformation info = new Types.CallRuntimeInformation(null, null, requestSignal, dtmReference, message, percent, show);
+                        Types.CallRuntimeInformation info = new Types.CallRuntimeInformation(null, null, requestSignal, new object[] { dtmReference, message, percent, show });
 
                         // execute call immediately
                         _scheduler.ExecuteIDtmEventsCall(requestSignal, info);

@@ -185,6 +185,18 @@ namespace BrinoLin.Infrastructure.DesignByContract
 			}
 		}
 
+		/// <summary>
+		/// The message is formatted from its arguments as String.Format does, and only when the
+		/// assertion fails.
+		/// </summary>
+		public static void Assert( object o, bool assertion, string format, params object[] args )
+		{
+			if( !assertion )
+			{
+				Assert( o, assertion, string.Format( format, args ) );
+			}
+		}
+
 		public static void Assert( object o, bool assertion, LazyString message )
 		{
 			if( !assertion )

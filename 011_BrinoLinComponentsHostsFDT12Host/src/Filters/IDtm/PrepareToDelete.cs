@@ -50,11 +50,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtm
         ISyncCallContainer syncCallContainer = syncCall;
 		// A call that is synchronous but not in Synchronous execution mode is rebuilt, keeping its
 		// default result, signal and parameters.
-		if (syncCallContainer.ExecutionMode != ExecutionModes.Synchronous)
+		if (syncCallContainer.ExecutionMode != ExecutionModes.IncomingUsedParkedThreadManager)
 		{
 			// The "as RequestSignal" cast yields null if the signal is not a RequestSignal; the
 			// signal matched PrepareToDelete.Request above.
-			CallRuntimeInformation filteredRuntimeInformation = CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.Synchronous, syncCall.DefaultExecutionResult, syncCall.DTMStateMachineSignal as RequestSignal, (object[])syncCall.DestinationMethodParameters);
+			CallRuntimeInformation filteredRuntimeInformation = CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, syncCall.DefaultExecutionResult, syncCall.DTMStateMachineSignal as RequestSignal, (object[])syncCall.DestinationMethodParameters);
 		    methodResult = base.ExecuteInternal(filteredRuntimeInformation);
 		}
 		else methodResult = base.ExecuteInternal(syncCall);

@@ -57,13 +57,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtmEvents
         DbC.Assert(this, requestCall.IsAsynchronous(), "Call '{0}' must be Asynchronous", this.Signal);
         // Calls already marked STA are skipped, so a call that was already adapted keeps its
         // attributes.
-        if (((IAsyncCallContainer)requestCall).ThreadMode != ThreadModes.STA)
+        if (((IAsyncCallContainer)requestCall).ThreadMode != ThreadModes.GUIThread)
         {
           // Unlike SaveRequest, no default or required return value is attached, since the return
           // of this call is discarded anyway.
           requestCall = FilterCallRuntimeInfo.CreateWithChangedAttributes(requestCall,
             new FDTOutgoingAttribute(),
-            new AsynchronousAttribute(AsynchronousCallType.Outgoing, ThreadModes.STA));
+            new AsynchronousAttribute(AsynchronousCallType.AsynchronousCallback, ThreadModes.GUIThread));
         }
       }
       // Every call, adapted or not, is handed on to the base filter.

@@ -36,13 +36,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtmEvents
 
 				// Valid only because the assertion above requires an asynchronous call.
 				IAsyncCallContainer asyncCallContainer = requestCall as IAsyncCallContainer;
-				if ( asyncCallContainer.ThreadMode != ThreadModes.AnyThread )
+				if ( asyncCallContainer.ThreadMode != ThreadModes.ThreadPool )
 				{
 					Attribute[] attributes = new Attribute[]
 					{
 						// even that is a incom request to the host, 'FDTOutgoing' attribute is required for the DTMStateMachine in order to propagate the request towards the DTM. 
 						new FDTOutgoingAttribute(),
-						new AsynchronousAttribute( AsynchronousCallType.CalledFromBroker, ThreadModes.AnyThread )
+						new AsynchronousAttribute( AsynchronousCallType.AsynchronousCallback, ThreadModes.ThreadPool )
 					};
 
 					// All original attributes are replaced by the two listed, and handle, signal

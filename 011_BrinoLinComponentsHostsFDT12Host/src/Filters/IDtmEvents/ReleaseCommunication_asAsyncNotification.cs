@@ -38,7 +38,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtmEvents
       if (syncCall.DTMStateMachineSignal == Signals.FDTSignals.IDtm.ReleaseCommunication.Request) {
 		  // The new call has an empty parameter array, so any parameters of the original call are
 		  // not forwarded. The default result is false, and the async call type is Outgoing.
-		  syncCall = CallRuntimeInformation.CreateAsynchronousIncoming(ExecutionModes.Asynchronous, FDTSignals.IDtm.ReleaseCommunication.Request, false, AsynchronousCallType.Outgoing, false, new object[0]);
+		  syncCall = CallRuntimeInformation.CreateAsynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IDtm.ReleaseCommunication.Request, false, AsynchronousCallType.AsynchronousNotification, false, new object[0]);
 	  }
       // Every other signal is forwarded unchanged.
       return base.ExecuteInternal(syncCall);

@@ -33,7 +33,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IFdtActiveX
                 DbC.Assert(this, requestCall.IsAsynchronous() == true, String.Format("Call '{0}' must be Asynchronous", this.Signal));
 
                 IAsyncCallContainer asyncCallContainer = requestCall as IAsyncCallContainer;
-                if (asyncCallContainer.ThreadMode != ThreadModes.AnyThread)
+                if (asyncCallContainer.ThreadMode != ThreadModes.ThreadPool)
                 {
                     // This set replaces all attributes of the request, so any attribute not listed
                     // here is dropped.
@@ -41,7 +41,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IFdtActiveX
                     {
                         // even that is a incom request to the host, 'FDTOutgoing' attribute is required for the DTMStateMachine in order to propagate the request towards the DTM. 
                         new FDTOutgoingAttribute(),
-                        new AsynchronousAttribute(AsynchronousCallType.CalledFromBroker, ThreadModes.AnyThread),
+                        new AsynchronousAttribute(AsynchronousCallType.AsynchronousRequest, ThreadModes.ThreadPool),
                         new DefaultReturnValueAttribute(false)
                     };
 

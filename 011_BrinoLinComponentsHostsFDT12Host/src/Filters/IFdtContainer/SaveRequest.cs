@@ -53,13 +53,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IFdtContainer
         DbC.Assert(this, requestCall.IsAsynchronous(), "Call '{0}' must be Asynchronous", this.Signal);
         // A call that is already on STA is left as it is, so running the filter twice does not
         // build a second wrapper.
-        if (((IAsyncCallContainer)requestCall).ThreadMode != ThreadModes.STA)
+        if (((IAsyncCallContainer)requestCall).ThreadMode != ThreadModes.GUIThread)
         {
           // The call is rebuilt as an STA FDT event that must return a value and yields false by
           // default, so the frame gets a defined answer even when the call is not executed.
           requestCall = FilterCallRuntimeInfo.CreateWithChangedAttributes(requestCall,
             new FDTOutgoingAttribute(),
-            new AsynchronousAttribute(AsynchronousCallType.FdtEvent, ThreadModes.STA),
+            new AsynchronousAttribute(AsynchronousCallType.AsynchronousRequest, ThreadModes.GUIThread),
             new DefaultReturnValueAttribute(false),
             new ReturnValueRequiredAttribute());
         }

@@ -50,13 +50,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IFdtContainer
         DbC.Assert(this, requestCall.IsSynchronous(), "Call '{0}' must be Synchronous", this.Signal);
         // The rewrite happens only when the call is not yet on STA, so an already adapted call is
         // not wrapped again.
-        if (((IAsyncCallContainer)requestCall).ThreadMode != ThreadModes.STA)
+        if (((IAsyncCallContainer)requestCall).ThreadMode != ThreadModes.GUIThread)
         {
           // The call is rebuilt as synchronous on STA and yields true by default when it is not
           // executed.
           requestCall = FilterCallRuntimeInfo.CreateWithChangedAttributes(requestCall,
             new FDTOutgoingAttribute(),
-            new SynchronousAttribute(ThreadModes.STA),
+            new SynchronousAttribute(ThreadModes.GUIThread),
             new DefaultReturnValueAttribute(true));
         }
       }

@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 
 using BrinoLin.Components.Hosts.FDT12Host.DeviceIdentElements;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Components.Hosts.FDT12Host.FDT;
 
 
 

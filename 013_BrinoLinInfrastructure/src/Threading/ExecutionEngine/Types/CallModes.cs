@@ -53,6 +53,18 @@ namespace BrinoLin.Infrastructure.Threading.ExecutionEngine.Types
 		/// Asynchronous call executed within another call.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		NestedAsynchronous = 0x10000000
+		NestedAsynchronous = 0x10000000,
+		/// <summary>
+		/// The call may be executed by the GUI thread.
+		/// </summary>
+		GUIThreadAllowed = 0x00000002,
+		/// <summary>
+		/// A synchronous call may wait by processing pending events.
+		/// </summary>
+		DoEventsAllowed = 0x00000004,
+		/// <summary>
+		/// No other call may be executed within this call.
+		/// </summary>
+		DenyNesting = 0x00000008
 	}
 }
