@@ -31,3 +31,4 @@ using System.Resources;
 #pragma warning disable 1699
 [assembly: CLSCompliant(true)]
 [assembly: NeutralResourcesLanguage("")]
+[assembly: InternalsVisibleTo("BrinoLin.Components.Hosts.FDT12Host")]

@@ -522,7 +522,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
             if (context.ExecutionPosition > lastPosition) throw new ExecutionFinishedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
 
         /// <summary>

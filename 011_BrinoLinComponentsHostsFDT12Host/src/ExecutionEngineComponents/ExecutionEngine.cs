@@ -604,7 +604,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
             // response. On resume, position 1 pops the locals in the reverse order they were
             // pushed, then skips straight to result handling.
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 returnValeIsAvailable = (bool)context.PopObject();

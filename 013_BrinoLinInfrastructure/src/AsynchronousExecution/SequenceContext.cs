@@ -38,11 +38,6 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
             Executing,
 
             /// <summary>
-            /// The name under which the generated sequence code sets Executing.
-            /// </summary>
-            Running = Executing,
-
-            /// <summary>
             /// Sequence are suspended after yield operation
             /// </summary>
             SuspendedAfterYield,

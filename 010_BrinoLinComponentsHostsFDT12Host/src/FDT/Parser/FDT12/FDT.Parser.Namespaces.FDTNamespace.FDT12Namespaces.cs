@@ -20,5 +20,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser.FDT12
 		public readonly FDTUserInformation_ FDTUserInformation = new FDTUserInformation_();																																								
 		public readonly FDTOperationPhase FDTOperationPhase = new FDTOperationPhase();																																								
 		public readonly DtmInfoList_ DtmInfoList = new DtmInfoList_();																																						
+		public readonly IFdtChannel_ IFdtChannel = new IFdtChannel_();
 	}
 }
