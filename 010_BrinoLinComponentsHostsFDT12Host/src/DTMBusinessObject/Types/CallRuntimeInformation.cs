@@ -701,6 +701,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                     if (attribute is FDTIncomingAttribute)
                     {
                         _CallAttributes |= CallAttributes.FDTIncoming;
+
+                        // The frame calls in on its GUI thread, where the execution engine runs it.
+                        _CallMode |= CallModes.GUIThreadAllowed;
                     }
 
                     if (attribute is FDTOutgoingAttribute)
