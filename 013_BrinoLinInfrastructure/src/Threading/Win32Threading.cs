@@ -25,9 +25,14 @@ namespace BrinoLin.Infrastructure.Threading
 
 		/// <summary>
 		/// Native thread id; it differs from the managed thread id and is what the GUI thread
-		/// tables are keyed by.
+		/// tables are keyed by. Read through the runtime, which gives the same id as kernel32 on
+		/// Windows and also runs where kernel32.dll is missing (Mono).
 		/// </summary>
-		[DllImport("kernel32.dll")]
-		public static extern uint GetCurrentThreadId();
+		public static uint GetCurrentThreadId()
+		{
+#pragma warning disable 618
+			return (uint)AppDomain.GetCurrentThreadId();
+#pragma warning restore 618
+		}
 	}
 }
