@@ -286,9 +286,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         #region PerformServerStartup
 
         /// <summary>
-        /// Coroutine-style sequence run on the application thread. The locals are registered with
-        /// requestLocal so their values survive the yield, and executionPosition marks where
-        /// execution resumes once the server answers.
+        /// Coroutine-style sequence run on the application thread. It returns at the wait for the
+        /// server, and the framework calls it again at execution position 1 once the server
+        /// answers; no local lives across the wait.
         /// </summary>
         void Sequence_performServerStartup(SequenceContext context)
         {
