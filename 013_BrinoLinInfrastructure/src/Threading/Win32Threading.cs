@@ -26,12 +26,13 @@ namespace BrinoLin.Infrastructure.Threading
 		/// <summary>
 		/// Native thread id; it differs from the managed thread id and is what the GUI thread
 		/// tables are keyed by. Read through the runtime, which gives the same id as kernel32 on
-		/// Windows and also runs where kernel32.dll is missing (Mono).
+		/// Windows and also runs where kernel32.dll is missing (Mono, where the id is the thread
+		/// handle, kept positive as the tables require).
 		/// </summary>
 		public static uint GetCurrentThreadId()
 		{
 #pragma warning disable 618
-			return (uint)AppDomain.GetCurrentThreadId();
+			return (uint)(AppDomain.GetCurrentThreadId() & int.MaxValue);
 #pragma warning restore 618
 		}
 	}

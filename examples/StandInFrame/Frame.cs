@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+using System.Threading;
+using Jigfdt.Fdt100;
+
+namespace StandInFrame
+{
+    /// <summary>
+    /// The frame's side of the FDT 1.2 interfaces that the DTM calls back: each call is written to
+    /// the console and answered plainly (no other DTM, no topology, no dialog).
+    /// </summary>
+    internal sealed class Frame : IFdtContainer, IDtmEvents, IFdtTopology, IFdtActiveX, IFdtDialog, IDtmScanEvents
+    {
+        private readonly string _SchemaPath;
+
+        /// <summary>Set when the DTM reports OnPreparedToRelease.</summary>
+        public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
+
+        public Frame(string schemaPath)
+        {
+            _SchemaPath = schemaPath;
+        }
+
+        private static void Trace(string call, params object[] arguments)
+        {
+            Console.WriteLine("frame <- {0}({1})", call, string.Join(", ", Array.ConvertAll(arguments, a => a == null ? "null" : a.ToString())));
+        }
+
+        // IFdtContainer
+        public bool SaveRequest(string systemTag) { Trace("SaveRequest", systemTag); return true; }
+        public bool LockDataSet(string systemTag) { Trace("LockDataSet", systemTag); return true; }
+        public bool UnlockDataSet(string systemTag) { Trace("UnlockDataSet", systemTag); return true; }
+        public string GetXmlSchemaPath() { Trace("GetXmlSchemaPath"); return _SchemaPath; }
+
+        // IDtmEvents
+        public void OnApplicationClosed(string invokeId) { Trace("OnApplicationClosed", invokeId); }
+        public void OnParameterChanged(string systemTag, string parameter) { Trace("OnParameterChanged", systemTag, parameter); }
+        public void OnScanResponse(string invokeId, string response) { Trace("OnScanResponse", invokeId, response); }
+        public void OnOnlineStateChanged(string systemTag, bool onlineState) { Trace("OnOnlineStateChanged", systemTag, onlineState); }
+        public void OnChannelFunctionChanged(string systemTag, string channelPath) { Trace("OnChannelFunctionChanged", systemTag, channelPath); }
+        public void OnFunctionChanged(string systemTag) { Trace("OnFunctionChanged", systemTag); }
+        public void OnPrint(string systemTag, string functionCall) { Trace("OnPrint", systemTag, functionCall); }
+        public void OnProgress(string systemTag, string title, short percent, bool show) { Trace("OnProgress", systemTag, title, percent, show); }
+        public void OnNavigation(string systemTag) { Trace("OnNavigation", systemTag); }
+        public void OnErrorMessage(string systemTag, string errorMessage) { Trace("OnErrorMessage", systemTag, errorMessage); }
+        public void OnInvokedFunctionFinished(string invokeId, bool success) { Trace("OnInvokedFunctionFinished", invokeId, success); }
+        public void OnPreparedToRelease(string systemTag) { Trace("OnPreparedToRelease", systemTag); PreparedToRelease.Set(); }
+        public void OnUploadFinished(string invokeId, bool success) { Trace("OnUploadFinished", invokeId, success); }
+        public void OnPreparedToReleaseCommunication(string systemTag) { Trace("OnPreparedToReleaseCommunication", systemTag); }
+        public void OnDownloadFinished(string invokeId, bool success) { Trace("OnDownloadFinished", invokeId, success); }
+
+        // IFdtTopology: a project with this one DTM
+        public bool DeleteChild(string systemTag, string channelPath) { Trace("DeleteChild", systemTag, channelPath); return false; }
+        public bool MoveChild(string systemTag, string destinationChannelPath) { Trace("MoveChild", systemTag, destinationChannelPath); return false; }
+        public string CreateChild(string deviceType, string channelPath) { Trace("CreateChild", deviceType, channelPath); return null; }
+        public string GetParentNodes(string systemTag) { Trace("GetParentNodes", systemTag); return null; }
+        public IDtm GetDtmForSystemTag(string systemTag) { Trace("GetDtmForSystemTag", systemTag); return null; }
+        public string GetChildNodes(string systemTag, string channelPath) { Trace("GetChildNodes", systemTag, channelPath); return null; }
+        public string GetDtmInfoList() { Trace("GetDtmInfoList"); return null; }
+        public bool ReleaseDtmForSystemTag(string systemTag) { Trace("ReleaseDtmForSystemTag", systemTag); return true; }
+
+        // IFdtActiveX: no GUI is opened
+        public bool OpenActiveXControlRequest(string systemTag, string functionCall) { Trace("OpenActiveXControlRequest", systemTag, functionCall); return false; }
+        public bool CloseActiveXControlRequest(string invokeId) { Trace("CloseActiveXControlRequest", invokeId); return true; }
+
+        // IFdtDialog: no user to ask
+        public string UserDialog(string systemTag, string userMessage) { Trace("UserDialog", systemTag, userMessage); return null; }
+
+        // IDtmScanEvents
+        public void OnScanHardwareResponse(string invokeId, string response) { Trace("OnScanHardwareResponse", invokeId, response); }
+    }
+}
