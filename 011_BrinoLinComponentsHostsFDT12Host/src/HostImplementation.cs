@@ -301,7 +301,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             sequence_begin(context, 1);
             bool success = false;
             ExecutionGateway executionGateway = null;
-            ExecutionGateway tmp = null;
+            IExecutionGatewayServer tmp = null;
 
             /* Communicate with device application server in its application thread. */
             if (context.ExecutionPosition == 0)
@@ -320,13 +320,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             {
                 executionGateway = new ExecutionGateway(_DTMBusinessObjectFactory.GetSignalConnector());
                 // The sequence result is the queued proxy returned here, not the raw gateway.
-                // StartDASServer reads it back through ToObject.
+                // StartDASServer reads it back through ToObject. The proxy is taken by its service
+                // interface, the one type that Mono's transparent proxy of a class casts to too.
                 tmp = ProxyFactory.AssignHostQueue(
                         executionGateway,
                         typeof(ExecutionGateway),
                         ExecutionGatewayQueueName,
                         ExecutionGatewayClientComponent,
-                        ExecutionGatewayServerComponent) as ExecutionGateway;
+                        ExecutionGatewayServerComponent) as IExecutionGatewayServer;
                 // On failure no result is set here, so EndWaitSequenceExecution in the caller
                 // throws.
                 context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode, tmp);
@@ -554,8 +555,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             SequenceContext context = this.BeginWaitSequenceExecution(domainNames.Persistency);
             this.Sequence_performServerStartup(context);
             this.EndWaitSequenceExecution(context, "Cannot set persistent data.");
-            // Yields null if the startup sequence stored something other than an ExecutionGateway.
-            ExecutionGateway executionGateway = context.ExecutionResult.Result.ToObject() as ExecutionGateway;
+            // Yields null if the startup sequence stored something other than a gateway server.
+            IExecutionGatewayServer executionGateway = context.ExecutionResult.Result.ToObject() as IExecutionGatewayServer;
             hostConnector.SetExecutionGatewayServer(executionGateway);
             this._ExecutionEngine.Start();
             return success;

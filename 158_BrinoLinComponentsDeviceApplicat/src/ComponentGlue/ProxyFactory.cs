@@ -201,9 +201,10 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 		#region AssignQueue ...
 		/// <summary>
 		/// Wraps Obj in a remoting true proxy. Calls made through the returned transparent proxy
-		/// are enqueued to Queue, and Obj itself is never exposed.
+		/// are enqueued to Queue, and Obj itself is never exposed. The proxy is handed out as an
+		/// object: Mono's transparent proxy of an interface is no MarshalByRefObject.
 		/// </summary>
-		public static MarshalByRefObject AssignQueue(Type Typ, MarshalByRefObject Obj, IMethodCallQueueInput Queue,string Name)
+		public static object AssignQueue(Type Typ, MarshalByRefObject Obj, IMethodCallQueueInput Queue,string Name)
 		{
 			DbC.Require(typeof(ProxyFactory),Typ!=null,"Type not set");
 			DbC.Require(typeof(ProxyFactory),Obj!=null,"Object not set -- not a MarshalByRefObject");
@@ -211,7 +212,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 
 			QueueCallProxy Proxy = new QueueCallProxy(Typ,Obj,Queue,Name);
 
-			MarshalByRefObject AssignedObj = (MarshalByRefObject)Proxy.GetTransparentProxy();
+			object AssignedObj = Proxy.GetTransparentProxy();
 
 			return AssignedObj;
 		}
