@@ -3,18 +3,13 @@ using System.Linq.Expressions;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Common;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.General;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Extension.Interfaces.Frameworks.Variables;
-using BrinoLin.Extension.Interfaces.Services;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects
 {
-    public class FloatDataObject : DataObjects.Real, IFloatDataObject
+    public class FloatDataObject : Real, IFloatDataObject
     {
         /// <summary>
         /// Shared template of attribute defaults for every FloatDataObject; it inherits from the

@@ -85,7 +85,12 @@ EthernetIP,
 AMI,
 Asynchronous,
 CIP_HART,
-EmPcInputOnly
+EmPcInputOnly,
+ReadWrite,
+WriteOnly,
+XML,
+PNIO,
+ASCII
 }
 public enum  ECommandState{
 Start,

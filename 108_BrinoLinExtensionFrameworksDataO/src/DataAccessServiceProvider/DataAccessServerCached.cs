@@ -19,7 +19,7 @@ using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Communication.ExplicitDataObjectCommunicationClientData;
+using static BrinoLin.Extension.Frameworks.DataObjects.Communication.ExplicitDataObjectCommunicationClientData;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
     /// repeated requests fetch only uncached values from the device. The cache holds tree objects
     /// and lives until ResetCache or ResetCacheRequest.
     /// </summary>
-    public sealed class DataAccessServerCached : DataAccessServer, IDataAccessServerCached
+    public sealed class DataAccessServerCached : DataAccessServer, IDataAccessServerCached, Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached
     {
         public DataAccessServerCached(IDataObjectSession session)
             : base(session)
@@ -157,7 +157,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
             // Position 0 means first entry. Any other position means locals must be restored from
             // the context stack.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resuming;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -378,7 +378,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                                 // Trims the packed array to its used length. For example, 5
                                 // references with 2 skipped leave 3 slots copied.
                                 deviceObjects = new IDataObjectBase[DataRefs.Length - skippedCount];
-                                Array.Copy(collectedObjects, deviceObjects, DataRefs.Length - skippedCount);
+                                System.Array.Copy(collectedObjects, deviceObjects, DataRefs.Length - skippedCount);
                             }
 
                             uncachedObjects = new ArrayList();

@@ -13,6 +13,7 @@ using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {
@@ -25,7 +26,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 	/// 			   + RevertEvent
     /// 			   + FreezeEvent
     ///               </remarks> 
-	public sealed class DataObjectSession : IDataObjectSessionMaintenance, BrinoLin.Infrastructure.Logging.IInstanceInfo
+	public sealed class DataObjectSession : IDataObjectSessionMaintenance, BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo
 	{
         #region instance management
         /// <summary>
@@ -285,14 +286,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                             EDataObjectFlags flags = (masterDataObject.Flags as DataObjectFlagsValue).Value;                            
                             EDataObjectFlags sessionFlags = (sessionDataObject.Flags as DataObjectFlagsValue).Value;
 
-                            SumUpFlag(EDataObjectFlags.Originatable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.Writable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.IsConstValue, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.MinOfAreaDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.MaxOfAreaDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.DefaultValueDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.ScaleFactorDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
-                            SumUpFlag(EDataObjectFlags.OffsetDefined, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.DAWritable, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
+                            SumUpFlag(EDataObjectFlags.None, flags, sessionFlags, ref flagsToSet, ref flagsToReset);
                             
                             // When a value was also written, the flag masks travel with
                             // SetSessionManagementVariantValue below, so a separate flags object
@@ -497,12 +498,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             DataAccessService.DataAccessMode ret;
             switch (accessMode)
             {
-                case DataAccessService.DataAccessMode.POLLED:
-                    ret = DataAccessService.DataAccessMode.POLLED;
+                case DataAccessService.DataAccessMode.BlockMode:
+                    ret = DataAccessService.DataAccessMode.BlockMode;
                     break;
-                case DataAccessService.DataAccessMode.IMMEDIATE:
+                case DataAccessService.DataAccessMode.DirectMode:
                 default:
-                    ret = DataAccessService.DataAccessMode.IMMEDIATE;
+                    ret = DataAccessService.DataAccessMode.DirectMode;
                     break;
             }
             return ret;
@@ -652,7 +653,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         }
 
         #region IInstanceInfo members
-        string IInstanceInfo.ContextInfo()
+        string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.ContextInfo()
         {
             string masterName = "Type: " + _sessionType.ToString() + ", Master: ";
             if (_master != null)
@@ -662,7 +663,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             return masterName;
         }
 
-        string IInstanceInfo.InstanceName()
+        string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.InstanceName()
         {
             string instName;
             if (_session != null)

@@ -17,13 +17,14 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 
 using System.Collections.Generic;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {
 	/// <summary>
 	/// A session without a session
 	/// </summary>
-	public sealed class DataObjectSessionWithoutSession : IDataObjectSessionMaintenance
+	public sealed class DataObjectSessionWithoutSession : IDataObjectSessionMaintenance, BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo
 	{
 		/// <summary>
 		/// Master object
@@ -174,7 +175,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		public DataAccessService.DataAccessMode SetAccessMode(DataAccessService.DataAccessMode accessMode)
 		{
 			// The requested mode is ignored and listen-only is always reported.
-			return DataAccessService.DataAccessMode.ListenOnly;
+			return DataAccessService.DataAccessMode.Undefined;
 		}
 
 
@@ -190,7 +191,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (! _master.AllMembersConstraintsSatisfied)
 			{
 				// write object names (that are inconsistent) into the log file
-				DataObjectCollectorVisitor collector = new DataObjectCollectorVisitor(null,new DataObjectFlagsValue(EDataObjectFlags.HasConstraint)); 
+				DataObjectCollectorVisitor collector = new DataObjectCollectorVisitor(null,new DataObjectFlagsValue(EDataObjectFlags.ConstraintsSatisfied)); 
 				_master.VisitHierarchy(collector);
 				IDataObjectBase[] objs = collector.GetDataObjects();                                    
 				BrinoLin.Infrastructure.Logging.Log.Error(this, "Apply for master dataset. List of invalid DataObjects: " + objs.Length);
@@ -262,7 +263,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		/// Context information.
 		/// </summary>
 		/// <returns>Context information string.</returns>
-		string IInstanceInfo.ContextInfo()
+		string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.ContextInfo()
 		{
 			string msg = "Type: " + _datasetType.ToString() + ", Master: ";
 			// Only the master name is null-guarded, so the context text can still be built while
@@ -279,7 +280,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		/// Instance name
 		/// </summary>
 		/// <returns>Object type</returns>
-		string IInstanceInfo.InstanceName()
+		string BrinoLin.Infrastructure.Logging.LogAdapter.IInstanceInfo.InstanceName()
 		{
 			string type;
 			if ( _master != null )
@@ -461,7 +462,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			ArrayList clientRefs = null;
 			int inx = 0;
@@ -542,7 +543,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				}
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		
 		/// <summary>
@@ -576,7 +577,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			bool subscribed = false;
 			if (context.ExecutionPosition != 0)
@@ -624,7 +625,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				context.SetSequenceResult(BrinoLinException.Success);
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		
 		/// <summary>
@@ -661,7 +662,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			DataReference[] dataList = null;
 			// Positions 1 and 2 are resumes and restore the array pushed before yielding.
@@ -716,7 +717,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			}
 
 			context.SetSequenceResult(BrinoLinException.Success);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		
 		/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using BrinoLin.Extension.Interfaces.Services.Application.Framework;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Logging.LogAdapter;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -172,7 +171,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             return s;
         }
 
-        public Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached CreateDataAccessServerCached(IDataAccessClient client, IExplicitDataObjectCommunicationServer explicitCommunicationServer)
+        public IDataAccessServerCached CreateDataAccessServerCached(IDataAccessClient client, IExplicitDataObjectCommunicationServer explicitCommunicationServer)
         {
             DbC.RequireNotDisposed(this, _disposed);
 

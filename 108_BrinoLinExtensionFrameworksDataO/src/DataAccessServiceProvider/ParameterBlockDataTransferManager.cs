@@ -1,14 +1,12 @@
 using System;
 using System.Collections;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.DataTypes.Frameworks.DataObjects.Framework; //Typen
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services.Application.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
+using BrinoLin.Extension.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer;
 using System.Runtime.Remoting;
 using System.Reflection;
 using BrinoLin.Infrastructure.Logging;
@@ -22,6 +20,7 @@ using BrinoLin.Infrastructure.AssemblyUtils;
 using System.IO;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 {
@@ -168,7 +167,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.OpenBlockDataPortResponse responseToClient = null;
 			bool portRequested = false;
 			bool configurationInUse = false;
@@ -299,7 +298,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			}
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -334,7 +333,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.CloseBlockDataPortResponse responseToClient = null;
 			bool closeRequested = false;
 
@@ -437,7 +436,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -469,7 +468,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.ReadBlockDataResponse responseToClient = null;
 			DataObjectList deviceParams = null;
 			DataObjectList localParams = null;
@@ -709,7 +708,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -741,7 +740,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			RequiredDataObjectsResolver resolver = null;
 			DataObjectList addCalcs = null;
 			RequiredDataObjectsResolver.CollectedParameter[] tmpParams = null;
@@ -862,7 +861,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			    parm = resolver.GetNextUndone();
 			}
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -893,7 +892,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (context.ExecutionPosition < 0)
 			    throw new ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			ot.ParameterBlockDataTransferClientData.WriteBlockDataResponse responseToClient = null;
 			BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode = null;
 			bool collected = false;       // all data objects found, the response is built at the end
@@ -1049,7 +1048,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
 			context.SetSequenceResult(new AsyncResult[] { 
 			responseToClient});
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 			return;
 		}
@@ -1211,7 +1210,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			/// <summary>
 			/// The configuration of the transaction factory. It consists of a list of key-value pairs. 
 			/// </summary>
-			public ITransactionFactoryConfiguration Configuration = new BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.ParameterBlockDataTransfer.TransactionFactoryConfiguration();
+			public ITransactionFactoryConfiguration Configuration = new TransactionFactoryConfiguration();
 
 			private IBlockDataTransferTransactionFactory _TransactionFactory = null;
 		}

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Exceptions;
-using BrinoLin.Extension.Interfaces.BasicServices;
-using BrinoLin.Extension.Interfaces.DAM.DAMBuilder;
-using BrinoLin.Extension.Frameworks.EDD.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.EDDDataTypes;
@@ -86,7 +82,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         /// </summary>
         /// <param name="reason">modification reason to propage to the subscribers</param>
         /// <param name="argument">modification parameter to propage to the subscribers</param>
-        public virtual void FireSubscriber(IPublishingReasons reason, object argument)
+        public virtual void FireSubscriber(IPublishingReasons reason, object argument = null)
         {
             // Send To Using Subscribers
             if (_usingSubscribers != null)

@@ -1,4 +1,5 @@
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
@@ -7,12 +8,6 @@ using System.Text;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
 {
-    /// <summary>
-    /// Protocols a communication configuration can belong to; Undefined goes with a null
-    /// configuration.
-    /// </summary>
-    public enum CommunicationType { Undefined, Hart, Profibus, CDI, FFH1 }
-
     /// <summary>
     /// Encapsulates a protocol specific communication configuration value.
     /// </summary>
@@ -38,6 +33,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         /// </summary>
         public CommunicationConfigValue()
             : this(null, CommunicationType.Undefined)
+        {
+        }
+
+        /// <summary>
+        /// A value whose protocol type is not given is Undefined.
+        /// </summary>
+        public CommunicationConfigValue(CommunicationConfiguration config)
+            : this(config, CommunicationType.Undefined)
         {
         }
 
@@ -94,13 +97,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         /// <summary>
         /// Each wrapper requires a configuration and passes the call to it unchanged.
         /// </summary>
-        public ByteArrayValue GetCommunicationDeviceValueResponse(TransactionResponseBase response, DeviceDictionaryBase deviceDictionary)
+        public BrinoLinValue GetCommunicationDeviceValueResponse(TransactionResponseBase response, IDeviceDictionary deviceDictionary)
         {
             DbC.RequireParameterNotNull(this, _config);
             return _config.GetCommunicationDeviceValueResponse(response, deviceDictionary);
         }
 
-        public TransactionRequestBase GetTransaction(ByteArrayValue value, DeviceDictionaryBase deviceDictionary)
+        public TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary)
         {
             DbC.RequireParameterNotNull(this, _config);
             return _config.GetTransaction(value, deviceDictionary);
@@ -109,10 +112,19 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         /// <summary>
         /// recordTransaction is passed through to the configuration's overload unchanged.
         /// </summary>
-        public TransactionRequestBase GetTransaction(ByteArrayValue value, DeviceDictionaryBase deviceDictionary, TransactionRequestBase recordTransaction)
+        public TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary, TransactionRequestBase recordTransaction)
         {
             DbC.RequireParameterNotNull(this, _config);
             return _config.GetTransaction(value, deviceDictionary, recordTransaction);
+        }
+
+        public int DataOffset
+        {
+            get
+            {
+                DbC.RequireParameterNotNull(this, _config);
+                return _config.DataOffset;
+            }
         }
 
         public CommunicationStatus GetCommunicationStatus(TransactionResponseBase response)

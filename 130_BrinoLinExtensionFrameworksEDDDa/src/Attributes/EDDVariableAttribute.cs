@@ -8,10 +8,11 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using IEDDDataObject = BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDDataObject;
+using ObjectValue = BrinoLin.Extension.Frameworks.DataObjects.ObjectValue;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 {
@@ -82,7 +83,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
                 // Add class element to the template variable
                 ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Class");
                 dataObject.GetAttributeDataObject("Class").InitialVariantValue =
-                    new EDDVariableClass(VariableClass.Local);
+                    new EDDVariableClass(VariableClass.LOCAL);
             } 
 
             // Add class element to the template variable - EDD 7.1
@@ -90,10 +91,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             {
                 // Add class element to the template variable
                 ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Class");
-                // A dynamic device parameter gets both the Dynamic and UprocessupdatingA class
+                // A dynamic device parameter gets both the DYNAMIC and DEVICE class
                 // bits. A non-dynamic device parameter gets no Class entry here.
                 dataObject.GetAttributeDataObject("Class").InitialVariantValue =
-                    new EDDVariableClass(VariableClass.Dynamic | VariableClass.UprocessupdatingA);
+                    new EDDVariableClass(VariableClass.DYNAMIC | VariableClass.DEVICE);
             }
 
             // Add status element to the template variable

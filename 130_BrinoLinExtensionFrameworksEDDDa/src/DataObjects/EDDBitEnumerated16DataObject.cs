@@ -14,13 +14,10 @@ using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.BitEnum;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.GUIControlBuilder;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Singleton;
-using IVisitable = BrinoLin.Frameworks.BasicDataObjects.IVisitable;
+using IVisitable = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IVisitable;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -28,7 +25,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 	/// Bit-enumerated parameter stored as a 16-bit unsigned value. Each set bit is mapped to the
 	/// item or items of the bit enumeration list attribute that belong to it.
 	/// </summary>
-	public class EDDBitEnumerated16DataObject : EDDU16DataObject, IEDDBitEnumeratedDataObject
+	public class EDDBitEnumerated16DataObject : EDDU16DataObject, IEDDBitEnumeratedDataObject, IVisitable
 	{
 		/*******************************
 		 * STATIC PARTS
@@ -103,6 +100,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
 		public EDDVariableType Type
 		{
+			get { return this["Type"] as BitEnumerated; }
 			set
 			{
 				DbC.Assert(this, value is BitEnumerated, new LazyString("Type of EDD16BitEnumeratedDataObject cannot be set to ", value.ToString()));

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObjects.Variable;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
@@ -17,6 +16,8 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Text;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
+using Date = BrinoLin.Extension.EDDDataTypes.VariableType.Date;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 {
@@ -117,7 +118,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get 
             {
                 // Value type = DATE
-                return eValueType.EDDValueType | eValueType.EDDDate;
+                return eValueType.Date;
             }
         }
 

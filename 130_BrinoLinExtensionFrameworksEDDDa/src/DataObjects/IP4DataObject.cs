@@ -11,10 +11,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using System.Collections;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.BasicDataTypes.BasicDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Base;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
@@ -140,13 +138,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // An object that is itself an attribute always reports not readable, whatever flag is
             // stored.
-            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.IsDeviceReadable); }
+            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.DeviceReadable); }
             set
             {
                 // Only clearing is allowed on attributes; setting true on an attribute fails the
                 // contract check.
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceReadable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceReadable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceReadable, value);
                 // The write bit is derived, not stored: writable only while the user-level
                 // handling flag is clear, so Handling stays consistent with all four flags.
                 SetHandling(value, IsDeviceWritable && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -159,11 +157,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         override public bool IsDeviceWritable
         {
-            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.IsDeviceWritable); }
+            get { return IsAttribute ? false : DynamicFlagState(EDataObjectFlags.DeviceWritable); }
             set
             {
                 DbC.Require(this, !IsAttribute || !value, "Attributes can't be DeviceWritable!");
-                SetDynamicFlagState(EDataObjectFlags.IsDeviceWritable, value);
+                SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // Reads the other flags back through their getters so the Handling attribute
                 // always reflects the full current state, not just this flag.
                 SetHandling(IsDeviceReadable, value && !IsUserLevelHandlingFalse, DynamicHandling);
@@ -216,16 +214,16 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // Attributes and objects without an instance Handling attribute are left untouched, so
             // flag setters still work on them without side effects.
             if (IsAttribute) return;
-            if (GetInstanceAttributeDataObject(EDataAttributes.Handling) == null) return;
+            if (GetInstanceAttributeDataObject(AttributeNames.HandlingAttributeName) == null) return;
             // Start from an empty flag set and add one bit per true argument; e.g. read true,
             // write false, dynamic true gives ReadHandling | DynamicHandling.
             EnumVariableHandling h = ((EnumVariableHandling)0);
-            if (read) h |= EnumVariableHandling.ReadHandling;
-            if (write) h |= EnumVariableHandling.WriteHandling;
-            if (dynamicHandling) h |= EnumVariableHandling.DynamicHandling;
+            if (read) h |= EnumVariableHandling.READ;
+            if (write) h |= EnumVariableHandling.WRITE;
+            if (dynamicHandling) h |= EnumVariableHandling.DYNAMIC;
             // Replaces the whole Handling value rather than merging, so any bits not among these
             // three are cleared.
-            GetAttributeDataObject(EDataAttributes.Handling).VariantValue = new EDDHandling(h);
+            GetAttributeDataObject(AttributeNames.HandlingAttributeName).VariantValue = new EDDHandling(h);
         }
         #endregion
         #region Accessors for the EDDAttributes
@@ -235,15 +233,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         override public bool IsVisible
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsVisible); }
+            get { return DynamicFlagState(EDataObjectFlags.Visible); }
             // Each validity-related setter stores its flag first, then recomputes validity, since
             // IsValid is read from the flags.
-            set { SetDynamicFlagState(EDataObjectFlags.IsVisible, value); SetValidity(); }   // calls SetValidity() because when IsVisible == false then the data object is not valid.
+            set { SetDynamicFlagState(EDataObjectFlags.Visible, value); SetValidity(); }   // calls SetValidity() because when IsVisible == false then the data object is not valid.
         }
         override public bool IsNotApplicable
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsNotApplicable); }
-            set { SetDynamicFlagState(EDataObjectFlags.IsNotApplicable, value); SetValidity(); }   // calls SetValidity() because when IsNotApplicable == true then the data object is not valid.
+            get { return DynamicFlagState(EDataObjectFlags.NotApplicable); }
+            set { SetDynamicFlagState(EDataObjectFlags.NotApplicable, value); SetValidity(); }   // calls SetValidity() because when IsNotApplicable == true then the data object is not valid.
         }
         /// <summary>
         /// Indicates if ValidityFalse flag is set.
@@ -258,15 +256,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Only writes the cached IsValid flag when it differs, avoiding a redundant flag
             // change.
-            if (DynamicFlagState(EDataObjectFlags.IsValid) != IsValid)
+            if (DynamicFlagState(EDataObjectFlags.Valid) != IsValid)
             {
-                SetDynamicFlagState(EDataObjectFlags.IsValid, IsValid);
+                SetDynamicFlagState(EDataObjectFlags.Valid, IsValid);
             }
             if (!IsAttribute) // set the Validity attribute if this is set false by API (the attribute is the only interface device api to user.
             {
                 // Uses the instance attribute only; a null here means no per-instance Validity
                 // exists, which is logged as an error instead of being created.
-                IAttribute aValidity = GetInstanceAttributeDataObject(EDataAttributes.Validity);
+                IAttribute aValidity = GetInstanceAttributeDataObject(AttributeNames.ValidityAttributeName);
                 if (aValidity != null)
                 {
                     BooleanValue val = new BooleanValue(IsValid);
@@ -291,15 +289,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public bool IsClassDevice
         {
-            get { return DynamicFlagState(EDataObjectFlags.IsClassDevice); }
-            set { SetDynamicFlagState(EDataObjectFlags.IsClassDevice, value); }
+            get { return DynamicFlagState(EDataObjectFlags.Device); }
+            set { SetDynamicFlagState(EDataObjectFlags.Device, value); }
         }
         #endregion
         /// <summary>
         /// Returns the ValueType of the IP4DataObject.
         /// This can be used for HART Data Types.
         /// </summary>
-        public EDDDataTypes.eValueType ValueType { get { return eValueType.IPV4; } }
+        public EDDDataTypes.eValueType ValueType { get { return eValueType.IP4; } }
         
         /// <summary>
         /// Gets or sets the Value of the IP4DataObject.
@@ -320,8 +318,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Reads the Default attribute; the template default is a fresh IP4DataObject built
             // with the parameterless constructor.
-            get { return (base[EDataAttributes.Default] as IP4Value).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Default).VariantValue = new IP4Value(value); }
+            get { return (base[AttributeNames.DefaultAttributeName] as IP4Value).Value; }
+            set { GetAttributeDataObject(AttributeNames.DefaultAttributeName).VariantValue = new IP4Value(value); }
         }
         #endregion
         #region -- Attribute Type --
@@ -332,13 +330,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public BrinoLin.Extension.EDDDataTypes.VariableType.EDDVariableType Type
         {
             // Returns null if the stored Type is not an IP4Address.
-            get { return base[EDataAttributes.Type] as IP4Address; }
+            get { return base[AttributeNames.TypeAttributeName] as IP4Address; }
             set
             {
                 // value.ToString() is evaluated before the assertion, so passing null throws
                 // before the check runs.
                 DbC.Assert(this, value is IP4Address, new Infrastructure.Text.LazyString(new object[] { "Type of IP4DataObject cannot be set to ", value.ToString() }));
-                GetAttributeDataObject(EDataAttributes.Type).VariantValue = value;
+                GetAttributeDataObject(AttributeNames.TypeAttributeName).VariantValue = value;
             }
         }
 
@@ -350,8 +348,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public EDDDataTypes.VariableClass Class
         {
-            get { return (base[EDataAttributes.Class] as EDDDataTypes.VariableType.EDDVariableClass).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Class).VariantValue = new EDDDataTypes.VariableType.EDDVariableClass(value); }
+            get { return (base[AttributeNames.ClassAttributeName] as EDDDataTypes.VariableType.EDDVariableClass).Value; }
+            set { GetAttributeDataObject(AttributeNames.ClassAttributeName).VariantValue = new EDDDataTypes.VariableType.EDDVariableClass(value); }
         }
         #endregion
         #region -- Attribute Base --
@@ -360,8 +358,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public BrinoLin.Extension.EDDDataTypes.EDDVariable Base
         {
-            get { EDDVariable v = (EDDVariable)base[EDataAttributes.Base]; return v; }
-            set { GetAttributeDataObject(EDataAttributes.Base).VariantValue = value; }
+            get { EDDVariable v = (EDDVariable)base[AttributeNames.BaseAttributeName]; return v; }
+            set { GetAttributeDataObject(AttributeNames.BaseAttributeName).VariantValue = value; }
         }
         #endregion
         #region -- Attribute Validity --
@@ -370,8 +368,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public BrinoLin.BasicDataTypes.BooleanValue Validity
         {
-            get { return (BrinoLin.BasicDataTypes.BooleanValue)base[EDataAttributes.Validity]; }
-            set { GetAttributeDataObject(EDataAttributes.Validity).VariantValue = value; }
+            get { return (BrinoLin.BasicDataTypes.BooleanValue)base[AttributeNames.ValidityAttributeName]; }
+            set { GetAttributeDataObject(AttributeNames.ValidityAttributeName).VariantValue = value; }
         }
         #endregion
         #region -- Attribute Handling --
@@ -380,8 +378,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public EDDDataTypes.EDDHandling Handling
         {
-            get { return (EDDDataTypes.EDDHandling)base[EDataAttributes.Handling]; }
-            set { GetAttributeDataObject(EDataAttributes.Handling).VariantValue = value; }
+            get { return (EDDDataTypes.EDDHandling)base[AttributeNames.HandlingAttributeName]; }
+            set { GetAttributeDataObject(AttributeNames.HandlingAttributeName).VariantValue = value; }
         }
         #endregion
         #region -- Attribute Style --
@@ -390,8 +388,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public string Style
         {
-            get { return ((BrinoLin.BasicDataTypes.StringValue)base[EDataAttributes.Style]).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Style).VariantValue = new BrinoLin.BasicDataTypes.StringValue(value); }
+            get { return ((BrinoLin.BasicDataTypes.StringValue)base[AttributeNames.StyleAttributeName]).Value; }
+            set { GetAttributeDataObject(AttributeNames.StyleAttributeName).VariantValue = new BrinoLin.BasicDataTypes.StringValue(value); }
         }
         #endregion
         #region -- Attribute Unit --
@@ -402,8 +400,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             // Unit is not among the attributes added by this template, so it must come from the
             // parent template.
-            get { return ((BrinoLin.BasicDataTypes.LocalizedStringValue)base[EDataAttributes.Unit]).Value; }
-            set { GetAttributeDataObject(EDataAttributes.Unit).VariantValue = new BrinoLin.BasicDataTypes.LocalizedStringValue(value); }
+            get { return ((BrinoLin.BasicDataTypes.LocalizedStringValue)base[AttributeNames.UnitAttributeName]).Value; }
+            set { GetAttributeDataObject(AttributeNames.UnitAttributeName).VariantValue = new BrinoLin.BasicDataTypes.LocalizedStringValue(value); }
         }
         #endregion
         #endregion

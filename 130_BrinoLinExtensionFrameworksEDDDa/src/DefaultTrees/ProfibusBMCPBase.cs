@@ -1,18 +1,11 @@
 using System;
 using BrinoLin.Infrastructure.SystemExtension; // needed for ToHexString of byte-arrays
-using BrinoLin.Services.ApplicationService;
-using BrinoLin.Extension.DataTypes.Interfaces;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.DataObject;
-using BrinoLin.Extension.String;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.BaseModules.BasicBase;
-using BrinoLin.Extension.BaseModules.FrameApplication;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -21,7 +14,6 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.BasicDataObjects;
 using System.Text.RegularExpressions;
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
 {
@@ -251,7 +243,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
             public readonly string Name;
             public readonly byte[] Config;
             public readonly ChannelParameterData[] ChannelParameterData;
-            public ModuleData(string moduleName, byte[] configDataPart, ChannelParameterData[] channelParameterData)
+            public ModuleData(string moduleName, byte[] configDataPart, params ChannelParameterData[] channelParameterData)
             {
                 // A module may not declare more channels than the slot has entries for.
                 DbC.Require(this, channelParameterData.Length <= ChannelSlot.MaxNumSupportedChannelParameter,
@@ -445,7 +437,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
                             // The module name is a format string; {0} receives
                             // ChannelIndexReplacement.
                             LocalizedString customDisplayName = new UnlocalizedString(string.Format(moduleData[allowedModuleSelection].Name, channelIndexReplacement), new object[0]);
-                            string moduleConfigPartAsHexString = moduleData[allowedModuleSelection].Config.ToHexString();
+                            string moduleConfigPartAsHexString = BrinoLin.Infrastructure.SystemExtension.Convert.ToHexString(moduleData[allowedModuleSelection].Config);
                             LocalizedString displayNamePart2 = new UnlocalizedString(moduleConfigPartAsHexString, new object[0]);
                             // The list position becomes the item's first argument and the module
                             // index its value, so the stored value stays the module index even

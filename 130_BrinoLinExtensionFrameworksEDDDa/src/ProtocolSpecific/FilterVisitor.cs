@@ -1,11 +1,10 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Services.FrameworkDependentServices;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Filters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Filters;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 	/// <summary>
@@ -27,10 +26,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDBitEnumerated8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(ByteArrayToU8) };
 					break;
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				// On MODBUS and CDI, one-byte values are first reduced by
 				// TwoByteArrayToOneByteArray. Sixteen- and 32-bit types have no MODBUS/CDI case
 				// and fall through to the default single-step chain.
@@ -50,16 +50,16 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDBitEnumerated16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
+				case CommunicationType.Hart:
 				// HART and PROFIBUS get a byte swap before conversion. FF gets bit reversal
 				// instead of the swap, and MODBUS/CDI use the default.
-				case CommunicationType.PROFIBUS:
+				case CommunicationType.Profibus:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU16) };
 					break;
 				case CommunicationType.XML:
 					filterType = new System.Type[] { typeof(XmlStringToU16) };
 					break;
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(ByteArrayToU16) };
 					break;
 				default:
@@ -70,11 +70,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDBitEnumerated32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU32) };
 					break;
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(ByteArrayToU32) };
 					break;
 				case CommunicationType.XML:
@@ -88,7 +88,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDEnumerated8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(TwoByteArrayToOneByteArray), typeof(ByteArrayToU8) };
 					break;
@@ -102,12 +103,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		}
 		public void visit(EDDEnumerated16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
 				// For plain enumerations FF shares the HART/PROFIBUS byte swap, whereas the
 				// bit-enumerated visits give FF BytewiseBitReverseArray instead. Keep the two
 				// groups separate when editing.
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU16) };
 					break;
 				case CommunicationType.XML:
@@ -121,9 +122,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDEnumerated32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU32) };
 					break;
 				case CommunicationType.XML:
@@ -137,9 +138,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDDoubleDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToDouble) };
 					break;
 				case CommunicationType.XML:
@@ -153,9 +154,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDFloatDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToFloat) };
 					break;
 				case CommunicationType.XML:
@@ -169,7 +170,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDU8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(TwoByteArrayToOneByteArray), typeof(ByteArrayToU8) };
 					break;
@@ -184,9 +186,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDU16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU16) };
 					break;
 				case CommunicationType.XML:
@@ -200,9 +202,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDU32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU32) };
 					break;
 				case CommunicationType.XML:
@@ -220,9 +222,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDU64DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToU64) };
 					break;
 				default:
@@ -233,7 +235,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDI8DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(TwoByteArrayToOneByteArray), typeof(ByteArrayToI8) };
 					break;
@@ -248,9 +251,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDI16DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToI16) };
 					break;
 				case CommunicationType.XML:
@@ -264,9 +267,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDI32DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToI32) };
 					break;
 				case CommunicationType.XML:
@@ -284,9 +287,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDI64DataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
-				case CommunicationType.PROFIBUS:
-				case CommunicationType.FF:
+				case CommunicationType.Hart:
+				case CommunicationType.Profibus:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(SwapByteArray), typeof(ByteArrayToI64) };
 					break;
 				default:
@@ -316,7 +319,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDStringASCIIDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.MODBUS:
+				case CommunicationType.ModbusSerial:
+				case CommunicationType.ModbusTCP:
 				case CommunicationType.CDI:
 					filterType = new System.Type[] { typeof(ByteArray8BitCharToString), typeof(StringPadRight), typeof(StringDeleteZeros) };
 					break;
@@ -340,7 +344,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 			switch (Communication.GetProtocol(dataObject)) {
 				// FF applies both bit reversal and byte swap before the ASCII conversion, in that
 				// listed order. Other protocols convert directly.
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(BytewiseBitReverseArray), typeof(SwapByteArray), typeof(ByteArrayToASCIIString) };
 					break;
 				default:
@@ -389,7 +393,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 
 		public void visit(EDDDateAndTimeDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.FF:
+				case CommunicationType.FFH1:
 					filterType = new System.Type[] { typeof(ByteArrayToEDDDateAndTimeFF) };
 					break;
 				case CommunicationType.PNIO:
@@ -410,7 +414,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDTimeDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
+				case CommunicationType.Hart:
 					dataObject.Size = new CommunicationSize(4);
 					filterType = new System.Type[] { typeof(ByteArray4ToEDDTime) };
 					break;
@@ -427,7 +431,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific {
 		/// </summary>
 		public void visit(EDDTimeValueDataObject dataObject) {
 			switch (Communication.GetProtocol(dataObject)) {
-				case CommunicationType.HART:
+				case CommunicationType.Hart:
 					dataObject.Size = new CommunicationSize(4);
 					filterType = new System.Type[] { typeof(ByteArray4ToEDDTimeValue) };
 					break;

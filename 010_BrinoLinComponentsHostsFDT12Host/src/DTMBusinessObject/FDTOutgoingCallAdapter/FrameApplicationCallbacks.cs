@@ -62,14 +62,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
         /// <summary>
         /// Unlocking is a fire-and-forget notification run on a separate thread
-        /// (ThreadModes.Thread). Its fallback is true, the opposite of LockDataSetRequest: a
+        /// (ThreadModes.ThreadPool). Its fallback is true, the opposite of LockDataSetRequest: a
         /// release that cannot be confirmed is still reported as done.
         /// </summary>
         void IFrameApplicationCallbacks.UnlockDataSetRequest(NestedHandleObject nestedHandleObject, int callIdentifier, DTMReference dtmReference)
         {
             // Prepare the call informations
             var methodAttributes = new Attribute[]
-                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.Thread), new DefaultReturnValueAttribute(true)};
+                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.ThreadPool), new DefaultReturnValueAttribute(true)};
             CallRuntimeInformation callRuntimeInformation = CreateCallInformation(FDTSignals.IFdtContainer.UnlockDataSet.Request, nestedHandleObject, methodAttributes, dtmReference);
             //Dispatch the signal to the statemachine
             DTMStateMachine.SendAndExecute((int)callRuntimeInformation.DTMStateMachineSignal, new object[]
@@ -99,7 +99,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         {
             // Prepare the call informations
             var methodAttributes = new Attribute[]
-                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousCallback, ThreadModes.Thread)};
+                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousCallback, ThreadModes.ThreadPool)};
             CallRuntimeInformation callRuntimeInformation = CreateCallInformation(FDTSignals.IDtmEvents.OnApplicationClosed.Request, nestedHandleObject, methodAttributes, invokeId, control);
             //Dispatch the signal to the statemachine
             DTMStateMachine.SendAndExecute((int)callRuntimeInformation.DTMStateMachineSignal, new object[]
@@ -188,7 +188,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
         {
             // Prepare the call informations
             var methodAttributes = new Attribute[]
-                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.Thread)};
+                                   {new FDTOutgoingAttribute(), new AsynchronousAttribute(AsynchronousCallType.AsynchronousNotification, ThreadModes.ThreadPool)};
             CallRuntimeInformation callRuntimeInformation = CreateCallInformation(FDTSignals.IDtmEvents.OnProgress.Request, nestedHandleObject, methodAttributes, dtmReference, title, percent, show);
             //Dispatch the signal to the statemachine
             DTMStateMachine.SendAndExecute((int)callRuntimeInformation.DTMStateMachineSignal, new object[]

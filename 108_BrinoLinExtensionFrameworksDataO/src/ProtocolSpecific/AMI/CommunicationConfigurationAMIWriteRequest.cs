@@ -4,11 +4,8 @@ using System;
 using COM = BrinoLin.Extension.Services.Implementation.Application.Communication;
 
 //..Application
-using CDV = BrinoLin.Extension.Services.Implementation.Application.Communication.Common;
-using CDM = BrinoLin.Extension.Services.Implementation.Application.Communication.DeviceManagementService;
 using TM = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.AMI.Transaction;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Infrastructure.DesignByContract;

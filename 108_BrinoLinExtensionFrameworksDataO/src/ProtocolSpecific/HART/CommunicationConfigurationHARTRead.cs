@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -13,7 +12,7 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 {
-  public class CommunicationConfigurationHARTRead : BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.CommunicationConfiguration
+  public class CommunicationConfigurationHARTRead : CommunicationConfiguration
   {
     protected ushort _command;
     protected byte[] _index;
@@ -94,14 +93,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 		      // lengths are shown only as raw bytes.
 		      if (this._index.Length == 2) {
 			      byte[] buffer = new byte[2];
-			      Array.Copy(this._index, buffer, 2);
-			      Array.Reverse(buffer);
+			      System.Array.Copy(this._index, buffer, 2);
+			      System.Array.Reverse(buffer);
 			      Int16 number16 = BitConverter.ToInt16(buffer, 0);
 			      sb.AppendFormat("(short={0})", number16);
 		      } else if (this._index.Length == 3) {
 			      byte[] buffer = new byte[2];
-			      Array.Copy(this._index, buffer, 2);
-			      Array.Reverse(buffer);
+			      System.Array.Copy(this._index, buffer, 2);
+			      System.Array.Reverse(buffer);
 			      Int16 number16 = BitConverter.ToInt16(buffer, 0);
 			      Byte number = this._index[2];
 			      sb.AppendFormat("(short={0}, byte={1})", number16, number);
@@ -474,7 +473,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
       }
     }
 
-    public override Interfaces.Frameworks.DataObjects.Communication.CommunicationConfiguration FromXmlString(string argument)
+    public override CommunicationConfiguration FromXmlString(string argument)
     {
       CommunicationConfiguration result = null;
       if (argument != null)

@@ -3,20 +3,17 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
     using System;
     using System.Collections.Generic;
     using System.IO;
+    using BrinoLin.BasicDataTypes;
     using Extension.EDDDataTypes.EDDDataTypes;
     using Extension.Frameworks.DataObjects.Framework;
     using Extension.Frameworks.DataObjects.RulesAndDependencies;
     using Extension.Frameworks.EDDDataObjects.DataObjects.Chart;
-    using Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectViews;
     using Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
     using Extension.Frameworks.EDDDataObjects.DataObjects.XML;
     using Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using Extension.Services.Frameworks.DataObjects.Constraints;
-    using Extension.Services.Services;
     using Infrastructure.DesignByContract;
     using Infrastructure.Localization;
-    using Infrastructure.Notification;
-    using Infrastructure.Notification.Services;
+    using ValueTuple = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ValueTuple;
 
     /// <summary>
     /// Create a DataObject attribute
@@ -85,14 +82,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
             bool found = false;
             // The loop condition stops at the first match, so duplicate chart ids after it are
             // ignored.
-            for (int i = 0; (i < xmlChartConfiguration.ChartData.Length) && (!found); i++)
+            for (int i = 0; (i < xmlChartConfiguration.ChartData.Chart.Length) && (!found); i++)
             {
-                if (xmlChartConfiguration.ChartData[i].Id == chartName)
+                if (xmlChartConfiguration.ChartData.Chart[i].Name == chartName)
                 {
-                    ChartConfigurationChart xmlChart = xmlChartConfiguration.ChartData[i];
+                    XMLChart xmlChart = xmlChartConfiguration.ChartData.Chart[i];
                     // The chart index i is passed on so the chart root refers to its position
                     // within the configuration.
-                    ChartRoot chartRoot = new ChartRoot(null, xmlChart, i);
+                    ChartRoot chartRoot = new ChartRoot(xmlChartConfiguration, xmlChart, i);
                     references = chartRoot.Identifiers.ListOfArguments;
                     found = true;
                 }
@@ -137,12 +134,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
 
             bool found = false;
             ChartRoot chartRoot = null;
-            for (int i = 0; (i < xmlChartConfiguration.ChartData.Length) && (!found); i++)
+            for (int i = 0; (i < xmlChartConfiguration.ChartData.Chart.Length) && (!found); i++)
             {
-                if (xmlChartConfiguration.ChartData[i].Id == this.ChartName)
+                if (xmlChartConfiguration.ChartData.Chart[i].Name == this.ChartName)
                 {
-                    ChartConfigurationChart xmlChart = xmlChartConfiguration.ChartData[i];
-                    ChartRoot eddChartValue = new ChartRoot(null, xmlChart, i);
+                    XMLChart xmlChart = xmlChartConfiguration.ChartData.Chart[i];
+                    ChartRoot eddChartValue = new ChartRoot(xmlChartConfiguration, xmlChart, i);
                     // One value tuple per argument identifier, in the same order as the
                     // identifiers.
                     List<ValueTuple> valueTuples = new List<ValueTuple>();

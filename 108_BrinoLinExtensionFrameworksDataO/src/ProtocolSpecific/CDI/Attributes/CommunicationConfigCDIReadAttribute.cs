@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
-using BrinoLin.Services.Communication.ProtocolSupport.CDI;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
@@ -134,7 +132,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, bool isDynamic) : this(blockId, paramId, instance, 0, isDynamic)
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, bool isDynamic) : this(blockId, paramId, instance, (byte)0, isDynamic)
         {   
         }
 
@@ -170,7 +168,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, byte arrayId, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic  ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, byte arrayId, bool isDynamic) : base((AccessKind.read | (isDynamic  ? AccessKind.dynamic : 0)))
         {
             // The instance byte is fixed here and is not replaced later, because both placeholder
             // fields are cleared below.
@@ -184,7 +182,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, Placeholder instance_offset, byte arrayId, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, byte instance, Placeholder instance_offset, byte arrayId, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             this.init(blockId, paramId, instance, arrayId, 0);
             this._instance = null;
@@ -198,7 +196,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, object[] instance_placeholder, byte arrayId, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        public CommunicationConfigCDIReadAttribute(ushort blockId, ushort paramId, object[] instance_placeholder, byte arrayId, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             // Without a placeholder array the instance byte would silently stay 0, because init
             // receives 0 for it.
@@ -217,7 +215,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, object[] instance_placeholder, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, object[] instance_placeholder, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             // A 2-byte short ID is accepted here, but a placeholder writes byte 2 of the ID, so
             // only a 6-byte ID has that position.
@@ -232,7 +230,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, Placeholder instance_offset, bool isDynamic, PlaceholderMeaning placeholderMeaning) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, Placeholder instance_offset, bool isDynamic, PlaceholderMeaning placeholderMeaning) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             this.init(parameterID, offset);
             this._instance = null;
@@ -248,7 +246,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// <summary>
         /// DYNAMIC DataObject
         /// </summary>
-        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, bool isDynamic) : base((AccessKind.READ_ACCESS | (isDynamic ? AccessKind.CHANGEABLE : AccessKind.STATIC)))
+        internal CommunicationConfigCDIReadAttribute(byte[] parameterID, byte offset, bool isDynamic) : base((AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)))
         {
             this.init(parameterID, offset);
             this._instance = null;
@@ -363,7 +361,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             }
 
             // _mask is never assigned in this class, so it is null unless a derived class sets it.
-            CommunicationConfigValue myInitialValue = new CommunicationConfigValue(new BrinoLin.Extension.Frameworks.DataObjects.Communication.CommunicationConfigurationCDIRead(realID, _offset, _mask));
+            CommunicationConfigValue myInitialValue = new CommunicationConfigValue(new CommunicationConfigurationCDIRead(realID, _offset, _mask));
             // Sizes the read configuration from the data object, for example 2 bytes for a
             // U16DataObject.
             myInitialValue.Configuration.InitSize(dataObject.Size);

@@ -4,7 +4,6 @@ using System.Text;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 {
@@ -318,7 +317,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             CommunicationConfigValue value = new CommunicationConfigValue(
                 new CommunicationConfigurationCDIWrite(parameterId, this._offset, this._mask));
             value.Configuration.InitSize(dataObject.Size);
-            ((CommunicationConfigObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+            ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
         }
         #endregion methods
     }

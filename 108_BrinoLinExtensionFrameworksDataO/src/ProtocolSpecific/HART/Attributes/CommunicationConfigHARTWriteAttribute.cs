@@ -3,7 +3,6 @@ using System.Text;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 
 namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 {
@@ -174,7 +173,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
         {
             base.ApplyToDataObject(dataObject); // be sure that all objects exist!
 
-            dataObject.CommunicationType = DataTypes.CommunicationType.HART;
+            dataObject.CommunicationType = DataTypes.CommunicationType.Hart;
         }
 
 
@@ -214,7 +213,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
                                                mask));
             // Size is initialised before the value is assigned to the write communication object.
             value.Configuration.InitSize(dataObject.Size);
-            ((CommunicationConfigObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+            ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
         }
     }
 }

@@ -3,7 +3,6 @@ using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
@@ -103,7 +102,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
         /// Static or variable access depends on isDynamic; read access is always set.
         /// </summary>
         private CommunicationConfigModbusReadInputRegistersAttribute(ushort startAddress, byte[] mask, ushort quantity, bool isDynamic, string parameterByteOrder, Placeholder placeholder)
-            : base(AccessKind.Read | (isDynamic ? AccessKind.Variable : AccessKind.Static)) // READable and static or variable
+            : base(AccessKind.read | (isDynamic ? AccessKind.dynamic : 0)) // READable and static or variable
         {
             _startAddress = startAddress;
             _quantity = quantity;
@@ -128,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
         {
             base.ApplyToDataObject(dataObject);
 
-            ((IDataObjectContext) dataObject).CommunicationType = CommunicationType.Modbus;
+            ((IDataObjectContext) dataObject).CommunicationType = CommunicationType.ModbusTCP;
         }
 
 

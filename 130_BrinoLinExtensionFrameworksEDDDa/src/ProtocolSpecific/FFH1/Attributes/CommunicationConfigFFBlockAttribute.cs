@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 
-using BrinoLin.Extension.Interfaces.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
@@ -15,6 +13,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attributes
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
+using ObjectValue = BrinoLin.Extension.Frameworks.DataObjects.ObjectValue;
 
 namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.Attributes
 {
@@ -131,7 +131,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.Att
 			// for profile addressing.
 			int instanceNumber = (int) container.Treenode.LocalInstanceNumber;
 
-			container.Treenode.CommunicationType = CommunicationType.FF;
+			container.Treenode.CommunicationType = CommunicationType.FFH1;
 			BlockContainerBase blockContainer = container as BlockContainerBase;
 			// BlockInfo exists only on BlockContainerBase. Any other container type fails here,
 			// before the block data is written.
