@@ -11,19 +11,16 @@ using BrinoLin.Infrastructure.Threading.ExecutionEngine;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Interfaces.Entry;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnAbort;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnConnectResponse;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnDisconnectResponse;
-using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnTransactionResponse;
-using BrinoLin.Components.Hosts.FDT12Host.FDT.Syncronous.RunTime;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnAbort;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnConnectResponse;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnDisconnectResponse;
+using static BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.OnTransactionResponse;
 using BrinoLin.Components.Hosts.FDT12Host;
 using System.Text;
-using FDTNamespace = BrinoLin.Components.Hosts.FDT12Host.FDT.Parser.FDTNamespace.FDT12;
 
 namespace BrinoLin.Components.Hosts.FDT12Host
 {
@@ -106,12 +103,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Request(_InternalChannel, parameterPath, protocolId);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response parameters = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannel.Incoming.GetChannelParameters.Request, DefaultReturnValues.IFdtChannel.GetChannelParameters, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response parameters = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.GetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannel.Incoming.GetChannelParameters.Request, DefaultReturnValues.IFdtChannel.GetChannelParameters, nestedSynchronousAttribute, requestParamters));
 
             // The DTM answer is checked against the schema before it leaves the host; invalid XML
             // throws rather than returning, and the post-work trace is written only for valid
             // data.
-            if (IsValid(FDTNamespace.IFdtChannel.CallChannelParameters, parameters.Parameters))
+            if (IsValid(FDTNamespace.FDT12.IFdtChannel.CallChannelParameters, parameters.Parameters))
             {
                 LogTrace.FDT.InCallPostWork(c, parameters.Parameters);
                 return parameters.Parameters;
@@ -155,7 +152,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Request(_InternalChannel, parameterPath, protocolId, xmlDocument);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannel.Incoming.SetChannelParameters.Request, DefaultReturnValues.IFdtChannel.SetChannelParameters, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelDataContainer.SetChannelParameters.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannel.Incoming.SetChannelParameters.Request, DefaultReturnValues.IFdtChannel.SetChannelParameters, nestedSynchronousAttribute, requestParamters));
 
             LogTrace.FDT.InCallPostWork(c, resultOk.Ok);
             return resultOk.Ok;
@@ -198,9 +195,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // An invalid operation phase never reaches the DTM; the caller gets the default
             // document instead of an error.
-            if (IsValid(FDTNamespace.FDTOperationPhase, operationState))
+            if (IsValid(FDTNamespace.FDT12.FDTOperationPhase, operationState))
             {
-                xmlDocument = (string)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.TrySwitching, xmlDocument, FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions.Request, _InternalChannel, operationState));
+                xmlDocument = (string)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, xmlDocument, FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions.Request, _InternalChannel, operationState));
             }
 
             LogTrace.FDT.InCallPostWork(lt, xmlDocument);
@@ -222,7 +219,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // An invalid function call yields null; a valid one throws NotSupportedException, so
             // no GUID is ever returned.
-            if (!IsValid(FDTNamespace.DTMFunctionCall, functionCall))
+            if (!IsValid(FDTNamespace.FDT12.DTMFunctionCall, functionCall))
             {
                 LogTrace.FDT.InCallPostWork(lt, null);
                 return null;
@@ -245,7 +242,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // An invalid function call yields null; a valid one throws NotSupportedException, so
             // no progId is ever returned.
-            if (!IsValid(FDTNamespace.DTMFunctionCall, functionCall))
+            if (!IsValid(FDTNamespace.FDT12.DTMFunctionCall, functionCall))
             {
                 LogTrace.FDT.InCallPostWork(lt, null);
                 return null;
@@ -308,7 +305,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Request(this._InternalChannel, invokeId, request);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannelScan.Incoming.ScanRequest.Request, DefaultReturnValues.IFdtChannelScan.ScanRequest, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.ScanRequest.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannelScan.Incoming.ScanRequest.Request, DefaultReturnValues.IFdtChannelScan.ScanRequest, nestedSynchronousAttribute, requestParamters));
 
             LogTrace.FDT.InCallPostWork(lt, resultOk.Ok);
             return resultOk.Ok;
@@ -343,7 +340,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Request requestParamters = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Request(_InternalChannel, invokeId);
 
             // execute synchronous call
-            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.TrySwitching, FDTSignals.IFdtChannelScan.Incoming.CancelAction.Request, DefaultReturnValues.IFdtChannelScan.CancelAction, nestedSynchronousAttribute, requestParamters));
+            BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response resultOk = (BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtChannelScanContainer.CancelAction.Response)this.ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, FDTSignals.IFdtChannelScan.Incoming.CancelAction.Request, DefaultReturnValues.IFdtChannelScan.CancelAction, nestedSynchronousAttribute, requestParamters));
 
             LogTrace.FDT.InCallPostWork(lt, resultOk.Ok);
             return resultOk.Ok;

@@ -16,7 +16,16 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		/// <summary>
 		/// The sequence is executed synchronously.
 		/// </summary>
-		Synchronous = 2
+		Synchronous = 2,
+		/// <summary>
+		/// The sequence continues asynchronously; its next block needs no synchronization.
+		/// </summary>
+		Async = 3,
+		/// <summary>
+		/// The sequence runs on the application thread that calls it; its next block needs no
+		/// synchronization.
+		/// </summary>
+		ApplicationThreadInvoke = 4
 	}
 
 	namespace Implementation
