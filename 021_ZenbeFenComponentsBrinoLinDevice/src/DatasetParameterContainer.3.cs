@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// The second number picks the device entry for this channel. Inputs 6 to 9 use 106 to
 			// 109, so input n sits at 100 + n, and two channels must never share a number.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 106, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			// The device string is 40 characters long. The regex match rule below checks the
 			// content, so the length limit rests with this size.
 			attributes[4] = new EDDStringSizeAttribute(40);
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Input 7 reads entry 107, following the 100 + n pattern.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 107, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Input 8 reads entry 108.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 108, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Input 9 reads entry 109.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 109, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Entry 12 lies outside the 100+ and 150+ channel ranges, so the address does not
 			// clash with any channel number.
 			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(17, 12, 0);
-			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[3] = new ConstantIP4DefaultAttribute(0, 0, 0, 0);
 			// NoConstraintsAttribute stands in the same array as a ConstraintAttribute. The
 			// P_EIP_IP_Check type is the rule that is actually declared for this value.
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Outputs use the 150 + n layout, so output 1 reads entry 151.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 151, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Output 10 reads entry 160, which is 150 + 10.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 160, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Output 11 reads entry 161.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 161, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Output 12 reads entry 162.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 162, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Output 13 reads entry 163.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 163, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Output 14 reads entry 164.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 164, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Output 15 reads entry 165.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 165, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 			// Output 16 reads entry 166, the last output number used here.
 			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(17, 166, 0);
-			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Input | VariableClass.Contained);
+			attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.INPUT | VariableClass.CONTAINED);
 			attributes[4] = new EDDStringSizeAttribute(40);
 			attributes[5] = new ConstantStringDefaultAttribute("Not configured");
 			attributes[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));

@@ -1,6 +1,5 @@
 using System;
 
-using EHS.DataObjects.Constraints;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces;
@@ -16,12 +15,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-using BrinoLin.Extension.Frameworks.Parameter.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.Parameter.ProtocolSpecific.CDI.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Globalization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

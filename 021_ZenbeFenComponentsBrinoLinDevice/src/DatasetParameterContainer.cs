@@ -2,26 +2,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Components;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceApplication;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Helpers;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Graphs;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.UI;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DescriptiveDataValueTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Mapping;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Dravevio;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Dravevio.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Tailoring;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.StateMachines;
 
         /// <summary>
         /// DatasetParameterContainer class DocOptions

@@ -1,4 +1,3 @@
-using System.ComponentModel.Composition;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
@@ -9,32 +8,13 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DevDescr.Utility;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ParameterInfo;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DevDescr;
-using BrinoLin.Extension.Frameworks.DataObjects.PropertyGrid;
-using BrinoLin.Extension.Frameworks.DataObjects.UI;
-using LANLAVAN.DeviceModel.DataAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules.EDDConstrainedValueRuleTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.UI.ExpressionEditors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstraintAttributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Utilities.MethodInvocation.Generic;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Definitions.FieldInterfaces.Auxiliary;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceInterface.Generic;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Utilities;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Generic;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.UI;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.UI.Order;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.UI.Navigation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ExpressionEditors;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

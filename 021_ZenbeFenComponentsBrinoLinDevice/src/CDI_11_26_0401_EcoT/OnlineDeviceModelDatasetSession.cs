@@ -2,14 +2,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_26_0401_EcoT
 {
     using System.Windows.Forms;
 
-    using BrinoLin.Interfaces.Services;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.Interfaces.FoundationData;
-    using BrinoLin.Extension.DataTypes.FoundationData;
 
-    using BrinoLin.Extension.Interfaces.EddForDevices;
-    using BrinoLin.Extension.Interfaces.DeviceApplicationModules;
-    using BrinoLin.Extension.DataTypes.DeviceApplicationModules;
 
     /// Imported container of a OnlineDeviceModelDataset
     /// The customer extension container which represents a part of a  OnlineDeviceModelDataset specified by the user.
