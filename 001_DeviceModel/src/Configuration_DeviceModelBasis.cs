@@ -1,41 +1,20 @@
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Services.Application.Communication;
-using BrinoLin.Services.Services.Application.Communication.GatewayConfiguration;
-using ZenbeFen.Components.BrinoLin.GatewayApplication;
-using ProtocolMapping.HART;
-using ProtocolMapping.HART.Command250;
-using ProtocolMapping.HART.Command251;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.EDDDataTypes.Services.FDT;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Implementation.SelectionService;
-using BrinoLin.Extension.Services.Interfaces.SelectionService;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.DataObject;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Interfaces;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObject;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.GeneratedByXSLT;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.GeneratedByXSLT.Dictionary;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDepencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Services.Application;
-using BrinoLin.Extension.Interfaces.Services.Frameworks.DataObjects.Services;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Interfaces;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService;
-using BrinoLin.Extension.Services.Implementation.CommunicationManagement;
 using BrinoLin.Extension.Services.Implementation.Application.Communication;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.GAD;
-using BrinoLin.Extension.Services.Implementation.Application.DeviceSignalBehavior;
 
 ///<summary>
 ///This class contains a basis for Configuration_DeviceModel. Don't change it or you have to adapt class Configuration_DeviceModel,

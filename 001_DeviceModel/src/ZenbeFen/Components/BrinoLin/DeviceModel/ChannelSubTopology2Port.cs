@@ -4,7 +4,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.OperationResults;
 using BrinoLin.Services.Extension.Fdt.Topology.ChannelSubTopology2Service;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -3,10 +3,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-    using global::BrinoLin.Extension.Services.EDDInterpreter;
     using global::BrinoLin.Services;
     using ZenbeFen.Components.CoDIAbased.CommunicationManagement;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Commands;
     using global::BrinoLin.Services.Application.Communication.ScanningService;
     using global::BrinoLin.Services.Application.Communication.TransactionManagementService;
 

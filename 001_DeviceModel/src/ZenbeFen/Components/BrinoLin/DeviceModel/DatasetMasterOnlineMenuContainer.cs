@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new EDDMenuConstraintAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_MENU),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU),
 				new ConstantEDDMenuValueListAttribute(typeof(       RootOfflineMenuItemsList)),
 				new ConstantEDDMenuEntryRootAttribute(),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_CYCLIC),
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_WINDOW),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.WINDOW),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_DEFAULT),
 				new DynamicEDDMenuValueListAttribute(typeof(       Download_Root_MenuItemsList)),
 			};
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_WINDOW),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.WINDOW),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_DEFAULT),
 				new DynamicEDDMenuValueListAttribute(typeof(       Upload_Root_MenuItemsList)),
 			};

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Implementations;
     using global::BrinoLin.BasicDataTypes;
 
     /// <summary>

@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new EDDMenuConstraintAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_MENU),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU),
 				new ConstantEDDMenuValueListAttribute(typeof(       RootOnlineMenuItemsList)),
 				new ConstantEDDMenuEntryRootAttribute(),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_DEFAULT),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new EDDMenuConstraintAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_MENU),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU),
 				new ConstantEDDMenuValueListAttribute(typeof(       RootDiagnosisMenuItemsList)),
 				new ConstantEDDMenuEntryRootAttribute(),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_DEFAULT),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new EDDMenuConstraintAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_MENU),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU),
 				new ConstantEDDMenuValueListAttribute(typeof(       RootMeasuredValuesMenuItemsList)),
 				new ConstantEDDMenuEntryRootAttribute(),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_DEFAULT),
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_WINDOW),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.WINDOW),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_DEFAULT),
 				new DynamicEDDMenuValueListAttribute(typeof(       Download_Root_MenuItemsList)),
 			};
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
 				/* EDD stuff */
-				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.MENU_STYLE_WINDOW),
+				new ConstantEDDMenuStyleAttribute(       EnumMenuStyle.WINDOW),
 				new ConstantEDDMenuAccessAttribute(       EnumMenuMethodAccess.MENU_ACCESS_DEFAULT),
 				new DynamicEDDMenuValueListAttribute(typeof(       Upload_Root_MenuItemsList)),
 			};

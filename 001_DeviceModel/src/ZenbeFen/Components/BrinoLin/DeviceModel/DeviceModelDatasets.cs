@@ -1,14 +1,7 @@
-using BrinoLin.Extension.DataObjectAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Services.OfflineMenuContainer;
-using BrinoLin.Extension.Services.OnlineMenuContainer;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Infrastructure;
-using BrinoLin.Services.Application.Data;
-using BrinoLin.Services.Application.Data.DataManagementService;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,9 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Services.OfflineMenuContainer;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -5,7 +5,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.OperationResults;
 using BrinoLin.Services.Extension.Fdt.Topology.ChannelSubTopology2Service;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyEventsService;
 

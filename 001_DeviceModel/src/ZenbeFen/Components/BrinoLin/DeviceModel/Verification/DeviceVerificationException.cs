@@ -1,6 +1,5 @@
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure.DeviceVerification;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Services.Extension.DeviceIdent.DataInterfaces;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;

@@ -11,7 +11,6 @@ using ZenbeFen.Components.CoDIAbased.GatewayInterfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using BrinoLin.Extension.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure.DeviceVerification;
 using Implementation = BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
