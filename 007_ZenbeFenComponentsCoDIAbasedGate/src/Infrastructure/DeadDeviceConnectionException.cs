@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure
 
         public abstract LocalizedStringValue LocalizedErrorMessage { get; }
 
-        public DeadDeviceConnectionException(byte errorCode) : base(ExceptionClassification.ErrorReceived)
+        public DeadDeviceConnectionException(byte errorCode) : base(ExceptionClassification.Error)
         {
             ErrorCode = errorCode;
         }

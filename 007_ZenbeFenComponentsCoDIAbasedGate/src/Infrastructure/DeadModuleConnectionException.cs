@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure
 
         public abstract LocalizedStringValue LocalizedErrorMessage { get; }
 
-        public DeadModuleConnectionException(int errorCode) : base(ExceptionClassification.ErrorReceived)
+        public DeadModuleConnectionException(int errorCode) : base(ExceptionClassification.Error)
         {
             ErrorCode = errorCode;
         }
