@@ -53,14 +53,24 @@ namespace BrinoLin.Services.Implementation {
 
 		/// <summary>
 		/// The sponsor is unregistered only on the first call. It runs on both paths: from Dispose,
-		/// or from the finalizer when Dispose was never called.
+		/// or from the finalizer when Dispose was never called; the service's own references are
+		/// released (DisposeService) only on the first call from Dispose.
 		/// </summary>
 		protected virtual void Dispose(bool disposing) {
 			if (!disposed) {
+				if (disposing) {
+					this.DisposeService();
+				} // if
 				RemoteObjectLifetimeSponsor.UnregisterSponsor(this);
 			} // if
 			this.disposed = true;
 		} // Dispose()
+
+		/// <summary>
+		/// Derived services drop the references to their collaborators here.
+		/// </summary>
+		protected virtual void DisposeService() {
+		} // DisposeService()
 		#endregion resource destroyment
 
 
