@@ -9,7 +9,6 @@ using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.Communication.ScanningService;
-using BrinoLin.Services.Application.Communication.DatalinkLayer;
 using BrinoLin.Services.Application.UserInteraction;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication; 
@@ -135,7 +134,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     // On resume, the locals pushed by SuspendSequence are popped back. Only one
                     // local is pushed here, so there is nothing to reorder.
                     if (context.ExecutionPosition != 0)
@@ -381,7 +380,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     // Pops run in the reverse of the push order in SuspendSequence (handle, b,
                     // response, lastOne, param, internalRequestId). Adding or reordering a local
                     // means changing the locals array and these pops together.
@@ -643,7 +642,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
                 // Any position above 0 is a resume that cannot happen here, because this sequence
                 // never yields.
@@ -743,7 +742,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in reverse of the push order requestIds, response.
@@ -936,7 +935,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
                 int position = context.ExecutionPosition;
                 if (position > 1) throw new ExecutionFinishedException();
@@ -1034,7 +1033,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
                 int position = context.ExecutionPosition;
                 if (position > 1) throw new ExecutionFinishedException();
@@ -1143,7 +1142,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in reverse of the push order parentHandle, bag.
@@ -1472,7 +1471,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Broken;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // The only local is the title, which is restored on resume.

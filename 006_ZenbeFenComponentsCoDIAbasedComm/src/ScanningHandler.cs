@@ -13,7 +13,6 @@ using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService;
-using BrinoLin.Services.Extension.Fdt.Exceptions;
 
 using System;
 using System.Collections;
