@@ -4,15 +4,13 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
-using BrinoLin.Extension.Frameworks.DataObjects.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction.CIPMethod;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Extension.Fdt.Implementation.Data.BasicDataTypes.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication;
+using eCommunicationError = BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication.eCommunicationError;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure;
@@ -112,10 +110,10 @@ namespace ProtocolMapping.CIPHART
                 {
                     var request = t as FdtTransactionResponse;
                     RemoveRequest(requestId);
-                    if (request.CommError.communicationError == eCommunicationError.TRANSACTION_ABORTED_ERROR){
+                    if (request.CommError.communicationError == eCommunicationError.abort){
                         result = CreateCommunicationAbortException(request.CommError.errorCode, out responseResult);
                     }
-                    else if (request.CommError.communicationError == eCommunicationError.COMMUNICATION_BUSY){
+                    else if (request.CommError.communicationError == eCommunicationError.busy){
                         result = CommunicationBusyAbortException(out responseResult);
                     }
                     else {
@@ -403,7 +401,7 @@ namespace ProtocolMapping.CIPHART
             TransactionResponseRequest toCIPMechanism = new TransactionResponseRequest(
                 new HartTransactionResponse(
                 queryCommand.CommandNumber,
-                HartTransactionResponse.eStatusType.TRANSACTION_SUCCESSFUL,
+                HartTransactionResponse.eStatusType.CommandResponse,
                 queryCommand.HartResponseCode, queryCommand.HartDeviceStatus, queryCommand.HartReplyData));
 
             // The retry entries are removed only after the final HART response is built, so no
@@ -433,7 +431,7 @@ namespace ProtocolMapping.CIPHART
             return new TransactionResponseRequest(
                 new HartTransactionResponse(
                     initCommand.CommandNumber,
-                    HartTransactionResponse.eStatusType.TRANSACTION_SUCCESSFUL,
+                    HartTransactionResponse.eStatusType.CommandResponse,
                         initCommand.HartCommStatus,
                          (byte)initCommand.QueryStatus,
                         initCommand.HartReply));

@@ -237,7 +237,7 @@ namespace ProtocolMapping.CIPHART
             // Both the maker id and serial number must be available from the data source; if
             // either is missing verification reports failure without inspecting the responses.
             if (_dataSource.TryGetVerificationValue(DeviceVerificationProperty.ManufacturerId, out manufacturerId) &&
-                _dataSource.TryGetVerificationValue(DeviceVerificationProperty.SerialNumber, out serialNumber))
+                _dataSource.TryGetVerificationValue(DeviceVerificationProperty.DeviceId, out serialNumber))
             {
                 var parameters = new VerificationParameters(manufacturerId, serialNumber);
 

@@ -2,7 +2,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using ProtocolMapping.CIPHART.Infrastructure.Verification;
 using ProtocolMapping.CIPHART.Infrastructure;
 using ProtocolMapping.CIPHART.Infrastructure.Interfaces;
-using ProtocolMapping.CIPHART.DeviceSpecific.DeviceCommands;
 
 namespace ProtocolMapping.CIPHART.DeviceSpecific
 {

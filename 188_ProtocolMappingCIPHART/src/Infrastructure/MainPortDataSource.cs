@@ -1,4 +1,5 @@
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure;
+using ZenbeFen.Components.CoDIAbased.GatewayInterfaces;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 

@@ -74,13 +74,13 @@ namespace ProtocolMapping.CIPHART.Infrastructure
         {
             if(_currentStep==0)
             {
-                return ScanProgressInformation.ScanningState.Searching;
+                return ScanProgressInformation.ScanningState.Start;
             }
             if(_currentStep == Steps)
             {
-                return ScanProgressInformation.ScanningState.Finished;
+                return ScanProgressInformation.ScanningState.Completed;
             }
-            return ScanProgressInformation.ScanningState.SearchingFound;
+            return ScanProgressInformation.ScanningState.Progress;
         }
 
         private void HandleInternal()
@@ -183,7 +183,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                                                             _scanCommand.DevRev,
                                                             _scanCommand.ExtendedManufacturer,
                                                             eBusProtocol.HART,
-                                                            eAddressingMode.LongAddress);
+                                                            eAddressingMode.longAddress);
                 foundDevices.Add(device);
             }
 

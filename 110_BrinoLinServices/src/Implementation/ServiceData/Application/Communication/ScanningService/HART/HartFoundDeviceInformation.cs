@@ -63,6 +63,19 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		/// </summary>
 		public readonly byte	ShortAddress;
 		public readonly string	SubDeviceType;
+		/// <summary>
+		/// Set only by the constructor for devices found through a gateway (identity of HART
+		/// command 0 and the bus and addressing the device was found with).
+		/// </summary>
+		public readonly byte	UniversalCommandRevision;
+		public readonly byte	SoftwareRevision;
+		public readonly byte	HardwareRevision;
+		public readonly uint	DeviceId;
+		public readonly byte	Flags;
+		public readonly byte	DeviceRevision;
+		public readonly ushort	ExtendedManufacturerCode;
+		public readonly eBusProtocol	BusProtocol;
+		public readonly eAddressingMode	AddressingMode;
 
 		/// <summary>
 		/// Constructor for HART 5 devices with no LongAddress.
@@ -117,6 +130,40 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 			SubDeviceType	= subDeviceType;
 			// more complex operations
 			LongAddress		= new LongAddress(manufacturerId, deviceTypeId, longAddress1, longAddress2, longAddress3);
+		}
+
+		/// <summary>
+		/// Constructor for devices found through a gateway, with the identity the gateway read and
+		/// the bus and addressing mode it found the device with.
+		/// </summary>
+		public HartFoundDeviceInformation(string tag,
+					byte manufacturerId,
+					byte deviceTypeId,
+					byte shortAddress,
+					byte longAddress1,
+					byte longAddress2,
+					byte longAddress3,
+					string subDeviceType,
+					byte universalCommandRevision,
+					byte softwareRevision,
+					byte hardwareRevision,
+					uint deviceId,
+					byte flags,
+					byte deviceRevision,
+					ushort extendedManufacturerCode,
+					eBusProtocol busProtocol,
+					eAddressingMode addressingMode)
+			: this(tag, manufacturerId, deviceTypeId, shortAddress, longAddress1, longAddress2, longAddress3, subDeviceType)
+		{
+			UniversalCommandRevision	= universalCommandRevision;
+			SoftwareRevision			= softwareRevision;
+			HardwareRevision			= hardwareRevision;
+			DeviceId					= deviceId;
+			Flags						= flags;
+			DeviceRevision				= deviceRevision;
+			ExtendedManufacturerCode	= extendedManufacturerCode;
+			BusProtocol					= busProtocol;
+			AddressingMode				= addressingMode;
 		}
 	}
 }
