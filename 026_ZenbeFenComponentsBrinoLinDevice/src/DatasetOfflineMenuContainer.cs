@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 {
     using System.ComponentModel;
     using System.ComponentModel.Design;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Persistence.NCDFileSystem;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
     /// <summary>

@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Infrastructure.SyntaxCheck;
 
 	#pragma warning disable
 	public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase

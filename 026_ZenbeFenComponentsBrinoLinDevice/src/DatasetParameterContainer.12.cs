@@ -12,20 +12,9 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DataTypes;
-using BrinoLin.Extension.Frameworks.PanelTreeComponents.LayoutComponents;
-using BrinoLin.Extension.Frameworks.PanelTreeComponents.ContentComponents;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DynamicLabelSets;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EnumerationSettingsAttributes;
-using BrinoLin.Extension.UITranslators.DataObjectsWPF.EnumerationControls;
-using BrinoLin.Services.Application.DataAccess.DataObjectsLifeCylceService;
-using BrinoLin.Services.Infrastructure.Product.IFDSystemService;
-using BrinoLin.Services.Infrastructure.Log.LogConfigurationService;
-using BrinoLin.Services.Infrastructure.Log.LogService;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.VisibilityAttributes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 {
  public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

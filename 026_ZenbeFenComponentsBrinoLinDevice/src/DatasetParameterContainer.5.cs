@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceIdentifications;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -10,15 +9,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using PCD = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Parser.CommDetail;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes.ListAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ChannelBlackBox;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.Services.DataObjectServicesExtension;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20

@@ -9,19 +9,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_UDLFeature_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.DataTypes.BitEnumeratedTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_AccessCode_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_ResetLevel_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.DataTypes.EnumeratedTypes;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_ENPDeviceOrderCodeAPS3_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_ENPDeviceName_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_ENPDeviceOrderCodeAPS1_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_LockingState_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_ENPVersion_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_UDLVerificationDelay_1;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.STD_UDLStatus_1;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase

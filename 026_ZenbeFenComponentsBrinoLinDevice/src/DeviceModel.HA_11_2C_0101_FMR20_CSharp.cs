@@ -1,29 +1,15 @@
 using System;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes.Class;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes.Class.DeviceModelSpecific;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes.Enum;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes.Struct;
-using BrinoLin.Extension.EDDDataTypes.DeviceModel;
-using BrinoLin.Extension.EDDDataTypes.DeviceModelSpecific;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Services.VariableList;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceModels;
 
-using BrinoLin.Extension.Infrastructure.Device;
-using BrinoLin.Extension.Infrastructure.EDD;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.AppModuleBuilderInterfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.AppModuleBuilderInterfaces.FDIAddressingItems;
-using BrinoLin.Frameworks.DeviceApplicationModules.AppModuleBuilderInterfaces.FDIItems;
-using BrinoLin.Frameworks.DeviceApplicationModules.AppModuleBuilderInterfaces.FDIItems.FDIDeviceVariables;
 
 using BrinoLin.Infrastructure.Logging;
 

@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;

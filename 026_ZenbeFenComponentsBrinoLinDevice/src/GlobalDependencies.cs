@@ -1,24 +1,11 @@
 using System;
-using BrinoLin.Extension.Frameworks.DataObjects.BaseObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ConstantsAndMacros;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFramework;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.References;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.EDDFramework;
-using BrinoLin.Extension.Frameworks.DataObjects.References;
-using BrinoLin.Extension.EDDDataTypes.ExtensionDataTypes.DataTypeHelper;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataAccess;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Frameworks.DataAccess;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.ErrorHandling.EddError;
 
 // Do not modify this file!
 // Namespaces MUST NOT be changed!

@@ -1,28 +1,13 @@
-using BrinoLin.Extension.Frameworks.DataObjects.ArrayElements;
-using BrinoLin.Extension.Frameworks.DataObjects.Constants.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Containers;
-using BrinoLin.Extension.Frameworks.DataObjects.Constants.Device;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Methods;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Parameters;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.UserInterface;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Framework;
-using BrinoLin.Extension.Interfaces.Framework.Containers;
-using BrinoLin.Extension.Interfaces.Framework.Parameters;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
-using BrinoLin.Frameworks.ApplicationLogging;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ParameterClasses;
 using BrinoLin.Extension.EDDDataTypes;
 using System.Linq.Expressions;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Builder;
-using BrinoLin.BasicDataTypes.SDK.Offline;
-using BrinoLin.BasicDataTypes.SDK;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 {

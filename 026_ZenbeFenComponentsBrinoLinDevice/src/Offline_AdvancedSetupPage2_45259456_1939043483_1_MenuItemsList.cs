@@ -1,15 +1,10 @@
 using System.Resources;
-using BrinoLin.Diagnostics;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDImages;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Validation;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Frameworks;
 using BrinoLin.Infrastructure;

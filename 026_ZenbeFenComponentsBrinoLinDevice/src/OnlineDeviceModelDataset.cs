@@ -1,6 +1,5 @@
 #region Using
 
-using BrinoLin.Extension.EDDDataTypes.Variable;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;

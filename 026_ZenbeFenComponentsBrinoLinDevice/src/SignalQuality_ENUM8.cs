@@ -2,26 +2,15 @@ using System.Collections.Generic;
 using System.Reflection;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.DataAccessInterfaces;
-using BrinoLin.DataAccessInterfaces.Catalogs;
-using BrinoLin.DataAccessInterfaces.Catalogs.DataStructure.DataObjects;
-using BrinoLin.DataAccessInterfaces.Catalogs.DataStructure.GenericBuilders;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ExpressionElements;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Resolvers;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.GenericBuilders;
 using BrinoLin.Infrastructure.Localization;
 
-using U=BrinoLin.Extension.DataTypes.EDDUnit;
-using VO=BrinoLin.Frameworks.DeviceApplicationModules.UISupport.VisualizationTools.VisualizationObject;
-using DC=BrinoLin.Frameworks.DeviceApplicationModules.DataContainer;
 
 
 
