@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 			// means raising the size.
 			var attrs = new DataObjectDecoratorAttributeBase[4];
 			attrs[argIndex++] = new NoConstraintsAttribute();
-			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
 			attrs[argIndex++] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(LCRSensor_Menu_Instance_1_MenuItemsList));
 			return attrs;
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 			// Four slots, matching the four assignments.
 			var attrs = new DataObjectDecoratorAttributeBase[4];
 			attrs[argIndex++] = new NoConstraintsAttribute();
-			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
 			attrs[argIndex++] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(CurrentOutput_Menu_Instance_1_MenuItemsList));
 			return attrs;
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 			// Four slots, matching the four assignments.
 			var attrs = new DataObjectDecoratorAttributeBase[4];
 			attrs[argIndex++] = new NoConstraintsAttribute();
-			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
 			attrs[argIndex++] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(HARTOutput_Menu_Instance_1_MenuItemsList));
 			return attrs;
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 			// Four slots, matching the four assignments.
 			var attrs = new DataObjectDecoratorAttributeBase[4];
 			attrs[argIndex++] = new NoConstraintsAttribute();
-			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
 			attrs[argIndex++] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Level_Menu_Instance_1_MenuItemsList));
 			return attrs;
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 			// Four slots, matching the four assignments.
 			var attrs = new DataObjectDecoratorAttributeBase[4];
 			attrs[argIndex++] = new NoConstraintsAttribute();
-			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+			attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
 			attrs[argIndex++] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Standard_Menu_Instance_1_MenuItemsList));
 			return attrs;

@@ -663,7 +663,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(RootOnlineMenuItemsList));
 			// Only one menu here carries the entry root marker. Adding it to a second menu gives
 			// two candidates for the same role.
@@ -805,7 +805,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfo_311333020_1010250155_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "a88faf9c-9db4-a19f-a07f-c9c9e97d7a85", "Device information", "no description available");
@@ -824,7 +824,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_Administration_441430093_1939043483_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "Administration", "dff2e7d3-96b6-aaaf-8894-9be4d8466278", "Administration", "no description available");
@@ -863,7 +863,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_BluetoothConfiguration_664183269_1959013128_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "BluetoothConfiguration", "f31d1b05-0d1d-4135-2a4b-428041b18ed3", "Bluetooth configuration", "Configure Bluetooth");
@@ -882,7 +882,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutputX_830124269_1939043483_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "fcfcdaca-9bb9-96b7-a487-acea9da27576", "Current output", "no description available");
@@ -920,7 +920,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_Simulation_894512733_1010250155_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "a4baaaa5-9ca9-3835-381f-5695907d858e", "Simulation", "no description available");
@@ -958,7 +958,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_1010250155_0_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "71466f4a-656e-6f66-645f-79aa957d5d36", "Diagnostics", "no description available");
@@ -1092,7 +1092,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_Setup_1852772994_0_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "SetupX", "87866806-fb1c-040b-03ed-f4fd1df30737", "Setup", "no description available");
@@ -1150,7 +1150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedSetup_1939043483_1852772994_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "fde7dd9a-99a3-88a9-9a93-a26c5653489b", "Advanced setup", "no description available");
@@ -1171,7 +1171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[7];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			// Both bool arrays have four entries and start all false, which is the C# default.
 			// Their length has to stay in step with whatever the dynamic list attribute indexes
@@ -1197,7 +1197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_SafetySettings_2119054417_1939043483_1_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX", "e1e3e8d9-a6a8-98aa-978f-b0bccea0757f", "Safety settings", "no description available");
@@ -1216,7 +1216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             var attrs = new DataObjectDecoratorAttributeBase[6];
 			int argIndex = 0;
             attrs[argIndex++] = new EDDMenuConstraintAttribute();
-            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_WINDOW);
+            attrs[argIndex++] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WINDOW);
             attrs[argIndex++] = new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL);
 			attrs[argIndex++] = new ConstantEDDMenuValueListAttribute(typeof(Online_Compare_MENU_MenuItemsList));
             attrs[argIndex++] = new ConstantLabelAttribute("DeviceModelResources", "AdditionalFunctions", "4b6f5552-6691-4f69-653c-619b96862626", "Additional functions", "Additional functions for Compare");

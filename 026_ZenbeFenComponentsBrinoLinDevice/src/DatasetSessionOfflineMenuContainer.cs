@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] RootPageWithDeviceImage_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_PageWithImage_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MicropilotFMR20_Offline", "3b0cee02-f93e-0910-fcee-0f4303de06ed", "Micropilot FMR20", "Offline menu")
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_Mapping_17603004_1852772994_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_Mapping_17603004_1852772994_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MappingX", "aba04039-3c63-3226-295f-3b8f958e7a43", "Mapping", "no description available"),
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_SafetySettingsPage1_19337960_2119054417_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_SafetySettingsPage1_19337960_2119054417_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX", "1f1f180e-08e0-adbb-c08c-b6e4b4a0c4bc", "Safety settings", "no description available"),
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetupPage2_45259456_1939043483_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedSetupPage2_45259456_1939043483_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "AdvancedSettings", "19252a0d-28d3-c4bc-8bd3-73d1b1a8ab9f", "Advanced settings", "no description available"),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_FirstSetup_64297824_1852772994_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_FirstSetup_64297824_1852772994_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "BasicSetup", "e5d5929f-aed8-a01d-2f3b-2a6d695e878c", "Basic setup", "no description available"),
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_DeviceInfoPage1_101861886_311333020_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoPage1_101861886_311333020_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "4a162ddf-d3c5-bd60-989d-89cdbc91c6a3", "Device information", "no description available"),
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_Record_ENPDeviceOrderCodeAPS_1400365691_101861886_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TABLE),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ENPDeviceOrderCodeAPS_1400365691_101861886_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "f8d5c9be-8ff3-96bc-988f-cdd79ec9c4d9", "Extended order code @1", "Record")
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_LinearizationPage_563175377_1939043483_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_LinearizationPage_563175377_1939043483_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Linearization", "23b4b0cf-a1fb-ceb6-bda1-85d3c3c4c9a7", "Linearization", "no description available"),
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_AdministrationPage_878029999_441430093_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AdministrationPage_878029999_441430093_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "AdministrationX_1", "0d2f0330-e5e5-c7b1-cbc5-8edbc3bfcdaf", "Administration 1", "no description available"),
@@ -393,7 +393,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_DiagnosticsPage_988653483_1010250155_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsPage_988653483_1010250155_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "a4e5a2cc-cdfd-c684-a096-7ec8ceb25742", "Diagnostics", "no description available"),
@@ -432,7 +432,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_SimulationPage1_1011765726_894512733_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage1_1011765726_894512733_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "d9b6d8d6-dfce-b99f-9fa0-96ba4a624e46", "Simulation", "no description available"),
@@ -451,7 +451,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_CurrentOutput_1061183405_830124269_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput_1061183405_830124269_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "f5f5f5db-d2dd-7b88-aea4-99d0b3bd605c", "Current output", "no description available"),
@@ -471,7 +471,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_HARTConfigPage_1183323515_1959013128_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTConfigPage_1183323515_1959013128_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "HARTConfiguration", "421ab0bb-bed3-998f-7084-69aecbb7beae", "HART configuration", "Tooling Page #79"),
@@ -490,7 +490,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_BluetoothSettings_1346334394_664183269_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_BluetoothSettings_1346334394_664183269_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "BluetoothConfiguration", "fe19572b-3c89-2f39-3daa-8dd59acdc7a4", "Bluetooth configuration", "no description available"),
@@ -510,7 +510,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetupPage_1531487891_1939043483_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedSetupPage_1531487891_1939043483_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "AccessStatusTooling", "f92f263e-0064-2bab-caaa-6bdab4c0bf9d", "Access status tooling", "no description available"),
@@ -529,7 +529,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_HARTInfoPage_1657967317_1959013128_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTInfoPage_1657967317_1959013128_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "HARTInfo", "aeccc7aa-a4d0-9d21-0513-053f5755803c", "HART info", "Tooling Page #80"),
@@ -568,7 +568,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_AdministrationPage2_1908209063_441430093_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_AdministrationPage2_1908209063_441430093_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "AdministrationX_2", "07271ffc-32f4-beb5-c69d-afdac8cdbbbd", "Administration 2", "no description available"),
@@ -669,7 +669,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20 {
 		private static DataObjectDecoratorAttributeBase[] Offline_Additional_Function_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogBoxLayout),
+				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoMethodMayRun),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_Additional_Function_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Linearization", "998fa089-7dbf-a183-9169-839f76709a52", "Linearization", "Compare menu"),

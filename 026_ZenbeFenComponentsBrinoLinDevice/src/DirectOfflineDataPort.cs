@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Position 0 is the only step, and it performs no work. The sequence therefore
             // finishes on its first call.
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The single step does nothing, so deactivation completes immediately.
             if (context.ExecutionPosition == 0)
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The only step is empty, so activation finishes in one pass with no device traffic.
             if (context.ExecutionPosition == 0)
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Empty single step: deactivation changes nothing and finishes immediately.
             if (context.ExecutionPosition == 0)

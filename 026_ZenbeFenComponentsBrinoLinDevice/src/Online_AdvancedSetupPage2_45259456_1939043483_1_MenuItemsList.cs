@@ -26,25 +26,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             // Everything after this break goes into the next column, so the parameters must stay
             // before it.
             menulist[7] = new ColumnbreakMenuListItem(((ushort)(0)));
-            menulist[8] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationDistance_Instance_1_Image"), false);
-            menulist[9] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_HighBlockDistance_Instance_1_Image"), false);
-            menulist[10] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_LevCorrOffs_Instance_1_Image"), false);
+            menulist[8] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationDistance_Instance_1_Image"), false);
+            menulist[9] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_HighBlockDistance_Instance_1_Image"), false);
+            menulist[10] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_LevCorrOffs_Instance_1_Image"), false);
             // The four images for the changing velocity parameter are one per choice, named fast,
             // no filter, slow and standard velocity.
-            menulist[11] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_fastVelocity_Image"), false);
-            menulist[12] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_NoFilter_Image"), false);
-            menulist[13] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_slowVelocity_Image"), false);
-            menulist[14] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_standardVelocity_Image"), false);
+            menulist[11] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_fastVelocity_Image"), false);
+            menulist[12] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_NoFilter_Image"), false);
+            menulist[13] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_slowVelocity_Image"), false);
+            menulist[14] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_ChangingVelocity_Instance_1_standardVelocity_Image"), false);
             // Each sensitivity parameter gets three images, named high, low and medium.
-            menulist[15] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationSensitivity_Instance_1_LHHigh_Image"), false);
-            menulist[16] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationSensitivity_Instance_1_LHLow_Image"), false);
-            menulist[17] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationSensitivity_Instance_1_LHMedium_Image"), false);
-            menulist[18] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_FirstEchoSensitivityCtrl_Instance_1_LHHigh_Image"), false);
-            menulist[19] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_FirstEchoSensitivityCtrl_Instance_1_LHLow_Image"), false);
-            menulist[20] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_FirstEchoSensitivityCtrl_Instance_1_LHMedium_Image"), false);
+            menulist[15] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationSensitivity_Instance_1_LHHigh_Image"), false);
+            menulist[16] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationSensitivity_Instance_1_LHLow_Image"), false);
+            menulist[17] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_EvaluationSensitivity_Instance_1_LHMedium_Image"), false);
+            menulist[18] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_FirstEchoSensitivityCtrl_Instance_1_LHHigh_Image"), false);
+            menulist[19] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_FirstEchoSensitivityCtrl_Instance_1_LHLow_Image"), false);
+            menulist[20] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_FirstEchoSensitivityCtrl_Instance_1_LHMedium_Image"), false);
             // Output mode has one image for level and one for ullage.
-            menulist[21] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_OutputMode_Instance_1_Level_Image"), false);
-            menulist[22] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_OutputMode_Instance_1_Ullage_Image"), false);
+            menulist[21] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_OutputMode_Instance_1_Level_Image"), false);
+            menulist[22] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("AdvancedSetupPage2_45259456_1939043483_1_OutputMode_Instance_1_Ullage_Image"), false);
             return menulist;
         }
     }

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             menulist[6] = new ParameterMenuListItem("CO_TrimValueHi_1");
             menulist[7] = new ParameterMenuListItem("CO_TrimValueLo_1");
             menulist[8] = new ColumnbreakMenuListItem(((ushort)(0)));
-            menulist[9] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("CurrentOutput_1061183405_830124269_1_Image"), false);
+            menulist[9] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("CurrentOutput_1061183405_830124269_1_Image"), false);
             return menulist;
         }
     }

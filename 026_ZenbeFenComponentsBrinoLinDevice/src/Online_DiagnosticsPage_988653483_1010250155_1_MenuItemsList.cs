@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             menulist[2] = new ParameterMenuListItem("LCRS_DeletePreviousDiagnostic_1");
             menulist[3] = new ParameterMenuListItem("LCRS_SignalQuality_1");
             menulist[4] = new ColumnbreakMenuListItem(((ushort)(0)));
-            menulist[5] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("DiagnosticsPage_988653483_1010250155_1_Image"), false);
+            menulist[5] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("DiagnosticsPage_988653483_1010250155_1_Image"), false);
             return menulist;
         }
     }

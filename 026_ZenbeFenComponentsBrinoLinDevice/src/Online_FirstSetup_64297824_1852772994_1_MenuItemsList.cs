@@ -24,16 +24,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             menulist[6] = new ParameterMenuListItem("LCRS_SignalQuality_1");
             // Items after this break go into the second column.
             menulist[7] = new ColumnbreakMenuListItem(((ushort)(0)));
-            menulist[8] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_Distance_Value_Instance_1_Image"), false);
-            menulist[9] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_Empty_Instance_1_Image"), false);
-            menulist[10] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_Full_Instance_1_Image"), false);
-            menulist[11] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_LongTag_Instance_1_Image"), false);
-            menulist[12] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_PrimLevOut_Value_Instance_1_Image"), false);
-            menulist[13] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_SignalQuality_Instance_1_Image"), false);
+            menulist[8] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_Distance_Value_Instance_1_Image"), false);
+            menulist[9] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_Empty_Instance_1_Image"), false);
+            menulist[10] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_Full_Instance_1_Image"), false);
+            menulist[11] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_LongTag_Instance_1_Image"), false);
+            menulist[12] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_PrimLevOut_Value_Instance_1_Image"), false);
+            menulist[13] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_SignalQuality_Instance_1_Image"), false);
             // Distance unit has one image per unit, foot and meter, while the other parameters
             // have a single image each.
-            menulist[14] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_DistanceUnit_Instance_1_Foot_Image"), false);
-            menulist[15] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_DistanceUnit_Instance_1_Meter_Image"), false);
+            menulist[14] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_DistanceUnit_Instance_1_Foot_Image"), false);
+            menulist[15] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("FirstSetup_64297824_1852772994_1_DistanceUnit_Instance_1_Meter_Image"), false);
             return menulist;
         }
     }

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             menulist[1] = new ParameterMenuListItem("HO_PollingAddress_1");
             menulist[2] = new ParameterMenuListItem("HO_MinNrPreambleResp_1");
             menulist[3] = new ColumnbreakMenuListItem(((ushort)(0)));
-            menulist[4] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NOUNIT_LIST, new DataObjectReferenceValue("HARTConfigPage_1183323515_1959013128_1_Image"), false);
+            menulist[4] = new ImageMenuListItem(((ushort)(0)), MenuListItemAttribute.NO_UNIT, new DataObjectReferenceValue("HARTConfigPage_1183323515_1959013128_1_Image"), false);
             return menulist;
         }
     }

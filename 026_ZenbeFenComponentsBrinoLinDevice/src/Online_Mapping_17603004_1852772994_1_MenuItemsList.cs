@@ -29,14 +29,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             menuItemsList[4] = new ColumnbreakMenuListItem(0);
             // Built with Hidden and false, so the picture stays out of view until something else
             // reveals it. Each reference name ties to one parameter instance.
-            menuItemsList[5] = new ImageMenuListItem(0, MenuListItemAttribute.Hidden, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_Map_EndX_Instance_1_Image"), false);
-            menuItemsList[6] = new ImageMenuListItem(0, MenuListItemAttribute.Hidden, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_Mapping_EndPointCtrl_Instance_1_Image"), false);
+            menuItemsList[5] = new ImageMenuListItem(0, MenuListItemAttribute.HIDDEN, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_Map_EndX_Instance_1_Image"), false);
+            menuItemsList[6] = new ImageMenuListItem(0, MenuListItemAttribute.HIDDEN, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_Mapping_EndPointCtrl_Instance_1_Image"), false);
             // The four DistanceSelectionControl pictures each match one selection state. The
             // "Unkown" spelling is part of the reference name and must stay as written.
-            menuItemsList[7] = new ImageMenuListItem(0, MenuListItemAttribute.Hidden, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_DistanceUnkown_Image"), false);
-            menuItemsList[8] = new ImageMenuListItem(0, MenuListItemAttribute.Hidden, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_DistOK_Image"), false);
-            menuItemsList[9] = new ImageMenuListItem(0, MenuListItemAttribute.Hidden, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_FactoryMap_Image"), false);
-            menuItemsList[10] = new ImageMenuListItem(0, MenuListItemAttribute.Hidden, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_ManualMapping_Image"), false);
+            menuItemsList[7] = new ImageMenuListItem(0, MenuListItemAttribute.HIDDEN, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_DistanceUnkown_Image"), false);
+            menuItemsList[8] = new ImageMenuListItem(0, MenuListItemAttribute.HIDDEN, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_DistOK_Image"), false);
+            menuItemsList[9] = new ImageMenuListItem(0, MenuListItemAttribute.HIDDEN, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_FactoryMap_Image"), false);
+            menuItemsList[10] = new ImageMenuListItem(0, MenuListItemAttribute.HIDDEN, new DataObjectReferenceValue("Mapping_17603004_1852772994_1_DistanceSelectionControl_Instance_1_ManualMapping_Image"), false);
             return menuItemsList;
         }
     }
