@@ -37,9 +37,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute ((byte)0,(byte)63),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute ("CO_MultidropMode_1") ,
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute ("1", _String_UpDownloadDatasetParameter) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (1, _String_UpDownloadDatasetParameter) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "HARTAddress", "ea7f5e42-3370-5544-6153-528a3a797e9f", "HART address", "short address of the device for device identification on the HART bus"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "2"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  2),
             };
         }
         ///<summary>
@@ -58,9 +58,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (""),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute ((ushort)0,(ushort)65535),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute ("1", _String_UpDownloadDatasetParameter) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (1, _String_UpDownloadDatasetParameter) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "ConfigurationCounter", "e0d7a3c4-d8e6-ead9-e9a1-aad6aee7f6f9", "Configuration counter", "The Configuration Changed Counter will be incremented on every Parameter Changed Event."),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "2"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  2),
             };
         }
         ///<summary>
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof (HO_ExpandedVendorID_1_GlobalDep)) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "ManufacturerID", "ebedc29e-8fa9-4766-5165-75995f5a7d9c", "Manufacturer ID", "Vendor Identifier e.g. TelroTec. Replaced the Vendor ID from HART Revision 7."),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources", "ManufacturerIDHART_TT", "e6ccad80-8bb2-ae97-c6c7-d1dd486fa19e", "Shows the manufacturer ID device is registered with the HART Communication Foundation", "Vendor Identifier e.g. TelroTec. Replaced the Vendor ID from HART Revision 7."),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "4"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  4),
             };
         }
         ///<summary>
@@ -107,11 +107,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute ("Micropilot FMR20"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute ("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute("32") ,
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute ("1", _String_UpDownloadDatasetParameter) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(32) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (1, _String_UpDownloadDatasetParameter) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "DeviceTag", "77825446-6761-6e6c-0ae9-0426f3d314fd", "Device tag", "A 32 byte tag to identify the device within a system"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources", "DeviceTag_TT", "7b5e5558-4391-735d-4b4b-0a1ec106032a", "Enter the name for the measuring point", "A 32 byte tag to identify the device within a system"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "2"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  2),
             };
         }
         ///<summary>
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "DeviceRevision", "71505059-6b76-685f-4c71-829b617782ea", "Device revision", "Device Revision"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources", "DeviceRevisionHART_TT", "9baec7b0-ac8b-6640-7e75-7f8b65743865", "Shows the device revision with which the device is registered with the HART Communication Foundation", "Device Revision"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute ("1") ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1) ,
             };
         }
         ///<summary>
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute ("DeviceModelResources", "Celsius_°C", "05f4f1f2-f337-f3f7-0f0b-081ece0fdb0c", "°C", "UNIT") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "QV_Temperature", "686b3f48-6f82-795f-6576-8d9659d3140b", "Temperature (QV)", "Value of the QV"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute ("1") ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1) ,
             };
         }
         ///<summary>
@@ -176,10 +176,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute ((byte)5),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute ((byte)5,(byte)20),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute ("1", _String_UpDownloadDatasetParameter) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (1, _String_UpDownloadDatasetParameter) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "NumberOfPreambles", "e4c1afad-d6eb-c8a2-b5c9-689e5c69946b", "No. of preambles", "defines the number of preamble, that will be send before a Frame"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources", "MinNrPreambleResp_TT", "cbb4b9d2-c5db-a2b7-d2ae-d7c664649396", "Defines the number o preambles in the HART telegram", "defines the number of preamble, that will be send before a Frame"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "2"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  2),
             };
         }
         ///<summary>
@@ -203,10 +203,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute ("MESSAGE                         "),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute ("^[A-Z0-9\"^ _!@\\\\#$%&'()*+,-./;:<=>?\\[\\]]{0,32}$") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute("32") ,
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute ("1", _String_UpDownloadDatasetParameter) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(32) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (1, _String_UpDownloadDatasetParameter) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "HARTMessage", "535e3f30-6781-766b-7d5c-0a24f3d31402", "HART message", "A 32 Byte Tag"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "2"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  2),
             };
         }
         ///<summary>
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute ("DeviceModelResources", "deciBel_dB", "05f4f1f2-f637-f3f7-0f0b-081ece0f200b", "dB", "UNIT") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "TV_RelAmplitude", "686b3d48-6e56-815d-706b-8c995839140e", "Relative echo amplitude (TV)", "Value of the TV"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute ("1") ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1) ,
             };
         }
         ///<summary>
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute ((byte)1),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "SoftwareRevision", "86834c55-6765-6883-5f60-6b5f62f52420", "Software revision", "Software Revision"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute ("1") ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1) ,
             };
         }
         ///<summary>
@@ -267,10 +267,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute ("DESCRIPTOR      "),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute ("^[A-Z0-9\"^ _!@\\\\#$%&'()*+,-./;:<=>?\\[\\]]{0,16}$") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute("16") ,
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute ("1", _String_UpDownloadDatasetParameter) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (1, _String_UpDownloadDatasetParameter) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "HARTDescriptor", "436b3324-5459-476f-796b-7e987986968b", "HART descriptor", "A String for some device description"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "2"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  2),
             };
         }
         ///<summary>
@@ -289,10 +289,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute ("SHORTTAG"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute ("^[A-Z0-9\"^ _!@\\\\#$%&'()*+,-./;:<=>?\\[\\]]{0,8}$") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute("8") ,
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute ("1", _String_UpDownloadDatasetParameter) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(8) ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (1, _String_UpDownloadDatasetParameter) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "HARTShortTag", "7a7b5d57-5676-66fd-02c6-0207d5f4090d", "HART short tag", "8 Charakter in packed ASCII"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "2"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  2),
             };
         }
         ///<summary>
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute ("DeviceModelResources", "_unit", "251d390a-244d-13fb-02c6-02340c1930e8", "unit", "UNIT") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof (HO_PvValue_1_GlobalDep), "LE_PVUnit_1") ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "PV_Level", "686b3748-7876-80ec-0402-1824f3d3140a", "Level linearized (PV)", "Value of the PV"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute ("1") ,
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (1) ,
             };
         }
         ///<summary>
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof (HO_ExpandedDeviceType_1_GlobalDep)) ,
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources", "DeviceType", "cfe8c09c-7b76-7b66-3563-4b896f507d95", "Device type", "Replaces the Device Type from HART Revisions 7. The integer returned in bytes 1-2 of identity Commands. Device Type codes are controlled and must be allocated by the HCF."),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources", "DeviceTypeHART_TT", "e1caabb4-99f0-c188-c492-6d993e6f9a82", "Shows the device type with which the measuring device is registered with the HART Communication Foundation", "Replaces the Device Type from HART Revisions 7. The integer returned in bytes 1-2 of identity Commands. Device Type codes are controlled and must be allocated by the HCF."),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute ("1",  "4"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (1,  4),
             };
         }
         #endregion // Parameters

@@ -61,6 +61,14 @@ namespace BrinoLin.Infrastructure.Localization
 		}
 
 		/// <summary>
+		/// Initializes a new instance of the LocalizedString class with its uuid and without meta informations.
+		/// </summary>
+		public LocalizedString(string resourceNamespace, string id, string uuid, string defaultText)
+		{
+			Initialize(resourceNamespace, id, uuid, defaultText);
+		}
+
+		/// <summary>
 		/// Initializes a new instance of the LocalizedString class.
 		/// </summary>
 		/// <param name="resourceNamespace">Namespace of the localized string</param>

@@ -16,7 +16,7 @@ namespace BrinoLin.Extension.EDDDataTypes.List
         {
         }
 
-        public BitEnumItemsList(IBitEnumListItem[] items) : base(items)
+        public BitEnumItemsList(params IBitEnumListItem[] items) : base(items)
         {
         }
 

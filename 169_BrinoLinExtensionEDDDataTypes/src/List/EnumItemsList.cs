@@ -28,7 +28,7 @@ namespace BrinoLin.Extension.EDDDataTypes.List
 		/// </summary>
 		/// <param name="items">An array with already existing IEnumItem objects.
 		/// To speed up the initialization, no new objects will be created, but only their references are used.</param>
-		public EnumItemsList(IEnumListItem[] items)
+		public EnumItemsList(params IEnumListItem[] items)
 			:base(items)
 		{
 		}
