@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The sole step is empty, so this port's activation succeeds immediately.
             if (context.ExecutionPosition == 0)
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Nothing runs at step 0, so deactivation finishes at once.
             if (context.ExecutionPosition == 0)
