@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
@@ -21,11 +20,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.DataAccess.DataObjectsLifeCylceService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Infrastructure.Log.LogConfigurationService;
-using BrinoLin.Services.Infrastructure.Log.LogService;
-using BrinoLin.Services.Infrastructure.Product.IFDSystemService;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
 {
@@ -97,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Position 0 is the only step, and it performs no work. The sequence therefore
             // finishes on its first call.
@@ -197,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The single step does nothing, so deactivation completes immediately.
             if (context.ExecutionPosition == 0)
@@ -343,7 +338,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The only step is empty, so activation finishes in one pass with no device traffic.
             if (context.ExecutionPosition == 0)
@@ -440,7 +435,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20
             }
 
             // State indicates that Sequence is running
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Empty single step: deactivation changes nothing and finishes immediately.
             if (context.ExecutionPosition == 0)
