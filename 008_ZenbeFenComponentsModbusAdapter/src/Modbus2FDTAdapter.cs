@@ -346,7 +346,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Position 0 is the first pass that sends the request; position 1 is the resumed pass
             // that handles the parent's reply.
             if (context.ExecutionPosition != 1)
@@ -372,7 +372,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             LogTrace.Communication.Call(this, "Client.ProtectConnectionResponse", context.ExecutionResult.Result.ResponseCode, handle);
             // The parent's response code is passed through unchanged with the client's own handle.
             client.ProtectConnectionResponse(requestId, context.ExecutionResult.Result.ResponseCode, handle);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -465,7 +465,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             // The overall response code is forwarded along with the per-transaction responses,
             // whether success or failure.
             client.ExecuteTransactionsResponse(requestId, context.ExecutionResult.Result.ResponseCode, protocolConnection, modbusResponses);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -542,7 +542,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             adapterConnectionHandle = new ProtocolConnectionHandle(connectionName, clientReference);
             LogTrace.Communication.Call(this, "Client.OpenConnectionResponse", context.ExecutionResult.Result.ResponseCode, adapterConnectionHandle, responseParameters);
             client.OpenConnectionResponse(requestId, context.ExecutionResult.Result.ResponseCode, adapterConnectionHandle, responseParameters);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -613,7 +613,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             adapterConnectionHandle = new ProtocolConnectionHandle(connectionName, clientReference);
             LogTrace.Communication.Call(this, "Client.OpenConnectionResponse", context.ExecutionResult.Result.ResponseCode, adapterConnectionHandle, responseParameters);
             client.OpenConnectionResponse(requestId, context.ExecutionResult.Result.ResponseCode, adapterConnectionHandle, responseParameters);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -647,7 +647,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -682,7 +682,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             hostConnectionHandle = null;
             hostCommunicationReference = string.Empty;
             adapterConnectionHandle = null;
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -714,7 +714,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -746,7 +746,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             hostConnectionHandle = null;
             hostCommunicationReference = string.Empty;
             adapterConnectionHandle = null;
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -775,7 +775,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -800,7 +800,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             // Unlike close, hostCommunicationReference is kept after an abort; a following open
             // replaces it.
             adapterConnectionHandle = null;
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -830,7 +830,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -847,7 +847,7 @@ namespace ZenbeFen.Components.ModbusAdapter
 
             LogTrace.Communication.Call(this, "Client.AbortConnectionResponse", context.ExecutionResult.Result.ResponseCode, handle);
             client.UnprotectConnectionResponse(requestId, context.ExecutionResult.Result.ResponseCode, handle);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -876,7 +876,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -891,7 +891,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             }
 
             client.RegisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>
@@ -920,7 +920,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionActive;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 1)
             {
                 if (context.ExecutionPosition > 1)
@@ -934,7 +934,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             }
 
             client.UnregisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceCompletedSync; // done
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; // done
         }
 
         /// <summary>

@@ -3,8 +3,8 @@ using System.Collections;
 
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.Modbus;
-using BrinoLin.Services.Extension.Natives.Application.Communication;
 using BrinoLin.Services.Application;
+using CommunicationManagementService = BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 

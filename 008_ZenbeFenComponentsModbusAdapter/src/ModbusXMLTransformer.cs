@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.MultitonModules.DTMModule.MessageTransportWrapper;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
@@ -17,11 +16,9 @@ using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
 
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
-using ZenbeFen.Components.ModbusAdapter.MessageTransportWrapper;
 
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.SingleData;
 
 using ITransactionProcessor = ZenbeFen.Components.ModbusAdapter.TransactionProcessor.ITransactionProcessor;
 using ModbusTransactionResponseBase = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.TransactionResponseBase;

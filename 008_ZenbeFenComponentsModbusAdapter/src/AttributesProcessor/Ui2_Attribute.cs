@@ -1,11 +1,9 @@
 using System;
 using System.Xml;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.BasicDataTypes.BasicDataTypesImplementation;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Services.Application.Communication;
 
-using TransformationContractsBuilderDom;
 
 ////-------------------------------------------------------------------
 

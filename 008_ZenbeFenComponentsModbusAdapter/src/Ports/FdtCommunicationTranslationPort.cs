@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.ModbusAdapter.Ports
     using BrinoLin.Services.Application.Communication.TransactionManagementService;
     using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
     using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
-    using BrinoLin.Services.Implementation.Servers.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
     using System;
     #endregion
     #region Port Definition
@@ -140,7 +139,7 @@ namespace ZenbeFen.Components.ModbusAdapter.Ports
             // A negative position means ExecutionSequence has not been run on this context, so
             // resuming it is rejected.
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.eRunning;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -165,7 +164,7 @@ namespace ZenbeFen.Components.ModbusAdapter.Ports
             }
             // Reached directly only on the synchronous path or after case 1, never while the child
             // is still pending.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.eFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
         }
 

@@ -1,6 +1,5 @@
 using System;
 
-using TransformationContractsBuilderDom;
 
 namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
 {

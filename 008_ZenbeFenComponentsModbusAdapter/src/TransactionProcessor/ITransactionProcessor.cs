@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
     #region Using Directives
     using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
     using BrinoLin.Services.Application.Communication;
-    using BrinoLin.Services.Application.Communication.TransactionManagementService;
     #endregion
 
     #region Transaction Processor Interface

@@ -113,21 +113,21 @@ namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
 		/// </summary>
 		private ReadDeviceIdentificationRequest.eReadDeviceIDCode GetReadDeviceIdCode(byte value)
 		{
-			ReadDeviceIdentificationRequest.eReadDeviceIDCode readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.BASIC;
+			ReadDeviceIdentificationRequest.eReadDeviceIDCode readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.basicDeviceIdentification;
 
 			switch (value)
 			{
 				case 0x01:
-					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.BASIC;
+					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.basicDeviceIdentification;
 					break;
 				case 0x02:
-					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.BASIC_ADDITIONAL;
+					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.regularDeviceIdentification;
 					break;
 				case 0x03:
-					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.BASIC_ADDITIONAL_AND_MORE;
+					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.extendedDeviceIdentification;
 					break;
 				case 0x04:
-					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.INDIVIDUAL;
+					readDeviceIdCode = ReadDeviceIdentificationRequest.eReadDeviceIDCode.specificDeviceIdentification;
 					break;
 				default:
 					DbC.Fail(this, "Cannot convert eReadDeviceIDCode");

@@ -1,15 +1,12 @@
 using System;
 using System.Xml;
 
-using TransformationContractsBuilderDom;
 
-using BrinoLin.BasicDataTypes.BasicDataTypesImplementation;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Communication.ModbusSerialTransaction;
 
 ////-------------------------------------------------------------------
 

@@ -1,14 +1,11 @@
 using System.Xml;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.BasicDataTypes.BasicDataTypesImplementation;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Communication.ModbusSerialTransaction;
 
-using TransformationContractsBuilderDom;
 ////-------------------------------------------------------------------
 
 namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor

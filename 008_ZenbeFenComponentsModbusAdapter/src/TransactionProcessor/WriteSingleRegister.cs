@@ -1,12 +1,9 @@
 using System;
 using System.Xml;
 
-using TransformationContractsBuilderDom;
-using BrinoLin.BasicDataTypes.BasicDataTypesImplementation;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Communication.ModbusSerialTransaction;
 
 ////-------------------------------------------------------------------
 

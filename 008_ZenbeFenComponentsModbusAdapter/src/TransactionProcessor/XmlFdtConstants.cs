@@ -1,7 +1,6 @@
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 
-using TransformationContractsBuilderDom;
 
 ////-------------------------------------------------------------------
 
