@@ -1,20 +1,11 @@
 using System;
 using System.Collections;
-using BrinoLin.Common;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Typing;
-using BrinoLin.Services.Application.Communication.ProtocolConnectoroid;
-using BrinoLin.Services.Application.Communication.ProtocolLinkifoid;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using CoCIP.Common;
-using CoCIP.Relations;
-using CoCIP.Shared;
-using CoCIP.Shared.Formatters;
 using BrinoLin;
-using BrinoLin.PRL;
 using ZenbeFen.Components.CoDIAbased.CIPAdapter;
 
 

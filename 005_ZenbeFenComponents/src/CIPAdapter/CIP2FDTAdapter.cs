@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CIPAdapter
   /// and <see cref="AbstractService.IAbstractServer"/> which uses BrinoLin
   /// services of type <see cref="TransactionManagementService.ITransactionManagementServer"/>.
   /// </summary>
-  public class CIP2FDTAdapter:
+  public partial class CIP2FDTAdapter:
     Services.Implementation.ServiceBase,
     TransactionManagementService.ITransactionManagementServer,
     CommunicationManagementService.ICommunicationManagementServer,
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CIPAdapter
           context.Yield();
           // If the response is already there, the sequence goes straight to position 1; otherwise
           // it breaks and is resumed when the response arrives.
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
 
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CIPAdapter
           // handle, and the client gets back the caller's handle.
           _server.ProtectConnectionRequest(context.RequestIdentifier, _hostConnectionHandle);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           LogTrace.Communication.Call(this, "Client.ProtectConnectionResponse", context.ExecutionResult.Result.ResponseCode, handle);
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CIPAdapter
           // caller's; the caller's values are kept only for the adapter handle built in case 2.
           _server.OpenConnectionRequest(context.RequestIdentifier, CONNECTION_CLIENT_ID, CONNECTION_NAME, parameters);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           cipResponseData = null;
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.CIPAdapter
               // On failure the client response waits for the error dialog's reply, which resumes
               // the sequence at position 2; if the reply is pending, the sequence breaks here and
               // is re-entered later.
-              if (context.WaitForResponse(2u)) goto case 2;
+              if (context.WaitForResponse(2)) return;
               context.BreakAfterYield = true;
           }
           // Both outcomes meet in case 2: after a successful open the adapter handle and response
@@ -453,7 +453,7 @@ namespace ZenbeFen.Components.CIPAdapter
           LogTrace.Communication.Call(this, "Server.OpenConnectionRequest", 1, CONNECTION_NAME, parameters);
           _server.OpenConnectionRequest(context.RequestIdentifier, CONNECTION_CLIENT_ID, CONNECTION_NAME, parameters);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           // Unlike the other open path, a failed host response is not forwarded: the exception
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CIPAdapter
           LogTrace.Communication.Call(this, "Server.CloseConnectionRequest", _hostConnectionHandle, parameters);
           _server.CloseConnectionRequest(context.RequestIdentifier, _hostConnectionHandle, parameters);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           cipParameters = new CIPCloseResponseParameters();
@@ -565,7 +565,7 @@ namespace ZenbeFen.Components.CIPAdapter
           LogTrace.Communication.Call(this, "Server.CloseConnectionRequest", _hostConnectionHandle, parameters);
           _server.CloseConnectionRequest(context.RequestIdentifier, _hostConnectionHandle, parameters);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           cipParameters = new CIPCloseResponseParameters();
@@ -612,7 +612,7 @@ namespace ZenbeFen.Components.CIPAdapter
           LogTrace.Communication.Call(this, "Server.AbortConnectionRequest", _hostConnectionHandle, parameters);
           _server.AbortConnectionRequest(context.RequestIdentifier, _hostConnectionHandle, parameters);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           // The host handle is cleared before the client is told, so any host notification that
@@ -655,7 +655,7 @@ namespace ZenbeFen.Components.CIPAdapter
           LogTrace.Communication.Call(this, "Server.UnprotectConnectionRequest", _hostConnectionHandle);
           _server.UnprotectConnectionRequest(context.RequestIdentifier, _hostConnectionHandle);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           LogTrace.Communication.Call(this, "Client.UnprotectConnectionResponse", context.ExecutionResult.Result.ResponseCode, handle);
@@ -687,7 +687,7 @@ namespace ZenbeFen.Components.CIPAdapter
           // to the client unchanged.
           _server.RegisterRequest(context.RequestIdentifier);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           _client.RegisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
@@ -715,7 +715,7 @@ namespace ZenbeFen.Components.CIPAdapter
         case 0:
           _server.UnregisterRequest(context.RequestIdentifier);
           context.Yield();
-          if (context.WaitForResponse(1u)) goto case 1; else context.BreakAfterYield = true;
+          if (context.WaitForResponse(1)) return; context.BreakAfterYield = true; goto case 1;
           break;
         case 1:
           _client.UnregisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);

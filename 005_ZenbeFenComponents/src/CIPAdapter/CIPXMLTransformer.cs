@@ -20,6 +20,8 @@ using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.Trans
 using BrinoLin.Services.Extension.Fdt.Application.Communication.ScanningService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
 using BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication;
+using CommunicationError = BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication.CommunicationError;
+using eCommunicationError = BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication.eCommunicationError;
 
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
@@ -301,7 +303,7 @@ namespace ZenbeFen.Components.CIPAdapter
 							Format ("Response data {0} has unknown type in function 'BuildTransactionResponse'", 
 							       transactionResponses[i]));
 						xmlDoc = BuildFDTCommunicationError(new CommunicationError(
-							eCommunicationError.EC_OTHER, 
+							eCommunicationError.unknownError, 
 							string.Empty));
 					}
 					// commReference is parsed once per element, so a non-GUID reference throws on
@@ -473,31 +475,31 @@ namespace ZenbeFen.Components.CIPAdapter
 
 			CommunicationExceptionBase comException;
 
-			// EC_ABORT and EC_END both map to an abort exception; any code not listed, including
+			// abort and invalidCommunicationReference both map to an abort exception; any code not listed, including
 			// future ones, becomes CommunicationUnknownException. The descriptor serves as both
 			// message and detail.
 			switch( comError.communicationError)
 			{
-				case eCommunicationError.EC_ABORT:
-				case eCommunicationError.EC_END:
+				case eCommunicationError.abort:
+				case eCommunicationError.invalidCommunicationReference:
 				{
 					comException = new CommunicationAbortException( comError.descriptor, comError.descriptor);
 				}
 					break;
 
-				case eCommunicationError.EC_NO_DEVICE:
+				case eCommunicationError.noConnection:
 				{
 					comException = new CommunicationNoDeviceException( comError.descriptor, comError.descriptor);
 				}
 					break;
 
-				case eCommunicationError.EC_BUSY:
+				case eCommunicationError.busy:
 				{
 					comException = new CommunicationBusyException( comError.descriptor, comError.descriptor);
 				}
 					break;
 
-				case eCommunicationError.EC_TIMEOUT:
+				case eCommunicationError.timeout:
 				{
 					comException = new CommunicationTimeoutException( comError.descriptor, comError.descriptor);
 				}

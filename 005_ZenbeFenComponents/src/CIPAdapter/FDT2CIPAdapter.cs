@@ -13,7 +13,6 @@ using BrinoLin.Services.Application.Communication.CommunicationManagementService
 using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Extension.Fdt.Application.Communication.ScanningService;
 using BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication;
-using BrinoLin.Services.Extension.Fdt.Implementation.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.ScanningService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService;
@@ -22,6 +21,8 @@ using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
+using CommunicationError = BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication.CommunicationError;
+using eCommunicationError = BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.Communication.eCommunicationError;
 
 namespace ZenbeFen.Components.CIPAdapter
 {
@@ -29,7 +30,7 @@ namespace ZenbeFen.Components.CIPAdapter
     /// This component maps the requests of the FDT host to requests of the ZenbeFen host. This can be seen as
     /// a special CIP host which wraps the service calls of the FDT host.
     /// </summary>
-    public class FDT2CIPAdapter: ServiceBase, 
+    public partial class FDT2CIPAdapter: ServiceBase, 
         ITransactionManagementServer, 
         ICommunicationManagementServer, IScanningServer
     {
@@ -171,8 +172,19 @@ namespace ZenbeFen.Components.CIPAdapter
         /// response arrives; the code after the block runs on resume and reads
         /// context.ExecutionResult. A negative position means the sequence was never started.
         /// </summary>
-        [SequenceImplementation]
         private void Sequence_ExecuteTransactionsRequest(SequenceContext context, int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions)
+        {
+            StartSequence(context, Sequence_ExecuteTransactionsRequest_Proxy, requestId, handle, lockReference, transactions);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_ExecuteTransactionsRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_ExecuteTransactionsRequest_Impl(context, (int)parameters[0], (ConnectionHandle)parameters[1], (string)parameters[2], (TransactionRequestBase[])parameters[3]);
+        }
+
+        private void Sequence_ExecuteTransactionsRequest_Impl(SequenceContext context, int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -180,7 +192,7 @@ namespace ZenbeFen.Components.CIPAdapter
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             //Local parameters of this sequence function:
-            ProtocolConnectionHandle protocolHandle = null;
+            ProtocolConnectionHandle protocolHandle = handle as ProtocolConnectionHandle;
             ConnectionHandle convertedHandle;
             DataExchangeRequest[] convertedRequests;
             int i;
@@ -220,10 +232,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 // If no response is available after waiting, the remainder runs later when the
                 // response is delivered, rather than on this call stack.
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
             
 
@@ -350,8 +360,19 @@ namespace ZenbeFen.Components.CIPAdapter
         /// is created only in the resume phase.
         /// </summary>
         [SynchronousExecutionAllowed]
-        [SequenceImplementation]
         private void Sequence_OpenConnectionRequest(SequenceContext context, int requestId, int clientReference, string connectionName, CIPOpenRequestParameters parameters)
+        {
+            StartSequence(context, Sequence_OpenConnectionRequest_Proxy, requestId, clientReference, connectionName, parameters);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_OpenConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_OpenConnectionRequest_Impl(context, (int)parameters[0], (int)parameters[1], (string)parameters[2], (CIPOpenRequestParameters)parameters[3]);
+        }
+
+        private void Sequence_OpenConnectionRequest_Impl(SequenceContext context, int requestId, int clientReference, string connectionName, CIPOpenRequestParameters parameters)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -359,7 +380,7 @@ namespace ZenbeFen.Components.CIPAdapter
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             //Local parameters of this sequence function:
-            BrinoLinException returnCode = null;
+            BrinoLinException returnCode = BrinoLinException.Success;
             ProtocolConnectionHandle handle = null;
             CommunicationManagementClientData.OpenConnectionResponse result;
             CIPOpenResponseParameters cipParameters;
@@ -382,10 +403,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 _server.OpenConnectionRequest(context.RequestIdentifier, clientReference, connectionName, parameters);
 
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
             
             //Parse the response: Convert only in case of success. Otherwise push core defined error back.
@@ -453,8 +472,19 @@ namespace ZenbeFen.Components.CIPAdapter
             LogTrace.Communication.TerminateNormally(this, "CloseConnectionRequest");
         }
 
-        [SequenceImplementation]
         private void Sequence_CloseConnectionRequest(SequenceContext context, int requestId, ProtocolConnectionHandle handle, CIPCloseRequestParameters parameters)
+        {
+            StartSequence(context, Sequence_CloseConnectionRequest_Proxy, requestId, handle, parameters);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_CloseConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_CloseConnectionRequest_Impl(context, (int)parameters[0], (ProtocolConnectionHandle)parameters[1], (CIPCloseRequestParameters)parameters[2]);
+        }
+
+        private void Sequence_CloseConnectionRequest_Impl(SequenceContext context, int requestId, ProtocolConnectionHandle handle, CIPCloseRequestParameters parameters)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -463,7 +493,7 @@ namespace ZenbeFen.Components.CIPAdapter
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             //Local parameters of this sequence function:
             FdtCloseResponseParameters fdtResponseParameters;
-            ConnectionHandle convertedHandle = null;
+            ConnectionHandle convertedHandle = this._clientConnectionHandles[handle.ConnectionReferenceAsString];
             CommunicationManagementClientData.CloseConnectionResponse result;
             CIPCloseResponseParameters cipResponseParameters;
             CIPCloseRequestParameters cipRequestParameters;
@@ -487,10 +517,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 _server.CloseConnectionRequest(context.RequestIdentifier, convertedHandle, parameters);
 
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
             
 
@@ -534,8 +562,19 @@ namespace ZenbeFen.Components.CIPAdapter
             LogTrace.Communication.TerminateNormally(this, "AbortConnectionRequest");
         }
 
-        [SequenceImplementation]
         private void Sequence_AbortConnectionRequest(SequenceContext context, int requestId, ConnectionHandle handle, AbortRequestParameters parameters)
+        {
+            StartSequence(context, Sequence_AbortConnectionRequest_Proxy, requestId, handle, parameters);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_AbortConnectionRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_AbortConnectionRequest_Impl(context, (int)parameters[0], (ConnectionHandle)parameters[1], (AbortRequestParameters)parameters[2]);
+        }
+
+        private void Sequence_AbortConnectionRequest_Impl(SequenceContext context, int requestId, ConnectionHandle handle, AbortRequestParameters parameters)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -543,10 +582,10 @@ namespace ZenbeFen.Components.CIPAdapter
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             //Local parameters of this sequence function:
-            BrinoLinException returnCode = null;
+            BrinoLinException returnCode = BrinoLinException.Success;
             AbortResponseParameters cipResponse = null;
-            ProtocolConnectionHandle protocolHandle = null;
-            ConnectionHandle convertedHandle = null;
+            ProtocolConnectionHandle protocolHandle = handle as ProtocolConnectionHandle;
+            ConnectionHandle convertedHandle = protocolHandle != null ? this._clientConnectionHandles[protocolHandle.ConnectionReferenceAsString] : null;
             object[] argsResponse;
 
             if (context.ExecutionPosition == 0)
@@ -592,10 +631,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 _server.AbortConnectionRequest(context.RequestIdentifier, convertedHandle, parameters);
 
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
             
             //Convert return value:
@@ -644,8 +681,19 @@ namespace ZenbeFen.Components.CIPAdapter
         /// Register and unregister are passed to the server one to one; the server's response code
         /// is returned unchanged.
         /// </summary>
-        [SequenceImplementation]
         private void Sequence_RegisterRequest(SequenceContext context, int requestId)
+        {
+            StartSequence(context, Sequence_RegisterRequest_Proxy, requestId);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_RegisterRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_RegisterRequest_Impl(context, (int)parameters[0]);
+        }
+
+        private void Sequence_RegisterRequest_Impl(SequenceContext context, int requestId)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -658,10 +706,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 _server.RegisterRequest(context.RequestIdentifier);
 
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
             
             _client.RegisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
@@ -680,8 +726,19 @@ namespace ZenbeFen.Components.CIPAdapter
             Sequence_UnregisterRequest(null, requestId);
         }
 
-        [SequenceImplementation]
         private void Sequence_UnregisterRequest(SequenceContext context, int requestId)
+        {
+            StartSequence(context, Sequence_UnregisterRequest_Proxy, requestId);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_UnregisterRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_UnregisterRequest_Impl(context, (int)parameters[0]);
+        }
+
+        private void Sequence_UnregisterRequest_Impl(SequenceContext context, int requestId)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -694,10 +751,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 _server.UnregisterRequest(context.RequestIdentifier);
 
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
 
             _client.UnregisterResponse(requestId, context.ExecutionResult.Result.ResponseCode);
@@ -739,8 +794,19 @@ namespace ZenbeFen.Components.CIPAdapter
             Sequence_CancelRequest(null, requestId, container);
         }
 
-        [SequenceImplementation]
         private void Sequence_CancelRequest(SequenceContext context, int requestId, ScanningContainer container)
+        {
+            StartSequence(context, Sequence_CancelRequest_Proxy, requestId, container);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_CancelRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_CancelRequest_Impl(context, (int)parameters[0], (ScanningContainer)parameters[1]);
+        }
+
+        private void Sequence_CancelRequest_Impl(SequenceContext context, int requestId, ScanningContainer container)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -753,10 +819,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 _scanningServer.CancelRequest(context.RequestIdentifier, container.ServerHandle);
 
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
 
             ScanningClientData.CancelResponse.FromResult(context.ExecutionResult);
@@ -801,8 +865,19 @@ namespace ZenbeFen.Components.CIPAdapter
                 new CannotStartScanningException("Service call without scanning parameter is not supported."), null);
         }
 
-        [SequenceImplementation]
         private void Sequence_StartScanRequest(SequenceContext context, int requestId, ScanParameters parameters)
+        {
+            StartSequence(context, Sequence_StartScanRequest_Proxy, requestId, parameters);
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_StartScanRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_StartScanRequest_Impl(context, (int)parameters[0], (ScanParameters)parameters[1]);
+        }
+
+        private void Sequence_StartScanRequest_Impl(SequenceContext context, int requestId, ScanParameters parameters)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -817,10 +892,8 @@ namespace ZenbeFen.Components.CIPAdapter
                 _scanningServer.StartScanRequest(context.RequestIdentifier, parameters);
 
                 context.Yield();
-                if (!context.WaitForResponse(1))
-                {
-                    context.BreakAfterYield = true;
-                }
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
 
             ScanningClientData.StartScanResponse responseParams = ScanningClientData.StartScanResponse.FromResult(context.ExecutionResult);

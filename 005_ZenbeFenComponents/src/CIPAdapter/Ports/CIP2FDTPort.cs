@@ -16,12 +16,8 @@ using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.AbstractService;
 
-using BrinoLin.PRL;
-using BrinoLin.Services.PRLBasicServices;
-using BrinoLin.Services.PRLFoundationServices;
 
 using BrinoLin.Services;
-using BrinoLin.Services.Implementation.Base;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
 
 

@@ -4,9 +4,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure;
 
-using BrinoLin.PRL;
-using BrinoLin.Services.PRLBasicServices;
-using BrinoLin.Services.Implementation.Base;
 
 using BrinoLin.Infrastructure.Logging;
 
@@ -17,9 +14,6 @@ using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.Messa
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
 
-using CoCIP.Common;
-using CoCIP.Shared;
-using CoCIP.Shared.Formatters;
 
 
 

@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -78,7 +77,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
 			{
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			#region Yield_1_
 			if (context.ExecutionPosition != 1)
 			{
@@ -96,7 +95,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
 				context.BreakAfterYield = true;
 			}
 			#endregion Yield_1_
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
 			#region Yield_1_labels_
 			Yield_1:;
@@ -136,7 +135,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
 			{
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			#region Yield_1_
 			if (context.ExecutionPosition != 1)
 			{
@@ -156,7 +155,7 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
 				context.BreakAfterYield = true;
 			}
 			#endregion Yield_1_
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
 			#region Yield_1_labels_
 			Yield_1:;

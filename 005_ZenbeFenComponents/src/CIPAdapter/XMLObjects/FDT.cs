@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CIPAdapter.XMLObjects
 
 			switch (transactionRequest.RequestType)
 			{
-				case CIPTransactionRequestBase.eRequestType.DataExchange :
+				case CIPTransactionRequestBase.eRequestType.DataExchangeRequest :
 					DataExchangeRequest = transactionRequest as DataExchangeRequest;
 					break;
 

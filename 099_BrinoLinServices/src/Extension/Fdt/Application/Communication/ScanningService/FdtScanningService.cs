@@ -69,6 +69,12 @@ namespace BrinoLin.Services.Extension.Fdt.Application.Communication.ScanningServ
         public readonly string ChannelName;
 
         /// <summary>
+        /// Bus category (protocol id) of the scanned channel; the CIP adapter writes it into its
+        /// scan result. The host's two-argument construction leaves it unset.
+        /// </summary>
+        public string BusCategory { get; set; }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="FdtScanChannelParameters"/> class.
         /// </summary>
         /// <param name="request">The xml request.</param>

@@ -29,6 +29,10 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Applicat
 		/// <summary>DTM specific error (additional information may be available).</summary>
 		dtmSpecific,
 		/// <summary>Feature is not supported by device.</summary>
-		notSupportedFeature
+		notSupportedFeature,
+		/// <summary>No error: the CIP adapter's open response document with successful indication.</summary>
+		success,
+		/// <summary>The CIP adapter's answer for a transaction whose server response failed.</summary>
+		responseError
 	}
 }
