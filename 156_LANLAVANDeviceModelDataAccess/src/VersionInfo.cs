@@ -1,17 +1,5 @@
-using BrinoLin.Extension.EDD.CommandInterface;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.DataTypes.BasicDataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.EDD.CommandInterface.EDDCommandMessages;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Constants;
-using BrinoLin.Extension.MethodEngine.ExecutionObjects.Tracing;
-using BrinoLin.Extension.MethodEngine.ExecutionObjects.EDDEngineExecution;
-using LANLAVAN.DeviceModel.Common;
-using LANLAVAN.MethodExecution.VFDCommon.Utilities.ExceptionHandling;
-using LANLAVAN.MethodExecution.VFDCommon.Utilities.Logging;
-using eDNA.MethodExecution.MethodEngineContainer;
 
 namespace LANLAVAN.DeviceModel.DataAccess
 {

@@ -141,7 +141,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
         private void Sequence_ObserveMenu_Impl_399d19a9(SequenceContext context, string menuReference, bool observeParameters, int recursive)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             MenuListItem[] itemsList = default(MenuListItem[]);
             bool success = default(bool);
@@ -449,7 +449,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
         private void Sequence_ObserveParameter_Impl_cf43bd01(SequenceContext context, string parameterReference, bool observeParameters)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             ParameterObserver paraObserver = default(ParameterObserver);
             bool else_if_result = default(bool);
@@ -587,7 +587,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
         private void Sequence_WaitUntilAllDataArrived_Impl_12ee5f03(SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             bool waitForUpdates = default(bool);
             bool if_result = default(bool);
@@ -704,7 +704,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
         private void Sequence_StopObserving_Impl_ebc9fc4a(SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             int subscriptionCount = default(int);
             IEnumerator copy_of_id = default(IEnumerator);

@@ -4,22 +4,19 @@ using System.Collections;
 using System.Text;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
+using static BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using BrinoLin.Infrastructure.Logging;
 using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Text;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Services.Engineering.DataAccess.Device;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataAccess;
-using BrinoLin.Services.Implementation.Clients.Application.Engineering.DeviceService.DeviceServiceData;
 using LANLAVAN.DeviceModel.DataAccess.XML;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
@@ -27,6 +24,7 @@ using LANLAVAN.DeviceModel.DataAccess.Manager;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
+using ValueHelper = BrinoLin.Extension.EDDDataTypes.ValueHelper;
 #endregion
 
 
@@ -312,7 +310,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // declare and restore the local variables containing the state of the execution of the sequence
             FileType tmpFileFormat = default(FileType), tmpFileFormat2 = default(FileType);
@@ -425,7 +423,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
         {
             #region Start
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             bool suspended = false;
             #endregion
             #region Wait
@@ -528,7 +526,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             #endregion
             #region Restore State of Local Variables
 
@@ -723,7 +721,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             executionPosition = context.ExecutionPosition;
             #endregion
             #region Restore State of Local Variables
@@ -1071,7 +1069,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             executionPosition = context.ExecutionPosition;
             #endregion
             #region Restore State of Local Variables
@@ -1315,7 +1313,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             executionPosition = context.ExecutionPosition;
             #endregion
             #region Restore State of Local Variables
@@ -1542,7 +1540,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             executionPosition = context.ExecutionPosition;
             #endregion
             #region Restore State of Local Variables
@@ -1701,7 +1699,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             executionPosition = context.ExecutionPosition;
             #endregion
             #region Restore State of Local Variables
@@ -1938,7 +1936,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Start
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             executionPosition = context.ExecutionPosition;
             #endregion
             #region Restore State of Local Variables

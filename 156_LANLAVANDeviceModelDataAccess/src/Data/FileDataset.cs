@@ -7,6 +7,10 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
+using String = System.String;
+using Date = BrinoLin.Extension.EDDDataTypes.VariableType.Date;
+using KFloat32 = BrinoLin.Extension.EDDDataTypes.VariableType.KFloat32;
+using KFloat64 = BrinoLin.Extension.EDDDataTypes.VariableType.KFloat64;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
@@ -274,11 +278,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 			data[(menu.Identifier + ".Validity")] = new BooleanValue(true);
 			data[(menu.Identifier + ".Flags")] = new DataObjectFlagsValue(
 			  EDataObjectFlags.Visible |
-			  EDataObjectFlags.Handling |
-			  EDataObjectFlags.Read |
-			  EDataObjectFlags.Write |
-			  EDataObjectFlags.DataObjectSupport |
-			  EDataObjectFlags.Validity);
+			  EDataObjectFlags.DAReadable |
+			  EDataObjectFlags.DAWritable |
+			  EDataObjectFlags.Valid);
 
 			MenuListItem[] listItems = new MenuListItem[menu.ElementRef.Length];
 			for (int index = 0; index < menu.ElementRef.Length; index++)
@@ -287,9 +289,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 				// Parameters are checked before menus, so a name found in both lists is listed as
 				// a parameter.
 				if (IsParameter(element.Identifier))
-					listItems[index] = new ParameterMenuListItem(index, MenuListItemAttribute.None, element.Identifier, false);
+					listItems[index] = new ParameterMenuListItem(index, MenuListItemAttribute.none, element.Identifier, false);
 				else if (IsMenu(element.Identifier))
-					listItems[index] = new MenuMenuListItem(index, MenuListItemAttribute.None, new DataObjectReferenceValue(element.Identifier));
+					listItems[index] = new MenuMenuListItem(index, MenuListItemAttribute.none, new DataObjectReferenceValue(element.Identifier));
 				else
 				{
 					Log.Error(this, "Cannot find a parameter or menu in the file with the reference " + element.Identifier);
@@ -315,15 +317,15 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 			data[(variable.Ident + ".DisplayValue")] = new LocalizedStringValue(new UnlocalizedString(variable.DisplayValue));
 
 			// An invalid parameter loses Visible and Validity. If it is neither valid nor dynamic,
-			// only DataObjectSupport remains.
+			// no flag remains.
 			if (isValid & isDynamic)
-				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.Dynamic | EDataObjectFlags.Visible | EDataObjectFlags.Handling | EDataObjectFlags.Read | EDataObjectFlags.Write | EDataObjectFlags.DataObjectSupport | EDataObjectFlags.Validity);
+				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Visible | EDataObjectFlags.DAReadable | EDataObjectFlags.DAWritable | EDataObjectFlags.Valid);
 			else if (isValid)
-				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.Visible | EDataObjectFlags.Handling | EDataObjectFlags.Read | EDataObjectFlags.Write | EDataObjectFlags.DataObjectSupport | EDataObjectFlags.Validity);
+				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.Visible | EDataObjectFlags.DAReadable | EDataObjectFlags.DAWritable | EDataObjectFlags.Valid);
 			else if (isDynamic)
-				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.Dynamic | EDataObjectFlags.Handling | EDataObjectFlags.Read | EDataObjectFlags.Write | EDataObjectFlags.DataObjectSupport);
+				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.ClassDynamic | EDataObjectFlags.DAReadable | EDataObjectFlags.DAWritable);
 			else
-				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.DataObjectSupport);
+				data[(variable.Ident + ".Flags")] = new DataObjectFlagsValue(EDataObjectFlags.None);
 
 			BrinoLinValue value = PersistenceManager.Deserialize(variable, fileFormat);
 			data[variable.Ident] = value;

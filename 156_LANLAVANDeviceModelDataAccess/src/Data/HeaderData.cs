@@ -11,9 +11,8 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
-using LANLAVAN.DeviceModel.DataAccess.Data.ComponentHeader;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.FileHeader;
 
 #endregion
@@ -114,7 +113,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
     /// Read all header data from Data object mapping
     /// </summary>
     public void Sequence_ReadHeaderData(SequenceContext context,
-                                        DataAccessService.IDataAccessServer dataAccessOfflineDeviceModel,
+                                        IDataAccessServer dataAccessOfflineDeviceModel,
                                         IResourceManager resourceManager,
                                         string deviceTag,
                                         Int32 dataSetIdent,
@@ -377,7 +376,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
       // The sequence is marked complete even when either read failed, so callers must not take
       // completion as proof that every field was filled.
-      context.ExecutionState = SequenceContext.SequenceExecutionState.SuccessfulCompleted;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
@@ -389,7 +388,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
     /// <param name="resourceManager">resource manager</param>
     /// <param name="paramName">data object name</param>
     /// <param name="value">value for bit enum mapping</param>
-    private void Sequence_MapHeaderEnum(SequenceContext context, DataAccessService.IDataAccessServer daDeviceModel, IResourceManager resourceManager, string paramName, BrinoLinValue value)
+    private void Sequence_MapHeaderEnum(SequenceContext context, IDataAccessServer daDeviceModel, IResourceManager resourceManager, string paramName, BrinoLinValue value)
     {
       string mapped = string.Empty;
       bool success = false;
@@ -469,7 +468,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
       }
 
       context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, mapped);
-      context.ExecutionState = SequenceContext.SequenceExecutionState.SuccessfulCompleted;     
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;     
      
     }
 

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data;
-using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data.VariableAttributes;
 using LANLAVAN.DeviceModel.DataAccess.XML;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;

@@ -1,17 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Specialized;
-using BrinoLin.Infrastructure.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Services.ValueCompositeConverterServices;
-using BrinoLin.Extension.Interfaces.Frameworks.BasicDataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules.DEHBlockDataTransfer;
-using BrinoLin.Extension.Services.ScriptInterpreterServices;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

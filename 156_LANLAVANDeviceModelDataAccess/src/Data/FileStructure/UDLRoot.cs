@@ -15,7 +15,6 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure
     using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data;
     using LANLAVAN.DeviceModel.DataAccess.Manager;
 
-    using FileHeader = LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.FileHeader;
     using BinaryHeader = LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
 
     /// <summary>

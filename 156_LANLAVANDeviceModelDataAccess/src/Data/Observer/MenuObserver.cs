@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Services.Application.DataObjects.EDDItems;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;

@@ -5,7 +5,6 @@ using System.Xml;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
-using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Tags;
 
 namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data
 {

@@ -86,7 +86,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data
         ///     val != null: "Called with value == null."
         ///   Precondition end.
         /// </remarks>
-        public VariableData(string identifier, BrinoLinValue val, BinaryHeader.FileType fileType)
+        public VariableData(string identifier, BrinoLinValue val, FileType fileType)
         {
             DbC.RequireParameterNotNull(this, new object[] { identifier, val });
 
@@ -118,7 +118,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data
         /// <param name="val">A serviceparameter containting the value</param>
         /// <param name="valueType">The valuetype of the variable</param>
         public VariableData(string identifier, string label, string displayValue, bool validity, bool isDynamic, string unit, BrinoLinValue value) :
-            this(identifier, value, BinaryHeader.FileType.StandardDEH)
+            this(identifier, value, FileType.StandardDEH)
         {
             this.Label = label;
             this.DisplayValue = displayValue;
@@ -251,7 +251,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data
         /// Casts the XML content of this variable to its specific BrinoLinValue type.
         /// </summary>
         /// <returns>The deserialized BrinoLinValue</returns>
-        public BrinoLinValue GetBrinoLinValue(BinaryHeader.FileType fileType)
+        public BrinoLinValue GetBrinoLinValue(FileType fileType)
         {
             // The value is deserialized again on every call, and the result is not cached.
             return PersistenceManager.Deserialize(this, fileType);
