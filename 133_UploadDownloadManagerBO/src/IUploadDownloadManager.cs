@@ -1,15 +1,7 @@
-using BrinoLin.Services.Application.UserInteraction.PersistentDataHandlingService;
-using BrinoLin.Services.Protocol.Communication.DeviceModelRegisterProtocol;
 using LANLAVAN.DeviceModel.DataAccess.Data;
-using LANLAVAN.DeviceModel.DataAccess.Helper;
-using LANLAVAN.DeviceModel.DataAccess.Server;
 using DataTableForSynchronization = BrinoLin.Services.Application.UserInteraction.DataSynchronizationService.DataTable;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Services.Application.UserInteraction.DataSynchronizationService;
-using BrinoLin.Services.Framework.Communication.LowerLayerCommService.Adapter;
-using BrinoLin.Services.Protocol.Communication.FileProtocol;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Framework.Communication.LowerLayerCommService.Port;
 using PortItem = BrinoLin.Infrastructure.AsynchronousExecution.PortItem;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using UploadDownloadManagerBO.Common;

@@ -1,40 +1,28 @@
 using System;
 using System.IO;
 
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DataObjects.DataStorage;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Assertions;
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.UploadDownloadService;
-using BrinoLin.Services.Application.Communication.UploadDownloadService.Configuration;
-using BrinoLin.Extension.Frameworks.ConfigurationStorages;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Extension.Services.Application.Communication.UploadDownloadService;
 using BribeVik;
 using BribeVik.Managers;
 using UploadDownloadManagerBO.Data;
-using UploadDownloadManagerBO.Exceptions;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 
-using LANLAVAN.DeviceModel.DataAccess.Common;
-using LANLAVAN.DeviceModel.DataAccess.BrinoLinProfile;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure;
-using LANLAVAN.DeviceModel.DataAccess.DataHandling;
-using LANLAVAN.DeviceModel.DataAccess.Interfaces;
 using LANLAVAN.DeviceModel.DataAccess;
-using LANLAVAN.DeviceModel.DataAccess.Utilities;
 using UploadDownloadManagerBO.Manager;
 using LocalizedStrings = UploadDownloadManagerBO.Resource.Strings;
 

@@ -8,14 +8,8 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.DataTypes;
 
-using BrinoLin.Services.Application.IO;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Services.Industry.Constants;
-using BrinoLin.Services.DeviceApplication.General;
-using BrinoLin.Services.Web.Registration;
-using BrinoLin.Services.Web.DataAccess;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 
@@ -24,25 +18,17 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Services.Frameworks.DeviceApplicationModules.BaseModules.UploadDownloadModules;
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules.DEHBlockDataTransfer;
 
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.DataAccess;
-using BrinoLin.Frameworks.DeviceApplicationModules.Enums;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataAccess;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataAccessConfiguration;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ParameterMapping;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Controller;
 
 using LANLAVAN.DeviceModel.DataAccess.Visitors;
 
 using UploadDownloadManagerBO.Common;
 using UploadDownloadManagerBO.Data;
-using UploadDownloadManagerBO.Data.Builder;
 using UploadDownloadManagerBO.Manager;
 using UploadDownloadManagerBO.Services;
 

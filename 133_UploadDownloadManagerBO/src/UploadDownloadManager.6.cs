@@ -6,24 +6,20 @@ using System.Threading;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.ComponentModel;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Services.Application.Communication.LoginService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 
-using EH.UDM.Utilities;
 using UploadDownloadManagerBO.Data;
 using UploadDownloadManagerBO.Services;
 
 using FileIndex = BrinoLin.Services.Application.Communication.LoginService.FileIndex;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Modules;
 using LANLAVAN.DeviceModel.DataAccess.Manager;
 #endregion
 

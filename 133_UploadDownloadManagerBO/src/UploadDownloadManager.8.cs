@@ -10,7 +10,6 @@ using BrinoLin.Services.Application.Communication.UploadDownloadService;
 
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 
 using BrinoLin.BasicDataTypes;
 

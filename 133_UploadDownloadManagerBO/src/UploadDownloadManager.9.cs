@@ -6,21 +6,18 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.Application.Archiving.ArchivingService;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Infrastructure.ComponentManager.ComponentManagerService.ComponentInfo;
 using LANLAVAN.DeviceModel.DataAccess;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Manager;
 
 using UploadDownloadManagerBO.Manager;
 using UploadDownloadManagerBO.Services;
-using BrinoLin.Extension.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Extension.EDDDataTypes;
 
 namespace UploadDownloadManagerBO

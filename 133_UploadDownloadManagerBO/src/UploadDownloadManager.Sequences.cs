@@ -16,7 +16,6 @@ using BribeVik.Managers;
 using LANLAVAN.DeviceModel.DataAccess.Manager;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using BrinoLin.BasicDataTypes;
-using LANLAVAN.DeviceModel.DataAccess.Common;
 using UploadDownloadManagerBO.Resource;
 using UploadDownloadManagerBO.Services;
 using ServiceParameterBase = BrinoLin.BasicDataTypes.ServiceParameterBase;

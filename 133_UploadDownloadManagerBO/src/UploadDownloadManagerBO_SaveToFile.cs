@@ -11,7 +11,6 @@ using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure;
 using LANLAVAN.DeviceModel.DataAccess.Manager;
-using BribeVik.StandardReduced;
 using BribeVik.Managers;
 using UploadDownloadManagerBO.Services;
 using System;

@@ -1,4 +1,3 @@
-using BrinoLin.Services.Application.UserInteraction.PersistentDataHandlingService;
 
 namespace UploadDownloadManagerBO.Common
 {

@@ -1,8 +1,6 @@
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using UploadDownloadManagerBO.Entity;
 using BrinoLinInfrastructureDataTypes = BrinoLin.Infrastructure.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.AbstractLayerObject.Entity;
 
 namespace UploadDownloadManagerBO.Data
 {

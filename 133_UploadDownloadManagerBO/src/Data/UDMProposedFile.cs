@@ -1,6 +1,5 @@
 using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Operation;
 
 namespace UploadDownloadManagerBO.Data
 {

@@ -3,7 +3,6 @@ using System.Collections;
 
 using BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Frameworks.GenericUI.Services.ActionManagerService;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -19,7 +18,6 @@ using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Utilities;
 
 using UploadDownloadManagerBO.Data;
 using UploadDownloadManagerBO.StateMachine;

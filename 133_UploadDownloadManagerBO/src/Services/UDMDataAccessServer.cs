@@ -22,7 +22,6 @@ namespace UploadDownloadManagerBO.Services
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Services;
     using BrinoLin.Services.Application.DataAccess;
-    using BrinoLin.Services.Application.DataAccess.CheckServerMethodService;
     using System;
 
     #region IDataAccessServer

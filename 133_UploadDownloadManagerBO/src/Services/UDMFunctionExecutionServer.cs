@@ -4,9 +4,7 @@ using System.Collections;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.Application.UserInteraction.DialogInformationService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Application.UserInteraction.MessageDisplayService;
 using BrinoLin.Services.Implementation;
 
 using UploadDownloadManagerBO.Manager;
@@ -14,7 +12,6 @@ using Exceptions = BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using UploadDownloadManagerBO.Data;
-using BrinoLin.Frameworks.BasicDataObjects.FileService;
 
 namespace UploadDownloadManagerBO.Services
 {
