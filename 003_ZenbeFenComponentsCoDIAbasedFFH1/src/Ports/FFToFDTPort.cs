@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Ports
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       MainPort _mainPort;
       object[] parameters = null;
       // On resumption the state saved before suspending is restored; pops run in reverse of the
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Ports
       if (context.ExecutionPosition < 0)
         throw new ExecutionNotStartedException();
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       MainPort _mainPort;
       object[] parameters = null;
       // On resumption the state saved before suspending is restored; pops run in reverse of the

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using ZenbeFen.Components.Contracts;
 using ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFH1Communication;
 using ZenbeFen.Components.FFH1Adapter.Helpers;
 using ZenbeFen.Components.CoDIAbased.FFH1Adapter.Helpers;
@@ -565,6 +564,18 @@ namespace FdtFFH1Communication
         public DisconnectRequest()
         {
         }
+
+        #region Specialised FdtFirstElementBase
+
+        /// <summary>
+        /// A request is sent on the known device communication reference.
+        /// </summary>
+        internal override void UpdateConnectionReference(DeviceFmsCommRef knownCommRefs)
+        {
+            communicationReference = new FdtGuid(knownCommRefs.DeviceCommunicationReference);
+        }
+
+        #endregion
 
         void IVisitable.accept(IVisitor visitor)
         {

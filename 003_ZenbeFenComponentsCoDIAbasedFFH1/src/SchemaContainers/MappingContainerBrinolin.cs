@@ -10,6 +10,8 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 	using BrinoLin.Services.Application.Communication.TransactionManagementService;
 	using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
 	
+	using TransactionRequestBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase;
+	using TransactionResponseBase = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.TransactionResponseBase;
 	using FdtDataTypes;
 
 
@@ -673,31 +675,31 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			{
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.DomainName:
 					string dom = (data.AccessSpecificationOd.OneField as FdtFFFms.DomainName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.DomainName, dom);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, dom);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.EventName:
 					string evn = (data.AccessSpecificationOd.OneField as FdtFFFms.EventName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.DomainName, evn);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, evn);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.Index:
 					uint index = (data.AccessSpecificationOd.OneField as FdtFFDataTypes.Index).index;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.Index, index);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.index, index);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.PiName:
 					string piname = (data.AccessSpecificationOd.OneField as FdtFFFms.PiName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.DomainName, piname);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, piname);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.StartIndex:
 					uint startIndex = (data.AccessSpecificationOd.OneField as FdtFFFms.StartIndex).index;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.Index, startIndex);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.index, startIndex);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.VariableListName:
 					string varlist = (data.AccessSpecificationOd.OneField as FdtFFFms.VariableListName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.DomainName, varlist);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, varlist);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.VariableName:
 					string vn = (data.AccessSpecificationOd.OneField as FdtFFFms.VariableName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.DomainName, vn);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, vn);
 					break;
 				default:
 					DbC.Fail(this, "unhandled GetOd AccessSpecification: " + data.AccessSpecificationOd.Selector);
@@ -715,25 +717,25 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			// the Name property.
 			switch (data.OdAccessSpecification)
 			{
-				case FmsGetODRequest.FmsOdAccessSpecification.Index:
+				case FmsGetODRequest.FmsOdAccessSpecification.index:
 					response = new FdtFFFms.FmsGetOdRequest(data.AllAttributes, data.StartIndexFlag, data.Index, FdtFFFms.AccessSpecificationOd.FieldKindSelector.Index);
 					break;
-				case FmsGetODRequest.FmsOdAccessSpecification.StartIndex:
+				case FmsGetODRequest.FmsOdAccessSpecification.startIndex:
 					response = new FdtFFFms.FmsGetOdRequest(data.AllAttributes, data.StartIndexFlag, data.Index, FdtFFFms.AccessSpecificationOd.FieldKindSelector.StartIndex);
 					break;
-				case FmsGetODRequest.FmsOdAccessSpecification.DomainName:
+				case FmsGetODRequest.FmsOdAccessSpecification.domainName:
 					response = new FdtFFFms.FmsGetOdRequest(data.AllAttributes, data.StartIndexFlag, data.Name, FdtFFFms.AccessSpecificationOd.FieldKindSelector.DomainName);
 					break;
-				case FmsGetODRequest.FmsOdAccessSpecification.EventName:
+				case FmsGetODRequest.FmsOdAccessSpecification.eventName:
 					response = new FdtFFFms.FmsGetOdRequest(data.AllAttributes, data.StartIndexFlag, data.Name, FdtFFFms.AccessSpecificationOd.FieldKindSelector.EventName);
 					break;
-				case FmsGetODRequest.FmsOdAccessSpecification.PiName:
+				case FmsGetODRequest.FmsOdAccessSpecification.piName:
 					response = new FdtFFFms.FmsGetOdRequest(data.AllAttributes, data.StartIndexFlag, data.Name, FdtFFFms.AccessSpecificationOd.FieldKindSelector.PiName);
 					break;
-				case FmsGetODRequest.FmsOdAccessSpecification.VariableListName:
+				case FmsGetODRequest.FmsOdAccessSpecification.variableListName:
 					response = new FdtFFFms.FmsGetOdRequest(data.AllAttributes, data.StartIndexFlag, data.Name, FdtFFFms.AccessSpecificationOd.FieldKindSelector.VariableListName);
 					break;
-				case FmsGetODRequest.FmsOdAccessSpecification.VariableName:
+				case FmsGetODRequest.FmsOdAccessSpecification.variableName:
 					response = new FdtFFFms.FmsGetOdRequest(data.AllAttributes, data.StartIndexFlag, data.Name, FdtFFFms.AccessSpecificationOd.FieldKindSelector.VariableName);
 					break;
 				default:
@@ -790,13 +792,13 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			switch (data.connectOption)
 			{
 				case FdtFFFms.FmsInitiateRequest.ConnectOption.FBAPConnect:
-					sel = FmsInitiateRequest.ConnectOptions.FBAPConnect;
+					sel = FmsInitiateRequest.ConnectOptions.FbapAccess;
 					break;
 				case FdtFFFms.FmsInitiateRequest.ConnectOption.NMAAccess:
-					sel = FmsInitiateRequest.ConnectOptions.NMAAccess;
+					sel = FmsInitiateRequest.ConnectOptions.NmaAccess;
 					break;
 				case FdtFFFms.FmsInitiateRequest.ConnectOption.VCRSelector:
-					sel = FmsInitiateRequest.ConnectOptions.VCRSelector;
+					sel = FmsInitiateRequest.ConnectOptions.VcrSelector;
 					break;
 				default:
 					DbC.Fail(this, "unhandled case: " + data.connectOption);
@@ -816,13 +818,13 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			FdtFFFms.FmsInitiateRequest.ConnectOption sel = FdtFFFms.FmsInitiateRequest.ConnectOption.VCRSelector;
 			switch (data.ConnectOption)
 			{
-				case FmsInitiateRequest.ConnectOptions.FBAPConnect:
+				case FmsInitiateRequest.ConnectOptions.FbapAccess:
 					sel = FdtFFFms.FmsInitiateRequest.ConnectOption.FBAPConnect;
 					break;
-				case FmsInitiateRequest.ConnectOptions.NMAAccess:
+				case FmsInitiateRequest.ConnectOptions.NmaAccess:
 					sel = FdtFFFms.FmsInitiateRequest.ConnectOption.NMAAccess;
 					break;
-				case FmsInitiateRequest.ConnectOptions.VCRSelector:
+				case FmsInitiateRequest.ConnectOptions.VcrSelector:
 					sel = FdtFFFms.FmsInitiateRequest.ConnectOption.VCRSelector;
 					break;
 				default:
@@ -854,7 +856,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			// is cast to InitiateErrorCodes. The two trailing zeros fill the service error fields
 			// that a common error type does not use.
 			FmsInitiateErrorResponse response = new FmsInitiateErrorResponse(
-				new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.CommonErrorType, data.CommonErrorType.ErrorInfo.errorClass, data.CommonErrorType.ErrorInfo.errorCode, data.CommonErrorType.ErrorInfo.additionalCode, data.CommonErrorType.ErrorInfo.additionalDescription, 0, 0)
+				new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.Standard, data.CommonErrorType.ErrorInfo.errorClass, data.CommonErrorType.ErrorInfo.errorCode, data.CommonErrorType.ErrorInfo.additionalCode, data.CommonErrorType.ErrorInfo.additionalDescription, 0, 0)
 				, (FmsInitiateErrorResponse.InitiateErrorCodes)data.CommonErrorType.ErrorInfo.errorCode, data.maxFmsPduSendingCalled, data.maxFmsPduReceivingCalled, data.fmsFeaturesSupported);
 			return response;
 		}
@@ -929,7 +931,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 					FdtFFFms.CommonErrorType cet = data.OneElement as FdtFFFms.CommonErrorType;
 					// With a common error type, all four error info fields are copied. The last
 					// two arguments are left at 0.
-					response = new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.CommonErrorType, cet.ErrorInfo.errorClass, cet.ErrorInfo.errorCode, cet.ErrorInfo.additionalCode, cet.ErrorInfo.additionalDescription, 0, 0);
+					response = new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.Standard, cet.ErrorInfo.errorClass, cet.ErrorInfo.errorCode, cet.ErrorInfo.additionalCode, cet.ErrorInfo.additionalDescription, 0, 0);
 					break;
 				case FdtFFFms.FmsServiceError.ElementsOfGroup.OdErrorType:
 					FdtFFFms.OdErrorType oet = data.OneElement as FdtFFFms.OdErrorType;

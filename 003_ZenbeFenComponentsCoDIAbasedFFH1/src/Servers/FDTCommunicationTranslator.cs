@@ -11,6 +11,7 @@ using BrinoLin.Extension.Services.Implementation.Application.Communication.Commu
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
 using ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers;
 using ZenbeFen.Components.CoDIAbased.FFH1Adapter.Helpers;
+using FdtFFH1Communication = ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFH1Communication;
 
 namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
 {

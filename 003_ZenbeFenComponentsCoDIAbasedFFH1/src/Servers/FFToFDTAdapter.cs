@@ -160,6 +160,50 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
                   && (_ExternalServer != null);
         }
 
+        /// <summary>
+        /// Subscribes to the notifications that the FDT container sends to the own client; they are
+        /// passed on to the stored external client with the same connection handle.
+        /// </summary>
+        public void RegisterNotification()
+        {
+            OwnClient.ConnectionAborted += ConnectionAbortedNotification;
+            OwnClient.ConnectionClosing += ConnectionClosingNotification;
+            OwnClient.ProtectedStateChanged += ProtectedStateChangedNotification;
+            OwnClient.LockStateChanged += LockStateChangedNotification;
+        }
+
+        /// <summary>
+        /// Ends the subscriptions of RegisterNotification.
+        /// </summary>
+        public void UnregisterNotification()
+        {
+            OwnClient.ConnectionAborted -= ConnectionAbortedNotification;
+            OwnClient.ConnectionClosing -= ConnectionClosingNotification;
+            OwnClient.ProtectedStateChanged -= ProtectedStateChangedNotification;
+            OwnClient.LockStateChanged -= LockStateChangedNotification;
+        }
+
+        private void ConnectionAbortedNotification(BrinoLin.Services.Application.Communication.ConnectionHandle handle,
+            BrinoLin.Services.Application.Communication.CommunicationManagementService.AbortResponseParameters parameters)
+        {
+            _ExternalClient.ConnectionAbortedNotification(handle, parameters);
+        }
+
+        private void ConnectionClosingNotification(BrinoLin.Services.Application.Communication.ConnectionHandle handle)
+        {
+            _ExternalClient.ConnectionClosingNotification(handle);
+        }
+
+        private void ProtectedStateChangedNotification(BrinoLin.Services.Application.Communication.ConnectionHandle handle, bool newState)
+        {
+            _ExternalClient.ProtectedStateChangedNotification(handle, newState);
+        }
+
+        private void LockStateChangedNotification(BrinoLin.Services.Application.Communication.ConnectionHandle handle, bool newLockState)
+        {
+            _ExternalClient.LockStateChangedNotification(handle, newLockState);
+        }
+
         #endregion ***************************
 
         // ------------------------ ITransactionManagementServer -----------------------------------

@@ -388,6 +388,18 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         }
 
         #endregion
+        #region Specialised FdtFirstElementBase
+
+        /// <summary>
+        /// A request is sent on the known FMS communication reference.
+        /// </summary>
+        internal override void UpdateConnectionReference(DeviceFmsCommRef knownCommRefs)
+        {
+            CommunicationReference = new FdtGuid(knownCommRefs.FmsCommunicationReference);
+        }
+
+        #endregion
+
         #region IVisitable Members
 
         void IVisitable.accept(IVisitor visitor)
@@ -534,6 +546,18 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         }
 
         #endregion
+        #region Specialised FdtFirstElementBase
+
+        /// <summary>
+        /// A request is sent on the known FMS communication reference.
+        /// </summary>
+        internal override void UpdateConnectionReference(DeviceFmsCommRef knownCommRefs)
+        {
+            communicationReference = new FdtGuid(knownCommRefs.FmsCommunicationReference);
+        }
+
+        #endregion
+
         #region IVisitable Members
 
         void IVisitable.accept(IVisitor visitor)
@@ -895,6 +919,18 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
 
         #endregion
 
+        #region Specialised FdtFirstElementBase
+
+        /// <summary>
+        /// A request is sent on the known device communication reference.
+        /// </summary>
+        internal override void UpdateConnectionReference(DeviceFmsCommRef knownCommRefs)
+        {
+            communicationReference = new FdtGuid(knownCommRefs.DeviceCommunicationReference);
+        }
+
+        #endregion
+
         #region IVisitable Members
 
         void IVisitable.accept(IVisitor visitor)
@@ -1091,6 +1127,18 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         }
 
         #endregion
+        #region Specialised FdtFirstElementBase
+
+        /// <summary>
+        /// A request is sent on the known FMS communication reference.
+        /// </summary>
+        internal override void UpdateConnectionReference(DeviceFmsCommRef knownCommRefs)
+        {
+            CommunicationReference = new FdtGuid(knownCommRefs.FmsCommunicationReference);
+        }
+
+        #endregion
+
         #region IVisitable Members
 
         void IVisitable.accept(IVisitor visitor)
@@ -1558,6 +1606,18 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         }
 
         #endregion
+        #region Specialised FdtFirstElementBase
+
+        /// <summary>
+        /// A request is sent on the known FMS communication reference.
+        /// </summary>
+        internal override void UpdateConnectionReference(DeviceFmsCommRef knownCommRefs)
+        {
+            communicationReference = new FdtGuid(knownCommRefs.FmsCommunicationReference);
+        }
+
+        #endregion
+
         #region IVisitable Members
 
         void IVisitable.accept(IVisitor visitor)

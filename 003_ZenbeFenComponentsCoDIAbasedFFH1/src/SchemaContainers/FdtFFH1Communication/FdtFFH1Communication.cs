@@ -54,6 +54,18 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFH1Com
             DataLinkAddress = dataLinkAddress;
         }
 
+        #region Specialised FdtFirstElementBase
+
+        /// <summary>
+        /// A request is sent on the known device communication reference.
+        /// </summary>
+        internal override void UpdateConnectionReference(DeviceFmsCommRef knownCommRefs)
+        {
+            communicationReference = new FdtGuid(knownCommRefs.DeviceCommunicationReference);
+        }
+
+        #endregion
+
         void IVisitable.accept(IVisitor visitor)
         {
             visitor.visit(this);
