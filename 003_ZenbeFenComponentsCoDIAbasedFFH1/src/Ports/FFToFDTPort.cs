@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Ports
           if (context.WaitForResponse(1))
           {
             context.PushObject(_mainPort);
-            context.PushObject(parameters);
+            context.PushObject((object)parameters);
             return;
           }
 
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Ports
           if (context.WaitForResponse(1))
           {
             context.PushObject(_mainPort);
-            context.PushObject(parameters);
+            context.PushObject((object)parameters);
             return;
           }
 

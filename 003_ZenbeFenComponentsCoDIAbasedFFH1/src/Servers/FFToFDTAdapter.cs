@@ -460,10 +460,10 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
         // must stay the exact reverse of the pops at the top of the method.
         L1:
             context.PushObject(executionException);
-            context.PushObject(brinolinResults);
+            context.PushObject((object)brinolinResults);
             context.PushObject(targetReferenceTo);
             context.PushObject(brinolinTransactionsLength);
-            context.PushObject(fdtTransactions);
+            context.PushObject((object)fdtTransactions);
             context.PushObject(index);
             context.PushObject(currentBrinolinTransaction);
             context.PushObject(fdtObject);
@@ -482,7 +482,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             // A copy of the call parameters is pushed so the stack layout matches what the resume
             // branch pops. The values that are actually used again are written into
             // SequenceParameters below.
-            context.PushObject(new object[] { requestId, handle, lockReference, brinolinTransactions });
+            context.PushObject((object)new object[] { requestId, handle, lockReference, brinolinTransactions });
             context.PushObject(G);
             ((object[])(context.SequenceParameters))[0] = requestId;
             ((object[])(context.SequenceParameters))[1] = handle;
@@ -614,7 +614,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
         // The only state saved is the parameter array. The handle and requestId come back through
         // SequenceParameters.
         L0:
-            context.PushObject(new object[] { context.RequestIdentifier, handle });
+            context.PushObject((object)new object[] { context.RequestIdentifier, handle });
             ((object[])(context.SequenceParameters))[0] = requestId;
             ((object[])(context.SequenceParameters))[1] = handle;
         }
@@ -763,7 +763,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.PushObject(fdtOpenRequestParameters);
             context.PushObject(response);
             context.PushObject(responseContent);
-            context.PushObject(new object[] { clientReference, connectionName, baseParameters });
+            context.PushObject((object)new object[] { clientReference, connectionName, baseParameters });
             ((object[])(context.SequenceParameters))[0] = requestId;
             ((object[])(context.SequenceParameters))[1] = clientReference;
             ((object[])(context.SequenceParameters))[2] = connectionName;
@@ -941,7 +941,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.PushObject(resContent);
             context.PushObject(result);
             context.PushObject(brinolinException);
-            context.PushObject(new object[] { handle, baseParameters });
+            context.PushObject((object)new object[] { handle, baseParameters });
             ((object[])(context.SequenceParameters))[0] = requestId;
             ((object[])(context.SequenceParameters))[1] = handle;
             ((object[])(context.SequenceParameters))[2] = baseParameters;
@@ -1027,7 +1027,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
         L0:
-            context.PushObject(new object[] { handle, parameters });
+            context.PushObject((object)new object[] { handle, parameters });
             ((object[])(context.SequenceParameters))[0] = requestId;
             ((object[])(context.SequenceParameters))[1] = handle;
             ((object[])(context.SequenceParameters))[2] = parameters;
@@ -1107,7 +1107,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
         L0:
-            context.PushObject(new object[] { handle });
+            context.PushObject((object)new object[] { handle });
             ((object[])(context.SequenceParameters))[0] = requestId;
             ((object[])(context.SequenceParameters))[1] = handle;
         }
