@@ -1,3 +1,4 @@
+using TemplateBasedXmlBuilder = BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using BrinoLin.Infrastructure.Text.xml;
 using BrinoLin.Utilities;
 

@@ -46,11 +46,18 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         /// <param name="client">FunctionExecutionService client</param>
         public BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer GetService(BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionClient client)
         {
-            // Same per-client creation and disposal registration as the offline port. The online
-            // port does not override InitializeServicesRequest here.
+            // Same per-client creation and disposal registration as the offline port.
             FDTDocumentationExecution execution = new FDTDocumentationExecution(client, this);
             AddObjectForDisposing(execution);
             return execution;
+        }
+
+        protected override void InitializeServicesRequest(BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices requiredServices)
+        {
+            // As the offline port, under the online port name and with the cached data access it requires.
+            DataAccess = requiredServices.GetService(ModuleInformation.OnlineServices, typeof(BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached)) as BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer;
+            BaseSubscription = requiredServices.GetService(ModuleInformation.OnlineServices, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)) as BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer;
+            base.InitializeServicesResponse();
         }
     }
 

@@ -1,3 +1,7 @@
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using FunctionExecutionService = BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+using TemplateBasedXmlBuilder = BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 {
     using System;
@@ -6,21 +10,14 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
     using BrinoLin.Service;
     using BrinoLin.Infrastructure.Text.xml;
     using BrinoLin.Services.Application.Communication.TransactionManagementService;
-    using BrinoLin.Service.Application.Communication.TransactionManagementService.Utilities;
     using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;   
     using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
     using BrinoLin.Services.Application.DataAccess.DataAccessService;
     using BrinoLin.Service.Application.UserInteraction.FunctionExecutionService.Utilities;
-    using BrinoLin.Services.Application.Documentation.DocumentationService;
-    using BrinoLin.Service.Application.Documentation.Utilities;
     using BrinoLin.Infrastructure.AsynchronousExecution;
-    using BrinoLin.Extension.EDDDataTypes.DDFunction;
     using BrinoLin.Extension.EDDDataTypes.ListItem;
     using BrinoLin.Services.Extension.Fdt;
-    using BrinoLin.BasicDataTypes.BrinoLinBaseDataTypes;
     using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.AsynchronousExecution.Framework;
-    using BrinoLin.Extension.EDDDataTypes.DeviceCoreDescription;
 
 	/// <summary> specialization of FDTParameterAdapter object instance as documentation port </summary>
     [Serializable()]

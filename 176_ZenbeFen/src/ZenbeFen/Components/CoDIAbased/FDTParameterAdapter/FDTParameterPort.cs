@@ -5,7 +5,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Services.Application.DataAccess.DataSynchronizationService.Proxy;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService;

@@ -3,10 +3,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Frameworks.BasicDataObjects;
 
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
-using BrinoLin.Services.Application.DataAccess.DataObjectService;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataObjectService;
-using BrinoLin.Extension.Frameworks.DataObjects.Builder.Gaps;
-using BrinoLin.Extension.DataTypes.Gaps.EDD.Interfaces;
 using BrinoLin.Services.AbstractService;
 
 

@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService
     public class AbortProcessingException : BrinoLinException
     {
         private const String ExceptionMessage = "need to abort processing";
-        private const ExceptionClassification ExceptionClass = ExceptionClassification.internalError;
+        private const ExceptionClassification ExceptionClass = ExceptionClassification.Error;
 
         #region constructors
         public AbortProcessingException () : base(ExceptionClass, ExceptionMessage) 

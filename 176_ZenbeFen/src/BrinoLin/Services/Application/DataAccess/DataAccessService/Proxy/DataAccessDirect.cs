@@ -1,6 +1,5 @@
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Data;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 
 namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy {

@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Infrastructure.Data;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
@@ -32,7 +31,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy {
             get { return reference; }
         }
 
-        public virtual void SetAccessModeRequest(int requestId, BrinoLin.Services.Application.DataAccess.DataAccessMode accessMode) {
+        public virtual void SetAccessModeRequest(int requestId, DataAccessMode accessMode) {
             // The reference is fetched again on every request, so a derived class can swap or drop
             // the target.
             if (ValidateReference()) {

@@ -1,14 +1,9 @@
-using BrinoLin.FB.DataAccess;
 using BrinoLin.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUserContainer
 {
     using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.ExceptionHandling;
-    using BrinoLin.Infrastructure.ErrorHandling;
     using BrinoLin.Infrastructure.DesignByContract;
-    using BrinoLin.Infrastructure.Types;
-    using BrinoLin.Infrastructure.FileSystem;
     using BrinoLin.Services.Application.DataAccess;
     using BrinoLin.Infrastructure.Logging; 
 

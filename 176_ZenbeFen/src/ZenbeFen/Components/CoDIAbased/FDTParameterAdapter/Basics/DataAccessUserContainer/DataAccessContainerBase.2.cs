@@ -1,3 +1,4 @@
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 using System;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.BasicDataTypes;
@@ -9,12 +10,7 @@ using BrinoLin.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUserContainer
 {
     using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.ExceptionHandling;
-    using BrinoLin.Infrastructure.ErrorHandling;
     using BrinoLin.Infrastructure.DesignByContract;
-    using BrinoLin.Infrastructure.Types;
-    using BrinoLin.Infrastructure.Configuration;
-    using BrinoLin.Infrastructure.FileSystem;
 
     /// <summary>
     /// A single named data object. Each instance gets a client reference, so server responses can

@@ -1,6 +1,8 @@
-using BrinoLin.Services.Application.DataAccess;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using System;

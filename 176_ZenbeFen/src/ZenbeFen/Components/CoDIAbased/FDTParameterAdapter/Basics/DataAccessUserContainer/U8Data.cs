@@ -5,11 +5,7 @@ using BrinoLin.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUserContainer
 {
     using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.ExceptionHandling;
-    using BrinoLin.Infrastructure.ErrorHandling;
     using BrinoLin.Infrastructure.DesignByContract;
-    using BrinoLin.Infrastructure.Types;
-    using BrinoLin.Infrastructure.FileSystem;
     using BrinoLin.Services.Application.DataAccess;
     using BrinoLin.Infrastructure.Logging;
 

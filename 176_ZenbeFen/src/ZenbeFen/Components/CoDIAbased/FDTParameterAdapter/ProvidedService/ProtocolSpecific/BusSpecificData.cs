@@ -4,17 +4,10 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
     using BrinoLin.Frameworks.BasicDataObjects;
     using BrinoLin.BasicDataTypes;
     using BrinoLin.Frameworks.BasicDataObjects.Framework;
-    using BrinoLin.Service.Frameworks.BasicDataObjects.Validation;
-    using BrinoLin.Infrastructure.Structure.Visitor;
-    using BrinoLin.Service.Frameworks.BasicDataObjects.Visitor;
-    using BrinoLin.Service.Frameworks.BasicDataObjects.Serialization.XML;
     using BrinoLin.Infrastructure.Text.xml;
     using BrinoLin.Infrastructure.Exceptions;
-    using BrinoLin.Service.Application.DataAccess.DataAccessService;
     using BrinoLin.Services.Application.DataAccess.DataAccessService;
     using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-    using BrinoLin.Service.Application.Communication.ProtocolSignalingService;
-    using BrinoLin.Service.Application.Communication.ProtocolSignalingService.Framework;
 
 	/// <summary>
 	/// bus specific data to be included into exported xml documents, adapter

@@ -6,10 +6,6 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
     using BrinoLin.Frameworks.BasicDataObjects.Framework;
     using BrinoLin.Infrastructure.Exceptions;
     using BrinoLin.Infrastructure.Text.xml;
-    using BrinoLin.Infrastructure.Structure.Visitor;
-    using BrinoLin.Service.Frameworks.BasicDataObjects.Serialization.XML;
-    using BrinoLin.Service.Frameworks.BasicDataObjects.Validation;
-    using BrinoLin.Service.Frameworks.BasicDataObjects.Visitor;
     using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
     using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 

@@ -7,16 +7,7 @@ using BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameter
 using BrinoLin.Services.Extension.Fdt.Topology;
 using System.Xml;
 using BrinoLin.Services.Extension.Fdt.Application.DataAccess;
-using BrinoLin.Services.Extension.Fdt.Topology.DeviceXmlDocument;
-using BrinoLin.Services.Extension.Fdt.Application.StaticParameter;
-using BrinoLin.Services.Extension.Fdt.Application.Bus;
-using BrinoLin.Services.Extension.Fdt.Application.ProcessData;
-using BrinoLin.Services.Extension.Fdt.DataTypes;
-using BrinoLin.Services.Extension.Fdt.Application.Parameter;
-using BrinoLin.Services.Extension.Fdt.Application.Diagnostic;
 using BrinoLin.Infrastructure.Text.xml;
-using BrinoLin.Infrastructure.Text.xml.TopologyXml;
-using BrinoLin.Infrastructure.Caching.XmlDocumentCache;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder;

@@ -25,8 +25,6 @@ using BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameter
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Xml.V1_2.DTMParameterSchema;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Implementation.Servers.Application.DataAccess.BaseSubscriptionService;
-using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.ComplexDataProcessModel;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUserContainer;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.Profibus_BMCP;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.ProfibusChannelParameterSchemaContainer;

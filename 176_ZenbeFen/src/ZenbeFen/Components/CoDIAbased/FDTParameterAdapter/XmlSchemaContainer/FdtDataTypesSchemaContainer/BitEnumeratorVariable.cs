@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.FdtDataTypesSchemaContainer
 {
     using System.Xml.Serialization;
-    using BrinoLin.Service.Infrastructure.Framework.Utilities;
     using BrinoLin.Infrastructure.Exceptions;
 
     /// <summary>

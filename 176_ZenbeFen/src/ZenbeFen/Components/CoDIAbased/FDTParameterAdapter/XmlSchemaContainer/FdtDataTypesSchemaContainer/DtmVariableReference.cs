@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.
 {
     using System;
     using System.Xml.Serialization;
-    using BrinoLin.Service.Infrastructure.Framework.Utilities;
     using BrinoLin.Infrastructure.Exceptions;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using BrinoLin.Service.Infrastructure.Framework.Utilities;
 
 
 

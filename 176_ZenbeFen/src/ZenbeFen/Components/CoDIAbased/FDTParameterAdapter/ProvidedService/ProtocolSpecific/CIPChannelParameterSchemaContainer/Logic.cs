@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using BrinoLin.Infrastructure.Attributes;
 
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.CIPChannelParameterSchemaContainer
 {

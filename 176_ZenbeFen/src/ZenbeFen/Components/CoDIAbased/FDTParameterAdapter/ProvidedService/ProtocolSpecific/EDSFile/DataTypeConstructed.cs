@@ -2,7 +2,6 @@
 
 
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Reporting;
 
 
 #endregion

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 {
     using System;
     using System.Collections;
-    using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Config;
     using BrinoLin.Infrastructure.DesignByContract;
 
 	/// <summary> Parameter as defined in the edsfile.txt </summary>

@@ -1,19 +1,12 @@
 using System;
 
-using BrinoLin.Infrastructure.Context;
-using BrinoLin.Infrastructure.Attributes.Context;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Resource;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Services.Extension.Io.DataTypes;
-using BrinoLin.Services.Extension.Io.DataTypes.Exceptions;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService;
 using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.DataTypes.CommDTMPar.IEC61131v3;
-using ZenbeFen.Components.BrinoLin;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService;
 
 
@@ -40,11 +33,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_GetBusInformationXMLDocument_Proxy_bb0795ad(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] seqParamObjects = context.SequenceParameters;
-            Sequence_GetBusInformationXMLDocument_Impl_bb0795ad(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter)seqParamObjects[0]);
+            Sequence_GetBusInformationXMLDocument_Impl_bb0795ad(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter)seqParamObjects[0]);
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        private void Sequence_GetBusInformationXMLDocument_Impl_bb0795ad(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main)
+        private void Sequence_GetBusInformationXMLDocument_Impl_bb0795ad(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             ListOfH1NmaVfds listOfH1NmaVfds_Res;
             string doc;
@@ -102,7 +95,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         /// Entry point that produces the bus information document. A null context starts a fresh
         /// run. A disposed context cannot be reused and must be recreated or passed as null.
         /// </summary>
-        void ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.IProtocolSpecifics.Sequence_GetBusInformationXMLDocument(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main)
+        void ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.IProtocolSpecifics.Sequence_GetBusInformationXMLDocument(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction functor = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_GetBusInformationXMLDocument_Proxy_bb0795ad);
 
@@ -124,11 +117,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_GetInternalTopologyXMLDocument_Proxy_b06f478c(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] seqParamObjects = context.SequenceParameters;
-            Sequence_GetInternalTopologyXMLDocument_Impl_b06f478c(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter)seqParamObjects[0]);
+            Sequence_GetInternalTopologyXMLDocument_Impl_b06f478c(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter)seqParamObjects[0]);
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        private void Sequence_GetInternalTopologyXMLDocument_Impl_b06f478c(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main)
+        private void Sequence_GetInternalTopologyXMLDocument_Impl_b06f478c(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             string doc;
             if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
@@ -144,7 +137,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, doc);
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
-        void ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.IProtocolSpecifics.Sequence_GetInternalTopologyXMLDocument(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main)
+        void ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.IProtocolSpecifics.Sequence_GetInternalTopologyXMLDocument(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction functor = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_GetInternalTopologyXMLDocument_Proxy_b06f478c);
 
@@ -166,11 +159,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_SetBusInformationXMLDocument_Proxy_dca12798(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] seqParamObjects = context.SequenceParameters;
-            Sequence_SetBusInformationXMLDocument_Impl_dca12798(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter)seqParamObjects[0], (string)seqParamObjects[1]);
+            Sequence_SetBusInformationXMLDocument_Impl_dca12798(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter)seqParamObjects[0], (string)seqParamObjects[1]);
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        private void Sequence_SetBusInformationXMLDocument_Impl_dca12798(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main, string xmlDoc)
+        private void Sequence_SetBusInformationXMLDocument_Impl_dca12798(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, string xmlDoc)
         {
             int start;
             int end;
@@ -237,7 +230,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         /// Entry point that applies a bus information document. xmlDoc must contain a
         /// UserDefinedBus element.
         /// </summary>
-        void ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.IProtocolSpecifics.Sequence_SetBusInformationXMLDocument(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main, string xmlDoc)
+        void ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.IProtocolSpecifics.Sequence_SetBusInformationXMLDocument(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, string xmlDoc)
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction functor = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_SetBusInformationXMLDocument_Proxy_dca12798);
 
@@ -259,11 +252,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_GetProcessChannelIdentifiers_Proxy_7e2855aa(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] seqParamObjects = context.SequenceParameters;
-            Sequence_GetProcessChannelIdentifiers_Impl_7e2855aa(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter)seqParamObjects[0]);
+            Sequence_GetProcessChannelIdentifiers_Impl_7e2855aa(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter)seqParamObjects[0]);
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        private void Sequence_GetProcessChannelIdentifiers_Impl_7e2855aa(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main)
+        private void Sequence_GetProcessChannelIdentifiers_Impl_7e2855aa(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             string[] procChannelIdentifiers;
             if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
@@ -280,7 +273,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new object[] { procChannelIdentifiers });
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
-        public void Sequence_GetProcessChannelIdentifiers(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main)
+        public void Sequence_GetProcessChannelIdentifiers(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction functor = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_GetProcessChannelIdentifiers_Proxy_7e2855aa);
 
@@ -302,11 +295,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_GetChannelParameterRequest_Proxy_b18d2c13(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] seqParamObjects = context.SequenceParameters;
-            Sequence_GetChannelParameterRequest_Impl_b18d2c13(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter)seqParamObjects[0], (global::BrinoLin.Services.Extension.Fdt.Topology.DtmChannel)seqParamObjects[1], (global::BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter)seqParamObjects[2]);
+            Sequence_GetChannelParameterRequest_Impl_b18d2c13(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter)seqParamObjects[0], (global::BrinoLin.Services.Extension.Fdt.Topology.DtmChannel)seqParamObjects[1], (global::BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter)seqParamObjects[2]);
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        private void Sequence_GetChannelParameterRequest_Impl_b18d2c13(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
+        private void Sequence_GetChannelParameterRequest_Impl_b18d2c13(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
         {
             BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.FdtChannelParameterException channelExcep;
             if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
@@ -323,7 +316,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             context.SetSequenceResult(channelExcep, null);
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
-        public void Sequence_GetChannelParameterRequest(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
+        public void Sequence_GetChannelParameterRequest(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction functor = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_GetChannelParameterRequest_Proxy_b18d2c13);
 
@@ -345,11 +338,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_SetChannelParameterRequest_Proxy_3dddcc73(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] seqParamObjects = context.SequenceParameters;
-            Sequence_SetChannelParameterRequest_Impl_3dddcc73(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter)seqParamObjects[0], (global::BrinoLin.Services.Extension.Fdt.Topology.DtmChannel)seqParamObjects[1], (global::BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter)seqParamObjects[2]);
+            Sequence_SetChannelParameterRequest_Impl_3dddcc73(context, (global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter)seqParamObjects[0], (global::BrinoLin.Services.Extension.Fdt.Topology.DtmChannel)seqParamObjects[1], (global::BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter)seqParamObjects[2]);
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        private void Sequence_SetChannelParameterRequest_Impl_3dddcc73(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
+        private void Sequence_SetChannelParameterRequest_Impl_3dddcc73(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
         {
             BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.FdtChannelParameterException channelExcep;
             if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
@@ -365,7 +358,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             context.SetSequenceResult(channelExcep);
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
-        public void Sequence_SetChannelParameterRequest(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
+        public void Sequence_SetChannelParameterRequest(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction functor = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_SetChannelParameterRequest_Proxy_3dddcc73);
 

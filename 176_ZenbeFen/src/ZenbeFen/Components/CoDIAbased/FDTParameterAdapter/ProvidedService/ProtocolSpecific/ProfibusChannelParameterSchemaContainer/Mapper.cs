@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.ExceptionHandling;
-using BrinoLin.Infrastructure.ErrorHandling;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.FileSystem;
 
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.FdtDataTypesSchemaContainer;

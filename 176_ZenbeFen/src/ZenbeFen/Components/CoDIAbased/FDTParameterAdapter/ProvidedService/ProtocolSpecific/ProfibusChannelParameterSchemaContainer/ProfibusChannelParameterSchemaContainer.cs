@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using BrinoLin.Infrastructure.Error;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.FdtDataTypesSchemaContainer;
 
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.ProfibusChannelParameterSchemaContainer

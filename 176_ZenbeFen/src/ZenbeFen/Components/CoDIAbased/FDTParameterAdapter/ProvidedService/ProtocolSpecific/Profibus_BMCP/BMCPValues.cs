@@ -1,5 +1,4 @@
 using BrinoLin.Services.Extension.Fdt;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUserContainer;
 
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.Profibus_BMCP

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUserContainer;
 using BrinoLin.Services.Extension.Fdt;
 

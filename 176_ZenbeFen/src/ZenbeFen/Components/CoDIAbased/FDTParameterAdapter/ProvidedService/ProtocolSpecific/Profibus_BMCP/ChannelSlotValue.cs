@@ -3,11 +3,7 @@ using BrinoLin.BasicDataTypes;
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.Profibus_BMCP
 {
     using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.ExceptionHandling;
-    using BrinoLin.Infrastructure.ErrorHandling;
     using BrinoLin.Infrastructure.DesignByContract;
-    using BrinoLin.Infrastructure.Types;
-    using BrinoLin.Infrastructure.FileSystem;
     using Basics.DataAccessUserContainer;
 
     /// <summary>
