@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             bool startServices = default(bool);
             Interfaces.RequiredServices requiredServices = default(Interfaces.RequiredServices);
             if (context.ExecutionPosition is < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition is not 0)
             {
                 requiredServices = (Interfaces.RequiredServices)context.PopObject();
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             // second idle countdown used by a delayed release.
             this.dynamicRequiredServicesTimeout =
                 15;
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -331,10 +331,10 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         private void Sequence_StopDynamicServices_Impl_be245376(SequenceContext context, bool useTimeout)
         {
             if (context.ExecutionPosition is < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition is > 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
             Sequence_ReleaseDynamicServices(null, useTimeout);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed()]
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         private void Sequence_InitializeDynamicServices_Impl_6500ccf3(SequenceContext context)
         {
             if (context.ExecutionPosition is < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             bool resourceAvailable = default(bool);
             if (context.ExecutionPosition is not 0)
             {
@@ -558,7 +558,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 }
             }
             base.InitializeServicesResponse();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed()]
@@ -597,7 +597,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             bool servicesClosed = default(bool);
             bool sendResponse = default(bool);
             if (context.ExecutionPosition is < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.EXECUTING;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition is not 0)
             {
                 sendResponse = (bool)context.PopObject();
@@ -710,7 +710,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                         CoRoutine.UndefinedRequestIdentifier;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

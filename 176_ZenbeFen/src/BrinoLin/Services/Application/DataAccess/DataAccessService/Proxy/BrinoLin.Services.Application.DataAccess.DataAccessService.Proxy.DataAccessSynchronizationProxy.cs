@@ -88,7 +88,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int position = context.ExecutionPosition;
             if (position != 0)
             {
@@ -145,7 +145,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int position = context.ExecutionPosition;
             if (position != 0)
             {
@@ -238,7 +238,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int position = context.ExecutionPosition;
             if (position != 0)
             {
@@ -314,7 +314,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int position = context.ExecutionPosition;
             if (position != 0)
             {
@@ -387,7 +387,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int position = context.ExecutionPosition;
             if (position != 0)
             {

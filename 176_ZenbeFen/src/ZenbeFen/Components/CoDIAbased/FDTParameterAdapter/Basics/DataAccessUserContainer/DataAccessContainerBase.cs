@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
             // response; anything higher means it already finished.
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -485,7 +485,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -557,7 +557,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // sequence code:
             if (context.ExecutionPosition != 1)

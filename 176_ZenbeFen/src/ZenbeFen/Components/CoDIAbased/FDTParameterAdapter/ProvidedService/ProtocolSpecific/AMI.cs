@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Async;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             XmlFragment busInformationElement;
             XmlFragment busElement;
             XmlTag busIdentityElement;
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Async;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             string internalTopologyXMLDocument;
             if (context.ExecutionPosition != 0)
             {
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Async;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             XmlDocument busInformationDocument;
             string busParametersXPATH;
             XmlNode busParametersNode;
@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Async;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             string[] processChannelIdentifiers;
             if (context.ExecutionPosition != 0)
             {
@@ -568,7 +568,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Async;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             FdtChannelParameterException channelParameterServiceException;
             if (context.ExecutionPosition != 0)
@@ -640,7 +640,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                 throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Async;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             FdtChannelParameterException channelParameterServiceException;
             if (context.ExecutionPosition != 0)

@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetBusInformationXMLDocument_Impl_16a926d3(SequenceContext context,IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Initializing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			XmlTag tag;
 			XmlFragment fragment;
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetInternalTopologyXMLDocument_Impl_8cd95a31(SequenceContext context,IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Initializing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			string xmlStr;
 
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_SetBusInformationXMLDocument_Impl_98357c13(SequenceContext context,IFDTParameterAdapter main,string xmlStr)
 		{
 			if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Initializing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			int i;
 			int j;
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetProcessChannelIdentifiers_Impl_d38d334c(SequenceContext context,IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Initializing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			string[] processChannelIds;
 
@@ -365,7 +365,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetChannelParameterRequest_Impl_3a19ce44(SequenceContext context,IFDTParameterAdapter main,DtmChannel dtmChannel,GetRequestParameter parameter)
 		{
 			if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Initializing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			FdtChannelParameterException Exception;
 
@@ -425,7 +425,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_SetChannelParameterRequest_Impl_c82d65e9(SequenceContext context,IFDTParameterAdapter main,DtmChannel dtmChannel,SetRequestParameter parameter)
 		{
 			if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Initializing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			FdtChannelParameterException Exception;
 

@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		{
 			// Reaching this method with a negative position means the coroutine was never started.
 			if (context.ExecutionPosition < 0) throw (new Implementation.ExecutionNotStartedException());
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			XmlFragment xmlTag = default(XmlFragment);
 			XmlFragment elem = default(XmlFragment);
@@ -396,7 +396,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			instanceXmlDoc = new XMLDocumentBuilder(Assembly.GetExecutingAssembly(), "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Template.").GetDocument("Bus.xml.host", new FDTBusParameters(deviceChannelXml)).ToString();
 
 			context.SetSequenceResult(BrinoLinException.Success, instanceXmlDoc);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_SUCCESS_FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -426,7 +426,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetInternalTopologyXMLDocument_Impl(SequenceContext context, IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) throw (new Implementation.ExecutionNotStartedException());
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// This sequence has no yield points, so any position above 0 means it already
 			// finished.
 			if (context.ExecutionPosition > 0) throw (new Implementation.ExecutionFinishedException());
@@ -437,7 +437,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			bustopologyXml = string.Empty;
 
 			context.SetSequenceResult(BrinoLinException.Success, bustopologyXml);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_SUCCESS_FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -1195,7 +1195,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_SetBusInformationXMLDocument_Impl(SequenceContext context, IFDTParameterAdapter main, string xmlStr)
 		{
 			if (context.ExecutionPosition < 0) throw (new Implementation.ExecutionNotStartedException());
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 0) throw (new Implementation.ExecutionFinishedException());
 
 			XmlDocument doc = default(XmlDocument);
@@ -1307,7 +1307,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			}
 			// The state is set to success even when only errors were logged, and no sequence
 			// result value is set.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_SUCCESS_FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -1340,7 +1340,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetProcessChannelIdentifiers_Impl(SequenceContext context, IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) throw (new Implementation.ExecutionNotStartedException());
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 0) throw (new Implementation.ExecutionFinishedException());
 
 			string[] assembs = default(string[]);
@@ -1369,7 +1369,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			// The string array is wrapped in an object array so that it is passed as one result
 			// value and not spread out as separate values.
 			context.SetSequenceResult(BrinoLinException.Success, new object[] { result });
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_SUCCESS_FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -1402,7 +1402,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetChannelParameterRequest_Impl(SequenceContext context, IFDTParameterAdapter main, DtmChannel dtmChannel, GetRequestParameter parameter)
 		{
 			if (context.ExecutionPosition < 0) throw (new Implementation.ExecutionNotStartedException());
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 0) throw (new Implementation.ExecutionFinishedException());
 
 			BrinoLinException exc = default(BrinoLinException);
@@ -1563,7 +1563,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			// xml together with the InvalidParameterException, and the state is still reported as
 			// finished.
 			context.SetSequenceResult(exc, new GetResponseParameter(xml));
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_SUCCESS_FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		} // Sequence_GetChannelParameterRequest
 
 
@@ -1595,7 +1595,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_SetChannelParameterRequest_Impl(SequenceContext context, IFDTParameterAdapter main, DtmChannel dtmChannel, SetRequestParameter parameter)
 		{
 			if (context.ExecutionPosition < 0) throw (new Implementation.ExecutionNotStartedException());
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 0) throw (new Implementation.ExecutionFinishedException());
 
 			BrinoLinException exc = default(BrinoLinException);
@@ -1710,7 +1710,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 				exc = new InvalidParameterException("EDSAssembly not defined: " + assemblyReference + ", channel:" + channelText);
 			}
 			context.SetSequenceResult(exc);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_SUCCESS_FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		} // Sequence_SetChannelParameterRequest
 
 
@@ -1956,10 +1956,10 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			if (context.ExecutionPosition < 0) throw (new Implementation.ExecutionNotStartedException());
 			// This initialization sequence does no work and finishes on the first run. The parent
 			// still waits for it through its yield.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_EXECUTING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition > 0) throw (new Implementation.ExecutionFinishedException());
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SEQUENCE_SUCCESS_FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetBusInformationXMLDocument_Impl(SequenceContext context, IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) { throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			uint slaveFixedAddress;
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
       returnString = new XMLDocumentBuilder(Assembly.GetExecutingAssembly(), "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Template.").GetDocument("Bus.xml.host", new FDTBusParameters(slaveAddressTag.ToString())).ToString();
       
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, returnString);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetInternalTopologyXMLDocument_Impl(SequenceContext context, IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) { throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			string returnString;
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			returnString = string.Empty;
 
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, returnString);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SynchronousExecutionAllowed]
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_SetBusInformationXMLDocument_Impl(SequenceContext context, IFDTParameterAdapter main, string xmlStr)
 		{
 			if (context.ExecutionPosition < 0) { throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
       XmlStringReader dataXmlStringReader;
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
 			// No sequence result is set on either path, so the caller sees the same outcome
 			// whether or not the address was applied; only the error log tells the two apart.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SynchronousExecutionAllowed]
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetProcessChannelIdentifiers_Impl(SequenceContext context, IFDTParameterAdapter main)
 		{
 			if (context.ExecutionPosition < 0) { throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			string[] returnVar;
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			returnVar = new string[] { };
 
 			context.SetSequenceResult(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, returnVar);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SynchronousExecutionAllowed]
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_GetChannelParameterRequest_Impl(SequenceContext context, IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
 		{
 			if (context.ExecutionPosition < 0) { throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.FdtChannelParameterException fdtChannelParameterException;
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			fdtChannelParameterException = new BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.InvalidParameterException("ChannelParameterService not implemented for HART.");
 
 			context.SetSequenceResult(fdtChannelParameterException, null);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		private void Sequence_SetChannelParameterRequest_Impl(SequenceContext context, IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
 		{
 			if (context.ExecutionPosition < 0) { throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.FdtChannelParameterException fdtChannelParameterException;
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			fdtChannelParameterException = new BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.InvalidParameterException("ChannelParameterService not implemented for HART.");
 
 			context.SetSequenceResult(fdtChannelParameterException);
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]

@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case  1: 
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     busAddress = datasetContainer.Address.Value;
                     bmcpData = datasetContainer.BMCP.Value;
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     // 1st: set busAddress to DeviceModel
                     reader = new XmlStringReader(xmlStr);
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     cpIdList = new string[0];
                     eResult = BrinoLinException.Success;
@@ -568,7 +568,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     responseXmlDocument = String.Empty;
                     eResult = BrinoLinException.Success;
@@ -693,7 +693,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     isConfigured = main.Configuration != "never";
                     if (isConfigured)
@@ -852,7 +852,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                     goto default;
                 default:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     error = String.Empty;
                     eResult = BrinoLinException.Success;
@@ -992,7 +992,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     ParseChannelId(channelId, out moduleSlot, out selectedSlotModule, out channelParamNo);
                     // Note: selectedModule of channelSlot may mismatch with the module selected in channel Parameters
@@ -1111,7 +1111,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     eResult = BrinoLinException.Success;
 
@@ -1190,7 +1190,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     bmcpValues.Sequence_StartObserve(context.NewChild(), bsServer, bsClient);
                     context.Yield();   if (! context.WaitForResponse(1)) goto default;
@@ -1248,7 +1248,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 case  0: goto default;
 
                 default:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     // Clears the list before rebuilding it so repeated calls do not add duplicate
                     // ids; ParseChannelId relies on this list.
@@ -1345,7 +1345,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     goto case 1;
 
                 case 1:
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     // values refers to the same object as the field, not a copy.
                     values = bmcpValues;
