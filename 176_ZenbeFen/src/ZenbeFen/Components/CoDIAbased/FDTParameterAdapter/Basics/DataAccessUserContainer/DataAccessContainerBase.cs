@@ -1,6 +1,8 @@
-using BrinoLin.Services.Application.DataAccess;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using System;
@@ -217,7 +219,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
             // response; anything higher means it already finished.
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -319,7 +321,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -404,7 +406,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -483,7 +485,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // import of parameters after call and returned:
             if (context.ExecutionPosition != 0)
@@ -555,7 +557,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // sequence code:
             if (context.ExecutionPosition != 1)
