@@ -239,7 +239,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
             // so callers always see the final state.
             State = CommunicationState.Disconnected;
             ResponseQueue.Enqueue(new CommunicationStateNotificationData(Callbacks,
-                0, CommunicationErrorIds.None, string.Empty, State));
+                0, CommunicationErrorIds.Success, string.Empty, State));
         }
 
         HartDevice CreateDevice(int clientReference, byte card, byte channel, byte shortAddress,
@@ -281,7 +281,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                     if (command13 != null)
                     {
                         device.DeviceTag = command13.TagDescriptorDateStructure.Tag;
-                        resultCode = CommunicationErrorIds.None;
+                        resultCode = CommunicationErrorIds.Success;
                         errorMessage = null;
                     }
                     else
@@ -303,7 +303,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
         void CheckConnection(out CommunicationErrorIds resultCode, out string errorMessage)
         {
-            resultCode = CommunicationErrorIds.None;
+            resultCode = CommunicationErrorIds.Success;
             errorMessage = string.Empty;
 
             // This reconnects only from Disconnected. In Connecting or Connected it reports
@@ -333,7 +333,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
         void IdentifyGateway(out CommunicationErrorIds resultCode, out string errorMessage)
         {
-            resultCode = CommunicationErrorIds.None;
+            resultCode = CommunicationErrorIds.Success;
             errorMessage = string.Empty;
             // Command 0 is sent directly to the gateway's bus address, not wrapped in command 77.
             // Its long address is needed for every later command 77.
@@ -395,7 +395,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
             // Identify the gateway.
             IdentifyGateway(out resultCode, out errorMessage);
 
-            if (resultCode != CommunicationErrorIds.None)
+            if (resultCode != CommunicationErrorIds.Success)
             {
                 return;
             }
@@ -419,7 +419,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                 return;
             }
 
-            resultCode = CommunicationErrorIds.None;
+            resultCode = CommunicationErrorIds.Success;
             errorMessage = string.Empty;
         }
 
@@ -440,7 +440,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                 {
                     State = CommunicationState.Connecting;
                     ResponseQueue.Enqueue(new CommunicationStateNotificationData(Callbacks,
-                        0, CommunicationErrorIds.None, string.Empty, State));
+                        0, CommunicationErrorIds.Success, string.Empty, State));
 
                     Exception e;
                     // A failed TCP connect is turned into an exception so that the catch below
@@ -461,17 +461,17 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
                     DoLoginSequence(out resultCode, out errorMessage);
 
-                    if (resultCode != CommunicationErrorIds.None)
+                    if (resultCode != CommunicationErrorIds.Success)
                     {
                         throw new Exception(errorMessage);
                     }
 
                     State = CommunicationState.Connected;
                     ResponseQueue.Enqueue(new CommunicationStateNotificationData(Callbacks,
-                        0, CommunicationErrorIds.None, string.Empty, State));
+                        0, CommunicationErrorIds.Success, string.Empty, State));
                 }
                 
-                resultCode = CommunicationErrorIds.None;
+                resultCode = CommunicationErrorIds.Success;
             }
             catch (Exception e)
             {
@@ -539,7 +539,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
                 CheckConnection(out resultCode, out errorMessage);
 
-                if (resultCode != CommunicationErrorIds.None)
+                if (resultCode != CommunicationErrorIds.Success)
                 {
                     throw new Exception(errorMessage);
                 }
@@ -581,7 +581,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
                     CheckDisconnection();
                     ResponseQueue.Enqueue(new CloseConnectionResponseData(Callbacks, request.RequestId,
-                        CommunicationErrorIds.None, null));
+                        CommunicationErrorIds.Success, null));
                 }
                 else
                 {
@@ -610,7 +610,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
                     CheckDisconnection();
                     ResponseQueue.Enqueue(new AbortConnectionResponseData(Callbacks, request.RequestId,
-                        CommunicationErrorIds.None, null));
+                        CommunicationErrorIds.Success, null));
                 }
                 else
                 {
@@ -636,11 +636,11 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                 // The scan is acknowledged before connecting. The outcome, including a connection
                 // failure, always arrives as a ScanFinished notification.
                 ResponseQueue.Enqueue(new StartScanResponseData(Callbacks, request.RequestId,
-                    CommunicationErrorIds.None, null, request.Handle));
+                    CommunicationErrorIds.Success, null, request.Handle));
 
                 CheckConnection(out resultCode, out errorMessage);
 
-                if (resultCode != CommunicationErrorIds.None)
+                if (resultCode != CommunicationErrorIds.Success)
                 {
                     throw new Exception(errorMessage);
                 }
@@ -680,7 +680,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
                 CheckDisconnection();
                 ResponseQueue.Enqueue(new ScanFinishedNotificationData(Callbacks, request.RequestId,
-                    CommunicationErrorIds.None, null, request.Handle, deviceInformationList));
+                    CommunicationErrorIds.Success, null, request.Handle, deviceInformationList));
             }
             catch (Exception e)
             {
@@ -693,7 +693,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
         void ExecuteTransactionRequest(Request request, object stateInfo)
         {
-            CommunicationErrorIds resultCode = CommunicationErrorIds.None;
+            CommunicationErrorIds resultCode = CommunicationErrorIds.Success;
             string errorMessage = string.Empty;
             bool abortConnection = false;
             HartResponse hartResponse = null;
@@ -731,7 +731,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                 errorMessage = "HART device not connected";
             }
 
-            if (resultCode == CommunicationErrorIds.None)
+            if (resultCode == CommunicationErrorIds.Success)
             {
                 ResponseQueue.Enqueue(new TransactionResponseData(Callbacks, request.RequestId,
                     resultCode, null, hartResponse));
@@ -757,7 +757,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
             {
                 CheckConnection(out resultCode, out errorMessage);
 
-                if (resultCode != CommunicationErrorIds.None)
+                if (resultCode != CommunicationErrorIds.Success)
                 {
                     throw new Exception(errorMessage);
                 }
@@ -852,7 +852,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                     // devices are registered, it is closed again here.
                     CheckDisconnection();
                     ResponseQueue.Enqueue(new ChangeDeviceAddressResponseData(Callbacks, request.RequestId,
-                        CommunicationErrorIds.None, null, previousAddress));
+                        CommunicationErrorIds.Success, null, previousAddress));
                 }
             }
             catch (Exception e)
@@ -967,24 +967,24 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                     {
                         switch (request.RequestType)
                         {
-                            case RequestType.OpenConnection:
+                            case RequestTypeIds.OpenConnection:
                                 ExecuteOpenConnectionRequest(request, stateInfo);
                                 break;
-                            case RequestType.CloseConnection:
+                            case RequestTypeIds.CloseConnection:
                                 ExecuteCloseConnectionRequest(request, stateInfo);
                                 break;
-                            case RequestType.AbortConnection:
+                            case RequestTypeIds.AbortConnection:
                                 ExecuteAbortConnectionRequest(request, stateInfo);
                                 break;
-                            case RequestType.StartScan:
+                            case RequestTypeIds.StartScan:
                                 ExecuteStartScanRequest(request, stateInfo);
                                 break;
 
-                            case RequestType.Transaction:
+                            case RequestTypeIds.Transaction:
                                 ExecuteTransactionRequest(request, stateInfo);
                                 break;
 
-                            case RequestType.ChangeDeviceAddress:
+                            case RequestTypeIds.ChangeDeviceAddress:
                                 ExecuteChangeDeviceAddressRequest(request, stateInfo);
                                 break;
                         }
@@ -1017,7 +1017,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                     terminate = true;
                 }
 
-                ArrayList responseQueueData = ResponseQueue.DequeueAll();
+                object[] responseQueueData = ResponseQueue.DequeueAll();
                 foreach (object data in responseQueueData)
                 {
                     if ((!object.ReferenceEquals(data, null)))

@@ -3,7 +3,7 @@ using LANLAVAN.CommDTM.Hart.Interfaces;
 namespace LANLAVAN.CommDTM.Hart.TcpClient
 {
     /// <summary>
-    /// Progress is never an error, so the base is fixed to EH_RAPI_NO_ERROR with a null message.
+    /// Progress is never an error, so the base is fixed to Success with a null message.
     /// </summary>
     internal class ProgressNotificationData : BasicCallbackData
     {
@@ -14,7 +14,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
         private readonly uint percent;
 
         public ProgressNotificationData(ICallbacks sink, int requestID, int handle, uint percent) : 
-            base(sink, requestID, CommunicationErrorIds.EH_RAPI_NO_ERROR, null)
+            base(sink, requestID, CommunicationErrorIds.Success, null)
         {
             this.handle = handle;
             this.percent = percent;

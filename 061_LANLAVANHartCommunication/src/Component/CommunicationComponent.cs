@@ -4,6 +4,7 @@ namespace LANLAVAN.Hart.Communication.Component
     using System.Net;
     using System.Threading;
     using Common;
+    using Interfaces;
     using LANLAVAN.OpcDa.Common.Logging;
     using Protocol;
     using Protocol.Data;
@@ -23,7 +24,8 @@ namespace LANLAVAN.Hart.Communication.Component
         public CommunicationComponent(IPAddress address, int port, int timeout)
         {
             this.SyncObject = new object();
-            this.Channel = new CommunicationChannel(address, port);
+            var channel = new CommunicationChannel(address, port);
+            this.Channel = channel;
             this.Timeout = timeout;
             this.ResponseSync = new object();
             this.Connected = false;
@@ -32,8 +34,23 @@ namespace LANLAVAN.Hart.Communication.Component
             this.TimeoutRetryCounter = 0;
             // Handlers are attached once here and never detached, so the channel keeps this
             // instance alive for as long as the channel itself lives.
-            this.Channel.OnReceiveData += this.Channel_OnReceiveData;
-            this.Channel.OnAbortConnection += this.Channel_OnAbortConnection;
+            channel.OnReceiveData += this.Channel_OnReceiveData;
+            channel.OnAbortConnection += this.Channel_OnAbortConnection;
+        }
+
+        /// <summary>
+        /// The same session over TCP; the TCP channel reports a network abort to the HART client
+        /// through IHartClient.OnAbortNetworkCommunication.
+        /// </summary>
+        public CommunicationComponent(IHartClient hartClient, IPAddress address, int port, int timeout)
+        {
+            this.SyncObject = new object();
+            var channel = new Tcp.CommunicationChannel(hartClient, address, port);
+            this.Channel = channel;
+            this.Timeout = timeout;
+            this.ResponseSync = new object();
+            this.Connected = false;
+            channel.OnReceiveData += this.Channel_OnReceiveData;
         }
 
         #endregion
@@ -76,7 +93,7 @@ namespace LANLAVAN.Hart.Communication.Component
 
         private object SyncObject { get; set; }
 
-        private CommunicationChannel Channel { get; set; }
+        private ICommunicationChannel Channel { get; set; }
 
         private int Timeout { get; set; }
 

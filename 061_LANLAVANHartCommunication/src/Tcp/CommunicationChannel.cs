@@ -10,7 +10,7 @@ namespace LANLAVAN.Hart.Communication.Tcp {
   /// Owns one TCP connection to the gateway; all state changes on Client are made under lock(this),
   /// and Client being null means disconnected.
   /// </summary>
-  internal class CommunicationChannel
+  internal class CommunicationChannel : Interfaces.ICommunicationChannel
   {
     /// <summary>
     /// Upper bound on one delivered chunk; a reply longer than this arrives over several

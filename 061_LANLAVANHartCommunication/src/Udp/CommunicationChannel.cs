@@ -14,7 +14,7 @@ namespace LANLAVAN.Hart.Communication.Udp
     /// Owns one UdpClient at a time. Connect creates it, Reset tears it down, and every access to
     /// Client outside the callbacks is guarded by SyncObject.
     /// </summary>
-    internal class CommunicationChannel
+    internal class CommunicationChannel : Interfaces.ICommunicationChannel
     {
         #region Constructors
 

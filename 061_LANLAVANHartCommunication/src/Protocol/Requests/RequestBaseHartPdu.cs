@@ -32,6 +32,11 @@ namespace LANLAVAN.Hart.Communication.Protocol.Requests
             this.requestData = requestData == null ? new List<byte>() : new List<byte>(requestData);
         }
 
+        public RequestBaseHartPdu(byte command, byte[] address, IEnumerable<byte> requestData)
+            : this(command, new List<byte>(address), requestData)
+        {
+        }
+
         #endregion
 
         #region Properties

@@ -54,6 +54,19 @@ namespace LANLAVAN.CommDTM.Hart.Interfaces
         /// The modem is not connected to the HART device.
         /// </summary>
         HartDeviceNotConnected,
+
+        // Set by the TCP client (054) and declared nowhere else.
+        InternalSoftwareError,
+
+        CommunicationError,
+
+        IdentifyGatewayError,
+
+        OpenConnectionError,
+
+        WrongRobustnessLevel,
+
+        DeviceNotRegistered,
     }
 
     /// <summary>
