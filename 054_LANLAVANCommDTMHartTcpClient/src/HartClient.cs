@@ -434,7 +434,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
             // Login to the gateway.
             try
             {
-                // ConnectGateway is a no-op when already Connected, so resultCode becomes None
+                // ConnectGateway is a no-op when already Connected, so resultCode becomes Success
                 // without a new login.
                 if (State != CommunicationState.Connected)
                 {
