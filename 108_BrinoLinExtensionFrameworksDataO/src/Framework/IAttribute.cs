@@ -2,7 +2,7 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 
-namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
+namespace BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework
 {
     /// <summary>
     /// A data object or attribute element: value, tag, parent, flags and state.

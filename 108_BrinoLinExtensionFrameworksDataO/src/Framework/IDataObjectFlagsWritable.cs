@@ -1,7 +1,7 @@
 using System;
 using BrinoLin.Extension.DataTypes;
 
-namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
+namespace BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework
 {
     /// <summary>
     /// Settable versions of the data object flags: storage targets, device access, pending read and
