@@ -49,11 +49,14 @@ namespace BrinoLin.Components.FunctionManager
             this.StateMachineMain = new StateMachineMain(this);
             this.localizationHelper = new FMLocalizationHelper(this.MainManager.MainPort.ResourceManager);
             this.MessagingSupervisor = new MessagingSupervisor(this);
+            this.LicenseSupervisor = new LicenseSupervisor(this);
         }
 
         #endregion CONSTRUCTORS
 
         #region PROPERTIES
+
+        public LicenseSupervisor LicenseSupervisor { get; }
 
         public MainManager MainManager { get; }
 
@@ -125,6 +128,7 @@ namespace BrinoLin.Components.FunctionManager
             this.parser = null;
 
             MessagingSupervisor.Dispose();
+            LicenseSupervisor.Dispose();
         }
 
         public bool Parse()
@@ -220,6 +224,10 @@ namespace BrinoLin.Components.FunctionManager
             if (parseSuccessful)
             {
                 this.RegisterConditions();
+                if (this.LicenseSupervisor.IsCheckEnabled)
+                {
+                    this.LicenseSupervisor.CheckLicenses();
+                }
             }
             else
             {

@@ -49,7 +49,7 @@ namespace BrinoLin.Components.FunctionManager
 
         public bool IsCheckEnabled
         {
-            get { return true; }
+            get { return _IsCheckOnStartUp; }
         }
 
 		#endregion

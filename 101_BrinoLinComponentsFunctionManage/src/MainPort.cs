@@ -121,9 +121,9 @@ namespace BrinoLin.Components.FunctionManager
 			//Continue at a specific execution point if necessary.
 			//
 			int position = context.ExecutionPosition;
-			// Positions 1 to 3 correspond to the WaitForResponse ids below. Anything higher means
+			// Positions 1 to 4 correspond to the WaitForResponse ids below. Anything higher means
 			// every step has already run.
-			if(position > 3)
+			if(position > 4)
 				throw new ExecutionFinishedException();
 
 			bool waiting = false;
@@ -175,6 +175,18 @@ namespace BrinoLin.Components.FunctionManager
 				progressSupervisor.Sequence_GetService(subContext);
 				context.Yield();
 				waiting = context.WaitForResponse(3);
+				if(!waiting)
+					context.BreakAfterYield = true;
+			}
+
+			// The licensing port and service are ready before the manager is activated, which
+			// checks the licences after parsing.
+			if(!waiting && position <= 3)
+			{
+				subContext = new SequenceContext(context);
+				this.MainManager.InternalPartManager.LicenseSupervisor.Sequence_StartUp(subContext);
+				context.Yield();
+				waiting = context.WaitForResponse(4);
 				if(!waiting)
 					context.BreakAfterYield = true;
 			}
@@ -287,6 +299,7 @@ namespace BrinoLin.Components.FunctionManager
 			InitializeServicesResponse();
 
 			mainManager.InternalPartManager.MessagingSupervisor.Initialize(this);
+			mainManager.InternalPartManager.LicenseSupervisor.Initialize(this);
 		}
 
 		/// <summary>
@@ -377,8 +390,8 @@ namespace BrinoLin.Components.FunctionManager
 
 		/// <summary>
 		/// Shutdown runs in the reverse of startup: parameters, then started functions, then
-		/// progress (release service before closing the port), and messaging last. Positions 1 to 5
-		/// match the WaitForResponse ids.
+		/// progress (release service before closing the port), licensing, and messaging last.
+		/// Positions 1 to 6 match the WaitForResponse ids.
 		/// </summary>
 		private void Sequence_ShutDown_Impl(SequenceContext context, int callerRequestId)
 		{
@@ -411,7 +424,7 @@ namespace BrinoLin.Components.FunctionManager
 			//Continue at a specific execution point if necessary.
 			//
 			int position = context.ExecutionPosition;
-			if(position > 5)
+			if(position > 6)
 				throw new ExecutionFinishedException();
 
 			bool waiting = false;
@@ -465,14 +478,24 @@ namespace BrinoLin.Components.FunctionManager
 					context.BreakAfterYield = true;
 			}
 
-			// Messaging shuts down last, so it stays available while the other supervisors stop.
 			if(!waiting && position <= 4)
+			{
+				subContext = new SequenceContext(context);
+				this.MainManager.InternalPartManager.LicenseSupervisor.Sequence_ShutDown(subContext);
+				context.Yield();
+				waiting = context.WaitForResponse(5);
+				if(!waiting)
+					context.BreakAfterYield = true;
+			}
+
+			// Messaging shuts down last, so it stays available while the other supervisors stop.
+			if(!waiting && position <= 5)
 			{
 				msgSupervisor				= this.MainManager.InternalPartManager.MessagingSupervisor;
 				subContext = new SequenceContext(context);
 				msgSupervisor.Sequence_ShutDown(subContext);
 				context.Yield();
-				waiting = context.WaitForResponse(5);
+				waiting = context.WaitForResponse(6);
 				if(!waiting)
 					context.BreakAfterYield = true;
 			}

@@ -10,7 +10,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.RequestIdentifiers;
-using BrinoLin.Infrastructure.Versioning;
 
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.Licensing.LicensingService;
@@ -411,8 +410,8 @@ namespace BrinoLin.Components.LicenseManager
 			
 			// Attached stays false on failure; every license query checks Attached first, so
 			// callers get LicensingSystemErrorException instead of touching the provider.
-			_Attached = _LicenseProvider.AttachClient( _ClientName, enumDTMType.Standard, _DeviceDescription, "ProductKey not used and ignored", _DTMVersion);
-			Log.Debug(this, "_LicenseProvider.AttachClient(" + _ClientName + ", " + enumDTMType.Standard  + ", " 
+			_Attached = _LicenseProvider.AttachClient( _ClientName, enumDTMType.enumDTMType_Device, _DeviceDescription, "ProductKey not used and ignored", _DTMVersion);
+			Log.Debug(this, "_LicenseProvider.AttachClient(" + _ClientName + ", " + enumDTMType.enumDTMType_Device  + ", " 
 				+ _DeviceDescription  + ", ProductKey not used and ignored, " + _DTMVersion + ") --> " + _Attached );
 			// On failure the provider stays allocated and is not disposed, because ShutDown
 			// releases it only when Attached is true.
@@ -453,10 +452,10 @@ namespace BrinoLin.Components.LicenseManager
 
 		public bool CheckLicense(string function)
 		{
-			// Each function is queried with enumModuleOperations.Instantiation, the same operation
+			// Each function is queried with enumModuleOperations.enumModuleOperations_Instantiate, the same operation
 			// kind for every name.
-			bool result = _LicenseProvider.IsModuleLicensed(enumModuleOperations.Instantiation, function, null);
-			Log.Debug(this,"_LicenseProvider.IsModuleLicensed( " + enumModuleOperations.Instantiation + ", " 
+			bool result = _LicenseProvider.IsModuleLicensed(enumModuleOperations.enumModuleOperations_Instantiate, function, null);
+			Log.Debug(this,"_LicenseProvider.IsModuleLicensed( " + enumModuleOperations.enumModuleOperations_Instantiate + ", " 
 				+ function + ", <null>) --> " + result );
 			return result;
 		}

@@ -97,10 +97,32 @@ namespace LicenseProviderInterop
         {	m_LicenseProvider = null;
             // The provider is located by ProgID at run time, so no compile-time reference to its
             // type library is needed for creation.
-            Type t = Type.GetTypeFromProgID("LicenseProvider.Provider");
+            Type t;
+            try
+            {	t = Type.GetTypeFromProgID("LicenseProvider.Provider");
+            }
+            catch(NotImplementedException)
+            {	// Without COM (Mono) the managed class registered under the ProgID is created, as the
+                // runtime's COM shim does on Windows.
+                t = RegisteredClass("LicenseProvider.Provider");
+            }
             // Activator.CreateInstance throws if the ProgID is not registered, so construction
             // fails rather than leaving a null provider behind.
             m_LicenseProvider = (LicenseProviderLib.ILicenseProvider)Activator.CreateInstance(t);
+        }
+
+        /// <summary>
+        /// The class registered under the ProgID (ProgID\CLSID, CLSID\{clsid}\InprocServer32: Class,
+        /// CodeBase), or null when none is.
+        /// </summary>
+        private static Type RegisteredClass(string progId)
+        {	string clsid = Microsoft.Win32.Registry.GetValue("HKEY_CLASSES_ROOT\\" + progId + "\\CLSID", "", null) as string;
+            string server = "HKEY_CLASSES_ROOT\\CLSID\\" + clsid + "\\InprocServer32";
+            string className = clsid == null ? null : Microsoft.Win32.Registry.GetValue(server, "Class", null) as string;
+            if(className == null)
+                return null;
+            string codeBase = (string)Microsoft.Win32.Registry.GetValue(server, "CodeBase", null);
+            return System.Reflection.Assembly.LoadFrom(new Uri(codeBase).LocalPath).GetType(className, true);
         }
 
         public bool AttachClient(string ClientName, enumDTMType DTMType, string DeviceDescription, string ProductKey, string ClientVersion)
