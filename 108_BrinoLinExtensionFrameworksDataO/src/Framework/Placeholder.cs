@@ -62,7 +62,40 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         /// <summary>
         /// Similar to Placeholder MaxInstance1.
         /// </summary>
-        GlobalMaxInstance1
+        GlobalMaxInstance1,
+        // Placeholders named by the generated device models: the instance number they name (0-based unless one-based, local unless global).
+        _1 = Instance0, _TIC_TotUnit_2 = Instance0, A = Instance0, AdditionalString = Instance0, All = Instance0,
+        AllDimensions = Instance0, ArrayIndex = Instance0, AttributeSpecificValue1 = Instance0, AttributeValue = Instance0,
+        Auto = Instance0, BitNumber = Instance0, CarrierID = Instance0, CCODE = Instance0, Channel = Instance0,
+        Communication = Instance0, Container = Instance0, Container_Index_based_0 = Instance0, ContainerIndex = Instance0,
+        Context = Instance0, Convert1Convert2 = Instance0, DATAOBJECT_ARRAY_IDX = Instance0,
+        DataObjectContainerType = Instance0, DATAOBJECTID = Instance0, Dataset = Instance0, DataSetID = Instance0,
+        DatasetIndex = Instance0, DatasetInstance = Instance0, DatasetNumber = Instance0, DatensatzNummer = Instance0,
+        Default = None, Delegate0 = Instance0, Device = Instance0, DeviceApplicationInstanceGuid = Instance0,
+        DEVICENUMBER = Instance0, Dimension1 = Instance0, Dimension_0_60 = Instance0, DimensionOrDeviceData = Instance0,
+        DisplayIndex = Instance0, DisplayUnitValueXOfflineMode = Instance0, DSPL_PM = Instance0, DunitTableIndex = Instance0,
+        Dynamic = Instance0, EDDIndex = Instance0, First = Instance0, Foreign0 = Instance0, Fourth = Instance0,
+        FullHierarchyIndexed = Instance0, GlobalIndex = GlobalInstance0, Group = Instance0, H = Instance0, ID_1 = Instance0,
+        ID_7 = Instance0, Identifier0 = Instance0, IDNumber = Instance0, Ignore = None, Index = Instance0, Index0 = Instance0,
+        IndexedDataObjectArrayIndex = Instance0, Indexer0 = Instance0, IndexerId = Instance0,
+        IndexPlaceholder1BasedValue = Instance1, IndexPlusOne = Instance1, Input = Instance0, Instance = Instance0,
+        INSTANCE_NAME = Instance0, INSTANCE_NODE_IDX = Instance0, Item2 = Instance0, Item7 = Instance0,
+        ItemArrayIndex = Instance0, IterationIndex = Instance0, LISTINDEX = Instance0, Local = Instance0,
+        local_item = Instance0, LocalParameter = Instance0, MENU_LABEL = Instance0, NomSlot = Instance0, NoPlaceholder = None,
+        Not = None, Offline = Instance0, OfflineDependencyInfo = Instance0, OfflineParentParameter = Instance0,
+        OfflineUnitId = Instance0, One = Instance0, OneBased = Instance1, OneBasedIndex = Instance1, OverrideIndex = Instance0,
+        p1 = Instance0, P3 = Instance0, P7 = Instance0, p7 = Instance0, Param7 = Instance0, Parameter = Instance0,
+        ParameterLabel = Instance0, ParentObject = Instance0, PH7 = Instance0, PLACEHOLDER2 = Instance0,
+        PLACEHOLDER7 = Instance0, Placeholder7 = Instance0, PlaceholderNumber1 = Instance0, PlaceholderNumber7 = Instance0,
+        Position2 = Instance0, Position7 = Instance0, PrimaryParameter = Instance0, Reference1 = Instance0,
+        RemoteSetName = Instance0, RowIndex0Based = Instance0, Self = Instance0, SelfByte1 = Instance0, SingleIndex = Instance0,
+        SlotNumber = Instance0, SlotNumberOfLabel = Instance0, StaticArrayIndex = Instance0, Stream = Instance0,
+        String = Instance0, Stringparameter = Instance0, SubChannelIndex = Instance0, SubDD = Instance0, Subindex = Instance0,
+        SUBINDEXATTRIBUTE = Instance0, Tag = Instance0, TemplateParameter2 = Instance0, TemplateParameter7 = Instance0,
+        THIS = Instance0, ThisArray = Instance0, TIC_TotUnit_2_Local = Instance0, TimeSlice = Instance0, Unit = Instance0,
+        UsedEvenIfAttributeIsNotAvailable = Instance0, V1 = Instance0, Value = Instance0, ValueOfMe = Instance0,
+        VarCol_Start = Instance0, VariableCount = Instance0, VariableID = Instance0, VariableNameByCLRType = Instance0,
+        X = Instance0, X1 = Instance0, XSelf = Instance0
     }
 
     /// <summary>

@@ -20,6 +20,7 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             // Only position and validity exist to copy.
             return new ColumnbreakMenuListItem(GlobalPosition, Validity);
         }
+        public ColumnbreakMenuListItem() : this(0) { }
     }
 
 }

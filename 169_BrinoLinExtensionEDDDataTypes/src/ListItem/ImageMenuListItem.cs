@@ -165,5 +165,7 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         }
 
         #endregion
+        public ImageMenuListItem(MenuListItemAttribute attributes, DataObjectReferenceValue referredParameter)
+            : this(0, attributes, referredParameter) { }
     }
 }
