@@ -1,4 +1,5 @@
 using Sanford.StateMachineToolkit;
+using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 {
@@ -8,6 +9,967 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
     internal abstract partial class DTMStateMachineBase : BaseDTMStateMachineBase
     {
         #region Initialization
+
+        /// <summary>
+        /// Adds the transitions: the lifecycle of the FDT 1.2 DTM (Up with IPersistXXX InitNew or Load;
+        /// new-created/existing-created with Environment; new-enabled with InitNew; configured with Config,
+        /// SetCommunication, PrepareToDelete and PrepareToRelease; communication-set and online with the online
+        /// state changes and ReleaseCommunication; destroyed; zombie after OnPreparedToRelease) and, on
+        /// SuperState, the calls that every state hands to the managers. Each lifecycle call follows the form
+        /// Normal_X, X (waits for the counter), XProcessing (waits for the response), next stage. A signal
+        /// that finds no transition is answered by SendAndExecute with the call's default response.
+        /// </summary>
+        private void InitializeTransitions()
+        {
+            Transition transition;
+
+            // Up: the host starts the system with IPersistXXX InitNew (a new instance) or Load (a stored one).
+            // The parameter manager answers first; the lifetime manager goes on behind the signal counter.
+            transition = new Transition(null, stateUp_InitNew);
+            transition.Actions.Add(actionIPersistXXX_InitNew_Request);
+            stateUp_normal.Transitions.Add((int)FDTSignals.IPersistXXX.InitNew.Request, transition);
+
+            transition = new Transition(null, stateNewCreated);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateUp_InitNew.Transitions.Add((int)FDTSignals.IPersistXXX.InitNew.Response, transition);
+
+            transition = new Transition(null, stateUp_Load);
+            transition.Actions.Add(actionIPersistXXX_Load_Request);
+            stateUp_normal.Transitions.Add((int)FDTSignals.IPersistXXX.Load.Request, transition);
+
+            transition = new Transition(null, stateExistingCreated);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateUp_Load.Transitions.Add((int)FDTSignals.IPersistXXX.Load.Response, transition);
+
+            // Environment of a new instance leads to new-enabled, where InitNew follows.
+            // A lifecycle call waits in its request state until no other signal is outstanding: the stored
+            // signal comes back as Processing whenever a response has decremented the counter.
+            transition = new Transition(null, stateEnvironment_new_created);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_new_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateEnvironmentProcessing_new_created);
+            transition.Actions.Add(actionIDtm_Environment_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateEnvironment_new_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateEnvironment_new_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardEnvironmentResponseSuccess, stateNewEnabled);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateEnvironmentProcessing_new_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
+
+            transition = new Transition(guardEnvironmentResponseFail, statenew_created_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateEnvironmentProcessing_new_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            transition.Actions.Add(actionExceptionFatalError);
+            stateEnvironmentProcessing_new_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
+
+            // Environment of a loaded instance leads straight to configured.
+            // A lifecycle call waits in its request state until no other signal is outstanding: the stored
+            // signal comes back as Processing whenever a response has decremented the counter.
+            transition = new Transition(null, stateEnvironment_existing_created);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_existing_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateEnvironmentProcessing_existing_created);
+            transition.Actions.Add(actionIDtm_Environment_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateEnvironment_existing_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateEnvironment_existing_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardEnvironmentResponseSuccess, stateConfigured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateEnvironmentProcessing_existing_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
+
+            transition = new Transition(guardEnvironmentResponseFail, stateexisting_created_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateEnvironmentProcessing_existing_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            transition.Actions.Add(actionExceptionFatalError);
+            stateEnvironmentProcessing_existing_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
+
+            // InitNew (IDtm) of a new-enabled instance leads to configured.
+            transition = new Transition(null, stateInitNew_new_enabled);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_new_enabled.Transitions.Add((int)FDTSignals.IDtm.InitNew.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateInitNew_Processing);
+            transition.Actions.Add(actionIDtm_InitNew_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateInitNew_new_enabled.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateInitNew_new_enabled.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardInitNewResponse_Success, stateConfigured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateInitNew_Processing.Transitions.Add((int)FDTSignals.IDtm.InitNew.Response, transition);
+
+            transition = new Transition(guardInitNewResponse_Fail, statenew_enabled_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateInitNew_Processing.Transitions.Add((int)FDTSignals.IDtm.InitNew.Response, transition);
+
+            // The application answers InitNew while its own requests are still outstanding: the response is kept
+            // and judged again as Processing (InitNew_Processing lets it be re-queued) once the counter is back at zero.
+            transition = new Transition(guardSignalCounter_notNull, stateInitNew_Processing_Rest);
+            transition.Actions.Add(actionStoreSignal);
+            stateInitNew_Processing.Transitions.Add((int)FDTSignals.IDtm.InitNew.Response, transition);
+
+            transition = new Transition(guardInitNewResponse_Success, stateConfigured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            transition.Actions.Add(actionRemoveSignal);
+            stateInitNew_Processing_Rest.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardInitNewResponse_Fail, statenew_enabled_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            transition.Actions.Add(actionRemoveSignal);
+            stateInitNew_Processing_Rest.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateInitNew_Processing_Rest.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            // Config (the user information) runs the configuration manager's check and, accepted, makes the
+            // parameters persistent; either way the instance stays configured.
+            transition = new Transition(null, stateConfig_running);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_configured.Transitions.Add((int)FDTSignals.IDtm.Config.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateConfigProcessing_running);
+            transition.Actions.Add(actionIDtm_Config_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateConfig_running.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateConfig_running.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardConfig_Success, stateConfigured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateConfigProcessing_running.Transitions.Add((int)FDTSignals.IDtm.Config.Response, transition);
+
+            transition = new Transition(guardConfig_Fail, stateConfigured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateConfigProcessing_running.Transitions.Add((int)FDTSignals.IDtm.Config.Response, transition);
+
+            transition = new Transition(null, stateConfig_running);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_running.Transitions.Add((int)FDTSignals.IDtm.Config.Request, transition);
+
+            // SetCommunication: entering SetCommunication_configured creates the online state machine, which
+            // takes the communication signals from then on.
+            transition = new Transition(null, stateSetCommunication_configured);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_configured.Transitions.Add((int)FDTSignals.IDtm.SetCommunication.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateSetCommunicationProcessing_configured);
+            transition.Actions.Add(actionIDtm_SetCommunication_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateSetCommunication_configured.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateSetCommunication_configured.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSetCommunicationResponseSuccess, stateCommunicationSet);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSetCommunicationProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.SetCommunication.Response, transition);
+
+            transition = new Transition(guardSetCommunicationResponseFail, stateconfigured_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSetCommunicationProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.SetCommunication.Response, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            transition.Actions.Add(actionExceptionFatalError);
+            stateSetCommunicationProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.SetCommunication.Response, transition);
+
+            // PrepareToDelete leads to destroyed, where only the release is left.
+            transition = new Transition(null, statePrepareToDelete_configured);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToDelete.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, statePrepareToDeleteProcessing_configured);
+            transition.Actions.Add(actionIDtm_PrepareToDelete_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            statePrepareToDelete_configured.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            statePrepareToDelete_configured.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardPrepareToDeleteResponseSuccess, stateDestroyed);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToDeleteProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToDelete.Response, transition);
+
+            transition = new Transition(guardPrepareToDeleteResponseFail, stateconfigured_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToDeleteProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToDelete.Response, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            transition.Actions.Add(actionExceptionFatalError);
+            statePrepareToDeleteProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToDelete.Response, transition);
+
+            // PrepareToRelease waits only for signals other than those of an open GUI; the lifetime manager
+            // terminates the application, answers and then has OnPreparedToRelease sent, after which the instance
+            // is a zombie.
+            transition = new Transition(null, statePrepareToRelease_new_enabled);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_new_enabled.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull_or_only_GUI_active, stateSequencePrepareToRelease_new_enabled);
+            transition.Actions.Add(actionIDtm_PrepareToRelease_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            statePrepareToRelease_new_enabled.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull_and_not_only_GUI_active, null);
+            statePrepareToRelease_new_enabled.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardPrepareToReleaseResponseSuccess, stateWaitForOnPreparedToReleaseRequest_new_enabled);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToReleaseProcessing_new_enabled.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Response, transition);
+
+            transition = new Transition(guardPrepareToReleaseResponseFail, statenew_enabled_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToReleaseProcessing_new_enabled.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Response, transition);
+
+            transition = new Transition(null, stateWaitForOnPreparedToReleaseResponse_new_enabled);
+            transition.Actions.Add(actionIDtmEvents_OnPreparedToRelease_Request);
+            stateWaitForOnPreparedToReleaseRequest_new_enabled.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Request, transition);
+
+            transition = new Transition(null, stateZombie);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateWaitForOnPreparedToReleaseResponse_new_enabled.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Response, transition);
+
+            transition = new Transition(null, statePrepareToRelease_configured);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull_or_only_GUI_active, stateSequencePrepareToRelease_configured);
+            transition.Actions.Add(actionIDtm_PrepareToRelease_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            statePrepareToRelease_configured.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull_and_not_only_GUI_active, null);
+            statePrepareToRelease_configured.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardPrepareToReleaseResponseSuccess, stateWaitForOnPreparedToReleaseRequest_configured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToReleaseProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Response, transition);
+
+            transition = new Transition(guardPrepareToReleaseResponseFail, stateconfigured_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToReleaseProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Response, transition);
+
+            transition = new Transition(null, stateWaitForOnPreparedToReleaseResponse_configured);
+            transition.Actions.Add(actionIDtmEvents_OnPreparedToRelease_Request);
+            stateWaitForOnPreparedToReleaseRequest_configured.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Request, transition);
+
+            transition = new Transition(null, stateZombie);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateWaitForOnPreparedToReleaseResponse_configured.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Response, transition);
+
+            transition = new Transition(null, stateSequencePrepareToRelease_destroyed);
+            transition.Actions.Add(actionIDtm_PrepareToRelease_Request);
+            statedestroyed_normal.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Request, transition);
+
+            transition = new Transition(guardPrepareToReleaseResponseSuccess, stateWaitForOnPreparedToReleaseRequest_destroyed);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToReleaseProcessing_destroyed.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Response, transition);
+
+            transition = new Transition(guardPrepareToReleaseResponseFail, statedestroyed_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            statePrepareToReleaseProcessing_destroyed.Transitions.Add((int)FDTSignals.IDtm.PrepareToRelease.Response, transition);
+
+            transition = new Transition(null, stateWaitForOnPreparedToReleaseResponse_destroyed);
+            transition.Actions.Add(actionIDtmEvents_OnPreparedToRelease_Request);
+            stateWaitForOnPreparedToReleaseRequest_destroyed.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Request, transition);
+
+            transition = new Transition(null, stateZombie);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateWaitForOnPreparedToReleaseResponse_destroyed.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Response, transition);
+
+            // ReleaseCommunication leads back to configured.
+            transition = new Transition(null, stateReleaseCommunication_communication_set);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_communication_set.Transitions.Add((int)FDTSignals.IDtm.ReleaseCommunication.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateReleaseCommunicationProcessing_communication_set);
+            transition.Actions.Add(actionIDtm_ReleaseCommunication_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateReleaseCommunication_communication_set.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateReleaseCommunication_communication_set.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardReleaseCommunicationSuccess, stateConfigured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateReleaseCommunicationProcessing_communication_set.Transitions.Add((int)FDTSignals.IDtm.ReleaseCommunication.Response, transition);
+
+            transition = new Transition(guardReleaseCommunicationFail, statecommunicationSet_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateReleaseCommunicationProcessing_communication_set.Transitions.Add((int)FDTSignals.IDtm.ReleaseCommunication.Response, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            transition.Actions.Add(actionExceptionFatalError);
+            stateReleaseCommunicationProcessing_communication_set.Transitions.Add((int)FDTSignals.IDtm.ReleaseCommunication.Response, transition);
+
+            // The communication manager reports the online state to the frame: online from communication-set,
+            // offline from online.
+            transition = new Transition(guardOnlineStateChangedOnline, stateOnOnlineStateChanged_communication_set);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_communication_set.Transitions.Add((int)FDTSignals.IDtmEvents.OnOnlineStateChanged.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateOnOnlineStateChangedProcessing_communication_set);
+            transition.Actions.Add(actionIDtmEvents_OnOnlineStateChanged_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateOnOnlineStateChanged_communication_set.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateOnOnlineStateChanged_communication_set.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateOnline);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateOnOnlineStateChangedProcessing_communication_set.Transitions.Add((int)FDTSignals.IDtmEvents.OnOnlineStateChanged.Response, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            transition.Actions.Add(actionExceptionFatalError);
+            stateOnOnlineStateChangedProcessing_communication_set.Transitions.Add((int)FDTSignals.IDtmEvents.OnOnlineStateChanged.Response, transition);
+
+            transition = new Transition(guardOnlineStateChangedOffline, stateOnOnlineStateChanged_online);
+            transition.Actions.Add(actionStoreSignal);
+            transition.Actions.Add(actionenque_signal_processing);
+            stateNormal_online.Transitions.Add((int)FDTSignals.IDtmEvents.OnOnlineStateChanged.Request, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateOnOnlineStateChangedProcessing_online);
+            transition.Actions.Add(actionIDtmEvents_OnOnlineStateChanged_Request);
+            transition.Actions.Add(actionRemoveSignal);
+            stateOnOnlineStateChanged_online.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            stateOnOnlineStateChanged_online.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardSignalCounter_isNull, stateCommunicationSet);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateOnOnlineStateChangedProcessing_online.Transitions.Add((int)FDTSignals.IDtmEvents.OnOnlineStateChanged.Response, transition);
+
+            transition = new Transition(guardSignalCounter_notNull, null);
+            transition.Actions.Add(actionExceptionFatalError);
+            stateOnOnlineStateChangedProcessing_online.Transitions.Add((int)FDTSignals.IDtmEvents.OnOnlineStateChanged.Response, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtm_PrepareToReleaseCommunication_Request);
+            stateCommunicationSet.Transitions.Add((int)FDTSignals.IDtm.PrepareToReleaseCommunication.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtm_PrepareToReleaseCommunication_Request);
+            stateOnline.Transitions.Add((int)FDTSignals.IDtm.PrepareToReleaseCommunication.Request, transition);
+
+            // SuperState: every state takes these. A request counts one response that comes back through
+            // this machine; the response (ContinueSequenceExecution or a response kept under its own name)
+            // decrements the counter, re-queues a stored lifecycle signal and continues the waiting sequence.
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSuperState.Transitions.Add((int)InternalSignals.ContinueSequenceExecution, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.ConnectRequest.Response, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.DisconnectRequest.Response, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.Abort.Response, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Outgoing.OnConnectResponse.Response, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Outgoing.OnDisconnectResponse.Response, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Outgoing.OnAbort.Response, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionDecrement);
+            transition.Actions.Add(actionenque_signal_processing);
+            transition.Actions.Add(actionInternalSignals_Managers_Configuration_GetDtmType_Response);
+            stateSuperState.Transitions.Add((int)InternalSignals.Configuration.GetDtmType.Response, transition);
+
+            // A Processing signal that no request state waits for has nothing to do.
+            transition = new Transition(null, null);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionInternalSignals_ProcessDefaultResponse);
+            stateSuperState.Transitions.Add((int)(HostSignal)InternalSignals.ProcessDefaultResponse, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionApplicationLifetimeManager_FatalError_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.ApplicationLifetimeManager.FatalError.Request, transition);
+
+            // Dirty is answered twice through this machine: by the parameter manager and to the outgoing adapter.
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionApplicationLifetimeManager_Dirty_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.ApplicationLifetimeManager.Dirty.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtContainer_GetXmlSchemaPath_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtContainer.GetXmlSchemaPath.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtm_SetLanguage_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtm.SetLanguage.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtm_GetFunctions_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtm.GetFunctions.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtm_PrivateDialogEnabled_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtm.PrivateDialogEnabled.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtm_InvokeFunctionRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtm.InvokeFunctionRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmInformation_GetInformation_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmInformation.GetInformation.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnErrorMessage_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnErrorMessage.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtBulkData_GetInstanceRelatedPath_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtBulkData.GetInstanceRelatedPath.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtBulkData_GetProjectRelatedPath_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtBulkData.GetProjectRelatedPath.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmActiveXInformation_GetActiveXProgId_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmActiveXInformation.GetActiveXProgId.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmActiveXInformation_GetActiveXGuid_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmActiveXInformation.GetActiveXGuid.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmChannel_GetChannels_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmChannel.Outgoing.GetChannels.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmChannel_GetChannels_IncomingRequest);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmChannel.Incoming.GetChannels.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtEvents_OnChildParameterChanged_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtEvents.OnChildParameterChanged.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtEvents_OnParameterChanged_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtEvents.OnParameterChanged.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtEvents_OnLockDataSet_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtEvents.OnLockDataSet.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtEvents_OnUnlockDataSet_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtEvents.OnUnlockDataSet.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannelActiveXInformation_GetChannelFunctions_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannelActiveXInformation.GetChannelFunctions.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannelSubTopology_OnAddChild_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannelSubTopology.OnAddChild.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannelSubTopology_OnRemoveChild_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannelSubTopology.OnRemoveChild.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannelSubTopology_ValidateAddChild_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannelSubTopology.ValidateAddChild.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannelSubTopology_ValidateRemoveChild_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannelSubTopology.ValidateRemoveChild.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannelSubTopology_ScanRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannelSubTopology.ScanRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtContainer_LockDataSet_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtContainer.LockDataSet.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtContainer_UnlockDataSet_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtContainer.UnlockDataSet.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtContainer_SaveRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtContainer.SaveRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtActiveX_OpenActiveXControlRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtActiveX.OpenActiveXControlRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtActiveX_CloseActiveXControlRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtActiveX.CloseActiveXControlRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtDialog_UserDialog_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtDialog.UserDialog.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnApplicationClosed_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnApplicationClosed.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnParameterChanged_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnParameterChanged.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnFunctionChanged_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnFunctionChanged.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnChannelFunctionChanged_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnChannelFunctionChanged.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnInvokedFunctionFinished_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnInvokedFunctionFinished.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnPrint_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnPrint.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnProgress_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnProgress.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnNavigation_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnNavigation.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnPreparedToReleaseCommunication_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToReleaseCommunication.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnScanResponse_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnScanResponse.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnUploadFinished_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnUploadFinished.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmEvents_OnDownloadFinished_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmEvents.OnDownloadFinished.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_CreateChild_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.CreateChild.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_DeleteChild_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.DeleteChild.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_MoveChild_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.MoveChild.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_GetDtmInfoList_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.GetDtmInfoList.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_GetChildNodes_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.GetChildNodes.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_GetParentNodes_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.GetParentNodes.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_GetDtmForSystemTag_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.GetDtmForSystemTag.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtTopology_ReleaseDtmForSystemTag_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtTopology.ReleaseDtmForSystemTag.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmImportExport_Import_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmImportExport.Import.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmImportExport_Export_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmImportExport.Export.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmParameters_GetParameters_IncomingRequest);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmParameter.Incoming.GetParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmParameters_SetParameters_IncomingRequest);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmParameter.Incoming.SetParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmParameters_GetParameters_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmParameter.Outgoing.GetParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmParameters_SetParameters_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmParameter.Outgoing.SetParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannel_GetChannelParameters_IncomingRequest);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannel.Incoming.GetChannelParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannel_SetChannelParameters_IncomingRequest);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannel.Incoming.SetChannelParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannel_GetChannelParameters_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannel.Outgoing.GetChannelParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtChannel_SetChannelParameters_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtChannel.Outgoing.SetChannelParameters.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIPersistXXX_Save_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IPersistXXX.Save.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIPersistXXX_GetSizeMax_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IPersistXXX.GetSizeMax.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmDocumentation_GetDocumentation_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmDocumentation.GetDocumentation.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmApplication_StartApplication_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmApplication.StartApplication.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmApplication_ExitApplication_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmApplication.ExitApplication.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmDiagnosis_Verify_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmDiagnosis.Verify.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmDiagnosis_Compare_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmDiagnosis.Compare.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmDiagnosis_InitCompare_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmDiagnosis.InitCompare.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmDiagnosis_ReleaseCompare_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmDiagnosis.ReleaseCompare.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmAuditTrailEvents_OnStartTransaction_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmAuditTrailEvents.OnStartTransaction.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmAuditTrailEvents_OnEndTransaction_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmAuditTrailEvents.OnEndTransaction.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmAuditTrailEvents_OnAuditTrailEvent_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmAuditTrailEvents.OnAuditTrailEvent.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_GetSupportedProtocols_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Outgoing.GetSupportedProtocols.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_GetSupportedProtocolsIncoming_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.GetSupportedProtocols.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_Incoming_ConnectRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.ConnectRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_Incoming_TransactionRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.TransactionRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_Incoming_Abort_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.Abort.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_Incoming_DisconnectRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Incoming.DisconnectRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_SequenceBegin_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Outgoing.SequenceBegin.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_SequenceStart_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Outgoing.SequenceStart.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunication_SequenceEnd_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunication.Outgoing.SequenceEnd.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunicationEvents_Outgoing_OnTransactionResponse_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Outgoing.OnTransactionResponse.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunicationEvents_Outgoing_OnConnectResponse_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Outgoing.OnConnectResponse.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunicationEvents_Outgoing_OnDisconnectResponse_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Outgoing.OnDisconnectResponse.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIFdtCommunicationEvents_Outgoing_OnAbort_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Outgoing.OnAbort.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmOnlineDiagnosis_Compare_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmOnlineDiagnosis.Compare.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmOnlineDiagnosis_GetDeviceStatus_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmOnlineDiagnosis.GetDeviceStatus.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmOnlineParameter_UploadRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmOnlineParameter.UploadRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmOnlineParameter_DownloadRequest_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmOnlineParameter.DownloadRequest.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionIDtmOnlineParameter_CancelAction_Request);
+            stateSuperState.Transitions.Add((int)FDTSignals.IDtmOnlineParameter.CancelAction.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionControls_GetInformation_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.Controls.Initialize.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionControls_Open_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.Controls.Open.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionControls_Close_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.Controls.Close.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_Function_IsApplication_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.Function.IsApplication.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_Function_HasRunningFunctions_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.Function.HasRunningFunctions.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_Configuration_CheckCommunication_Request);
+            stateSuperState.Transitions.Add((int)InternalSignals.Configuration.CheckCommunication.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DirectExecution_Incoming_ExecuteDirect);
+            stateSuperState.Transitions.Add((int)InternalSignals.DirectExecution.Incoming.ExecuteDirect.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DirectExecution_Outgoing_ExecuteDirect);
+            stateSuperState.Transitions.Add((int)InternalSignals.DirectExecution.Outgoing.ExecuteDirect.Request, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DTMStatemachine_TransferToConfiguration);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.TransferToConfiguration, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DTMStatemachine_TransferToParameter);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.TransferToParameter, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DTMStatemachine_TransferToCommunication);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.TransferToCommunication, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DTMStatemachine_TransferToUserInteraction);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.TransferToUserInteraction, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DTMStatemachine_TransferToFunction);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.TransferToFunction, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DTMStatemachine_TransferToTopology);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.TransferToTopology, transition);
+
+            transition = new Transition(null, null);
+            transition.Actions.Add(actionIncrement);
+            transition.Actions.Add(actionInternalSignals_DTMStatemachine_TransferToApplicationLifetimeManager);
+            stateSuperState.Transitions.Add((int)InternalSignals.DTMStatemachine.TransferToApplicationLifetimeManager, transition);
+        }
 
         /// <summary>
         /// Builds the state tree by attaching each state to its parent. A state belongs to exactly

@@ -60,5 +60,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// Internal signal to process next queued signal.
         /// </summary>
         public static readonly HostInternalSignal ProcessNextSignal = new HostInternalSignal("ProcessNextSignal", typeof(FunctionManagerSequenceSignals));
+    
+        /// <summary>
+        /// Positions at which the sequences reading and subscribing the functions wait for their
+        /// responses; each value is the case the sequence resumes at.
+        /// </summary>
+        internal enum ReadFunctions { AllFunctions = 1, TopLevelFunctions = 2, ParseFunctions = 3 }
+        internal enum ReadFunctionsSimpleMode { Result = 1 }
+        internal enum SubscribeFunctions { FunctionsDocumentSubscriptionResult = 1 }
+        internal enum UnsubscribeFunctions { FunctionsDocumentUnsubscriptionResult = 1 }
     }
 }

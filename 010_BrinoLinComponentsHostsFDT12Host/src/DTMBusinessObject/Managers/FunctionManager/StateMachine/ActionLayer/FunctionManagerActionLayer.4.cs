@@ -6,6 +6,7 @@ using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.FunctionMan
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Serialization;
@@ -28,19 +29,24 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// </summary>
         private void Sequence_ReadFunctions(SequenceContext context)
         {
-            bool isFailed;
-            BrinoLinException responseCode;
+            bool isFailed = default(bool);
+            BrinoLinException responseCode = default(BrinoLinException);
 
-            DataObjectReferenceValue[] allFunctionList;
-            DataObjectReferenceValue[] topLevelFunctionList;
-            Hashtable functionsHashtable;
-            Hashtable functionIdMappingHashtable;
-            int functionIdentifier;
-            DataReference[] functionDataReferences;
-            bool isResultSuccessful;
-            FunctionContainer currentFunctionContainer;
+            DataObjectReferenceValue[] allFunctionList = default(DataObjectReferenceValue[]);
+            DataObjectReferenceValue[] topLevelFunctionList = default(DataObjectReferenceValue[]);
+            Hashtable functionsHashtable = default(Hashtable);
+            Hashtable functionIdMappingHashtable = default(Hashtable);
+            int functionIdentifier = default(int);
+            DataReference[] functionDataReferences = default(DataReference[]);
+            bool isResultSuccessful = default(bool);
+            FunctionContainer currentFunctionContainer = default(FunctionContainer);
 
-            BlockBegin(context);
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition != 0)
             {
                 // Locals are popped in this order on every entry, so adding or reordering a local
                 // means keeping the context's save order in step with this block.
@@ -70,7 +76,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     context.Yield();
                     // Returns here when the response is not yet in; on re-entry the switch resumes
                     // at position 1 with the response in ExecutionResult.
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.AllFunctions) == true) return;
+                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.AllFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject(functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject(topLevelFunctionList); context.PushObject(allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
                     context.BreakAfterYield = true;
                     goto case 1;
                 }
@@ -90,7 +96,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     {
                         readVariableRequest(context.RequestIdentifier, FunctionManagerDataObjectPath.TopLevelFunctions);
                         context.Yield();
-                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.TopLevelFunctions) == true) return;
+                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.TopLevelFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject(functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject(topLevelFunctionList); context.PushObject(allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
                         context.BreakAfterYield = true;
                     }
                     goto case 2;
@@ -115,7 +121,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                         functionDataReferences = createFunctionDataReferences(allFunctionList);
                         _DataAccessRequiredService.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, functionDataReferences);
                         context.Yield();
-                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.ParseFunctions) == true) return;
+                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.ParseFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject(functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject(topLevelFunctionList); context.PushObject(allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
                         context.BreakAfterYield = true;
                     }
                     goto case 3;
@@ -170,13 +176,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// </summary>
         private void Sequence_ReadFunctionsSimpleMode(SequenceContext context)
         {
-            bool isResultSuccessful;
-            BrinoLinException responseCode;
+            bool isResultSuccessful = default(bool);
+            BrinoLinException responseCode = default(BrinoLinException);
 
-            StringValue documentStringValue;
-            ReadDataObjectsResponse readDataObjectsResponse;
+            StringValue documentStringValue = default(StringValue);
+            ReadDataObjectsResponse readDataObjectsResponse = default(ReadDataObjectsResponse);
 
-            BlockBegin(context);
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition != 0)
             {
                 responseCode = (BrinoLinException)context.PopObject();
                 documentStringValue = (StringValue)context.PopObject();
@@ -192,7 +203,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                     readVariableRequest(context.RequestIdentifier, FunctionManagerDataObjectPath.FdtGetFunctionsDocument);
                     context.Yield();
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctionsSimpleMode.Result) == true) return;
+                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctionsSimpleMode.Result) == true) { context.PushObject(readDataObjectsResponse); context.PushObject(isResultSuccessful); context.PushObject(documentStringValue); context.PushObject(responseCode); return; }
                     context.BreakAfterYield = true;
                     goto default;
                 }
@@ -273,12 +284,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
         public void Sequence_Activate(SequenceContext context)
         {
-            bool isResultSuccessfule;
-            CallRuntimeInformation callRuntimeInformation;
+            bool isResultSuccessfule = default(bool);
+            CallRuntimeInformation callRuntimeInformation = default(CallRuntimeInformation);
 
-            SequenceContext sequenceContext;
+            SequenceContext sequenceContext = default(SequenceContext);
 
-            BlockBegin(context);
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition != 0)
             {
                 sequenceContext = (SequenceContext)context.PopObject();
                 callRuntimeInformation = (CallRuntimeInformation)context.PopObject();
@@ -307,7 +323,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     sequenceContext = new SequenceContext(context, SequenceDomainName);
                     Sequence_SubscribeFunctions(sequenceContext);
                     context.Yield();
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.Activate.DataObjectSubscribed) == true) return;
+                    if (context.WaitForResponse(1) == true) { context.PushObject(isResultSuccessfule); context.PushObject(callRuntimeInformation); context.PushObject(sequenceContext); return; }
                     context.BreakAfterYield = true;
                     goto case 1;
                 #endregion
@@ -344,15 +360,20 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// </summary>
         private void Sequence_SubscribeFunctions(SequenceContext context)
         {
-            bool isFunctionsDocumentSubscriptionResultSuccessfule;
-            BrinoLinException responseCode;
+            bool isFunctionsDocumentSubscriptionResultSuccessfule = default(bool);
+            BrinoLinException responseCode = default(BrinoLinException);
 
-            DataReference[] subscribeDataReferences;
-            bool isSimpleMode;
+            DataReference[] subscribeDataReferences = default(DataReference[]);
+            bool isSimpleMode = default(bool);
 
-            SubscribeResponse subscribeResponse;
+            SubscribeResponse subscribeResponse = default(SubscribeResponse);
             
-            BlockBegin(context);
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition != 0)
             {
                 subscribeDataReferences = (DataReference[])context.PopObject();
                 isFunctionsDocumentSubscriptionResultSuccessfule= (bool)context.PopObject();
@@ -372,16 +393,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     isSimpleMode = _IsSimpleMode;
                     if (isSimpleMode == true)
                     {
-                        subscribeDataReferences[0] = new DataReference(new DataObjectReferenceValue(FunctionManagerDataObjectPath.FdtGetFunctionsDocument));                        
+                        subscribeDataReferences[0] = new DataReference(new DataObjectReferenceValue(FunctionManagerDataObjectPath.FdtGetFunctionsDocument), 0);                        
                     }
                     else
                     {
-                        subscribeDataReferences[0] = new DataReference(new DataObjectReferenceValue(FunctionManagerDataObjectPath.FunctionsChangedNotification));
+                        subscribeDataReferences[0] = new DataReference(new DataObjectReferenceValue(FunctionManagerDataObjectPath.FunctionsChangedNotification), 0);
                     }
 
                     _BaseSubscriptionRequiredService.BaseSubscriptionServer.SubscribeRequest(context.RequestIdentifier, subscribeDataReferences);
                     context.Yield();
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.SubscribeFunctions.FunctionsDocumentSubscriptionResult) == true) return;
+                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.SubscribeFunctions.FunctionsDocumentSubscriptionResult) == true) { context.PushObject(subscribeResponse); context.PushObject(isSimpleMode); context.PushObject(responseCode); context.PushObject(subscribeDataReferences); return; }
                     context.BreakAfterYield = true;
                     goto case 1;
                     #endregion
@@ -411,7 +432,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
         private void Sequence_UnsubscribeFunctions(SequenceContext context)
         {
-            BlockBegin(context);
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0: // First Position
@@ -419,7 +443,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     // Uses the id stored by the last successful subscription.
                     _BaseSubscriptionRequiredService.BaseSubscriptionServer.UnsubscribeRequest(context.RequestIdentifier, _FunctionsChangedSubscriptionIdentifier);
                     context.Yield();
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.UnsubscribeFunctions.FunctionsDocumentUnsubscriptionResult) == true) return;
+                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.UnsubscribeFunctions.FunctionsDocumentUnsubscriptionResult) == true) { return; }
                     context.BreakAfterYield = true;
                     goto case 1;
                     #endregion
@@ -439,10 +463,15 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// </summary>
         public void Sequence_Deactivate(SequenceContext context)
         {
-            CallRuntimeInformation callRuntimeInformation;
-            SequenceContext sequenceContext;
+            CallRuntimeInformation callRuntimeInformation = default(CallRuntimeInformation);
+            SequenceContext sequenceContext = default(SequenceContext);
             
-            BlockBegin(context);
+            if (context.ExecutionPosition < 0)
+                throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition != 0)
             {
                 callRuntimeInformation = (CallRuntimeInformation)context.PopObject();
                 sequenceContext = (SequenceContext)context.PopObject();
@@ -455,7 +484,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     sequenceContext = new SequenceContext(context, SequenceDomainName);
                     Sequence_UnsubscribeFunctions(sequenceContext);
                     context.Yield();
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.Deactivate.FunctionsUnsubscribed) == true) return;
+                    if (context.WaitForResponse(1) == true) { context.PushObject(sequenceContext); context.PushObject(callRuntimeInformation); return; }
                     context.BreakAfterYield = true;
                     goto default;
                     #endregion
