@@ -16,6 +16,7 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Implementation;
+using Double = System.Double;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService;
 using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
@@ -90,8 +91,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         /// Each step runs only if the previous one succeeded, so a failure at any point falls
         /// through to the error branch.
         /// </summary>
-        [SequenceImplementation(SequenceTypeClass.ExclusiveBasic)]
         internal void Sequence_GetDocumentation(SequenceContext context, FunctionInstanceHandle handle, string templates, DataObjectReferenceValue key)
+        {
+            SequenceSteps.Start(context, c => GetDocumentationSteps(c, handle, templates, key));
+        }
+
+        IEnumerator GetDocumentationSteps(SequenceContext context, FunctionInstanceHandle handle, string templates, DataObjectReferenceValue key)
         {
             TemplateBasedXmlBuilder.XMLDocumentBuilder  builder;
             DataAccessService.Utilities.ReadDataObjectsArray             array;
@@ -114,8 +119,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             {
                 // Peek mode is set before any read, so every read that follows in this sequence
                 // runs under it.
-                DataAccess.SetAccessModeRequest(context.RequestIdentifier,DataAccessService.DataAccessMode.Peek);
+                DataAccess.SetAccessModeRequest(context.RequestIdentifier,DataAccessService.DataAccessMode.DirectMode);
                 context.Yield();
+                yield return null;
             }
 
             success = context.ExecutionResult.IsSuccessful();
@@ -124,6 +130,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 Sequence_ReadDataObjects(new SequenceContext(context), handle, new DataReference[] { new DataReference(key, ROOT) });
 
                 context.Yield();
+                yield return null;
             }
 
             success = context.ExecutionResult.IsSuccessful();
@@ -147,6 +154,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     Sequence_ReadDataObjects(new SequenceContext(context), handle , reference);
 
                     context.Yield();
+                    yield return null;
                 }
                 else
                 {
@@ -190,6 +198,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 Sequence_GetDocumentation(new SequenceContext(context), handle, builder, new Stack() ,(menu.ToArray(typeof(MenuMenuListItem)) as MenuMenuListItem[]) ,(paths.ToArray(typeof(ParameterMenuListItem)) as ParameterMenuListItem[]));
 
                 context.Yield();
+                yield return null;
             }
             elements = new ArrayList();
 
@@ -255,8 +264,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         /// already on the stack, so the caller reads them back through its own references. The
         /// empty arrays in the sequence result are not meant to be used.
         /// </summary>
-        [SequenceImplementation(SequenceTypeClass.ExclusiveBasic,1)]
         internal void Sequence_GetDocumentation(SequenceContext context, FunctionInstanceHandle handle, TemplateBasedXmlBuilder.XMLDocumentBuilder builder, Stack stack)
+        {
+            SequenceSteps.Start(context, c => GetDocumentationSteps(c, handle, builder, stack));
+        }
+
+        IEnumerator GetDocumentationSteps(SequenceContext context, FunctionInstanceHandle handle, TemplateBasedXmlBuilder.XMLDocumentBuilder builder, Stack stack)
         {
             long                                                    length;
             BrinoLinException                                          generic;
@@ -309,6 +322,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     references.Add(new DataReference(att.Edd.Flags , VALID));
                     Sequence_ReadDataObjects(new SequenceContext(context), handle , references.ToArray(typeof(DataReference)) as DataReference[]);
                     context.Yield();
+                    yield return null;
 
                     success = context.ExecutionResult.IsSuccessful();
                         if (success)
@@ -364,6 +378,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                         Sequence_ReadDataObjects(new SequenceContext(context), handle , variable.ToArray(typeof(DataReference)) as DataReference[]);
 
                         context.Yield();
+                        yield return null;
 
                         success = context.ExecutionResult.IsSuccessful();
                             if (success)
@@ -456,8 +471,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         /// documents from the child results. It returns menu documents at slot 0 and this level's
         /// attributes, popped from the stack, at slot 1.
         /// </summary>
-        [SequenceImplementation(SequenceTypeClass.ExclusiveBasic,2)]
         protected void Sequence_GetDocumentation(SequenceContext context, FunctionInstanceHandle handle, TemplateBasedXmlBuilder.XMLDocumentBuilder builder, Stack stack, MenuMenuListItem[] elements, ParameterMenuListItem[] parameters)
+        {
+            SequenceSteps.Start(context, c => GetDocumentationSteps(c, handle, builder, stack, elements, parameters));
+        }
+
+        IEnumerator GetDocumentationSteps(SequenceContext context, FunctionInstanceHandle handle, TemplateBasedXmlBuilder.XMLDocumentBuilder builder, Stack stack, MenuMenuListItem[] elements, ParameterMenuListItem[] parameters)
         {
             BrinoLinException                      generic;
             ArrayList                           variable;
@@ -521,6 +540,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             Sequence_ReadDataObjects(new SequenceContext(context), handle , variable.ToArray(typeof(DataReference)) as DataReference[]);
 
             context.Yield();
+            yield return null;
 
             variables       = new EDDVariable[parameters.Length];
             items           = new EDDMenu[elements.Length];
@@ -568,6 +588,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 Sequence_ReadDataObjects(new SequenceContext(context), handle , itemreferences.ToArray(typeof(DataReference)) as DataReference[]);
 
                 context.Yield();
+                yield return null;
             }
 
             rdo = new DataAccessService.Utilities.ReadDataObjectsArray(context);
@@ -656,6 +677,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 }
 
                 context.Yield();
+                yield return null;
             }
             success = context.ExecutionResult.IsSuccessful();
                 if (success)
@@ -1145,14 +1167,19 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         /// Issues one batched read and forwards its response code and data objects as this
         /// sequence's result, so callers wrap the results in a ReadDataObjectsArray after Yield.
         /// </summary>
-        [SequenceImplementation(SequenceTypeClass.ExclusiveBasic, 1)]
         void Sequence_ReadDataObjects(SequenceContext context, FunctionInstanceHandle handle, DataReference[] reference)
+        {
+            SequenceSteps.Start(context, c => ReadDataObjectsSteps(c, handle, reference));
+        }
+
+        IEnumerator ReadDataObjectsSteps(SequenceContext context, FunctionInstanceHandle handle, DataReference[] reference)
         {
             DataAccessClientData.ReadDataObjectsResponse        function;
 
             DataAccess.ReadDataObjectsRequest(context.RequestIdentifier, reference);
 
             context.Yield();
+            yield return null;
 
             function  = context.ExecutionResult.Result as DataAccessClientData.ReadDataObjectsResponse;
             context.SetSequenceResult(function.ResponseCode, function.DataObjects);

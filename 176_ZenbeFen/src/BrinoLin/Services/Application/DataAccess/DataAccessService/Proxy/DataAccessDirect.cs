@@ -24,7 +24,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy {
 
         public virtual void SetAccessModeRequest(int requestId, DataAccessMode accessMode) {
             // Only Direct mode succeeds; any other mode is answered with an error.
-            BrinoLinException ex = (accessMode == DataAccessMode.Direct) ? BrinoLinException.Success : new InvalidAccessModeException();
+            BrinoLinException ex = (accessMode == DataAccessMode.DirectMode) ? BrinoLinException.Success : new InvalidAccessModeException();
             client.SetAccessModeResponse(requestId, ex);
         }
 

@@ -23,6 +23,7 @@ using System.Reflection;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.CIPChannelParameterSchemaContainer;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Utils;
 using Implementation = BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
+using FdtDataTypesSchemaContainer = ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.FdtDataTypesSchemaContainer;
 
 
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific
@@ -1508,12 +1509,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 							/* string identifier */ assembly.Key,
 							/* string name */ assembly.Name,
 							/* bool protectedByChannelAssignment */ assembly.ProtectedByChannelAssignment,
-							/* FdtDataTypesSchemaContainer.DataType dataType */ FdtDataTypesSchemaContainer.DataType.bitString,
+							/* FdtDataTypesSchemaContainer.DataType dataType */ FdtDataTypesSchemaContainer.DataType.BitString,
 							// NOTE: 1 octet per 8 bits of the length of the assembly according to EDS
 							// See ODVA CIP Spec, Bit VS Octet Addressing
 							/* byte bitLength */ (byte)assembly.Size,
 							/* FdtDataTypesSchemaContainer.SignalType signalType */ 
-							(assembly.Name.ToUpper().IndexOf("OUTPUT") < 0 ? FdtDataTypesSchemaContainer.SignalType.input : FdtDataTypesSchemaContainer.SignalType.output),
+							(assembly.Name.ToUpper().IndexOf("OUTPUT") < 0 ? FdtDataTypesSchemaContainer.SignalType.Input : FdtDataTypesSchemaContainer.SignalType.Output),
 							/* string description */ null,
 							/* string displayName */ null,
 							// This must be present but can contain any string to identify the defined standard semantics of this channel
@@ -1621,7 +1622,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			// The posted document is deserialized before any checks run, so a null parameter or a
 			// document that cannot be mapped fails here, before the channel or the assembly name
 			// is looked at.
-			System.Xml.XmlDocument src_doc = parameter.XmlDocument;
+			string src_doc = parameter.XmlDocument;
 
 			fdt = ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.CIPChannelParameterSchemaContainer.FDT.Mapper.Deserialize(src_doc);
 

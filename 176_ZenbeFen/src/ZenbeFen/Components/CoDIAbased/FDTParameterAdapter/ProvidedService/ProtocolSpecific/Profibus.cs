@@ -5,6 +5,8 @@ using System.IO;
 using System.Text;
 using System.Utilities;
 using System.Xml;
+using String = System.String;
+using EDDVariableType = BrinoLin.Extension.EDDDataTypes.VariableType.EDDVariableType;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
@@ -95,6 +97,20 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         };
 
         #endregion
+        /// <summary>
+        /// Bus parameters kept for the device: the slave address and the stored BMCP bytes.
+        /// </summary>
+        public class BusSpecificData : BasicDataObjectContainerBase
+        {
+            [DAWritable]
+            [Persistent]
+            public U32DataObject Address;
+
+            [DAWritable]
+            [Persistent]
+            public ByteArrayDataObject BMCP;
+        }
+
         private readonly BusSpecificData datasetContainer;
         private readonly List<ChannelIdTag> channelTagIds;
 
@@ -1079,7 +1095,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                         dataType = DataType.Int;
                     else
                         dataType = DataType.ASCII;
-                    bitLength = (uint)  8 * ((StringValue) exampleValue).Value.Length;
+                    bitLength = (uint) (8 * ((StringValue) exampleValue).Value.Length);
                     break;
 
                 // Types not listed get length 0, so they add nothing to the offsets of later
