@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports
             if ( context.ExecutionPosition < 0 )
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.InExecution;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if ( context.ExecutionPosition != 0 )
             {
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [ BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound ]
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports
             if ( context.ExecutionPosition < 0 )
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.InExecution;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if ( context.ExecutionPosition != 0 )
             {
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [ BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed() ]
