@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Windows.Forms;
 using IXRORO.Interface.Data;
-using IXRORO.Interface.Data.Access;
 using IXRORO.Interface.Data.Presentation;
-using IXRORO.Interface.Data.Security;
 
 namespace IXRORO.Interface.WinFormBase.ViewModel
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using IXRORO.Interface.Data;
-using IXRORO.Interface.WinFormBase.View.Generic;
 
 namespace IXRORO.Interface.WinFormBase.ViewModel.Generic
 {

@@ -1,0 +1,9 @@
+namespace IXRORO.Interface.WinFormBase.Controls
+{
+	/// <summary>
+	/// View of a grid control.
+	/// </summary>
+	public interface IGridView : ITestAutomation
+	{
+	}
+}
