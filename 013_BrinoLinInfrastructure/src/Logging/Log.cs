@@ -176,6 +176,9 @@ namespace BrinoLin.Infrastructure.Logging
         public static void Verbose(object o, object message) { Write(Level.Verbose, o, message, null); }
         public static void Verbose(object o, object message, Exception exception) { Write(Level.Verbose, o, message, exception); }
 
+        /// <summary>Method tracking: the entry into a method, written at trace level.</summary>
+        public static void Enter(object o, object message) { Write(Level.Trace, o, message, null); }
+
         /// <summary>
         /// Asks whether output of a level would be written for the given hierarchy, so that callers
         /// can skip building expensive messages.

@@ -3,8 +3,8 @@ using System.IO;
 using System.Collections;
 using System.Text;
 using System.Xml;
-using ZenbeFen.BrinoLin.Infrastructure.DesignByContract;
-using ZenbeFen.BrinoLin.Infrastructure.Logging;
+using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIAbased.TestAutomation.Infrastructure.AutomationDescription
 {

@@ -1,5 +1,5 @@
 using ZenbeFen.Components.CoDIAbased.TestAutomation.Infrastructure;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 
 
 namespace ZenbeFen.Components.CoDIAbased.TestAutomation.Infrastructure.Controls

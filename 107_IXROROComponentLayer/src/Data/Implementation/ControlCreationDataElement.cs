@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using IXRORO.Interface.Data.Attributes;
 using IXRORO.Interface.Data.Generic;
 
 namespace IXRORO.ComponentLayer.Data.Implementation

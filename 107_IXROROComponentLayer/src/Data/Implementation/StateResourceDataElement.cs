@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using IXRORO.ComponentLayer.Data.Attributes;
 using IXRORO.ComponentLayer.Data.Enumerations;
 using IXRORO.Interface.Data;
-using IXRORO.Interface.Data.Attributes;
 using IXRORO.Interface.Data.Generic;
 
 namespace IXRORO.ComponentLayer.Data.Implementation

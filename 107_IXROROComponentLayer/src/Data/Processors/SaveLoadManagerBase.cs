@@ -1,6 +1,7 @@
 namespace IXRORO.ComponentLayer.Data.Processors {
     using System;
     using System.IO;
+    using BrinoLin.Infrastructure.Logging;
     using IXRORO.ComponentLayer.Data.Enumerations;
     using IXRORO.Interface.Data.Processors;
     /// <summary>

@@ -6,7 +6,7 @@ namespace IXRORO.Interface.Data.Enumerations
 	/// Data element attribute casted into flags of value and gui states.
 	/// </summary>
 	[Flags]
-	public enum GenericState
+	public enum GenericState : long
 	{
 		/// <summary> Default state. </summary>
 		None									= 0x0,
@@ -66,6 +66,24 @@ namespace IXRORO.Interface.Data.Enumerations
 		/// Dynamic1 is bit 0x200000 and Dynamic2 is bit 0x400000; both can be set together.
 		/// </summary>
 		Dynamic1								= 0x200000,
-		Dynamic2								= 0x400000
+		Dynamic2								= 0x400000,
+		/// <summary>
+		/// Controller states that the state manager sets and reads; each has its own bit, above the value states.
+		/// </summary>
+		InEditMode								= 0x800000,
+		NotReadable								= 0x1000000,
+		NotWritable								= 0x2000000,
+		ReadOnly								= 0x4000000,
+		NoAccess								= 0x8000000,
+		Locked									= 0x10000000,
+		Normally								= 0x20000000,
+		NodeHasData								= 0x40000000,
+		NodeHasDataFiltered						= 0x80000000,
+		IndexingNotOk							= 0x100000000,
+		IndexingFailed							= 0x200000000,
+		InProgress								= 0x400000000,
+		HasChanged								= 0x800000000,
+		/// <summary> All states of the underlying store's read and write access. </summary>
+		AnyReadWriteAccessState					= NotReadable | NotWritable | ReadOnly | NoAccess | Locked
 	}
 }

@@ -4,8 +4,6 @@ using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Data.Enumerations;
 using IXRORO.ComponentLayer.Data.Implementation;
 using IXRORO.Interface.Data.Arguments;
-using IXRORO.Interface.Data.Command;
-using IXRORO.Interface.Data.Event;
 using IXRORO.Interface.Data.Generic;
 using IXRORO.Interface.Data.Presentation;
 using IXRORO.Interface.Data.Presentation.Dtm;

@@ -15,6 +15,16 @@ namespace IXRORO.Interface.WinFormBase.Controls.Generic.Management.Behavior
         ValueModifiedInvalidFormat,
         ValueModifiedOutOfRange,
         ValueModifiedWrong,
-        ValueModifiedWriteFailed
+        ValueModifiedWriteFailed,
+        Ok,
+        Error,
+        Warning,
+        Info,
+        Filter,
+        Config,
+        HasChanged,
+        RoNr,
+        RoOk,
+        Locked
     }
 }

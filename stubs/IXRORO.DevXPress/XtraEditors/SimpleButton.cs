@@ -1,0 +1,9 @@
+// Stand-in for SimpleButton of the control suite, which no registry serves: a push button.
+using System.Windows.Forms;
+
+namespace IXRORO.DevXPress.XtraEditors
+{
+    public class SimpleButton : Button
+    {
+    }
+}
