@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.Implementa
 			base.StimulusFinished();
 		}
 
-		public void ConfigurationChangedNotification (ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService.OneClickPrintCatalogHandle handle, PrintItemIdentifier printItemId, ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService.OneClickPrintConfiguration configuration)
+		public void ConfigurationChangedNotification (ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService.OneClickPrintCatalogHandle handle, PrintItemIdentifier printItemId, ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintConfiguration configuration)
 		{
 			if (ConfigurationChanged != null)
 			{
