@@ -3,8 +3,6 @@ using System.Collections;
 using PelnoLor.DataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
-using ItemIds = PelnoLor.DataTypes.Enumerations.CaItemIds;
-using Name = BrinoLin.BasicDataTypes.Name;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.DataTypes.Interfaces;
 

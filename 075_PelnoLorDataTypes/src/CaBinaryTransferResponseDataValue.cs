@@ -4,8 +4,6 @@ using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.Implementations;
 using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
-using ItemIds = PelnoLor.DataTypes.Enumerations.CaItemIds;
-using Name = BrinoLin.BasicDataTypes.Name;
 using PelnoLor.DataTypes.Interfaces;
 
 namespace PelnoLor.DataTypes

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using PelnoLor.BaseLib.GBO.Exceptions;
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Implementations;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.BaseLib.GBO.Exceptions;
 using PelnoLor.DataTypes.EL.Enumerations;
 
 namespace PelnoLor.DataTypes.EL

@@ -113,26 +113,26 @@ namespace PelnoLor.DataTypes.Helper
         /// Sample size in bytes for each type, for example 2 for Uint16. Invalid and unknown values
         /// give -1.
         /// </summary>
-        private static int GetTypeSize(CaCurveInvoke.EN_SampleDataType enSampleDataType)
+        private static int GetTypeSize(EN_SampleDataType enSampleDataType)
         {
             switch (enSampleDataType)
             {
-                case CaCurveInvoke.EN_SampleDataType.Float32:
+                case EN_SampleDataType.Float32:
                     return Marshal.SizeOf(typeof(float));
-                case CaCurveInvoke.EN_SampleDataType.Uint8:
+                case EN_SampleDataType.Uint8:
                     return Marshal.SizeOf(typeof(byte));
-                case CaCurveInvoke.EN_SampleDataType.Uint16:
+                case EN_SampleDataType.Uint16:
                     return Marshal.SizeOf(typeof(UInt16));
-                case CaCurveInvoke.EN_SampleDataType.Uint32:
+                case EN_SampleDataType.Uint32:
                     return Marshal.SizeOf(typeof(UInt32));
-                case CaCurveInvoke.EN_SampleDataType.Sint8:
+                case EN_SampleDataType.Sint8:
                     return Marshal.SizeOf(typeof(sbyte));
-                case CaCurveInvoke.EN_SampleDataType.Sint16:
+                case EN_SampleDataType.Sint16:
                     return Marshal.SizeOf(typeof(Int16));
-                case CaCurveInvoke.EN_SampleDataType.Sint32:
+                case EN_SampleDataType.Sint32:
                     return Marshal.SizeOf(typeof(Int32));
                 default:
-                case CaCurveInvoke.EN_SampleDataType.Invalid:
+                case EN_SampleDataType.Invalid:
                     return -1;
             }
         }
@@ -145,8 +145,8 @@ namespace PelnoLor.DataTypes.Helper
         public static int Decode(
             [In] byte[] u8a_Data,
             [In] byte u8_BitResolution,
-            [In] CaCurveInvoke.EN_SampleDataType en_sampleDataType,
-            [In] CaCurveInvoke.EN_CompressionType en_ComprType,
+            [In] EN_SampleDataType en_sampleDataType,
+            [In] EN_CompressionType en_ComprType,
             [In] UInt16 u16_Version,
             [In] bool isValidForLittleEndianStream,
             [In] Int16 i16_DataPoints,
@@ -163,7 +163,7 @@ namespace PelnoLor.DataTypes.Helper
 
             // This throw sits outside the try, so it reaches the caller instead of being logged,
             // and nothing has been allocated yet.
-            if (CaCurveInvoke.EN_SampleDataType.Uint16 != en_sampleDataType)
+            if (EN_SampleDataType.Uint16 != en_sampleDataType)
             {
                 throw new Exception("device sampleDataType " + en_sampleDataType.ToString() + " is not supported yet. sorry for absence.");
             }

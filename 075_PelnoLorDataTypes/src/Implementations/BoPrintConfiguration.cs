@@ -1,7 +1,7 @@
 using System;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.BaseLib.GBO.Prinitng;
+using PelnoLor.OCPBase.Printing;
 using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 
 namespace PelnoLor.DataTypes.Implementations

@@ -1,7 +1,6 @@
 using System;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.DataTypes.BinaryTransfer;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Interfaces;

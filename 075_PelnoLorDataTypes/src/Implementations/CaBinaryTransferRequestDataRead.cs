@@ -3,7 +3,6 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PelnoLor.DataTypes.BinaryTransfer;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Interfaces;
 

@@ -1,7 +1,6 @@
 using System;
 
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.DataTypes.BinaryTransfer;
 using PelnoLor.DataTypes.Enumerations;
 
 

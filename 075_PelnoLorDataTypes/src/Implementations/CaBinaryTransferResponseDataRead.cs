@@ -5,7 +5,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PelnoLor.DataTypes.BinaryTransfer;
 using PelnoLor.DataTypes.Enumerations;
 
 

@@ -4,8 +4,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.EC.Interfaces;
 using PelnoLor.DataTypes.Enumerations;
-using PelnoLor.DataTypes.BinaryTransfer;
-using PelnoLor.DataTypes.Inmemory;
 using PelnoLor.DataTypes.Interfaces;
 
 

@@ -3,8 +3,6 @@ using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.EC.Interfaces;
-using PelnoLor.DataTypes.BinaryTransfer;
-using PelnoLor.DataTypes.Inmemory;
 using PelnoLor.DataTypes.Interfaces;
 
 

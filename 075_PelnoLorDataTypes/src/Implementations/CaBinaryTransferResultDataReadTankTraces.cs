@@ -2,8 +2,6 @@ using System;
 
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.EC.Interfaces;
-using PelnoLor.DataTypes.BinaryTransfer;
-using PelnoLor.DataTypes.Inmemory;
 using PelnoLor.DataTypes.Interfaces;
 
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.CA.Interfaces;
 
 namespace PelnoLor.DataTypes.Implementations
 {

@@ -141,9 +141,9 @@ namespace PelnoLor.DataTypes.EC.Implementations
 				switch (_Type)
 				{
 					case BoRecordType.SequentialRec:
-						return RecordType.Sequential;
+						return RecordType.SequentialRec;
 					case BoRecordType.SpecialRec:
-						return RecordType.Special;
+						return RecordType.SpecialRec;
 					default:
 						throw new BrinoLinException(string.Format("Invalid record type {0}.", _Type));
 				}
@@ -685,7 +685,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 				}
 				else
 				{
-					this.StateEnum = new BrinoLin.BasicDataTypes.LocalizedStringValue(Helper.StaticHelper.CreateLocalizedString(value));
+					this.StateEnum = new BrinoLin.BasicDataTypes.LocalizedStringValue(global::PelnoLor.DataTypes.Helper.StaticHelper.CreateLocalizedString(value));
 				}
 			}
 		}

@@ -6,7 +6,6 @@ using System.Text;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
-using PelnoLor.BaseLib;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Interfaces;
 using PelnoLor.DataTypes.Helper;
