@@ -19,6 +19,19 @@ namespace ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPr
         PrintingCanceled,
         PrintingFinished,
         PrintingFailed,
-        Closed
+        Closed,
+        // The states a print item passes through (PelnoLor print items and their one click print server).
+        None,
+        Created,
+        DataLoading,
+        DataLoadingFailed,
+        DataLoaded,
+        Invalid,
+        Preparing,
+        CancelPreparing,
+        PreparingError,
+        Canceled,
+        Finished,
+        Failed
     }
 }

@@ -5,17 +5,11 @@ using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Services.Interfaces.Communication.CommunicationManagementService;
-using BrinoLin.Services.Application.Communication.DiagnosticsBrowserService;
-using BrinoLin.Services.Interfaces.Communication.DiagnosticsBrowserService;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Extension.Services.Interfaces.Communication.ParameterBlockDataTransferService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using System.Runtime.CompilerServices;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Services.Implementation;
 using System;
-using BrinoLin.BasicDataTypes.Implementations;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
 

@@ -12,8 +12,6 @@ namespace PelnoLor.Services.Implementations.Clients
 {
     using System;
     using BrinoLin.BasicDataTypes;
-    using BrinoLin.BasicDataTypes.Implementations;
-    using BrinoLin.BasicDataTypes.Metadata;
     using BrinoLin.Infrastructure;
     using BrinoLin.Infrastructure.Exceptions;
     using BrinoLin.Services;
@@ -21,12 +19,7 @@ namespace PelnoLor.Services.Implementations.Clients
     using BrinoLin.Infrastructure.AsynchronousExecution;
     using BrinoLin.Services.Implementation;
     using BrinoLin.Services.Implementation.Clients;
-    using BrinoLin.Services.Implementation.Metadata;
     using BrinoLin.Services.AbstractService;
-    using BrinoLin.Services.Implementation.Lib.TransactionManagement;
-    using BrinoLin.Extension.Services.Interfaces.Communication.ParameterBlockDataTransferService;
-    using BrinoLin.Extension.Services.Interfaces.Communication.ParameterBlockDataTransferService.ServicePara;
-    using BrinoLin.Extension.Services.Interfaces.Communication.ParameterBlockDataTransferService.NotificationsPara;
     using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
     using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
     using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -82,6 +75,11 @@ namespace PelnoLor.Services.Implementations.Clients
         }
         
         public void CancelBlockDataResponse(int requestId, BrinoLinException result)
+        {
+            CoRoutine.ContinueSequence(requestId, result, new object[0]);
+        }
+
+        public void WriteBlockDataResponse(int requestId, BrinoLinException result)
         {
             CoRoutine.ContinueSequence(requestId, result, new object[0]);
         }

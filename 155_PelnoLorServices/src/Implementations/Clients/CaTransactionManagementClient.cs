@@ -1,17 +1,13 @@
 using System;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Metadata;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.BasicDataTypes.Implementations;
 using BrinoLin.Services.Implementation.Clients;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Interfaces.Communication.TransactionManagementService;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Interfaces.Communication.CommunicationManagementService;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 
 namespace PelnoLor.Services.Implementations.Clients

@@ -1,29 +1,16 @@
 using System;
-using BrinoLin.Services.Interfaces;
-using BrinoLin.Services.Implementation.Metadata;
-using BrinoLin.BasicDataTypes.Implementations;
-using BrinoLin.BasicDataTypes.Implementations.Generic;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.BasicDataTypes.Implementations.Lib;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Agent.Clients;
-using BrinoLin.Services.Interfaces.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.Communication;
-using BrinoLin.Services.Interfaces.Communication.DiagnosticsBrowserService;
-using BrinoLin.Extension.Services.Interfaces.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Extension.Services.Interfaces.Communication.ParameterBlockDataTransferService.ServicePara;
-using BrinoLin.Extension.Services.Interfaces.Communication.ParameterBlockDataTransferService.NotificationsPara;
-using BrinoLin.Services.Implementation.Agent.Providers;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using System.Runtime.CompilerServices;
-using BrinoLin.Services.Implementation.Lib.TransactionManagement;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
@@ -101,7 +88,7 @@ namespace PelnoLor.Services.Implementations.Clients
 				// A negative position means the sequence was never started through the coroutine
 				// runner.
 				if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			    if (context.ExecutionPosition != 0)
 			    {
 			        // On resume, saved locals come back in reverse of their push order: the result
@@ -160,13 +147,13 @@ namespace PelnoLor.Services.Implementations.Clients
 			} // MAIN_PRIM_29
 			// Marked completed only after the handler returns; an exception from the handler skips
 			// this.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
         
 		/// <summary>
 		/// No synchronization is requested for this sequence.
 		/// </summary>
-		[SequenceImplementationFound(SequenceSynchronizationType.None)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_StartBinaryTransaction_Proxy_85954883(SequenceContext context)
 		{
 			// Parameter order is invokeId, requestData, responseHandler, matching what the entry
@@ -205,7 +192,7 @@ namespace PelnoLor.Services.Implementations.Clients
 			CaBinaryTransactionClientData.CancelBinaryTransactionResponse asyncResult = null;
 			{
 				if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			    // On resume only the result was saved, so only one object is popped.
 			    if (context.ExecutionPosition != 0)
 			    {
@@ -245,13 +232,13 @@ namespace PelnoLor.Services.Implementations.Clients
 			    }
 			} // MAIN_PRIM_29
 			// Reached only if the handler does not throw.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
         
 		/// <summary>
 		/// No synchronization is requested for this sequence.
 		/// </summary>
-		[SequenceImplementationFound(SequenceSynchronizationType.None)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_CancelBinaryTransaction_Proxy_d4b08da1(SequenceContext context)
 		{
 			object[] parameters = context.SequenceParameters;

@@ -1,12 +1,10 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.BasicDataTypes.Implementations;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services;
 using BrinoLin.Services.Implementation;
 using BrinoLin.Services.Implementation.Clients;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Implementation.Lib.TransactionManagement;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 

@@ -1,13 +1,8 @@
 using System;
-using BrinoLin.Services.Client;
-using BrinoLin.Services.Client.Exceptions;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Channel;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Infrastructure.Marshaling;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using PelnoLor.Services.EC.Implementations.Servers;
 using PelnoLor.Services.EC.Interfaces;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Enumerations;
@@ -312,7 +307,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.GetCurveReadingAvailableResponse(requestId, error, available);
 			// The request id is the key that resumes the one sequence waiting for this reply; a
 			// reply with an id no sequence waits for is not matched here.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -358,7 +353,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.ReadSpecialCurveResponse(requestId, error);
 			// Resumes the sequence that issued the special curve read; a server error travels
 			// inside the response object rather than being thrown here.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -446,7 +441,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoCurveReadingClientData.SingleReadCurvesResponse responseData = 
 				new BoCurveReadingClientData.SingleReadCurvesResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -492,7 +487,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.CancelReadCurvesResponse(requestId, error);
 			// A cancel reply resumes the cancel request's own sequence, identified by its own
 			// request id, not the sequence of the read being cancelled.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -516,7 +511,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.CyclicReadCurvesResponse(requestId, error);
 			// Cyclic reading returns only success or error here; the curve data itself reaches the
 			// client through the completion events.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 
@@ -544,7 +539,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.GetReadCurvesXmitStateResponse(requestId, error, info);
 			// The cast to int matches the id type that ContinueSequence is called with elsewhere
 			// in this file.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 	}

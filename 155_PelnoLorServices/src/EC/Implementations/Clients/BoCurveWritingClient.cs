@@ -1,13 +1,8 @@
 using System;
-using BrinoLin.Services.Client;
-using BrinoLin.Services.Client.Exceptions;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Channel;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Infrastructure.Marshaling;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using PelnoLor.Services.EC.Implementations.Servers;
 using PelnoLor.Services.EC.Interfaces;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Enumerations;
@@ -275,7 +270,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveWritingClientData.GetCurveWritingAvailableResponse(requestId, error, available);
 			// The request id selects the waiting sequence to resume; it must match the id the
 			// request was sent with.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -319,7 +314,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoCurveWritingClientData.WriteSpecialCurveResponse responseData = 
 				new BoCurveWritingClientData.WriteSpecialCurveResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -337,7 +332,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveWritingClientData.CancelWriteCurvesResponse(requestId, error);
 			// A cancel reply resumes the cancel request's own sequence, not the sequence of the
 			// write being cancelled.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -364,7 +359,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveWritingClientData.GetWriteCurvesXmitStateResponse(requestId, error, info);
 			// The error, if any, travels inside the response object; nothing is thrown on this
 			// thread.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion

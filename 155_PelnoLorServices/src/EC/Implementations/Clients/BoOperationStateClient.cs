@@ -1,13 +1,8 @@
 using System;
-using BrinoLin.Services.Client;
-using BrinoLin.Services.Client.Exceptions;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Channel;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Infrastructure.Marshaling;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using PelnoLor.Services.EC.Implementations.Servers;
 using PelnoLor.Services.EC.Interfaces;
         
 using PelnoLor.DataTypes.EC;
@@ -166,7 +161,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoOperationStateClientData.GetOperationStateResponse(requestId, error, stateInfo);
 			// The request id selects the waiting sequence; the state info and error reach it
 			// together.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -191,7 +186,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 			BoOperationStateClientData.GetIncidentHistoryResponse responseData = 
 				new BoOperationStateClientData.GetIncidentHistoryResponse(requestId, error, value);
 			// The history list is handed on as received; an error reply may carry no list.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -216,7 +211,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoOperationStateClientData.GetOperationModeResponse responseData = 
 				new BoOperationStateClientData.GetOperationModeResponse(requestId, error, opMode);
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 
@@ -241,7 +236,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoOperationStateClientData.SetOperationModeResponse(requestId, error);
 			// Setting the mode returns no value, so the response carries only the request id and
 			// error.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 

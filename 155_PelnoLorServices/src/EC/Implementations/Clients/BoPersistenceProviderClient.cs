@@ -1,13 +1,8 @@
 using System;
-using BrinoLin.Services.Client;
-using BrinoLin.Services.Client.Exceptions;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Channel;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Infrastructure.Marshaling;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using PelnoLor.Services.EC.Implementations.Servers;
 using PelnoLor.Services.EC.Interfaces;
 using PelnoLor.DataTypes.EC.Implementations;
 
@@ -197,7 +192,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPersistenceProviderClientData.NewDataSetResponse(requestId, error);
 			// Creating a data set returns no value, so the response carries only the request id
 			// and error.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -272,7 +267,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoPersistenceProviderClientData.OpenDataSetResponse responseData = 
 				new BoPersistenceProviderClientData.OpenDataSetResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -322,7 +317,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoPersistenceProviderClientData.SaveDataSetResponse responseData = 
 				new BoPersistenceProviderClientData.SaveDataSetResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -344,7 +339,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoPersistenceProviderClientData.SaveAsDataSetResponse responseData = 
 				new BoPersistenceProviderClientData.SaveAsDataSetResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -399,7 +394,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPersistenceProviderClientData.GetModifiedStateResponse(requestId, modified, error);
 			// The request id selects the waiting sequence; the modified flag and error reach it
 			// together.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion

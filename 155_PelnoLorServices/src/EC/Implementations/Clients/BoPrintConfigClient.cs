@@ -1,13 +1,8 @@
 using System;
-using BrinoLin.Services.Client;
-using BrinoLin.Services.Client.Exceptions;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Channel;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Infrastructure.Marshaling;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using PelnoLor.Services.EC.Implementations.Servers;
 using PelnoLor.Services.EC.Interfaces;
 
 using PelnoLor.DataTypes.EC.Enumerations;
@@ -104,7 +99,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPrintConfigClientData.GetDisplayConfigResponse(requestId, error, config);
 			// The request id selects the waiting sequence; the configuration and error reach it
 			// together.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -128,7 +123,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPrintConfigClientData.SetDisplayConfigResponse(requestId, error);
 			// Setting the configuration returns no value, so the response carries only the request
 			// id and error.
-			CoRoutine.ContinueSequence((int) responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion

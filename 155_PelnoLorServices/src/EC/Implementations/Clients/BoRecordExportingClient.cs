@@ -1,13 +1,8 @@
 using System;
-using BrinoLin.Services.Client;
-using BrinoLin.Services.Client.Exceptions;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.Channel;
 using BrinoLin.Services.Implementation.Clients;
-using BrinoLin.Infrastructure.Marshaling;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using PelnoLor.Services.EC.Implementations.Servers;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.Services.EC.Interfaces;
 using PelnoLor.BaseLib.GBO.Interfaces;
@@ -167,7 +162,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoRecordExportingClientData.ExportAllResponse(requestId, error);
 			// The request reply only confirms the export was accepted or failed; completion and
 			// progress come later through the events keyed by invoke id.
-			CoRoutine.ContinueSequence((int)responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int)responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -188,7 +183,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoRecordExportingClientData.ExportRecordsResponse responseData =
 				new BoRecordExportingClientData.ExportRecordsResponse(requestId, error);
-			CoRoutine.ContinueSequence((int)responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int)responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -210,7 +205,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoRecordExportingClientData.ExportByExpressionResponse responseData =
 				new BoRecordExportingClientData.ExportByExpressionResponse(requestId, error);
-			CoRoutine.ContinueSequence((int)responseData.RequestId, responseData);
+			CoRoutine.ContinueSequence((int)responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 

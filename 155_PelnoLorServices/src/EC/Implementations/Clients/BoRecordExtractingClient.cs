@@ -3,10 +3,7 @@ using BrinoLin.Services.Implementation;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Implementation.Clients;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.Contracts;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Exceptions.Contracts;
-using BrinoLin.Infrastructure.Exceptions.Constants;
 using PelnoLor.Services.EC.Interfaces;
 
 namespace PelnoLor.Services.EC.Implementations.Clients
