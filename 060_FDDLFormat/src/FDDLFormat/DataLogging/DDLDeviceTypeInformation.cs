@@ -3,7 +3,7 @@ using System.Text;
 using System.Collections.Generic;
 using FDDLFormat.Helpers;
 using FDDLFormat.DataTypes;
-using FDDLFormat.DataTypes.DDLTypes;
+using static FDDLFormat.DataTypes.DDLTypes;
 
 namespace FDDLFormat.DataLogging
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using FDDLFormat.Helpers;
-using FDDLFormat.DataTypes.DDLTypes;
+using static FDDLFormat.DataTypes.DDLTypes;
 
 namespace FDDLFormat.DataLogging
 {

@@ -76,6 +76,14 @@ namespace FDDLFormat.DataLogging
             }
         }
 
+        public void AddDataItems(DDLParameterDescriptor[] dataItems)
+        {
+            foreach (var item in dataItems)
+            {
+                AddParameterDescriptor(type, item);
+            }
+        }
+
         public ushort GetDataItemsSize()
         {
             ushort totalItemsSize = 0;

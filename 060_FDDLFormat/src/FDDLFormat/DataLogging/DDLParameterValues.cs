@@ -1,5 +1,5 @@
 using System;
-using FDDLFormat.DataTypes.DDLTypes;
+using static FDDLFormat.DataTypes.DDLTypes;
 
 namespace FDDLFormat.DataLogging
 {

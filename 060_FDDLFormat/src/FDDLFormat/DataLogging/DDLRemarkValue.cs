@@ -37,7 +37,7 @@ namespace FDDLFormat.DataLogging
         /// </summary>
         /// <param name="dataItem">data item with a string value</param>
         private DDLRemarkValue(DataItem dataItem)
-            : base(DataItemType)
+            : base(dataItem)
         {
             // The last byte is the terminating zero, so it is left out of the length passed to the
             // decoder.

@@ -46,5 +46,25 @@ namespace FDDLFormat.Helpers
                 bytes.CopyTo(array, offset);
             }
         }
+
+        public static void PutToArray(short number, byte[] array, int offset, ByteOrder byteOrder)
+        {
+            PutToArray((ushort)number, array, offset, byteOrder);
+        }
+
+        public static void PutToArray(float number, byte[] array, int offset, ByteOrder byteOrder)
+        {
+            PutToArray(BitConverter.ToUInt32(BitConverter.GetBytes(number), 0), array, offset, byteOrder);
+        }
+
+        /// <summary>
+        /// Reads two bytes written in the given order.
+        /// </summary>
+        public static ushort PickUint16(byte[] array, int offset, ByteOrder byteOrder)
+        {
+            return (byteOrder == ByteOrder.MsbFirst)
+                ? (ushort)((array[offset] << 8) | array[offset + 1])
+                : (ushort)((array[offset + 1] << 8) | array[offset]);
+        }
     }
 }
