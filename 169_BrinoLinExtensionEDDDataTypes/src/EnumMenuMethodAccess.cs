@@ -6,6 +6,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 	public enum EnumMenuMethodAccess
 	{
 		ONLINE = 0,
-		OFFLINE = 1
+		OFFLINE = 1,
+		MENU_ACCESS_CYCLIC, MENU_ACCESS_DEFAULT, NoAccess, OnOffline
 	}
 }

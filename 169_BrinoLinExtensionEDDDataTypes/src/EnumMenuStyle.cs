@@ -15,5 +15,6 @@ namespace BrinoLin.Extension.EDDDataTypes
 		SEQUENCEPAGE = 7,
 		EDDMENUITEMS = 8,
 		wao = 9,
+		AREA, AREA_HEADER, SUBMENU, MENU_STYLE_GRID,
 	}
 }

@@ -64,8 +64,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             _dataSource = new MainPortDataSource((CIPDeviceModelStaticMainPortBase)this);
             // The verification values are supplied as delegates, so they are evaluated when
             // verification runs; both return fixed values.
-            _dataSource.SetDeviceVerificationMethod(DeviceVerificationProperty.VendorId, () => 58u);
-            _dataSource.SetDeviceVerificationMethod(DeviceVerificationProperty.DeviceType,
+            _dataSource.SetDeviceVerificationMethod(DeviceVerificationProperty.ManufacturerId, () => 58u);
+            _dataSource.SetDeviceVerificationMethod(DeviceVerificationProperty.DeviceId,
                 () => string.Format("{0}-{1}", 10u, 24u));
 
             // The same mapping object feeds both the gateway client and the controller, so the
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -423,7 +423,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -473,7 +473,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -570,7 +570,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             BrinoLinException brinoLinException;
 
             switch (context.ExecutionPosition)
@@ -629,7 +629,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
                 case 0:

@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On resume, locals are popped in the reverse of the push order further down; both
             // lists must change together.
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
                 executionResult = BrinoLinException.Success;
                 // Both expected values must be available; otherwise verification ends with
                 // NotAbleToPerform and no request is sent.
-                if (_dataSource.TryGetVerificationValue(DeviceVerificationProperty.VendorId, out expectedVendorId) &&
+                if (_dataSource.TryGetVerificationValue(DeviceVerificationProperty.ManufacturerId, out expectedVendorId) &&
                     _dataSource.TryGetVerificationValue(DeviceVerificationProperty.DeviceId, out expectedDeviceIdString))
                 {
                     // create request
