@@ -25,7 +25,7 @@ namespace FieldDevices.Tests.Gateway
     public class GatewayTests
     {
         /// <summary>Records the calls made on an interface and hands each one to a handler.</summary>
-        private sealed class Recorder<T> : RealProxy where T : class
+        internal sealed class Recorder<T> : RealProxy where T : class
         {
             public readonly List<IMethodCallMessage> Calls = new List<IMethodCallMessage>();
             public Action<IMethodCallMessage> OnCall = c => { };

@@ -103,6 +103,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
         [SynchronousExecutionAllowed()]
         private void Sequence_OpenConnectionRequest_Impl_d3c8ab79( SequenceContext context , int requestId , int clientReference , string connectionName , OpenRequestParameters parameters )
         {
+            if( context.ExecutionPosition < 0 )
+            {
+                throw new Implementation.ExecutionNotStartedException( );
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             LogTrace.Method.Enter(this, "Sequence_OpenConnectionRequest", new string[] { "requestId", "clientReference", "connectionName", "parameters" }, new object[] { requestId, clientReference, connectionName, parameters });
 
             // Stays as a new empty CIPOpenResponseParameters unless the parent open succeeds, so
@@ -113,25 +118,43 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
             BrinoLinException BrinoLinResult = BrinoLinException.Success;
             DeviceVerificationException deviceVerificationException;
 
-            //check if communication already open
-
-            if( ConnectionHandle == null )
+            // On resume the response parameters are restored from the context.
+            if( context.ExecutionPosition != 0 )
             {
+                cipOpenResponseParam = (OpenResponseParameters)context.PopObject( );
+            }
 
-                _parentServer.OpenConnectionRequest( context.RequestIdentifier , clientReference , connectionName , parameters );
-                context.Yield( );
+            switch( context.ExecutionPosition )
+            {
+                case 0:
+                    //check if communication already open
+                    if( ConnectionHandle != null )
+                    {
+                        break;
+                    }
 
-                // The sequence resumes here after the parent answers the open request; a false
-                // result means the context was re-entered before all expected responses arrived,
-                // so it breaks out and waits to be resumed again.
-                if( context.WaitForResponse( 1 ) != true )
-                {
+                    _parentServer.OpenConnectionRequest( context.RequestIdentifier , clientReference , connectionName , parameters );
+                    context.Yield( );
+
+                    // The sequence resumes at position 1 after the parent answers the open
+                    // request; when the answer is still pending it returns and waits.
+                    if( context.WaitForResponse( 1 ) )
+                    {
+                        context.PushObject( cipOpenResponseParam );
+                        return;
+                    }
                     context.BreakAfterYield = true;
-                    return;
-                }
+                    goto case 1;
 
-                if( context.ExecutionResult.Result.ResponseCode == BrinoLinException.Success )
-                {
+                case 1:
+                    if( context.ExecutionResult.Result.ResponseCode != BrinoLinException.Success )
+                    {
+                        // A failed open from the parent is handed to the child client unchanged, and
+                        // ConnectionHandle stays null.
+                        BrinoLinResult = context.ExecutionResult.Result.ResponseCode;
+                        break;
+                    }
+
                     //pick out the response parameters
                     ConnectionHandle = context.ExecutionResult.Result.ResponseParameters[ 0 ] as ConnectionHandle;
                     cipOpenResponseParam = context.ExecutionResult.Result.ResponseParameters[ 1 ] as OpenResponseParameters;
@@ -143,70 +166,76 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
 
                     context.Yield();
 
-                    if (context.WaitForResponse(2) != true)
+                    if( context.WaitForResponse( 2 ) )
                     {
-                        context.BreakAfterYield = true;
+                        context.PushObject( cipOpenResponseParam );
                         return;
-                    }                
+                    }
+                    context.BreakAfterYield = true;
+                    goto case 2;
 
+                case 2:
                     // On a failed verification the child client never sees the opened handle: the
                     // error is shown, the connection is closed, and the handle is cleared before
                     // the response is sent.
-                    if( context.ExecutionResult.Result.IsSuccessful() == false )
+                    if( context.ExecutionResult.Result.IsSuccessful() )
                     {
-                        Log.Info(this, "Verification Failed");
+                        break;
+                    }
+                    Log.Info(this, "Verification Failed");
 
-                        // This cast assumes a failed verification always reports a
-                        // DeviceVerificationException; any other response code type yields null
-                        // here.
-                        deviceVerificationException = context.ExecutionResult.Result.ResponseCode as DeviceVerificationException;
-                        Sequence_ShowErrorMessageRequest(context.NewChild(), deviceVerificationException.ErrorMessage);
+                    // This cast assumes a failed verification always reports a
+                    // DeviceVerificationException; any other response code type yields null
+                    // here.
+                    deviceVerificationException = context.ExecutionResult.Result.ResponseCode as DeviceVerificationException;
+                    Sequence_ShowErrorMessageRequest(context.NewChild(), deviceVerificationException.ErrorMessage);
+
+                    context.Yield();
+
+                    if( context.WaitForResponse( 3 ) )
+                    {
+                        context.PushObject( cipOpenResponseParam );
+                        return;
+                    }
+                    context.BreakAfterYield = true;
+                    goto case 3;
+
+                case 3:
+                    // Close the connection
+                    if (ConnectionHandle != null)
+                    {
+                        CIPCloseRequestParameters cipCloseReqParam = new CIPCloseRequestParameters();
+
+                        // The close goes straight to the parent server rather than through
+                        // this layer's own CloseConnectionRequest, so the child client gets no
+                        // CloseConnectionResponse for it.
+                        _parentServer.CloseConnectionRequest(context.RequestIdentifier, ConnectionHandle, cipCloseReqParam);
 
                         context.Yield();
 
-                        if (context.WaitForResponse(3) != true)
+                        if( context.WaitForResponse( 4 ) )
                         {
-                            context.BreakAfterYield = true;
+                            context.PushObject( cipOpenResponseParam );
                             return;
                         }
-                        // Close the connection
-                        if (ConnectionHandle != null)
-                        {
-                            CIPCloseRequestParameters cipCloseReqParam = new CIPCloseRequestParameters();
-
-                            // The close goes straight to the parent server rather than through
-                            // this layer's own CloseConnectionRequest, so the child client gets no
-                            // CloseConnectionResponse for it.
-                            _parentServer.CloseConnectionRequest(context.RequestIdentifier, ConnectionHandle, cipCloseReqParam);
-
-                            context.Yield();
-
-                            if (context.WaitForResponse(4) != true)
-                            {
-                                context.BreakAfterYield = true;
-                                return;
-                            }
-
-                            // The handle is cleared only after the close response arrives, so if
-                            // the sequence breaks before that point the stored handle stays set.
-                            ConnectionHandle = null;
-                        }              
-
-                        // The child client sees a generic open failure, not the verification
-                        // error; the verification detail reaches the user only through the error
-                        // message.
-                        BrinoLinResult = new CannotOpenConnectionException();
+                        context.BreakAfterYield = true;
                     }
-                }
-                else
-                {
-                    // A failed open from the parent is handed to the child client unchanged, and
-                    // ConnectionHandle stays null.
-                    BrinoLinResult = context.ExecutionResult.Result.ResponseCode;
-                }
+                    goto case 4;
+
+                case 4:
+                    // The handle is cleared only after the close response arrives, so if
+                    // the sequence breaks before that point the stored handle stays set.
+                    ConnectionHandle = null;
+
+                    // The child client sees a generic open failure, not the verification
+                    // error; the verification detail reaches the user only through the error
+                    // message.
+                    BrinoLinResult = new CannotOpenConnectionException();
+                    break;
+
+                default:
+                    throw new Implementation.ExecutionFinishedException( );
             }
-
-
 
             //We are ready
             _childClient.OpenConnectionResponse(requestId, BrinoLinResult, ConnectionHandle, cipOpenResponseParam);
@@ -276,6 +305,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
         {
 
             LogTrace.Method.Enter( this, "CloseConnectionResponse" , new string[] { "requestId" , "result" , "closeResponseParameters" } , new object[] { requestId , result , closeResponseParameters } );
+            // The close that the open sequence sends after a failed verification resumes that sequence.
+            if( CoRoutine.IsSequenceRunning( requestId ) )
+            {
+                CoRoutine.ContinueSequence( requestId, result, closeResponseParameters );
+                LogTrace.Method.TerminateNormally( this );
+                return;
+            }
             
             _childClient.CloseConnectionResponse(requestId, result, closeResponseParameters);
             
@@ -307,17 +343,32 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
         {
             TransactionResponseBase[] transactionResponses;
 
-
-            // The parent is sent the context's own request identifier, not the caller's requestId,
-            // so the response can be routed back into this sequence.
-            _parentServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockReference, transactions);
-
-            context.Yield();
-
-            if (context.WaitForResponse(1) != true)
+            if( context.ExecutionPosition < 0 )
             {
-                context.BreakAfterYield = true;
-                return;
+                throw new Implementation.ExecutionNotStartedException( );
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch( context.ExecutionPosition )
+            {
+                case 0:
+                    // The parent is sent the context's own request identifier, not the caller's requestId,
+                    // so the response can be routed back into this sequence.
+                    _parentServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockReference, transactions);
+
+                    context.Yield();
+
+                    if (context.WaitForResponse(1))
+                    {
+                        return;
+                    }
+                    context.BreakAfterYield = true;
+                    break;
+
+                case 1:
+                    break;
+
+                default:
+                    throw new Implementation.ExecutionFinishedException( );
             }
 
             transactionResponses = null;
@@ -532,21 +583,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
         [SynchronousExecutionAllowed( )]
         private void Sequence_ShowErrorMessageRequest_Impl_4cadfe67( SequenceContext context , LocalizedStringValue description )
         {
-            // Without a messaging server nothing is shown and the sequence finishes at once, so a
-            // failed verification still closes the connection.
-            if( _messagingServer != null )
+            if( context.ExecutionPosition < 0 )
             {
-                LocalizedStringValue title = DeviceVerificationMessages.AbortNotificationTitle;
+                throw new Implementation.ExecutionNotStartedException( );
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch( context.ExecutionPosition )
+            {
+                case 0:
+                    // Without a messaging server nothing is shown and the sequence finishes at once, so a
+                    // failed verification still closes the connection.
+                    if( _messagingServer != null )
+                    {
+                        LocalizedStringValue title = DeviceVerificationMessages.AbortNotificationTitle;
 
-                _messagingServer.ShowErrorMessageRequest( context.RequestIdentifier , title , description);
+                        _messagingServer.ShowErrorMessageRequest( context.RequestIdentifier , title , description);
 
-                context.Yield( );
+                        context.Yield( );
 
-                if( context.WaitForResponse( 1 ) != true )
-                {
-                    context.BreakAfterYield = true;
-                    return;
-                }
+                        if( context.WaitForResponse( 1 ) )
+                        {
+                            return;
+                        }
+                        context.BreakAfterYield = true;
+                    }
+                    break;
+
+                case 1:
+                    break;
+
+                default:
+                    throw new Implementation.ExecutionFinishedException( );
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
