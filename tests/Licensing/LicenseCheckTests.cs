@@ -30,6 +30,7 @@ namespace FieldDevices.Tests.Licensing
         public const string FunctionManager = "BrinoLin.Components.FunctionManager";
         public const string LicenseManager = "BrinoLin.Components.LicenseManager";
         public readonly List<string> Messages = new List<string>();
+        public readonly List<string> ClosedPorts = new List<string>();
         public readonly CModuleInformation Configuration;
         private readonly Queue<Action> _Answers = new Queue<Action>();
         public readonly Dictionary<string, ModuleHost> Modules = new Dictionary<string, ModuleHost>();
@@ -109,8 +110,17 @@ namespace FieldDevices.Tests.Licensing
 
         public void ShowInputDialogRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description, InputDialogIcon icon, InputDialogButtons buttons, InputDialogButton defaultButton) { }
         public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { }
-        public void ReleaseServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service) { }
-        public void ClosePortRequest(int requestId, int portId) { }
+        public void ReleaseServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service)
+        {
+            Answer(requesterModuleId, c => c.ReleaseServiceResponse(requestId, BrinoLinException.Success));
+        }
+
+        public void ClosePortRequest(int requestId, int portId)
+        {
+            ClosedPorts.Add(_PortProviders[portId][1]);
+            Answer(FunctionManager, c => c.ClosePortResponse(requestId, BrinoLinException.Success));
+        }
+
         public void LookupAttributeRequest(int requestId, string requesterModuleName, string moduleName, string attributeName) { }
         public void StartTimerRequest(int requestId, string requesterModuleName, TimeSpan dueTime, TimeSpan period, object data) { }
         public void StopTimerRequest(int requestId, string requesterModuleName, int timerId) { }
@@ -142,6 +152,7 @@ namespace FieldDevices.Tests.Licensing
         public int PortId = -1;
         public IAbstractServer Service;
         public object Dataset;
+        public BrinoLinException Deactivated;
 
         public ModuleHost(IModuleLifetimeServer module) { Module = module; }
 
@@ -150,7 +161,7 @@ namespace FieldDevices.Tests.Licensing
         public void GetServiceResponse(int requestId, BrinoLinException result, IAbstractServer serviceServer) { Service = serviceServer; }
         public void InitializeResponse(int requestId, BrinoLinException result) { }
         public void ActivateResponse(int requestId, BrinoLinException result) { }
-        public void DeactivateResponse(int requestId, BrinoLinException result) { }
+        public void DeactivateResponse(int requestId, BrinoLinException result) { Deactivated = result; }
         public void StopResponse(int requestId, BrinoLinException result) { }
         public void ReleasePortsResponse(int requestId, BrinoLinException result) { }
         public void ReleaseResponse(int requestId, BrinoLinException result) { }
@@ -196,6 +207,19 @@ namespace FieldDevices.Tests.Licensing
                 Assert.False(function.IsEnabled.Value);
             }
             Assert.Single(application.Messages);
+        }
+
+        [Fact]
+        public void WithTheCheckOnShutDownReleasesTheLicensingServiceAndClosesItsPort()
+        {
+            LicensedApplication application = StartFunctionManager("true");
+            ModuleHost functionManager = application.Modules[LicensedApplication.FunctionManager];
+
+            functionManager.Module.DeactivateRequest(5);
+            application.Pump();
+
+            Assert.True(functionManager.Deactivated.IsSuccess());
+            Assert.Contains("LicensingPort", application.ClosedPorts);
         }
 
         [Fact]
