@@ -220,8 +220,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             statePrepareToDeleteProcessing_configured.Transitions.Add((int)FDTSignals.IDtm.PrepareToDelete.Response, transition);
 
             // PrepareToRelease waits only for signals other than those of an open GUI; the lifetime manager
-            // terminates the application, answers and then has OnPreparedToRelease sent, after which the instance
-            // is a zombie.
+            // terminates the application, answers and then has OnPreparedToRelease sent (no sequence waits for
+            // its answer), after which the instance is a zombie.
             transition = new Transition(null, statePrepareToRelease_new_enabled);
             transition.Actions.Add(actionStoreSignal);
             transition.Actions.Add(actionenque_signal_processing);
@@ -248,7 +248,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             stateWaitForOnPreparedToReleaseRequest_new_enabled.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Request, transition);
 
             transition = new Transition(null, stateZombie);
-            transition.Actions.Add(actionInternalSignals_ContinueResponse);
             stateWaitForOnPreparedToReleaseResponse_new_enabled.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Response, transition);
 
             transition = new Transition(null, statePrepareToRelease_configured);
@@ -277,7 +276,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             stateWaitForOnPreparedToReleaseRequest_configured.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Request, transition);
 
             transition = new Transition(null, stateZombie);
-            transition.Actions.Add(actionInternalSignals_ContinueResponse);
             stateWaitForOnPreparedToReleaseResponse_configured.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Response, transition);
 
             transition = new Transition(null, stateSequencePrepareToRelease_destroyed);
@@ -297,7 +295,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             stateWaitForOnPreparedToReleaseRequest_destroyed.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Request, transition);
 
             transition = new Transition(null, stateZombie);
-            transition.Actions.Add(actionInternalSignals_ContinueResponse);
             stateWaitForOnPreparedToReleaseResponse_destroyed.Transitions.Add((int)FDTSignals.IDtmEvents.OnPreparedToRelease.Response, transition);
 
             // ReleaseCommunication leads back to configured.

@@ -342,7 +342,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(configurationManager);
 			context.PushObject(result);
 			context.PushObject(acceptRequest);
-			context.PushObject(returnSignalAttributes);
+			context.PushObject((object)returnSignalAttributes);
 			context.PushObject(getConfigRequest);
 
 			((object[])context.SequenceParameters)[0] = callIdentifier;
@@ -677,7 +677,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 		interrupt:
 
-			context.PushObject(returnSignalAttributes);
+			context.PushObject((object)returnSignalAttributes);
 			context.PushObject(request);
 			context.PushObject(configCheckResult);
 			context.PushObject(acceptedConfig);
@@ -955,7 +955,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 		interrupt:
 			context.PushObject(result);
 			context.PushObject(acceptRequest);
-			context.PushObject(returnSignalAttributes);
+			context.PushObject((object)returnSignalAttributes);
 			context.PushObject(configurationManagerRequest);
 
 			((object[])context.SequenceParameters)[0] = callIdentifier;
@@ -1131,7 +1131,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 		interrupt:
 
-			context.PushObject(returnSignalAttributes);
+			context.PushObject((object)returnSignalAttributes);
 			context.PushObject(work);
 
 			((object[])context.SequenceParameters)[0] = callIdentifier;

@@ -299,9 +299,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				if (context.WaitForResponse(1))
 				{
 					context.PushObject(t0);
-					context.PushObject(t1);
+					context.PushObject((object)t1);
 					context.PushObject(t2);
-					context.PushObject(t3);
+					context.PushObject((object)t3);
 					context.PushObject(t4);
 					((object[])context.SequenceParameters)[0] = callIdentifier;
 					((object[])context.SequenceParameters)[1] = callRuntimeInformation;
@@ -398,9 +398,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				if (context.WaitForResponse(1))
 				{
 					context.PushObject(t0);
-					context.PushObject(t1);
+					context.PushObject((object)t1);
 					context.PushObject(t2);
-					context.PushObject(t3);
+					context.PushObject((object)t3);
 					((object[])context.SequenceParameters)[0] = callIdentifier;
 					((object[])context.SequenceParameters)[1] = callRuntimeInformation;
 					return;
@@ -478,7 +478,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				if (context.WaitForResponse(1))
 				{
 					context.PushObject(t0);
-					context.PushObject(t1);
+					context.PushObject((object)t1);
 					context.PushObject(t2);
 					((object[])context.SequenceParameters)[0] = callIdentifier;
 					((object[])context.SequenceParameters)[1] = callRuntimeInformation;

@@ -257,7 +257,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 	    	context.PushObject(supportedProtocolIds);
 	    	context.PushObject(channelProtocolIdAsUpper);
 	    	context.PushObject(doesProtocolSupported);
-	    	context.PushObject(supportedProtocolIdentifiers);
+	    	context.PushObject((object)supportedProtocolIdentifiers);
 	    	context.PushObject(nr);
 	    	context.PushObject(protocolIdentifier);
 	    	context.PushObject(checkDidFail);

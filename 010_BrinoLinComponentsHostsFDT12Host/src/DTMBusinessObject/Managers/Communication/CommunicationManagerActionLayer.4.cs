@@ -16,6 +16,9 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService;
 using FdtTransactionResponse = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Incoming.OnTransactionResponse.Response;
+using TransactionRequestResponseParameters = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.TransactionRequest.Response;
+using OnTransactionResponseTranslationResult = BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Communication.FdtCommunicationTranslationService.FdtCommunicationTranslationClientData.OnTransactionResponseResponse;
+using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using FdtTransactionResponseRequest = BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Incoming.OnTransactionResponse.Request;
 using CloseConnectionResponse = BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.CloseConnectionResponse;
 using ExecuteTransactionsResponse = BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse;
@@ -231,6 +234,114 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			if (context.IsDisposed()) throw new ObjectDisposedException ("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
 			context.ContextInformation.SequenceFunction = function;
 			CoRoutine.ExecuteSequence(context, new object[] {callIdentifier, callRuntimeInformation});
+		}
+
+		/// <summary>
+		/// Resumable single transaction, a child of Sequence_TransactionRequestRequest. Position 0 sends the
+		/// transaction to the parent channel under a new invoke id, position 1 reads whether the frame accepted
+		/// it, position 2 takes the frame's OnTransactionResponse (routed here by OnTransactionResponseRequest)
+		/// and hands its fieldbus frame to the translation service, position 3 answers the frame and sets the
+		/// translated response as this sequence's result, which the parent collects.
+		/// </summary>
+		private void Sequence_SingleTransactionRequestRequest_Impl_b9b570bc(SequenceContext context, FdtTransactionRequestParameters fdtTransactionRequestParameters, ConnectionHandle handle)
+		{
+			string invokeId = null;
+			int onTransactionResponseRequestId = 0;
+			CallRuntimeInformation onTransactionResponseCall = null;
+			bool requestAccepted = false;
+			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition != 0)
+			{
+				requestAccepted = (bool) context.PopObject();
+				onTransactionResponseCall = (CallRuntimeInformation) context.PopObject();
+				onTransactionResponseRequestId = (int) context.PopObject();
+				invokeId = (string) context.PopObject();
+			}
+			int executionPosition = context.ExecutionPosition;
+			if (executionPosition > 3) throw new ExecutionFinishedException();
+			if (executionPosition == 0)
+			{
+				invokeId = _InvokeIdContainer.New(context.RequestIdentifier);
+				// After OnPreparedToReleaseCommunication nothing is sent and the transaction fails.
+				if (!_PreparedToReleaseCommunication)
+				{
+					_FdtOutgoingCallAdapter.CommunicationCallbacks.TransactionRequestRequest(null, context.RequestIdentifier, invokeId, fdtTransactionRequestParameters.FdtXmlDocument);
+					context.Yield();
+					if (context.WaitForResponse(1))
+					{
+						context.PushObject(invokeId); context.PushObject(onTransactionResponseRequestId); context.PushObject(onTransactionResponseCall); context.PushObject(requestAccepted);
+						context.SequenceParameters[0] = fdtTransactionRequestParameters;
+						context.SequenceParameters[1] = handle;
+						return;
+					}
+					context.BreakAfterYield = true;
+					executionPosition = 1;
+				}
+				else
+				{
+					Log.Error(this, "The communication was already released with OnPreparedToReleaseCommunication.");
+				}
+			}
+			if (executionPosition == 1)
+			{
+				CallRuntimeInformation transactionRequestResponse = context.ExecutionResult.Result.ToObject() as CallRuntimeInformation;
+				TransactionRequestResponseParameters transactionRequestResponseParameters = transactionRequestResponse.DestinationMethodParameters[0] as TransactionRequestResponseParameters;
+				requestAccepted = transactionRequestResponseParameters.RequestAccepted;
+				if (requestAccepted)
+				{
+					context.Yield();
+					if (context.WaitForResponse(2))
+					{
+						context.PushObject(invokeId); context.PushObject(onTransactionResponseRequestId); context.PushObject(onTransactionResponseCall); context.PushObject(requestAccepted);
+						context.SequenceParameters[0] = fdtTransactionRequestParameters;
+						context.SequenceParameters[1] = handle;
+						return;
+					}
+					context.BreakAfterYield = true;
+					executionPosition = 2;
+				}
+			}
+			if (executionPosition == 2)
+			{
+				// The frame's OnTransactionResponse is answered at position 3, after the translation.
+				onTransactionResponseRequestId = context.ExecutionResult.Result.RequestIdentifier;
+				onTransactionResponseCall = context.ExecutionResult.Result.ToObject() as CallRuntimeInformation;
+				FdtTransactionResponseRequest onTransactionResponse = onTransactionResponseCall.DestinationMethodParameters[0] as FdtTransactionResponseRequest;
+				LogTrace.Communication.Call(this, "Translation:OnTransactionResponse", onTransactionResponse.FieldbusFrame);
+				_ParentTranslationClient.OnTransactionResponseRequest(context.RequestIdentifier, new OnTransactionResponseRequestData(onTransactionResponse.FieldbusFrame, fdtTransactionRequestParameters.TransactionIdentifier));
+				context.Yield();
+				if (context.WaitForResponse(3))
+				{
+					context.PushObject(invokeId); context.PushObject(onTransactionResponseRequestId); context.PushObject(onTransactionResponseCall); context.PushObject(requestAccepted);
+					context.SequenceParameters[0] = fdtTransactionRequestParameters;
+					context.SequenceParameters[1] = handle;
+					return;
+				}
+				context.BreakAfterYield = true;
+				executionPosition = 3;
+			}
+			if (executionPosition == 3)
+			{
+				CallRuntimeInformation translationCallbackResponse = context.ExecutionResult.Result.ToObject() as CallRuntimeInformation;
+				OnTransactionResponseTranslationResult translationResult = translationCallbackResponse.DestinationMethodParameters[0] as OnTransactionResponseTranslationResult;
+				_FdtOutgoingCallAdapter.Execute(onTransactionResponseRequestId, onTransactionResponseCall.CreateResponse(new object[] {new FdtTransactionResponse(invokeId)}));
+
+				BrinoLinException responseCode = translationResult.ResponseCode;
+				TransactionResponseBase transactionResponse = null;
+				if (translationResult.IsSuccessful() && translationResult.Parameters != null)
+				{
+					responseCode = translationResult.Parameters.CommunicationException;
+					transactionResponse = translationResult.Parameters.ResponseParameters as TransactionResponseBase;
+				}
+				context.SetSequenceResult(responseCode, transactionResponse);
+			}
+			else
+			{
+				context.SetSequenceResult(new BrinoLinException("The transaction request was not accepted by the parent channel."), new object[] {null});
+			}
+			_InvokeIdContainer.Release(invokeId);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SequenceImplementationFound]

@@ -287,7 +287,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             context.PushObject(testRepeatWhile);
             context.PushObject(transactionManagementProvidedService);
             context.PushObject(connHandle);
-            context.PushObject(onOnlineStateChangedParameters);
+            context.PushObject((object)onOnlineStateChangedParameters);
             context.PushObject(onlineStateCallInfo);
             context.PushObject(checkSignalIsInvoked);
             context.PushObject(sequenceFinishedNotifier);

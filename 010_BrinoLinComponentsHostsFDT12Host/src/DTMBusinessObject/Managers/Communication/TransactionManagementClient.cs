@@ -175,7 +175,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 				if (context.WaitForResponse( 1 ))
 				{
 					// Keep the state until the response arrives
-					context.PushObject(response);
+					context.PushObject((object)response);
 					// Saved locals must be pushed in this order to match the pops at the top of
 					// the method.
 					context.PushObject(callRuntimeInformation);
@@ -295,7 +295,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 				if (context.WaitForResponse( 1 ))
 				{
 					// Keep the state until the response arrives
-					context.PushObject(response);
+					context.PushObject((object)response);
 					// callRuntimeInformation is pushed after response so it is popped first on
 					// resume.
 					context.PushObject(callRuntimeInformation);
@@ -401,7 +401,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 				if (context.WaitForResponse( 1 ))
 				{
 					// Keep the state until the response arrives
-					context.PushObject(response);
+					context.PushObject((object)response);
 					// Pushed last so it is popped first on resume.
 					context.PushObject(callRuntimeInformation);
 					object[] sequenceParameters = (object[]) context.SequenceParameters;

@@ -104,7 +104,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if (context.WaitForResponse(1))
                 {
                     context.PushObject(executeTransactionsName);
-                    context.PushObject(parameterArray);
+                    context.PushObject((object)parameterArray);
                     context.PushObject(callRuntimeInformation);
                     context.PushObject(response);
                     // The slot indexes must match the casts in
@@ -185,7 +185,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 // the answer already present.
                 if (context.WaitForResponse(1))
                 {
-                    context.PushObject(parameterArray);
+                    context.PushObject((object)parameterArray);
                     context.PushObject(callRuntimeInformation);
                     // Slots 0 and 1 must match the casts in
                     // Sequence_LockConnection_Proxy_8f0910ff.
@@ -239,7 +239,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
-                    context.PushObject(parameterArray);
+                    context.PushObject((object)parameterArray);
                     context.PushObject(callRuntimeInformation);
                     // Slots 0 to 2 feed Sequence_UnlockConnection_Proxy_bae3b70c and must keep
                     // this order.
@@ -365,7 +365,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if (context.WaitForResponse(1))
                 {
                     context.PushObject(closeConnectionName);
-                    context.PushObject(parameterArray);
+                    context.PushObject((object)parameterArray);
                     context.PushObject(callRuntimeInformation);
                     context.PushObject(response);
                     // Slots 0 to 2 feed Sequence_CloseConnection_Proxy_39f80de5.
@@ -432,7 +432,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if (context.WaitForResponse(1))
                 {
                     context.PushObject(openConnectionName);
-                    context.PushObject(parameterArray);
+                    context.PushObject((object)parameterArray);
                     context.PushObject(callRuntimeInformation);
                     context.PushObject(response);
                     // Slots 0 to 3 must match the casts in Sequence_OpenConnection_Proxy_91e0c961,
@@ -502,7 +502,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if (context.WaitForResponse(1))
                 {
                     context.PushObject(protectConnectionName);
-                    context.PushObject(parameterArray);
+                    context.PushObject((object)parameterArray);
                     context.PushObject(callRuntimeInformation);
                     context.PushObject(response);
                     // Slots 0 and 1 feed Sequence_ProtectConnection_Proxy_62c7d712.
@@ -565,7 +565,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if (context.WaitForResponse(1))
                 {
                     context.PushObject(unprotectConnectionName);
-                    context.PushObject(parameterArray);
+                    context.PushObject((object)parameterArray);
                     context.PushObject(callRuntimeInformation);
                     context.PushObject(response);
                     // Slots 0 and 1 feed Sequence_UnprotectConnection_Proxy_fe49f45e.

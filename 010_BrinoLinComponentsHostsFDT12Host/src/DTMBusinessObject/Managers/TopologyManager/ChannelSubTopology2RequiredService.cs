@@ -149,8 +149,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 
           context.PushObject(dbg);
           context.PushObject(crinf);
-          context.PushObject(arg);
-          context.PushObject(args);
+          context.PushObject((object)arg);
+          context.PushObject((object)args);
           // pack context state - end
           // pack the parameters into the context - start
           context.SequenceParameters[0] = callIdentifier;

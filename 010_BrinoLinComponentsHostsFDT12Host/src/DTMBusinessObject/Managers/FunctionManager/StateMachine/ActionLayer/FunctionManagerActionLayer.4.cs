@@ -76,7 +76,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     context.Yield();
                     // Returns here when the response is not yet in; on re-entry the switch resumes
                     // at position 1 with the response in ExecutionResult.
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.AllFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject(functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject(topLevelFunctionList); context.PushObject(allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
+                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.AllFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject((object)functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject((object)topLevelFunctionList); context.PushObject((object)allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
                     context.BreakAfterYield = true;
                     goto case 1;
                 }
@@ -96,7 +96,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     {
                         readVariableRequest(context.RequestIdentifier, FunctionManagerDataObjectPath.TopLevelFunctions);
                         context.Yield();
-                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.TopLevelFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject(functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject(topLevelFunctionList); context.PushObject(allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
+                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.TopLevelFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject((object)functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject((object)topLevelFunctionList); context.PushObject((object)allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
                         context.BreakAfterYield = true;
                     }
                     goto case 2;
@@ -121,7 +121,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                         functionDataReferences = createFunctionDataReferences(allFunctionList);
                         _DataAccessRequiredService.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, functionDataReferences);
                         context.Yield();
-                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.ParseFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject(functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject(topLevelFunctionList); context.PushObject(allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
+                        if (context.WaitForResponse((int)FunctionManagerSequenceSignals.ReadFunctions.ParseFunctions) == true) { context.PushObject(currentFunctionContainer); context.PushObject(isResultSuccessful); context.PushObject((object)functionDataReferences); context.PushObject(functionIdentifier); context.PushObject(functionIdMappingHashtable); context.PushObject(functionsHashtable); context.PushObject((object)topLevelFunctionList); context.PushObject((object)allFunctionList); context.PushObject(responseCode); context.PushObject(isFailed); return; }
                         context.BreakAfterYield = true;
                     }
                     goto case 3;
@@ -402,7 +402,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                     _BaseSubscriptionRequiredService.BaseSubscriptionServer.SubscribeRequest(context.RequestIdentifier, subscribeDataReferences);
                     context.Yield();
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.SubscribeFunctions.FunctionsDocumentSubscriptionResult) == true) { context.PushObject(subscribeResponse); context.PushObject(isSimpleMode); context.PushObject(responseCode); context.PushObject(subscribeDataReferences); return; }
+                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.SubscribeFunctions.FunctionsDocumentSubscriptionResult) == true) { context.PushObject(subscribeResponse); context.PushObject(isSimpleMode); context.PushObject(responseCode); context.PushObject((object)subscribeDataReferences); return; }
                     context.BreakAfterYield = true;
                     goto case 1;
                     #endregion

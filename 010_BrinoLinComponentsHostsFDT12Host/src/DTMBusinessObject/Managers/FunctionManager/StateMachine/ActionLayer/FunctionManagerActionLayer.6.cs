@@ -104,6 +104,96 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
     #region Actions
     #region Source Code : Sequence_ExternalInvokeGUIFunction
     /// <summary>
+    /// A GUI function that the frame opens (Controls.Initialize with the invoke id and the FDT function
+    /// call): the function execution runs it in the child of the mode (standard or simple), which reports
+    /// the control's sequence and module first (the answer to Initialize) and the function instance
+    /// once the control is created (Controls.Open). The instance then runs under the FDT invoke id.
+    /// </summary>
+    private void Sequence_ExternalInvokeGUIFunction_Impl_82d658eb(SequenceContext context, int initializeGUIFunctionCallIdentifier, CallRuntimeInformation initializeGUIFunctionCall) {
+      string invokeId = null;
+      FunctionContainer function = null;
+      FunctionIdentifier functionId = null;
+      BrinoLinException responseCode = null;
+      bool isOk = false;
+      FunctionInstance functionInstance = null;
+      if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      if(context.ExecutionPosition != 0) {
+        functionInstance = (FunctionInstance)context.PopObject();
+        isOk = (bool)context.PopObject();
+        responseCode = (BrinoLinException)context.PopObject();
+        functionId = (FunctionIdentifier)context.PopObject();
+        function = (FunctionContainer)context.PopObject();
+        invokeId = (string)context.PopObject();
+      }
+      int position = context.ExecutionPosition;
+      if(position > 2) throw new ExecutionFinishedException();
+      bool suspended = false;
+      if(position == 0) {
+        DbC.Require(this, initializeGUIFunctionCall.DTMStateMachineSignal == DtmSignals.InternalSignals.Controls.Initialize.Request, "Wrong signal type found.");
+        DbC.Require(this, initializeGUIFunctionCall.DestinationMethodParameters.Length == 2, "Wrong amount of signal parameters.");
+        invokeId = initializeGUIFunctionCall.DestinationMethodParameters[0] as string;
+        string functionCallDocument = initializeGUIFunctionCall.DestinationMethodParameters[1] as string;
+        string operationPhase;
+        if(_IsSimpleMode) {
+          int fdtFunctionId;
+          parseFunction(functionCallDocument, out fdtFunctionId, out operationPhase);
+          functionId = new FunctionIdentifier(fdtFunctionId.ToString(), 0, null, null);
+        }
+        else {
+          function = getFunction(functionCallDocument, out operationPhase);
+          if(function != null) functionId = new FunctionIdentifier(function.Name, 0, null, null);
+        }
+        isOk = (functionId != null);
+        if(isOk) {
+          SequenceContext modeSequenceContext = new SequenceContext(SequenceDomainName);
+          if(_IsSimpleMode) Sequence_ExternalInvokeGUIFunctionInSimplyMode(modeSequenceContext, context.RequestIdentifier, invokeId, functionId, function);
+          else Sequence_ExternalInvokeGUIFunctionInStandardMode(modeSequenceContext, context.RequestIdentifier, invokeId, functionId, function);
+          context.Yield();
+          suspended = context.WaitForResponse(1);
+          if(!suspended) context.BreakAfterYield = true;
+        }
+        else {
+          responseCode = new CannotExecuteFunctionException("The GUI function to be opened is not found.");
+        }
+      }
+      if(!suspended && position <= 1 && isOk) {
+        // The control's sequence and module answer Controls.Initialize; Controls.Open continues that sequence.
+        isOk = context.ExecutionResult.IsSuccessful();
+        responseCode = context.ExecutionResult.Result.ResponseCode;
+        if(isOk) {
+          _FdtOutgoingCallAdapter.Execute(initializeGUIFunctionCallIdentifier, initializeGUIFunctionCall.CreateResponse(new object[] { new object[] {
+            ((object[])context.ExecutionResult.Result.ResponseParameters)[0], ((object[])context.ExecutionResult.Result.ResponseParameters)[1] } }));
+          context.Yield();
+          suspended = context.WaitForResponse(2);
+          if(!suspended) context.BreakAfterYield = true;
+        }
+      }
+      if(!suspended && position <= 1 && !isOk) {
+        _FdtOutgoingCallAdapter.Execute(initializeGUIFunctionCallIdentifier, initializeGUIFunctionCall.CreateResponse(responseCode, initializeGUIFunctionCall.DefaultExecutionResult));
+      }
+      if(!suspended && isOk) {
+        isOk = context.ExecutionResult.IsSuccessful();
+        responseCode = context.ExecutionResult.Result.ResponseCode;
+        functionInstance = context.ExecutionResult.Result.ToObject() as FunctionInstance;
+        if(isOk && functionInstance != null && !_RunningFunctions.Contains(invokeId)) _RunningFunctions.Add(invokeId, functionInstance);
+      }
+      if(!suspended) {
+        _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(isOk ? (DtmSignals.HostSignal)FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Succeeded : FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Failed));
+        if(!isOk) Sequence_OpenGUIError(new SequenceContext(SequenceDomainName), responseCode, true);
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        return;
+      }
+      context.PushObject(invokeId);
+      context.PushObject(function);
+      context.PushObject(functionId);
+      context.PushObject(responseCode);
+      context.PushObject(isOk);
+      context.PushObject(functionInstance);
+      context.SequenceParameters[0] = initializeGUIFunctionCallIdentifier;
+      context.SequenceParameters[1] = initializeGUIFunctionCall;
+    }
+    /// <summary>
     /// Sequence entry for a GUI function invoked from outside.
     /// </summary>
     [SequenceImplementationFound()]

@@ -235,6 +235,140 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             CoRoutine.ExecuteSequence(context, parameters);
         }
 
+        /// <summary>
+        /// A GUI function that a module invokes (FunctionExecutionService.InvokeFunction): the frame is asked to
+        /// open the ActiveX control for it; its Controls.Initialize continues this sequence (see
+        /// _InternalInvokeFunctionSequenceIdentifier), and the control is then created as for a nested GUI
+        /// function, which answers the module and Controls.Open and reports the function instance here.
+        /// </summary>
+        [SynchronousExecutionAllowed]
+        private void Sequence_InternalInvokeGUIFunction_Impl_7ab324bc(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
+            string invokeId = null;
+            FunctionContainer function = null;
+            int initializeCallIdentifier = 0;
+            CallRuntimeInformation initializeCall = null;
+            BrinoLinException responseCode = null;
+            bool isOk = false;
+            FunctionInstance functionInstance = null;
+
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            int executionPosition = context.ExecutionPosition;
+            if (executionPosition != 0)
+            {
+                functionInstance = (FunctionInstance) context.PopObject();
+                isOk = (bool) context.PopObject();
+                responseCode = (BrinoLinException) context.PopObject();
+                initializeCall = (CallRuntimeInformation) context.PopObject();
+                initializeCallIdentifier = (int) context.PopObject();
+                function = (FunctionContainer) context.PopObject();
+                invokeId = (string) context.PopObject();
+            }
+
+            if (executionPosition > 3)
+                throw new ExecutionFinishedException();
+
+            bool isWaitingForResponse = false;
+
+            if (executionPosition == 0)
+            {
+                DbC.Require(this, call.DTMStateMachineSignal == BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.InvokeFunction.Request, "Wrong signal found.");
+                DbC.Require(this, call.DestinationMethodParameters[1] is FunctionIdentifier, "Server should specify correct function identifier.");
+                FunctionIdentifier functionId = call.DestinationMethodParameters[1] as FunctionIdentifier;
+                if (!_IsSimpleMode)
+                    function = getFunctionByIdentifier(functionId);
+
+                string fdtDocument = createInvokeFunctionDocument(functionId);
+                isOk = fdtDocument != null;
+                if (isOk)
+                {
+                    _InternalInvokeFunctionSequenceIdentifier = context.RequestIdentifier;
+                    Sequence_OpenActiveXControl(new SequenceContext(SequenceDomainName), context.RequestIdentifier, fdtDocument);
+
+                    context.Yield();
+                    isWaitingForResponse = context.WaitForResponse(1);
+                    if (!isWaitingForResponse)
+                        context.BreakAfterYield = true;
+                }
+                else
+                {
+                    responseCode = new CannotExecuteFunctionException("The GUI function to be opened is not found.");
+                }
+            }
+
+            if (!isWaitingForResponse && executionPosition <= 1 && isOk)
+            {
+                // Controls.Initialize of the frame's control, or the refusal of OpenActiveXControlRequest.
+                isOk = context.ExecutionResult.IsSuccessful();
+                responseCode = context.ExecutionResult.Result.ResponseCode;
+                if (isOk)
+                {
+                    initializeCallIdentifier = (int) context.ExecutionResult.Result.ResponseParameters[0];
+                    initializeCall = context.ExecutionResult.Result.ResponseParameters[1] as CallRuntimeInformation;
+                    invokeId = initializeCall.DestinationMethodParameters[0] as string;
+
+                    SequenceContext nestedSequenceContext = new SequenceContext(SequenceDomainName);
+                    Sequence_NestedInvokeGUIFunction(nestedSequenceContext, context.RequestIdentifier, invokeId, function, null);
+                    CoRoutine.ContinueSequence(nestedSequenceContext.RequestIdentifier, BrinoLinException.Success, new object[] {callIdentifier, call});
+
+                    context.Yield();
+                    isWaitingForResponse = context.WaitForResponse(2);
+                    if (!isWaitingForResponse)
+                        context.BreakAfterYield = true;
+                }
+            }
+
+            if (!isWaitingForResponse && executionPosition <= 2 && isOk)
+            {
+                // The nested sequence's identifier is the control handle that Controls.Open carries.
+                _FdtOutgoingCallAdapter.Execute(initializeCallIdentifier, initializeCall.CreateResponse(new object[] { new object[] {
+                    context.ExecutionResult.Result.ResponseParameters[0], context.ExecutionResult.Result.ResponseParameters[1] } }));
+
+                context.Yield();
+                isWaitingForResponse = context.WaitForResponse(3);
+                if (!isWaitingForResponse)
+                    context.BreakAfterYield = true;
+            }
+
+            if (!isWaitingForResponse)
+            {
+                if (isOk)
+                {
+                    isOk = context.ExecutionResult.IsSuccessful();
+                    responseCode = context.ExecutionResult.Result.ResponseCode;
+                    functionInstance = context.ExecutionResult.Result.ToObject() as FunctionInstance;
+                    if (isOk && functionInstance != null && !_RunningFunctions.Contains(invokeId))
+                        _RunningFunctions.Add(invokeId, functionInstance);
+                }
+                else
+                {
+                    ISignalConnector serviceConnector = call.DestinationMethodParameters[0] as ISignalConnector;
+                    serviceConnector.Execute(callIdentifier, call.CreateResponse(new object[] {new InvokeFunctionResponse(callIdentifier, new CannotExecuteFunctionException(responseCode), null)}));
+                }
+                _InternalInvokeFunctionSequenceIdentifier = 0;
+
+                _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(isOk ? (HostSignal) FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Succeeded : FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Failed));
+                if (!isOk)
+                    Sequence_OpenGUIError(new SequenceContext(SequenceDomainName), responseCode, true);
+
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                return;
+            }
+
+            context.PushObject(invokeId);
+            context.PushObject(function);
+            context.PushObject(initializeCallIdentifier);
+            context.PushObject(initializeCall);
+            context.PushObject(responseCode);
+            context.PushObject(isOk);
+            context.PushObject(functionInstance);
+
+            ((object[]) context.SequenceParameters)[0] = callIdentifier;
+            ((object[]) context.SequenceParameters)[1] = call;
+        }
+
         [SynchronousExecutionAllowed]
 		[SequenceImplementationFound]
 		private void Sequence_InternalInvokeGUIFunction_Proxy_7ab324bc(SequenceContext context)

@@ -378,6 +378,26 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             CoRoutine.ExecuteSequence(context, callIdentifier, callRuntimeInformation);
         }
 
+        /// <summary>
+        /// SetLanguage: the function manager keeps no language of its own (the function texts come
+        /// from the device application), so the request is accepted and answered at once.
+        /// </summary>
+        private void Sequence_SetLanguage_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();
+
+            DbC.Require(this, callRuntimeInformation.DTMStateMachineSignal == FDTSignals.IDtm.SetLanguage.Request,
+                "Wrong signal type found.");
+
+            _FdtOutgoingCallAdapter.Execute(callIdentifier, callRuntimeInformation.CreateResponse(BrinoLinException.Success, true));
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
 #pragma warning disable 109
         /// <summary>
         /// Stub sequence as SequenceFunction to fix the virtual function with the same name.

@@ -721,6 +721,82 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             return result;
         }
 
+        /// <summary>
+        /// The frame closes a GUI function (Controls.Close with the control's PrepareToRelease): the close is
+        /// accepted, the function execution cancels the function behind the control, the frame is told
+        /// OnApplicationClosed and the function no longer runs.
+        /// </summary>
+        private void Sequence_ExternalCloseGUIFunction_Impl_67bfe4ca(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
+            string invokeId = null;
+            FunctionInstance functionInstance = null;
+            bool success = false;
+
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+
+            if (context.ExecutionPosition != 0)
+            {
+                success = (bool)context.PopObject();
+                functionInstance = (FunctionInstance)context.PopObject();
+                invokeId = (string)context.PopObject();
+            }
+
+            int executionPosition = context.ExecutionPosition;
+            if (executionPosition > 2) throw new ExecutionFinishedException();
+
+            if (executionPosition == 0)
+            {
+                invokeId = GetInvokeIdFromCloseRequest(call);
+                functionInstance = _RunningFunctions[invokeId] as FunctionInstance;
+                success = functionInstance != null && !functionInstance.IsClosing;
+                _FdtOutgoingCallAdapter.Execute(callIdentifier, call.CreateResponse(BrinoLinException.Success,
+                    new object[] { new DTMStateMachine.Signals.SignalParameter.FDTSignals.IDtmActiveXControlDataContainer.PrepareToRelease.Response(success) }));
+                if (success)
+                {
+                    lockFunctionInstanceForClose(functionInstance, context.RequestIdentifier);
+                    if (functionInstance.ExternalHandle != null)
+                    {
+                        _FunctionExecutionRequiredService.FunctionExecutionServer.CancelRequest(context.RequestIdentifier, functionInstance.ExternalHandle);
+                        context.Yield();
+                        if (context.WaitForResponse(1))
+                        {
+                            context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success);
+                            ((object[])context.SequenceParameters)[0] = callIdentifier; ((object[])context.SequenceParameters)[1] = call;
+                            return;
+                        }
+                        context.BreakAfterYield = true;
+                    }
+                    executionPosition = 1;
+                }
+            }
+
+            if (executionPosition == 1)
+            {
+                _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnApplicationClosedRequest(null, context.RequestIdentifier, invokeId, functionInstance.FunctionInstanceObject);
+                context.Yield();
+                if (context.WaitForResponse(2))
+                {
+                    context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success);
+                    ((object[])context.SequenceParameters)[0] = callIdentifier; ((object[])context.SequenceParameters)[1] = call;
+                    return;
+                }
+                context.BreakAfterYield = true;
+                executionPosition = 2;
+            }
+
+            if (executionPosition == 2)
+            {
+                success = context.ExecutionResult.IsSuccessful();
+                unlockFunctionInstanceForClose(functionInstance);
+                _RunningFunctions.Remove(invokeId);
+            }
+
+            _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(success ? (HostSignal)FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Succeeded : FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Failed));
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
         //Declaration of the sequence proxy implementation in the sequence implementation class.
         [SequenceImplementationFound]
         private void Sequence_ExternalCloseGUIFunction_Proxy_67bfe4ca(SequenceContext context)

@@ -81,13 +81,15 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
         }
 
         /// <summary>
-        /// PrepareToRelease: the application is terminated, the caller gets the result, and
-        /// PrepareToRelease Succeeded or Failed goes to this manager's state machine.
+        /// PrepareToRelease: the persistent data is read (child Sequence_GetPersistentData), the application is
+        /// terminated, the caller gets the result, PrepareToRelease Succeeded or Failed goes to this manager's
+        /// state machine and, on success, OnPreparedToRelease with the data goes to the frame.
         /// </summary>
         private void Sequence_IDtm_PrepareToRelease_Impl_d72c5494(SequenceContext context, int callIdentifier, CallRuntimeInformation requestCall)
         {
   bool terminationResult = default(bool);
   HostSignal enterSignal = default(HostSignal);
+  byte[] persistentData = default(byte[]);
 #region Boilerplate code. Do not change manually!
 
         if (context.ExecutionPosition < 0)
@@ -97,31 +99,52 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
 
         if ( context.ExecutionPosition != 0 )
         {
+          persistentData = (byte[])(context.PopObject());
           enterSignal = (HostSignal)(context.PopObject());
           terminationResult = (bool)(context.PopObject());
         }
 
-        if ( context.ExecutionPosition != 1 )
+        if ( context.ExecutionPosition > 2 )
         {
-          if ( context.ExecutionPosition > 1 )
-          {
-            throw new ExecutionFinishedException();
-          }
+          throw new ExecutionFinishedException();
+        }
 #endregion // Boilerplate code. Do not change manually!
-          _FdtOutgoingCallAdapter.InternalCallbacks.TerminateApplication(context.RequestIdentifier, _LifetimeManagerConnector);
+        if ( context.ExecutionPosition == 0 )
+        {
+          Sequence_GetPersistentData(new SequenceContext(context));
           context.Yield();
 
           if ( context.WaitForResponse(1) )
           {
             context.PushObject(terminationResult);
             context.PushObject(enterSignal);
+            context.PushObject((object)persistentData);
 
             context.SequenceParameters[0] = callIdentifier;
             context.SequenceParameters[1] = requestCall;
             return;
           }
           context.BreakAfterYield = true;
+        }
+        if ( context.ExecutionPosition <= 1 )
+        {
+          object[] resultObjects = context.ExecutionResult.IsSuccessful() ? context.ExecutionResult.Result.ResponseParameters as object[] : null;
+          persistentData = (resultObjects != null && resultObjects.Length > 0) ? resultObjects[0] as byte[] : null;
 
+          _FdtOutgoingCallAdapter.InternalCallbacks.TerminateApplication(context.RequestIdentifier, _LifetimeManagerConnector);
+          context.Yield();
+
+          if ( context.WaitForResponse(2) )
+          {
+            context.PushObject(terminationResult);
+            context.PushObject(enterSignal);
+            context.PushObject((object)persistentData);
+
+            context.SequenceParameters[0] = callIdentifier;
+            context.SequenceParameters[1] = requestCall;
+            return;
+          }
+          context.BreakAfterYield = true;
         }
         terminationResult = context.ExecutionResult.IsSuccessful();
 
@@ -137,6 +160,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
         requestCall.Sender.Execute(callIdentifier,requestCall.CreateResponse(new object[] { terminationResult }));
 
         _LifetimeManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(_LifetimeManagerConnector, enterSignal));
+
+        if ( terminationResult )
+        {
+          _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnPreparedToReleaseRequest(requestCall.NestedHandle, context.RequestIdentifier, _HostRuntimeInformation.DtmReference, persistentData);
+        }
 
         context.ExecutionState=SequenceContext.SequenceExecutionState.Finished;
         }
@@ -177,7 +205,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
 
           if ( context.WaitForResponse(1) )
           {
-            context.PushObject(resultObjects);
+            context.PushObject((object)resultObjects);
             context.PushObject(responseSuccess);
             context.PushObject(enterSignal);
 

@@ -330,7 +330,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
 
           if ( context.WaitForResponse(1) )
           {
-            context.PushObject(resultObjects);
+            context.PushObject((object)resultObjects);
             context.PushObject(responseCall);
             context.PushObject(responseSuccess);
             context.PushObject(responseVariable);
@@ -417,7 +417,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
 
           if ( context.WaitForResponse(1) )
           {
-            context.PushObject(resultObjects);
+            context.PushObject((object)resultObjects);
             context.PushObject(responseSuccess);
             context.PushObject(responseVariable);
             // No SequenceParameters are stored, because this sequence takes no call arguments.

@@ -254,7 +254,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             // start, with channelReferences pushed last so it is popped first.
             context.PushObject(deviceType);
             context.PushObject(channelCollection);
-            context.PushObject(channelIdentifiers);
+            context.PushObject((object)channelIdentifiers);
             context.PushObject(tag);
             context.PushObject(busInfo);
             context.PushObject(exportedVariables);

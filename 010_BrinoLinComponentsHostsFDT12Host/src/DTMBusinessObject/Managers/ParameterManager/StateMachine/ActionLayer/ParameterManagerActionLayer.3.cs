@@ -476,7 +476,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             context.PushObject(dtmVariables);
             context.PushObject(writeRequested);
             context.PushObject(amountOfRequests);
-            context.PushObject(writeRequestData);
+            context.PushObject((object)writeRequestData);
             context.PushObject(writeMultipleVariableSuccess);
             context.PushObject(resultEvent);
             context.PushObject(unlockRequestAction);

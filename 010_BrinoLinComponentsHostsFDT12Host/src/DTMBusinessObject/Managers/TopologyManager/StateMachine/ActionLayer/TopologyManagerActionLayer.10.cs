@@ -98,7 +98,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 					context.PushObject(incomingCallConnection);
 					context.PushObject(calledDtmInstance);
 					context.PushObject(functionName);
-					context.PushObject(functionParameters);
+					context.PushObject((object)functionParameters);
 					context.PushObject(resultContainer);
 					context.PushObject(callRuntimeInformation);
 					context.PushObject(resultParameterToUse);
