@@ -295,7 +295,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             executeSequence(context, Sequence_performServerStartup_Proxy);
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         void Sequence_performServerStartup_Proxy(SequenceContext context)
         {
             sequence_begin(context, 1);
@@ -346,7 +346,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         /// the request to set up the application with the DTM business object factory as the init
         /// data of the host module.
         /// </summary>
-        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         void Sequence_performSystemStartup_Proxy(SequenceContext context)
         {
             bool createFromPersistency = (bool)context.SequenceParameters[1];
@@ -390,7 +390,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             executeSequence(context, Sequence_getControlInformation_Proxy, controlModuleHandle, moduleName);
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         void Sequence_getControlInformation_Proxy(SequenceContext context)
         {
             int controlModuleHandle = (int)context.SequenceParameters[0];
@@ -439,7 +439,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             executeSequence(context, Sequence_performNormalSystemShutdown_Proxy);
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         void Sequence_performNormalSystemShutdown_Proxy(SequenceContext context)
         {
             sequence_begin(context, 1);
@@ -491,7 +491,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             executeSequence(context, Sequence_performGetPersistency_Proxy);
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ApplicationThreadInvoke)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         void Sequence_performGetPersistency_Proxy(SequenceContext context)
         {
             sequence_begin(context, 1);
