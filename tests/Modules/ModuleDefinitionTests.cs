@@ -12,6 +12,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(BrinoLin.Components.HARTAdapter.Ports.HARTAdapterMainPort))]
         [InlineData(typeof(BrinoLin.Components.PROFIBUSAdapter.Ports.PROFIBUSAdapterMainPort))]
         [InlineData(typeof(BrinoLin.Components.FunctionManager.MainPort))]
+        [InlineData(typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports.MainPort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();

@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     Main.ProtocolSpecific.Sequence_SetBusInformationXMLDocument(new SequenceContext(context), Main, text);
                     context.Yield();
                     yield return null;
-                    result = context.ExecutionResult.Result.ResponseCode;
+                    result = context.ExecutionResult.IsSuccessful() ? BrinoLinException.Success : context.ExecutionResult.Result.ResponseCode;
                 }
                 else if (name == ModuleInformation.Device)
                 {

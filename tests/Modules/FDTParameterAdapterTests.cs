@@ -1,0 +1,134 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.AbstractService;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
+using BrinoLin.Services.Infrastructure.ApplicationService;
+using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
+using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
+using FieldDevices.Tests.ModuleBuilder;
+using Xunit;
+using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter;
+
+namespace FieldDevices.Tests.Modules
+{
+    public class FDTParameterAdapterTests
+    {
+        /// <summary>The DTM business object's side of the FDT parameter port: keeps the answers.</summary>
+        private class ParameterClient : MarshalByRefObject, IDataAccessClient
+        {
+            public BrinoLinException ReadResult, WriteResult;
+            public ReadResponseData[] Read;
+            public void SetAccessModeResponse(int requestId, BrinoLinException result) { }
+            public void ReadDataObjectsResponse(int requestId, BrinoLinException result, ReadResponseData[] dataObjects) { ReadResult = result; Read = dataObjects; }
+            public void WriteDataObjectsResponse(int requestId, BrinoLinException result, int[] clientReferences) { WriteResult = result; }
+            public void CommitResponse(int requestId, BrinoLinException result) { }
+            public void RollbackResponse(int requestId, BrinoLinException result) { }
+            public void FreezeResponse(int requestId, BrinoLinException result) { }
+        }
+
+        /// <summary>
+        /// The application server and the DTM business object as the adapter's required services see
+        /// them: the dataset lock answers at once; answers come after the module's call has returned.
+        /// </summary>
+        private class DtmBusinessObject : TestModuleClient, IModuleLifetimeClient, IApplicationServer, IDataSynchronizationServer
+        {
+            private IApplicationClient _application;
+            private IDataSynchronizationClient _synchronization;
+            private readonly Queue<Action> _answers = new Queue<Action>();
+            public void Pump() { while (_answers.Count > 0) _answers.Dequeue()(); }
+            public new void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { _application = applicationClient; }
+            public void OpenPortRequest(int requestId, string requesterModuleId, string portName) { _answers.Enqueue(() => _application.OpenPortResponse(requestId, BrinoLinException.Success, 1)); }
+            public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
+            public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
+            {
+                _synchronization = (IDataSynchronizationClient)serviceClient;
+                _answers.Enqueue(() => _application.GetServiceResponse(requestId, BrinoLinException.Success, this));
+            }
+            public void LookupAttributeRequest(int requestId, string requesterModuleName, string moduleName, string attributeName) { }
+            public void ReleaseServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service) { }
+            public void ClosePortRequest(int requestId, int portId) { }
+            public void StartTimerRequest(int requestId, string requesterModuleName, TimeSpan dueTime, TimeSpan period, object data) { }
+            public void StopTimerRequest(int requestId, string requesterModuleName, int timerId) { }
+            public void DelayRequest(int requestId, string requesterModuleName, TimeSpan delay) { }
+            public void SynchronizeRequest(int requestId, string requesterModuleName) { }
+            public void LockDatasetRequest(int requestId) { _synchronization.LockDatasetResponse(requestId, BrinoLinException.Success); }
+            public void UnlockDatasetRequest(int requestId) { _synchronization.UnlockDatasetResponse(requestId, BrinoLinException.Success); }
+        }
+
+        /// <summary>A HART device DTM's adapter, built and opened by the module builder as the application server does.</summary>
+        private static IDataAccessServer ParameterPort(ParameterClient client)
+        {
+            IFactory builder = new DeviceApplicationModuleBuilder();
+            builder.SetAssembly(typeof(FDTParameterAdapter).Assembly);
+            IModuleLifetimeServer module = builder.GetModule();
+
+            string instance = Guid.NewGuid().ToString("N");
+            BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterTest", instance);
+            var dtm = new DtmBusinessObject();
+            var config = new Hashtable { { "DtmKind", "DeviceDtm" }, { "BusAddress", "HART" }, { "DataConnection", "never" } };
+            module.InitializeModuleRequest(1, dtm, dtm, ModuleInformation.Name, "FDTParameterAdapterTest", 1, config,
+                BrinolinResourceManager.GetResourceManager("FDTParameterAdapterTest", instance));
+            module.InitializeRequest(2);
+            Assert.True(dtm.InitializeResult.IsSuccess(), dtm.InitializeResult.ToString());
+            module.OpenPortRequest(3, "DTMBusinessObject", "FDTParameterPort");
+            dtm.Pump();
+            module.GetServiceRequest(4, dtm.PortId, "DTMBusinessObject", "FDTParameterPort", typeof(IDataAccessServer), client);
+            return Assert.IsAssignableFrom<IDataAccessServer>(dtm.Service);
+        }
+
+        private static string Text(ReadResponseData data)
+        {
+            return ((StringValue)data.Value).Value.Replace(" />", "/>");
+        }
+
+        [Fact]
+        public void HostReadsTagAndBusInformationOfTheParameterDocument()
+        {
+            var client = new ParameterClient();
+            IDataAccessServer port = ParameterPort(client);
+
+            port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2) });
+
+            Assert.True(client.ReadResult.IsSuccess());
+            Assert.Equal(2, client.Read.Length);
+            Assert.Equal("<BusInformation><SlaveAddress slaveAddress=\"0\"/></BusInformation>", Text(client.Read[1]));
+        }
+
+        [Fact]
+        public void HostWritesTagAndBusAddressAndReadsThemBack()
+        {
+            var client = new ParameterClient();
+            IDataAccessServer port = ParameterPort(client);
+
+            port.WriteDataObjectsRequest(5, new[]
+            {
+                new WriteRequestData(new DataObjectReferenceValue("FDTTag"), 1, new StringValue("LIT-101")),
+                new WriteRequestData(new DataObjectReferenceValue("FDTBusInformation"), 2, new StringValue("<BusInformation><SlaveAddress slaveAddress=\"5\"/></BusInformation>"))
+            });
+            Assert.True(client.WriteResult.IsSuccess(), "" + client.WriteResult);
+
+            port.ReadDataObjectsRequest(6, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2) });
+            Assert.Equal("LIT-101", Text(client.Read[0]));
+            Assert.Equal("<BusInformation><SlaveAddress slaveAddress=\"5\"/></BusInformation>", Text(client.Read[1]));
+        }
+
+        [Fact]
+        public void UnknownParameterIsRefused()
+        {
+            var client = new ParameterClient();
+            IDataAccessServer port = ParameterPort(client);
+
+            port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("NoSuchPart"), 1) });
+
+            Assert.IsType<CannotReadDataObjectException>(client.ReadResult);
+        }
+    }
+}
