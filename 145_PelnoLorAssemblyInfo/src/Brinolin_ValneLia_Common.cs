@@ -3,7 +3,6 @@ using System.Xml.XPath;
 
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
-using PelnoLor.BaseLib.Gui;
 
 [assembly: BrinoLin.Infrastructure.BrinoLinAttributes.BrinoLinFileInfo()]
 

@@ -1,7 +1,5 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleHost;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using PelnoLor.Common.DataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService; 
 using BrinoLin.Services;

@@ -2,7 +2,6 @@
 
 using System;
 
-using PelnoLor.Interface.Data.Types.DataManagement;
 using System.Drawing;
 
 #endregion
