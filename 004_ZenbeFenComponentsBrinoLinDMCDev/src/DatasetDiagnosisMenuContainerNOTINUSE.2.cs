@@ -1,11 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using global::BrinoLin.Extension.DataTypes;
-	using global::BrinoLin.Extension.DataTypes.Constraints;
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Infrastructure;
-	using global::BrinoLin.Services.Nl;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
@@ -29,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// means renaming the list type to keep the pair matched.
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1291", "ddb741c1-220b-48d3-a426-6bc7b25598f0", "Setup", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
@@ -54,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				"$.DatasetState.IsOfflineDataset"})]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_DATI_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -70,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_DATI_SEQ_DATI_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -95,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3859", "484fcfc2-587f-4051-86db-c0a06d88c3fe", "Weitere Einstellungen, die nicht essenziell für den Grundbetrieb des Geräts sind.", "3859")]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP = null;
@@ -112,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_SYSTEM_List))]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM = null;
@@ -127,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3841", "0aa041c9-df2f-47a3-ae7c-cf9c1cb8f9ff", "Datum/Zeit Einst.", "-")]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -145,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.MenuOnline_Visibility), new string[] {
 				"$.DatasetState.IsOnlineDataset",
 				"$.DatasetState.IsOfflineDataset"})]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -171,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI = null;
 		
@@ -185,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "565", "451ea849-d9c1-4b8e-9144-eb1dad1d453f", "Sommerzeitumsch.", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SZNZ_List))]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2741", "0ae62c2c-c56e-4fe0-9867-ba04fc86f153", "Sommerzeitumschaltung", "2741")]
@@ -195,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// <summary>
 		/// Units menu. Help key 3946 and label key 3595 are shared with the expert copy.
 		/// </summary>
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3946", "49b804ff-085e-479d-977d-af26a387ffcf", "Hier können Sie die Einheit ihrer berechneten Größen einstellen.", "3946")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -219,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				"$.Parameters.P_OPT_COM"})]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_ETHERNET = null;
@@ -240,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB = null;
 		
@@ -255,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS_List))]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS_Visibility), new string[] {
 				"$.Parameters.P_OPT_COM"})]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -271,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3959", "334d8aef-94ab-4ebf-a3b8-109cf8710c84", "Geräteoptionen", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
@@ -288,7 +286,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_INPUTS_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -304,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "703", "986c365c-ec4d-4319-96cd-331de09478cd", "Durchfluss", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_INPUTS_M_FLOW_List))]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP_M_INPUTS_M_FLOW = null;
@@ -318,7 +316,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_OUT_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -331,7 +329,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3683", "66eec614-fbc0-49ec-90c3-ac40af34af86", "Einstellungen für den Universalausgang (Strom oder Impulsausgang).", "3683")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3682", "4a7c893d-45bd-41a5-8d83-bbb60b0f022c", "Universalausgang", "-")]
@@ -352,7 +350,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1792", "b0abba7e-c1e7-4220-81eb-9549332ac56e", "Applikation", "-")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3945", "e61bf934-2959-40bd-9707-7aba2a60e2bd", "Legen Sie verschiedene applikationsspezifische Einstellungen fest (z.B. Gruppeneinstellungen, Grenzwerte, etc.).", "3945")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_APP_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -371,7 +369,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				"$.Parameters.P_OPT_MEDM"})]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3688", "abf7eeec-e79e-463a-840d-f44f411bd922", "Flüssigkeitstabelle", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3689", "1f2553fa-a9b8-41df-8e14-5d5f81902671", "Tabellen zur Eingabe der Daten der verwendeten Flüssigkeit.", "3689")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
@@ -388,7 +386,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3691", "7c9cf3a8-b27f-43e9-b79a-0a7791e0f816", "Geben Sie die Daten für die Dichte ihres Wärme-/Kälteträgers ein.", "3691")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_DENS = null;
 		
@@ -397,7 +395,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// Heat-capacity table. It carries help key 3691 and the same help text as the density
 		/// menu, so both menus show the same help.
 		/// </summary>
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3831", "2515d80d-71e3-40ab-9a00-3177721c8e57", "Wärmekapazität", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -417,7 +415,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC_Visibility), new string[] {
 				"$.Parameters.P_A1_SIGNL"})]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3699", "a907a960-ddff-4f67-9e98-01f4237ae2d7", "Falls der Durchfluss nach dem Differenzdruckverfahren (DP Flow) gemessen wird, bitte die Daten für die Viskosität ihres Wärme-/Kälteträgers eingeben.", "3699")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3832", "9c44299d-8988-4489-a144-d182a8e954ab", "Viskosität", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC_List))]
@@ -436,7 +434,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_APP_M_BIDI_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4143", "acbfbc38-da1d-400c-8b64-6ac462216313", "Einstellungen für den bidirektionalen Betrieb.", "4143")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -456,7 +454,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4102", "21ffbeb2-8f58-4ce2-b75e-aa84f9ddbfa3", "Datenspeicherung", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
@@ -472,7 +470,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_APP_APP_GW_List))]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_GW = null;
@@ -483,7 +481,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4168", "a0886c89-18f8-4fae-b55b-54cc35c4968a", "Anzeigegruppen", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_SETUP_M_ESETUP_M_APP_APP_GRP_List))]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -507,7 +505,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_DIAG = null;
 		
@@ -519,7 +517,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_DIAG_SYSINFO_List))]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4092", "b6938129-c025-4d25-bb87-d04d36a674a6", "Geräteinformation", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -534,7 +532,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3960", "ff9d93f9-a0c9-4ad6-8937-0e8d1c1e16d0", "Hardware- und Softwareoptionen des Geräts.", "3960")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3959", "334d8aef-94ab-4ebf-a3b8-109cf8710c84", "Geräteoptionen", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_DIAG_SYSINFO_OPTIONS_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -558,7 +556,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				"$.DatasetState.IsOfflineDataset"})]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_DIAG_D_MVAL_F_Visibility))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_DIAG_D_MVAL_F = null;
@@ -569,7 +567,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// list.
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3299", "bbed243b-f8cf-4958-980d-4ef88425b860", "Experte", "-")]
@@ -588,7 +586,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_SYSTEM_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1805", "b7ed21e0-9181-4fcb-b47b-0e2191753b53", "Grundeinstellungen, die für den Betrieb des Geräts notwendig sind (z.B. Datum, Zeit, Kommunikationseinstellungen, etc.)", "1805")]
@@ -605,7 +603,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1478", "6c03eb08-c6a1-4b71-bd51-b5879fd35880", "Datum/Zeit Einstellungen", "1478")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_SYSTEM_M_DATTIM = null;
 		
@@ -614,7 +612,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// Expert date/time entry. It uses the same online/offline rule as its setup counterparts.
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_SYSTEM_M_DATTIM_M_DATI_List))]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.MenuOnline_Visibility), new string[] {
@@ -635,7 +633,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.MenuOnline_Visibility), new string[] {
 				"$.DatasetState.IsOnlineDataset",
 				"$.DatasetState.IsOfflineDataset"})]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_EXPERT_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_Visibility), new string[] {
 				"$.Parameters.P_CANCHGDT"})]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -653,7 +651,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// Expert daylight-saving menu. It has no rule.
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2741", "0ae62c2c-c56e-4fe0-9867-ba04fc86f153", "Sommerzeitumschaltung", "2741")]
@@ -667,7 +665,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// <summary>
 		/// Expert units menu.
 		/// </summary>
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3946", "49b804ff-085e-479d-977d-af26a387ffcf", "Hier können Sie die Einheit ihrer berechneten Größen einstellen.", "3946")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -690,7 +688,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				"$.Parameters.P_OPT_COM"})]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_SYSTEM_ETHERNET_List))]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_SYSTEM_ETHERNET = null;
@@ -708,7 +706,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "298", "d017096d-4a83-4b16-9c2d-d95d84297099", "Modbus", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3950", "62f10378-aa25-490e-bbbc-3ac6259b3199", "Konfigurieren Sie die Modus-Einstellungen für das Gerät.", "3950")]
@@ -718,7 +716,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// <summary>
 		/// Expert M-Bus menu. It uses key 1000203 with a GUID different from the setup copy.
 		/// </summary>
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_SYSTEM_APP_MBUS_List))]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3952", "3bfcaf5c-7dc3-4557-a05a-313a75780842", "Konfigurieren Sie die M-Bus-Einstellungen für das Gerät.", "3952")]
@@ -740,7 +738,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3959", "334d8aef-94ab-4ebf-a3b8-109cf8710c84", "Geräteoptionen", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3960", "ff9d93f9-a0c9-4ad6-8937-0e8d1c1e16d0", "Hardware- und Softwareoptionen des Geräts.", "3960")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -750,7 +748,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// <summary>
 		/// Expert inputs group.
 		/// </summary>
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3416", "8fd8574b-1f39-4e96-b926-bbeb6515ad49", "Einstellungen der analogen und digitalen Eingänge.", "3416")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1883", "42136ddf-93f4-423f-aa92-319ebf22589f", "Eingänge", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -771,7 +769,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3600", "4fdfd430-6b4f-45fd-a2a5-6a89bc93db24", "Einstellungen für den Durchflusseingang.", "3600")]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW = null;
@@ -792,7 +790,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWK = null;
 		
@@ -811,7 +809,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWKDP = null;
 		
@@ -826,7 +824,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1514", "2cdefcc5-c8c4-4a83-a60d-705a03a1783f", "Fehlerverhalten", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_INPUTS_M_FLOW_A1_ERHDL_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1594", "a61da14b-de87-41b7-a4c1-6783ec0674da", "Einstellungen, die festlegen wie sich dieser Kanal im Fehlerfall (z.B. Leitungsbruch, Überbereich) verhält.", "1594")]
@@ -840,7 +838,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_OUT_List))]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1884", "f03afc70-61df-4551-8260-d3eefe9fc1e0", "Ausgänge", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
@@ -859,7 +857,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				"$.Parameters.P_OPT_AO"})]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_OUT_M_AO_List))]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_OUT_M_AO = null;
@@ -873,7 +871,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_OUT_M_AO_AO_MWK_List))]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2625", "ade64a7a-2128-46c6-be1a-8b4d380512a8", "Hier können Sie den ausgegebenen Stromwert korrigieren (nur notwendig, wenn das weiterverarbeitende Gerät mögliche Messstrecken-Toleranzen nicht ausgleichen kann).Gehen Sie wie folgt vor:1. Lesen Sie am angeschlossenen Gerät jeweils im unteren und oberen Messbereich den angezeigten Wert ab.2. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", "2625")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3843", "624f9087-3bff-4258-b459-0b7e0255ecab", "Messwertkorrektur", "-")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_EXPERT_M_OUT_M_AO_AO_MWK_Visibility), new string[] {
@@ -892,7 +890,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -910,7 +908,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3689", "1f2553fa-a9b8-41df-8e14-5d5f81902671", "Tabellen zur Eingabe der Daten der verwendeten Flüssigkeit.", "3689")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3688", "abf7eeec-e79e-463a-840d-f44f411bd922", "Flüssigkeitstabelle", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_APP_LIQU_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
@@ -926,7 +924,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_List))]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS = null;
@@ -942,7 +940,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3831", "2515d80d-71e3-40ab-9a00-3177721c8e57", "Wärmekapazität", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK = null;
 		
@@ -952,7 +950,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3832", "9c44299d-8988-4489-a144-d182a8e954ab", "Viskosität", "-")]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_APP_LIQU_M_VISC_List))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
@@ -968,7 +966,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// Expert bidirectional menu. Visibility comes from P_OPT_BIDI and the caption from
 		/// P_APP_BIDI through a dynamic-label rule.
 		/// </summary>
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_M_BIDI_List))]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_EXPERT_M_APP_M_BIDI_Visibility), new string[] {
@@ -991,7 +989,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4102", "21ffbeb2-8f58-4ce2-b75e-aa84f9ddbfa3", "Datenspeicherung", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_APP_ANLY_List))]
@@ -1006,7 +1004,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4151", "22acda8a-e2dc-40bb-bca6-0972b09ec39f", "Grenzwerte", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_APP_GW_List))]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
@@ -1023,7 +1021,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ValueLists.M_M_EXPERT_M_APP_APP_GRP_List))]
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_APP_APP_GRP = null;
@@ -1034,7 +1032,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// differs slightly under the same key 1634.
 		/// </summary>
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1634", "c6469768-0703-450e-b7d4-ab34a7bc50f7", "Geräteinformationen und Servicefunktionen für schnellen Gerätecheck.", "1634")]
 		[global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3054", "3fd78110-5e24-49f9-a56e-cd4f3687f060", "Diagnose", "-")]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
@@ -1053,7 +1051,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_FIELDCAR_Visibility))]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Setup)]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 		[global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Method)]

@@ -1,23 +1,14 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Interpreter;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.EDDTypeMapping;
-using BrinoLin.Extension.DataTypes.PrimitiveTypes;
-using BrinoLin.Extension.DataTypes.SpecificTypes;
-using BrinoLin.Extension.DataTypes.TimeTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Dependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.DataTypes.BinaryTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.IOService;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OperationsService;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
     /// <summary>
@@ -36,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         {
             [DAReadable]
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB_APP_MODV_Visibility))]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB_APP_MODV_CalculateList))]
@@ -55,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             /// </summary>
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS_APP_MBSV_Visibility), new[] { "$.Parameters.P_MB_CNT" })]
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [DynamicEDDMenu]
             [Visible]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS_APP_MBSV_CalculateList))]
@@ -71,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         {
             [DAReadable]
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]
             [DynamicEDDMenu]
             [Visible]
@@ -91,7 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]
             [ConstantHelp("DeviceModelResources", "3625", "7f389301-ac46-41ac-945f-d6c61ab8eebe", "Beschreibung der Temperaturkennlinie des angeschlossenen Widerstandthermometers durch Eingabe der Callendar van Dusen (CvD) Koeffizienten (Temperaur Sensorkalibrierung).", "3625")]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [DAReadable]
             [Visible]
             [DynamicEDDMenu]
@@ -111,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_DIG_DynamicLabel))]
             [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_DIG_List))]
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]
             [ConstantHelp("DeviceModelResources", "496", "2a0bb67d-b577-4422-9273-ac3d3731b2c2", "Einstellungen nur notwendig, wenn Digitaleingänge (z.B. Ereignisse) genutzt werden sollen.", "496")]
             [DAReadable]
@@ -124,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicLabel("DeviceModelResources", "3686", "7e647768-f5e9-4a58-9a50-c4837d1dc093", "Open Collector {0}", "-", Placeholder.ParameterLabel)]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_OUT_OUT_OC_Visibility), new[] { "$.Parameters.P_OPT_AO" })]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_OUT_OUT_OC_DynamicLabel))]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
             [DAReadable]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]
@@ -142,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         {
             [DAReadable]
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_RELAY_CalculateList))]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_RELAY_DynamicLabel))]
@@ -166,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_DynamicLabel))]
             [Visible]
             [DynamicEDDMenu]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             public EDDMenuDataObject Menu = null;
         }
         public class M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_Container : DataObjectContainerBase
@@ -178,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_Visibility), new[] { "$.Parameters.P_LQ_2_ANZ" })]
             [Visible]
             [DynamicEDDMenu]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]
             [DAReadable]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_CalculateList))]
@@ -199,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC_VISC_ST_List))]
             [Visible]
             [DynamicEDDMenu]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             public EDDMenuDataObject Menu = null;
         }
         public class M_M_SETUP_M_ESETUP_M_APP_APP_TARF_Container : DataObjectContainerBase
@@ -214,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_TARF_DynamicLabel), Placeholder.IndexerId, new[] { "$.Parameters.P_TA_TARIF[{0}].Value" })]
             [Visible]
             [DynamicEDDMenu]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(EnumMenuStyle.CompactResponse)]
             [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_TARF_List))]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.AllDevices)]

@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Normal)]
             [Dependency(typeof(M_M_EXPERT_M_APP_APP_LIQU_M_VISC_VISC_ST_CalculateList))]
             [DynamicLabel("DeviceModelResources", "1891", "2b2ac336-467f-499f-af40-f9d5c1de4c28", "Stützstelle {0}", "-", Placeholder.Item2)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantHelp("DeviceModelResources", "3700", "bddc6bf5-fc54-4d71-a719-46f85ce40e5c", "Geben Sie ein Wertepaar Temperatur/Viskosität ein.", "3700")]
             [DynamicEDDMenu, Visible]
             [DynamicEDDMenuValueList(typeof (M_M_EXPERT_M_APP_APP_LIQU_M_VISC_VISC_ST_List))]
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             /// <DatasetGUID>8850644f-330e-4177-ad8a-0394cd1af71a</DatasetGUID>
             /// <DatasetResourceGUID>3702</DatasetResourceGUID>
             [DynamicLabel("DeviceModelResources", "3702", "8850644f-330e-4177-ad8a-0394cd1af71a", "Tarif {0}", "-", Placeholder.Item2)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Menu)]
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Normal)]
             [DynamicEDDMenuValueList(typeof (M_M_EXPERT_M_APP_APP_TARF_List))]
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_APP_APP_ANLY_APP_STAG_Visibility), "$.Parameters.P_SA_STTG")]
             [Dependency(typeof(M_M_EXPERT_M_APP_APP_ANLY_APP_STAG_CalculateList))]
             [DynamicLabel("DeviceModelResources", "3934", "56e13227-a545-42cb-96fd-a2500f6d096d", "Stichtag {0}", "-", Placeholder.Item2)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Menu)]
             [Dependency(typeof(M_M_EXPERT_M_APP_APP_ANLY_APP_STAG_DynamicLabel))]
             [DynamicEDDMenu, Visible]
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_APP_APP_GW_APP_LMT_DynamicLabel), Placeholder.Item7, "$.Parameters.P_LMT_CH[{0}].Value")]
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Normal)]
             [ConstantHelp("DeviceModelResources", "1527", "46fb9b31-5d6e-4504-bb95-73d585e5f390", "Einstellungen für den gewählten Grenzwert ansehen bzw. ändern.", "1527")]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Menu)]
             [DAReadable]
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject Menu = null; 
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicEDDMenu]
             [DAReadable]
             [DynamicLabel("DeviceModelResources", "609", "3835dc34-bf7f-4313-a5a9-cd6ab86aa743", "Gruppe {0}", "-", Placeholder.Item2)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Menu)]
             [DynamicEDDMenuValueList(typeof (M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_List))]
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject Menu = null; 

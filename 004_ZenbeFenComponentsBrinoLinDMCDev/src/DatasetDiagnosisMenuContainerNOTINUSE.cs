@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
     public partial class DatasetDiagnosisMenuContainerNOTINUSE
     {

@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
-  using BrinoLin.Extension.EDDDataTypes;
-  using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-  using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-  using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+  using global::BrinoLin.Extension.EDDDataTypes;
+  using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+  using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+  using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
   public partial class DatasetOfflineMenuContainer : CDIOfflineSessionBase
   {
@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Visible()]
 
     [DynamicEDDMenuValueList(typeof(OfflineIdentificationAreaMenuItemsList))]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject OfflineIdentificationAreaMenu = null;
 
     /// <summary>
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [ConstantEDDMenuStyle("IDENTIFICATION_AREA_PARAMETERS")]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject OfflineIdentificationAreaParameters = null;
 
     /// <summary>
@@ -50,13 +50,13 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject IdentificationAreaMenuImageLeft = null;
 
     [DynamicEDDMenu()]
     [DAReadable()]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle("IDENTIFICATION_AREA_RIGHT_IMAGE")]
     [DynamicEDDMenuValueList(typeof(IdentificationAreaMenuImageRightItemsList))]
     public EDDMenuDataObject IdentificationAreaMenuImageRight = null;
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// </summary>
     [DAReadable()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_ROOTOFFLINE_List))]
     [ConstantEDDMenuEntryRoot()]
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_List))]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DAReadable()]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
     [DAReadable()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_DATI_List))]
     public EDDMenuDataObject M_M_SETUP_M_DATI = null;
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
     [DAReadable()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "4013", "8a78285c-2288-4495-845d-0503673c1a50", "Hier ändern Sie Datum und Uhrzeit.", "4013")]
@@ -142,11 +142,11 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP = null;
 
 
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantLabel("DeviceModelResources", "1804", "420d02df-3159-4c66-a596-5e4471b92a2c", "System", "-")]
     [Visible()]
     [DynamicEDDMenu()]
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_List))]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM = null;
 
     /// <summary>
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// </summary>
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_List))]
     [ConstantHelp("DeviceModelResources", "3599", "180a2ace-e4c9-4b5e-8c3d-d61b534b4760", "Datum/Zeit einstellen.", "3599")]
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_Visibility), "$.Parameters.P_CANCHGDT")]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "4013", "8a78285c-2288-4495-845d-0503673c1a50", "Hier ändern Sie Datum und Uhrzeit.", "4013")]
@@ -209,10 +209,10 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SZNZ = null;
 
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantLabel("DeviceModelResources", "3595", "b7ac2064-cc9e-49f8-9d4f-16a0f51daeac", "Einheiten", "-")]
     [Visible()]
     [DynamicEDDMenu()]
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_ETHERNET_Visibility), "$.Parameters.P_OPT_COM")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_ETHERNET_List))]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_ETHERNET = null;
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB_Visibility), "$.Parameters.P_OPT_COM", "$.Parameters.P_OPT_FB")]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB_List))]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB = null;
@@ -268,14 +268,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS = null;
 
     [DAReadable()]
     [ConstantLabel("DeviceModelResources", "3959", "dab6c3b8-b77f-48d6-bcf9-9d730d064158", "Geräteoptionen", "-")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_OPTIONS_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -290,12 +290,12 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_INPUTS = null;
 
     [ConstantHelp("DeviceModelResources", "3600", "07c9276a-71b5-4139-8408-86344bc6efc1", "Einstellungen für den Durchflusseingang.", "3600")]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_FLOW_List))]
     [Visible()]
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
     [DAReadable()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantLabel("DeviceModelResources", "1884", "786d637b-9eed-4911-9f45-edc01286071b", "Ausgänge", "-")]
     [Visible()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "3682", "c6e9a0ef-499d-4657-91f9-ebcc88421a02", "Universalausgang", "-")]
     [ConstantHelp("DeviceModelResources", "3683", "94f12a28-ab4b-4d45-936f-721b4016f529", "Einstellungen für den Universalausgang (Strom oder Impulsausgang).", "3683")]
     [Dependency(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_AO_Visibility), "$.Parameters.P_OPT_AO")]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_AO_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [DAReadable()]
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantLabel("DeviceModelResources", "1792", "96bf689a-3723-4e3e-a657-6653e481eabc", "Applikation", "-")]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -347,7 +347,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// Visibility reads P_APP_MEDM and P_OPT_MEDM. The Density, Heat capacity and Viscosity
     /// submenus sit below this entry, so they are reached only while it is visible.
     /// </summary>
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_List))]
     [DAReadable()]
     [Visible()]
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicEDDMenu()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_DENS = null;
 
     /// <summary>
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_WK_List))]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [Visible()]
     [DAReadable()]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -397,7 +397,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC_Visibility), "$.Parameters.P_A1_SIGNL")]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC_List))]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC = null;
@@ -411,7 +411,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_M_BIDI_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "4143", "d01f2e1a-eb9c-4ff6-a678-6c358dda754c", "Einstellungen für den bidirektionalen Betrieb.", "4143")]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DAReadable()]
     [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_M_BIDI_DynamicLabel), "$.Parameters.P_APP_BIDI")]
     [DynamicLabel("DeviceModelResources", "3853", "38227e26-41a5-4e59-9de3-8c82367bc0d6", "Bidirektional", "-")]
@@ -425,7 +425,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "4102", "b5ab7ed5-0511-462a-93a0-a0faa0fc6e15", "Datenspeicherung", "-")]
     [DynamicEDDMenu()]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_List))]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_ANLY = null;
@@ -433,7 +433,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
     [DynamicEDDMenu()]
     [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GW_List))]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [Visible()]
     [DAReadable()]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -450,7 +450,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicEDDMenu()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_GRP = null;
 
 
@@ -458,7 +458,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// Diagnose is shown or hidden by dataset state alone. Its children M_M_DIAG_SYSINFO and
     /// M_M_DIAG_SYSINFO_OPTIONS carry no dependency of their own.
     /// </summary>
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [Dependency(typeof(MenuOnline_Visibility), "$.DatasetState.IsOnlineDataset", "$.DatasetState.IsOfflineDataset")]
     [Visible()]
     [DAReadable()]
@@ -470,7 +470,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "3054", "0b61597c-f18f-4202-a382-778422a2e89a", "Diagnose", "-")]
     public EDDMenuDataObject M_M_DIAG = null;
 
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_DIAG_SYSINFO_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -483,7 +483,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
     [DynamicEDDMenu()]
     [DynamicEDDMenuValueList(typeof(M_M_DIAG_SYSINFO_OPTIONS_List))]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "3960", "fa6e7768-41a5-4f14-b5e7-181dd41464d5", "Hardware- und Softwareoptionen des Geräts.", "3960")]
@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(M_M_DIAG_D_MVAL_F_Visibility))]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     public EDDMenuDataObject M_M_DIAG_D_MVAL_F = null;
 
@@ -514,7 +514,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// correction, error handling and analog-output correction that the Setup branch does not
     /// declare.
     /// </summary>
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [DAReadable()]
     [ConstantLabel("DeviceModelResources", "3299", "051eb97d-3861-4c3f-a81d-5cb7dd9989e5", "Experte", "-")]
@@ -531,7 +531,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [ConstantHelp("DeviceModelResources", "1805", "58cbc1d6-1a7b-442b-a140-92efe7e4d23d", "Grundeinstellungen, die für den Betrieb des Geräts notwendig sind (z.B. Datum, Zeit, Kommunikationseinstellungen, etc.)", "1805")]
     public EDDMenuDataObject M_M_EXPERT_M_SYSTEM = null;
@@ -543,7 +543,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_M_DATTIM_List))]
     public EDDMenuDataObject M_M_EXPERT_M_SYSTEM_M_DATTIM = null;
@@ -555,7 +555,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(MenuOnline_Visibility), "$.DatasetState.IsOnlineDataset", "$.DatasetState.IsOfflineDataset")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DAReadable()]
     public EDDMenuDataObject M_M_EXPERT_M_SYSTEM_M_DATTIM_M_DATI = null;
@@ -569,11 +569,11 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(M_M_EXPERT_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_Visibility), "$.Parameters.P_CANCHGDT")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     public EDDMenuDataObject M_M_EXPERT_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI = null;
 
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [Visible()]
     [ConstantLabel("DeviceModelResources", "565", "0800cee9-358d-4dac-9625-164a428f2e98", "Sommerzeitumsch.", "-")]
     [DynamicEDDMenu()]
@@ -591,12 +591,12 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [ConstantHelp("DeviceModelResources", "3946", "64eeca7c-1807-41b6-814d-4710b469e03e", "Hier können Sie die Einheit ihrer berechneten Größen einstellen.", "3946")]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     public EDDMenuDataObject M_M_EXPERT_M_SYSTEM_APP_EINH = null;
 
     [ConstantLabel("DeviceModelResources", "965", "8e3a081f-e5a1-4712-8118-434a9285e233", "Ethernet", "-")]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_ETHERNET_List))]
     [Dependency(typeof(M_M_EXPERT_M_SYSTEM_ETHERNET_Visibility), "$.Parameters.P_OPT_COM")]
@@ -611,7 +611,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicEDDMenu()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_List))]
     [Dependency(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_Visibility), "$.Parameters.P_OPT_COM", "$.Parameters.P_OPT_FB")]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [Visible()]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -631,7 +631,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [Visible()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DynamicEDDMenu()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_APP_MBUS_List))]
     public EDDMenuDataObject M_M_EXPERT_M_SYSTEM_APP_MBUS = null;
@@ -641,7 +641,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "3959", "dab6c3b8-b77f-48d6-bcf9-9d730d064158", "Geräteoptionen", "-")]
     [ConstantHelp("DeviceModelResources", "3960", "fa6e7768-41a5-4f14-b5e7-181dd41464d5", "Hardware- und Softwareoptionen des Geräts.", "3960")]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_OPTIONS_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -652,7 +652,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "1883", "9696eb85-b05a-49ba-bb5e-3e088bd06a09", "Eingänge", "-")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_List))]
     [DAReadable()]
@@ -664,7 +664,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [ConstantHelp("DeviceModelResources", "3600", "07c9276a-71b5-4139-8408-86344bc6efc1", "Einstellungen für den Durchflusseingang.", "3600")]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_List))]
     public EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW = null;
@@ -678,7 +678,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWK_Visibility), "$.Parameters.P_A1_SIGNL", "$.Parameters.P_DP_MODEL")]
     [Visible()]
     [DAReadable()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWK_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -693,7 +693,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWKDP_Visibility), "$.Parameters.P_A1_SIGNL", "$.Parameters.P_DP_MODEL")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWKDP_List))]
     public EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWKDP = null;
@@ -708,7 +708,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_A1_ERHDL_List))]
     public EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW_A1_ERHDL = null;
@@ -719,7 +719,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Visible()]
     [DAReadable()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_OUT_List))]
     public EDDMenuDataObject M_M_EXPERT_M_OUT = null;
@@ -729,7 +729,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [Dependency(typeof(M_M_EXPERT_M_OUT_M_AO_Visibility), "$.Parameters.P_OPT_AO")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_OUT_M_AO_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "3683", "94f12a28-ab4b-4d45-936f-721b4016f529", "Einstellungen für den Universalausgang (Strom oder Impulsausgang).", "3683")]
@@ -747,7 +747,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantHelp("DeviceModelResources", "2625", "3a8acf08-67e5-4240-a35d-a99c66d848e6", "Hier können Sie den ausgegebenen Stromwert korrigieren (nur notwendig, wenn das weiterverarbeitende Gerät mögliche Messstrecken-Toleranzen nicht ausgleichen kann).Gehen Sie wie folgt vor:1. Lesen Sie am angeschlossenen Gerät jeweils im unteren und oberen Messbereich den angezeigten Wert ab.2. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", "2625")]
     [DynamicEDDMenu()]
     public EDDMenuDataObject M_M_EXPERT_M_OUT_M_AO_AO_MWK = null;
@@ -756,14 +756,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [ConstantLabel("DeviceModelResources", "1792", "96bf689a-3723-4e3e-a657-6653e481eabc", "Applikation", "-")]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "3945", "d26408e5-68b2-4a98-9956-462a9eee0138", "Legen Sie verschiedene applikationsspezifische Einstellungen fest (z.B. Gruppeneinstellungen, Grenzwerte, etc.).", "3945")]
     public EDDMenuDataObject M_M_EXPERT_M_APP = null;
 
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantLabel("DeviceModelResources", "3688", "6d4d5857-8e5d-41f7-942b-8f412359c450", "Flüssigkeitstabelle", "-")]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_List))]
     [DAReadable()]
@@ -778,7 +778,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenu()]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantHelp("DeviceModelResources", "3691", "c320af95-fc0c-4979-a93a-27df346e9f04", "Geben Sie die Daten für die Dichte ihres Wärme-/Kälteträgers ein.", "3691")]
     [ConstantLabel("DeviceModelResources", "4100", "7dfc8a86-2ae3-4240-a43a-bc4adf42bacc", "Dichte", "-")]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_List))]
@@ -792,7 +792,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "3831", "9b95a461-2d58-49f1-8383-e5d690c2f2c0", "Wärmekapazität", "-")]
     [DynamicEDDMenu()]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DAReadable()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK_List))]
     public EDDMenuDataObject M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK = null;
@@ -802,7 +802,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [ConstantLabel("DeviceModelResources", "3832", "3704358d-f974-4433-9f02-8f4cfd5b5a7b", "Viskosität", "-")]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_M_VISC_List))]
     [DAReadable()]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
@@ -814,7 +814,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// visibility and P_APP_BIDI controls the label text.
     /// </summary>
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_M_BIDI_List))]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "4143", "d01f2e1a-eb9c-4ff6-a678-6c358dda754c", "Einstellungen für den bidirektionalen Betrieb.", "4143")]
@@ -832,7 +832,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "4102", "b5ab7ed5-0511-462a-93a0-a0faa0fc6e15", "Datenspeicherung", "-")]
     [DynamicEDDMenu()]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_ANLY_List))]
     public EDDMenuDataObject M_M_EXPERT_M_APP_APP_ANLY = null;
@@ -843,7 +843,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "4151", "4fc4070a-95f1-4b6a-b3d3-ec26a587631f", "Grenzwerte", "-")]
     [DAReadable()]
     [Visible()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DynamicEDDMenu()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_GW_List))]
     public EDDMenuDataObject M_M_EXPERT_M_APP_APP_GW = null;
@@ -851,7 +851,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicEDDMenu()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_GRP_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantLabel("DeviceModelResources", "4168", "44da392d-0678-4807-8da8-566f1e8ce193", "Anzeigegruppen", "-")]
     [DAReadable()]
     [Visible()]
@@ -871,7 +871,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DAReadable()]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantHelp("DeviceModelResources", "1634", "fda7588b-6b51-454a-b701-18996f8a7d54", "Geräteinformationen und Servicefunktionen für schnellen Gerätecheck.", "1634")]
     public EDDMenuDataObject M_M_EXPERT_M_EDIAG = null;
 
@@ -879,7 +879,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [ConstantLabel("DeviceModelResources", "4092", "4ed49504-d183-41c5-9214-9de0153640d6", "Geräteinformation", "-")]
     [Visible()]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_EDIAG_SYSINFO_List))]
     [DAReadable()]
@@ -887,7 +887,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     public EDDMenuDataObject M_M_EXPERT_M_EDIAG_SYSINFO = null;
 
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_EDIAG_SYSINFO_OPTIONS_List))]
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [ConstantHelp("DeviceModelResources", "3960", "fa6e7768-41a5-4f14-b5e7-181dd41464d5", "Hardware- und Softwareoptionen des Geräts.", "3960")]
@@ -903,7 +903,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// </summary>
     [ConstantEDDMenuAccess(EnumMenuMethodAccess.Read)]
     [DynamicEDDMenu()]
-    [EDDMenuConstraint()]
+    [EDDMenuConstraintAttribute()]
     [ConstantEDDMenuStyle(EnumMenuStyle.DynamicFormula)]
     [DynamicEDDMenuValueList(typeof(M_FIELDCAR_List))]
     [ConstantLabel("DeviceModelResources", "1000334", "aa5b3a6f-63ec-4fde-a163-b873485f6aa0", "Fieldcare", "-")]

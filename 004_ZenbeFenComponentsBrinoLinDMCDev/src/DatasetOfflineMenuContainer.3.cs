@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_APP_STAG_List))]
             [DAReadable()]
             [Visible()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DynamicLabel("DeviceModelResources", "3934", "5cd110f7-ad4e-4f04-bcbb-95172d7c489d", "Stichtag {0}", "-", Placeholder.MENU_LABEL)]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_APP_STAG_Visibility), "$.Parameters.P_SA_STTG")]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_APP_STAG_DynamicLabel))]
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GW_APP_LMT_DynamicLabel), Placeholder.INSTANCE_NAME, "$.Parameters.P_LMT_CH[{0}].Value")]
             [Visible()]
             [DynamicEDDMenu()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             public EDDMenuDataObject Menu = null;
             
             public M_M_SETUP_M_ESETUP_M_APP_APP_GW_APP_LMT_Container()
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         public partial class M_M_SETUP_M_ESETUP_M_APP_APP_GRP_APP_GRPX_Container : DataObjectContainerBase
         {
             
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DynamicEDDMenu()]
             [DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GRP_APP_GRPX_List))]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.V_METH_URA_CC)]
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             /// state of the dataset, not from a device parameter as in the other containers. This
             /// makes the measured-value menu depend on the kind of session.
             /// </summary>
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DAReadable()]
             [Dependency(typeof(M_M_DIAG_D_MVAL_F_D_MV_X_DynamicLabel))]
             [Visible()]
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV_DynamicLabel), Placeholder.INSTANCE_NAME, "$.Parameters.P_FB_VALUE[{0}].Value")]
             [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV_List))]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.V_METH_URA_CC)]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DAReadable()]
             [Visible()]
             [DynamicEDDMenu()]
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Visible()]
             [DynamicEDDMenu()]
             [Dependency(typeof(M_M_EXPERT_M_SYSTEM_APP_MBUS_APP_MBSV_DynamicLabel), Placeholder.INSTANCE_NAME, "$.Parameters.P_FB_VALUE[{0}].Value")]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [ConstantEDDMenuStyle(EnumMenuStyle.V_3)]
             [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_APP_MBUS_APP_MBSV_List))]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.V_METH_URA_CC)]
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicLabel("DeviceModelResources", "1000306", "dec3e311-e2e1-4305-a7b0-eeba2ca92d2e", "Temp {0}", "-", Placeholder.MENU_LABEL)]
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_DynamicLabel))]
             [DynamicEDDMenu()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [ConstantEDDMenuStyle(EnumMenuStyle.V_3)]
             [DAReadable()]
             public EDDMenuDataObject Menu = null;
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD_Visibility), Placeholder.INSTANCE_NAME, "$.Parameters.P_AX_SIGNL[{0}].Value")]
             [Visible()]
             [DynamicEDDMenu()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [ConstantEDDMenuStyle(EnumMenuStyle.V_3)]
             public EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD = null;
             
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_T_Visibility), Placeholder.INSTANCE_NAME, "$.Parameters.P_AX_SIGNL[{0}].Value")]
             [Visible()]
             [DynamicEDDMenu()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_T_List))]
             [ConstantEDDMenuAccess(EnumMenuMethodAccess.V_METH_URA_CC)]
             [ConstantHelp("DeviceModelResources", "2615", "c6647205-581c-4ec6-9430-5bcc312b69f7", "Ermittlung der Korrekturwerte, um Messstrecken-Toleranzen auszugleichen.Gehen Sie wie folgt vor:1. Messen Sie am unteren Messbereich den aktuellen Messwert.2. Messen Sie am oberen Messbereich den aktuellen Messwert.3. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", "2615")]
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             /// M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_T and differs only in its list, visibility and
             /// list-calculation types, so a change to the shared text should be made in both.
             /// </summary>
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_I_List))]
             [ConstantLabel("DeviceModelResources", "3843", "11e7ee4e-46fd-4ff0-80dd-aa2f6ef4e41a", "Messwertkorrektur", "-")]
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_I_Visibility), Placeholder.INSTANCE_NAME, "$.Parameters.P_AX_SIGNL[{0}].Value")]
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicEDDMenu()]
             public EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_I = null;
             
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL_CalculateList))]
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL_Visibility), Placeholder.INSTANCE_NAME, "$.Parameters.P_AX_SIGNL[{0}].Value")]
             [Visible()]

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[Visible]
 		[DynamicEDDMenu()]
 		[DAReadable()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		public EDDMenuDataObject OnlineIdentificationAreaMenu = null;
 		/// <summary>
 		/// The style is given as a string name here, while the tree entries use the EnumMenuStyle
@@ -34,10 +34,10 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaParameterItemsList))]
 		public EDDMenuDataObject OnlineIdentificationAreaParameters = null;
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle("IDENTIFICATION_AREA_LEFT_IMAGE")]
 		[Visible()]
 		[DynamicEDDMenu()]
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public EDDMenuDataObject IdentificationAreaMenuImageLeft = null;
 		[Visible()]
 		[DynamicEDDMenuValueList(typeof(IdentificationAreaMenuImageRightItemsList))]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DAReadable()]
 		[ConstantEDDMenuStyle("IDENTIFICATION_AREA_RIGHT_IMAGE")]
 		[DynamicEDDMenu()]
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// </summary>
 		[DAReadable()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_ROOTONLINE_List))]
 		[ConstantEDDMenuEntryRoot()]
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "1291", "d7a35bd3-3a10-4c99-9395-321ef1b8589b", "Setup", "-")]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_List))]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantHelp("DeviceModelResources", "2357", "f0760d06-06b7-4f4a-9ed3-6f57d4dd399a", "Starten Sie das Setup.Hinweis: In diesem Setup können nur die gängigsten/wichtigsten Bedienpositionen eingestellt werden.Über \"Experte\" können auch spezielle Einstellungen vorgenommen werden.", "2357")]
 		public EDDMenuDataObject M_M_SETUP = null;
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		public EDDMenuDataObject M_M_SETUP_M_DATI = null;
 		/// <summary>
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// the extended setup and expert copies, so a change to the P_CANCHGDT rule should be made
 		/// in all three places.
 		/// </summary>
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_DATI_SEQ_DATI_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantHelp("DeviceModelResources", "4013", "8a78285c-2288-4495-845d-0503673c1a50", "Hier ändern Sie Datum und Uhrzeit.", "4013")]
@@ -131,14 +131,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP = null;
 		/// <summary>
 		/// The System node reuses help key 1805, which mentions date, time and communication
 		/// settings, matching the children listed below it.
 		/// </summary>
 		[ConstantHelp("DeviceModelResources", "1805", "58cbc1d6-1a7b-442b-a140-92efe7e4d23d", "Grundeinstellungen, die für den Betrieb des Geräts notwendig sind (z.B. Datum, Zeit, Kommunikationseinstellungen, etc.)", "1805")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM = null;
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_List))]
 		[ConstantHelp("DeviceModelResources", "1478", "29591f21-bd2f-467a-a7a5-1f1eb5243a98", "Datum/Zeit Einstellungen", "1478")]
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			"$.DatasetState.IsOfflineDataset")]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DAReadable()]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI = null;
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			"$.Parameters.P_CANCHGDT")]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantHelp("DeviceModelResources", "4013", "8a78285c-2288-4495-845d-0503673c1a50", "Hier ändern Sie Datum und Uhrzeit.", "4013")]
@@ -201,13 +201,13 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SZNZ = null;
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantLabel("DeviceModelResources", "3595", "b7ac2064-cc9e-49f8-9d4f-16a0f51daeac", "Einheiten", "-")]
 		[DAReadable()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[Visible()]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_EINH_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[Dependency(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_ETHERNET_Visibility),
 			"$.Parameters.P_OPT_COM")]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_ETHERNET_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			"$.Parameters.P_OPT_COM",
 			"$.Parameters.P_OPT_FB")]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB_List))]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MODB = null;
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS = null;
 		/// <summary>
 		/// Geräteoptionen appears in four places, under both System nodes and both device
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[Visible()]
 		[ConstantLabel("DeviceModelResources", "3959", "dab6c3b8-b77f-48d6-bcf9-9d730d064158", "Geräteoptionen", "-")]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_OPTIONS_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -283,10 +283,10 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_INPUTS = null;
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_FLOW_List))]
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "1884", "786d637b-9eed-4911-9f45-edc01286071b", "Ausgänge", "-")]
 		[DAReadable()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_OUT_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// no dependency of its own.
 		/// </summary>
 		[ConstantLabel("DeviceModelResources", "3682", "c6e9a0ef-499d-4657-91f9-ebcc88421a02", "Universalausgang", "-")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[Dependency(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_AO_Visibility),
 			"$.Parameters.P_OPT_AO")]
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "1792", "96bf689a-3723-4e3e-a657-6653e481eabc", "Applikation", "-")]
 		[ConstantHelp("DeviceModelResources", "3945", "d26408e5-68b2-4a98-9956-462a9eee0138", "Legen Sie verschiedene applikationsspezifische Einstellungen fest (z.B. Gruppeneinstellungen, Grenzwerte, etc.).", "3945")]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantHelp("DeviceModelResources", "3689", "bcccd93c-6e08-45f6-98c4-780f5a1d4761", "Tabellen zur Eingabe der Daten der verwendeten Flüssigkeit.", "3689")]
 		[ConstantLabel("DeviceModelResources", "3688", "6d4d5857-8e5d-41f7-942b-8f412359c450", "Flüssigkeitstabelle", "-")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[Visible()]
 		[DynamicEDDMenu()]
 		[DAReadable()]
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantLabel("DeviceModelResources", "4100", "7dfc8a86-2ae3-4240-a43a-bc4adf42bacc", "Dichte", "-")]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_DENS_List))]
 		[DAReadable()]
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "3831", "9b95a461-2d58-49f1-8383-e5d690c2f2c0", "Wärmekapazität", "-")]
 		[DynamicEDDMenu()]
 		[Visible()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_WK_List))]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_WK = null;
@@ -389,7 +389,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC = null;
 		/// <summary>
 		/// Both the visibility and the label of this entry are computed. Visibility follows
@@ -402,7 +402,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_M_BIDI_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantHelp("DeviceModelResources", "4143", "d01f2e1a-eb9c-4ff6-a678-6c358dda754c", "Einstellungen für den bidirektionalen Betrieb.", "4143")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_M_BIDI_Visibility),
 			"$.Parameters.P_OPT_BIDI")]
 		[Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_M_BIDI_DynamicLabel),
@@ -412,7 +412,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDMenu()]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_M_BIDI = null;
 		[Visible()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantHelp("DeviceModelResources", "3947", "3302fc17-b9d7-4709-9b1b-6acc4b91c5c4", "Einstellungen für die Signalauswertungen (Speicherung).", "3947")]
 		[DynamicEDDMenu()]
@@ -427,7 +427,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GW_List))]
 		[ConstantHelp("DeviceModelResources", "3949", "edfd55d9-8e3c-4b46-a708-b0be3f4619f2", "Die Messwerte können durch Grenzwerte überwacht werden. Im Grenzwertfall können z.B. Relais geschaltet werden.", "3949")]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DAReadable()]
 		[Visible()]
 		public EDDMenuDataObject M_M_SETUP_M_ESETUP_M_APP_APP_GW = null;
@@ -436,7 +436,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GRP_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -451,7 +451,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			"$.DatasetState.IsOfflineDataset")]
 		[Visible()]
 		[DAReadable()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenu()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -459,7 +459,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "3054", "0b61597c-f18f-4202-a382-778422a2e89a", "Diagnose", "-")]
 		public EDDMenuDataObject M_M_DIAG = null;
 		[ConstantHelp("DeviceModelResources", "2502", "ceea01c4-f515-4179-beaa-27743defa20c", "Anzeige wichtiger Geräteinformationen.", "2502")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenuValueList(typeof(M_M_DIAG_SYSINFO_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
@@ -470,7 +470,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public EDDMenuDataObject M_M_DIAG_SYSINFO = null;
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_DIAG_SYSINFO_OPTIONS_List))]
 		[ConstantHelp("DeviceModelResources", "3960", "fa6e7768-41a5-4f14-b5e7-181dd41464d5", "Hardware- und Softwareoptionen des Geräts.", "3960")]
@@ -489,7 +489,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[DAReadable()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[Visible()]
 		[ConstantHelp("DeviceModelResources", "2488", "7e3fc063-ab24-433a-ba1d-93b103935958", "Anzeige der aktuellen Messwerte des Geräts.", "2488")]
 		[ConstantLabel("DeviceModelResources", "3847", "01d42e0a-6e2c-47e3-ab14-15a74a49429d", "Messwerte", "-")]
@@ -501,7 +501,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// Experte has no Dependency. The help for this branch says that every operating position
 		/// can be changed here, while the setup branch holds only the common ones.
 		/// </summary>
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantHelp("DeviceModelResources", "2358", "44d369cd-4ce9-4967-94df-8f0451731d9d", "Starten Sie das Experten-Setup. Hier können alle Bedienpositionen des Geräts geändert werden.", "2358")]
 		[ConstantLabel("DeviceModelResources", "3299", "051eb97d-3861-4c3f-a81d-5cb7dd9989e5", "Experte", "-")]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_List))]
@@ -515,13 +515,13 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "1804", "420d02df-3159-4c66-a596-5e4471b92a2c", "System", "-")]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_List))]
 		[DAReadable()]
 		[ConstantHelp("DeviceModelResources", "1805", "58cbc1d6-1a7b-442b-a140-92efe7e4d23d", "Grundeinstellungen, die für den Betrieb des Geräts notwendig sind (z.B. Datum, Zeit, Kommunikationseinstellungen, etc.)", "1805")]
 		public EDDMenuDataObject M_M_EXPERT_M_SYSTEM = null;
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantLabel("DeviceModelResources", "3841", "73c2a7a4-f227-4b40-b08f-3668fbc10a6c", "Datum/Zeit Einst.", "-")]
 		[DynamicEDDMenu()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
@@ -538,7 +538,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[Dependency(typeof(MenuOnline_Visibility),
 			"$.DatasetState.IsOnlineDataset",
@@ -548,7 +548,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// This is the expert copy of the date/time "Ändern" entry. It keeps the same two
 		/// dependencies as the setup and extended setup copies.
 		/// </summary>
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_List))]
@@ -567,7 +567,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantHelp("DeviceModelResources", "2741", "3f80d7ab-ff9d-4d46-9098-ea23b6f88a73", "Sommerzeitumschaltung", "2741")]
 		[DAReadable()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_M_DATTIM_M_SZNZ_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -579,7 +579,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "3595", "b7ac2064-cc9e-49f8-9d4f-16a0f51daeac", "Einheiten", "-")]
 		[ConstantHelp("DeviceModelResources", "3946", "64eeca7c-1807-41b6-814d-4710b469e03e", "Hier können Sie die Einheit ihrer berechneten Größen einstellen.", "3946")]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[Visible()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		public EDDMenuDataObject M_M_EXPERT_M_SYSTEM_APP_EINH = null;
@@ -588,7 +588,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// setup copy.
 		/// </summary>
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_ETHERNET_List))]
 		[Dependency(typeof(M_M_EXPERT_M_SYSTEM_ETHERNET_Visibility),
@@ -603,7 +603,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// The expert copy of Modbus watches P_OPT_COM and P_OPT_FB, the same as the extended setup
 		/// copy.
 		/// </summary>
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenu()]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_List))]
 		[Dependency(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_Visibility),
@@ -628,7 +628,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[Visible()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenu()]
 		[DAReadable()]
 		public EDDMenuDataObject M_M_EXPERT_M_SYSTEM_APP_MBUS = null;
@@ -637,7 +637,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantHelp("DeviceModelResources", "3960", "fa6e7768-41a5-4f14-b5e7-181dd41464d5", "Hardware- und Softwareoptionen des Geräts.", "3960")]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_OPTIONS_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -646,7 +646,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantHelp("DeviceModelResources", "3416", "03d6f22a-c399-424d-b526-9277bb063fdb", "Einstellungen der analogen und digitalen Eingänge.", "3416")]
 		[ConstantLabel("DeviceModelResources", "1883", "9696eb85-b05a-49ba-bb5e-3e088bd06a09", "Eingänge", "-")]
 		[Visible()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DAReadable()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_List))]
@@ -657,7 +657,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "703", "d0677c79-c729-404f-be36-51e4246e0878", "Durchfluss", "-")]
 		[DAReadable()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -678,7 +678,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantHelp("DeviceModelResources", "2615", "c6647205-581c-4ec6-9430-5bcc312b69f7", "Ermittlung der Korrekturwerte, um Messstrecken-Toleranzen auszugleichen.Gehen Sie wie folgt vor:1. Messen Sie am unteren Messbereich den aktuellen Messwert.2. Messen Sie am oberen Messbereich den aktuellen Messwert.3. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", "2615")]
 		public EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWK = null;
 		/// <summary>
@@ -695,7 +695,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			"$.Parameters.P_A1_SIGNL",
 			"$.Parameters.P_DP_MODEL")]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWKDP_List))]
 		public EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWKDP = null;
@@ -710,7 +710,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Dependency(typeof(M_M_EXPERT_M_INPUTS_M_FLOW_A1_ERHDL_Visibility),
 			"$.Parameters.P_A1_SIGNL")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[Visible()]
 		[DynamicEDDMenu()]
@@ -722,7 +722,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "1884", "786d637b-9eed-4911-9f45-edc01286071b", "Ausgänge", "-")]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantHelp("DeviceModelResources", "2083", "fa354cba-f3fd-46de-a41f-e114f74109c8", "Einstellungen nur notwendig, wenn Ausgänge (z.B. Relais oder Analogausgänge) genutzt werden sollen.", "2083")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		public EDDMenuDataObject M_M_EXPERT_M_OUT = null;
 		/// <summary>
@@ -733,7 +733,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantHelp("DeviceModelResources", "3683", "94f12a28-ab4b-4d45-936f-721b4016f529", "Einstellungen für den Universalausgang (Strom oder Impulsausgang).", "3683")]
 		[DynamicEDDMenu()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[Dependency(typeof(M_M_EXPERT_M_OUT_M_AO_Visibility),
 			"$.Parameters.P_OPT_AO")]
 		[ConstantLabel("DeviceModelResources", "3682", "c6e9a0ef-499d-4657-91f9-ebcc88421a02", "Universalausgang", "-")]
@@ -753,7 +753,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantLabel("DeviceModelResources", "3843", "11e7ee4e-46fd-4ff0-80dd-aa2f6ef4e41a", "Messwertkorrektur", "-")]
 		[Visible()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantHelp("DeviceModelResources", "2625", "3a8acf08-67e5-4240-a35d-a99c66d848e6", "Hier können Sie den ausgegebenen Stromwert korrigieren (nur notwendig, wenn das weiterverarbeitende Gerät mögliche Messstrecken-Toleranzen nicht ausgleichen kann).Gehen Sie wie folgt vor:1. Lesen Sie am angeschlossenen Gerät jeweils im unteren und oberen Messbereich den angezeigten Wert ab.2. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", "2625")]
 		[DynamicEDDMenu()]
 		public EDDMenuDataObject M_M_EXPERT_M_OUT_M_AO_AO_MWK = null;
@@ -764,7 +764,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantHelp("DeviceModelResources", "3945", "d26408e5-68b2-4a98-9956-462a9eee0138", "Legen Sie verschiedene applikationsspezifische Einstellungen fest (z.B. Gruppeneinstellungen, Grenzwerte, etc.).", "3945")]
 		public EDDMenuDataObject M_M_EXPERT_M_APP = null;
 		/// <summary>
@@ -780,7 +780,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantLabel("DeviceModelResources", "3688", "6d4d5857-8e5d-41f7-942b-8f412359c450", "Flüssigkeitstabelle", "-")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[Visible()]
 		[DynamicEDDMenu()]
 		public EDDMenuDataObject M_M_EXPERT_M_APP_APP_LIQU = null;
@@ -790,7 +790,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "4100", "7dfc8a86-2ae3-4240-a43a-bc4adf42bacc", "Dichte", "-")]
 		[DAReadable()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[Visible()]
 		public EDDMenuDataObject M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS = null;
@@ -802,7 +802,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "3831", "9b95a461-2d58-49f1-8383-e5d690c2f2c0", "Wärmekapazität", "-")]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -818,7 +818,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_M_VISC_List))]
 		[DAReadable()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
@@ -833,7 +833,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			"$.Parameters.P_APP_BIDI")]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantHelp("DeviceModelResources", "4143", "d01f2e1a-eb9c-4ff6-a678-6c358dda754c", "Einstellungen für den bidirektionalen Betrieb.", "4143")]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_M_BIDI_List))]
 		[DAReadable()]
@@ -841,7 +841,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[Dependency(typeof(M_M_EXPERT_M_APP_M_BIDI_Visibility),
 			"$.Parameters.P_OPT_BIDI")]
 		public EDDMenuDataObject M_M_EXPERT_M_APP_M_BIDI = null;
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantHelp("DeviceModelResources", "3947", "3302fc17-b9d7-4709-9b1b-6acc4b91c5c4", "Einstellungen für die Signalauswertungen (Speicherung).", "3947")]
 		[ConstantLabel("DeviceModelResources", "4102", "b5ab7ed5-0511-462a-93a0-a0faa0fc6e15", "Datenspeicherung", "-")]
@@ -857,11 +857,11 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[DynamicEDDMenu()]
 		[Visible()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[ConstantLabel("DeviceModelResources", "4151", "4fc4070a-95f1-4b6a-b3d3-ec26a587631f", "Grenzwerte", "-")]
 		public EDDMenuDataObject M_M_EXPERT_M_APP_APP_GW = null;
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantHelp("DeviceModelResources", "3883", "96134008-3675-4558-8d71-076708dd57fc", "Fassen Sie die Eingänge/berechneten Werten so in Gruppen zusammen, dass Sie im Betrieb auf Knopfdruck die für Sie wichtige Information abrufen können.", "3883")]
 		[ConstantLabel("DeviceModelResources", "4168", "44da392d-0678-4807-8da8-566f1e8ce193", "Anzeigegruppen", "-")]
@@ -880,7 +880,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "3054", "0b61597c-f18f-4202-a382-778422a2e89a", "Diagnose", "-")]
 		[Visible()]
 		[DAReadable()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_EDIAG_List))]
 		[ConstantHelp("DeviceModelResources", "1634", "fda7588b-6b51-454a-b701-18996f8a7d54", "Geräteinformationen und Servicefunktionen für schnellen Gerätecheck.", "1634")]
@@ -891,7 +891,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_EDIAG_SYSINFO_List))]
 		public EDDMenuDataObject M_M_EXPERT_M_EDIAG_SYSINFO = null;
@@ -899,7 +899,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DAReadable()]
 		[Visible()]
 		[DynamicEDDMenu()]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
 		[DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_EDIAG_SYSINFO_OPTIONS_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
@@ -910,7 +910,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// not tied to any device parameter listed here.
 		/// </summary>
 		[ConstantEDDMenuStyle(EnumMenuStyle.Tree)]
-		[EDDMenuConstraint()]
+		[EDDMenuConstraintAttribute()]
 		[DynamicEDDMenuValueList(typeof(M_FIELDCAR_List))]
 		[ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default)]
 		[ConstantLabel("DeviceModelResources", "1000334", "69c61580-bb02-4dc7-ad1b-70ffda643fa2", "Fieldcare", "-")]

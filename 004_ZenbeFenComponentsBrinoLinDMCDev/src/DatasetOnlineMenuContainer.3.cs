@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [ConstantHelpAttribute("DeviceModelResources", "3988", "5861c16d-dc10-46a9-be2b-15500a6643d8", "Legen Sie fest, welche Werte ausgelesen werden können.", "3988")]
             [VisibleAttribute()]
             [DynamicEDDMenuAttribute()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             public EDDMenuDataObject Menu = null;
             
             /// <summary>
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS_APP_MBSV_DynamicLabel), Placeholder.Position7, "$.Parameters.P_FB_VALUE[{0}].Value")]
             [DAReadableAttribute()]
             [DynamicEDDMenuAttribute()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             public EDDMenuDataObject Menu = null;
             
             /// <summary>
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX_DynamicLabel))]
             [ConstantHelpAttribute("DeviceModelResources", "3619", "f9bbc498-2d38-45bd-b5b3-b0bc93a473e9", "Einstellungen für den Temperatureingang warm/kalt.", "3619")]
             [DynamicEDDMenuAttribute()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [ConstantEDDMenuStyleAttribute(EnumMenuStyle.EnumerationValue)]
             [DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX_List))]
             [ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown)]
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             /// follows its own signal setting. It keeps its own list and CalculateList types,
             /// separate from the parent temperature menu.
             /// </summary>
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [ConstantEDDMenuStyleAttribute(EnumMenuStyle.EnumerationValue)]
             [ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown)]
             [ConstantHelpAttribute("DeviceModelResources", "3625", "13267c3e-92fa-4c86-8400-52b943feab14", "Beschreibung der Temperaturkennlinie des angeschlossenen Widerstandthermometers durch Eingabe der Callendar van Dusen (CvD) Koeffizienten (Temperaur Sensorkalibrierung).", "3625")]
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_INPUTS_M_DIG_CalculateList))]
             [VisibleAttribute()]
             [DynamicEDDMenuAttribute()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [ConstantEDDMenuStyleAttribute(EnumMenuStyle.EnumerationValue)]
             public EDDMenuDataObject Menu = null;
             
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown)]
             [ConstantHelpAttribute("DeviceModelResources", "3935", "ddb6d1c4-628b-463c-af6d-8b6f2b5fcca7", "Einstellungen für den Open Collector Ausgang (Impuls oder Status).", "3935")]
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_OUT_OC_CalculateList))]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_OUT_OC_Visibility), "$.Parameters.P_OPT_AO")]
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_OUT_OC_DynamicLabel))]
             [VisibleAttribute()]
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             /// dependency names no parameter path, and "Relais {0}" is filled from
             /// Placeholder.Position2.
             /// </summary>
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [DAReadableAttribute()]
             [ConstantEDDMenuStyleAttribute(EnumMenuStyle.EnumerationValue)]
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_OUT_M_RELAY_DynamicLabel))]
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [DAReadableAttribute()]
             [VisibleAttribute()]
             [DynamicEDDMenuAttribute()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             public EDDMenuDataObject Menu = null;
             
             /// <summary>
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [ConstantHelpAttribute("DeviceModelResources", "3697", "d4701411-42ba-45ce-add6-4720d370f39b", "Geben Sie ein Wertepaar Temperatur/Wärmekapazität ein.", "3697")]
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_CalculateList))]
             [DynamicLabelAttribute("DeviceModelResources", "1891", "df6597c2-ba23-47be-aa77-894b3522863c", "Stützstelle {0}", "-", Placeholder.Position2)]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             public EDDMenuDataObject Menu = null;
             
             /// <summary>
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [DynamicLabelAttribute("DeviceModelResources", "1891", "df6597c2-ba23-47be-aa77-894b3522863c", "Stützstelle {0}", "-", Placeholder.Position2)]
             [DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_M_VISC_VISC_ST_List))]
             [DynamicEDDMenuAttribute()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             [VisibleAttribute()]
             [ConstantEDDMenuStyleAttribute(EnumMenuStyle.EnumerationValue)]
             [DAReadableAttribute()]
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
             [DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_TARF_DynamicLabel), Placeholder.Position7, "$.Parameters.P_TA_TARIF[{0}].Value")]
             [VisibleAttribute()]
             [DynamicEDDMenuAttribute()]
-            [EDDMenuConstraint()]
+            [EDDMenuConstraintAttribute()]
             public EDDMenuDataObject Menu = null;
             
             /// <summary>

@@ -3,16 +3,14 @@ using BrinoLin.Extension.DataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolIndependent;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Dependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
@@ -43,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]
             [DAReadable()]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_ANLY_APP_STAG_CalculateList))]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [DynamicEDDMenu()]
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject Menu = null;
         }
@@ -66,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]
             [DAReadable()]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GW_APP_LMT_CalculateList))]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [DynamicEDDMenu()]
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject Menu = null;
         }
@@ -82,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicLabel("DeviceModelResources", @"609", "6f34b436-1e28-451b-b046-46de6abefeb9", @"Gruppe {0}", "-", Placeholder.Container)]
             [Dependency(typeof(M_M_SETUP_M_ESETUP_M_APP_APP_GRP_APP_GRPX_DynamicLabel), Placeholder.Index, "$.Parameters.P_GP_NAME[{0}].Value")]
             [DynamicEDDMenu()]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.eReference)]
             [Visible]
             [DAReadable()]
@@ -113,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_DIAG_D_MVAL_F_D_MV_X_DynamicLabel))]
             [Visible]
             [DynamicEDDMenu()]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject Menu = null;
         }
         #endregion
@@ -136,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]
             [Dependency(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV_CalculateList))]
             [DAReadable()]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [Dependency(typeof(M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV_Visibility))]
             [DynamicEDDMenu()]
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject Menu = null;
@@ -160,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_SYSTEM_APP_MBUS_APP_MBSV_DynamicLabel), Placeholder.Index, "$.Parameters.P_FB_VALUE[{0}].Value")]
             [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_SYSTEM_APP_MBUS_APP_MBSV_List))]
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [DAReadable()]
             [Visible]
             [DynamicEDDMenu()]
@@ -179,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DynamicEDDMenu()]
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_DynamicLabel))]
             [Visible]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.eReference)]
             [ConstantHelp("DeviceModelResources", @"3619", "f9bbc498-2d38-45bd-b5b3-b0bc93a473e9", @"Einstellungen für den Temperatureingang warm/kalt.", @"3619")]
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]
@@ -197,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD_CalculateList))]
             [ConstantLabel("DeviceModelResources", @"3624", "a79d734d-7e69-48ae-a12a-be3acad49e86", @"Linearisierung CvD", "-")]
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD_Visibility), Placeholder.Index, "$.Parameters.P_AX_SIGNL[{0}].Value")]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.eReference)]
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]
             [DynamicEDDMenu()]
@@ -218,14 +216,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_T_Visibility), Placeholder.Index, "$.Parameters.P_AX_SIGNL[{0}].Value")]
             [Visible]
             [DynamicEDDMenu()]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.eReference)]
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_T = null;
             /// <summary>
             /// Counterpart of the correction menu above with its own list; both cannot be told
             /// apart by label, so their visibility conditions on P_AX_SIGNL should not overlap.
             /// </summary>
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_I_List))]
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]
             [ConstantHelp("DeviceModelResources", @"2615", "c6647205-581c-4ec6-9430-5bcc312b69f7", @"Ermittlung der Korrekturwerte, um Messstrecken-Toleranzen auszugleichen.Gehen Sie wie folgt vor:1. Messen Sie am unteren Messbereich den aktuellen Messwert.2. Messen Sie am oberen Messbereich den aktuellen Messwert.3. Geben Sie jeweils den unteren- bzw. oberen Soll- und Istwert ein.", @"2615")]
@@ -248,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL_CalculateList))]
             [Visible]
             [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL_List))]
-            [EDDMenuConstraint]
+            [EDDMenuConstraintAttribute]
             [ConstantEDDMenuStyle(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.eReference)]
             [DAReadable()]
             [ConstantEDDMenuAccess(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly)]

@@ -2,15 +2,9 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
     using System;
     using System.ComponentModel;
-    using ZenbeFen.Components.BrinoLin.BDT;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ExternalReferences;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.PersistenceModel;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.PersistenceModel.Degradation;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.TransactionModel;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Transformers;
     
     
     /// <summary>

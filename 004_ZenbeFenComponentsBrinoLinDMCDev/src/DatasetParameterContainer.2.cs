@@ -1,14 +1,10 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.VariableHandling;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Protocol;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.PropertySchema;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -16,11 +12,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.CommunicationObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BinaryCommand;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Simulation;
-using BrinoLin.Frameworks.DeviceApplicationModules.Simulation;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

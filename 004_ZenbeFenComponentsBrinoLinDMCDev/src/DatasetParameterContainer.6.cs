@@ -1,15 +1,11 @@
 using System;
 using System.ComponentModel;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.ProtocolSpecific.CDI.Extensions;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MenuStructure;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Extensions;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Xml;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
@@ -19,9 +15,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.GammaCheck;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Dashboard;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
   /// <summary>
   ///<para>Container class for device model parameter "DatasetParameter".</para>

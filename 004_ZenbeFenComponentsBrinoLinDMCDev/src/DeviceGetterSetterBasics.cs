@@ -3,22 +3,16 @@ using System.Linq;
 using System.Xml.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Statics;
-using BrinoLin.Framework.DataObjects_v1_1.Statics;
-using BrinoLin.Extension.Frameworks.DataObjects.Statics.CommonDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
-using BrinoLin.Extension.IO.Services;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
 using System.Security.Cryptography;
-using BrinoLin.Infrastructure.Services;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

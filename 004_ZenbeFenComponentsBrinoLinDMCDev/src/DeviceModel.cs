@@ -1,4 +1,3 @@
-using BrinoLin.Extension.Frameworks.DataObjects.HELPERS;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Wrapper;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.BasicDataTypes;
@@ -13,7 +12,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

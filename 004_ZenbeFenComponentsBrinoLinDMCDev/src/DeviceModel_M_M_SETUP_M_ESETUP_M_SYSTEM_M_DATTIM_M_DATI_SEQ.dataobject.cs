@@ -4,24 +4,13 @@ using System.Xml.XPath;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.StdCommand;
-using BrinoLin.Extension.EDDDataTypes.Variables;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Extensions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.PropertyObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-using ZenbeFen.Components.BrinoLin.DMC.DeviceModel.ModbusEmulation;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Localization.ValueConverters;
-using BrinoLin.Infrastructure.Localization.Converters;
-using ZenbeFen.Components.BrinoLin.DMC.DeviceModel.Utility;
 using System.Xml.Serialization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Infrastructure.Configuration;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationCore;
 
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

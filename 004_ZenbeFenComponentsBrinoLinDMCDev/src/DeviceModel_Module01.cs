@@ -8,20 +8,10 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Communication;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Communication.Cip;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ContainerProperties;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Datasets.ConcentratorDatasets;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataSets;
-using BrinoLin.Extension.Frameworks.DataObjects.ApplicationSession;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Collections;
-using BrinoLin.Extension.DataTypes.Events;
-using BrinoLin.Extension.DataTypes.Properties;
-using BrinoLin.Components.ZenbeFen.DataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
@@ -46,14 +36,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaMenuItemsList))]
         [Visible]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [DAReadable]
         public EDDMenuDataObject OnlineIdentificationAreaMenu = null;
 
         /// <summary>
         /// The parameters of the identification area.
         /// </summary>
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaParameterItemsList))]
         [DAReadable]
@@ -69,14 +59,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DAReadable]
         [Visible]
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_LEFT_IMAGE")]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject IdentificationAreaMenuImageLeft = null;
 
         /// <summary>
         /// The image right of the identification area.
         /// </summary>
         [DAReadable]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [Visible]
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_RIGHT_IMAGE")]
         [DynamicEDDMenu]
@@ -87,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// This menu contains the deviceparameters (output area).
         /// </summary>
         [Visible]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [DAReadable]
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(M_DIAGNOSE_List))]
@@ -123,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DAReadable]
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaMenuItemsList))]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject OnlineIdentificationAreaMenu = null;
 
         /// <summary>
@@ -134,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaParameterItemsList))]
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_PARAMETERS")]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject OnlineIdentificationAreaParameters = null;
 
         /// <summary>
@@ -145,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_LEFT_IMAGE")]
         [Visible]
         [DAReadable]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject IdentificationAreaMenuImageLeft = null;
 
         /// <summary>
@@ -156,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_RIGHT_IMAGE")]
         [Visible]
         [DAReadable]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject IdentificationAreaMenuImageRight = null;
 
         /// <summary>
@@ -169,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [ConstantEDDMenuStyle(EnumMenuStyle.MAIN_OUTPUT_AREA)]
         [ConstantEDDMenuEntryRoot]
         [Visible]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject OnlineDeviceMenu = null;
 
         #endregion Online Menu

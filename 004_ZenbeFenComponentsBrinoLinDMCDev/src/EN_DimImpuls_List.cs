@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.DataTypes.Fundamentals;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.EDDDataTypes.List;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.EDDDataTypes.List;
 	
 	
 	/// <summary>

@@ -3,16 +3,13 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ConstraintCreatorLibrary;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Services.Infrastructure.Sessions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.BusinessObjectsAndTransactions.Application;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

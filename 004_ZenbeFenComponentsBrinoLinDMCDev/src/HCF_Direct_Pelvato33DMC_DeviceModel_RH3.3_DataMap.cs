@@ -1,6 +1,6 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -15,7 +15,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 using ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
 
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel 

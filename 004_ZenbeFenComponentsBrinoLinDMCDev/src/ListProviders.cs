@@ -3,8 +3,7 @@
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Infrastructure.Localization;
@@ -40,8 +39,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -66,8 +64,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -89,8 +86,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -110,8 +106,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -131,8 +126,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -152,8 +146,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -173,8 +166,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -194,8 +186,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
@@ -225,8 +216,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
@@ -260,8 +250,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Infrastructure.Localization;
@@ -291,8 +280,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -312,8 +300,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
@@ -333,8 +320,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
@@ -368,8 +354,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
@@ -396,8 +381,7 @@ namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 namespace  ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
 	using System.CodeDom.Compiler;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;

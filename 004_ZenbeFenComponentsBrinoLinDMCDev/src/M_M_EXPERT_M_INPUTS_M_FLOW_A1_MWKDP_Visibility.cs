@@ -12,7 +12,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 
-using VE_Traffic_Light_ST;
 
 #endregion
 

@@ -3,12 +3,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.BasicDataTypes.Values;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Data;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Core;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModule;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

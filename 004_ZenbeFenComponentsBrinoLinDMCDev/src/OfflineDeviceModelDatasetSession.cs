@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Framework.Logger;
 using System.Runtime.Serialization.Formatters.Binary;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
@@ -30,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
 "496")]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_INPUTS_M_DIG_CalculateList))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
@@ -59,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
 "3935")]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_OUT_OUT_OC_CalculateList))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
@@ -86,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// label rule has no parameter path, so the label never depends on a parameter value.
         /// </summary>
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_OUT_M_RELAY_CalculateList))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
@@ -118,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// </summary>
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_CalculateList))] 
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
@@ -150,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// </summary>
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_CalculateList))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
@@ -184,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_DynamicLabel))] 
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_APP_LIQU_M_VISC_VISC_ST_List))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
@@ -228,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
                                                                                     {
                                                                                         "$.Parameters.P_TA_TARIF[{0}].Value"
                                                                                     })]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
@@ -264,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_ANLY_APP_STAG_CalculateList))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         public EDDMenuDataObject Menu = null;
         #endregion
     }
@@ -298,7 +297,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
 
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         public EDDMenuDataObject Menu = null;
         #endregion
     }
@@ -324,7 +323,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_CalculateList))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuAttribute()]
-        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraint()]
+        [global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.GridComplete)]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_List))]
         [global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite)]

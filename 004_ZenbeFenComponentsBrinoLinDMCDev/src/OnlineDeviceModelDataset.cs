@@ -1,7 +1,6 @@
 #region Using Directives
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataTypes;
 
 #endregion
 

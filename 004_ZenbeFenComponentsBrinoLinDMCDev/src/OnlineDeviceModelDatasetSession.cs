@@ -1,8 +1,6 @@
-using BrinoLin.Extension.DataTypes.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.RuleBased;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -10,9 +8,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 using System.Linq.Expressions;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Constants;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.PhysicalValues;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
@@ -30,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       /// instance of this menu is told apart by its parent rather than by a parameter value.
       /// </summary>
       [DynamicLabel("DeviceModelResources", "1638", "45025f10-42ac-4857-a0f7-673f7df08b74", "Digital {0}", "-", Placeholder.ParentObject)]
-      [EDDMenuConstraint(), Visible()]
+      [EDDMenuConstraintAttribute(), Visible()]
       [DynamicEDDMenu(), DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_INPUTS_M_DIG_List))]
       [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_DIG_CalculateList))]
       [Dependency(typeof(M_M_EXPERT_M_INPUTS_M_DIG_DynamicLabel))]
@@ -44,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       [DynamicLabel("DeviceModelResources", "3686", "e2bdc730-a192-4975-a18a-8ad37c30af86", "Open Collector {0}", "-", Placeholder.ParentObject)]
       [Dependency(typeof(M_M_EXPERT_M_OUT_OUT_OC_Visibility), "$.Parameters.P_OPT_AO")]
       [Dependency(typeof(M_M_EXPERT_M_OUT_OUT_OC_DynamicLabel))]
-      [EDDMenuConstraint(), Visible()]
+      [EDDMenuConstraintAttribute(), Visible()]
       [DynamicEDDMenu()]
       [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_OUT_OUT_OC_List))]
       [Dependency(typeof(M_M_EXPERT_M_OUT_OUT_OC_CalculateList))]
@@ -65,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable), DAReadable()]
       [DynamicEDDMenu()]
       [Dependency(typeof(M_M_EXPERT_M_OUT_M_RELAY_DynamicLabel))]
-      [EDDMenuConstraint(), Visible()]
+      [EDDMenuConstraintAttribute(), Visible()]
       [ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
       [ConstantHelp("DeviceModelResources", "986", "235552b1-1291-41c5-8cf8-9ce794242d33", "Einstellungen für das ausgewählte Relais", "986")]
       public EDDMenuDataObject Menu = null;
@@ -74,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     public class M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_Container : DataObjectContainerBase
     {
       [DynamicLabel("DeviceModelResources", "1891", "df6597c2-ba23-47be-aa77-894b3522863c", "Stützstelle {0}", "-", Placeholder.ParentObject)]
-      [EDDMenuConstraint(), DAReadable()]
+      [EDDMenuConstraintAttribute(), DAReadable()]
       [DynamicEDDMenu()]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_Visibility), "$.Parameters.P_LQ_1_ANZ")]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_DynamicLabel))]
@@ -96,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_Visibility), "$.Parameters.P_LQ_2_ANZ")]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_DynamicLabel))]
       [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_List))]
-      [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable), EDDMenuConstraint()]
+      [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable), EDDMenuConstraintAttribute()]
       [ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
       [ConstantHelp("DeviceModelResources", "3697", "d4701411-42ba-45ce-add6-4720d370f39b", "Geben Sie ein Wertepaar Temperatur/Wärmekapazität ein.", "3697")]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_WK_LIQ_ST_W_CalculateList))]
@@ -115,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       [DynamicEDDMenu()]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_DynamicLabel))]
       [Visible()]
-      [DAReadable(), EDDMenuConstraint()]
+      [DAReadable(), EDDMenuConstraintAttribute()]
       [ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
       [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_LIQU_M_VISC_VISC_ST_List))]
       [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable)]
@@ -137,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_TARF_CalculateList))]
       [DynamicLabel("DeviceModelResources", "3702", "2dcf9013-0131-4ed8-b540-9d4d972bd08e", "Tarif {0}", "-", Placeholder.ParentObject)]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_TARF_Visibility), "$.Parameters.P_APP_BIDI", "$.Parameters.P_OPT_TARF")]
-      [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable), EDDMenuConstraint()]
+      [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable), EDDMenuConstraintAttribute()]
       [ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
       [DynamicEDDMenu(), DAReadable()]
       [Visible()]
@@ -150,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_ANLY_APP_STAG_Visibility), "$.Parameters.P_SA_STTG")]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_ANLY_APP_STAG_DynamicLabel))]
       [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable), DAReadable()]
-      [EDDMenuConstraint(), Visible()]
+      [EDDMenuConstraintAttribute(), Visible()]
       [ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
       [DynamicEDDMenu()]
       [ConstantHelp("DeviceModelResources", "3948", "719c6936-4587-4fc3-9600-c4c506818fd7", "Stellen Sie ein, wann die Stichtagsauswertung erfolgen soll.", "3948")]
@@ -167,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       /// </summary>
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_GW_APP_LMT_DynamicLabel), Placeholder.Stringparameter, "$.Parameters.P_LMT_CH[{0}].Value")]
       [Visible(), DynamicEDDMenu(), DAReadable()]
-      [EDDMenuConstraint(), ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
+      [EDDMenuConstraintAttribute(), ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
       [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_GW_APP_LMT_List))]
       [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable)]
       [ConstantHelp("DeviceModelResources", "1527", "b41cb56d-9620-49bc-ad08-e04658118364", "Einstellungen für den gewählten Grenzwert ansehen bzw. ändern.", "1527")]
@@ -185,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
       [DynamicLabel("DeviceModelResources", "609", "6f34b436-1e28-451b-b046-46de6abefeb9", "Gruppe {0}", "-", Placeholder.ParentObject)]
       [Dependency(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_DynamicLabel), Placeholder.Stringparameter, "$.Parameters.P_GP_NAME[{0}].Value")]
       [DAReadable()]
-      [EDDMenuConstraint(), Visible()]
+      [EDDMenuConstraintAttribute(), Visible()]
       [ConstantEDDMenuAccess(EnumMenuMethodAccess.Readable), DynamicEDDMenu()]
       [ConstantEDDMenuStyle(EnumMenuStyle.MenuType_PanelGrid)]
       [DynamicEDDMenuValueList(typeof(M_M_EXPERT_M_APP_APP_GRP_APP_GRPX_List))]

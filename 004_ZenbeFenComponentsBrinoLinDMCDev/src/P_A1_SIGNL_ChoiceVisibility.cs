@@ -8,9 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.DataTypes;
 
-using BrinoLin.Extension.EDDDataTypes.EDDMethod;
-using BrinoLin.Extension.EDDDataTypes.MethodData;
-using BrinoLin.Extension.EDDDataTypes.EDDDependency;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Infrastructure.Logging;
 using ZenbeFen.Components.BrinoLin.DMC.DeviceModel;

@@ -7,9 +7,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using EDDUIControlTypes = BrinoLin.Extension.EDDDataTypes.EDDUI.EDDUIControlTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDMethod;
-using BrinoLin.Extension.EDDDataTypes.MethodData;
-using BrinoLin.Extension.EDDDataTypes.EDDDependency;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Logging;
 

@@ -1,13 +1,10 @@
 using System;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.EnumerationsAndUnits;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Diagnostics;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.BasicDataTypes.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.DataTypes.Framework;
 
 using BrinoLin.Infrastructure.Logging;
 

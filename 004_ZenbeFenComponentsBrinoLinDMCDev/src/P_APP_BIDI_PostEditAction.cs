@@ -1,24 +1,12 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.CommandConsumer;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using BrinoLin.Extension.DataTypes.BrinoLinValues.Framework;
-using BrinoLin.Extension.DataTypes.BrinoLinValues.ValueGroups;
-using BrinoLin.Extension.DataTypes.BrinoLinValues.ValueUnits;
-using BrinoLin.Extension.DataTypes.BrinoLinValues.ValueWrapper;
-using BrinoLin.Extension.DataTypes.DataObjects.Framework;
-using BrinoLin.Extension.EDDDataTypes.CodeEDDLanguageFrameworkElements;
-using BrinoLin.Extension.EDDDataTypes.DataObjectValues;
-using BrinoLin.Extension.EDDDataTypes.EDDValues;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.DataAccess.DBAccess;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

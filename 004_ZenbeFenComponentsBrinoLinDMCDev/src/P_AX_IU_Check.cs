@@ -8,7 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.CommunicationDriver.Hart;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

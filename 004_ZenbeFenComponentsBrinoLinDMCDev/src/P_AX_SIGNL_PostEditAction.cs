@@ -1,15 +1,9 @@
-using BrinoLin.BasicDataTypes.Interfaces;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.BasicRepresentation;
-using BrinoLin.Extension.DataTypes.CompositeRepresentation;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Standard;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.Common.BaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Common.Menus;
 using BrinoLin.Infrastructure.Logging;
 
 using ZenbeFen.Components.BrinoLin.DMC.DeviceModel;

@@ -1,33 +1,16 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.ServiceLocator;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.CollectionDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.List;
 
-using BrinoLin.Extension.DataTypes.Extensions;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Enums;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.Base;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.RulesDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HandheldGui.DialogPages;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.Base;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.RulesDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.CS6000.DialogPanes;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.RilsDependencies;
 
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

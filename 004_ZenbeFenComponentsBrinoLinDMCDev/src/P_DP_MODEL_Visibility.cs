@@ -1,21 +1,11 @@
 using ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
-using BrinoLin.Extension.Frameworks.CommonDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.BasicDataTypes.Framework;
-using BrinoLin.BasicDataTypes.PhysicalTypes;
-using BrinoLin.Extension.DataTypes.CommonDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.EDDDataTypes;
-using BrinoLin.Infrastructure.Extensions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure;
-using BrinoLin.Services.DependencyInjection.Context;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Enumerations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceAttributeDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceFarValueDependencies;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
     /// <summary>

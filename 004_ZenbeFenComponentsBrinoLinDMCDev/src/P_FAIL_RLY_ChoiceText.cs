@@ -1,9 +1,7 @@
-using ZenbeFen.Components.BrinoLin.DMC.Generic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Infrastructure.Logging;
 

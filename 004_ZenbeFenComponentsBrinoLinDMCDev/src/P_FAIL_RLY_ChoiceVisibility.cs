@@ -1,10 +1,8 @@
-using ZenbeFen.Components.BrinoLin.DMC.Generic;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

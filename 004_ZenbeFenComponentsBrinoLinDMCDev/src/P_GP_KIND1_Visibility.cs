@@ -1,8 +1,6 @@
-using ZenbeFen.Components.BrinoLin.DMC.Generic;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

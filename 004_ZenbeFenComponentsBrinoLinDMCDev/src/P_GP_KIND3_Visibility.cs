@@ -1,17 +1,10 @@
-using BrinoLin.Extension.DataTypes.List.Bases;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DeviceBasicObjects;
-using BrinoLin.Extension.Frameworks.EDDBasicObjects.EDDCommonObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.AppWizard;
-using BrinoLin.Infrastructure.InfrastructureError;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.DeviceAccess;
-using BrinoLin.Services.EDDInterpretation;
 using System;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

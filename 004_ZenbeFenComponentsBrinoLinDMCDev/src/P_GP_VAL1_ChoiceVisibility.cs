@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Infrastructure.InfrastructureError;
 using BrinoLin.Infrastructure.Logging;
 using System;
 

@@ -2,12 +2,9 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using DevBasObj = BrinoLin.Extension.Frameworks.DeviceBasicObjects;
-using BrinoLin.Extension.Frameworks.EDDBasicObjects.EDDCommonObjects;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.DataTypes.List.Converter;
-using BrinoLin.Extension.DataTypes.List.Bases;
 using BrinoLin.Infrastructure.Logging;
 using System;
 

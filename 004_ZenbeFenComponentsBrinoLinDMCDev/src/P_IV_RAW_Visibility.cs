@@ -1,13 +1,10 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.EDDDataTypes.Methods;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataManager;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
 /// <summary>
 /// Hides or shows the raw-value parameter from the channel chosen in P_FUNKT_0. When it is shown it

@@ -2,9 +2,7 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Queries;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Calculation;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Components.BrinoLin.Components;
 using System.Diagnostics;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

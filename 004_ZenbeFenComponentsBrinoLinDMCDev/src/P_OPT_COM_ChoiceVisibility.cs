@@ -1,29 +1,18 @@
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Facets;
 using BrinoLin.Extension.DataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.List;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ModelProviding;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EnumBaseObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.BasicDataTypes.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects;
 
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceDAM.DeviceDtm;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceDAM.RemoteOperation;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceDAM.DeviceCommManager;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceDAM.InstanceManagement;
-using BrinoLin.Infrastructure.HLT;
-using BrinoLin.Services.Entity;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

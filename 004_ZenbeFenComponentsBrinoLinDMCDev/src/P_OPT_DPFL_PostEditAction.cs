@@ -1,12 +1,9 @@
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel

@@ -1,6 +1,5 @@
 using System;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Base;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;

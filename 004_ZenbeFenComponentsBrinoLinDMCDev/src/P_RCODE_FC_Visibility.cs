@@ -2,12 +2,10 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Base;
 
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Backends.OnlineAccess;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

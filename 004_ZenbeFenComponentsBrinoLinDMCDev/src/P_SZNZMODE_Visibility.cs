@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 	/// <summary>
 	/// The mode parameter itself is always visible, and its writability follows only the lock and

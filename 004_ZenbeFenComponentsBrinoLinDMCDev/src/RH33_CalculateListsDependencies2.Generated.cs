@@ -3,35 +3,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     using System;
     using global::BrinoLin;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.BasicDataTypesSupport;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.AccessRights;
-    using global::BrinoLin.Extension.DataTypes.DeviceState;
-    using global::BrinoLin.Extension.DataTypes.Formating;
-    using global::BrinoLin.Extension.DataTypes.ListsAndSets;
-    using global::BrinoLin.Extension.DataTypes.Range;
-    using global::BrinoLin.Extension.DataTypes.Semantics;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.Resource;
     using global::BrinoLin.Extension.Frameworks;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.AdvancedAttributeCalculators;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.DependenciesCalculationBases.AsyncDependencies;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.DependenciesCalculationBases.SyncDependencies;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.ExecutionCalculators;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.OperatorCalculatorsWrappers;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.ProgrammingInterface;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.RulesAndDependencies.AdvancedRules;
-    using global::BrinoLin.Extension.Frameworks.BrinoLinSourceGeneration.RulesAndDependencies.AdvancedRules.SemanticRules;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AdvancedRules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Structural;
     using global::BrinoLin.Frameworks;
-    using global::BrinoLin.Frameworks.BrinoLinSourceGeneration.Builder;
-    using global::BrinoLin.ImportAndExportData;
     using global::BrinoLin.Services;
-    using global::BrinoLin.UserInterface;
     
     
     /// <summary>

@@ -4,8 +4,8 @@ using System;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -16,38 +16,18 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ExplicitCommunication;
-using BrinoLin.Extension.Frameworks.DataObjects.ExplicitCommunication.CommunicationStructures;
-using BrinoLin.Extension.Frameworks.DataObjects.ExplicitCommunication.Commands;
 
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DMI;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.OpcUa;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProgrammingInterface;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Services;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Debug;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.SharedFunctions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.SpecificCommunicationPath;
 
 
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
-using BrinoLin.Services.Application.DataAccess.DataAccessProvider;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.DataAccess.ParameterSubscriptionService;
-using BrinoLin.Services.Application.Diagnosis.AlarmEventLoggingProvider;
-using BrinoLin.Services.Application.Diagnosis.AlarmEventLoggingService;
-using BrinoLin.Services.Application.UserInteraction.MessagingProvider;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using BrinoLin.Services.Application.UserInteraction.UserInteractionProvider;
-using BrinoLin.Services.Application.UserInteraction.UserInteractionService;
-using BrinoLin.Services.Application.Communication.TransactionManagementProvider;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Application.TimeContext.TimeProvider;
-using BrinoLin.Services.Application.TimeContext.TimeService;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
     [RequiredService("Messaging", typeof(IMessagingServer))]

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
@@ -14,7 +14,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Services.Application.Communication.ProjectOperationsService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;

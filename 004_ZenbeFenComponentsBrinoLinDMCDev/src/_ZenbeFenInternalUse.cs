@@ -4,12 +4,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UserMethods.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.SFGTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDSubDataItemObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

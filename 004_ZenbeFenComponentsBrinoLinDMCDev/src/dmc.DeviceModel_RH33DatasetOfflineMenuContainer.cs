@@ -1,14 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.EDDDataTypes;
 	
 	
 	public partial class DatasetOfflineMenuContainer : CDIOfflineSessionBase
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			/// P_FB_VALUE[2]. The visibility rule lists no parameter paths, unlike the other gated
 			/// menus here.
 			/// </summary>
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[VisibleAttribute()]
 			[DynamicEDDMenuAttribute()]
 			[DAReadableAttribute()]
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DAReadableAttribute()]
 			[VisibleAttribute()]
 			[DynamicEDDMenuAttribute()]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[DynamicLabelAttribute("DeviceModelResources", "2596", "e4a7e1fc-4e74-49a7-bc11-5dc495e95732", "Wert {0}", "-", Placeholder.Default)]
 			[ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)]
 			[DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_SYSTEM_APP_MBUS_APP_MBSV_List))]
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DAReadableAttribute()]
 			[VisibleAttribute()]
 			[DynamicEDDMenuAttribute()]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)]
 			[DynamicLabelAttribute("DeviceModelResources", "1000306", "fbf2b43d-b57e-4dcf-b65a-b0efe2a0517e", "Temp {0}", "-", Placeholder.Default)]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX_DynamicLabel))]
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			/// </summary>
 			[VisibleAttribute()]
 			[DynamicEDDMenuAttribute()]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX_AX_CVD_Visibility), Placeholder.Indexer0, new string[] {
 					"$.Parameters.P_AX_SIGNL[{0}].Value"})]
 			[ConstantLabelAttribute("DeviceModelResources", "3624", "a79d734d-7e69-48ae-a12a-be3acad49e86", "Linearisierung CvD", "-")]
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[VisibleAttribute()]
 			[DynamicEDDMenuAttribute()]
 			[DynamicLabelAttribute("DeviceModelResources", "1638", "45025f10-42ac-4857-a0f7-673f7df08b74", "Digital {0}", "-", Placeholder.Default)]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_INPUTS_M_DIG_DynamicLabel))]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_INPUTS_M_DIG_CalculateList))]
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					"$.Parameters.P_OPT_AO"})]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_OUT_OUT_OC_CalculateList))]
 			[ConstantHelpAttribute("DeviceModelResources", "3935", "ddb6d1c4-628b-463c-af6d-8b6f2b5fcca7", "Einstellungen für den Open Collector Ausgang (Impuls oder Status).", "3935")]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_OUT_OUT_OC_List))]
 			public EDDMenuDataObject Menu = null;
 		}
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DynamicLabelAttribute("DeviceModelResources", "1736", "0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2", "Relais {0}", "-", Placeholder.Default)]
 			[ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)]
 			[DAReadableAttribute()]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_OUT_M_RELAY_CalculateList))]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_SETUP_M_ESETUP_M_OUT_M_RELAY_DynamicLabel))]
 			[ConstantHelpAttribute("DeviceModelResources", "986", "235552b1-1291-41c5-8cf8-9ce794242d33", "Einstellungen für das ausgewählte Relais", "986")]
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		/// </summary>
 		public class M_M_SETUP_M_ESETUP_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_Container : DataObjectContainerBase
 		{
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)]
 			[DynamicEDDMenuAttribute()]
 			[DAReadableAttribute()]
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					"$.Parameters.P_LQ_2_ANZ"})]
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_DynamicLabel))]
 			[VisibleAttribute()]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			public EDDMenuDataObject Menu = null;
 		}
 		
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DMC.DeviceModel.M_M_EXPERT_M_APP_APP_LIQU_LIQ_DENS_LIQ_ST_D_DynamicLabel))]
 			[VisibleAttribute()]
 			[DAReadableAttribute()]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)]
 			public EDDMenuDataObject Menu = null;
 		}
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DynamicLabelAttribute("DeviceModelResources", "3702", "2dcf9013-0131-4ed8-b540-9d4d972bd08e", "Tarif {0}", "-", Placeholder.Default)]
 			[VisibleAttribute()]
 			[DynamicEDDMenuAttribute()]
-			[EDDMenuConstraint()]
+			[EDDMenuConstraintAttribute()]
 			[ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)]
 			[DAReadableAttribute()]
 			public EDDMenuDataObject Menu = null;

@@ -282,7 +282,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>
     /// Using this attribute is a compile error; the image setup is added by default.
     /// </summary>
-    [Obsolete("Not required any more -- it is added by default.", true)]
+    [Obsolete("Not required any more -- it is added by default.", false)]
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
     public sealed class ConstantEDDImageAttribute : Attribute 
     {

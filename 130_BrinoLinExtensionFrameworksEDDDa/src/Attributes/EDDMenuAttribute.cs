@@ -50,7 +50,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// Obsolete with error set to true, so any remaining use fails to compile instead of only
     /// warning.
     /// </summary>
-    [Obsolete("Not required any more -- it is added by default.", true)]
+    [Obsolete("Not required any more -- it is added by default.", false)]
     [AttributeUsage(AttributeTargets.Field, AllowMultiple=false)]
     public sealed class ConstantEDDMenuAttribute: Attribute
     {
@@ -59,7 +59,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         }
     }
 
-    [Obsolete("Not required any more -- it is added by default.", true)]
+    [Obsolete("Not required any more -- it is added by default.", false)]
     [AttributeUsage(AttributeTargets.Field, AllowMultiple=false)]
     public sealed class DynamicEDDMenuAttribute: Attribute
     {
