@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 
@@ -13,19 +12,10 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.CoreObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.CoreObjects.DataObjectBaseTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.CoreObjects.OnlineSessionBaseTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.BasicOperations;
-using BrinoLin.Extension.Frameworks.DataObjectAccess;
-using BrinoLin.Extension.Frameworks.ErrorCodes;
-using BrinoLin.Extension.Frameworks.Diagnostics;
 
-using ZenbeFen.Components.BrinoLin.SDKInternal;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -8,8 +8,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.List;
-using BrinoLin.BasicDataTypes.ListItem;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	

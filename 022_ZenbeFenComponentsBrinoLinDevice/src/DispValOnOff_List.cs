@@ -1,4 +1,3 @@
-using BrinoLin.Extension.DataTypes.EDD;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,18 +1,9 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.DataTypes.Catalog.Global.StatusCodes.FailureModes;
-using BrinoLin.BasicDataTypes.CDI.VAC.FailureModeCode;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.BasicDataTypes.CDI.Common;
-using BrinoLin.Foundation.DataTypes;
-using BrinoLin.BrinoLinExceptions.RuleExceptions;
-using BrinoLin.BasicDataTypes.CDI.VAC.DeviceStatus;
-using BrinoLin.ApplicationModules.Resolver;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.DataTypes.Catalog.BasicDataTypes.HMI;
-using BrinoLin.Extension.DataTypes.Catalog.Maritime.Safety.VAC.AlarmHistory;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

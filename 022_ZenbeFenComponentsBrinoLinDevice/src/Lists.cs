@@ -1,22 +1,9 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CollectionConverter;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectProperty;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.VariableTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DialogElements;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDStandardTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuElements;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EntityProperties;
 using ZenbeFen.Components.BrinoLin;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DialogElements;
-using BrinoLin.Extension.EDDDataTypes.DialogElements.ItemSpecificCategory;
-using BrinoLin.Extension.EDDDataTypes.EDDStandardTypes;
-using BrinoLin.Extension.EDDDataTypes.MenuElements;
-using BrinoLin.Extension.Interfaces.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

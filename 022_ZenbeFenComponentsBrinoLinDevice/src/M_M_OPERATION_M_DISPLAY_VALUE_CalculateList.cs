@@ -1,8 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.CDI.VAC.FailureModeCode;
-using BrinoLin.BasicDataTypes.CDI.VAC.StatusReportCode;
-using BrinoLin.Extension.DataTypes.Catalog.Global.StatusCodes.FailureModes;
-using BrinoLin.Extension.DataTypes.Catalog.Global.StatusCodes.StatusReports;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -10,13 +6,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.BasicDataTypes.CDI.Common;
-using BrinoLin.Foundation.DataTypes;
-using BrinoLin.ApplicationModules.Resolver;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.DataTypes.Catalog.BasicDataTypes.HMI;
-using BrinoLin.Extension.DataTypes.Catalog.Maritime.Safety.VAC.AlarmHistory;
-using BrinoLin.Extension.DataTypes.DataObjectTypes.Devices.Http;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

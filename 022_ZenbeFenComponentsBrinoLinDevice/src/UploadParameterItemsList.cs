@@ -1,20 +1,10 @@
 using System.Security.Cryptography.X509Certificates;
 
-using BrinoLin.Basic.Interfaces;
-using BrinoLin.Infrastructure.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ParameterCommunication;
-using BrinoLin.Extension.PhysicalTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.DDLImplementation;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Datatype;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectGuard;
-using BrinoLin.Extension.PhysicalTypes.Localization;
-using BrinoLin.BasicDataTypes.ValidValues;
-using BrinoLin.Basic;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Observable;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {

@@ -1,50 +1,12 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.CalculatedPhysicalObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationParameters.BasicParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationParameters.SimpleParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationParameters.OtherParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationRelations;
-using BrinoLin.Extension.Frameworks.DataObjects.FunctionalParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.OperationalObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.PhysicalObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.PhysicalParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.Plugins;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidationResults;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueConstraints;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterGroups;
-using BrinoLin.Extension.Frameworks.DataObjects.RoleBasedMetaParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.MetaParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceManagementObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Tables;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CalculatedPhysicalObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationParameters.BasicParameters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationParameters.SimpleParameters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationParameters.OtherParameters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ConfigurationRelations;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.FunctionalParameters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.PhysicalObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.PhysicalParameters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ValidationResults;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CalculatedPhysicalObjects.GetterSetters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CalculatedPhysicalObjects.ContextSelectors.ValueContextSelectors;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Plugins;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects.Views;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects.Elements;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationalObjects.Elements.Displayable;
 
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Instrumentation;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterGroups;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x
 {

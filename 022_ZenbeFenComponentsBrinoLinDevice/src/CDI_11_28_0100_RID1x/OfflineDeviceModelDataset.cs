@@ -1,8 +1,6 @@
-using BrinoLin.BasicInitialization;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension;
-using BrinoLin.Frameworks.DataObjects;
 using BrinoLin.Frameworks;
 using BrinoLin.Extension.EDDDataTypes;
 
@@ -12,7 +10,6 @@ using RuntimeDataObjects = BrinoLin.Frameworks.DataObjects;
 using DataTypeTags = BrinoLin.Extension.EDDDataTypes.DataTypeTags;
 using DataItemSize = BrinoLin.Extension.DataTypes.DataItemSize;
 using DataItemSizeType = BrinoLin.Extension.DataTypes.DataItemSizeType;
-using Coda.Extension.Enums;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x
 {

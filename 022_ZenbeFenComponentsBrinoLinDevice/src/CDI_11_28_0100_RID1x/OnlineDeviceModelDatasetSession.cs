@@ -1,12 +1,6 @@
 using System.Data;
 using System.Xml.Serialization;
-using BrinoLin.Extension.DataObjects;
-using BrinoLin.Extension.DataObjects.EDDDataObjects.Building.EDDModel;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.DataTypeUtilities;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Services.DataSource.DataSourceStream.DataStreamHandler.BinaryParsers.BinaryDataStreamParser;
-using BrinoLin.Services.DeviceApplicationModules.OperatingModes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x
 {
