@@ -1,11 +1,15 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.IO;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Threading;
 using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
 using RenvoNix.DataExchange.Interfaces;
+using RenvoNix.DataExchange.Interfaces.Expr;
+using RenvoNix.PersistenceServer.Handlers;
+using RenvoNix.PersistenceServer.Handlers.Compound;
 using Xunit;
 
 namespace FieldDevices.Tests.PersistenceServer
@@ -72,6 +76,7 @@ namespace FieldDevices.Tests.PersistenceServer
 			Signal.Set();
 		}
 		public void OperationFinished() { Signal.Set(); }
+		public void PopulatingFinished(Guid invokeId, Exception error) { Error = error; Signal.Set(); }
 		public string[] ResolveParameterLabels(string[] locKeys) { return locKeys; }
 		public string[] ResolveParameterEnums(string[] locKeys) { return locKeys; }
 		public string[] ResolveCurveLabels(string[] locKeys) { return locKeys; }
@@ -142,6 +147,52 @@ namespace FieldDevices.Tests.PersistenceServer
 
 			session.CloseSession();
 			Directory.Delete(dir, true);
+		}
+
+		[Fact]
+		public void ACompoundDataSetKeepsTheRecordsSavedIntoIt()
+		{
+			const string curve = "<Curves><Curve Id=\"1\" Points1=\"0000803F00000040\" Points2=\"\" /></Curves>";
+			string dir = Path.Combine(Path.GetTempPath(), "ps-test-" + Guid.NewGuid().ToString("N"));
+			string file = Path.Combine(dir, "records.cfb");
+			Directory.CreateDirectory(dir);
+			TofDdInterop.DdServers.Program.Main(new[] { "/RegServer" });
+			try
+			{
+				IDataContainer empty = new OperationManager().CreateDataContainer(CultureInfo.InvariantCulture);
+				empty.OpenNew();
+				empty.SaveAs(file, null);
+				empty.Close();
+
+				EventSink sink = new EventSink();
+				ISession3 session = (ISession3)_fixture.Server.OpenSession();
+				IDataSet dataSet = session.CreateDataSet("<GlobalInfo/>", "<EcDescription/>", "<EcSchema/>");
+				IDataView view = session.CreateView(dataSet);
+				view.SeqRecordAppended += sink.SeqRecordAppended;
+				view.InitiateAppendSeqRecord(Guid.NewGuid(), Info, curve);
+				sink.Wait();
+				dataSet.SaveAs(file, true);
+
+				string globalInfo;
+				uint count;
+				IDataSet compound = session.OpenDataSet(file, out globalInfo, out count);
+				Assert.Equal(new object[] { "<GlobalInfo/>", 1u, true }, new object[] { globalInfo, count, ((IDataSet3)compound).IsDdAvailable });
+				view = session.CreateView(compound);
+				view.PopulatingFinished += sink.PopulatingFinished;
+				view.Populate(Guid.NewGuid(), new Expression(), 0, 0);
+				sink.Wait();
+				view.SeqRecordRetrieved += sink.SeqRecordRetrieved;
+				view.InitiateGetSeqRecords(Guid.NewGuid(), new[] { new SeqRecordIndexRange(1, 1) }, RecordContentSelector.All);
+				sink.Wait();
+				Assert.Equal(Info, sink.Info);
+				Assert.Equal(curve, sink.CurveData);
+				session.CloseSession();
+			}
+			finally
+			{
+				TofDdInterop.DdServers.Program.Main(new[] { "/UnregServer" });
+				Directory.Delete(dir, true);
+			}
 		}
 
 		[Fact]

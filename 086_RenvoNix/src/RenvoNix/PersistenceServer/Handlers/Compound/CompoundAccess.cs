@@ -429,10 +429,10 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound {
                         return null;
                     }
 
-                    // The given encoding decides how the bytes are turned into text. ReadXmlItem
-                    // and ReadUtf8TextItem both pass UTF-8.
-                    using (StreamReader reader = new StreamReader(stm, encoding)) {
-                        text = reader.ReadToEnd();
+                    // The text is read as WriteItemAsString writes it: its byte count, then the
+                    // bytes in the given encoding. ReadXmlItem and ReadUtf8TextItem both pass UTF-8.
+                    using (BinaryReader reader = new BinaryReader(stm, encoding)) {
+                        text = reader.ReadString();
                         // Closing the reader also disposes the underlying stream; the outer using
                         // then disposes it a second time.
                         reader.Close();

@@ -6,20 +6,27 @@ using RenvoNix.DataExchange.Interfaces;
 namespace RenvoNix.PersistenceServer.Handlers.Compound
 {
 	/// <summary>
-	/// Operation manager of the compound-file data sets: it recognizes compound files (<see cref="CompoundAccess"/>).
+	/// Operation manager of the compound-file data sets: it recognizes compound files (<see cref="CompoundAccess"/>)
+	/// and creates their data containers.
 	/// </summary>
-	/// <remarks>
-	/// The data container of compound files, which reads their records through the device-description servers,
-	/// is not in the sources; a compound file is recognized, but its data set cannot be opened.
-	/// </remarks>
 	public class OperationManager : IOperationManager
 	{
 		public IDataContainer CreateDataContainer(CultureInfo culture)
 		{
 			Log.Enter(this, "CreateDataContainer");
-			PersistenceException ex = new PersistenceException("Compound-file data sets cannot be opened: their data container is missing.");
-			Log.Failure(this, "CreateDataContainer", ex);
-			throw ex;
+			try
+			{
+				// Each call returns a new container; the caller owns it.
+				IDataContainer dcc = new DataContainer(culture);
+
+				Log.Success(this, "CreateDataContainer");
+				return (dcc);
+			}
+			catch (Exception ex)
+			{
+				Log.Failure(this, "CreateDataContainer", ex);
+				throw;
+			}
 		}
 
 		public bool CanHandlePersistentStorage(string path)

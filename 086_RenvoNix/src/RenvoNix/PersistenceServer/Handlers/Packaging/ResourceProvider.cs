@@ -17,7 +17,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Packaging
         /// packageAccess is not checked here. A null value is rejected by ResourceSetAccess when
         /// the first set is requested.
         /// </summary>
-        public ResourceProvider(PackageAccess packageAccess)
+        public ResourceProvider(IStorageAccess packageAccess)
         {
             _packageAccess = packageAccess;
         }
@@ -78,7 +78,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Packaging
             return resourceSet;
         }
 
-        protected PackageAccess _packageAccess;
+        protected IStorageAccess _packageAccess;
         protected Dictionary<string, ResourceSetAccess> _resourceSets = new Dictionary<string, ResourceSetAccess>();
     }   // end of class ResourceProvider
 
@@ -88,7 +88,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Packaging
     //====================================================================
     public class ResourceSetAccess : IDisposable
     {
-        public ResourceSetAccess(string resDomain, System.Globalization.CultureInfo culture, PackageAccess packageAccess)
+        public ResourceSetAccess(string resDomain, System.Globalization.CultureInfo culture, IStorageAccess packageAccess)
         {
             if (resDomain == null)
             {
@@ -359,7 +359,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Packaging
 
         protected string _resourceDomain;
         protected System.Globalization.CultureInfo _culture;
-        protected PackageAccess _packageAccess;
+        protected IStorageAccess _packageAccess;
         protected List<ResourceSet> _resourceSets;
         protected object _sync;
         protected AppDomain _appDomain;
