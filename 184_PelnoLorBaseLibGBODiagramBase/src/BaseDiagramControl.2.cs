@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.Events;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
-using PelnoLor.BaseLib.GBO.DiagramBase.Tools;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 
 namespace PelnoLor.BaseLib.GBO.DiagramBase

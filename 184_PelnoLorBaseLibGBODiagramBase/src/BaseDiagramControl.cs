@@ -11,6 +11,7 @@ using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
 using PelnoLor.BaseLib.GBO.DiagramBase.Events;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using PelnoLor.BaseLib.CALTEZO.DiagramBase;
 
 namespace PelnoLor.BaseLib.GBO.DiagramBase
 {

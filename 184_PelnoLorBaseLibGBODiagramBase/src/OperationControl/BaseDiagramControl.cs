@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 
@@ -327,6 +327,9 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Scales
 				units[scaleId] = unit;
 			}
 		}
+		private readonly Hashtable ranges;
+		private readonly Hashtable grids;
+		private readonly Hashtable units;
 	}
 
 	/// <summary>

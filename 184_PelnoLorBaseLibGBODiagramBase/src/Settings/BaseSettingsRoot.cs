@@ -1,7 +1,7 @@
 using System;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
 namespace PelnoLor.BaseLib.GBO.DiagramBase.Settings

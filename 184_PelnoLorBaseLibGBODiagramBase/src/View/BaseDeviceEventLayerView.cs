@@ -93,8 +93,8 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 			// X must be strictly inside the width, but Y may equal the height, so a marker on the
 			// bottom edge still draws.
 			if ( deviceEvent.IsMarkVisible
-				&& xPos >= 0 && xPos < _Size.Width
-				&& yPos >= 0 && yPos <= _Size.Height )
+				&& xPos >= 0 && xPos < Size.Width
+				&& yPos >= 0 && yPos <= Size.Height )
 			{
 				using ( SolidBrush brush = new SolidBrush(ViewModel.GetDeviceEventColor(deviceEvent)) )
 					pad.FillRectangle(brush, topLeft.X + xPos - 3, yPos - 16, 8, 16);

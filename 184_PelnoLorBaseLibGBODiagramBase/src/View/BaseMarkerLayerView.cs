@@ -245,7 +245,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
             // The screen uses a fixed 5 pixels per unit. Other devices measure how many page
             // millimetres 1.5 device units span, so a symbol keeps about the same physical size
             // when printed. For example, an Item.SymbolExtent of 2 gives 10 pixels on screen.
-            if (Env.RenderDevice == RenderDevice.Screen)
+            if (Env.RenderDevice == RenderDeviceKind.Display)
                 conversion = 5.0F;
             else {
                 // Convert device coordinates into page coordinates.

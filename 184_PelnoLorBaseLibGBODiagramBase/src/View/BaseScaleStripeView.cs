@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
-using LANLAVAN.Diagram;
 using System.Resources;
 using IXRORO.Common;
 

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 
 namespace PelnoLor.BaseLib.GBO.DiagramBase.View
@@ -27,7 +27,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 			: base(parent, viewModel, parent.Env.RenderDevice == RenderDeviceKind.Display)
 		{
 			// The handler ignores which property changed and always redraws the whole layer.
-			viewModel.DataChanged += new BaseShapeLayerDataChangedHandler(OnDataChanged);
+			viewModel.DataChanged += new BaseShapeLayerViewModel.BaseShapeLayerDataChangedHandler(OnDataChanged);
 
 			// for now, these are some hardcoded settings
 			this.helperFontDisplay = new Font("Arial", 14f);
@@ -66,7 +66,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 				{
 					// Removing a new delegate instance still unsubscribes, because delegate
 					// equality compares the target and method.
-					ViewModel.DataChanged -= new BaseShapeLayerDataChangedHandler(OnDataChanged);
+					ViewModel.DataChanged -= new BaseShapeLayerViewModel.BaseShapeLayerDataChangedHandler(OnDataChanged);
 				}
 
 				if (this.helperFontDisplay != null)

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
-using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel.Content;
 
 namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 {

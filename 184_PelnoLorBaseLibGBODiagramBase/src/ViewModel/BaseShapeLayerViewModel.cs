@@ -4,7 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
 
 namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel

@@ -1,5 +1,6 @@
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Events;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
 
@@ -24,6 +25,17 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 			this.Settings = settings;
 		}
 
+		public BaseViewModelEnvironment(
+			BaseModelRoot model,
+			BaseScaleManager scaleManager,
+			BaseCursorManager cursorManager,
+			BaseDeviceEventManager deviceEventManager,
+			BaseSettingsRoot settings)
+			: this(model, scaleManager, cursorManager, settings)
+		{
+			this.DeviceEventManager = deviceEventManager;
+		}
+
 		protected BaseViewModelEnvironment(BaseViewModelEnvironment source)
 		{
 			this.Model = source.Model;
@@ -33,6 +45,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 			this.MyScaleManager = source.MyScaleManager.Clone(Model);
 			this.CursorManager = source.CursorManager.Clone(Model, MyScaleManager);
 			this.Settings = source.Settings.Clone(Model, MyScaleManager, CursorManager);
+			this.DeviceEventManager = (source.DeviceEventManager == null) ? null : source.DeviceEventManager.Clone(Model, MyScaleManager);
 		}
 
 		~BaseViewModelEnvironment()
@@ -53,6 +66,8 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 
 		public BaseSettingsRoot Settings { get; protected set; }
 
+		public BaseDeviceEventManager DeviceEventManager { get; protected set; }
+
 		#endregion
 
 		#region Methods
@@ -70,6 +85,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 				Model = null;
 				MyScaleManager = null;
 				CursorManager = null;
+				DeviceEventManager = null;
 			}
 		}
 

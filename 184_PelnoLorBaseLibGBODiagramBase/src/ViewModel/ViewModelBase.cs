@@ -1,9 +1,10 @@
 using System;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
+using PelnoLor.BaseLib.GBO.DiagramBase.Events;
 using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
 
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
 namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
@@ -38,6 +39,11 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 		public BaseSettingsRoot Settings
 		{
 			get { return Env.Settings; }
+		}
+
+		public BaseDeviceEventManager DeviceEventManager
+		{
+			get { return Env.DeviceEventManager; }
 		}
 
 		#endregion

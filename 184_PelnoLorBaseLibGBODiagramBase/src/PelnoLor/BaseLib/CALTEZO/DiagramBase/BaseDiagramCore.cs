@@ -1,13 +1,15 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Events;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Model;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Settings;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
+using Util = PelnoLor.BaseLib.GBO.DiagramBase.Util;
+using ScaleLocation = PelnoLor.BaseLib.GBO.DiagramBase.ScaleLocation;
+using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
+using PelnoLor.BaseLib.GBO.DiagramBase.Events;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
+using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 
 namespace PelnoLor.BaseLib.CALTEZO.DiagramBase
 {

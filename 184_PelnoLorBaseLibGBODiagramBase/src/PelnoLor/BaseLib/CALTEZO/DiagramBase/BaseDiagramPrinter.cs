@@ -1,11 +1,11 @@
 using System;
 using System.Drawing;
 
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Model;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 
 namespace PelnoLor.BaseLib.CALTEZO.DiagramBase
 {

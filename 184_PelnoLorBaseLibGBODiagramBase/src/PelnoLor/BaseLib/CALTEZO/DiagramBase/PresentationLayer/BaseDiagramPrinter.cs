@@ -1,13 +1,13 @@
 using System;
 using System.Drawing;
 
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
+using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 
-namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer
+namespace PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer
 {
     /// <summary>
     /// Base class for the printing toolkit for PelnoLor diagrams

@@ -1,0 +1,3 @@
+namespace PelnoLor.BaseLib.GBO.DiagramBase.View {
+    public delegate void ScaleGroupViewPreferredExtentChangedHandler(BaseScaleGroupView sender);
+}

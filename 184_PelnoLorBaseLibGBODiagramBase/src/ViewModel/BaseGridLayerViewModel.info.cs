@@ -1,0 +1,3 @@
+namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel {
+    public delegate void GridLayerViewModelGridLinesChangedHandler(BaseGridLayerViewModel sender, string property);
+}

@@ -1,0 +1,70 @@
+using System.Collections;
+using PelnoLor.BaseLib.GBO.DiagramBase.Common;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using Xunit;
+
+namespace FieldDevices.Tests.DiagramBase
+{
+    public class ScaleTests
+    {
+        private static BaseScaleManager ManagerWith(BaseScale scale, float lower, float upper)
+        {
+            var manager = new BaseScaleManager(new BaseModelRoot());
+            manager.AddScale(scale);
+            manager.ChangeRange(scale, new ScaleRange(lower, upper), false);
+            manager.UndoEnabled = true;
+            return manager;
+        }
+
+        [Fact]
+        public void AZoomedRangeMapsOntoTheSectionsPixelsAndUndoRestoresIt()
+        {
+            var echo = new BaseScale("Echo");
+            var manager = ManagerWith(echo, 0f, 1000f);
+
+            manager.ChangeRange(echo, new ScaleRange(250f, 400f), true);
+            var x = new CoordinateMapper(echo, 300, false);
+            var y = new CoordinateMapper(echo, 300, true);
+            Assert.Equal(100, x.PosWorldToPixel(300f));
+            Assert.Equal(200, y.PosWorldToPixel(300f));
+            Assert.Equal(300f, x.PosPixelToWorld(100), 3);
+
+            manager.UndoScaleChanges();
+            Assert.Equal(0f, echo.RangeLower);
+            Assert.Equal(1000f, echo.RangeUpper);
+            Assert.False(manager.CanUndoScaleChanges);
+        }
+
+        [Fact]
+        public void ARejectedOrInvalidRangeLeavesTheScaleAsItWas()
+        {
+            var amplitude = new BaseScale("Amplitude");
+            var manager = ManagerWith(amplitude, 0f, 100f);
+            manager.ScaleChangeValidation += (BaseScaleManager sender, ref bool rejected, Hashtable ranges, Hashtable grids, Hashtable units) =>
+                rejected = ranges.ContainsKey(amplitude) && ((ScaleRange)ranges[amplitude]).Lower < 0f;
+
+            manager.ChangeRange(amplitude, new ScaleRange(-10f, 50f), true);
+            manager.ChangeRange(amplitude, new ScaleRange(float.NaN, 50f), true);
+
+            Assert.Equal(0f, amplitude.RangeLower);
+            Assert.Equal(100f, amplitude.RangeUpper);
+            Assert.False(manager.CanUndoScaleChanges);
+        }
+
+        [Fact]
+        public void StandardScalingRoundsTheValueRangeOutToWholeSteps()
+        {
+            float lower, upper, step;
+            Util.CalculateStandardScaling(0.3f, 9.7f, 10, out lower, out upper, out step);
+            Assert.Equal(0f, lower);
+            Assert.Equal(10f, upper);
+            Assert.Equal(1f, step);
+
+            Util.CalculateStandardScaling(-3.5f, 7f, 10, out lower, out upper, out step);
+            Assert.True(lower <= -3.5f && upper >= 7f);
+            Assert.Equal(0f, System.Math.IEEERemainder(lower, step), 3);
+        }
+    }
+}
