@@ -20,5 +20,15 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		{
 			DbC.Assert(this, false, typeof(NotSupportedException), "Please use CoRoutine Compiler utility in Post Build Step to enable CoRoutines support.");
 		}
+
+		public SequenceAttribute(Position position)
+		{
+			DbC.Assert(this, false, typeof(NotSupportedException), "Please use CoRoutine Compiler utility in Post Build Step to enable CoRoutines support.");
+		}
+
+		public SequenceAttribute(Position position, Type serviceOwner, string serviceName)
+		{
+			DbC.Assert(this, false, typeof(NotSupportedException), "Please use CoRoutine Compiler utility in Post Build Step to enable CoRoutines support.");
+		}
 	}
 }

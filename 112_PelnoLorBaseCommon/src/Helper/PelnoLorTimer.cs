@@ -175,7 +175,7 @@ namespace PelnoLor.Base.Common.Helper
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Waiting;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int requestIdentifier;
 
             if (context.ExecutionPosition != 0)
@@ -229,7 +229,7 @@ namespace PelnoLor.Base.Common.Helper
         }
 
         [SynchronousExecutionAllowed]
-        [SequenceImplementationFound(SequenceSynchronizationType.FullSynchronous)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Synchronous)]
         private void Sequence_Timer_Proxy_b0a968db(SequenceContext context)
         {
             object[] parameters = context.SequenceParameters;

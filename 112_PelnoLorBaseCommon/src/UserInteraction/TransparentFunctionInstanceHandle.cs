@@ -2,7 +2,6 @@ namespace PelnoLor.Base.Common.UserInteraction
 {
 	using System;
 	using System.Collections;
-	using BrinoLin.Infrastructure.Execution;
 	using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 	/// <summary>

@@ -23,6 +23,17 @@ namespace PelnoLor.Interface.Port
         /// <summary>
         /// error is last, outside the normal sequence.
         /// </summary>
-        error
+        error,
+        // The states the port lifetime management (PortLifeTimeManagement) passes through.
+        Idle,
+        InitializeService,
+        WaitForFinalizeInitializeServices,
+        Inactive,
+        WaitForFinalizeActivate,
+        Active,
+        WaitForCloseConnection,
+        WaitForFinalizeStop,
+        Stopped,
+        WaitForFinalizeDispose
     }
 }

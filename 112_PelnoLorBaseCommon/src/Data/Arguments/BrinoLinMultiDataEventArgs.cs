@@ -4,6 +4,7 @@ namespace PelnoLor.Base.Common.Data.Arguments
 
     using global::BrinoLin.Infrastructure.Exceptions;
     using global::BrinoLin.Services.Application.DataAccess;
+    using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
 
     using PelnoLor.Interface.Data.Arguments;
 

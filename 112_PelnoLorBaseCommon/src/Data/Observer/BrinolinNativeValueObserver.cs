@@ -1,7 +1,6 @@
 namespace PelnoLor.Base.Common.Data.Observer
 {
     using global::BrinoLin.Infrastructure.DesignByContract;
-    using global::BrinoLin.Infrastructure.Diagnostics;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Services.Application.DataAccess;
     using global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
@@ -11,8 +10,6 @@ namespace PelnoLor.Base.Common.Data.Observer
     using PelnoLor.Base.Common.Port;
     using PelnoLor.Interface.Data.Observer;
     using PelnoLor.Interface.Port;
-    using IXRORO.Interface.Data.GBO.DiagramBase;
-    using IXRORO.Interface.Data.GBO.DiagramBase.Command;
     using global::BrinoLin.BasicDataTypes;
 
     public class BrinolinNativeValueObserver : ObserverBase
@@ -184,10 +181,10 @@ namespace PelnoLor.Base.Common.Data.Observer
                 case AttributeSubscribeIDs.Range:
                     description = "Range";
                     break;
-                case AttributeSubscribeIDs.AbsMin:
+                case AttributeSubscribeIDs.AbsoluteMin:
                     description = "AbsMin";
                     break;
-                case AttributeSubscribeIDs.AbsMax:
+                case AttributeSubscribeIDs.AbsoluteMax:
                     description = "AbsMax";
                     break;
                 case AttributeSubscribeIDs.FormatString:
@@ -196,10 +193,10 @@ namespace PelnoLor.Base.Common.Data.Observer
                 case AttributeSubscribeIDs.ValidationRegex:
                     description = "ValidationRegex";
                     break;
-                case AttributeSubscribeIDs.MinLength:
+                case AttributeSubscribeIDs.MinStringLength:
                     description = "MinLength";
                     break;
-                case AttributeSubscribeIDs.MaxLength:
+                case AttributeSubscribeIDs.MaxStringLength:
                     description = "MaxLength";
                     break;
             }

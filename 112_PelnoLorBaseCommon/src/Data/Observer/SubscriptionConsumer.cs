@@ -304,7 +304,7 @@ public class SubscriptionConsumer : IDisposable
         {
             throw new ExecutionNotStartedException();
         }
-        context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         int requestIdentifier = 0;
         global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData.SubscribeResponse subscribeResponse = null;
         if (context.ExecutionPosition != 0)
@@ -370,7 +370,7 @@ public class SubscriptionConsumer : IDisposable
             finishedHandler(accessInfrastructure, portAlias, varName);
         }
 
-        context.ExecutionState = SequenceContext.SequenceExecutionState.Break;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
     
     /// <summary>
@@ -436,7 +436,7 @@ public class SubscriptionConsumer : IDisposable
         {
             throw new ExecutionNotStartedException();
         }
-        context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         SequenceContext releaseSubscriptionSequence = null;
         int requestIdentifier = 0;
         if (context.ExecutionPosition != 0)
@@ -479,7 +479,7 @@ public class SubscriptionConsumer : IDisposable
         accessInfrastructure.RemoveRequestFromQueue("BaseSubscriptionContainerResubscribe" + context.RequestIdentifier.ToString());
         // Start new subscription.
         Sequence_BaseSubscriptionContainerSubscribeData(null, dataReferences, portAlias, varName, finishedHandler);
-        context.ExecutionState = SequenceContext.SequenceExecutionState.Break;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
     
     [SynchronousExecutionAllowed]
@@ -529,7 +529,7 @@ public class SubscriptionConsumer : IDisposable
         {
             throw new ExecutionNotStartedException();
         }
-        context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         int requestIdentifier = 0;
         if (context.ExecutionPosition != 0)
         {
@@ -577,7 +577,7 @@ public class SubscriptionConsumer : IDisposable
         _SubscriptionData = null;
         // All listeners are dropped; registering after the release starts a new empty list.
         _SubscriptionClients = null;
-        context.ExecutionState = SequenceContext.SequenceExecutionState.Break;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
     
     [SynchronousExecutionAllowed]

@@ -109,6 +109,8 @@ namespace PelnoLor.Interface.Data.Observer
         /// <summary>
         /// Represents the subnodes list attribute
         /// </summary>
-        SubnodesListNode
+        SubnodesListNode,
+
+        None
     }
 }

@@ -8,7 +8,6 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
     using System.Xml.Serialization;
     
     using global::BrinoLin.Infrastructure.DesignByContract;
-    using global::BrinoLin.Infrastructure.FileManagement;
     using global::BrinoLin.Infrastructure.Logging;
     
     using PelnoLor.Base.Common.Data.Types.Implementation.Datum;

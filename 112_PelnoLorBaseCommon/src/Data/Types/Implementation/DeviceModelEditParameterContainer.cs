@@ -52,7 +52,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
             this.referenceID = refID;
 
             // A new container starts with status OK.
-            this.state = new Status(EStatus.OK);
+            this.state = new Status(EStatus.Valid);
             // The parameter is created under the same reference ID as the container.
             this.parameter = new DoubleData(this.referenceID, this);
 

@@ -79,7 +79,7 @@ namespace PelnoLor.BO.Common.Data.Access
         /// same order in which Sequence_SetAccessModeRequest packed them: index 0 is requestId,
         /// index 1 is accessMode.
         /// </summary>
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.UseLockMechanism)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
         private void Sequence_SetAccessModeRequest_Proxy_698e5e49(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object __request_parameters__ = context.SequenceParameters;
@@ -113,7 +113,7 @@ namespace PelnoLor.BO.Common.Data.Access
             // position means the sequence was never started through ExecuteSequence.
             if (context.ExecutionPosition < 0)
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SequenceImplementation;
+            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // On re-entry the response slot saved before suspending is restored from the context
             // stack. On the first entry there is nothing to pop yet.
@@ -152,7 +152,7 @@ namespace PelnoLor.BO.Common.Data.Access
                         // With no inner server there is nothing to wait for, so the sequence ends
                         // without answering the client. The caller never receives a response in
                         // this case.
-                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                 }
@@ -170,10 +170,10 @@ namespace PelnoLor.BO.Common.Data.Access
             // The response code is forwarded even when the request failed. The warning above only
             // logs the failure; it does not stop the client from being answered.
             _client.SetAccessModeResponse(requestId, V0.ResponseCode);
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.UseLockMechanism)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
         private void Sequence_ReadDataObjectsRequest_Proxy_50c79767(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object __request_parameters__ = context.SequenceParameters;
@@ -200,7 +200,7 @@ namespace PelnoLor.BO.Common.Data.Access
             System.Int32 V1 = default(System.Int32);
             if (context.ExecutionPosition < 0)
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SequenceImplementation;
+            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // The pops must mirror the pushes at the suspension point in reverse order: V1 was
             // pushed last, so it is popped first. Changing either order swaps the values and makes
@@ -240,7 +240,7 @@ namespace PelnoLor.BO.Common.Data.Access
                     }
                     else
                     {
-                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                 }
@@ -258,10 +258,10 @@ namespace PelnoLor.BO.Common.Data.Access
             // The data objects are passed on as received from the inner response. Only the write
             // path copies its array.
             _client.ReadDataObjectsResponse(requestId, V0.ResponseCode, V0.DataObjects);
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.UseLockMechanism)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
         private void Sequence_WriteDataObjectsRequest_Proxy_37e1a2ce(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object __request_parameters__ = context.SequenceParameters;
@@ -288,7 +288,7 @@ namespace PelnoLor.BO.Common.Data.Access
             System.Int32[] V1 = default(System.Int32[]);
             if (context.ExecutionPosition < 0)
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SequenceImplementation;
+            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -321,7 +321,7 @@ namespace PelnoLor.BO.Common.Data.Access
                     }
                     else
                     {
-                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                 }
@@ -339,10 +339,10 @@ namespace PelnoLor.BO.Common.Data.Access
             }
 
             _client.WriteDataObjectsResponse(requestId, V0.ResponseCode, V1);
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.UseLockMechanism)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
         private void Sequence_CommitRequest_Proxy_a1ec78b4(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object __request_parameters__ = context.SequenceParameters;
@@ -366,7 +366,7 @@ namespace PelnoLor.BO.Common.Data.Access
             global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse V0 = default(global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse);
             if (context.ExecutionPosition < 0)
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SequenceImplementation;
+            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // Commit, rollback and freeze save only the response slot, so each pops exactly one
             // object on re-entry.
@@ -395,7 +395,7 @@ namespace PelnoLor.BO.Common.Data.Access
                     }
                     else
                     {
-                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                 }
@@ -408,10 +408,10 @@ namespace PelnoLor.BO.Common.Data.Access
             }
 
             _client.CommitResponse(requestId, V0.ResponseCode);
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.UseLockMechanism)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
         private void Sequence_RollbackRequest_Proxy_7141ce40(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object __request_parameters__ = context.SequenceParameters;
@@ -435,7 +435,7 @@ namespace PelnoLor.BO.Common.Data.Access
             global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse V0 = default(global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse);
             if (context.ExecutionPosition < 0)
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SequenceImplementation;
+            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
                 V0 = (global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse)context.PopObject();
@@ -462,7 +462,7 @@ namespace PelnoLor.BO.Common.Data.Access
                     }
                     else
                     {
-                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                 }
@@ -475,10 +475,10 @@ namespace PelnoLor.BO.Common.Data.Access
             }
 
             _client.RollbackResponse(requestId, V0.ResponseCode);
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.UseLockMechanism)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
         private void Sequence_FreezeRequest_Proxy_36df607c(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object __request_parameters__ = context.SequenceParameters;
@@ -502,7 +502,7 @@ namespace PelnoLor.BO.Common.Data.Access
             global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse V0 = default(global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse);
             if (context.ExecutionPosition < 0)
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SequenceImplementation;
+            else context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
                 V0 = (global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse)context.PopObject();
@@ -529,7 +529,7 @@ namespace PelnoLor.BO.Common.Data.Access
                     }
                     else
                     {
-                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+                        context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                 }
@@ -542,7 +542,7 @@ namespace PelnoLor.BO.Common.Data.Access
             }
 
             _client.FreezeResponse(requestId, V0.ResponseCode);
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FinishedOrCancelled;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         #region ---------- DISPOSE ----------------------------------
         /// <summary>

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using BrinoLin.Services.Protocols;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Implementation.BrinoLinInterfaces;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -12,7 +10,6 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.Data;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Services;
 using SyncCoroutine = BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
@@ -121,7 +118,7 @@ namespace PelnoLor.BO.Common.Data.Access
 		/// The proxy unpacks the boxed sequence parameters. Their indexes follow the argument order
 		/// passed to ExecuteSequence.
 		/// </summary>
-		[SequenceImplementationFound(SequenceSynchronizationType.Unsafe)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_PublishRequest_Proxy_a6e4336a(SequenceContext context)
 		{
 			object [] parameters = context.SequenceParameters;
@@ -134,7 +131,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.StartPropagation;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Position 0 is the first entry into the sequence. Any other position means the
 			// sequence is being resumed after a response, so the locals saved before suspending
 			// are restored first.
@@ -151,7 +148,7 @@ namespace PelnoLor.BO.Common.Data.Access
 				// response for this request.
 				if ( Server == null )
 				{
-					context.ExecutionState = SequenceContext.SequenceExecutionState.DoneProcessingContext;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 				}
 				// The queue key is built from the client's requestId, and the removal after the
@@ -190,7 +187,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			// never waits on an unanswered request.
 			Client.PublishResponse( requestId, response.ResponseCode, SubscriptionId, response.Data );
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DoneProcessingContext;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		private void Sequence_PublishRequest(SequenceContext context, int requestId, int SubscriptionId)
@@ -207,7 +204,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			// the sequence, not before this call returns.
 			CoRoutine.ExecuteSequence( context, requestId, SubscriptionId );
 		}
-		[SequenceImplementationFound(SequenceSynchronizationType.Unsafe)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_SubscribeRequest_Proxy_66f9cd87(SequenceContext context)
 		{
 			object [] parameters = context.SequenceParameters;
@@ -222,7 +219,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.StartPropagation;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if(context.ExecutionPosition != 0)
 			{
 				// Objects are popped in the reverse order of the pushes below: message, then
@@ -238,7 +235,7 @@ namespace PelnoLor.BO.Common.Data.Access
 
 				if ( Server == null )
 				{
-					context.ExecutionState = SequenceContext.SequenceExecutionState.DoneProcessingContext;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 				}
 				// This queue key uses the context's RequestIdentifier rather than the client's
@@ -277,7 +274,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			}
 			Client.SubscribeResponse( requestId, response.ResponseCode, response.ClientReferences, response.SubscriptionId ); 
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DoneProcessingContext;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		private void Sequence_SubscribeRequest(SequenceContext context, int requestId, global::BrinoLin.Services.Application.DataAccess.DataReference[] DataObjects)
@@ -291,7 +288,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			context.ContextInformation.SequenceFunction = sequenceFunction;
 			CoRoutine.ExecuteSequence( context, requestId, DataObjects );
 		}
-		[SequenceImplementationFound(SequenceSynchronizationType.Unsafe)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_UnsubscribeRequest_Proxy_ab54cfe7(SequenceContext context)
 		{
 			object [] parameters = context.SequenceParameters;
@@ -304,7 +301,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 			
-			context.ExecutionState = SequenceContext.SequenceExecutionState.StartPropagation;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if(context.ExecutionPosition != 0)
 			{
 				response = ((BaseSubscriptionClientData.UnsubscribeResponse)(context.PopObject()));
@@ -316,7 +313,7 @@ namespace PelnoLor.BO.Common.Data.Access
 
 				if ( Server == null )
 				{
-					context.ExecutionState = SequenceContext.SequenceExecutionState.DoneProcessingContext;
+					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 					return;
 				}
 				// This queue key is built from the SubscriptionId, not from a request id, and must
@@ -342,7 +339,7 @@ namespace PelnoLor.BO.Common.Data.Access
 			}
 			Client.UnsubscribeResponse( requestId, response.ResponseCode ); 
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.DoneProcessingContext;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		private void Sequence_UnsubscribeRequest(SequenceContext context, int requestId, int SubscriptionId)

@@ -330,7 +330,7 @@ namespace PelnoLor.Base.BO.Common.Port
         /// Summary
         /// Static proxy function 
         [SynchronousExecutionAllowed]
-        [SequenceImplementationFound(SequenceSynchronizationType.TimerEvent)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Async)]
         private void Sequence_DelayRequest_Proxy_643d6c2c(SequenceContext context)
          {
             object[] sequenceParameters = context.SequenceParameters;
@@ -350,7 +350,7 @@ namespace PelnoLor.Base.BO.Common.Port
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Interrupted;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int requestId;
             // On resume (position 1) the request id saved before the yield is popped back, which
             // keeps the push/pop pairs on the context stack balanced.
@@ -420,7 +420,7 @@ namespace PelnoLor.Base.BO.Common.Port
         /// Summary
         /// Static proxy function 
         [SynchronousExecutionAllowed]
-        [SequenceImplementationFound(SequenceSynchronizationType.TimerEvent)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Async)]
         private void Sequence_SwitchToBrinoLinThread_Proxy_3e46c485(SequenceContext context)
          {
             object[] sequenceParameters = context.SequenceParameters;
@@ -436,7 +436,7 @@ namespace PelnoLor.Base.BO.Common.Port
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Interrupted;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int requestId;
             if (context.ExecutionPosition != 0) 
             {
@@ -580,7 +580,7 @@ namespace PelnoLor.Base.BO.Common.Port
         /// Summary
         /// Static proxy function 
         [SynchronousExecutionAllowed]
-        [SequenceImplementationFound(SequenceSynchronizationType.TimerEvent)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Async)]
         private void Sequence_SynchronizedPortDeactivate_Proxy_98af5b2b(SequenceContext context)
          {
             object[] sequenceParameters = context.SequenceParameters;
@@ -596,7 +596,7 @@ namespace PelnoLor.Base.BO.Common.Port
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Interrupted;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int requestId;
             if (context.ExecutionPosition != 0) 
             {

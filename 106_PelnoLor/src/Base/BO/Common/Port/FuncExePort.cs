@@ -1,10 +1,8 @@
 using System;
 
-using BrinoLin.Interfaces.Application.UserInteraction;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Interfaces.Port;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 namespace PelnoLor.Base.BO.Common.Port {

@@ -328,7 +328,7 @@ namespace PelnoLor.Base.BO.Common.Port
             }
             else if (context.ExecutionPosition == 0)
             {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 // The same string must be rebuilt at position 1 to remove the entry. The key is
                 // the name plus the request identifier, e.g. "Sequence_SwitchToBrinoLinThread 7".
@@ -375,7 +375,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if (context.ExecutionPosition == 0)    {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 // The key is "MainSequenceTimer" directly followed by the identifier, with no
                 // separator, e.g. "MainSequenceTimer12". The removal below must use the same form.
                 AddRequestToQueue("MainSequenceTimer" + context.RequestIdentifier.ToString());
@@ -560,7 +560,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if (context.ExecutionPosition == 0) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 // A single reference is requested with requestId as its client reference, which
                 // the response check relies on.
@@ -636,7 +636,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if ( context.ExecutionPosition == 0 ) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 AddRequestToQueue("MainPort.Sequence_ReadMultiDataFromDM" + context.RequestIdentifier.ToString());
                 DeviceModelAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, dataReferences); 
@@ -759,7 +759,7 @@ namespace PelnoLor.Base.BO.Common.Port
             }
             else if (context.ExecutionPosition == 0)
             {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 // The running state is already set before this check, so a null value fails the
                 // contract after the sequence has been marked as running.
@@ -827,7 +827,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if (context.ExecutionPosition == 0) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 // A null array fails the contract. An empty array is sent as is, and the success
                 // check then depends on whether the server acknowledges any reference.
@@ -887,7 +887,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if (context.ExecutionPosition == 0) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 // Read new value & update:
                 // ------------------------
@@ -956,7 +956,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if (context.ExecutionPosition == 0) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 // Read new value & update:
                 // ------------------------
@@ -1023,7 +1023,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if ( context.ExecutionPosition == 0 ) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 AddRequestToQueue("MainPort.Sequence_ReadMultiDataFromOfflineDM" + context.RequestIdentifier.ToString());
                 offlineDeviceModelAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, refs);
@@ -1098,7 +1098,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if (context.ExecutionPosition == 0) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 DbC.RequireParameterNotNull(this, dataValue);
 
@@ -1159,7 +1159,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 throw new Implementation.ExecutionNotStartedException();
             }
             else if (context.ExecutionPosition == 0) {
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                 DbC.RequireParameterNotNull(this, requestData);
 

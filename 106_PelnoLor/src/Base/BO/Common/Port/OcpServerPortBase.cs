@@ -1,7 +1,5 @@
-using BrinoLin.DeviceApplicationModules;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using PelnoLor.Base.Common.Port.Data.ServiceProvider.Server;
-using IXRORO.Common.Services.Communication.Communication;
 
 namespace PelnoLor.Base.BO.Common.Port
 {

@@ -601,7 +601,7 @@ namespace PelnoLor.Base.BO.Common.UserInteraction
     /// Proxy Delegate for Sequence_StartOnlineHelp.
     /// </summary>
     /// <param name="context">Schlüssel auf ein Verwaltungsobjekt für nebenläufige Unteraufgaben.</param>
-    [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.AdHoc)]
+    [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
     [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute()]
     private void Sequence_StartOnlineHelp_Proxy_68fd3b8a( SequenceContext context )
     {
@@ -756,7 +756,7 @@ namespace PelnoLor.Base.BO.Common.UserInteraction
     /// Proxy Delegate for Sequence_PasteClipboardData.
     /// </summary>
     /// <param name="context">Schlüssel auf ein Verwaltungsobjekt für nebenläufige Unteraufgaben.</param>
-    [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.AdHoc)]
+    [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
     [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute()]
     private void Sequence_PasteClipboardData_Proxy_45dcff92( SequenceContext context )
     {
@@ -907,7 +907,7 @@ namespace PelnoLor.Base.BO.Common.UserInteraction
     /// Proxy Delegate for Sequence_WriteGenericDeviceData.
     /// </summary>
     /// <param name="context">Schlüssel auf ein Verwaltungsobjekt für nebenläufige Unteraufgaben.</param>
-    [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.AdHoc)]
+    [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
     [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute()]
     private void Sequence_WriteGenericDeviceData_Proxy_85143cbd( SequenceContext context )
     {

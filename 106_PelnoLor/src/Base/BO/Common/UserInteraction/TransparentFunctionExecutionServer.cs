@@ -10,7 +10,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.AbstractService;
 
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Base.Common.UserInteraction.Configuration;
 using PelnoLor.Base.Common.UserInteraction.Parameters.Generic;
 
 namespace PelnoLor.Base.BO.Common.UserInteraction

@@ -105,6 +105,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
             this.ParentControl = parent;
         }
 
+        protected BaseData(string refID)
+            : this(refID, null)
+        {
+        }
+
 		/// <summary>
 		/// Destructor
 		/// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Xml;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Interface.Data.Types.Implementation;
 using IXRORO.ComponentLayer.Data.Enumerations;
@@ -57,5 +58,27 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
             return null;
         }
 
+        public override void ReadXml(XmlReader reader)
+        {
+            // Only a ConnectionStateContainer element is read; an unknown state name leaves the
+            // value unchanged.
+            if (reader.Name.Equals("ConnectionStateContainer"))
+            {
+                ReferenceId = reader.GetAttribute("ReferenceID");
+                string val = reader.GetAttribute("Value");
+                if (val != null && Enum.IsDefined(typeof(ConnectionState), val))
+                {
+                    _boxedValue = (ConnectionState)Enum.Parse(typeof(ConnectionState), val);
+                }
+            }
+        }
+
+        public override void WriteXml(XmlWriter writer)
+        {
+            writer.WriteStartElement("ConnectionStateContainer");
+            writer.WriteAttributeString("ReferenceID", this.ReferenceId);
+            writer.WriteAttributeString("Value", _boxedValue.ToString());
+            writer.WriteEndElement();
+        }
     }
 }

@@ -183,7 +183,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			//Declare variables
 			ProgressInformationClientData.CreateProgressResponse response = null;
@@ -244,7 +244,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 		/// <summary>
 		/// Asynchronous proxy, unpacking context parameters for the sequence body execution.
 		/// </summary>
-		[SequenceImplementationFound(SequenceSynchronizationType.None)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_CreateProgressRequest_Proxy(SequenceContext context)
 		{
 			object[] sequenceParameters = context.SequenceParameters;
@@ -287,7 +287,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			//Declare variables
 			ProgressInformationClientData.UpdateProgressResponse updateProgressResponse = null;
@@ -347,7 +347,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 		/// <summary>
 		/// Asynchronous proxy, unpacking context parameters for the sequence body execution.
 		/// </summary>
-		[SequenceImplementationFound(SequenceSynchronizationType.None)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_UpdateProgressRequest_Proxy(SequenceContext context)
 		{
 			object[] sequenceParameters = context.SequenceParameters;
@@ -390,7 +390,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			//Declare variables
 			ProgressInformationClientData.CloseProgressResponse closeProgressResponse = null;
@@ -441,7 +441,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 		/// <summary>
 		/// Asynchronous proxy, unpacking context parameters for the sequence body execution.
 		/// </summary>
-		[SequenceImplementationFound(SequenceSynchronizationType.None)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_CloseProgressRequest_Proxy(SequenceContext context)
 		{
 			object[] sequenceParameters = context.SequenceParameters;

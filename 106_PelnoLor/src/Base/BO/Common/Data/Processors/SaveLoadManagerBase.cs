@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-using PelnoLor.Base.BO.Common.Data.Enumerations;
+using IXRORO.ComponentLayer.Data.Enumerations;
 using PelnoLor.Interface.Data.Processors;
 using IXRORO.Common.SecureXmlParsing;
 

@@ -163,7 +163,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
         /// </summary>
         protected BrinolinService(string portAlias, Type serverType)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' must the a not-empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' must the a not-empty string.");
             global::BrinoLin.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, serverType);
         
             PortAlias = portAlias;
@@ -242,7 +242,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
     
         public global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer GetBaseSubscriptionServer(string portAlias)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' is an empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
         
             // The as-cast yields null instead of throwing if the host returns another type;
             // callers check for null with Ensure.
@@ -253,7 +253,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
     
         public global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer GetDataAccessServer(string portAlias)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' is an empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
         
             return NativeRequiredServices.GetService(portAlias, typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)) as global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer;
         }
@@ -262,7 +262,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
     
         public global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer GetFunctionExecutionServer(string portAlias)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' is an empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
         
             return NativeRequiredServices.GetService(portAlias, typeof(global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer)) as global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer;
         }
@@ -271,7 +271,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
     
         public global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer GetMessagingServer(string portAlias)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' is an empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
         
             return NativeRequiredServices.GetService(portAlias, typeof(global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer)) as global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer;
         }
@@ -280,7 +280,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
     
 	    public global::BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer GetProgressInformationServer(string portAlias)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' is an empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
         
             return NativeRequiredServices.GetService(portAlias, typeof(global::BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer)) as global::BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer;
         }
@@ -551,7 +551,7 @@ namespace PelnoLor.Base.BO.Common.Port.BrinoLinLayer
         /// </summary>
         public BrinolinService InitializeService(string portAlias, Type serverType, bool isDefault)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' is an empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
             global::BrinoLin.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, serverType);
         
             BrinolinService service = OnInitializeService(portAlias, serverType);
@@ -641,7 +641,7 @@ namespace PelnoLor.Base.BO.Common.Port.BrinoLinLayer
     
         private int GetServiceKey(string portAlias, Type serverType)
         {
-            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !portAlias.IsNullOrEmptyString(), "The 'portAlias' is an empty string.");
+            global::BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
             global::BrinoLin.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, serverType);
         
             // The key is the XOR of the alias hash and the type hash, so one alias with one server
