@@ -24,11 +24,11 @@ namespace PelnoLor.ResultTypes
     ///<summary>Converts a result record into an curve container object.</summary>
     ///<param name="record">Result record to convert</param>
     ///<returns>Container object that contains curve representations.</returns>
-    public static BaseLib.CALTEZO.Diagram.Curve.CurveData[] ConvertRecordToCurve( PelnoLor.ResultTypes.Interfaces.IRecord record )
+    public static BaseLib.GBO.Diagram.Curve.CurveData[] ConvertRecordToCurve( PelnoLor.ResultTypes.Interfaces.IRecord record )
     {
       // Stays null when the record is null or has no curves, so callers must handle a null result
       // rather than an empty array.
-      BaseLib.CALTEZO.Diagram.Curve.CurveData[] curveData = null;
+      BaseLib.GBO.Diagram.Curve.CurveData[] curveData = null;
 
       // Convert the curve
       //
@@ -36,7 +36,7 @@ namespace PelnoLor.ResultTypes
       {
         // Sized to every table entry, but entries that are not ICurve are skipped, so trailing
         // slots can stay null.
-        curveData = new BaseLib.CALTEZO.Diagram.Curve.CurveData[record.Curves.Count];
+        curveData = new BaseLib.GBO.Diagram.Curve.CurveData[record.Curves.Count];
 
         curveData.Initialize();
         int index = 0;
@@ -49,7 +49,7 @@ namespace PelnoLor.ResultTypes
           {
             // Convert the current curve
             //
-            BaseLib.CALTEZO.Diagram.Curve.CurveData currentCurveData = new BaseLib.CALTEZO.Diagram.Curve.CurveData();
+            BaseLib.GBO.Diagram.Curve.CurveData currentCurveData = new BaseLib.GBO.Diagram.Curve.CurveData();
             currentCurveData.UniqueId = curve.UniqueId;
             
             int pointIndex = 0;
@@ -105,9 +105,9 @@ namespace PelnoLor.ResultTypes
     ///<param name="record">Result record to convert</param>
     ///<param name="fillLevelsValid">True if fill levels are valid</param>
     ///<returns>Container object that contains tank trace representations.</returns>
-    public static PelnoLor.BaseLib.CALTEZO.Diagram.Data.TankTraceData[] ConvertRecordToTankTrace( PelnoLor.ResultTypes.Interfaces.IRecord record, out bool fillLevelsValid )
+    public static PelnoLor.BaseLib.GBO.Diagram.Data.TankTraceData[] ConvertRecordToTankTrace( PelnoLor.ResultTypes.Interfaces.IRecord record, out bool fillLevelsValid )
     {
-      PelnoLor.BaseLib.CALTEZO.Diagram.Data.TankTraceData[] tankTraceData = null;
+      PelnoLor.BaseLib.GBO.Diagram.Data.TankTraceData[] tankTraceData = null;
       int index = 0;
       fillLevelsValid = false;
 
@@ -116,12 +116,12 @@ namespace PelnoLor.ResultTypes
       if ( record != null && record.UITankTraceSet != null )
       {
         // Throws when TankTraces is null; an empty table yields an empty array rather than null.
-        tankTraceData = new PelnoLor.BaseLib.CALTEZO.Diagram.Data.TankTraceData[record.UITankTraceSet.TankTraces.Count];
+        tankTraceData = new PelnoLor.BaseLib.GBO.Diagram.Data.TankTraceData[record.UITankTraceSet.TankTraces.Count];
         foreach ( PelnoLor.ResultTypes.Interfaces.ITankTrace tankTrace in record.UITankTraceSet.TankTraces.Values )
         {
           // Convert the current tank trace
           //
-          PelnoLor.BaseLib.CALTEZO.Diagram.Data.TankTraceData currentTankTraceData = new PelnoLor.BaseLib.CALTEZO.Diagram.Data.TankTraceData();
+          PelnoLor.BaseLib.GBO.Diagram.Data.TankTraceData currentTankTraceData = new PelnoLor.BaseLib.GBO.Diagram.Data.TankTraceData();
           currentTankTraceData.TargetId = tankTrace.TargetId;
           currentTankTraceData.Offset = tankTrace.Offset;
           currentTankTraceData.Slope = tankTrace.Slope;
@@ -150,11 +150,11 @@ namespace PelnoLor.ResultTypes
     ///<summary>Converts a result record into an marker container object.</summary>
     ///<param name="record">Result record to convert</param>
     ///<returns>Container object that contains marker representations.</returns>
-    public  static BaseLib.CALTEZO.Diagram.Data.MarkerData[] ConvertRecordToMarker( PelnoLor.ResultTypes.Interfaces.IRecord record )
+    public  static BaseLib.GBO.Diagram.Data.MarkerData[] ConvertRecordToMarker( PelnoLor.ResultTypes.Interfaces.IRecord record )
     {
       // Unlike the curve and tank trace conversions, this has no null check, so a null record or
       // Markers table throws.
-      BaseLib.CALTEZO.Diagram.Data.MarkerData[] markerData = new BaseLib.CALTEZO.Diagram.Data.MarkerData[record.Markers.Count];
+      BaseLib.GBO.Diagram.Data.MarkerData[] markerData = new BaseLib.GBO.Diagram.Data.MarkerData[record.Markers.Count];
       markerData.Initialize();
       int index = 0;
       foreach ( DictionaryEntry markerDictionaryEntry in record.Markers )
@@ -164,7 +164,7 @@ namespace PelnoLor.ResultTypes
         {
           // Convert the current marker
           //
-          BaseLib.CALTEZO.Diagram.Data.MarkerData currentMarkerData = new BaseLib.CALTEZO.Diagram.Data.MarkerData();
+          BaseLib.GBO.Diagram.Data.MarkerData currentMarkerData = new BaseLib.GBO.Diagram.Data.MarkerData();
           currentMarkerData.UniqueId = marker.UniqueId;
           currentMarkerData.Value = new PointF( marker.XValue, marker.YValue );
           currentMarkerData.GateWidth = marker.GateWidth;

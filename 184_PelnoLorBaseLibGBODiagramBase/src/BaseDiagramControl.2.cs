@@ -26,7 +26,15 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase
 	{
 		X,
 		Y,
-		XY
+		XY,
+		// The names the newer diagram (109) gives its markers: by axis, as a symbol or a bar, and by kind.
+		xOnly,
+		yOnly,
+		xAndY,
+		Symbol,
+		Bar,
+		Amplitude,
+		Thresh
 	}
 	public enum ScaleLocation
 	{
@@ -75,7 +83,8 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase
 		NoLegs,
 		VerticalLegOnly,
 		HorizontalLegOnly,
-		BothLegs
+		BothLegs,
+		OpenArrows
 	}
 	/// <summary>
 	/// Alignment of tick text: near, far or centered.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
@@ -164,6 +165,44 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Cursors
                 CursorRemoved(this, aCursor);
         }
         #endregion
+
+        /// <summary>
+        /// The position of the cursor with the given ID.
+        /// </summary>
+        public virtual PointF GetCursorPosition(string cursorId)
+        {
+            return ExistingCursor(cursorId).Position;
+        }
+
+        public virtual PointF GetCurrentCursorPosition()
+        {
+            if (CurrentCursor == null)
+                throw new InvalidOperationException("There is no current cursor.");
+            return CurrentCursor.Position;
+        }
+
+        /// <summary>
+        /// Moves the cursor with the given ID to the given world position.
+        /// </summary>
+        public virtual void MoveCursor(string cursorId, PointF position)
+        {
+            ExistingCursor(cursorId).Position = position;
+        }
+
+        public virtual void MoveCurrentCursor(PointF position)
+        {
+            if (CurrentCursor == null)
+                throw new InvalidOperationException("There is no current cursor.");
+            CurrentCursor.Position = position;
+        }
+
+        private BaseCursor ExistingCursor(string cursorId)
+        {
+            BaseCursor cursor = LookupCursor(cursorId);
+            if (cursor == null)
+                throw new ArgumentException(String.Format("No cursor {0}.", cursorId), "cursorId");
+            return cursor;
+        }
 
         /// <summary>
         /// Raised by the cursor layer after it has drawn the cursors.

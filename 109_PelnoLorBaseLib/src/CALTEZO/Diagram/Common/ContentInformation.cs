@@ -1,6 +1,6 @@
-using PelnoLor.BaseLib.CALTEZO.Diagram.Model;
+using PelnoLor.BaseLib.GBO.Diagram.Model;
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Common
+namespace PelnoLor.BaseLib.GBO.Diagram.Common
 {
   /// <summary>
   /// Curves, markers and targets to be shown. Each array may be null.

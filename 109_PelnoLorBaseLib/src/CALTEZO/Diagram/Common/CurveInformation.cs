@@ -1,9 +1,10 @@
 using System;
 using System.Drawing;
 
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Common;
+using PelnoLor.BaseLib.GBO.DiagramBase.Common;
+using PelnoLor.BaseLib.GBO.DiagramBase;
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Common
+namespace PelnoLor.BaseLib.GBO.Diagram.Common
 {
   /// <summary>
   /// The settings of one curve description.

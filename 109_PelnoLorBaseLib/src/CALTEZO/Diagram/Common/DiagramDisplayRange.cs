@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Common;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.Common;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Common
+namespace PelnoLor.BaseLib.GBO.Diagram.Common
 {
   /// <summary>
   /// Echo, amplitude and level display ranges, compared as a value.

@@ -1,9 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Common
+namespace PelnoLor.BaseLib.GBO.Diagram.Common
 {
   /// <summary>
   /// Grid line position and spacing for the echo, amplitude and level axes.

@@ -1,4 +1,4 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Common
+namespace PelnoLor.BaseLib.GBO.Diagram.Common
 {
   /// <summary>
   /// The current mouse interaction state of the diagram.

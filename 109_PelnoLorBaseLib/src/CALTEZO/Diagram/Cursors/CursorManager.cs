@@ -1,13 +1,13 @@
 using System;
 
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.DataModel;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
-using PelnoLor.BaseLib.CALTEZO.Diagram.Model;
-using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Description;
-using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
+using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.Diagram.Model;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
+using PelnoLor.BaseLib.GBO.Diagram.Scales;
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Cursors
+namespace PelnoLor.BaseLib.GBO.Diagram.Cursors
 {
   /// <summary>
   /// Handlers veto a bind by setting error. A later handler can overwrite or clear an error set by

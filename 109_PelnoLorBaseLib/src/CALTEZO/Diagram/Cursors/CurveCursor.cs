@@ -2,16 +2,16 @@ using System;
 
 using System.Drawing;
 
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.DataModel;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
-using PelnoLor.BaseLib.CALTEZO.Diagram.Common;
-using PelnoLor.BaseLib.CALTEZO.Diagram.Model;
-using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content;
-using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Description;
-using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
+using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.Diagram.Common;
+using PelnoLor.BaseLib.GBO.Diagram.Model;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
+using PelnoLor.BaseLib.GBO.Diagram.Scales;
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Cursors
+namespace PelnoLor.BaseLib.GBO.Diagram.Cursors
 {
   public delegate void CursorBindingChangedHandler(CurveCursor cursor);
 

@@ -1,4 +1,4 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
+namespace PelnoLor.BaseLib.GBO.Diagram.Curve
 {
   /// <summary>
   /// The outcome of handling a left mouse action.

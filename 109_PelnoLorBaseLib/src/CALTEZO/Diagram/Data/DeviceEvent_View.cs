@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Data
+using PelnoLor.BaseLib.GBO.Diagram.Data;
+namespace PelnoLor.BaseLib.GBO.Diagram.Data
 {
   /// <summary>
   /// Raised when the device event view changes.

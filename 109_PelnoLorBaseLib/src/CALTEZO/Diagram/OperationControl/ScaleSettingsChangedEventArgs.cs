@@ -1,4 +1,5 @@
-using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
+using PelnoLor.BaseLib.GBO.Diagram.Scales;
+using PelnoLor.BaseLib.GBO.Diagram.OperationControl;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.OperationControl
 {

@@ -1,4 +1,4 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.PresentationLayer
+namespace PelnoLor.BaseLib.GBO.Diagram.PresentationLayer
 {
   /// <summary>
   /// Whether only the echo curve view is shown, or also the second view.

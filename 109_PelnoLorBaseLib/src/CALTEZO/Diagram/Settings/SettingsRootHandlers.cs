@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Settings
+using PelnoLor.BaseLib.GBO.Diagram.Settings;
+namespace PelnoLor.BaseLib.GBO.Diagram.Settings
 {
   /// <summary>
   /// Raised when custom grid enabling changes on the settings root.

@@ -1,6 +1,7 @@
-using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {
   /// <summary>
   /// addedCurve is the curve that was added to the set.

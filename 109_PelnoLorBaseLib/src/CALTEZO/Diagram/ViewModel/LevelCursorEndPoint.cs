@@ -1,4 +1,4 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {
   /// <summary>
   /// Where the level cursor ends relative to the range.

@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
+namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {
   /// <summary>
   /// Raised when the level cursor of the root view model changes.

@@ -1,4 +1,6 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve;
+namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {
   /// <summary>
   /// Raised when the set of tank traces changes.
@@ -6,7 +8,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
   public delegate void TtTankTraceLayerViewModelTankTraceSetChanged(TtTankTraceLayerViewModel sender);
 }
 
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.EnvCurve
+namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve
 {
   /// <summary>
   /// Raised when the fill levels of the content view model change.

@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
+namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {
   /// <summary>
   /// The property argument names what changed on the lines.

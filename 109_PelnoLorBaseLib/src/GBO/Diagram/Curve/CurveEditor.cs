@@ -11,6 +11,7 @@ using PelnoLor.BaseLib.GBO.Diagram.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
 
 using DC = PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
+using PelnoLor.BaseLib.GBO.Diagram.Curve;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.Curve
 {

@@ -7,6 +7,7 @@ using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
 using PelnoLor.BaseLib.GBO.Diagram.Cursors;
 using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
+using PelnoLor.BaseLib.GBO.Diagram.Curve;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.Curve {
     /// <summary>

@@ -2,8 +2,9 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Data
 {
 	using System;
 	using PelnoLor.BaseLib.GBO.DiagramBase;
-	using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+	using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 	using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+	using PelnoLor.BaseLib.GBO.Diagram.Data;
     /// <summary>
     /// class of device event.
     /// </summary>

@@ -1,6 +1,7 @@
 namespace PelnoLor.BaseLib.GBO.Diagram.Data
 {
     using System;
+    using PelnoLor.BaseLib.GBO.Diagram.Data;
 	using System.Drawing;
 
 	/// <summary>

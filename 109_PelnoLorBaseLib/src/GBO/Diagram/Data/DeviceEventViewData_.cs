@@ -3,6 +3,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Data
 	using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 	using PelnoLor.BaseLib.GBO.DiagramBase;
 	using System.Drawing;
+	using PelnoLor.BaseLib.GBO.Diagram.Data;
 
 	/// <summary>
 	/// class of device event view.

@@ -1,9 +1,10 @@
 namespace PelnoLor.BaseLib.GBO.Diagram.Model
 {
     using DataModel.Content;
+    using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 	using DataModel.Description;
-	using Common;
-	using DiagramBase.DataModel;
+	using PelnoLor.BaseLib.GBO.Diagram.Common;
+	using DiagramBase.Model;
 
 	/// <summary>
 	/// Class for root of logic model.

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
-using PelnoLor.BaseLib.GBO.DiagramBase.Curve;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
@@ -20,6 +19,7 @@ using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
 using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
 using PelnoLor.BaseLib.GBO.Diagram.PresentationLayer;
+using CursorStyle = PelnoLor.BaseLib.GBO.DiagramBase.CursorStyle;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.OperationControl
 {
@@ -1093,7 +1093,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.OperationControl
           = ActiveCurveEditor.ProcessLeftMouseDown(MouseLeftDownPosition.X,
                                                    MouseLeftDownPosition.Y,
                                                    Control.ModifierKeys);
-        if (editorProcessingMode != LeftMouseProcessingMode.NotProcessed) {
+        if (editorProcessingMode != LeftMouseProcessingMode.UseDefault) {
           if (editorProcessingMode == LeftMouseProcessingMode.InteractionStarted) {
             MyInteractionId = "Editor";
           }

@@ -5,7 +5,7 @@ using System.Drawing;
 using IXRORO.Common;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
@@ -27,6 +27,7 @@ using PelnoLor.BaseLib.GBO.Diagram.View.TankTrace;
 using PelnoLor.BaseLib.GBO.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.Diagram.Cursors;
 using PelnoLor.BaseLib.GBO.Diagram.Settings;
+using PelnoLor.BaseLib.GBO.Diagram.PresentationLayer;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.PresentationLayer {
 	/// <summary>
@@ -1048,7 +1049,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.PresentationLayer {
 						tankTraceData[i].EntryCount, tankTraceData[i].StEntryCount);
 					// If several traces are of surface kind, the last one sets the range. With no
 					// surface trace, both values stay 0.
-					if (ttTraces[i].Description.Kind == TargetKind.Surface) {
+					if (ttTraces[i].Description.Kind == TargetKind.Level) {
 						minSurfacePos = ttTraces[i].MinPosM;
 						maxSurfacePos = ttTraces[i].MaxPosM;
 					}

@@ -12,6 +12,7 @@ using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
+using PelnoLor.BaseLib.GBO.Diagram.PresentationLayer;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.PresentationLayer
 {

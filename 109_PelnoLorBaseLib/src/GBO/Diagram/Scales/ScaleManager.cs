@@ -4,7 +4,7 @@ using System.Collections;
 using PelnoLor.BaseLib.GBO.Diagram.Model;
 using PelnoLor.BaseLib.GBO.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.Scales
 {

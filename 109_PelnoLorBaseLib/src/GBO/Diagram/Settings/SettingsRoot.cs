@@ -6,8 +6,9 @@ using PelnoLor.BaseLib.GBO.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.Diagram.Common;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
+using PelnoLor.BaseLib.GBO.Diagram.Settings;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.Settings
 {

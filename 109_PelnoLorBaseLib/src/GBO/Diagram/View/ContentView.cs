@@ -11,7 +11,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.View
 	public abstract class ContentView : BaseContentView
 	{
 		protected ContentView(ViewBase parent, ContentViewModel viewModel)
-			: base(parent, viewModel, parent.Env.RenderDevice == RenderDeviceKind.GDI)
+			: base(parent, viewModel, parent.Env.RenderDevice == RenderDeviceKind.Display)
 		{
 		}
 

@@ -4,6 +4,7 @@ using PelnoLor.BaseLib.GBO.DiagramBase.View;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.Diagram.View.EnvCurve;
 using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
+using MarkerType = PelnoLor.BaseLib.GBO.DiagramBase.MarkerType;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.View
 {

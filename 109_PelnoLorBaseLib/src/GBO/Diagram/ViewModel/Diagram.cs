@@ -1,3 +1,4 @@
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {
 	/// <summary>
@@ -655,11 +656,11 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 		protected float _GateWidth;
 		protected float _GateHeight;
 
-		public EcMarkerViewModelItem(	DiagramBase.Common.MarkerType type,
+		public EcMarkerViewModelItem(	DiagramBase.MarkerType type,
 									DiagramBase.Scales.BaseScale xScale,
 									DiagramBase.Scales.BaseScale yScale,
 									System.Drawing.PointF position,
-									DiagramBase.Common.SymbolShape symbolShape,
+									DiagramBase.SymbolShape symbolShape,
 									float symbolExtent,
 									System.Drawing.Color symbolColor,
 									string labelText,

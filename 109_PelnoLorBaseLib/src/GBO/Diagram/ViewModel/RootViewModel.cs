@@ -1,6 +1,7 @@
 using System;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {
@@ -399,7 +400,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
             }
 
             // marker must not be thresh
-            if (marker.Description.Type == DiagramBase.Common.MarkerType.Thresh)
+            if (marker.Description.Type == DiagramBase.MarkerType.Thresh)
             {
                 return false;
             }
@@ -422,7 +423,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
             }
 
             // for an amplitude cursor: calculate amplitude
-            if (marker.Description.Type == DiagramBase.Common.MarkerType.Amplitude)
+            if (marker.Description.Type == DiagramBase.MarkerType.Amplitude)
             {
                 amplitude = ScaleManager.AmplitudePosCurveToWorld(marker.Value.Y);
                 // Out-of-range amplitudes do not hide the cursor; the end point only records on
@@ -491,7 +492,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 
                 // the target must be valid for the level
                 if (target != null &&
-                    target.Kind == DataModel.Description.TargetKind.Level)
+                    target.Kind == Common.TargetKind.Level)
                 {
                     return markerModel;
                 }
@@ -520,7 +521,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
             // look for the tank trace that is the level
             foreach (DataModel.Content.TankTraceModel tankTrace in record.TankTraces)
             {
-                if (tankTrace.Description.Kind == DataModel.Description.TargetKind.Level)
+                if (tankTrace.Description.Kind == Common.TargetKind.Level)
                 {
                     return tankTrace;
                 }

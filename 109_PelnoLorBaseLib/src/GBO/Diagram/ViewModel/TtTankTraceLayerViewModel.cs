@@ -7,6 +7,7 @@ using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
 using PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve;
+using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 {

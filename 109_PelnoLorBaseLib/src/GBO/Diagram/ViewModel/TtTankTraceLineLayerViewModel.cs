@@ -6,6 +6,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
   using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
   using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
   using PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve;
+  using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 
   /// <summary>
   /// Layer that turns tank traces into straight line segments in world coordinates; interference

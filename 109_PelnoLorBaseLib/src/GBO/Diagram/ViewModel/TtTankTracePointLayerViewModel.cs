@@ -7,6 +7,8 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
   using PelnoLor.BaseLib.GBO.DiagramBase.Common;
   using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
   using PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve;
+  using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
+  using PelnoLor.BaseLib.GBO.DiagramBase;
 
   /// <summary>
   /// Layer that supplies the trace points and symbol shape used for each tank trace.
@@ -141,7 +143,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
       // Defaults returned when the index is out of range or the trace is empty: null positions and
       // InvalidSymbol.
       positions = null;
-      symbol = SymbolShape.InvalidSymbol;
+      symbol = SymbolShape.None;
 
       if (tankTraces != null && tankTraces.Count > indexTankTrace)
       {

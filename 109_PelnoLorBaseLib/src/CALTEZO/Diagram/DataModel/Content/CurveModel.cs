@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
+namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
 {
   /// <summary>
   /// Curve cursors resolve their binding again when this event fires for the curve they are bound

@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
+namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
 {
   /// <summary>
   /// Raised when the set of markers changes.

@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
+namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
 {
   /// <summary>
   /// CurveCursor uses this event to resolve record-specific curves again.

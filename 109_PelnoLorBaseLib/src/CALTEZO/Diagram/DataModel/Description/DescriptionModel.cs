@@ -1,4 +1,5 @@
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Description
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
+namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Description
 {
   /// <summary>
   /// Raised when a curve description is added.

@@ -3,6 +3,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
     using System;
     using System.Collections;
     using Description;
+    using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
 
     /// <summary>
     /// Class for content of model.

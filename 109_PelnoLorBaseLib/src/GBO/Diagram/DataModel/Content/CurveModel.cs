@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 
 using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
 
 
 namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content

@@ -1,7 +1,7 @@
 using System.Collections;
 
-using PelnoLor.BaseLib.GBO.Diagram.DataModel;
 using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
 
 
 namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using PelnoLor.BaseLib.GBO.Diagram.DataModel;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Content;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
 {

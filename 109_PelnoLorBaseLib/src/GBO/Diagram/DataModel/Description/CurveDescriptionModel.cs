@@ -2,7 +2,8 @@ namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Description
 {
     using System;
     using System.Drawing;
-	using Common;
+    using PelnoLor.BaseLib.GBO.Diagram.Common;
+    using PelnoLor.BaseLib.GBO.DiagramBase;
 	using DiagramBase.Common;
 
 	/// <summary>

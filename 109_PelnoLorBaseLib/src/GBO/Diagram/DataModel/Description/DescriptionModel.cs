@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using PelnoLor.BaseLib.GBO.Diagram.Common;
+using PelnoLor.BaseLib.GBO.Diagram.DataModel.Description;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Description
 {

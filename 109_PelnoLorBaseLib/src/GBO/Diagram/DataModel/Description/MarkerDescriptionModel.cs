@@ -1,8 +1,9 @@
 namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Description
 {
     using System.Drawing;
-    using Common;
+    using PelnoLor.BaseLib.GBO.Diagram.Common;
     using DiagramBase.Common;
+    using PelnoLor.BaseLib.GBO.DiagramBase;
 
 	/// <summary>
 	/// Class for marker description information.

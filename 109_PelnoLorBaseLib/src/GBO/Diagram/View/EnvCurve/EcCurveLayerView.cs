@@ -19,7 +19,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.View.EnvCurve
         /// Constructor.
         /// </summary>
         protected EcCurveLayerView(ViewBase parent, EcCurveLayerViewModel viewModel)
-            : base(parent, viewModel, parent.Env.RenderDevice == RenderDeviceKind.Screen)
+            : base(parent, viewModel, parent.Env.RenderDevice == RenderDeviceKind.Display)
         {
             // All three subscriptions are undone in Dispose, and they must stay matched with it.
             ViewModel.CurveLinesChanged += HandleCurveLinesChanged;

@@ -15,7 +15,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.View.TankTrace
             Graphics pad, Point topLeft, int indexTankTrace);
 
         protected TtTankTraceLayerView(ViewBase parent, BaseLayerViewModel viewModel)
-            : base(parent, viewModel, parent.Env.RenderDevice == RenderDeviceKind.GDI)
+            : base(parent, viewModel, parent.Env.RenderDevice == RenderDeviceKind.Display)
         {
             ViewModel.TankTraceSetChanged += HandleTankTraceSetChanged;
         }

@@ -3,6 +3,8 @@ using System.Drawing;
 using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using MarkerType = PelnoLor.BaseLib.GBO.DiagramBase.MarkerType;
+using SymbolShape = PelnoLor.BaseLib.GBO.DiagramBase.SymbolShape;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.View.TankTrace
 {
@@ -96,7 +98,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.View.TankTrace
             float widthMM;
             // On screen, the symbol base width is a fixed 5 units, which is then scaled by
             // SymbolExtent.
-            if (Env.RenderDevice == RenderDeviceKind.Screen)
+            if (Env.RenderDevice == RenderDeviceKind.Display)
                 widthMM = 5f;
             else
             {

@@ -8,6 +8,7 @@ using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
 using IXRORO.Common;
+using MarkerType = PelnoLor.BaseLib.GBO.DiagramBase.MarkerType;
 
 namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve
 {

@@ -7,6 +7,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve
   using EnvCurve;
   using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
   using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
+  using PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve;
 
   /// <summary>
   /// Content view model for the tank trace diagram: owns the layers and tracks the fill levels and
