@@ -1,18 +1,13 @@
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Diagnostics;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Ports;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure;
-using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml.XmlDataAccess;
-using LANLAVAN.DeviceModel.DataAccess.Data.DataGlobalID;
-using LANLAVAN.DeviceModel.DataAccess.Data.DataObject;
-using LANLAVAN.DeviceModel.DataAccess.Data.EDDObject;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml.XmlElements;
 
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions

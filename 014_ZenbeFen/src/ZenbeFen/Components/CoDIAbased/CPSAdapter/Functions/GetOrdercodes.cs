@@ -2,12 +2,9 @@ using System;
 using System.Linq;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml.XmlElements;
-using BrinoLin.Infrastructure.CIDL.IDLDeclaration;
 using BrinoLin.Infrastructure.Exceptions;
 using System.IO;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using ZenbeFen.Tools.ConformityTester.DeviceModel;
-using ZenbeFen.Tools.ConformityTester.DataTypes;
 
 
 

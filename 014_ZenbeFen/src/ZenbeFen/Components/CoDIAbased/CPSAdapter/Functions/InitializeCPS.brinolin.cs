@@ -1,7 +1,6 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Frameworks.DeviceApplicationModules.Functions;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Ports;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml;
 using System.IO.Pipes;

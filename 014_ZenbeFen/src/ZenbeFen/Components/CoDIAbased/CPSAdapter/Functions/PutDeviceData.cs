@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Diagnostics;
 using System;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Ports;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager;
@@ -9,8 +8,8 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
-using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure;
 
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions

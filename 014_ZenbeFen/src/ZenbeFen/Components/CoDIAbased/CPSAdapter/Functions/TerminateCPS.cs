@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml.XmlElements;
-using BrinoLin.Infrastructure.CIDL.IDLDeclaration;
 using BrinoLin.Infrastructure.Exceptions;
 
 

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml.XmlElements;
-using BrinoLin.Infrastructure.CIDL.IDLDeclaration;
 using BrinoLin.Infrastructure.Exceptions;
-using ZenbeFen.Tools.ConformityTester.DeviceModel;
 
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
 {

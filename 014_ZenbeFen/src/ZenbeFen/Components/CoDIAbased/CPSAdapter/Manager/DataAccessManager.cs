@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure.Routing.Addressing.SystemAddressing;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

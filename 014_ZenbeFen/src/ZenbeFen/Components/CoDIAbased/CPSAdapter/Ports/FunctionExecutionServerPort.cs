@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.IComLink;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
 

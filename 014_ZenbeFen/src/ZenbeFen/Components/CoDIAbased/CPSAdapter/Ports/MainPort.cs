@@ -1,6 +1,5 @@
 using System;
 
-using BrinoLin.Infrastructure.DataFlow;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
