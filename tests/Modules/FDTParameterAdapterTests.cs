@@ -1,3 +1,4 @@
+extern alias Model001;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,6 +15,9 @@ using BrinoLin.Services.Infrastructure.ApplicationService;
 using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using FieldDevices.Tests.ModuleBuilder;
+using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
+using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using Xunit;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter;
 
@@ -47,10 +51,18 @@ namespace FieldDevices.Tests.Modules
             public new void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { _application = applicationClient; }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName) { _answers.Enqueue(() => _application.OpenPortResponse(requestId, BrinoLinException.Success, 1)); }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
+            /// <summary>The device model's offline data, as its offline data port serves it.</summary>
+            public DatasetManagerWithoutSession DeviceModel;
             public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
             {
-                _synchronization = (IDataSynchronizationClient)serviceClient;
-                _answers.Enqueue(() => _application.GetServiceResponse(requestId, BrinoLinException.Success, this));
+                IAbstractServer server = this;
+                if (service == typeof(IDataAccessServer))
+                    server = DeviceModel.CreateDataAccessServer((IDataAccessClient)serviceClient);
+                else if (service == typeof(IBaseSubscriptionServer))
+                    server = DeviceModel.CreateSubscriptionServer((IBaseSubscriptionClient)serviceClient);
+                else
+                    _synchronization = (IDataSynchronizationClient)serviceClient;
+                _answers.Enqueue(() => _application.GetServiceResponse(requestId, BrinoLinException.Success, server));
             }
             public void LookupAttributeRequest(int requestId, string requesterModuleName, string moduleName, string attributeName) { }
             public void ReleaseServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service) { }
@@ -66,14 +78,18 @@ namespace FieldDevices.Tests.Modules
         /// <summary>A HART device DTM's adapter, built and opened by the module builder as the application server does.</summary>
         private static IDataAccessServer ParameterPort(ParameterClient client)
         {
+            return ParameterPort(client, new DtmBusinessObject(), "never");
+        }
+
+        private static IDataAccessServer ParameterPort(ParameterClient client, DtmBusinessObject dtm, string dataConnection)
+        {
             IFactory builder = new DeviceApplicationModuleBuilder();
             builder.SetAssembly(typeof(FDTParameterAdapter).Assembly);
             IModuleLifetimeServer module = builder.GetModule();
 
             string instance = Guid.NewGuid().ToString("N");
             BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterTest", instance);
-            var dtm = new DtmBusinessObject();
-            var config = new Hashtable { { "DtmKind", "DeviceDtm" }, { "BusAddress", "HART" }, { "DataConnection", "never" } };
+            var config = new Hashtable { { "DtmKind", "DeviceDtm" }, { "BusAddress", "HART" }, { "DataConnection", dataConnection } };
             module.InitializeModuleRequest(1, dtm, dtm, ModuleInformation.Name, "FDTParameterAdapterTest", 1, config,
                 BrinolinResourceManager.GetResourceManager("FDTParameterAdapterTest", instance));
             module.InitializeRequest(2);
@@ -129,6 +145,39 @@ namespace FieldDevices.Tests.Modules
             port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("NoSuchPart"), 1) });
 
             Assert.IsType<CannotReadDataObjectException>(client.ReadResult);
+        }
+
+        private class Config : IModuleConfigAccess
+        {
+            public string GetConfigAttribute(string name) { return null; }
+            public LocalizedString GetLocalizedConfigAttribute(string name) { return null; }
+            public bool GetBooleanConfigAttribute(string name) { return false; }
+            public int GetInt32ConfigAttribute(string name) { return 0; }
+            public double GetDoubleConfigAttribute(string name) { return 0; }
+            public string GetTextfileContentConfigAttribute(string name) { return null; }
+        }
+
+        [Fact]
+        public void ExportedVariableChangedByTheHostIsWrittenToTheDeviceModelAndAMissingOneIsRefused()
+        {
+            var dataset = new Model001::ZenbeFen.Components.BrinoLin.DeviceModel.Dataset();
+            ((IModuleDataset)dataset).Initialize("DeviceModel");
+            string instance = Guid.NewGuid().ToString("N");
+            BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterModel", instance);
+            dataset.InitializeTree(new Config(), BrinolinResourceManager.GetResourceManager("FDTParameterAdapterModel", instance));
+            var dtm = new DtmBusinessObject { DeviceModel = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DatasetManager.Treenode, "app", 1) };
+            var client = new ParameterClient();
+            IDataAccessServer port = ParameterPort(client, dtm, "dynamic");
+
+            const string Variables = "<ExportedVariables xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\"><fdt:Variable name=\"Module name\" nodeId=\"{0}\" value=\"{1}\"/></ExportedVariables>";
+            port.WriteDataObjectsRequest(5, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "$.Parameters.DeviceTag", "LIT-101"))) });
+            dtm.Pump();
+            Assert.True(client.WriteResult.IsSuccess(), "" + client.WriteResult);
+            Assert.Equal("LIT-101", ((Model001::ZenbeFen.Components.BrinoLin.DeviceModel.OfflineDeviceModelDataset)dataset.DataObjectContainer).Parameters.DeviceTag.Value);
+
+            port.WriteDataObjectsRequest(6, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "$.Parameters.NoSuchParameter", "1"))) });
+            dtm.Pump();
+            Assert.False(client.WriteResult.IsSuccess());
         }
     }
 }
