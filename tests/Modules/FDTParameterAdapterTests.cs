@@ -111,11 +111,14 @@ namespace FieldDevices.Tests.Modules
             var client = new ParameterClient();
             IDataAccessServer port = ParameterPort(client);
 
-            port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2) });
+            port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2),
+                new DataReference(new DataObjectReferenceValue("ProcessChannelIdentifiers"), 4), new DataReference(new DataObjectReferenceValue("FDTInternalTopology"), 5) });
 
             Assert.True(client.ReadResult.IsSuccess());
-            Assert.Equal(2, client.Read.Length);
+            Assert.Equal(4, client.Read.Length);
             Assert.Equal("<BusInformation><SlaveAddress slaveAddress=\"0\"/></BusInformation>", Text(client.Read[1]));
+            Assert.Empty(Assert.IsType<StringArrayValue>(client.Read[2].Value).Value);
+            Assert.Equal(5, client.Read[3].ClientReference);
         }
 
         [Fact]
