@@ -78,14 +78,15 @@ namespace FieldDevices.Tests.Modules
         /// <summary>A HART device DTM's adapter, built and opened by the module builder as the application server does.</summary>
         private static IDataAccessServer ParameterPort(ParameterClient client)
         {
-            return ParameterPort(client, new DtmBusinessObject(), "never");
+            IModuleLifetimeServer module;
+            return ParameterPort(client, new DtmBusinessObject(), "never", out module);
         }
 
-        private static IDataAccessServer ParameterPort(ParameterClient client, DtmBusinessObject dtm, string dataConnection)
+        private static IDataAccessServer ParameterPort(ParameterClient client, DtmBusinessObject dtm, string dataConnection, out IModuleLifetimeServer module)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();
             builder.SetAssembly(typeof(FDTParameterAdapter).Assembly);
-            IModuleLifetimeServer module = builder.GetModule();
+            module = builder.GetModule();
 
             string instance = Guid.NewGuid().ToString("N");
             BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterTest", instance);
@@ -125,7 +126,9 @@ namespace FieldDevices.Tests.Modules
         public void HostWritesTagAndBusAddressAndReadsThemBack()
         {
             var client = new ParameterClient();
-            IDataAccessServer port = ParameterPort(client);
+            var dtm = new DtmBusinessObject();
+            IModuleLifetimeServer module;
+            IDataAccessServer port = ParameterPort(client, dtm, "never", out module);
 
             port.WriteDataObjectsRequest(5, new[]
             {
@@ -137,6 +140,14 @@ namespace FieldDevices.Tests.Modules
             port.ReadDataObjectsRequest(6, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2) });
             Assert.Equal("LIT-101", Text(client.Read[0]));
             Assert.Equal("<BusInformation><SlaveAddress slaveAddress=\"5\"/></BusInformation>", Text(client.Read[1]));
+
+            // The device model reads the bus address through the adapter's bus parameter port.
+            var deviceModel = new ParameterClient();
+            module.OpenPortRequest(7, "DeviceModel", "BusParameterPort");
+            module.GetServiceRequest(8, dtm.PortId, "DeviceModel", "BusParameterPort", typeof(IDataAccessServer), deviceModel);
+            ((IDataAccessServer)dtm.Service).ReadDataObjectsRequest(9, new[] { new DataReference(new DataObjectReferenceValue("FDTParameterAdapter-Dataset.BusParameters.Address"), 1) });
+            Assert.True(deviceModel.ReadResult.IsSuccess(), "" + deviceModel.ReadResult);
+            Assert.Equal(5u, ((U32Value)deviceModel.Read[0].Value).Value);
         }
 
         [Fact]
@@ -170,7 +181,8 @@ namespace FieldDevices.Tests.Modules
             dataset.InitializeTree(new Config(), BrinolinResourceManager.GetResourceManager("FDTParameterAdapterModel", instance));
             var dtm = new DtmBusinessObject { DeviceModel = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DatasetManager.Treenode, "app", 1) };
             var client = new ParameterClient();
-            IDataAccessServer port = ParameterPort(client, dtm, "dynamic");
+            IModuleLifetimeServer module;
+            IDataAccessServer port = ParameterPort(client, dtm, "dynamic", out module);
 
             const string Variables = "<ExportedVariables xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\"><fdt:Variable name=\"Module name\" nodeId=\"{0}\" value=\"{1}\"/></ExportedVariables>";
             port.WriteDataObjectsRequest(5, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "$.Parameters.DeviceTag", "LIT-101"))) });
