@@ -193,6 +193,10 @@ namespace FieldDevices.Tests.Modules
             port.WriteDataObjectsRequest(6, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "$.Parameters.NoSuchParameter", "1"))) });
             dtm.Pump();
             Assert.False(client.WriteResult.IsSuccess());
+
+            port.WriteDataObjectsRequest(7, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue("<ExportedVariables>")) });
+            dtm.Pump();
+            Assert.IsType<CannotWriteDataObjectException>(client.WriteResult);
         }
     }
 }

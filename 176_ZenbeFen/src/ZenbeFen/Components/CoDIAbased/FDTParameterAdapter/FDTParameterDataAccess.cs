@@ -169,12 +169,26 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         /// its value as text in value. The parameter is read, the text is taken in the parameter's
         /// own type and, where it differs, written. Text that its type does not take (an
         /// enumeration's label, a formatted display) leaves the parameter as it is. A parameter
-        /// that cannot be read or written ends the request with the device model's answer.
+        /// that cannot be read or written ends the request with the device model's answer, a
+        /// document that is no XML with CannotWriteDataObjectException.
         /// </summary>
         IEnumerator WriteExportedVariablesSteps(SequenceContext context, string xml)
         {
             XmlDocument document = new XmlDocument();
-            document.LoadXml(xml);
+            BrinoLinException unreadable = null;
+            try
+            {
+                document.LoadXml(xml);
+            }
+            catch (XmlException e)
+            {
+                unreadable = new CannotWriteDataObjectException("Exported variables are no XML document: " + e.Message);
+            }
+            if (unreadable != null)
+            {
+                yield return unreadable;
+                yield break;
+            }
             foreach (XmlElement variable in document.GetElementsByTagName("Variable", "*"))
             {
                 string node = variable.GetAttribute("nodeId");
