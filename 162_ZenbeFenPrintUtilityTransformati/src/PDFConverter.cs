@@ -5,7 +5,7 @@ using System.IO;
 using System.Text;
 using System.Threading;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
+using PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel;
 
 namespace ZenbeFen.PrintUtility.Transformation.Converter
 {
@@ -124,8 +124,8 @@ namespace ZenbeFen.PrintUtility.Transformation.Converter
                 // 1 character but 2 bytes, so the prefix is 2.
                 byte[] bufSize = BitConverter.GetBytes(bufHTML.Length);
                 // write the buffer size, then the buffer
-                pipe.send(bufSize, 0, bufSize.Length);
-                pipe.send(bufHTML, 0, bufHTML.Length);
+                pipe.Send(bufSize, 0, bufSize.Length);
+                pipe.Send(bufHTML, 0, bufHTML.Length);
 
 
             }
@@ -133,7 +133,7 @@ namespace ZenbeFen.PrintUtility.Transformation.Converter
             public void Close()
             {
                 if (pipe != null)
-                    pipe.close();
+                    pipe.Close();
             }
         }
         /// <summary>

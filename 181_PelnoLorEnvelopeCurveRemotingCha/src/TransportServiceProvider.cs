@@ -47,6 +47,9 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 
 		/// <summary>The pipe name.</summary>
 		protected string _pipeName;
+
+		/// <summary>Set by the server constructor that takes a port name alone: its pipe keeps that name.</summary>
+		protected bool _keepPipeName;
 		
 		/// <summary>The pipe handle.</summary>
 		protected IntPtr _pipeHandle;
@@ -164,6 +167,7 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 		public TransportServiceProvider(string portName)
 			: this(Mode.Server, portName)
 		{
+			_keepPipeName = true;
 			Open();
 		}
 
@@ -585,7 +589,8 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 						throw new ObjectDisposedException("TransportServiceProvider");
 
 					// name the pipe port with a global GUID
-					_pipeName = "\\\\.\\pipe\\0c024b8327aa4a8b9c67d6bd9474bf47";
+					if (!_keepPipeName)
+						_pipeName = "\\\\.\\pipe\\0c024b8327aa4a8b9c67d6bd9474bf47";
 
 					// get the pipe name as safe copy
 					pipeName = _pipeName;
