@@ -35,6 +35,7 @@ namespace BrinoLin.Infrastructure.Exceptions
 		MasterError = Error,
 		Client = Error,
 		Communication = Error,
-		NetworkError = Error
+		NetworkError = Error,
+		Other = Error
 	}
 }
