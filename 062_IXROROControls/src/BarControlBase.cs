@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Reflection;
 using BrinoLin.Infrastructure.Logging;
 using IXRORO.Interface;
+using PelnoLor.BaseLib.GUI.Helper;
 using IXRORO.Interface.Data.Presentation;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase;
@@ -1328,6 +1329,67 @@ namespace IXRORO.Controls
         }
 
         /// <summary>
+        /// Inserts a new item into a dynamic sub menu at run time: after the item named by prevoiusId, or at the end
+        /// when it is null. Nothing is added unless parentId names a sub menu of this bar whose tree is dynamic.
+        /// Returns the new item when its link was added, otherwise null.
+        /// </summary>
+        public BarItem AddTool(string parentId, Type bartype, string newId, string newName, string newCaption, int newImageIndex, string prevoiusId, bool hasGroup, bool init)
+        {
+            BarItem item = Activator.CreateInstance(bartype) as BarItem;
+            BarSubItem parent = this.GetId(parentId) != -1 ? this.GetToolItemById(parentId) as BarSubItem : null;
+            BarContentTree parentTree = parent != null ? this.toolTable[parent] as BarContentTree : null;
+            if (item == null || parentTree == null || !parentTree.IsDynamic)
+            {
+                return null;
+            }
+
+            string type = bartype.ToString();
+            item.Name = type.Substring(type.LastIndexOf('.') + 1) + newName;
+            item.Caption = newCaption;
+            item.ImageIndex = newImageIndex;
+
+            LinkPersistInfo previous = null;
+            if (prevoiusId == null)
+            {
+                item.Id = parentTree.GetCount() > 0 ? parentTree.GetByIndex(parentTree.GetCount() - 1).Item.Id : parent.Id;
+            }
+            else
+            {
+                BarItem previousItem = this.GetItemById(prevoiusId);
+                if (previousItem == null)
+                {
+                    return null;
+                }
+                item.Id = previousItem.Id;
+                previous = parentTree.GetById(previousItem.Id);
+            }
+            item.Id += init ? this.DynamicOffset + 1 : 1;
+
+            this.BarManager.BeginUpdate();
+            this.identifier[newId] = item.Id;
+            this.itemTable[item.Name] = item;
+            this.BarManager.Items.Add(item);
+            if (item is BarCheckItem)
+            {
+                (item as BarCheckItem).CheckedChanged += new ItemClickEventHandler(this.OnCheckChanged);
+            }
+
+            LinkPersistInfo info = new LinkPersistInfo(item, hasGroup);
+            if (previous == null)
+            {
+                parentTree.Add(info);
+                parent.LinksPersistInfo.Add(info);
+            }
+            else
+            {
+                parentTree.Insert(previous, info);
+                parent.LinksPersistInfo.Insert(parent.LinksPersistInfo.IndexOf(previous), info);
+            }
+            this.BarManager.EndUpdate();
+            return item;
+        }
+
+        /// <summary>
         /// Activates an item by id.
         /// </summary>
         /// <param name="active">Indicates whether this member is active.</param>
@@ -1480,6 +1542,274 @@ namespace IXRORO.Controls
         {
             return this.OnCreateAreaManager();
         }
+
+        /// <summary>
+        /// Reads one element of the bar description and, recursively, its children: the identifiers (BarIdentifier),
+        /// the section of this bar's type with the settings of the bar, the manager and the bar options, the
+        /// repository items, the items, the popups and context menus with their links, and the tool tree. Items are
+        /// created from the BarComponents types named by their elements. The captions, hints (shortcuts) and the
+        /// repository keys of edit items (bindingReference) end up in the tables by item id; a caption already in
+        /// the captions table replaces the one of the description. The bar is built once its section was read.
+        /// </summary>
+        private bool Initialize(XmlNode root, ImageCollection images, ref Hashtable captions, ref Hashtable shortcuts, ref Hashtable bindingReference, string[] names)
+        {
+            bool init = false;
+            captions = captions ?? new Hashtable();
+            shortcuts = shortcuts ?? new Hashtable();
+            bindingReference = bindingReference ?? new Hashtable();
+
+            switch (root.LocalName)
+            {
+                case "BarDescription":
+                    foreach (XmlNode child in root.ChildNodes)
+                    {
+                        if (child is XmlElement)
+                        {
+                            init = this.Initialize(child, images, ref captions, ref shortcuts, ref bindingReference, new string[] { child.LocalName });
+                        }
+                    }
+                    break;
+
+                case "BarIdentifier":
+                    this.identifier.Clear();
+                    foreach (XmlNode child in root.ChildNodes)
+                    {
+                        if (child is XmlElement && !this.identifier.Contains(child.LocalName) && child.Attributes.Count > 0)
+                        {
+                            this.identifier.Add(child.LocalName, Convert.ToInt32(child.Attributes[0].Value, CultureInfo.InvariantCulture));
+                        }
+                    }
+                    break;
+
+                case "MenuBar":
+                case "ToolBar":
+                case "StatusBar":
+                case "SystemBar":
+                case "SystemPopup":
+                    // Only the section of this control's bar type is read.
+                    if (root.LocalName.Equals(this.barType.ToString()))
+                    {
+                        foreach (XmlAttribute attribute in root.Attributes)
+                        {
+                            this.SetDynamicProperty(this, captions, attribute.Name, attribute.Value);
+                        }
+                        foreach (XmlNode child in root.ChildNodes)
+                        {
+                            if (child is XmlElement)
+                            {
+                                init = this.Initialize(child, images, ref captions, ref shortcuts, ref bindingReference, new string[] { child.LocalName });
+                            }
+                        }
+                        if (init)
+                        {
+                            this.CreateBar(images);
+                        }
+                    }
+                    break;
+
+                default:
+                    string tag = names != null && names.Length > 0 ? names[0] : root.LocalName;
+                    switch (tag)
+                    {
+                        case "Bar":
+                        case "BarManager":
+                        case "OptionBar":
+                            object target = tag == "Bar" ? (object)this.Bar : tag == "BarManager" ? (object)this.BarManager : this.Bar.OptionsBar;
+                            foreach (XmlAttribute attribute in root.Attributes)
+                            {
+                                this.SetDynamicProperty(target, captions, attribute.Name, attribute.Value);
+                            }
+                            foreach (XmlNode child in root.ChildNodes)
+                            {
+                                if (child is XmlElement)
+                                {
+                                    init = this.Initialize(child, images, ref captions, ref shortcuts, ref bindingReference, new string[] { child.LocalName });
+                                }
+                            }
+                            break;
+
+                        case RepositoryTag:
+                            this.repositoryTable.Clear();
+                            foreach (XmlNode child in root.ChildNodes)
+                            {
+                                object repositoryItem = child is XmlElement ? CreateBarComponent(child.LocalName) : null;
+                                if (repositoryItem != null && child.Attributes.Count > 0)
+                                {
+                                    foreach (XmlAttribute attribute in child.Attributes)
+                                    {
+                                        this.SetDynamicProperty(repositoryItem, captions, attribute.Name, attribute.Value);
+                                    }
+                                    XmlAttribute key = child.Attributes["Name"] ?? child.Attributes[0];
+                                    this.repositoryTable[key.Value] = repositoryItem;
+                                    init = true;
+                                }
+                            }
+                            break;
+
+                        case ItemTag:
+                        case PopupTag:
+                        case ContextTag:
+                            if (tag.Equals(ItemTag))
+                            {
+                                this.itemTable.Clear();
+                            }
+                            else if (tag.Equals(PopupTag))
+                            {
+                                this.toolTable.Clear();
+                                this.popupPosList.Clear();
+                                // The popups' unique descriptions in the order their links go on the bar.
+                                foreach (XmlAttribute attribute in root.Attributes)
+                                {
+                                    this.popupPosList.Add(attribute.Value);
+                                }
+                            }
+                            else
+                            {
+                                this.contextTable.Clear();
+                            }
+                            foreach (XmlNode child in root.ChildNodes)
+                            {
+                                if (child is XmlElement)
+                                {
+                                    init = this.Initialize(child, images, ref captions, ref shortcuts, ref bindingReference, new string[] { child.LocalName });
+                                }
+                            }
+                            break;
+
+                        case "Tools":
+                            BarContentTree tools = new BarContentTree(root.Attributes.Count > 0 ? root.Attributes[0].Value : string.Empty, false);
+                            foreach (XmlNode child in root.ChildNodes)
+                            {
+                                LinkPersistInfo link = child is XmlElement ? this.CreateLink(child) : null;
+                                if (link != null)
+                                {
+                                    tools.Add(link);
+                                }
+                                init = true;
+                            }
+                            // The tool tree is kept under the key 0, not under a bar item.
+                            this.toolTable[0] = tools;
+                            break;
+
+                        default:
+                            init = this.InitializeComponent(root, tag, captions, shortcuts, bindingReference);
+                            break;
+                    }
+                    break;
+            }
+            return init;
+        }
+
+        /// <summary>
+        /// Creates the bar item, sub menu or popup menu of an element: its first attribute names the property that
+        /// takes the element's id (from BarIdentifier); a sub menu's second attribute names its tree and a third one
+        /// says whether the tree is dynamic. Each child element sets the property of its name to its text and, with
+        /// attributes, adds a link to the item it names.
+        /// </summary>
+        private bool InitializeComponent(XmlNode root, string tag, Hashtable captions, Hashtable shortcuts, Hashtable bindingReference)
+        {
+            object item = CreateBarComponent(tag);
+            if (item == null || root.Attributes.Count == 0 || root.Attributes[0].Name == string.Empty)
+            {
+                return false;
+            }
+            string first = root.Attributes[0].Name;
+            if (!this.SetDynamicProperty(item, captions, first, this.GetId(root.Attributes[first].Value).ToString(CultureInfo.InvariantCulture)))
+            {
+                return false;
+            }
+
+            BarContentTree linkTree = null;
+            if (item is BarSubItem)
+            {
+                bool dynamic = root.Attributes.Count == 3 && Convert.ToBoolean(root.Attributes[2].Value, CultureInfo.InvariantCulture);
+                linkTree = new BarContentTree(root.Attributes.Count > 1 ? root.Attributes[1].Value : string.Empty, dynamic);
+            }
+            else if (item is PopupMenu)
+            {
+                linkTree = new BarContentTree(string.Empty, false);
+            }
+
+            foreach (XmlNode child in root.ChildNodes)
+            {
+                if (!(child is XmlElement))
+                {
+                    continue;
+                }
+                this.SetDynamicProperty(item, captions, child.LocalName, child.InnerText);
+                if (linkTree != null)
+                {
+                    LinkPersistInfo link = this.CreateLink(child);
+                    if (link != null)
+                    {
+                        linkTree.Add(link);
+                    }
+                }
+            }
+
+            if (item is BarCheckItem)
+            {
+                (item as BarCheckItem).CheckedChanged += new ItemClickEventHandler(this.OnCheckChanged);
+            }
+            else if (item is BarSubItem)
+            {
+                this.toolTable[item] = linkTree;
+            }
+            else if (item is PopupMenu)
+            {
+                (item as PopupMenu).Manager = this.BarManager;
+                this.contextTable[item] = linkTree;
+            }
+
+            BarItem barItem = item as BarItem;
+            if (barItem != null)
+            {
+                if (captions.ContainsKey(barItem.Id))
+                {
+                    barItem.Caption = captions[barItem.Id] as string;
+                }
+                else
+                {
+                    captions[barItem.Id] = barItem.Caption;
+                }
+                shortcuts[barItem.Id] = barItem.Hint;
+                BarEditItem editItem = barItem as BarEditItem;
+                if (editItem != null && editItem.Edit != null)
+                {
+                    foreach (DictionaryEntry entry in this.repositoryTable)
+                    {
+                        if (entry.Value == editItem.Edit)
+                        {
+                            bindingReference[barItem.Id] = entry.Key;
+                        }
+                    }
+                    editItem.EditValueChanged += new EventHandler(this.OnEditValueChanged);
+                }
+                this.itemTable[barItem.Name ?? barItem.Id.ToString(CultureInfo.InvariantCulture)] = barItem;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The link of an element that names an item (attribute Name) and whether a group begins with it (BeginGroup).
+        /// </summary>
+        private LinkPersistInfo CreateLink(XmlNode element)
+        {
+            XmlAttribute name = element.Attributes["Name"];
+            XmlAttribute group = element.Attributes["BeginGroup"];
+            BarItem item = name != null ? this.itemTable[name.Value] as BarItem : null;
+            return item == null ? null : new LinkPersistInfo(item, group != null && Convert.ToBoolean(group.Value, CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// An instance of the type of this name in the BarComponents namespace, or null.
+        /// </summary>
+        private static object CreateBarComponent(string typeName)
+        {
+            Type type = typeof(BarControlBase).Assembly.GetType("IXRORO.Controls.BarComponents." + typeName);
+            return type == null ? null : Activator.CreateInstance(type);
+        }
+
 
         /// <summary>
         /// Sets the new value into one of all possible properties.

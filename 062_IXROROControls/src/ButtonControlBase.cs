@@ -1,8 +1,7 @@
 using IXRORO.DevXPress.XtraEditors;
-using IXRORO.Interface.Common.Constant;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
-using IXRORO.Interface.WinFormBase.PopupForm;
+using IButtonControl = IXRORO.Interface.WinFormBase.Controls.IButtonControl;
 using System;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using IXRORO.DevXPress.XtraEditors;
-using IXRORO.Interface.Common.Constant;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
 using System;

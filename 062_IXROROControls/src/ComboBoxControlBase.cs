@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using IXRORO.Common;
-using IXRORO.Common.Calendar;
 using IXRORO.DevXPress.XtraEditors;
 
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.Controls.Event;
-using IXRORO.Interface.Common.Constant;
 
 namespace IXRORO.Controls
 {

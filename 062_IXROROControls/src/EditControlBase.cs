@@ -1,7 +1,6 @@
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using IXRORO.DevXPress.XtraEditors.ViewInfo;
-using IXRORO.Interface.Common.Constant;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.Controls.Event;

@@ -14,6 +14,7 @@ using IXRORO.DevXPress.XtraTab;
 using IXRORO.DevXPress.XtraTreeList;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
+using IButtonControl = IXRORO.Interface.WinFormBase.Controls.IButtonControl;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using BrinoLin.Infrastructure.Logging;
 using IXRORO.Common.SecureXmlParsing;

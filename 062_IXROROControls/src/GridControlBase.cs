@@ -20,7 +20,6 @@ using BrinoLin.Infrastructure.Logging;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase;
 using CoreDataHelper = IXRORO.ComponentLayer.DataHelper;
-using ControlDataHelper = IXRORO.Interface.WinFormBase.Controls.DataHelper;
 
 #endregion
 

@@ -5,7 +5,7 @@ using System.ComponentModel.Design;
 using System.Security.Permissions;
 using System.Windows.Forms;
 
-using IXRORO.DevXPress.Utils.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase;
 

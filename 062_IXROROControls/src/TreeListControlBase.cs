@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using IXRORO.ComponentLayer;
 using IXRORO.ComponentLayer.Data.Presentation;
 using IXRORO.Controls.Accessibility;
-using IXRORO.Controls.Properties;
 using IXRORO.DevXPress.XtraTreeList;
 using IXRORO.DevXPress.XtraTreeList.Columns;
 using IXRORO.DevXPress.XtraTreeList.Nodes;
 using IXRORO.Interface.Data.Presentation;
-using IXRORO.Interface.Data.Schema;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
 

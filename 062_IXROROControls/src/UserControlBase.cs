@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IXRORO.DevXPress.Utils.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using IXRORO.Interface.WinFormBase;
 
 namespace IXRORO.Controls

@@ -1,9 +1,100 @@
-// Stand-in for Bar of the control suite, which no registry serves: a menu, tool or status bar, shown as a tool strip.
+// Stand-in for Bar of the control suite, which no registry serves: a menu, tool or status bar of a bar manager. Its
+// control is a tool strip (a menu strip when it is the manager's main menu) built from its links, placed in the bar
+// manager's dock control of its dock style.
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraBars
 {
-    public class Bar : ToolStrip
+    public class Bar
     {
+        private readonly List<BarItemLink> links = new List<BarItemLink>();
+        private ToolStrip strip;
+        private BarDockStyle dockStyle = BarDockStyle.Top;
+        private bool visible = true;
+        private int updateCount;
+
+        public Bar()
+        {
+            LinksPersistInfo.Changed += (s, e) => Rebuild();
+        }
+
+        public BarManager Manager { get; internal set; }
+
+        public string BarName { get; set; }
+
+        public string Text { get; set; }
+
+        public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
+
+        public BarOptions OptionsBar { get; } = new BarOptions();
+
+        public int DockCol { get; set; }
+
+        public int DockRow { get; set; }
+
+        public System.Drawing.Point FloatLocation { get; set; }
+
+        public System.Drawing.Size FloatSize { get; set; }
+
+        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+
+        public BarDockStyle DockStyle
+        {
+            get { return dockStyle; }
+            set { dockStyle = value; Place(); }
+        }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; Place(); }
+        }
+
+        public ToolStrip GetBarControl()
+        {
+            if (strip == null) { Rebuild(); }
+            return strip;
+        }
+
+        public void BeginUpdate()
+        {
+            updateCount++;
+        }
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0 && --updateCount == 0) { Rebuild(); }
+        }
+
+        internal void Rebuild()
+        {
+            if (updateCount > 0 || (Manager != null && Manager.IsUpdating)) { return; }
+            bool isMainMenu = Manager != null && Manager.MainMenu == this;
+            if (strip == null || (strip is MenuStrip) != isMainMenu)
+            {
+                strip?.Dispose();
+                strip = isMainMenu ? new MenuStrip() : new ToolStrip();
+                strip.Name = BarName;
+                strip.Text = Text;
+                strip.Dock = System.Windows.Forms.DockStyle.Fill;
+            }
+            strip.SuspendLayout();
+            LinkBuilder.Build(LinksPersistInfo, strip.Items, links, isMainMenu);
+            strip.ResumeLayout();
+            Place();
+        }
+
+        private void Place()
+        {
+            if (strip == null) { return; }
+            strip.Visible = visible;
+            BarDockControl dock = Manager?.GetDockControl(dockStyle);
+            if (dock != null && strip.Parent != dock)
+            {
+                strip.Dock = dockStyle == BarDockStyle.Left || dockStyle == BarDockStyle.Right ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top;
+                dock.Controls.Add(strip);
+            }
+        }
     }
 }

@@ -11,6 +11,10 @@ namespace IXRORO.Interface.WinFormBase.Controls
 		Unknown = 0,
 		MenuBar = 1,
 		ToolBar = 2,
-		StatusBar = 3
+		StatusBar = 3,
+		/// <summary> A bar of tools that shows the whole tool tree on one row. </summary>
+		SystemBar = 4,
+		/// <summary> A popup of tools, shown on demand. </summary>
+		SystemPopup = 5
 	}
 }

@@ -1,0 +1,11 @@
+// Stand-in for UserLookAndFeel of the control suite, which no registry serves: the skin a control asks for; the
+// stand-in draws every control with plain WinForms.
+namespace IXRORO.DevXPress.LookAndFeel
+{
+    public class UserLookAndFeel
+    {
+        public string SkinName { get; set; } = "DevExpress Style";
+
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+    }
+}

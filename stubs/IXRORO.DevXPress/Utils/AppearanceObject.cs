@@ -1,0 +1,28 @@
+// Stand-in for AppearanceObject of the control suite, which no registry serves: colours and font of an element, used
+// where its options say so.
+using System.Drawing;
+
+namespace IXRORO.DevXPress.Utils
+{
+    public class AppearanceObject
+    {
+        public Color BackColor { get; set; } = Color.Empty;
+
+        public Color ForeColor { get; set; } = Color.Empty;
+
+        public Font Font { get; set; }
+
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseBackColor { get; set; }
+
+        public bool UseForeColor { get; set; }
+
+        public bool UseFont { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for BarStaticItem of the control suite, which no registry serves: a text shown in a bar, a label.
+using System.Windows.Forms;
+
+namespace IXRORO.DevXPress.XtraBars
+{
+    public class BarStaticItem : BarItem
+    {
+        protected override ToolStripItem CreateToolStripItem(bool inMenu)
+        {
+            return new ToolStripLabel();
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for PopupMenu of the control suite, which no registry serves: a context menu built from its links.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace IXRORO.DevXPress.XtraBars
+{
+    public class PopupMenu : Component
+    {
+        private readonly ContextMenuStrip menu = new ContextMenuStrip();
+        private readonly List<BarItemLink> links = new List<BarItemLink>();
+
+        public PopupMenu()
+        {
+            LinksPersistInfo.Changed += (s, e) => LinkBuilder.Build(LinksPersistInfo, menu.Items, links, true);
+        }
+
+        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+
+        public BarManager Manager { get; set; }
+
+        public int Id { get; set; } = -1;
+
+        public string Name { get; set; }
+
+        public void ShowPopup(Point screenPoint)
+        {
+            menu.Show(screenPoint);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { menu.Dispose(); }
+            base.Dispose(disposing);
+        }
+    }
+}

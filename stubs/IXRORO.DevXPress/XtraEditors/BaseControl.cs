@@ -1,0 +1,21 @@
+// Stand-in for BaseControl of the control suite, which no registry serves: the base of the suite's own controls.
+// Painter and view info keep the calls their callers make; the control draws with plain WinForms.
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors.Drawing;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
+
+namespace IXRORO.DevXPress.XtraEditors
+{
+    public class BaseControl : Control
+    {
+        protected virtual BaseControlPainter Painter
+        {
+            get { return null; }
+        }
+
+        protected virtual BaseControlViewInfo ViewInfo
+        {
+            get { return null; }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+// Stand-in for BaseEdit of the control suite, which no registry serves: an editor of one value (EditValue) with its
+// settings (Properties).
+using System;
+using IXRORO.DevXPress.XtraEditors.Repository;
+
+namespace IXRORO.DevXPress.XtraEditors
+{
+    public class BaseEdit : BaseControl
+    {
+        private object editValue;
+        private int updateCount;
+        private RepositoryItem properties;
+
+        public event EventHandler EditValueChanged;
+
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value)) { return; }
+                editValue = value;
+                OnEditValueChanged();
+            }
+        }
+
+        public RepositoryItem Properties
+        {
+            get
+            {
+                if (properties == null)
+                {
+                    properties = CreateRepositoryItem();
+                    properties.PropertiesChanged += (s, e) => { if (updateCount == 0) { OnPropertiesChanged(); } };
+                }
+                return properties;
+            }
+        }
+
+        public virtual void BeginUpdate()
+        {
+            updateCount++;
+        }
+
+        public virtual void EndUpdate()
+        {
+            if (updateCount > 0 && --updateCount == 0) { OnPropertiesChanged(); }
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItem();
+        }
+
+        protected virtual void OnPropertiesChanged()
+        {
+            Invalidate();
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

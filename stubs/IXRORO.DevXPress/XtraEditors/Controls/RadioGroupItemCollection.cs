@@ -1,0 +1,36 @@
+// Stand-in for RadioGroupItemCollection of the control suite, which no registry serves: the choices of a radio group;
+// a change tells the group to lay its buttons out again.
+using System;
+using System.Collections.ObjectModel;
+
+namespace IXRORO.DevXPress.XtraEditors.Controls
+{
+    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    {
+        public event EventHandler CollectionChanged;
+
+        protected override void InsertItem(int index, RadioGroupItem item)
+        {
+            base.InsertItem(index, item);
+            CollectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void SetItem(int index, RadioGroupItem item)
+        {
+            base.SetItem(index, item);
+            CollectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            CollectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            CollectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

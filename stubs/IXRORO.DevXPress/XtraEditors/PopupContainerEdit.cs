@@ -1,0 +1,57 @@
+// Stand-in for PopupContainerEdit of the control suite, which no registry serves: a button editor that drops down its
+// popup control (on F4, Alt+Down or a click while focused) below itself.
+using System;
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors.Repository;
+
+namespace IXRORO.DevXPress.XtraEditors
+{
+    public class PopupContainerEdit : ButtonEdit
+    {
+        private ToolStripDropDown dropDown;
+
+        public PopupContainerEdit()
+        {
+            MaskBox.MouseClick += (s, e) => ShowPopup();
+        }
+
+        public new RepositoryItemPopupContainerEdit Properties
+        {
+            get { return (RepositoryItemPopupContainerEdit)base.Properties; }
+        }
+
+        public void ShowPopup()
+        {
+            PopupContainerControl popup = Properties.PopupControl;
+            if (popup == null) { return; }
+            if (dropDown == null)
+            {
+                dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                dropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
+            }
+            dropDown.Show(this, 0, Height);
+        }
+
+        public void ClosePopup()
+        {
+            dropDown?.Close();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem()
+        {
+            return new RepositoryItemPopupContainerEdit();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { ShowPopup(); }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { dropDown?.Dispose(); }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for RepositoryItemProgressBar of the control suite, which no registry serves: the settings of a progress bar.
+namespace IXRORO.DevXPress.XtraEditors.Repository
+{
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        public int Minimum { get; set; }
+
+        public int Maximum { get; set; } = 100;
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for XtraForm of the control suite, which no registry serves: a form.
+using System.Windows.Forms;
+
+namespace IXRORO.DevXPress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+    }
+}

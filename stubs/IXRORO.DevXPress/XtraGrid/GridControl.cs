@@ -1,0 +1,23 @@
+// Stand-in for GridControl of the control suite, which no registry serves: a data grid view shown through its main
+// view.
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraGrid.Views.Grid;
+
+namespace IXRORO.DevXPress.XtraGrid
+{
+    public class GridControl : DataGridView
+    {
+        private GridView mainView;
+
+        public GridView FocusedView
+        {
+            get { return MainView; }
+        }
+
+        public GridView MainView
+        {
+            get { return mainView ?? (mainView = new GridView(this)); }
+            set { mainView = value; }
+        }
+    }
+}

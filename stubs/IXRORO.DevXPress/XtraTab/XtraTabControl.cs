@@ -1,0 +1,34 @@
+// Stand-in for XtraTabControl of the control suite, which no registry serves: a tab control whose pages are
+// XtraTabPages.
+using System;
+using System.Windows.Forms;
+
+namespace IXRORO.DevXPress.XtraTab
+{
+    public class XtraTabControl : TabControl
+    {
+        private XtraTabPage previousPage;
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
+
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set { SelectedTab = value; }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get { return SelectedIndex; }
+            set { SelectedIndex = value; }
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            XtraTabPage page = SelectedTabPage;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previousPage, page));
+            previousPage = page;
+        }
+    }
+}

@@ -1,0 +1,155 @@
+// Stand-in for TreeList of the control suite, which no registry serves: a tree view whose nodes hold one value per
+// column and show the value of the first visible column.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraTreeList.Columns;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
+
+namespace IXRORO.DevXPress.XtraTreeList
+{
+    public class TreeList : TreeView, ISupportInitialize
+    {
+        private TreeListNode focusedNode;
+        private CustomDrawNodeCellEventHandler customDrawNodeCell;
+        private int nodeCount;
+
+        public TreeList()
+        {
+            Columns = new TreeListColumnCollection(this);
+            HideSelection = false;
+        }
+
+        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+
+        public event EventHandler SelectionChanged;
+
+        public event CustomDrawNodeCellEventHandler CustomDrawNodeCell
+        {
+            add { customDrawNodeCell += value; DrawMode = TreeViewDrawMode.OwnerDrawText; }
+            remove { customDrawNodeCell -= value; if (customDrawNodeCell == null) { DrawMode = TreeViewDrawMode.Normal; } }
+        }
+
+        public TreeListColumnCollection Columns { get; }
+
+        public new TreeListNodes Nodes
+        {
+            get { return new TreeListNodes(base.Nodes); }
+        }
+
+        /// <summary>The selected nodes: the focused node, as a tree view selects one.</summary>
+        public List<TreeListNode> Selection
+        {
+            get { return FocusedNode == null ? new List<TreeListNode>() : new List<TreeListNode> { FocusedNode }; }
+        }
+
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
+
+        public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
+
+        public LineStyle TreeLineStyle { get; set; } = LineStyle.Percent50;
+
+        public int RowHeight
+        {
+            get { return ItemHeight; }
+            set { ItemHeight = value; }
+        }
+
+        public int ColumnPanelRowHeight
+        {
+            get { return OptionsView.ShowColumns ? ItemHeight : 0; }
+        }
+
+        public TreeListNode FocusedNode
+        {
+            get { return SelectedNode as TreeListNode; }
+            set { SelectedNode = value; }
+        }
+
+        /// <summary>The column whose values the nodes show: the first visible one, else the first.</summary>
+        public TreeListColumn DisplayColumn
+        {
+            get
+            {
+                TreeListColumn shown = null;
+                foreach (TreeListColumn column in Columns)
+                {
+                    if (column.VisibleIndex >= 0 && (shown == null || column.VisibleIndex < shown.VisibleIndex)) { shown = column; }
+                }
+                return shown ?? (Columns.Count > 0 ? Columns[0] : null);
+            }
+        }
+
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+        {
+            TreeListNode node = new TreeListNode();
+            object[] values = nodeData as object[];
+            if (values != null)
+            {
+                for (int i = 0; i < values.Length && i < Columns.Count; i++) { node.SetValue(Columns[i], values[i]); }
+                node.ShowValue(DisplayColumn);
+            }
+            (parentNode != null ? parentNode.Nodes : Nodes).Add(node);
+            return node;
+        }
+
+        public void ClearNodes()
+        {
+            base.Nodes.Clear();
+        }
+
+        internal int NextNodeId()
+        {
+            return nodeCount++;
+        }
+
+        public TreeListHitInfo CalcHitInfo(Point point)
+        {
+            return new TreeListHitInfo(GetNodeAt(point) as TreeListNode);
+        }
+
+        public void BeginInit()
+        {
+            BeginUpdate();
+        }
+
+        public void EndInit()
+        {
+            ShowRootLines = OptionsView.ShowRoot;
+            ShowPlusMinus = OptionsView.ShowButtons;
+            LabelEdit = OptionsBehavior.Editable && LabelEdit;
+            EndUpdate();
+        }
+
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            base.OnAfterSelect(e);
+            TreeListNode old = focusedNode;
+            focusedNode = e.Node as TreeListNode;
+            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, focusedNode));
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnDrawNode(DrawTreeNodeEventArgs e)
+        {
+            base.OnDrawNode(e);
+            TreeListNode node = e.Node as TreeListNode;
+            if (customDrawNodeCell == null || node == null)
+            {
+                e.DrawDefault = true;
+                return;
+            }
+            CustomDrawNodeCellEventArgs args = new CustomDrawNodeCellEventArgs(e.Graphics, e.Bounds, node, DisplayColumn);
+            customDrawNodeCell(this, args);
+            if (!args.Handled)
+            {
+                e.DrawDefault = args.CellText == node.Text;
+                if (!e.DrawDefault) { TextRenderer.DrawText(e.Graphics, args.CellText, Font, e.Bounds, node.ForeColor.IsEmpty ? ForeColor : node.ForeColor); }
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+// Stand-in for the tree list event arguments of the control suite, which no registry serves.
+using System;
+using System.Drawing;
+using IXRORO.DevXPress.XtraTreeList.Columns;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
+
+namespace IXRORO.DevXPress.XtraTreeList
+{
+    public class FocusedNodeChangedEventArgs : EventArgs
+    {
+        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node)
+        {
+            OldNode = oldNode;
+            Node = node;
+        }
+
+        public TreeListNode OldNode { get; }
+
+        public TreeListNode Node { get; }
+    }
+
+    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
+
+    public class CustomDrawNodeCellEventArgs : EventArgs
+    {
+        public CustomDrawNodeCellEventArgs(Graphics graphics, Rectangle bounds, TreeListNode node, TreeListColumn column)
+        {
+            Graphics = graphics;
+            Bounds = bounds;
+            Node = node;
+            Column = column;
+            CellText = node.Text;
+        }
+
+        public Graphics Graphics { get; }
+
+        public Rectangle Bounds { get; }
+
+        public TreeListNode Node { get; }
+
+        public TreeListColumn Column { get; }
+
+        public string CellText { get; set; }
+
+        public bool Handled { get; set; }
+    }
+
+    public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);
+
+    public class TreeListHitInfo
+    {
+        public TreeListHitInfo(TreeListNode node)
+        {
+            Node = node;
+        }
+
+        public TreeListNode Node { get; }
+    }
+
+    public enum LineStyle
+    {
+        None,
+        Percent50,
+        Dark,
+        Solid,
+        Dot
+    }
+}
