@@ -63,6 +63,68 @@ namespace IXRORO.ComponentLayer
 			return image;
 		}
 
+		/// <summary>Window message by which a control notifies its parent (the code in the high word of wParam).</summary>
+		public const int WM_COMMAND = 0x0111;
+
+		/// <summary>
+		/// Notifies the parent of an edit control of a user's change (a WM_COMMAND with the control's id and the
+		/// notification code); changes made by the program are not notified.
+		/// </summary>
+		public static void ProcessNotification(int notificationCode, IntPtr handle, Control parent, bool userInteraction)
+		{
+			if (parent == null || !userInteraction || !parent.IsHandleCreated)
+			{
+				return;
+			}
+			int wParam = (notificationCode << 16) | (GetDlgCtrlID(handle) & 0xFFFF);
+			SendMessage(parent.Handle, WM_COMMAND, new IntPtr(wParam), handle);
+		}
+
+		/// <summary>Device capabilities asked of GetDeviceCaps.</summary>
+		public enum DeviceCap
+		{
+			LOGPIXELSX = 88,
+			LOGPIXELSY = 90
+		}
+
+		/// <summary>
+		/// The dialog base units: the average character height in the high word and width in the low word, in pixels
+		/// of the default font.
+		/// </summary>
+		public static int GetDialogBaseUnits()
+		{
+			return (GetCharHeight() << 16) | GetCharWidth();
+		}
+
+		/// <summary>The average character width of the default font, in pixels.</summary>
+		public static int GetCharWidth()
+		{
+			const string Alphabet = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz";
+			return (TextRenderer.MeasureText(Alphabet, Control.DefaultFont, Size.Empty, TextFormatFlags.NoPadding).Width / 26 + 1) / 2;
+		}
+
+		/// <summary>The character height of the default font, in pixels.</summary>
+		public static int GetCharHeight()
+		{
+			return Control.DefaultFont.Height;
+		}
+
+		/// <summary>The screen's resolution in dots per inch, for the LOGPIXELS capabilities of a screen device context.</summary>
+		public static int GetDeviceCaps(IntPtr hdc, int index)
+		{
+			using (Graphics graphics = Graphics.FromHwnd(IntPtr.Zero))
+			{
+				return (int)(index == (int)DeviceCap.LOGPIXELSY ? graphics.DpiY : graphics.DpiX);
+			}
+		}
+
+		/// <summary>The control id of a window: the index of its control among its parent's controls, or 0.</summary>
+		public static int GetDlgCtrlID(IntPtr hWnd)
+		{
+			Control control = Control.FromHandle(hWnd);
+			return control == null || control.Parent == null ? 0 : control.Parent.Controls.IndexOf(control) + 1;
+		}
+
 		[DllImport("user32.dll", EntryPoint = "SendMessage")]
 		private static extern IntPtr NativeSendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 	}

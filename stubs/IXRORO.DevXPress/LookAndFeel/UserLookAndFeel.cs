@@ -7,5 +7,10 @@ namespace IXRORO.DevXPress.LookAndFeel
         public string SkinName { get; set; } = "DevExpress Style";
 
         public bool UseDefaultLookAndFeel { get; set; } = true;
+
+        public void SetWindowsXPStyle()
+        {
+            UseDefaultLookAndFeel = false;
+        }
     }
 }

@@ -15,6 +15,8 @@ namespace IXRORO.DevXPress.Utils
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
+
+        public TextOptions TextOptions { get; } = new TextOptions();
     }
 
     public class AppearanceOptions

@@ -17,5 +17,12 @@ namespace IXRORO.DevXPress.XtraEditors
         {
             get { return null; }
         }
+
+        /// <summary>Lays the control out again after its settings changed.</summary>
+        public virtual void LayoutChanged()
+        {
+            PerformLayout();
+            Invalidate();
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace IXRORO.DevXPress.XtraEditors
     {
         private object editValue;
         private int updateCount;
-        private RepositoryItem properties;
+        private readonly System.Collections.Generic.List<RepositoryItem> listening = new System.Collections.Generic.List<RepositoryItem>();
 
         public event EventHandler EditValueChanged;
 
@@ -24,16 +24,23 @@ namespace IXRORO.DevXPress.XtraEditors
             }
         }
 
+        /// <summary>The editor's settings; created on first use, or assigned by a derived editor.</summary>
+        protected RepositoryItem fProperties;
+
         public RepositoryItem Properties
         {
             get
             {
-                if (properties == null)
+                if (fProperties == null)
                 {
-                    properties = CreateRepositoryItem();
-                    properties.PropertiesChanged += (s, e) => { if (updateCount == 0) { OnPropertiesChanged(); } };
+                    fProperties = CreateRepositoryItem();
                 }
-                return properties;
+                if (!listening.Contains(fProperties))
+                {
+                    listening.Add(fProperties);
+                    fProperties.PropertiesChanged += (s, e) => { if (updateCount == 0 && s == fProperties) { OnPropertiesChanged(); } };
+                }
+                return fProperties;
             }
         }
 

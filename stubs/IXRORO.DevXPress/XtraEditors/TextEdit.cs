@@ -69,7 +69,30 @@ namespace IXRORO.DevXPress.XtraEditors
             if (Properties.Appearance.Options.UseBackColor) { maskBox.BackColor = Properties.Appearance.BackColor; }
             if (Properties.Appearance.Options.UseForeColor) { maskBox.ForeColor = Properties.Appearance.ForeColor; }
             if (Properties.Appearance.Options.UseFont && Properties.Appearance.Font != null) { maskBox.Font = Properties.Appearance.Font; }
+            switch (Properties.Appearance.TextOptions.HAlignment)
+            {
+                case IXRORO.DevXPress.Utils.HorzAlignment.Center: maskBox.TextAlign = HorizontalAlignment.Center; break;
+                case IXRORO.DevXPress.Utils.HorzAlignment.Far: maskBox.TextAlign = HorizontalAlignment.Right; break;
+                default: maskBox.TextAlign = HorizontalAlignment.Left; break;
+            }
             base.OnPropertiesChanged();
+        }
+
+        public void SelectAll()
+        {
+            maskBox.SelectAll();
+        }
+
+        /// <summary>Shows the edit value again, in the display format when it is numeric.</summary>
+        public void UpdateDisplayText()
+        {
+            OnPropertiesChanged();
+        }
+
+        public override void LayoutChanged()
+        {
+            OnPropertiesChanged();
+            base.LayoutChanged();
         }
 
         protected override void OnGotFocus(EventArgs e)

@@ -8,7 +8,6 @@ using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.View;
-using IXRORO.PresentationLayer.WinFormBase.Controls.Data;
 using IXRORO.PresentationLayer.WinFormBase.View;
 
 namespace IXRORO.PresentationLayer.WinFormBase.Controls

@@ -1,4 +1,3 @@
-using IXRORO.PresentationLayer.WinFormBase.Controls.Textbox;
 
 namespace IXRORO.PresentationLayer.WinFormBase.Controls
 {

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using IXRORO.Common;
-using IXRORO.DevXPress.Data.Utils;
+using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using IXRORO.Interface.WinFormBase.Controls;

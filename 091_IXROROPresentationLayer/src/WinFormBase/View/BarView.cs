@@ -3,7 +3,7 @@ using System.Collections;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
-using IXRORO.ComponentLayer.Presentation.Commands;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
@@ -56,7 +56,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
 			{
 				// Initialisation carries only the reference id; both other string slots stay
 				// empty.
-				InvokePCSWCommand(new PCSWEventArgsCommand(Bar.InitBar, new PCSWValueString(barViewModelBase.ReferenceId, string.Empty, string.Empty), barViewModelBase.ExecuteInitBar, barViewModelBase.CanInitBar));
+				InvokePCSWCommand(new PCSWEventArgsCommand(Bar.Init, new PCSWValueString(barViewModelBase.ReferenceId, string.Empty, string.Empty), barViewModelBase.ExecuteInitBar, barViewModelBase.CanInitBar));
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
 					Value = args.Length > 0 ? args : null
 				};
 
-				InvokePCSWCommand(new PCSWEventArgsCommand(Bar.SelectedChanged, new PCSWValueDictionaryEntry(barViewModelBase.ReferenceId, entry), barViewModelBase.ExecuteSelectedChanged, barViewModelBase.CanSelectedChanged));
+				InvokePCSWCommand(new PCSWEventArgsCommand(Bar.SelectChanged, new PCSWValueDictionaryEntry(barViewModelBase.ReferenceId, entry), barViewModelBase.ExecuteSelectedChanged, barViewModelBase.CanSelectedChanged));
 			}
 		}
 

@@ -2,7 +2,7 @@ using System;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
-using IXRORO.ComponentLayer.Presentation.Commands;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;

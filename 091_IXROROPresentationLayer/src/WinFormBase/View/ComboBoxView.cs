@@ -4,28 +4,16 @@ using System.Windows.Forms;
 
 using BrinoLin.Infrastructure;
 
-using IXRORO.Common.Util;
-using IXRORO.ComponentLayer.Presentation.Commands;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
-using IXRORO.ComponentLayer.Presentation.Dialogs.Message;
-using IXRORO.ComponentLayer.Presentation.Localize;
-using IXRORO.ComponentLayer.Presentation.Text;
 using IXRORO.Interface.Data;
 using IXRORO.Interface;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.WinFormBase.View;
-using IXRORO.PresentationLayer.Constants;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
-using IXRORO.ComponentLayer.Presentation.Diagnostic.EventQueue;
-using IXRORO.Common.Util.XMLSchema;
-using IXRORO.Common.Util.Diagnostic;
-using IXRORO.Common.Util.Diagnostic.Performance;
-using IXRORO.ComponentLayer.Presentation.Diagnostic.Metrics;
-using IXRORO.ComponentLayer.Data.Diagnostic.Metrics;
-using IXRORO.ComponentLayer.Presentation.Diagnostic.XMLSchema;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
 
 namespace IXRORO.PresentationLayer.WinFormBase.View
@@ -146,7 +134,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
                 this.SelectIndexChange();
                 // The command carries the model's execute and can-execute delegates, so the
                 // command layer decides whether ExecuteSelectedIndex runs at all.
-                this.InvokePCSWCommand(new PCSWEventArgsCommand(IXRORO.ComponentLayer.Presentation.Commands.ComboBox.SelectIndex, new PCSWValueInt32(viewModel.ReferenceId, viewModel.AreaRefId, viewModel.AccessSelectedIndex), new EhAction(viewModel.ExecuteSelectedIndex), new Func(viewModel.CanExecuteSelectedIndex)));
+                this.InvokePCSWCommand(new PCSWEventArgsCommand(IXRORO.ComponentLayer.Presentation.Commands.ComboBox.SelectChange, new PCSWValueInt32(viewModel.ReferenceId, viewModel.AreaRefId, viewModel.AccessSelectedIndex), new EhAction(viewModel.ExecuteSelectedIndex), new Func(viewModel.CanExecuteSelectedIndex)));
             }
         }
 

@@ -3,19 +3,15 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using IXRORO.PresentationLayer.Constants;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
-using IXRORO.Common.Util.Diagnostic;
-using IXRORO.ComponentLayer.Presentation.Commands;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface;
 using IXRORO.Interface.WinFormBase.Controls;
-using IXRORO.Interface.ViewModel;
-using IXRORO.ComponentLayer.Presentation.Diagnostic.Metrics;
 
 namespace IXRORO.PresentationLayer.WinFormBase.View
 {

@@ -1,7 +1,7 @@
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 
-using IXRORO.ComponentLayer.Presentation.Commands;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.View;

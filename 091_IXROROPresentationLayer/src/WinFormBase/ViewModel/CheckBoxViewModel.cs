@@ -62,7 +62,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
             // The request carries a reference path built from the control's reference id and its
             // language property, so the localized text is asked for by that path rather than by
             // the culture passed in, which this method never reads.
-            PCSWEventArgsCommand args = new PCSWEventArgsCommand(Commands.Base.RequestLanguage, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(ReferenceId, LanguageProperty)));
+            PCSWEventArgsCommand args = new PCSWEventArgsCommand(Commands.Base.ChangeLanguage, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(ReferenceId, LanguageProperty)));
             // This check always returns true, so the request is always sent on a language change.
             if (CanChangeLanguage())
             {

@@ -71,7 +71,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
             // The localized text is requested by the reference path, so the culture argument is
             // never read here; the answer comes back through whatever handles the delegated
             // command.
-            PCSWEventArgsCommand args = new PCSWEventArgsCommand(Commands.Base.RequestLanguage, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(ReferenceId, LanguageProperty)));
+            PCSWEventArgsCommand args = new PCSWEventArgsCommand(Commands.Base.ChangeLanguage, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(ReferenceId, LanguageProperty)));
             // This check always returns true, so a language change always sends the request.
             if (CanChangeLanguage())
             {

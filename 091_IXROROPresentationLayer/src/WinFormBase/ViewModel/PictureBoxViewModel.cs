@@ -156,7 +156,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
         public void ChangeLocalizedStrings(CultureInfo cultureInfo)
         {
             // Localized text is requested by reference path; the culture argument is not used.
-            PCSWEventArgsCommand args = new PCSWEventArgsCommand(Commands.Base.RequestLanguage, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(ReferenceId, LanguageProperty)));
+            PCSWEventArgsCommand args = new PCSWEventArgsCommand(Commands.Base.ChangeLanguage, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(ReferenceId, LanguageProperty)));
             if (CanChangeLanguage())
             {
                 ExecuteChangeLanguage(args);

@@ -16,7 +16,6 @@ using IXRORO.Interface.Data;
 using IXRORO.Interface.Data.Arguments;
 using IXRORO.Interface.Data.Generic;
 using IXRORO.Interface.Data.Presentation;
-using IXRORO.Interface.Presentation;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.WinFormBase.ViewModel.Generic;

@@ -2,7 +2,6 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
 {
     using IXRORO.ComponentLayer.Data;
     using IXRORO.ComponentLayer.Data.Arguments;
-    using IXRORO.ComponentLayer.Data.Base;
     using IXRORO.Interface.Data;
     using IXRORO.Interface.WinFormBase.ViewModel;
     using System;

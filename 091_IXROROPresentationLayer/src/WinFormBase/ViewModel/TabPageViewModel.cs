@@ -2,7 +2,6 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
 {
     using IXRORO.ComponentLayer.Data;
     using IXRORO.ComponentLayer.Data.Arguments;
-    using IXRORO.ComponentLayer.Data.Base;
     using IXRORO.ComponentLayer.Presentation;
     using IXRORO.Interface.Data;
     using IXRORO.Interface.WinFormBase;
@@ -197,7 +196,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
             // The culture argument is not used; the Localize command carries only this page's
             // reference path built from ReferenceId and LanguageProperty.
             ICommand Command = new PCSWEventArgsCommand(
-                    Commands.Base.Localize,
+                    Commands.Base.ChangeLanguage,
                     new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(ReferenceId, LanguageProperty)),
                     null,
                     null);

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using IXRORO.PresentationLayer.Binding;
 using IXRORO.Interface;
 using IXRORO.Interface.Binding;
-using IXRORO.Interface.Binding.Data;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.Data.Presentation;
 using IXRORO.Interface.WinFormBase;

@@ -13,7 +13,7 @@ namespace IXRORO.ComponentLayer.Data.Arguments
 		#region Private fields
 
 		private readonly EhAction executeMethod;
-		private readonly Func<bool> canExecuteMethod;
+		private readonly Func canExecuteMethod;
 		/// <summary>
 		/// Stays null until the first CanExecuteChanged subscriber; the add accessor passes it by
 		/// reference so the helper can create it.
@@ -29,7 +29,15 @@ namespace IXRORO.ComponentLayer.Data.Arguments
 		/// <param name="value">value</param>
 		/// <param name="executeMethod">executed method</param>
 		/// <param name="canExecuteMethod">executable method</param>
-		public PCSWEventArgsCommand(object cmd, IPCSWValue value, EhAction executeMethod, Func<bool> canExecuteMethod)
+		/// <summary>
+		/// A command that carries its value only; executing it does nothing.
+		/// </summary>
+		public PCSWEventArgsCommand(object cmd, IPCSWValue value)
+			: this(cmd, value, null, null)
+		{
+		}
+
+		public PCSWEventArgsCommand(object cmd, IPCSWValue value, EhAction executeMethod, Func canExecuteMethod)
 			: base(null, value)
 		{
 			Command = cmd;

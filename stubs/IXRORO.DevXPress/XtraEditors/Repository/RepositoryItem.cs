@@ -6,7 +6,7 @@ using IXRORO.DevXPress.Utils;
 
 namespace IXRORO.DevXPress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         private bool readOnly;
 
@@ -15,6 +15,21 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
         public string AccessibleName { get; set; }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public FormatInfo EditFormat { get; } = new FormatInfo();
+
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+
+        public string Name { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+            OnPropertiesChanged();
+        }
 
         public bool ReadOnly
         {

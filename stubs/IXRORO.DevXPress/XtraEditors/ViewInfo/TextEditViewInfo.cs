@@ -6,6 +6,9 @@ namespace IXRORO.DevXPress.XtraEditors.ViewInfo
         public TextEditViewInfo(TextEdit owner)
             : base(owner)
         {
+            Appearance = owner.Properties.Appearance;
         }
+
+        public IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; }
     }
 }

@@ -4,10 +4,10 @@ using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
-using IXRORO.ComponentLayer.Presentation.Commands;
+using static IXRORO.ComponentLayer.Presentation.Commands;
+using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Composite;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel.Composite;
-using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.Interface.Data;
 
 namespace IXRORO.PresentationLayer.WinFormBase.View.Composite

@@ -17,6 +17,8 @@ namespace IXRORO.Interface.WinFormBase.Controls.Generic.Management.Strategy
         /// <summary>
         /// TextBoxEnterKeyPress is 65, one after TextBoxLostFocus.
         /// </summary>
-        TextBoxEnterKeyPress
+        TextBoxEnterKeyPress,
+        /// <summary> A controller got its state manager and was added. </summary>
+        AddObject               = 2
     }
 }

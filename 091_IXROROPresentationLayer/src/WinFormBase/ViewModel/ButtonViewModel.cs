@@ -1,0 +1,26 @@
+using IXRORO.Interface.Data;
+using IXRORO.Interface.WinFormBase.ViewModel;
+
+namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
+{
+    /// <summary>
+    /// Is the default class of the buttons: a click is sent on to the root view model.
+    /// </summary>
+    public class ButtonViewModel : ViewModelBase, IButtonViewModel
+    {
+        public ButtonViewModel(string refId, string areaId)
+            : base(refId, areaId)
+        {
+        }
+
+        public bool CanClick()
+        {
+            return true;
+        }
+
+        public void ExecuteClick(ICommand parameter)
+        {
+            DelegateCommand(this, parameter);
+        }
+    }
+}

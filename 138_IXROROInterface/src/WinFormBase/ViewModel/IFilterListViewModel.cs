@@ -1,0 +1,9 @@
+namespace IXRORO.Interface.WinFormBase.ViewModel
+{
+	/// <summary>
+	/// View model of a filter list, a tree list of filters.
+	/// </summary>
+	public interface IFilterListViewModel : ITreeListViewModel
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace IXRORO.Interface.WinFormBase.ViewModel
+{
+	/// <summary>
+	/// View model of a group box.
+	/// </summary>
+	public interface IGroupBoxViewModel : IViewModel
+	{
+	}
+}
