@@ -2,6 +2,8 @@
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes.InstantiationOrder;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
@@ -12,7 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     #region Class CommunicationSizeAttribute ...
 
     /// <include file='PP_Docu.xml' path='PP_Docu/AttributeTemplate/CommunicationSizeAttribute/*'/>  
-    [System.AttributeUsage (System.AttributeTargets.Property,
+    [System.AttributeUsage (System.AttributeTargets.Field,
 		AllowMultiple = false)]
     public sealed class CommunicationSizeAttribute : DataObjectDecoratorAttributeBase
     {
@@ -45,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 
             // Overwrites any size already on the data object with the value given in the
             // attribute.
-            dataObject.Size = _size;
+            dataObject.Size = new CommunicationSize(_size);
         }
 
 		/// <summary>

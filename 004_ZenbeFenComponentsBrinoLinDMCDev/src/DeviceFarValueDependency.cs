@@ -1,5 +1,6 @@
 using System.Collections;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.DesignByContract;
 
@@ -11,6 +12,15 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// </summary>
     public abstract class DeviceFarValueDependency : FarValueDependency
     {
+        /// <summary>
+        /// The target as the data object class that the rules of this model work on.
+        /// </summary>
+        public new DataObjectBase DataObject
+        {
+            get { return base.DataObject as DataObjectBase; }
+            set { base.DataObject = value; }
+        }
+
         #region Interface ICalculate
 	    /// <summary>
 	    /// Subscribes to the own object and to each distinct argument once; the own object is

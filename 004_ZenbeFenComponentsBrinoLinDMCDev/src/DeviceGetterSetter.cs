@@ -1,4 +1,5 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Xml.XPath;
 
 using BrinoLin.Extension.DataTypes;
@@ -61,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             // year.
             int ActYear = Sts.GetActYear();
 
-            // The out variables are reused for both rules. Each group of SetValue calls must stay
+            // The ref variables are reused for both rules. Each group of SetValue calls must stay
             // right after the rule call that filled it.
             int Vork = 0;
             int Day = 0;
@@ -71,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             int Min = 0;
 
             //summertime/wintertime:
-            Sts.GetNZSZRule(ActYear, RegNo, out Vork, out Day, out Month, out Hour, out Min);
+            Sts.GetNZSZRule(ActYear, RegNo, ref Vork, ref Day, ref Month, ref Hour, ref Min);
 
             IDataObjectBase time = _calcInfo.IDataObjectNavigation.FindDataObject("$.Parameters.P_SZ_TIME") as DataObjectBase;
             // If the time parameter is missing, the time is skipped but the Vork/Day/Month values
@@ -91,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             SetValue("P_SZ_MONTH", 0, (byte)Month);
 
             //standardtime/wintertime:
-            Sts.GetSZNZRule(ActYear, RegNo, out Vork, out Day, out Month, out Hour, out Min);
+            Sts.GetSZNZRule(ActYear, RegNo, ref Vork, ref Day, ref Month, ref Hour, ref Min);
 
             // Same pattern for the switch back to standard time. Only the time is looked up by
             // path, while the date parts go through SetValue.
@@ -265,6 +266,10 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// A group counts as active when at least one of its three values is non-zero. An all-zero
         /// group is inactive.
         /// </summary>
+        public bool IsActive(uint offset) { return IsActive((int)offset); }
+
+        public void SetTemperatureRange(uint offset) { SetTemperatureRange((int)offset); }
+
         public bool IsActive(int offset)
         {
             if (this.GetValueEnum8("P_GP_VAL1",(ushort)offset) != 0 ||

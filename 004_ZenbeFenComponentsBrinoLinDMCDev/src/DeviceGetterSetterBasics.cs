@@ -1,4 +1,5 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Linq;
 using System.Xml.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -35,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         {
             //used in the devicemodel
         }
-        public void SetValue(KFloat32DataObject param, float value, byte nk)
+        public void SetValue(KFloat32DataObject param, float value, byte nk = 0)
         {
             // nk is stored as the decimal places of the KFloat32, which later drive the length
             // check.
@@ -43,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             param.Value = val;
         }
 
-        public void SetValue(String address, int instance, float value, byte nk)
+        public void SetValue(String address, int instance, float value, byte nk = 0)
         {
             // The lookup tries the instance subnode first and then falls back to "$.Parameters."
             // plus the address, where the instance no longer matters. If neither is found, only an
@@ -259,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         }
 
 
-        public int GetValueEnum8(String address, UInt16 instance)
+        public int GetValueEnum8(String address, UInt16 instance = 0)
         {
             // When the parameter is not found, the logged error goes with a returned 0. Callers
             // cannot tell this apart from a real 0.

@@ -474,7 +474,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			Log.Debug(this, "M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV / DynamicLabel");
 			// Each instance covers three consecutive numbers, so the label shows a range; instance
 			// 0 gives 0 to 2, instance 1 gives 3 to 5, instance 2 gives 6 to 8.
-			int offset = 3 * me.LocalInstanceNumber;
+			int offset = 3 * (int)me.LocalInstanceNumber;
 			// The active marker is added only when the range was added, so a label that
 			// AddNumberToMenu rejects never gets a bare marker.
 			if (format.AddNumberToMenu(me, offset, offset+2))

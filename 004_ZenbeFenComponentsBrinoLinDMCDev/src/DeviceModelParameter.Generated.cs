@@ -17,8 +17,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using daad = BrinoLin.Extension.Frameworks.DataObjects.Adapters.DOAL.ProtocolSpecific.DAAL.Adapter;
-using static BrinoLin.Extension.DataTypes.Primitives;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

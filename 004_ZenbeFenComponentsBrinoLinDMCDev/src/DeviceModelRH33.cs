@@ -5,7 +5,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.BasicDataTypes;
-using AttrValue = BrinoLin.BasicDataTypes.AttributeValue;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
@@ -564,7 +563,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             /// <summary>9 (0x0009)</summary>
             dax_inH20_a = 9,
             /// <summary>10 (0x000A)</summary>
-            dax_inH20_g = 10
+            dax_inH20_g = 10,
+            dax_percentRH = 11
         }
         #endregion
 	}

@@ -1,4 +1,5 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Collections;
 using System.ComponentModel;
 using BrinoLin;
@@ -208,6 +209,18 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// </summary>
     public abstract class DeviceAttributeDependency : AttributeDependency
     {
+        // The dynamic attributes of the target that Init subscribes this dependency to.
+        protected ArrayList _linkedattributes = new ArrayList();
+
+        /// <summary>
+        /// The target as the data object class that the rules of this model work on.
+        /// </summary>
+        public new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase DataObject
+        {
+            get { return base.DataObject as global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase; }
+            set { base.DataObject = value; }
+        }
+
         #region IDependency Members
 
         public override void Init()

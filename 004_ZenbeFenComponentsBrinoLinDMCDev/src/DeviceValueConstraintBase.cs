@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// <summary>
     /// Empty subclass, so device constraints share one base type in this namespace.
     /// </summary>
-    public class DeviceValueConstraintBase : ValueConstraintBase
+    public abstract class DeviceValueConstraintBase : ValueConstraintBase
     {
     }
 }

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             }
             // The sequence runs in a single step: position 0 does nothing and finishes, and any
             // later position counts as already finished.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;		
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;		
                 
             if ( context.ExecutionPosition > 0 )
             {
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;		
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;		
                 
             if ( context.ExecutionPosition > 0 )
             {

@@ -36,6 +36,11 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             return true;
         }
 
+        // The instance numbers of the data objects are unsigned.
+        public bool AddNumberToMenu(EDDMenuDataObject target, uint nr) { return AddNumberToMenu(target, (int)nr); }
+
+        public bool AddNumberToMenu(EDDMenuDataObject target, uint nr1, uint nr2) { return AddNumberToMenu(target, (int)nr1, (int)nr2); }
+
         public bool AddNumberToMenu(EDDMenuDataObject target, int nr1, int nr2)
         {
             if (target.Label.StringArgs != null)

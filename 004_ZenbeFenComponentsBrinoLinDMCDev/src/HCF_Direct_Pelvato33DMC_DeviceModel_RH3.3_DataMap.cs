@@ -7,6 +7,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
@@ -24,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// container holds one Value field. Its attributes give the label, help, default,
         /// validation, visibility and the CDI read/write address.
         /// </summary>
-        public class DatasetParameterContainer : DataObjectContainerBase
+        public partial class DatasetParameterContainer : DataObjectContainerBase
         {
             /// <summary>
             /// Month of the reference-date evaluation, at CDI address 44/4. Its visibility choices

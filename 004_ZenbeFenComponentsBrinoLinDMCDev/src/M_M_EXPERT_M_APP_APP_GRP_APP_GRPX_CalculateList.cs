@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		{
 			// ForceCalculate casts DataObject to a menu without checking, so this contract guards
 			// that cast; the parent must also be set.
-			DbC.Require((object)this, (object)(this.DataObject is EDDMenuDataObject), "This rule is not applied on an EDDMenuDataObject!!!");
+			DbC.Require(this, this.DataObject is EDDMenuDataObject, "This rule is not applied on an EDDMenuDataObject!!!");
 			DbC.RequireParameterNotNull((object)this, (object[])new object[1]
 			{
 				(object) this.DataObject.Parent

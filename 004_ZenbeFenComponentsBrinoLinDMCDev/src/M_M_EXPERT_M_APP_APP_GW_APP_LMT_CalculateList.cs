@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void PerformDbCChecks()
 		{
 			// The cast in ForceCalculate depends on this check, and a parent must exist.
-			DbC.Require((object)this, (object)(this.DataObject is EDDMenuDataObject), "This rule is not applied on an EDDMenuDataObject!!!");
+			DbC.Require(this, this.DataObject is EDDMenuDataObject, "This rule is not applied on an EDDMenuDataObject!!!");
 			DbC.RequireParameterNotNull((object)this, (object[])new object[1]
 			{
 				(object) this.DataObject.Parent

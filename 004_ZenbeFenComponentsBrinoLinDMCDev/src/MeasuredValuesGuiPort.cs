@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// this single-step body.
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// A positive position means the step already ran, so resuming it again throws instead
 			// of repeating the activation.
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// means it already finished.
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if(context.ExecutionPosition > 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();

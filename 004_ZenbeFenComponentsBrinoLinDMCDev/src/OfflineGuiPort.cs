@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// Valid only at position 0. Negative means the run never started, and that throws.
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// Any position past 0 means the single step is already done, so a repeated resume
 			// throws.
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// Same single-step guard as activation.
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if(context.ExecutionPosition > 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();

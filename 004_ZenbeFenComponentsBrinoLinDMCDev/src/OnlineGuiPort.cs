@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// Only position 0 is accepted. Negative means the run never started.
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// A positive position means the activation already completed, so running it again
 			// throws.
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// step 0.
 			if(context.ExecutionPosition < 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if(context.ExecutionPosition > 0)
 				throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();

@@ -1,4 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -28,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         {
             DataObjectBase DA = this.DataObject as DataObjectBase;
             // Arguments references: 
-            ISmallDataObjectBase DataObjectRef = this.DataObject;
+            IDataObjectBase DataObjectRef = this.DataObject;
             EDDEnumerated8DataObject BV_APP_BIDI = _arguments[0] as EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(BV_APP_BIDI);

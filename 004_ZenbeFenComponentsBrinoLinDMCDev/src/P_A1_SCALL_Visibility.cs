@@ -1,4 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
@@ -27,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         {
             DataObjectBase DA = this.DataObject as DataObjectBase;
             // Arguments references: 
-            ISmallDataObjectBase DataObjectRef = this.DataObject;
+            IDataObjectBase DataObjectRef = this.DataObject;
             EDDEnumerated8DataObject AV_AIS_01 = _arguments[0] as EDDEnumerated8DataObject;
             EDDEnumerated8DataObject AV_DPFLOW_MODEL = _arguments[1] as EDDEnumerated8DataObject;
             calcInfo.CheckArgument(AV_AIS_01);

@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using EDDUIControlTypes = BrinoLin.Extension.EDDDataTypes.EDDUI.EDDUIControlTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Logging;
 

@@ -1,4 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.Logging;
@@ -17,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             DataObjectBase pDO = this.DataObject as DataObjectBase;
-            var pDOType = this.DataObject as UnsignedIntegral8DataObject;
+            var pDOType = this.DataObject as U8DataObject;
             var pArg0Type = _arguments[0] as EDDEnumerated8DataObject;
 
             calcInfo.CheckArgument(pArg0Type);

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             calcInfo.CheckArgument(BV_OPT_AO);
 
             List<string> args = new List<string> { };
-            if (target.BrinoLinContext != null)
+            if (target.Context != null)
             {
                 args.ToArray();
             }

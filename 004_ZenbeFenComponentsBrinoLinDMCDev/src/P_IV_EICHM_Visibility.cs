@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using DevBasObj = BrinoLin.Extension.Frameworks.DeviceBasicObjects;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Infrastructure.Logging;
 using System;

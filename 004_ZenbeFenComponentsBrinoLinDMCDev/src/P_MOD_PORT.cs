@@ -91,8 +91,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             DataObjectBase dob          = DataObject as DataObjectBase;
             EDDU16DataObject target  = DataObject as EDDU16DataObject;
             // Argument 0 must be BV_PORT and argument 1 BV_WEB_PORT, both U16.
-            EDDU16DataObject BV_PORT = ((RuleBase)this)._arguments[0] as EDDU16DataObject;
-            EDDU16DataObject BV_WEB_PORT = ((RuleBase)this)._arguments[1] as EDDU16DataObject;
+            EDDU16DataObject BV_PORT = this._arguments[0] as EDDU16DataObject;
+            EDDU16DataObject BV_WEB_PORT = this._arguments[1] as EDDU16DataObject;
             
             calcInfo.CheckArgument(BV_PORT); 
             calcInfo.CheckArgument(BV_WEB_PORT); 

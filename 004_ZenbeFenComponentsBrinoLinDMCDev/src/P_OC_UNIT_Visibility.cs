@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase self = this.DataObject as DataObjectBase;
-			StandardDataObjectBase objBase = this.DataObject as StandardDataObjectBase;
+			DataObjectBase objBase = this.DataObject as DataObjectBase;
 			EDDEnumerated8DataObject P_OC_DIM_1 = _arguments[0] as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject P_OC_DIM_2 = _arguments[1] as EDDEnumerated8DataObject;
 			EDDEnumerated8DataObject P_OC_CH = _arguments[2] as EDDEnumerated8DataObject;

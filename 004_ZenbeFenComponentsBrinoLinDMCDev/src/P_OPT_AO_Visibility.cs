@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase self = this.DataObject as DataObjectBase;
-			StandardDataObjectBase objBase = this.DataObject as StandardDataObjectBase;
+			DataObjectBase objBase = this.DataObject as DataObjectBase;
 
 			//UserCodeStart
 			if (self.Decorating && !InitDecorating) {

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// never reads the list it is changing.
 			for (int i = 0; i < bv_P_SA_INTVL.EnumList.GlobalCount; i++)
 			{
-				bool newValidity = GetItemVisibility(enumList2[i].Value, bv_P_SA_INTVL);
+				bool newValidity = GetItemVisibility((int)enumList2[i].Value, bv_P_SA_INTVL);
 				bv_P_SA_INTVL.SetItemValidity(i, newValidity);
 			}
 		} //end DoCalculate

@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					// off
 					for (ushort j = 0; j < 3; ++j)
 					{
-						if (localGetterSetter.GetValueEnum8("P_LMT_TYP", j) == (int)EN_LimitType_List.Items.typ_StichtagCounter)
+						if (localGetterSetter.GetValueEnum8("P_LMT_TYP", j) == (int)EN_AppLimitType_List.Items.lmd_Stichtag)
 						{
 							localGetterSetter.SetValue("P_LMT_CH", j, (byte)0);
 							localGetterSetter.SetValue("P_LMT_TYP", j, (byte)0);

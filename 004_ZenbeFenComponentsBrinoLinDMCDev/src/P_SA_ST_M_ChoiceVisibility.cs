@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			// changed is not read.
 			for (int i = 0; i < bv_P_SA_ST_M.EnumList.GlobalCount; i++)
 			{
-				bool newValidity = GetItemVisibility(enumList2[i].Value, bv_P_SA_ST_M, bv_P_SA_ST_D);
+				bool newValidity = GetItemVisibility((int)enumList2[i].Value, bv_P_SA_ST_M, bv_P_SA_ST_D);
 				bv_P_SA_ST_M.SetItemValidity(i, newValidity);
 			}
 		} //end DoCalculate

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase dataObject = (DataObject as DataObjectBase);
-			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			IEDDDataObject selfDataObject = (DataObject as IEDDDataObject);
 			
 			// The writability first seen while decorating is stored once and kept, so later passes
 			// cannot overwrite it.

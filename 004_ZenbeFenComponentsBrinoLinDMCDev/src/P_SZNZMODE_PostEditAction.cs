@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase dataObject = (DataObject as DataObjectBase);
-			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			IEDDDataObject selfDataObject = (DataObject as IEDDDataObject);
 			
 			// Skipped while decorating, so building the model does not reset settings the user
 			// already has.

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase dataObject = (DataObject as DataObjectBase);
-			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			IEDDDataObject selfDataObject = (DataObject as IEDDDataObject);
 			EDDEnumerated8DataObject mode = (_arguments[0] as EDDEnumerated8DataObject);
 			calcInfo.CheckArgument(mode);
 			

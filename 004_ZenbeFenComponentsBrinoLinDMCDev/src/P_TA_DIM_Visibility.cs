@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase dataObject = (DataObject as DataObjectBase);
-			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			IEDDDataObject selfDataObject = (DataObject as IEDDDataObject);
 			// Arguments must be bound in this order: volume, energy capacity, mass flow, power
 			// (TXDimE), delta T, cold temperature, tariff. The indexes 0 to 6 depend on it.
 			EDDEnumerated8DataObject eVolumeUnit = (_arguments[0] as EDDEnumerated8DataObject);

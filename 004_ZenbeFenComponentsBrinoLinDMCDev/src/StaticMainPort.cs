@@ -1,4 +1,5 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
 using BrinoLin.BasicDataTypes;
@@ -94,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -107,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -157,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -168,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -214,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -225,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -271,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -282,7 +283,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -325,6 +326,11 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    public override void CopyCommunicationSettingsFromOfflineToOnlineDeviceModel()
 	    {
 	    }
+
+	    /// <summary>
+	    /// The tag of the CDI address, which the base mirrors from the frame's FDTTag.
+	    /// </summary>
+	    public override global::BrinoLin.Extension.Frameworks.DataObjects.StringDataObject Tag => Dataset.ToplevelTreenode.FindDataObject("CDIAddress.Tag") as global::BrinoLin.Extension.Frameworks.DataObjects.StringDataObject;
 	    
 	
     	/// <summary>
@@ -343,7 +349,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -360,7 +366,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    if (context.ExecutionPosition == 2)
 	    {
 			context.SetSequenceResult( new DeviceIdentificationFailedException(), new Object[]{} );
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
 	    }
 	    
@@ -368,7 +374,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    // its own outcome does not change the sequence result.
 	    if (context.ExecutionPosition == 3)
 	    {
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
 	    }
 	    
@@ -520,7 +526,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			context.SetSequenceResult( new DeviceIdentificationFailedException(), new Object[]{} );
 		}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 	  }
 	
 		[SequenceImplementationFound]
@@ -568,7 +574,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    object[] _sequenceParameters = default(Object[]);
 	    
@@ -587,7 +593,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     // Device data is always reported as unchanged.
     context.SetSequenceResult( BrinoLinException.Success, false );
     
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 	  }
 	
 		[SequenceImplementationFound]
@@ -632,7 +638,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -643,7 +649,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -689,7 +695,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -700,7 +706,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	

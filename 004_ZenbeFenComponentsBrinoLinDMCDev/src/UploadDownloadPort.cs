@@ -1,4 +1,5 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Linq;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
@@ -51,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         }
 
 
-        protected override int NumberOfUploadItems
+        public override int NumberOfUploadItems
         {
             get
             {
@@ -65,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             }
         }
 
-        protected override int NumberOfDownloadItems
+        public override int NumberOfDownloadItems
         {
             get
             {
@@ -137,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 0)
             {
                 throw new ExecutionFinishedException();
@@ -163,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             WriteRequestData[] iWriteRequests = null;
             WriteRequestData[] writeRequests = null;
@@ -244,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Locals do not survive a suspension, so every one is pushed before returning and
             // popped here on resume. The pops must run in exact reverse of the push order further
@@ -490,7 +491,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             WriteRequestData[] iWriteRequests = null;
             WriteRequestData[] writeRequests = null;

@@ -347,7 +347,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		/// <summary>
 		/// returns the number of device parameters, which have to be uploaded
 		/// </summary>
-		public int NumberOfUploadItems
+		public virtual int NumberOfUploadItems
 		{
 			get
 			{
@@ -370,7 +370,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		/// <summary>
 		/// returns the number of device parameters, which have to be downloaded
 		/// </summary>
-		public int NumberOfDownloadItems
+		public virtual int NumberOfDownloadItems
 		{
 			get
 			{

@@ -31,6 +31,8 @@ namespace BrinoLin.Extension.EDDDataTypes
 		OPERATE = 0x80000,
 		OUTPUT = 0x100000,
 		SERVICE = 0x200000,
-		TUNE = 0x400000
+		TUNE = 0x400000,
+		// Classes named by the generated device models; one spelled as a class above stands for it.
+		Device = DEVICE, Dynamic = DYNAMIC, Measured = 0x800000, ConfigurationAdjustment = 0x1000000, NormalStatic = 0x2000000
 	}
 }

@@ -220,5 +220,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
                 dataObject.GetAttributeDataObject("Label").InitialVariantValue = LocalizedStrings.Empty;
             }
         }
+
+        /// <summary>
+        /// The form of the generated models with two placeholders.
+        /// </summary>
+        public DynamicLabelAttribute(string ns, string id, string uuid, string defaultText, string metaInfo, Placeholder placeholder, Placeholder placeholder2)
+            : this(ns, id, uuid, defaultText, metaInfo, new object[] { placeholder, placeholder2 })
+        {
+        }
     }
 }

@@ -25,5 +25,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             : base(new KFloat32Value(value))
         {
         }
+
+        public ConstantKFloat32DefaultAttribute(float value)
+            : this(value, 0)
+        {
+        }
     }
 }

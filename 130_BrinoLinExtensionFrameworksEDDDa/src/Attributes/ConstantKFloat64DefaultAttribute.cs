@@ -25,5 +25,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             : base(new KFloat64Value(value))
         {
         }
+
+        public ConstantKFloat64DefaultAttribute(double value)
+            : this(value, 0)
+        {
+        }
     }
 }

@@ -165,6 +165,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 
         public ConstantEDDDurationDefaultAttribute(int milliseconds)
             : base(new EDDDataTypes.EDDDuration(milliseconds)) { }
+
+        public ConstantEDDDurationDefaultAttribute(uint milliseconds, UInt16 days)
+            : this((int)milliseconds, days) { }
     }
 
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]

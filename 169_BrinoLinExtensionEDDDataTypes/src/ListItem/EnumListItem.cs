@@ -51,6 +51,10 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         {
         }
 
+        // The form of the generated models, whose positions are long.
+        public EnumListItem(long globalPosition, uint value, LocalizedString description, LocalizedString help) :
+            this((int)globalPosition, value, description, help) { }
+
         public EnumListItem(int globalPosition, uint value, LocalizedString description, LocalizedString help) :
             this(globalPosition, true, value, description,
             help, Resources.LocalizedImage_Empty)

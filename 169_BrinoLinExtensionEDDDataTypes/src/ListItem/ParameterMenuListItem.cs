@@ -63,6 +63,10 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
                                                           , new DataObjectReferenceValue (referredParameter), true)
         {
         }
+        // The form of the generated models, whose positions are unsigned.
+        public ParameterMenuListItem (uint globalPosition, MenuListItemAttribute attributes, string referredParameter) : this((int)globalPosition, attributes, referredParameter) { }
+        public ParameterMenuListItem (uint globalPosition, MenuListItemAttribute attributes, string referredParameter, bool validity) : this((int)globalPosition, validity, attributes, referredParameter) { }
+
         public ParameterMenuListItem (int globalPosition, MenuListItemAttribute attributes, string referredParameter) : this(globalPosition, true, attributes, new DataObjectReferenceValue (new string[] { referredParameter, "Help" })
                                                           , new DataObjectReferenceValue (new string[] { referredParameter, "Label" })
                                                           , new DataObjectReferenceValue (referredParameter), true)

@@ -303,5 +303,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
         /// -15 for this attribute.
         /// </summary>
         private static int _InstantiationOrder = -15;
+
+        /// <summary>
+        /// The form of the generated CDI models: instance 0 with its offset from the placeholder.
+        /// </summary>
+        public CommunicationConfigCDIReadWriteAttribute(ushort blockId, ushort paramId, Placeholder instance_offset)
+            : this(blockId, paramId, 0, instance_offset)
+        { }
     }
 }
