@@ -1,24 +1,19 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Linq;
 using System.Xml.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Statics;
-using BrinoLin.Framework.DataObjects_v1_1.Statics;
-using BrinoLin.Extension.Frameworks.DataObjects.Statics.CommonDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
-using BrinoLin.Extension.IO.Services;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
 using System.Security.Cryptography;
-using BrinoLin.Infrastructure.Services;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
@@ -41,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         {
             //used in the devicemodel
         }
-        public void SetValue(KFloat32DataObject param, float value, byte nk)
+        public void SetValue(KFloat32DataObject param, float value, byte nk = 0)
         {
             // nk is stored as the decimal places of the KFloat32, which later drive the length
             // check.
@@ -49,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             param.Value = val;
         }
 
-        public void SetValue(String address, int instance, float value, byte nk)
+        public void SetValue(String address, int instance, float value, byte nk = 0)
         {
             // The lookup tries the instance subnode first and then falls back to "$.Parameters."
             // plus the address, where the instance no longer matters. If neither is found, only an
@@ -265,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         }
 
 
-        public int GetValueEnum8(String address, UInt16 instance)
+        public int GetValueEnum8(String address, UInt16 instance = 0)
         {
             // When the parameter is not found, the logged error goes with a returned 0. Callers
             // cannot tell this apart from a real 0.

@@ -1,41 +1,22 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using DependencyAttribute = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 using System.Text.RegularExpressions;
-using BrinoLin.Services.DataAccessRequests;
-using BrinoLin.Services.DataAccessRequests.Legacy;
-using BrinoLin.Services.EDDComponent.DataAccessRequests;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.EDDNetwork;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Annotations;
-using BrinoLin.Extension.Frameworks.DataObjects.Property;
-using BrinoLin.Extension.Frameworks.DataObjects.Validator;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Dependency;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyParser;
-using BrinoLin.Extension.Frameworks.DataObjects.Validator.Load;
-using BrinoLin.Extension.Frameworks.DataObjects.Controller;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDComplexObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DialogService;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ConversionRules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Adapters.DOAL.Frameworks;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDComponentBlocks.Attributes;
-using daad = BrinoLin.Extension.Frameworks.DataObjects.Adapters.DOAL.ProtocolSpecific.DAAL.Adapter;
-using static BrinoLin.Extension.DataTypes.Primitives;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

@@ -1,4 +1,5 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Collections;
 using System.ComponentModel;
 using BrinoLin;
@@ -8,20 +9,10 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Communication;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Communication.Cip;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ContainerProperties;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Datasets.ConcentratorDatasets;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataSets;
-using BrinoLin.Extension.Frameworks.DataObjects.ApplicationSession;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Collections;
-using BrinoLin.Extension.DataTypes.Events;
-using BrinoLin.Extension.DataTypes.Properties;
-using BrinoLin.Components.ZenbeFen.DataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
@@ -46,14 +37,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaMenuItemsList))]
         [Visible]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [DAReadable]
         public EDDMenuDataObject OnlineIdentificationAreaMenu = null;
 
         /// <summary>
         /// The parameters of the identification area.
         /// </summary>
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaParameterItemsList))]
         [DAReadable]
@@ -69,14 +60,14 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DAReadable]
         [Visible]
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_LEFT_IMAGE")]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject IdentificationAreaMenuImageLeft = null;
 
         /// <summary>
         /// The image right of the identification area.
         /// </summary>
         [DAReadable]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [Visible]
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_RIGHT_IMAGE")]
         [DynamicEDDMenu]
@@ -87,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// This menu contains the deviceparameters (output area).
         /// </summary>
         [Visible]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         [DAReadable]
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(M_DIAGNOSE_List))]
@@ -123,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DAReadable]
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaMenuItemsList))]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject OnlineIdentificationAreaMenu = null;
 
         /// <summary>
@@ -134,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [DynamicEDDMenu]
         [DynamicEDDMenuValueList(typeof(OnlineIdentificationAreaParameterItemsList))]
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_PARAMETERS")]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject OnlineIdentificationAreaParameters = null;
 
         /// <summary>
@@ -145,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_LEFT_IMAGE")]
         [Visible]
         [DAReadable]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject IdentificationAreaMenuImageLeft = null;
 
         /// <summary>
@@ -156,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [ConstantEDDMenuStyle("IDENTIFICATION_AREA_RIGHT_IMAGE")]
         [Visible]
         [DAReadable]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject IdentificationAreaMenuImageRight = null;
 
         /// <summary>
@@ -169,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         [ConstantEDDMenuStyle(EnumMenuStyle.MAIN_OUTPUT_AREA)]
         [ConstantEDDMenuEntryRoot]
         [Visible]
-        [EDDMenuConstraint]
+        [EDDMenuConstraintAttribute]
         public EDDMenuDataObject OnlineDeviceMenu = null;
 
         #endregion Online Menu
@@ -218,6 +209,18 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// </summary>
     public abstract class DeviceAttributeDependency : AttributeDependency
     {
+        // The dynamic attributes of the target that Init subscribes this dependency to.
+        protected ArrayList _linkedattributes = new ArrayList();
+
+        /// <summary>
+        /// The target as the data object class that the rules of this model work on.
+        /// </summary>
+        public new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase DataObject
+        {
+            get { return base.DataObject as global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase; }
+            set { base.DataObject = value; }
+        }
+
         #region IDependency Members
 
         public override void Init()

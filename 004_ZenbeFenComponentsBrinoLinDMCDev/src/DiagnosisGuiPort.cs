@@ -2,9 +2,8 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
-using BrinoLin.Services.Infrastructure.DataObjectQuery;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
@@ -70,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             }
             // The sequence runs in a single step: position 0 does nothing and finishes, and any
             // later position counts as already finished.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;		
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;		
                 
             if ( context.ExecutionPosition > 0 )
             {
@@ -142,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;		
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;		
                 
             if ( context.ExecutionPosition > 0 )
             {

@@ -1,4 +1,3 @@
-using ZenbeFen.Components.BrinoLin.DMC.Generic;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -53,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             calcInfo.CheckArgument(BV_OPT_AO);
 
             List<string> args = new List<string> { };
-            if (target.BrinoLinContext != null)
+            if (target.Context != null)
             {
                 args.ToArray();
             }

@@ -1,7 +1,8 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System.Linq;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
@@ -14,7 +15,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Services.Application.Communication.ProjectOperationsService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         }
 
 
-        protected override int NumberOfUploadItems
+        public override int NumberOfUploadItems
         {
             get
             {
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             }
         }
 
-        protected override int NumberOfDownloadItems
+        public override int NumberOfDownloadItems
         {
             get
             {
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 0)
             {
                 throw new ExecutionFinishedException();
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             WriteRequestData[] iWriteRequests = null;
             WriteRequestData[] writeRequests = null;
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Locals do not survive a suspension, so every one is pushed before returning and
             // popped here on resume. The pops must run in exact reverse of the push order further
@@ -491,7 +491,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             WriteRequestData[] iWriteRequests = null;
             WriteRequestData[] writeRequests = null;
