@@ -651,7 +651,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Async)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
         private void Sequence_SendOverExecutionGateway_Proxy_2fff4996(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] parameters = context.SequenceParameters;

@@ -721,7 +721,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                     {
                         _CallAttributes |= CallAttributes.ReturnValueRequired;
 
-                        _CallMode |= CallModes.ReturnValueRequired;
+                        // A caller that needs the return value waits for it (pumping events), so the
+                        // engine does not answer such an asynchronous call with its default at once.
+                        _CallMode |= CallModes.ReturnValueRequired | CallModes.DoEventsAllowed;
                     }
                 } //end foreach
             } //end if

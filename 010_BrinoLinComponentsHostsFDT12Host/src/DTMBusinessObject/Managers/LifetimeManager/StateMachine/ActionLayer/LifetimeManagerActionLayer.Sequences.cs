@@ -163,7 +163,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
 
         if ( terminationResult )
         {
-          _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnPreparedToReleaseRequest(requestCall.NestedHandle, context.RequestIdentifier, _HostRuntimeInformation.DtmReference, persistentData);
+          _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnPreparedToReleaseRequest(null, context.RequestIdentifier, _HostRuntimeInformation.DtmReference, persistentData);
         }
 
         context.ExecutionState=SequenceContext.SequenceExecutionState.Finished;
