@@ -60,6 +60,8 @@ namespace StandInFrame
                 {
                     Console.WriteLine("InitNew({0}): {1}", deviceApplication, host.InitNew(deviceApplication));
                 }
+                string parameters = host.GetParameters("");
+                Console.WriteLine("GetParameters: {0}", parameters == null ? "null" : parameters.Length + " characters");
                 data = host.Save();
                 Console.WriteLine("Save: {0} bytes", data == null ? 0 : data.Length);
                 Console.WriteLine("PrepareToRelease: {0}", host.PrepareToRelease());
