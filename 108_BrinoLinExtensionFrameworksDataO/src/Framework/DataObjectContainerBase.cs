@@ -187,6 +187,28 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 object value = field.GetValue(dataObjectContainer);
                 if (value == null)
                 {
+                    // A data object field left null is declared by its field: it is created here
+                    // and decorated with the field's attributes; a container array gets the number
+                    // of containers its DataObjectContainerArray attribute gives.
+                    DataObjectContainerArrayAttribute array = Attribute.GetCustomAttribute(field, typeof(DataObjectContainerArrayAttribute)) as DataObjectContainerArrayAttribute;
+                    if (array != null && field.FieldType.IsArray)
+                    {
+                        System.Array elements = System.Array.CreateInstance(field.FieldType.GetElementType(), array.Multiplicity);
+                        for (int i = 0; i < elements.Length; ++i)
+                        {
+                            elements.SetValue(Activator.CreateInstance(field.FieldType.GetElementType()), i);
+                            DecorateMember(treeNode, elements.GetValue(i), field.Name + "[" + i + "]", forceInternal);
+                        }
+                        field.SetValue(dataObjectContainer, elements);
+                        continue;
+                    }
+                    if (!typeof(DataObjectBase).IsAssignableFrom(field.FieldType) || field.FieldType.IsAbstract)
+                    {
+                        continue;
+                    }
+                    value = Activator.CreateInstance(field.FieldType);
+                    field.SetValue(dataObjectContainer, value);
+                    DecorateMember(treeNode, value, field.Name, forceInternal, (IDataObjectDecoratorAttribute[])field.GetCustomAttributes(typeof(IDataObjectDecoratorAttribute), true));
                     continue;
                 }
                 if (field.FieldType.IsArray)
@@ -218,11 +240,19 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
         private static void DecorateMember(IDataObjectTreeNode treeNode, object member, string name, bool forceInternal)
         {
+            DecorateMember(treeNode, member, name, forceInternal, null);
+        }
+
+        private static void DecorateMember(IDataObjectTreeNode treeNode, object member, string name, bool forceInternal, IDataObjectDecoratorAttribute[] fieldAttributes)
+        {
             IDataObjectBase dataObject = member as IDataObjectBase;
             if (dataObject != null)
             {
                 dataObject.Tag = name;
                 ((IDataObjectManagement)dataObject).ConvertToDataObject();
+                // The member's attributes go to a template of its own below its type's template,
+                // as ContainerMemberAttribute does, not to the template all data objects of the type share.
+                dataObject.Template = new DataObjectTemplate(dataObject.Template, name);
                 // A record keeps its members in a tree node of its own, which hangs below the
                 // container's node under the record's name.
                 RecordDataObjectBase record = member as RecordDataObjectBase;
@@ -237,6 +267,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 {
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetDefaultCSAttributes());
                     ApplyAttributes(dataObjectBase, dataObjectBase.GetCSAttributes());
+                    ApplyAttributes(dataObjectBase, fieldAttributes);
                 }
                 if (record != null)
                 {
