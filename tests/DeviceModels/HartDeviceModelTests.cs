@@ -1,0 +1,73 @@
+using System;
+using System.Collections;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Remoting;
+using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
+using FieldDevices.Tests.ModuleBuilder;
+using Xunit;
+using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
+
+namespace FieldDevices.Tests.DeviceModels
+{
+    public class HartDeviceModelTests
+    {
+        /// <summary>The model's dataset as its module builds it: named by the module, tree decorated, rules calculated.</summary>
+        private const string DeviceType = "HA_11_2C_0101_FMR20";
+        private static readonly object Registration = RegisterDeviceType();
+
+        private static object RegisterDeviceType()
+        {
+            BrinolinResourceManager.RegisterDeviceType(DeviceType, "1");
+            return DeviceType;
+        }
+
+        private static FMR20.Dataset InitializedDataset()
+        {
+            string deviceType = (string)Registration;
+            FMR20.Dataset dataset = new FMR20.Dataset();
+            ((IModuleDataset)dataset).Initialize(deviceType);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "1"));
+            return dataset;
+        }
+
+        private static T Find<T>(FMR20.Dataset dataset, string name) where T : class
+        {
+            return dataset.DataObjectContainer.ToplevelTreenode.FindDataObject(name) as T;
+        }
+
+        [Fact]
+        public void ModuleBuilderBuildsTheModelAndItsDatasetHoldsDefaultsAndMenus()
+        {
+            IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
+            builder.SetAssembly(typeof(FMR20.Dataset).Assembly, null);
+            IModuleLifetimeServer module = builder.GetModule();
+            var client = new TestModuleClient();
+            module.InitializeModuleRequest(1, client, new TestApplicationServer(), DeviceType, (string)Registration, 1, new Hashtable(),
+                BrinolinResourceManager.GetResourceManager(DeviceType, "1"));
+            module.InitializeRequest(2);
+            Assert.True(client.InitializeResult.IsSuccess(), client.InitializeResult.ToString());
+
+            FMR20.Dataset dataset = InitializedDataset();
+            Assert.Equal(1, Find<EDDI32DataObject>(dataset, "Parameters.LocalUserLevel").Value);
+            EDDMenuDataObject upload = Find<EDDMenuDataObject>(dataset, "Upload_Root");
+            Assert.Equal(6, upload.MenuItemsEntries.Count);
+        }
+
+        [Fact]
+        public void SimulationModeOffersCurrentSimulationOnlyWithoutMultidrop()
+        {
+            FMR20.Dataset dataset = InitializedDataset();
+            EDDEnumerated8DataObject multidrop = Find<EDDEnumerated8DataObject>(dataset, "Parameters.CO_MultidropMode_1");
+            EDDEnumerated8DataObject simulation = Find<EDDEnumerated8DataObject>(dataset, "Parameters.LCRS_SimulationMode_1");
+            Assert.True(simulation.EnumList[1].Validity);
+
+            multidrop.Value = 0;
+            Assert.False(simulation.EnumList[1].Validity);
+        }
+    }
+}
