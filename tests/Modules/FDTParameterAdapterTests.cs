@@ -1,3 +1,4 @@
+extern alias Model001;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,6 +15,9 @@ using BrinoLin.Services.Infrastructure.ApplicationService;
 using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using FieldDevices.Tests.ModuleBuilder;
+using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
+using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using Xunit;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter;
 
@@ -47,10 +51,18 @@ namespace FieldDevices.Tests.Modules
             public new void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { _application = applicationClient; }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName) { _answers.Enqueue(() => _application.OpenPortResponse(requestId, BrinoLinException.Success, 1)); }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
+            /// <summary>The device model's offline data, as its offline data port serves it.</summary>
+            public DatasetManagerWithoutSession DeviceModel;
             public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
             {
-                _synchronization = (IDataSynchronizationClient)serviceClient;
-                _answers.Enqueue(() => _application.GetServiceResponse(requestId, BrinoLinException.Success, this));
+                IAbstractServer server = this;
+                if (service == typeof(IDataAccessServer))
+                    server = DeviceModel.CreateDataAccessServer((IDataAccessClient)serviceClient);
+                else if (service == typeof(IBaseSubscriptionServer))
+                    server = DeviceModel.CreateSubscriptionServer((IBaseSubscriptionClient)serviceClient);
+                else
+                    _synchronization = (IDataSynchronizationClient)serviceClient;
+                _answers.Enqueue(() => _application.GetServiceResponse(requestId, BrinoLinException.Success, server));
             }
             public void LookupAttributeRequest(int requestId, string requesterModuleName, string moduleName, string attributeName) { }
             public void ReleaseServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service) { }
@@ -66,14 +78,19 @@ namespace FieldDevices.Tests.Modules
         /// <summary>A HART device DTM's adapter, built and opened by the module builder as the application server does.</summary>
         private static IDataAccessServer ParameterPort(ParameterClient client)
         {
+            IModuleLifetimeServer module;
+            return ParameterPort(client, new DtmBusinessObject(), "never", out module);
+        }
+
+        private static IDataAccessServer ParameterPort(ParameterClient client, DtmBusinessObject dtm, string dataConnection, out IModuleLifetimeServer module)
+        {
             IFactory builder = new DeviceApplicationModuleBuilder();
             builder.SetAssembly(typeof(FDTParameterAdapter).Assembly);
-            IModuleLifetimeServer module = builder.GetModule();
+            module = builder.GetModule();
 
             string instance = Guid.NewGuid().ToString("N");
             BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterTest", instance);
-            var dtm = new DtmBusinessObject();
-            var config = new Hashtable { { "DtmKind", "DeviceDtm" }, { "BusAddress", "HART" }, { "DataConnection", "never" } };
+            var config = new Hashtable { { "DtmKind", "DeviceDtm" }, { "BusAddress", "HART" }, { "DataConnection", dataConnection } };
             module.InitializeModuleRequest(1, dtm, dtm, ModuleInformation.Name, "FDTParameterAdapterTest", 1, config,
                 BrinolinResourceManager.GetResourceManager("FDTParameterAdapterTest", instance));
             module.InitializeRequest(2);
@@ -95,18 +112,23 @@ namespace FieldDevices.Tests.Modules
             var client = new ParameterClient();
             IDataAccessServer port = ParameterPort(client);
 
-            port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2) });
+            port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2),
+                new DataReference(new DataObjectReferenceValue("ProcessChannelIdentifiers"), 4), new DataReference(new DataObjectReferenceValue("FDTInternalTopology"), 5) });
 
             Assert.True(client.ReadResult.IsSuccess());
-            Assert.Equal(2, client.Read.Length);
+            Assert.Equal(4, client.Read.Length);
             Assert.Equal("<BusInformation><SlaveAddress slaveAddress=\"0\"/></BusInformation>", Text(client.Read[1]));
+            Assert.Empty(Assert.IsType<StringArrayValue>(client.Read[2].Value).Value);
+            Assert.Equal(5, client.Read[3].ClientReference);
         }
 
         [Fact]
         public void HostWritesTagAndBusAddressAndReadsThemBack()
         {
             var client = new ParameterClient();
-            IDataAccessServer port = ParameterPort(client);
+            var dtm = new DtmBusinessObject();
+            IModuleLifetimeServer module;
+            IDataAccessServer port = ParameterPort(client, dtm, "never", out module);
 
             port.WriteDataObjectsRequest(5, new[]
             {
@@ -118,6 +140,14 @@ namespace FieldDevices.Tests.Modules
             port.ReadDataObjectsRequest(6, new[] { new DataReference(new DataObjectReferenceValue("FDTTag"), 1), new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2) });
             Assert.Equal("LIT-101", Text(client.Read[0]));
             Assert.Equal("<BusInformation><SlaveAddress slaveAddress=\"5\"/></BusInformation>", Text(client.Read[1]));
+
+            // The device model reads the bus address through the adapter's bus parameter port.
+            var deviceModel = new ParameterClient();
+            module.OpenPortRequest(7, "DeviceModel", "BusParameterPort");
+            module.GetServiceRequest(8, dtm.PortId, "DeviceModel", "BusParameterPort", typeof(IDataAccessServer), deviceModel);
+            ((IDataAccessServer)dtm.Service).ReadDataObjectsRequest(9, new[] { new DataReference(new DataObjectReferenceValue("FDTParameterAdapter-Dataset.BusParameters.Address"), 1) });
+            Assert.True(deviceModel.ReadResult.IsSuccess(), "" + deviceModel.ReadResult);
+            Assert.Equal(5u, ((U32Value)deviceModel.Read[0].Value).Value);
         }
 
         [Fact]
@@ -129,6 +159,44 @@ namespace FieldDevices.Tests.Modules
             port.ReadDataObjectsRequest(5, new[] { new DataReference(new DataObjectReferenceValue("NoSuchPart"), 1) });
 
             Assert.IsType<CannotReadDataObjectException>(client.ReadResult);
+        }
+
+        private class Config : IModuleConfigAccess
+        {
+            public string GetConfigAttribute(string name) { return null; }
+            public LocalizedString GetLocalizedConfigAttribute(string name) { return null; }
+            public bool GetBooleanConfigAttribute(string name) { return false; }
+            public int GetInt32ConfigAttribute(string name) { return 0; }
+            public double GetDoubleConfigAttribute(string name) { return 0; }
+            public string GetTextfileContentConfigAttribute(string name) { return null; }
+        }
+
+        [Fact]
+        public void ExportedVariableChangedByTheHostIsWrittenToTheDeviceModelAndAMissingOneIsRefused()
+        {
+            var dataset = new Model001::ZenbeFen.Components.BrinoLin.DeviceModel.Dataset();
+            ((IModuleDataset)dataset).Initialize("DeviceModel");
+            string instance = Guid.NewGuid().ToString("N");
+            BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterModel", instance);
+            dataset.InitializeTree(new Config(), BrinolinResourceManager.GetResourceManager("FDTParameterAdapterModel", instance));
+            var dtm = new DtmBusinessObject { DeviceModel = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DatasetManager.Treenode, "app", 1) };
+            var client = new ParameterClient();
+            IModuleLifetimeServer module;
+            IDataAccessServer port = ParameterPort(client, dtm, "dynamic", out module);
+
+            const string Variables = "<ExportedVariables xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\"><fdt:Variable name=\"Module name\" nodeId=\"{0}\" value=\"{1}\"/></ExportedVariables>";
+            port.WriteDataObjectsRequest(5, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "$.Parameters.DeviceTag", "LIT-101"))) });
+            dtm.Pump();
+            Assert.True(client.WriteResult.IsSuccess(), "" + client.WriteResult);
+            Assert.Equal("LIT-101", ((Model001::ZenbeFen.Components.BrinoLin.DeviceModel.OfflineDeviceModelDataset)dataset.DataObjectContainer).Parameters.DeviceTag.Value);
+
+            port.WriteDataObjectsRequest(6, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "$.Parameters.NoSuchParameter", "1"))) });
+            dtm.Pump();
+            Assert.False(client.WriteResult.IsSuccess());
+
+            port.WriteDataObjectsRequest(7, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue("<ExportedVariables>")) });
+            dtm.Pump();
+            Assert.IsType<CannotWriteDataObjectException>(client.WriteResult);
         }
     }
 }
