@@ -5,6 +5,6 @@ namespace IXRORO.DevXPress.XtraEditors
 {
     public class SimpleButton : Button
     {
-        public IXRORO.DevXPress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new IXRORO.DevXPress.LookAndFeel.UserLookAndFeel();
+        public IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel();
     }
 }

@@ -6,7 +6,7 @@ using IXRORO.DevXPress.XtraGrid.Columns;
 
 namespace IXRORO.DevXPress.XtraGrid.Views.Grid
 {
-    public class GridView : Component
+    public class GridView : IXRORO.DevXPress.XtraGrid.Views.Base.BaseView
     {
         public GridView(GridControl ownerGrid)
         {

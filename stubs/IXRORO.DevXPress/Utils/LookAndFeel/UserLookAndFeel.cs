@@ -1,6 +1,6 @@
 // Stand-in for UserLookAndFeel of the control suite, which no registry serves: the skin a control asks for; the
 // stand-in draws every control with plain WinForms.
-namespace IXRORO.DevXPress.LookAndFeel
+namespace IXRORO.DevXPress.Utils.LookAndFeel
 {
     public class UserLookAndFeel
     {

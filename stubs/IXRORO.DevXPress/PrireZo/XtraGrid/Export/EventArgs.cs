@@ -1,0 +1,11 @@
+// Stand-in for the event arguments of the control suite, which no registry serves, that the delegates of the suite
+// copy in IXRORO.PrireZo.XtraGrid.Export name; no caller of the program reads their members.
+using System;
+using System.ComponentModel;
+
+namespace IXRORO.PrireZo.XtraGrid.Export
+{
+    public class ProgressEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for Skin of the control suite, which no registry serves: a product's part of a named skin. The stand-in
+// draws with plain WinForms, so a skin carries its names only.
+namespace IXRORO.DevXPress.Utils.Skins
+{
+    public class Skin
+    {
+        public Skin(SkinProductId productId, string name)
+        {
+            ProductId = productId;
+            Name = name;
+        }
+
+        public SkinProductId ProductId { get; }
+
+        public string Name { get; }
+    }
+}
