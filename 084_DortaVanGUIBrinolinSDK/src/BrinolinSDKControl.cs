@@ -4,7 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using FenteRa;
 
 using DortaVan.Common;

@@ -3,8 +3,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraTab;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;

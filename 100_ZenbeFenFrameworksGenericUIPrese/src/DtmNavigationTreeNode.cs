@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics;
-using DevExpress.XtraTreeList.Nodes;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;

@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.ViewInfo;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Drawing;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
 
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Data.Resources;

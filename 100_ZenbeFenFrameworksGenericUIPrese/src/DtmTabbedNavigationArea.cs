@@ -1,6 +1,6 @@
 using System;
 
-using DevExpress.XtraTab;
+using IXRORO.DevXPress.XtraTab;
 
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Logic.Controls;

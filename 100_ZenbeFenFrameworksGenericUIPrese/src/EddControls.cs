@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
-using DevExpress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.Utils;
 
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;

@@ -17,7 +17,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Commands;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using Iocomp.Classes;
 using BrinoLin.Infrastructure.DesignByContract;
 

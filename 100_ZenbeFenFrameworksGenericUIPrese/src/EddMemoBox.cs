@@ -3,9 +3,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors.Repository;
+using IXRORO.DevXPress.XtraEditors.Controls;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

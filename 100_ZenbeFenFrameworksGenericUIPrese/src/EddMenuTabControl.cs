@@ -9,8 +9,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
     using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
     using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Internal;
     using BrinoLin.Infrastructure.DesignByContract;
-    using DevExpress.XtraTab;
-    using DevExpress.XtraTab.ViewInfo;
+    using IXRORO.DevXPress.XtraTab;
+    using IXRORO.DevXPress.XtraTab.ViewInfo;
 
     /// <summary>
     /// Represents a menu tab control. The class fulfills the standard of the output menu presentation.

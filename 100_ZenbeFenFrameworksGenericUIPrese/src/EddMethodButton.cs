@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraTreeList;
 using System.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;

@@ -6,7 +6,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
-using DevExpress.Utils;
+using IXRORO.DevXPress.Utils;
 using System.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Logic.GenericForms;
 using ZenbeFen.Frameworks.GenericUI.Logic.GenericForms.GenericWorkspaceMgr;

@@ -17,7 +17,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 
 using ZenbeFen.Components.CoDIAbased.AboutBoxDialog.Resources;
 using ZenbeFen.Components.CoDIAbased.AboutBoxDialog.InfoFileReader;

@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraEditors;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Drawing;
+using IXRORO.DevXPress.XtraTreeList;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors.Drawing;
 
 using ZenbeFen.Frameworks.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Core;

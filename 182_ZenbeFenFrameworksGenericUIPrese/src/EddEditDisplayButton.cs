@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using DevExpress.XtraEditors.ViewInfo;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
 using ZenbeFen.Frameworks.GenericUI.Core;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using System;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;

@@ -8,7 +8,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using System;
 using ZenbeFen.Frameworks.GenericUI.Core;
-using DevExpress.Utils;
+using IXRORO.DevXPress.Utils;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

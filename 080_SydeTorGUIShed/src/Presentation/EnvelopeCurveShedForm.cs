@@ -6,8 +6,8 @@ using BrinoLin.Infrastructure.Logging;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
-using DevExpress.XtraBars;
-using DevExpress.XtraTreeList;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraTreeList;
 
 using BrinoLin.BasicDataTypes;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -2,12 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Registrator;
-using DevExpress.Utils;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Repository;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Registrator;
+using IXRORO.DevXPress.Utils;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using GuiBarControl;

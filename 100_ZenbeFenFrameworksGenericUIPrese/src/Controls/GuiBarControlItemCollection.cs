@@ -3,7 +3,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
 using BrinoLin.Infrastructure.DesignByContract;
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using BrinoLin.Infrastructure.Logging;

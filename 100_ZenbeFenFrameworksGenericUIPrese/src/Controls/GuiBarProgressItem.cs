@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
+using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Skins;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Repository;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 

@@ -3,8 +3,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     using System;
     using System.Drawing;
     using System.Reflection;
-    using DevExpress.XtraBars;
-    using DevExpress.XtraBars.ViewInfo;
+    using IXRORO.DevXPress.XtraBars;
+    using IXRORO.DevXPress.XtraBars.ViewInfo;
     using BrinoLin.Infrastructure;
     using BrinoLin.Infrastructure.Logging;
     using ZenbeFen.Frameworks.GenericUI.Core;

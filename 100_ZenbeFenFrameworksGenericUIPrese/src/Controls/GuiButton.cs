@@ -7,8 +7,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 	using BrinoLin.Infrastructure;
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Logging;
-	using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.ViewInfo;
+	using IXRORO.DevXPress.XtraEditors;
+    using IXRORO.DevXPress.XtraEditors.ViewInfo;
     using ZenbeFen.Frameworks.GenericUI.Core;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
     using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

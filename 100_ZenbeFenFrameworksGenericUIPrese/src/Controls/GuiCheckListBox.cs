@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using BrinoLin.Infrastructure.DesignByContract;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Internal;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;

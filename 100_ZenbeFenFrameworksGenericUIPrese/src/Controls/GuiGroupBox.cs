@@ -9,11 +9,11 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Utils;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Base;
 
 #endregion //======================================================================

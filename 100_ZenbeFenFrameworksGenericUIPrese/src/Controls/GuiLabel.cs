@@ -1,14 +1,14 @@
 using System;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using DevExpress.LookAndFeel;
-using DevExpress.Utils.Drawing;
+using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Utils.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.ViewInfo;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

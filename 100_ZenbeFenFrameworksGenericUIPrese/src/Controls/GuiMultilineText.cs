@@ -8,7 +8,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls.BinaryDataSourceControls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Managers.Style;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Managers.Drawing;
 

@@ -3,11 +3,11 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

@@ -17,9 +17,9 @@ using DxTabPageChangedEventArgs = DevExpress.XtraTab.ViewInfo.ViewInfoTabPageCha
 using DxTabPageChangingEventArgs = DevExpress.XtraTab.ViewInfo.ViewInfoTabPageChangingEventArgs;
 
 
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
 
-using DevExpress.Utils;
+using IXRORO.DevXPress.Utils;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
     /// <summary>

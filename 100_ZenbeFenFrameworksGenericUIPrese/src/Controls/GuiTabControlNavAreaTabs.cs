@@ -1,13 +1,13 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Repository;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
+using IXRORO.DevXPress.XtraEditors.Drawing;
+using IXRORO.DevXPress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
-using DevExpress.Utils;
+using IXRORO.DevXPress.Utils;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

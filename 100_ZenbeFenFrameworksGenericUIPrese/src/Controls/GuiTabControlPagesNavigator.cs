@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -3,7 +3,7 @@ using System.Drawing;
 
 using BrinoLin.Infrastructure.DesignByContract;
 
-using DevExpress.XtraTab;
+using IXRORO.DevXPress.XtraTab;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

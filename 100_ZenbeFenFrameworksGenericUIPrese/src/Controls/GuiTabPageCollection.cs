@@ -7,12 +7,12 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using DevExpress.XtraEditors;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.Popup;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraTab;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors.Popup;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.XtraTab;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -7,8 +7,8 @@ using ZenbeFen.Frameworks.GenericUI.Logic;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors;
 using IComponent = System.ComponentModel.IComponent;
 
 

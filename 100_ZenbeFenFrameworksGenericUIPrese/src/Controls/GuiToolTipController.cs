@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using BrinoLin.Infrastructure.Logging;
 using ZenbeFen.Frameworks.GenericUI.Logic.Localization;
-using DevExpress.Utils;
-using DevExpress.Utils.ToolTip;
-using DevExpress.Utils.ToolTip.ViewInfo;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.ToolTip;
+using IXRORO.DevXPress.Utils.ToolTip.ViewInfo;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

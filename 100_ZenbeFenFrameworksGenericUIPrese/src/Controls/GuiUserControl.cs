@@ -4,7 +4,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Logic;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
@@ -12,11 +12,11 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Helpers;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Handlers;
 using IComponent = System.ComponentModel.IComponent;
-using DevExpress.XtraEditors.Scrolling;
-using DevExpress.Utils;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.Skins;
-using DevExpress.Utils.Frames;
+using IXRORO.DevXPress.XtraEditors.Scrolling;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
+using IXRORO.DevXPress.Skins;
+using IXRORO.DevXPress.Utils.Frames;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -1,4 +1,4 @@
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Repository;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
+using IXRORO.DevXPress.XtraEditors.Drawing;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.Logging;

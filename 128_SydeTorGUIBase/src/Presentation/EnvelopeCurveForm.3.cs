@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Core.Interfaces;
 using PelnoLor.BaseLib.GUI.CustomGuiControls;
 using PelnoLor.BaseLib.GUI.Forms;
@@ -24,7 +24,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Utilities.Xml;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
-using DevExpress.Utils;
+using IXRORO.DevXPress.Utils;
 using SydeTor.GUI.Base.Presentation.Controls;
 using PelnoLor.BaseLib.GUI.Forms.Helper;
 

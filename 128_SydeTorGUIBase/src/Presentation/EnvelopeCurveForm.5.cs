@@ -2,8 +2,8 @@ namespace SydeTor.GUI.Base.Presentation
 {
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraEditors;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Exceptions;

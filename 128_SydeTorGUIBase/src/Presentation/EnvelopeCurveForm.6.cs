@@ -44,8 +44,8 @@ namespace SydeTor.GUI.Base.Presentation
   using SydeTor.GUI.Interfaces.Logic;
   using System.IO;
   using PelnoLor.BaseLib.GUI.Presentation.Helpers;
-  using DevExpress.XtraTreeList.Nodes;
-  using DevExpress.XtraBars;
+  using IXRORO.DevXPress.XtraTreeList.Nodes;
+  using IXRORO.DevXPress.XtraBars;
   using BrinoLin.Infrastructure.Security;
   using BrinoLin.Infrastructure.Validation;
   using SydeTor.GUI.Base.Models;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraEditors;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Xml;
 using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.XtraBars;
-using DevExpress.XtraLayout.Customization;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraLayout.Customization;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;

@@ -8,7 +8,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using DevExpress.Utils;
+using IXRORO.DevXPress.Utils;
 using PelnoLor.BaseLib.GBO.DiagramBase.Interfaces;
 using PelnoLor.BaseLib.GUI.CustomControl;
 using PelnoLor.BaseLib.GUI.Forms;

@@ -1,7 +1,7 @@
 using System;
 
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraEditors;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 using PelnoLor.BaseLib.GUI.Interfaces;

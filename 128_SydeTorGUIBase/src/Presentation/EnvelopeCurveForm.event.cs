@@ -1,11 +1,11 @@
 using System;
 
-using DevExpress.Utils;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
-using DevExpress.XtraTreeList;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraBars;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraLayout;
+using IXRORO.DevXPress.XtraTreeList;
 
 using PelnoLor.BaseLib.GUI.AbstractGuiObjectLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;

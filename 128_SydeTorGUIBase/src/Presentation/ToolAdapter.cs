@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Globalization;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 
 
 using SydeTor.GUI.Interfaces.Presentation;

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using LANLAVAN.DeviceModel.DataAccess.Common;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.DesignByContract;

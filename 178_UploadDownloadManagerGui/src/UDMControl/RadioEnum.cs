@@ -1,7 +1,7 @@
 using System;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.Type;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;

@@ -11,10 +11,10 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
 using D = BrinoLin.Infrastructure.DesignByContract;
 
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.ViewInfo;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using DevExpress.Utils.Drawing;
+using IXRORO.DevXPress.Utils.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Core;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using DevExpress.XtraTab;
+using IXRORO.DevXPress.XtraTab;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using NE107Diagnostic.DataModel;
 using NE107Diagnostic.GUI;
 using NE107Diagnostic.Presentation;

@@ -1,5 +1,5 @@
 using System;
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.Visu.Elements;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 

@@ -21,9 +21,9 @@ namespace SydeTor.GUI.Shed.Presentation.Controls
   using SydeTor.GUI.Interfaces.Presentation;
   using SydeTor.GUI.Interfaces.PresentationModel;
 
-  using DevExpress.XtraBars;
-  using DevExpress.XtraTreeList.Nodes;
-  using DevExpress.XtraEditors;
+  using IXRORO.DevXPress.XtraBars;
+  using IXRORO.DevXPress.XtraTreeList.Nodes;
+  using IXRORO.DevXPress.XtraEditors;
   using PelnoLor.BaseLib.GUI.Presentation;
   using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 

@@ -9,12 +9,12 @@ using System.Windows.Forms;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using DevExpress.LookAndFeel;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
+using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraTreeList;
+using IXRORO.DevXPress.XtraTreeList.Columns;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
 
 using IXRORO.Common;
 using PelnoLor.BaseLib.GBO;

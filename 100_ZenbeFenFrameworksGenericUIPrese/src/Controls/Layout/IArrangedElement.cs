@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.XtraBars;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Internal;
 

@@ -2,7 +2,7 @@
 
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Controls;
 using PelnoLor.BaseLib.GUI.Helper;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;

@@ -1,8 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
+using IXRORO.DevXPress.XtraTreeList;
 using PelnoLor;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;

@@ -1,6 +1,6 @@
 using BrinoLin.Infrastructure.Localization;
-using DevExpress.LookAndFeel;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Dialogs;
 using PelnoLor.BaseLib.GUI.GUInterface;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;

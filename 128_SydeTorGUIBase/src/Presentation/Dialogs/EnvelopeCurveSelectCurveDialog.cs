@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Dialogs;
 using PelnoLor.DataTypes.EC.Implementations;
 using SydeTor.GUI.Base.Presentation.Controls;

@@ -3,9 +3,9 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
 
 namespace NE107Diagnostic.GUI
 {

@@ -1,6 +1,6 @@
 using System.ComponentModel;
-using DevExpress.XtraEditors;
-using DevExpress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.Utils;
 
 namespace NE107Diagnostic.GUI
 {

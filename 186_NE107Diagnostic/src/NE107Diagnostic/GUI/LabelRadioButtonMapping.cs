@@ -1,5 +1,5 @@
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Repository;
 using NE107Diagnostic.DataModel;
 
 namespace NE107Diagnostic.GUI

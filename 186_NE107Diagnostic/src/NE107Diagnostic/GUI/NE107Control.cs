@@ -8,11 +8,11 @@ using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTab;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Repository;
+using IXRORO.DevXPress.XtraTab;
 
 using BrinoLin.Infrastructure.Logging;
 

@@ -4,8 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using NE107Diagnostic.DataModel;
 using NE107Diagnostic.GUI;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using BrinoLin.Infrastructure.Logging;
 
 namespace NE107Diagnostic.Presentation

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.Logging;
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using NE107Diagnostic.DataModel;
 using NE107Diagnostic.GUI;
 

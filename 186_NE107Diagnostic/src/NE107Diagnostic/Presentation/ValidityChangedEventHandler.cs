@@ -1,4 +1,4 @@
-using DevExpress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using NE107Diagnostic.GUI;
 using System.Windows.Forms;
 
