@@ -3,7 +3,7 @@ using IXRORO.DevXPress.XtraEditors;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Utils.LookAndFeel;
 using IXRORO.DevXPress.Utils.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

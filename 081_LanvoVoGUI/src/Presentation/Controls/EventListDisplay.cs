@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Utils.LookAndFeel;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraTreeList;

@@ -5,7 +5,7 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Utils.LookAndFeel;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraTreeList.Nodes;
 using IXRORO.Common;

@@ -15,7 +15,7 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Utils.LookAndFeel;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraLayout;
 using IXRORO.DevXPress.XtraTreeList;

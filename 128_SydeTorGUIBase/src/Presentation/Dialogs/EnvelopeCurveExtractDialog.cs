@@ -1,5 +1,5 @@
 using BrinoLin.Infrastructure.Localization;
-using IXRORO.DevXPress.LookAndFeel;
+using IXRORO.DevXPress.Utils.LookAndFeel;
 using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Dialogs;
 using PelnoLor.BaseLib.GUI.GUInterface;

@@ -4,7 +4,13 @@ namespace IXRORO.DevXPress.Utils.LookAndFeel
 {
     public class UserLookAndFeel
     {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+
         public string SkinName { get; set; } = "DevExpress Style";
+
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+
+        public bool UseWindowsXPTheme { get; set; }
 
         public bool UseDefaultLookAndFeel { get; set; } = true;
 

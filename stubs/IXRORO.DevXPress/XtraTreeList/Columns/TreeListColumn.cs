@@ -16,5 +16,7 @@ namespace IXRORO.DevXPress.XtraTreeList.Columns
         public int MinWidth { get; set; }
 
         public TreeList TreeList { get; internal set; }
+
+        public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
     }
 }
