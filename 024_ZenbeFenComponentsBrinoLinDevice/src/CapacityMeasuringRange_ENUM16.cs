@@ -1,22 +1,8 @@
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.Localizables;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.BasicTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.ComplexTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.Elements;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.Menu;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.Parameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.Variables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.Variables.Implementations;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Attributes;
-using BrinoLin.Extension.Interfaces.Parameters;
-using BrinoLin.Extension.Interfaces.Stubs;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Elements;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.BasicDataTypes.Exceptions;
-using BrinoLin.BasicDataTypes.ValidRange;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 	/// <summary>

@@ -1,9 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-   using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-   using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-   using BrinoLin.Infrastructure.Extension.Interfaces.Monitoring;
-   using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+   using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+   using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
    /// <summary>
    /// The attribute marks this class for the module framework, which supplies it as the offline

@@ -2,23 +2,12 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Menus;
-using BrinoLin.Extension.Frameworks.DataObjects.Menus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Reports;
-using BrinoLin.Extension.Frameworks.DataObjects.Reports.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Formatting;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Formatting.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataGrid;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Frontend.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Frontend.Formatting;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ReplacementDevices;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

@@ -4,13 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.ImageServices;
-using BrinoLin.Extension.Services.SerializationServices;
-using BrinoLin.Extension.DataTypes.ImageSystem;
-using BrinoLin.Extension.DataTypes.BasicTypes.Serialization;
-using BrinoLin.Extension.Services.MethodServices;
-using BrinoLin.Extension.DataTypes.BasicTypes.Visitors;
-using BrinoLin.Extension.Services.GenericSPIService;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

@@ -1,25 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using global::BrinoLin.Extension.Interfaces.MenuInterfaces.ToolBar.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Print.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.StandardCommands.DecoratorAttributes;
     using global::BrinoLin.Extension.Interfaces;
-    using global::BrinoLin.Extension.Interfaces.Datasets.Utilities;
-    using global::BrinoLin.Extension.Interfaces.Datasets;
-    using global::BrinoLin.Extension.Interfaces.NotificationSystem.Notifiers;
-    using global::BrinoLin.Extension.Interfaces.FDTMessageBox;
-    using global::BrinoLin.Extension.EDDDataTypes.GeneratedCode;
-    using global::BrinoLin.Extension.EDDDataTypes.ArrayExtensions;
-    using global::BrinoLin.Extension.DataTypes.UserInterface.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommunicationTypes;
     
     
     

@@ -1,11 +1,9 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.BasicDataTypes.Reading;
 using System.Linq.Expressions;
 using System.Resources;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataSource;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 

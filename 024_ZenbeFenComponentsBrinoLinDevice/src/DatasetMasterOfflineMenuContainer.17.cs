@@ -7,23 +7,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DLMS;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.MODBUS;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.UIHints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Services.Base;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.DataObjects;
-    using global::BrinoLin.Services.EDD;
-    using global::BrinoLin.Services.EDD.Attributes;
-    using global::BrinoLin.Services.EDD.DataSerializers;
-    using global::BrinoLin.Services.Plugins;
     
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {

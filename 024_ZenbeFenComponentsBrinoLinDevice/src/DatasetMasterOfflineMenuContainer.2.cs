@@ -4,23 +4,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 	using System.CodeDom.Compiler;
 	using System;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.DataTypes.Channel;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.CompositeContainers;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceRelations;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.Constraints;
-	using BrinoLin.Extension.Interfaces.DataObjects;
-	using BrinoLin.Infrastructure;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Infrastructure;
 
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase {
 		

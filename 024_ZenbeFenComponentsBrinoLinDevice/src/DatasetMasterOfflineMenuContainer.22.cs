@@ -6,19 +6,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Simulation;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserInterface;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Global;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Simulation;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.UserInterface;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands.Offline;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands.Attributes;
-    using global::BrinoLin.Infrastructure.Log.Frameworks;
     using global::BrinoLin.Services;
 
     #region [ Dataset Related Master Menu Container Item ]

@@ -6,20 +6,13 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ArchitectureSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Bindings;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constants;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DynamicValues;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleServices.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Commands;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -37,10 +30,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Download_Dataset_Linearisation_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Download_Dataset_Linearisation_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Download_Dataset_Linearisation_MenuItemsList))
 			};
         }
 
@@ -51,10 +44,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Download_Dataset_MakeItRun_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Download_Dataset_MakeItRun_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Download_Dataset_MakeItRun_MenuItemsList))
 			};
         }
 
@@ -64,10 +57,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Download_Dataset_Mapping_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Download_Dataset_Mapping_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Download_Dataset_Mapping_MenuItemsList))
 			};
         }
 
@@ -80,11 +73,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Download_Dataset_Restore_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Download_Dataset_Restore_MenuItemsList)),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Dataset_Restore_DynamicInstanceDep),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Download_Dataset_Restore_MenuItemsList)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Dataset_Restore_DynamicInstanceDep),
 					"$.Parameters.CurrentOutput_ActInstance",
 					"$.Parameters.PulseFrequencyState_ActInstance")
 			};
@@ -97,11 +90,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Download_Dataset_Restore_NotSameDevice_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Download_Dataset_Restore_NotSameDevice_MenuItemsList)),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Dataset_Restore_NotSameDevice_DynamicInstanceDep),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Download_Dataset_Restore_NotSameDevice_MenuItemsList)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Dataset_Restore_NotSameDevice_DynamicInstanceDep),
 					"$.Parameters.CurrentOutput_ActInstance",
 					"$.Parameters.PulseFrequencyState_ActInstance")
 			};
@@ -114,11 +107,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Download_Dataset_Setup_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Download_Dataset_Setup_MenuItemsList)),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Dataset_Setup_DynamicInstanceDep),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Download_Dataset_Setup_MenuItemsList)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Download_Dataset_Setup_DynamicInstanceDep),
 					"$.Parameters.CurrentOutput_ActInstance",
 					"$.Parameters.PulseFrequencyState_ActInstance")
 			};
@@ -130,10 +123,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] CurrentOutput_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(CurrentOutput_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(CurrentOutput_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -143,10 +136,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] CurrentOutput_Menu_Instance_2_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(CurrentOutput_Menu_Instance_2_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(CurrentOutput_Menu_Instance_2_MenuItemsList))
 			};
         }
 
@@ -156,10 +149,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Standard_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Standard_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Standard_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -169,10 +162,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] HARTBurstMessage_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -181,10 +174,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] HARTBurstMessage_Menu_Instance_2_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_2_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_2_MenuItemsList))
 			};
         }
 
@@ -193,10 +186,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] HARTBurstMessage_Menu_Instance_3_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_3_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_3_MenuItemsList))
 			};
         }
 
@@ -205,10 +198,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] HARTOutput_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTOutput_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(HARTOutput_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -217,10 +210,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Sensor_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Sensor_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Sensor_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -229,10 +222,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Supervision_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Supervision_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Supervision_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -241,10 +234,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Level_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Level_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Level_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -253,10 +246,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SystemUnit_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(SystemUnit_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(SystemUnit_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -266,10 +259,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Diagnostic_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Diagnostic_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Diagnostic_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -278,10 +271,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Diagnostic_Menu_Instance_2_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Diagnostic_Menu_Instance_2_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Diagnostic_Menu_Instance_2_MenuItemsList))
 			};
         }
 
@@ -291,10 +284,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SIL_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(SIL_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(SIL_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -304,10 +297,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] PulseFrequencyState_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -316,10 +309,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Display_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Display_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Display_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -328,10 +321,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Trend_Menu_Instance_1_Attrs() {
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Trend_Menu_Instance_1_MenuItemsList))
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.COMMAND_LAUNCHER_ON_TOPIC_PANE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_AND_WRITE), 
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Trend_Menu_Instance_1_MenuItemsList))
 			};
         }
 
@@ -348,11 +341,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // menu applies depends on the value of _String_Parameters_LocalUserLevel, checked
             // against 1.
             return new DataObjectDecoratorAttributeBase[] { 
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EDDMenuStyle.PLUGIN("EMBEDDED_PLUGIN", "NE107Diagnostic.dll", "NE107Diagnostic.NE107DiagnosticControl", String.Empty)),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticConfiguration",  "f6ede9db-3505-b4c7-93b9-348b7d9773b5", "Diagnostic configuration", "NE107 Embedded Module"),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_ONLY),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EDDMenuStyle.PLUGIN("EMBEDDED_PLUGIN", "NE107Diagnostic.dll", "NE107Diagnostic.NE107DiagnosticControl", String.Empty)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticConfiguration",  "f6ede9db-3505-b4c7-93b9-348b7d9773b5", "Diagnostic configuration", "NE107 Embedded Module"),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
         }
 

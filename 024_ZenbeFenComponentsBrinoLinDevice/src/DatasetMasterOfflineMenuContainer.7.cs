@@ -1,24 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-	using global::BrinoLin.Extension.BaseModules.Components;
-	using global::BrinoLin.Extension.DataTypes.DataObjects;
-	using global::BrinoLin.Extension.DataTypes.DeviceCommunication.Operational;
-	using global::BrinoLin.Extension.DataTypes.GraphicalDataDefinition.DisplayList;
-	using global::BrinoLin.Extension.DataTypes.GraphicalDataDefinition.GraphicalEditor;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Collections;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RelatedConstraints;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.UserManagement;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RelatedConstraints;
 	
 	public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
 	{

@@ -1,5 +1,3 @@
-using BrinoLin.Extension.BasicTypes.Attributes.DataTypes;
-using BrinoLin.Extension.BasicTypes.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -3,30 +3,18 @@
 using System;
 using System.Resources;
 using System.Drawing.Imaging;
-using ZenbeFen.Components.BrinoLin.Interfaces;
-using ZenbeFen.Components.BrinoLin.Services;
-using ZenbeFen.Components.BrinoLin.AppInfo;
-using ZenbeFen.Components.BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attribute.BlobTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DependencyProperties;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIN;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Methods;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.BuiltIN;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Interfaces;
 
 #endregion

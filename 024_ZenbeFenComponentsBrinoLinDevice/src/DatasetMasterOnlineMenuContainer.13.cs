@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
    using global::BrinoLin.Infrastructure;
    using CommonDocuServices = global::BrinoLin.Services.CommonDocumentationServices;
    using DevAppModInfra = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure;
-   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ModuleSpecificAttributes;
    using DocuModParam = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure.DocumentingModules;
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
    using DocuBarCodes = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure.DocumentingModules.BarCodes;
@@ -17,10 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
    using global::BrinoLin.Extension.Services;
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-   using global::BrinoLin.Extension.Frameworks.DataObjects.CommonObjects;
-   using global::BrinoLin.Extension.Frameworks.DataObjects.CommonObjects.EngineeringUnits;
-   using global::BrinoLin.Extension.Frameworks.DataTypes;
-   using global::BrinoLin.Extension.Frameworks.DataTypes.Interfaces;
    using Resources = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Localization.Resources;
    using AppInfra = global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 

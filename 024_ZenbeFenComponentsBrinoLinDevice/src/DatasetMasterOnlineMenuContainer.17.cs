@@ -1,18 +1,7 @@
 using System;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.CallbackControllersAndHandlers.ModulAssembler;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.OnlineMenuHandler;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataItems;
-using BrinoLin.Extension.EDDDataTypes.EnumMemory;
-using BrinoLin.Extension.EDDDataTypes.BitEnum;
-using BrinoLin.Extension.EDDDataTypes.MethodResult;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.EnumMemory;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints; 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicDataTypes;
 using BrinoLin.BasicDataTypes;
 
 

@@ -9,10 +9,7 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Frameworks.EDDDataObjectsInterfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Frameworks.DataObjectsInterfaces;
-using BrinoLin.Frameworks.DataObjectsInterfaces.ProtocolSpecific.HART;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

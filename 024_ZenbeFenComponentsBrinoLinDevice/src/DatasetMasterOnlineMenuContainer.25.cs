@@ -1,7 +1,5 @@
 using System;
 using BrinoLin;
-using BrinoLin.Framework;
-using BrinoLin.Framework.VariableComponent;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -9,26 +7,11 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using ValueConstraint = BrinoLin.Extension.Frameworks.DataObjects.Constraints.ValueConstraint;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.GlobalDependencies;
-using BrinoLin.Extension.EDD.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.PresentationBuilder;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ColumnInfo;
-using BrinoLin.Extension.Frameworks.DataObjects.Events;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.PresentationBuilder;
-using BrinoLin.Extension.Frameworks.DataObjects.Execution;
-using BrinoLin.Extension.Frameworks.DataObjects.Blocks;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Parameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Components;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Configuration;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

@@ -2,21 +2,15 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDUIModel;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.GeneralDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.TransactionModel;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.SymbolicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Infrastructure.BaseUnits;
 using BrinoLin.Services;
-using BrinoLin.Services.ProtocolSpecific.HART;
 using BrinoLin.Extension.EDDDataTypes;
 
 

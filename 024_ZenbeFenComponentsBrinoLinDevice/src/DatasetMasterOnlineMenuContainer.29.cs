@@ -2,14 +2,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.System;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.Templates;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.Framework.System;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.Framework.Templates;
 using BrinoLin.Infrastructure;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

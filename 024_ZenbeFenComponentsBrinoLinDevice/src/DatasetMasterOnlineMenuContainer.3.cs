@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.AdditionalAttributes;
     
     
     

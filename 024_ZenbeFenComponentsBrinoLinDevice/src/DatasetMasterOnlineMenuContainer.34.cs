@@ -1,51 +1,18 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplications;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Helpers;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.FieldInterfaces;
-    using BrinoLin.Extension.Frameworks.DataObjects.Helpers;
-    using BrinoLin.Extension.Interfaces.ProtocolSpecificFunctions.HART;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.Constants;
-    using BrinoLin.Extension.DataTypes;
-    using ZenbeFen.Components.Common.EDD.GlobalCommonEddContainerFcn;
-    using ZenbeFen.Components.EDD.DRAVEVIO_4910_9608.GlobalCommonEddContainerFcn;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.DataTypes;
 #region 未使用的namespace
-    using BrinoLin.BDT;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.Constraints.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.Dependencies.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.DMSupport;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.GraphicElements.DataObjects;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.GraphicElements.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.Headings.DataObjects;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.List.DataObjects;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.Module.DataObjects;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.MethodInvokers.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.NumericDataObjects.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.Parameter;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.PropertyChanged;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DataModules.StringDataObjects.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationBehaviorInterfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects.DeviceDescriptionObjects;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationTranslationSystem.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.GlobalSupport.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.Information;
-    using BrinoLin.Frameworks.DeviceApplicationModules.Online.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.Translation;
-    using BrinoLin.Frameworks.DiagnosticsSystem;
-    using BrinoLin.Hart.DataModules.Identification.DataObjects;
-    using BrinoLin.Hart.DataModules.Module.DataObjects;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 #endregion
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {

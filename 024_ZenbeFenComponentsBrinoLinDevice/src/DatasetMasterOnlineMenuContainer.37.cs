@@ -1,26 +1,12 @@
 using System.Collections.Concurrent;
 using System.Runtime;
-using BrinoLin.Infrastructure.DeviceApplicationModule.SupportTypes.Abstract;
-using BrinoLin.Infrastructure.DeviceModel.DataModel.Abstract;
-using BrinoLin.Infrastructure.DeviceModel.DataModel.Abstract.DataModelServices;
-using BrinoLin.Infrastructure.DeviceModel.Core.Abstract;
-using BrinoLin.Infrastructure.DeviceModel.CoreModel.Abstract;
-using BrinoLin.Infrastructure.DeviceModel.CoreModel.Abstract.DataModelServices;
-using BrinoLin.Services.Persistence;
-using BrinoLin.Services.DataAccess;
-using BrinoLin.Services.Abstract;
-using BrinoLin.Frameworks.CoreModel.Extensions;
-using BrinoLin.BasicDataTypes.Helper;
-using BrinoLin.BasicDataTypes.Helper.Result;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Extensions;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.EnumValueMapping;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
  {

@@ -14,8 +14,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Infrastructure;
-using BrinoLin.Frameworks.DeviceApplicationModules.CustomApplication;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ResponseCode;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x ;
 
 #endregion

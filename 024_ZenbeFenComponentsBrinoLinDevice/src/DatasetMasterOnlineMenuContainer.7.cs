@@ -2,17 +2,12 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Images;
-using BrinoLin.Extension.Types;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Images;
-using BrinoLin.Extension.Images.Guid;
 using BrinoLin.Services;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.EventMessages;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;

@@ -3,16 +3,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.DataObjects.UserLevel;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DevModel;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Sequences;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types;
-using BrinoLin.Extension.Interfaces.BrinoLin.Extension.Interfaces.EDDDataModel.Sequences;
-using BrinoLin.Extension.Services.Tracing;
-using BrinoLin.Frameworks.DeviceApplicationModules.Constants;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

@@ -4,38 +4,14 @@ using System.CodeDom.Compiler;
 using System.Drawing.Design;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using BrinoLin.BasicDataTypes.Framework.DataTypes;
-using BrinoLin.BasicDataTypes.Framework.Attributes;
-using BrinoLin.Extension.BrinoLinValueObjects;
-using BrinoLin.Extension.BrinoLinValueObjects.Constraints;
-using BrinoLin.Extension.BrinoLinValueObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Pictures;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION_GENERALWRAPPER;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.EDDDataObjects.Framework.EDDTypes.EDDObjectReferences;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DataTypes.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DataTypes;
-using BrinoLin.Extension.DataObjects.Framework.Attributes;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
 using BrinoLin.Extension.EDDDataTypes;
-using ZenbeFen.BrinoLin.DeviceModelRuntimes.DeviceModelRuntime_HA_11_22_0401_FMP5x.DataTypes.Constants;
-using ZenbeFen.BrinoLin.DeviceModelRuntimes.DeviceModelRuntime_HA_11_22_0401_FMP5x.DataTypes.Containers;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.Framework.Attributes;
 using System.Runtime.CompilerServices;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.Framework.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.Framework.Constraints.Attributes;
-using ZenbeFen.BrinoLin.DeviceModelRuntimes.DeviceModelRuntime_HA_11_22_0401_FMP5x.DataTypes.Items;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -215,8 +191,8 @@ Root_DiagnosticPageContent_Failure_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Root_DiagnosticPageContent_Failure_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Failure", "85755a48-b594-7868-4e56-53946b7c8829", "Failure (F)", "Failure")
 	}
@@ -235,8 +211,8 @@ Root_DiagnosticPageContent_Maintenance_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Root_DiagnosticPageContent_Maintenance_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaintenanceRequired", "e7d8cac8-36fb-ea9e-d7cf-eeeab9c8c691", "Maintenance required (M)", "Failure")
 	}
@@ -255,8 +231,8 @@ Root_DiagnosticPageContent_Check_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Root_DiagnosticPageContent_Check_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FunctionCheck", "eabfb066-b583-4f6b-5562-7b8f72806b8b", "Function check (C)", "Failure")
 	}
@@ -275,8 +251,8 @@ Root_DiagnosticPageContent_OutOfSpec_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Root_DiagnosticPageContent_OutOfSpec_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EventOutOfSpecification", "36342f44-943d-2608-4e28-3c76dbceeae9", "Out of specification (S)", "Failure")
 	}
@@ -295,8 +271,8 @@ Root_DiagnosticPageContent_NoEffect_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Root_DiagnosticPageContent_NoEffect_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "NoEffect", "f57f5879-8088-6b61-6558-7448646a818b", "No effect (N)", "Failure")
 	}
@@ -315,8 +291,8 @@ Root_DiagnosticPageOk_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Root_DiagnosticPageOk_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OK_UpperCase", "f3c2afe2-178b-6861-5150-506253748c8d", "OK", "Failure")
 	}
@@ -338,9 +314,9 @@ NE107_header_DiagnosticGraph_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Empty_List))
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EDDMenuStyle.PLUGIN("GROUP", "PelnoLor.GenericUI.Plugin.dll", "PelnoLor.GenericUI.Plugin.Dashboard.Control.GuiDashboardProcessVariablesPanelControl", string.Empty))
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EDDMenuStyle.PLUGIN("GROUP", "PelnoLor.GenericUI.Plugin.dll", "PelnoLor.GenericUI.Plugin.Dashboard.Control.GuiDashboardProcessVariablesPanelControl", string.Empty))
 	}
 	;
 }
@@ -431,8 +407,8 @@ RootPageWithDeviceImage_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.DASHBOARD)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.DASHBOARD)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Root_PageWithImage_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LevelflexFMP5x_Online", "05fb0b07-5833-02e9-0a05-20f5f6f8eccc", "Levelflex FMP5x", "Online menu")
 	}
@@ -454,10 +430,10 @@ OnlineDeviceMenu_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.MENU)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.MENU)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.RootOnlineMenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuEntryRootAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LevelflexFMP5x_Online", "05fb0b07-5833-02e9-0a05-20f2fa00fccc", "Levelflex FMP5x", "Online menu")
 	}
 	;
@@ -476,8 +452,8 @@ Online_AutomaticDcCalculation_9201866_1483702883_1_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.DASHBOARD)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.DASHBOARD)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_AutomaticDcCalculation_9201866_1483702883_1_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AutomaticDcCalculation", "d00bef06-5e0d-4a2d-3d43-417e28ac87bc", "Automatic DC calculation", "no description available")
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -498,8 +474,8 @@ Online_Wizard_SILProofDeviceInformation_12006612_879462605_1_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.WIZARD)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.WIZARD)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_Wizard_SILProofDeviceInformation_12006612_879462605_1_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "211917fa-521a-fbf3-1a04-3a1dfcb6cbba", "Device information", "no description available")
@@ -522,8 +498,8 @@ Online_Level_22708293_1939043483_1_Attrs()
 	return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
 	new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.MENU)
-	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.MENU)
+	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.NONE)
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_Level_22708293_1939043483_1_MenuItemsList))
 	,new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LevelX", "46494241-7774-5072-694f-6457f6d3daf2", "Level", "no description available")
 	,new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

@@ -6,11 +6,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes ;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenus.CollectionItems;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.CollectionItems;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Messages;
     using global::BrinoLin.BasicDataTypes;
 
 

@@ -2,16 +2,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using System.Runtime.CompilerServices;
     using global::BrinoLin.Frameworks.DeviceApplicationModules;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.BasicDataTypes.RemoteMethods;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Services;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Datasets;
 
 
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase {

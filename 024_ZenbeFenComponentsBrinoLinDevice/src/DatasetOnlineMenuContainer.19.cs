@@ -1,24 +1,12 @@
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.DataObjects;
-using BrinoLin.Extension.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataSheet;
-using BrinoLin.Extension.Frameworks.DataObjects.EDL;
-using BrinoLin.Extension.Frameworks.DataObjects.EDL.EDDTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.EDL.EDDTypes.DeviceInformationProperties;
-using BrinoLin.Extension.Frameworks.DataObjects.EDL.EDDTypes.EDDParameter;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.EDDGeneratorOutputDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.EDDReferences;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.EDDSemantics;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDSemantics;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

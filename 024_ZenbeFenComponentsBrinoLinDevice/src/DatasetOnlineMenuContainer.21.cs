@@ -1,28 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Classification;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Presentation;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Units;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
     using PD = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Direction;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Frame;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Primitives;
-    using BrinoLin.Extension.Frameworks.DataObjects.Instance;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Primitives.Buffer;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Primitives.Internals;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Primitives.Direct;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Exceptions;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Common;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Visualization;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using PB = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Browsable;
     using PM = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Methods;
     using PW = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Widgets;

@@ -1,8 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using global::BrinoLin;
-    using global::BrinoLin.ExtensionAttributes;
-    using global::BrinoLin.Framework.Exceptions;
-    using global::BrinoLin.StandardAttributes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

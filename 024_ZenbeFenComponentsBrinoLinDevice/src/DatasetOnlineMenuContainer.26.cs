@@ -1,14 +1,8 @@
+using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Presentation.ViewModel;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolIndependent;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolIndependent.StandardizedParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.Proxies;using BrinoLin.Extension.Frameworks.DataObjects.Framework;using BrinoLin.Extension.Frameworks.EDDDataObjects;using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;using BrinoLin.Extension.Frameworks.EDDDataObjects.ViewModels;using BrinoLin.Extension.Frameworks.DataObjects.ProtocolIndependent.ConstantUnits;
 using CCL = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.CommandHandlers.Lists;
-using BrinoLin.Extension.Types.Attributes.ParameterSet;
-using BrinoLin.Extension.Types;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
         public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase

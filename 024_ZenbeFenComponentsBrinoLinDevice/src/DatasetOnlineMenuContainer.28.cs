@@ -1,28 +1,12 @@
 // Extensions using
-using BrinoLin.Extension.DataTypes.AbstractDataTypes;
-using BrinoLin.Extension.DataTypes.ReferenceDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.AbstractAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectDescriptors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OfflineUx;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OfflineUx.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OfflineUx.ViewDescriptors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OfflineUx.ViewDescriptors.BaseViews;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OfflineUx.ViewDescriptors.BaseViews.CatalogView;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.DataObjectDescriptors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OnlineUx.DataObjectDescriptors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OnlineUx.DataObjectDescriptors.Tabs;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OnlineUx.DataObjectDescriptors.Tabs.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OnlineUx.DataObjectDescriptors.Tabs.DataObjectDescriptors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.OnlineUx.DataObjectDescriptors.Tabs.DataObjectDescriptors.CatalogView;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	{

@@ -2,39 +2,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Core.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Interfaces.EDD.EDDContext.DualEDDContext;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Advanced.GlobalHelpers.CommandHandling;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.ValueTypes;
-    using global::BrinoLin.Extension.Interfaces.EDD.DataContext.Methods;
-    using global::BrinoLin.Extension.Interfaces.EDD.EDDContext.DualEDDContext.HART;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.HostControl.DataTypes;
     using global::BrinoLin.Infrastructure;
     using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Interfaces.Validation;
-    using global::BrinoLin.Extension.Validation;
-    using global::BrinoLin.Extension.Interfaces.Validation.Global;
-    using global::BrinoLin.Extension.Validation.Global;
-    using global::BrinoLin.Extension.Interfaces.Validation.Direct;
-    using global::BrinoLin.Extension.Validation.Direct;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.EDDObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.EDDObjects;
-    using global::BrinoLin.Extension.Frameworks.BaseModules.DataContainer.Modules.DataModule;
-    using global::BrinoLin.Extension.Frameworks.BaseModules.DataContainer.Modules.UIModule;
-    using global::BrinoLin.Extension.Frameworks.BaseModules.DataContainer.Modules.RuleSetModule;
-    using global::BrinoLin.Extension.Frameworks.BaseModules.DataContainer.Modules.MethodsAndActionsModule;
-    using global::BrinoLin.Extension.Frameworks.BaseModules.DataContainer.Modules.ConstraintModule;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainer;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.IDM;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Engines.Validation;
     
     
     /// <summary>

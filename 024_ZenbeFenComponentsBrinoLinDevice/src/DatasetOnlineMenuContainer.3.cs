@@ -7,11 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.CalculationFramework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataSets;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Validation;
-    using global::BrinoLin.Extension.Services.HART;
     
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase
     {

@@ -4,34 +4,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	#region Option configuration
 	
 	#region Usings
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	
 	using System.Reflection;
 	using System.ComponentModel;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Infrastructure;
-	using BrinoLin.Infrastructure.Catalog;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Catalog;
-	using BrinoLin.Extension.Frameworks.DataObjects.Utility;
-	using BrinoLin.Extension.Interfaces.DataObjects.Utility.Comparison;
-	using BrinoLin.Extension.Frameworks.DataObjects.Localization;
-	using BrinoLin.Extension.Frameworks.DataObjects.LogicalLabels.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.BaseDataTypes.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.PhysicalLabels.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Reflection;
-	using BrinoLin.Extension.Frameworks.DataObjects.LogicalLabels;
-	using BrinoLin.Extension.Frameworks.DataObjects.PhysicalLabels;
-	using BrinoLin.Extension.Frameworks.DataObjects.MenuSystem.Constraints;
-	using BrinoLin.Extension.Interfaces;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Instance;
-	using BrinoLin.Extension.Interfaces.Port;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.Interfaces;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using System.Xml.Serialization;
 	#endregion Usings
 	#region Namespace Option

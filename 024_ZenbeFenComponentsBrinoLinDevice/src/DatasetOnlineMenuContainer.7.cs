@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuStructure.Common;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 

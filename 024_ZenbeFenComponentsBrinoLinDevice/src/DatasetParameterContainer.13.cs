@@ -23,11 +23,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EddContext;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.CoPlatformDataType;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.SemanticIdentifiers;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDManagement;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.HART.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
 

@@ -20,11 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     /// The fields below are referenced by name in DependencyAttribute strings, so renaming one
     /// breaks the dependencies that refer to it without a compile error.
     /// </summary>
-    public EDDU8DataObject MDI_ModuleAvailable_4;
     public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SB_MeasurementMode_1;
-    public EDDU32DataObject CurrentOutput_ActInstance;
     #endregion
 
     /// <summary>

@@ -38,7 +38,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Comparing of the present device data with display backup.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
 
         /// <summary>
         /// Available for cloning.
@@ -53,17 +52,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Timestamp of last backup.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
 
         /// <summary>
         /// indicates if module is available.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
 
         /// <summary>
         /// shows device State of Locking.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the attributes for the header selection on the local display. The default 0x8053

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     using System;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.EDD;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
@@ -21,12 +20,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region DataObject Fields
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
         public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
         public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region Attribute Methods

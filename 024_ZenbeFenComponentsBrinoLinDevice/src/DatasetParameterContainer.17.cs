@@ -7,32 +7,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::System.Reflection;
     using global::System.Text;
     
-    using global::BrinoLin.BasicDataTypes.Framework;
-    using global::BrinoLin.BasicDataTypes.Framework.Date;
-    using global::BrinoLin.BasicDataTypes.Framework.ValueRepresentation;
-    using global::BrinoLin.BasicDataTypes.Unit;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Presentation.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Protocols;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UIParts;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UIParts.SignalManager;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.BasicCommunication;
-    using global::BrinoLin.Services.DeviceCommunication;
-    using global::BrinoLin.Services.DevicesPortsMap;
-    using global::BrinoLin.Services.EngineeringInformationDisplay;
-    using global::BrinoLin.Services.GUIControls;
-    using global::BrinoLin.Services.GUIControlsGDI;
-    using global::BrinoLin.Services.SignalDistribution;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     
@@ -42,13 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-        public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1;
         public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// The strings passed to each DependencyAttribute must match these field names exactly, so
         /// renaming a field here also means editing every dependency list that names it.

@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Several dependency lists name this field as the string "LocalUserLevel", so renaming it
 		/// means changing those strings as well.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		#endregion
 
@@ -40,17 +39,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// The burst-variable dependency lists refer to this field and the next one by their names
 		/// as strings, so a rename must be made in both places.
 		/// </summary>
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
 		/// <summary>
 		/// The trigger-level dependency names this field and the trigger mode as strings, alongside
 		/// STD_LockingState_1.
 		/// </summary>
-		public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1;
 
-		public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_1;
 
 		/// <summary>
 		/// Every second-message variable code depends on this command selection, so changing it can
@@ -67,13 +62,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Listed by name in each second-message variable code dependency.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		/// <summary>
 		/// Every attribute set below lists this locking state as a dependency, so a change to it
 		/// re-evaluates all of them.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

@@ -1,4 +1,3 @@
-using BrinoLin.Extension.DataTypes.DataFormats;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -7,10 +6,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Layout.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Layout.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Layout.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -23,14 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 /// Fields named in the dependency string arrays below; these names are matched as text, so renaming
 /// a field requires updating every list that mentions it.
 /// </summary>
-public EDDI32DataObject LocalUserLevel;
-public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-public EDDEnumerated8DataObject SELDAVIK_BurstCommand_2;
-public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_2;
 public EDDEnumerated8DataObject SELDAVIK_BurstCommand_3;
-public EDDEnumerated16DataObject SB_MeasurementMode_1;
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Burst mode switch for message 2, with default 0 and a fixed list from BurstCtrlCodes_ENUM8;

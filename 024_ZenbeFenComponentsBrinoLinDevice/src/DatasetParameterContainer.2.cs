@@ -1,25 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using global::BrinoLin.Core.DataTypes.Types;
-    using global::BrinoLin.DataTypes;
-    using global::BrinoLin.Extension.DataObjects.DataObjects;
-    using global::BrinoLin.Extension.DataObjects.Framework;
-    using global::BrinoLin.Extension.DataObjects.PresentationModels;
-    using global::BrinoLin.Extension.DataObjects.Standard;
-    using global::BrinoLin.Extension.DataObjects.Standard.PresentationModels;
-    using global::BrinoLin.Extension.DataObjects.Standard.StandardPresentationModels;
-    using global::BrinoLin.Extension.EDDDataTypes.EDD;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.PreferredView;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Interfaces.Framework;
-    using global::BrinoLin.Extension.Services.ExtensionServices;
-    using global::BrinoLin.Extension.Services.ExtensionServices.ViewServices.Contracts;
 
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {

@@ -2,10 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Linq;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataObjects.Attributes;
-using BrinoLin.Extension.EDDDataTypes.DataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.DataObjects.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -30,7 +26,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Every dependency on a lock here names "STD_LockingState_1". That string must keep
         /// matching this field name exactly.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ENPDeviceTag_1;
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeScale_1;

@@ -23,55 +23,36 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Tag
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// This is referenced by name from the QV selector dependency, so the field name must stay
         /// as it is.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject CO_InputSelector_1;
 
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 
-        public EDDEnumerated16DataObject DIAG_Unit_1;
 
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
-        public EDDEnumerated16DataObject DIAG_Unit_2;
 
-        public EDDU8DataObject HO_PVassign_1;
 
-        public EDDEnumerated16DataObject HO_PVSelector_1;
 
-        public EDDEnumerated16DataObject HO_QVSelector_1;
 
         public EDDEnumerated16DataObject HO_TVSelector_1;
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
         public EDDFloatDataObject LE_EmptyScale_1;
 
-        public EDDFloatDataObject LE_FullScale_1;
 
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// Many dependency lists name this field by string. Renaming it silently detaches those
         /// dependencies.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// Builds the manufacturer ID attributes. The value is one byte, checked against 0 to 255

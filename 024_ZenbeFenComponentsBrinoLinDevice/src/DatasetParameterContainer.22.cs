@@ -23,41 +23,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// rename must update those strings as well, or the dependency will point at a name that no
         /// longer exists.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
         
-        public EDDEnumerated16DataObject DIAG_Unit_1;
         
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
         
-        public EDDEnumerated16DataObject DIAG_Unit_2;
         
         public EDDEnumerated16DataObject HO_SVSelector_1;
         
-        public EDDEnumerated16DataObject HO_TVSelector_1;
         
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         
-        public EDDFloatDataObject LE_FullScale_1;
         
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
         /// <summary>
         /// The locking state is a dependency of every writable setting in this file, so each one's
         /// dependency class is re-evaluated whenever the lock changes.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// The burst command choices are restricted to BurstCmdCodes_ENUM8. This setting and the

@@ -1,20 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using global::BrinoLin.Extension.Interfaces.BrinoLin;
-    using global::BrinoLin.Extension.Interfaces.BrinoLin.DataObjects.Types;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.BrinoLin.DataObjects.Types.DefinitionModel;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Interfaces.BrinoLin.DataObjects.Types.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.Enumerations;
     
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
@@ -31,17 +25,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         
         public EDDEnumerated16DataObject LE_LimiterMode_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
         
         public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         
         /// <summary>
         /// Same default, enum list and read-only device access as SILStatusInpCorrOffs_1_Local.

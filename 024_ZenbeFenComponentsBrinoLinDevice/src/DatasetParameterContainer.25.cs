@@ -296,16 +296,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Fields named in dependency and refresh lists elsewhere in this container; each string
         /// there must match a field name exactly.
         /// </summary>
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
-        public EDDEnumerated16DataObject LE_CstLinType_1;
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
         public EDDFloatDataObject LE_CstFullValue_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         #endregion DataObjects declaration;
     }
 }

@@ -10,11 +10,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidationInfrastructure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Containers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure;
 
@@ -24,22 +22,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 		public EDDFloatDataObject CO_Input04mA_1;
 		public EDDFloatDataObject CO_Input20mA_2;
 		public EDDFloatDataObject CO_Input04mA_2;
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 		public EDDFloatDataObject LE_CT_SelectedYpoint_1;
 		public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-		public EDDEnumerated16DataObject LE_CT_ActTable_1;
 		public EDDFloatDataObject LE_CstEmptyValue_1;
 		public EDDEnumerated16DataObject LE_ResetDragInd_1;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
-		public EDDEnumerated16DataObject LE_CustomUnit_1;
-		public EDDFloatDataObject LE_CstFullValue_1;
-		public EDDEnumerated16DataObject LE_ErrorMode_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		/// <summary>
 		/// Builds the attributes for LE_EmptyScale_1. The range spans nearly the whole float span,

@@ -7,10 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ObjectDecorators;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Services.DataObjects.Enumerations;
-    using global::BrinoLin.Extension.Services.DataObjects.EDD;
 
     public partial class DatasetParameterContainer: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
@@ -20,12 +17,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// shown either as a device state or as a remedy text, depending on which attribute set
         /// below is applied.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         /// <summary>
         /// Timestamp of entry 4, kept as ASCII text. It appears in every entry-4 dependency list,
         /// so a change to it re-triggers the entry-4 rules.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         /// <summary>
         /// Event category of entry 5, as an 8-bit enumeration. The entry-5 attribute sets are split
         /// by category (Failure, Maintenance, Check), so this value is what the entry-5
@@ -47,7 +42,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// by category (Maintenance, Check, Out_Of_Specification, NotCategorized), and each of
         /// their dependency lists names this field.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         #endregion
 
         #region Attributes - exact

@@ -20,16 +20,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		
         #region Parameter
 		
-        public EDDI32DataObject LocalUserLevel;		
-        public EDDU32DataObject PulseFrequencyState_ActInstance;		
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;		
         public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1;		
         public EDDEnumerated16DataObject Local_UserLevel_1;		
         public EDDEnumerated16DataObject Local_RecordMapping_1;		
         public EDDEnumerated16DataObject Local_DistanceCorrect_1;		
         public EDDEnumerated16DataObject Local_TankEmpty_1;		
         public EDDU16DataObject STD_AccessCode_1;		
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
         #region Local_SecondMaxValueZFAmplitude_1_Local_SecondMaxValueZFAmplitude_1_Attrs
 		private static DataObjectDecoratorAttributeBase[] Local_SecondMaxValueZFAmplitude_1_Attrs()

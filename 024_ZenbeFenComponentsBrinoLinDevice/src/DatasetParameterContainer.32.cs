@@ -1,17 +1,3 @@
-using BrinoLin.Components.Framework.ErrorHandling;
-using BrinoLin.Components.Framework.ExceptionHandling;
-using BrinoLin.Components.Framework.Serialization.Configuration;
-using BrinoLin.Components.Framework.Serialization.NodeProcessors;
-using BrinoLin.Components.Framework.WL.Platform;
-using BrinoLin.Components.Framework.WL.Utility;
-using BrinoLin.Components.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Components.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ApplicationBehaviorAnalysis;
-using BrinoLin.Components.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataItemGroups;
-using BrinoLin.Components.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataItemGroups.Attributes;
-using BrinoLin.Components.Frameworks.Extensions.DataObjects;
-using BrinoLin.Components.Frameworks.Extensions.Object;
-using BrinoLin.Extension.Frameworks.BrinoLinObject.NodeConfigurationItems;
-using BrinoLin.Extension.Frameworks.BrinoLinObject.XML;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -21,18 +7,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.DataObjects;
-using BrinoLin.Extension.Interfaces.DataObjects.Constraints;
-using BrinoLin.Extension.Interfaces.DataObjects.Dependency;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Services.ConstantProvider;
 using static BrinoLin.Extension.Interfaces.DataObjects.NotifierNotifications.RefreshNotification;
-using BrinoLin.Infrastructure.CommonTypes;
-using BrinoLin.Infrastructure.CommonTypes.DataTypes.ExtendedValueTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Rule;
-using BrinoLin.Extension.Interfaces.EnumeratedTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -48,7 +25,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// SB_PresentProbeLengthDrag_1
         /// </summary>
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
         /// <summary>
         /// SB_ResetHistoryCtrl_1
         /// </summary>
@@ -56,7 +32,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// SB_MeasurementMode_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         /// <summary>
         /// SB_TankType_1
         /// </summary>
@@ -76,15 +51,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// SU_Length_1
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         /// <summary>
         /// SU_DecimalPlacesLength_1
         /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         /// <summary>
         /// Attributes of Local_AnalogPathTestAmplitMaxValue_1
         /// </summary>

@@ -20,18 +20,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Named by string in the dependencies of the two wizard-default entries, so renaming this
         /// field requires updating those string lists as well.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Named by string in the build-up output-inversion entry's GlobalDep list.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
 
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;
 
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
 
         public EDDEnumerated16DataObject Local_ProbeLengthModified_1;
 
@@ -45,19 +40,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// The source for the FarValueDep of Local_IndicatedProbeLength2_1, referenced there by
         /// this exact name.
         /// </summary>
-        public EDDEnumerated16DataObject SB_ProbeLengthSelection_1;
 
         /// <summary>
         /// Read by several local entries through dependency name lists as "STD_LockingState_1". The
         /// string must stay equal to this field name.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// The dependency lists no source fields, so this entry is not re-evaluated when another

@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// This field is referenced by name in several DependencyAttribute entries below, so
 		/// renaming it breaks those dependencies.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
 		/// <summary>
 		/// This parameter is not persisted, and its dependency is driven by STD_LockingState_1. Its

@@ -2,7 +2,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Enumerators;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -19,14 +18,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Dependency attributes refer to these fields by name as strings. Renaming a field without
 		/// updating every matching string breaks the dependency wiring with no compile error.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_1;
 		public EDDU8DataObject MDI_ModuleAvailable_2;
 		public EDDU8DataObject MDI_ModuleAvailable_3;
 		/// <summary>
 		/// The module name, hardware revision and serial number of module 2 depend on this locking
 		/// state as well as on module availability. Keep it listed as the second dependency name.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
 		/// <summary>
 		/// This is the module 1 build number. It carries no subindex, unlike the module 2 and 3

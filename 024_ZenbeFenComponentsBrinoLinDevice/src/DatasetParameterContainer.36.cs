@@ -17,8 +17,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     {
         #region Parameters
 
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDU8DataObject MDI_ModuleAvailable_5;
         /// <summary>
         /// PFS_LimitCheckSelector_1, PFS_StateMode_1 and STD_LockingState_1 are referenced by name
@@ -27,7 +25,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
         public EDDEnumerated16DataObject PFS_StateMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion Parameters
 
         #region Single Variable and Record Member Attributes

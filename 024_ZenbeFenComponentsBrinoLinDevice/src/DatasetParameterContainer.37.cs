@@ -17,47 +17,34 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Listed only in the dependency of PFS_StateMode_1.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Referenced as "$.Parameters.PulseFrequencyState_ActInstance" in every dependency below,
         /// so all these settings are re-evaluated when the active instance changes.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-        public EDDFloatDataObject LE_FullScale_1;
 
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 
         public EDDFloatDataObject PFS_StateSwitchOnValue_1;
 
         public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 
-        public EDDEnumerated16DataObject PFS_StateMode_1;
 
         public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
 
         public EDDFloatDataObject PFS_StateSwitchOffValue_1;
 
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// Every writable setting below lists this in its dependencies, so changes to the locking
         /// state reach all of them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// Builds the attributes of the selector for which limit the switch output checks. The

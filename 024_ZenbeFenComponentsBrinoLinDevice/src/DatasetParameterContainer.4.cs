@@ -4,29 +4,17 @@
 * \brief         container for the device parameter
 ******************************************************************************/
 #endregion
-using BrinoLin.Services.Basic.Messaging;
-using BrinoLin.Services.Infrastructure.Messaging;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.SharedData;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Enums;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Ranges;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.DataTypes.Enums.MESSAGING.SERVICE;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Files;
-using BrinoLin.FieldComm.EDDL.ErrorHandler;
-using BrinoLin.Extension.DeviceModelProcessingService.ErrorHandling;
  
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -35,7 +23,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
         
         public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         
@@ -45,23 +32,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         
         public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
         
-        public EDDU32DataObject CurrentOutput_ActInstance;
         
-        public EDDU16DataObject STD_AccessCode_1;
         
         public EDDEnumerated16DataObject STD_UserLevel_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
         
         public EDDEnumerated16DataObject SB_AntennaProbeType_1_Local;
         
         public EDDEnumerated16DataObject SB_MeasurementMode_1_Local;
         
-        public EDDEnumerated16DataObject SB_MediumType_1;
         
         /// <summary>
         /// Builds the attribute set for a diagnostic-list entry whose value is read from the device

@@ -10,7 +10,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DependencyResolution;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
@@ -22,7 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		// Member Fields
 		//======================================================================
 
-		public EDDI32DataObject	LocalUserLevel;
 		/// <summary>
 		/// Holds the device's filtered distance locally so that SB_FilteredDistance_1_FarValueDep
 		/// can compare it with the device value; that dependency also watches SU_Length_1.
@@ -32,22 +30,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Probe length dependent parameters read this, together with SU_Length_1 and
 		/// SU_DecimalPlacesLength_1, for their dynamic default, range, unit and display format.
 		/// </summary>
-		public EDDFloatDataObject	SB_PresentProbeLengthDrag_1;
 		public EDDEnumerated16DataObject	SB_MappingRecordingCtrl_1;
 		public EDDEnumerated16DataObject	SB_TargetingMode_1;
 		public EDDEnumerated16DataObject	SB_DistanceSelectionCtrl_1;
-		public EDDEnumerated16DataObject	SB_MeasurementMode_1;
 		/// <summary>
 		/// Nearly every writable parameter below lists this locking state as a dependency, so a
 		/// change to it re-evaluates all of them.
 		/// </summary>
-		public EDDBitEnumerated16DataObject	STD_LockingState_1;
 		/// <summary>
 		/// The length unit selected here drives the dynamic unit and range of every distance
 		/// parameter below.
 		/// </summary>
-		public EDDEnumerated16DataObject	SU_Length_1;
-		public EDDEnumerated16DataObject	SU_DecimalPlacesLength_1;
 
 		//======================================================================
 		// Attribute Methods

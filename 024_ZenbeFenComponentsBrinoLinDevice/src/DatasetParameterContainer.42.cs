@@ -1,26 +1,16 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataAccess;
-using BrinoLin.Extension.Frameworks.DataObjectAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Values;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Actions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.Localization.Attributes;
-using BrinoLin.Extension.Services.Localization.DataObjects;
-using BrinoLin.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 
@@ -30,12 +20,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     {
         #region Declarations
 
-        public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1 = new EDDEnumerated16DataObject();
 
         /// <summary>
         /// History reset
         /// </summary>
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1 = new EDDEnumerated16DataObject();
 
         public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1 = new EDDEnumerated16DataObject();
 
@@ -43,20 +31,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Listed as a dependency source by SB_ReferenceEnvelopeSave_1, so changing it re-evaluates
         /// that setting.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject();
 
         /// <summary>
         /// The lock state is a dependency source for most settings here; a change re-runs their
         /// global dependency rules.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 
         /// <summary>
         /// The length unit feeds the dynamic range, default and unit of the distance settings.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1 = new EDDEnumerated16DataObject();
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject();
 
         #endregion Declarations
 

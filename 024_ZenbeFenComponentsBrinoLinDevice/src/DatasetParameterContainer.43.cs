@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// AntennaProbeType_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
         /// <summary>
         /// HighBlockDistance_1
@@ -32,7 +31,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// ResetHistoryCtrl_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 
         /// <summary>
         /// ICInstallationCheckResult_1
@@ -42,17 +40,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// MeasurementMode_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// TankType_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_TankType_1;
 
         /// <summary>
         /// CalibrationDistanceMode_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
         /// <summary>
         /// BlockDistanceMeasMode_1
@@ -67,17 +62,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Length_1
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// DecimalPlacesLength_1
         /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
         
         #region Dataobject attribute definitions

@@ -23,19 +23,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         
         public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
         public EDDEnumerated16DataObject SB_EchoHoldOn_1;
         
-        public EDDEnumerated16DataObject SB_MediumType_1;
         
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         private static DataObjectDecoratorAttributeBase[] SB_NotFilteredDistance_1_Attrs()
         {

@@ -322,17 +322,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_IsolatedProbeDiameterDrag_1</em>.
 		/// </summary>
-		public EDDFloatDataObject SB_IsolatedProbeDiameterDrag_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_MappingRecordingCtrl_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_ResetHistoryCtrl_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_EmptyCapacity_1</em>.
@@ -342,22 +339,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_TargetingMode_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_DistanceSelectionCtrl_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_MeasurementMode_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_UpperMediumDCValueDrag_1</em>.
 		/// </summary>
-		public EDDFloatDataObject SB_UpperMediumDCValueDrag_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_UpperMediumFixDCRange_1</em>.
@@ -372,17 +365,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Gets or sets the data object: <em>STD_LockingState_1</em>.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SU_Length_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SU_DecimalPlacesLength_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		#endregion
 	}

@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// check those strings.
         /// </summary>
         public EDDEnumerated16DataObject SB_InSafetyDistance_1;
-        public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Attributes of the variable SB_LowerMediumConductivity_1.

@@ -3,7 +3,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.NonPersistentPersistency;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
@@ -14,7 +13,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.InterpreterInterfaces.EDD;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
@@ -30,34 +28,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
         /// without changing those strings breaks the links silently, because the compiler does not
         /// check them.
         /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
 
         public EDDEnumerated16DataObject SB_ReferenceEnvelopeSave_1;
 
 
-        public EDDFloatDataObject SB_HighBlockDistance_1;
 
 
         public EDDEnumerated16DataObject SB_TankFullnessProperty_1;
 
 
-        public EDDFloatDataObject SB_UpperMediumFixDC_1;
 
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 
         /// <summary>

@@ -1,19 +1,13 @@
 #region
 
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Interfaces;
-using BrinoLin.Extension.DataTypes.Interfaces.ExpressionEvaluation;
-using BrinoLin.Extension.DataTypes.TypeHandling;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.TypeHandling.Types.Enumerated16;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueHandling;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -32,21 +26,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// below. A rename must also update every string that names it, or the dependency cannot
         /// find its source.
         /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
         /// <summary>
         /// Every parameter with a dataset group or a user level lists this one as a dependency, so
         /// the lock state can change whether each of them can be edited.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Drives the dynamic unit, range and default of every length parameter.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         /// <summary>
         /// Drives the dynamic display format of the length parameters.
         /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
 
         

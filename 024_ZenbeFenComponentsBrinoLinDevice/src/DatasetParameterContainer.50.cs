@@ -17,13 +17,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Composite;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects;
     public partial class DatasetParameterContainer:DataObjectContainerBase
     {
         
@@ -33,9 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         public EDDEnumerated16DataObject Local_AnalogPathTestResult_1;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
         
         public EDDFloatDataObject SB_MinTemperatureCloseToLimit_1;
         
@@ -43,21 +39,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Almost every editable parameter below lists this field by name in its dependency, so a
         /// rename must be made in each string array as well.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The length parameters below name this field, together with SU_DecimalPlacesLength_1, in
         /// their dependency arrays; these string names must match the field names exactly.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// The temperature parameters depend on this field by name to convert their default and
         /// range.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Attributes:

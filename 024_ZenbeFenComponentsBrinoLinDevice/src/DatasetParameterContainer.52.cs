@@ -16,18 +16,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         #region Data object members
 
         public EDDEnumerated16DataObject SB_BinType_1;
-        public EDDFloatDataObject SB_UpperMediumFixDC_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_TankType_1;
         public EDDFloatDataObject SB_UpperMediumFixDCExpert_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
         public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
         public EDDEnumerated16DataObject SB_SimulationDistanceOn_1;
-        public EDDEnumerated16DataObject SB_UpperMediumFixDCRange_1;
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
 
         #region Data Object Attributes

@@ -324,7 +324,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Name: SB_MeasurementMode
 		/// </para>
 		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		/// <summary>
 		/// <para>
@@ -337,7 +336,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Name: SB_RefineMaximaMode
 		/// </para>
 		/// </summary>
-		public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
 
 		/// <summary>
 		/// <para>
@@ -385,7 +383,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Name: STD_LockingState
 		/// </para>
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// <para>
@@ -401,7 +398,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Name: SU_Length
 		/// </para>
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// <para>
@@ -417,7 +413,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Name: SU_DecimalPlacesLength
 		/// </para>
 		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		#endregion
 	}
 }

@@ -5,24 +5,13 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDDataTypes.Framework;
-using BrinoLin.Extension.DataTypes.Framework.CoreDataType;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectSet;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Triggers;
-using BrinoLin.Extension.Frameworks.DataObjects.Triggers;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -45,12 +34,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Both SB_TbrEopOn_1 and SB_AbsoluteInterfaceAmplitude_1 depend on this mode.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 				
 		/// <summary>
 		/// Listed as a dependency of SB_GasPhaseCompensationFactor_1.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 				
 		/// <summary>
 		/// SB_MinTemperatureCloseToLimit_1 lists this field as a dependency, with an upper range
@@ -62,21 +49,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Nearly every parameter in this group lists this locking state as a dependency;
 		/// SB_AbsoluteInterfaceAmplitude_1 is the only one that does not.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 				
 		/// <summary>
 		/// This length unit and the decimal places below drive the dynamic unit, range and default
 		/// of SB_RefineMinimaParabolicFitWindow_1.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 				
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 				
 		/// <summary>
 		/// The unit of SB_MinTemperatureCloseToLimit_1 follows this selection through its
 		/// DynamicUnitAttribute.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 				
 
 		#region Rule Factory Methods

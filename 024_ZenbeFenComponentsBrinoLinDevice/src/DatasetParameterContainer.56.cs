@@ -1,24 +1,16 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Exceptions;
-using BrinoLin.BasicDataTypes.Framework;
-using BrinoLin.BasicDataTypes.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Documentation;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.EDD.Java;
-using BrinoLin.Extension.Interfaces.EDD;
-using BrinoLin.Extension.Interfaces.EDD.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

@@ -23,22 +23,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Access to the EDDEnumerated16Dataobject (the EDD-Variable SB_AntennaProbeType).
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
 		/// <summary>
 		/// Access to the EDDEnumerated16Dataobject (the EDD-Variable SB_MeasurementMode).
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		/// <summary>
 		/// Access to the EDDEnumerated16Dataobject (the EDD-Variable SB_TankType).
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TankType_1;
 
 		/// <summary>
 		/// Access to the EDDEnumerated16Dataobject (the EDD-Variable SB_MediumType).
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MediumType_1;
 
 		/// <summary>
 		/// Access to the EDDEnumerated16Dataobject (the EDD-Variable SIL_Commissioning).
@@ -53,7 +49,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Access to the EDDBitEnumerated16Dataobject (the EDD-Variable STD_LockingState).
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		
 		// DataObject Attribute

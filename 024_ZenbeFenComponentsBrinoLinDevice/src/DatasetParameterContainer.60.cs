@@ -177,13 +177,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// These fields are referred to by name in the dependency lists above. Their names must
         /// stay in step with those strings.
         /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1 = null;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1 = null;
         
-        public EDDEnumerated16DataObject SB_TankType_1 = null;
         
-        public EDDEnumerated16DataObject SB_MediumType_1 = null;
         
         /// <summary>
         /// This parameter has no CommunicationConfigHARTAttribute, so no HART number is attached to
@@ -258,7 +254,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         
         public EDDBitEnumerated8DataObject SILProof_ApproachedLevel2_1 = null;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
         
         /// <summary>
         /// The result parameters carry no dependency and no NotVisibleAttribute, so nothing here

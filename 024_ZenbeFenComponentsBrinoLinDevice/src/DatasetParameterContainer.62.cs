@@ -1,16 +1,10 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.ExtensionServices.Base;
-using ZenbeFen.Components.BrinoLin.DeviceModel.ExtensionServices.Helper;
-using BrinoLin.Extension.Common.Enums;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Enums;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Serialization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enums;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

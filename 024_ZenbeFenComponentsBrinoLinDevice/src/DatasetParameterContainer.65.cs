@@ -7,28 +7,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// The GlobalDependency of SBS_FilteredDistance_1 reads this field by its name.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_PresentProbeLengthDrag_1;
         
         /// <summary>
         /// The interface distances and the capacitance phase angle refer to this field by its name,
         /// as a string.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
         
         /// <summary>
         /// Only SBS_PresentCalibrationDistance_1 lists this field among its dependencies.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
         
         /// <summary>
         /// Most distance and position values in this set depend on this field for their unit.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// The same values also depend on this field, which sets how many decimal places are shown.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         // filtered interface distance
         //<summary>

@@ -16,24 +16,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Named by string in the InterfaceCriterium dependency, so a rename must also update that
 		/// string.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		/// <summary>
 		/// Named by string only in the EopShift dependency list.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
 
 		/// <summary>
 		/// Length unit selector named by string in every distance or level dependency below, the
 		/// ones whose unit is dynamic.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Decimal-places selector named by string where the display format is dynamic, paired with
 		/// SU_Length_1.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		/// <summary>
 		/// Read-only value on HART address 1848, visible only at user level 3, the same level as

@@ -16,10 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// below, where they are given by field name as strings. Renaming a field without updating
         /// those strings breaks the dependency link.
         /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Probe length is hidden and read-only, and it is read with HART command 1827. Its unit,

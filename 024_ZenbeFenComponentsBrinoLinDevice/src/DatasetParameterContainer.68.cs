@@ -1,28 +1,24 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-    using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-    	public EDDU16DataObject STD_AccessCode_1;
     
-    	public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     
-    	public EDDBitEnumerated16DataObject STD_LockingState_1;
     
-    	public EDDEnumerated16DataObject STD_UserLevel_1;
 
         private static DataObjectDecoratorAttributeBase[] STD_UDLVerificationDelay_1_Attrs()
         {

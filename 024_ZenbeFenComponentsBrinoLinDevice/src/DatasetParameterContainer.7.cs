@@ -1,28 +1,17 @@
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Services;
-using BrinoLin.Infrastructure.Structure;
-using BrinoLin.Infrastructure.DataObject;
-using BrinoLin.Infrastructure.Protocol.HasHartSupport;
 
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.DDL;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DataObjects.Design;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Protocol.HasISADC17TPBTSupport;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.OperationAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.OperationAttributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.OperationAttributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -38,25 +27,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// </summary>
         public EDDFloatDataObject CO_SimulationValue_1;
         public EDDEnumerated16DataObject CO_ZoomMode_1;
-        public EDDEnumerated16DataObject CO_InputSelector_1;
         public EDDEnumerated16DataObject CO_AdjustMode_1;
         public EDDEnumerated16DataObject CO_OperatingMode_1;
         public EDDEnumerated16DataObject CO_SimulationMode_1;
-        public EDDEnumerated16DataObject DIAG_Unit_1;
-        public EDDEnumerated16DataObject DIAG_Unit_2;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public EDDFloatDataObject LE_EmptyScale_1;
-        public EDDFloatDataObject LE_FullScale_1;
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
         /// <summary>
         /// Locking state is a bit-enumerated value, and every dependency in this file lists it. Any
         /// lock change therefore re-evaluates all of these parameters.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// Fixed output current. It is hidden and written with HART command 179. The default of 4
@@ -75,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantRangeAttribute(4f, 22.5f),
                                                             new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                                                             new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "645d31f5-312a-16fb-07eb-072b13151bf9", "mA", "UNIT"),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                                                             new DependencyAttribute(typeof(CO_FixedValue_1_GlobalDep), new string[] {"CO_OperatingMode_1", "STD_LockingState_1"}),
                                                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                                                             new ConstantLabelAttribute("DeviceModelResources", "33_FixedCurrent", "b76b1719-a94d-7087-6d5e-3f95738a7f87", "Fixed current (33)", "Value of fixed output current"),
@@ -99,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantHelpLinkAttribute("CO_MeasuredValue_1_1.html"),
                                                             new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                                                             new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6a4f2155-a567-fe0a-1808-0b23f311283e", "mA", "UNIT"),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                                                             new ConstantLabelAttribute("DeviceModelResources", "MeasuredCurrentX_1", "f9d6b18b-02ba-9959-8980-8a895d3c8b98", "Measured current 1", "Effective current measured at outupt of IO module (including adjustment)"),
                                                             new ConstantHelpAttribute("DeviceModelResources", "MeasuredCurrentX_TT", "cfbd95ad-e4df-b47d-8d7a-70872a7d9dac", "Shows the current value of the current output which is currently measured", "Effective current measured at outupt of IO module (including adjustment)"),
                                                             new UserLevelValidityAttribute(UserLevel.USER) };
@@ -119,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantHelpLinkAttribute("CO_FailsafeMode_1_1.html"),
                                                             new ConstantU16DefaultAttribute((ushort)32962),
                                                             new ConstantEDDEnumeratedListAttribute(typeof(CurrentFailSafeMode_ENUM16_WithLegend)),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new DependencyAttribute(typeof(CO_FailsafeMode_1_GlobalDep), new string[] {"CO_OperatingMode_1", "STD_LockingState_1"}),
                                                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                                                             new ConstantLabelAttribute("DeviceModelResources", "34_FailureMode", "dbd01545-7d3b-5e46-7072-739a6c55718d", "Failure mode (34)", "Failsafe mode (min, max, actual, hold, custom value)"),
@@ -141,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantHelpLinkAttribute("CO_SimulationMode_1_1.html"),
                                                             new ConstantU16DefaultAttribute((ushort)33004),
                                                             new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new DependencyAttribute(typeof(CO_SimulationMode_1_GlobalDep), new string[] {"CO_AdjustMode_1", "STD_LockingState_1"}),
                                                             new RefreshParametersAttribute(new string[] {"CO_SimulationValue_1"}),
                                                             new ConstantLabelAttribute("DeviceModelResources", "46_SimulationCurrentOutputX_1", "433fe888-f0e5-ad9f-e5c9-bf16e7eef9ef", "Current output 1 simulation (46)", "(Off) if simulation is off, (On) if simulation is active."),
@@ -162,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new DeviceReadableWritableAttribute(true, false),
                                                             new ConstantU16DefaultAttribute((ushort)33004),
                                                             new DynamicEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new ConstantHelpAttribute("DeviceModelResources", "SimulationCurrentOutputX_TT", "dec7c18c-0cf1-c3ee-f8d3-f011c1e3cecb", "Switch the simulation of the current output on and off", "(Off) if simulation is off, (On) if simulation is active."),
                                                             new DependencyAttribute(typeof(SILLockSimulationMode_1_Local_GlobalDep), new string[] {"CO_AdjustMode_1", "STD_LockingState_1"}),
                                                             new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
@@ -178,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false),
                                                             new ConstantU16DefaultAttribute((ushort)3029),
                                                             new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new DependencyAttribute(typeof(SILStatusSimulationMode_1_Local_GlobalDep), new string[] {"CO_AdjustMode_1", "STD_LockingState_1"}),
                                                             new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
         }
@@ -197,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantHelpLinkAttribute("CO_MeasuringMode_1_1.html"),
                                                             new ConstantU16DefaultAttribute((ushort)33106),
                                                             new ConstantEDDEnumeratedListAttribute(typeof(CurrentMeasuringMode_ENUM16)),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new DependencyAttribute(typeof(CO_MeasuringMode_1_GlobalDep), new string[] {"CO_OperatingMode_1", "STD_LockingState_1"}),
                                                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                                                             new ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "dad64317-a95b-6859-8980-8a9171714f98", "Measuring mode", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
@@ -215,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new DeviceReadableWritableAttribute(true, false),
                                                             new ConstantU16DefaultAttribute((ushort)33106),
                                                             new DynamicEDDEnumeratedListAttribute(typeof(CurrentMeasuringMode_ENUM16)),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new ConstantHelpAttribute("DeviceModelResources", "MeasuringModeOutput_TT", "cf9e96c9-f501-d4dc-e1ce-789b5f419d8d", "Select measuring mode for output", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
                                                             new DependencyAttribute(typeof(SILLockMeasuringMode_1_Local_GlobalDep), new string[] {"CO_OperatingMode_1", "STD_LockingState_1"}),
                                                             new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
@@ -230,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false),
                                                             new ConstantU16DefaultAttribute((ushort)3029),
                                                             new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new DependencyAttribute(typeof(SILStatusMeasuringMode_1_Local_GlobalDep), new string[] {"CO_OperatingMode_1", "STD_LockingState_1"}),
                                                             new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
         }
@@ -255,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new DynamicFloatDefaultAttribute(0f),
                                                             new DynamicRangeAttribute(float.MinValue, float.MaxValue),
                                                             new ConstantEDDEditDisplayFormatAttribute("6.3f"),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                                                             new DynamicUnitAttribute("DeviceModelResources", "_unit", "79162f27-8055-edea-10d6-05effc252a32", "unit", "UNIT"),
                                                             new DependencyAttribute(typeof(CO_Input04mA_1_GlobalDep), new string[] {"LE_CstOutputUnit_1", "LE_EmptyScale_1", "LE_FullScale_1", "CO_InputSelector_1", "SU_Length_1", "CO_OperatingMode_1", "SB_PresentProbeLengthDrag_1", "STD_LockingState_1", "SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1", "SU_Temperature_1", "DIAG_Unit_1", "DIAG_Unit_2", "CO_ZoomMode_1"}),
                                                             new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
@@ -283,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantRangeAttribute(18f, 22f),
                                                             new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                                                             new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "364f5d37-3f33-0704-f8f6-123403f72528", "mA", "UNIT"),
-                                                            new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                                                            new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                                                             new DependencyAttribute(typeof(CO_TrimValueHi_1_GlobalDep), new string[] {"CO_AdjustMode_1", "CO_SimulationMode_1", "STD_LockingState_1"}),
                                                             new ConstantLabelAttribute("DeviceModelResources", "TrimValueHigh", "713d433a-bc7e-7d56-7158-7c905271648b", "Trim value high", "Upper trim value for adjustment (around 20mA)"),
                                                             new UserLevelAttribute(UserLevel.SPECIAL) };

@@ -4,31 +4,18 @@ using System.Reflection;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.RuleLib;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.VariableProperties;
-using BrinoLin.Extension.Frameworks.EDDDescriptionLibraries.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.SIUnits;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Validation;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Validation.Reply;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Ui.Special;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Ui.ReadOnly.Constant;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Generic.Constant;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Generic.ReadOnly;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Generic.ReadWrite.Constant;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attr.Generic.ReadWrite.Dynamic;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDescriptionLibraries.EDDEndpointSpecific.CommonEDDSuppFeatures.Methoden;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// This output unit and LE_CstLinType_1 are the only two fields tied to the level unit
 		/// through the OfflineDep class, in addition to the refresh list.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_PrimMaxLev_Val_1;
 
@@ -14,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_PrimBinInValue1_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CT_SelectedXpoint_1;
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_OnErrVal_1;
 
@@ -24,9 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CalLevelHi_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CstEmptyValue_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_EmptyScale_1;
 
 		/// <summary>
 		/// The 32 here must match the LE_CT_X_Point_1[0] to [31] entries that
@@ -40,7 +36,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// LE_CstLinType_1 is also the only field in the OfflineUnitDep list that does not appear
 		/// in the refresh list, along with LE_SimulatMode_1.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstLinType_1;
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_LevCorrOffs_1;
 
@@ -50,7 +45,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_PrimLevOut_Val_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CstFullValue_1;
 
 		/// <summary>
 		/// LE_SimulatMode_1 is converted by OfflineUnitDep but never refreshed when the level unit
@@ -72,7 +66,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_SimulatValue_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_FullScale_1;
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_ScndBinInValue2_1;
 
@@ -84,17 +77,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// The seven SILProof simulation levels follow the level unit through the local-parameter
 		/// and offline-unit dependencies, but none of them are in the refresh list.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevel4_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevel1_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevelValueAbove_1;
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevelValueBelow_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevel5_1;
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevel2_1;
 
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SILProof_SimulationLevel3_1;
 
@@ -103,7 +91,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// unit are tied to by the name "STD_LockingState_1". Renaming this field breaks both of
 		/// those string references.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// This is a software-only mirror of the level unit, with the same enum type and default

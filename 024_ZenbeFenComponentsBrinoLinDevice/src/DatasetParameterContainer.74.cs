@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

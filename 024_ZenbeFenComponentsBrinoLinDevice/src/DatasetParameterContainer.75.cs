@@ -2,11 +2,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     using System;
     using System.ComponentModel;
-    using global::BrinoLin.BasicDataTypes.Framework;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Infrastructure.Framework;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Services.Framework;
     using global::BrinoLin.Services;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
@@ -14,19 +11,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.SunSetDates.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.SunSetDates;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Variables;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Frames.Templates.ApplicationService;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Responses;
 
 #line 36 "..\..\..\..\..\sourcedrop\Resources\DataObjects\Datasets\DatasetParameterContainer.docxmd"
     

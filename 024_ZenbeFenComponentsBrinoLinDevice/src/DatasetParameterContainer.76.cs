@@ -25,15 +25,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// entries below. The names must match these field names exactly, or the dependency cannot
         /// find its source.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// "$.Parameters.CurrentOutput_ActInstance". A change to it can therefore re-evaluate every
 		/// parameter in this file.
 		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 		
 		/// <summary>
 		/// Simulated current for output 2. It is not persisted, so it is never saved with a dataset
@@ -31,27 +30,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		
 		public EDDEnumerated16DataObject CO_OperatingMode_2;
 		
-		public EDDFloatDataObject CO_Input20mA_2;
 		
 		public EDDEnumerated16DataObject CO_SimulationMode_2;
 		
-		public EDDFloatDataObject CO_Input04mA_2;
 		
 		/// <summary>
 		/// Upper trim point. It is refreshed whenever CO_AdjustMode_2 changes.
 		/// </summary>
 		public EDDFloatDataObject CO_TrimValueHi_2;
 		
-		public EDDEnumerated16DataObject HO_PVSelector_1;
 		
-		public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
 		
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		
 		/// <summary>
 		/// The locking state is a dependency of every output 2 parameter except CO_OutValue_2.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] CO_SimulationValue_2_Attrs()
 		{

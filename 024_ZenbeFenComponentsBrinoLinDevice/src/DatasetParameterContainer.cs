@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using DataObjectAttributes = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using EDDDataObjectAttributes = global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 	using EDDAttributes = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Infrastructure.EventBaseFramework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -13,8 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using EDD = global::BrinoLin.Extension.DataTypes.EDD;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Services.Shared.DistributionListsFramework;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilderInterface;
     
 
 
@@ -28,8 +25,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
           /// because the dependencies refer to these fields by name. Renaming a field means
           /// updating every string that names it.
           /// </summary>
-          public EDDEnumerated8DataObject SIL_SILState_1;
-          public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
           public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
           public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
           /// <summary>

@@ -1,26 +1,11 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.ServiceParameters;
-using BrinoLin.Infrastructure.DeviceGroups;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.SystemDataTypes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Services;
-using BrinoLin.Services.VerificationSimulation;
-using BrinoLin.Services.DeviceServices;
-using BrinoLin.Services.FlowEngine;
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceServiceParameters;
-using BrinoLin.Frameworks.DeviceApplicationModules.BuiltinInterfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.EDDInteractionLayer;
-using BrinoLin.Frameworks.DeviceApplicationModules.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.Transactions;
-using BrinoLin.Frameworks.DeviceApplicationModules.Transactions.Items;
-using BrinoLin.Frameworks.DeviceApplicationModules.CollectionDimensionProviders;
-using BrinoLin.Frameworks.DeviceApplicationModules.ParameterVerification;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Resources;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Resources;
@@ -39,33 +24,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Data managed by the object.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
 		/// <summary>
 		/// Entry 1's timestamp, held as an ASCII string. It is one of the three fields that entry
 		/// 1's dependencies watch.
 		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
 		/// <summary>
 		/// Entry 2's status code, a 32-bit enumerated value. Its list, label and remedy view come
 		/// from the Item2 builders.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
 		/// <summary>
 		/// Entry 1's event category, an 8-bit enumerated value. The builders for each category vary
 		/// their decoration of entry 1's status code.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
 		/// <summary>
 		/// Entry 1's status code. Its decorators depend on this field itself as well as on the
 		/// timestamp and category.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
 		/// <summary>
 		/// Builds the decorators for entry 1's status code when its event category is out of
@@ -94,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
 			// The rule type is written with its full namespace because the using list imports two
 			// RulesAndDependencies namespaces.
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			// The user level is 1 in every builder here.
 			attrs[6] = new UserLevelValidityAttribute(1);
 			// The label arguments are a resource set, a key, an identifier, and two display
@@ -121,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// The remedy list replaces the device-state list. The default of 0 and the enum
 			// validation rule stay the same.
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			// This label identifier also appears in the not-categorized remedy builder for entry
 			// 1. The entry 2 remedy builders use a different identifier, which they share among
@@ -143,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(NotCategorized_DiagListItem1Union_Local_DiagnosisDep), new[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "4e34302a-8618-2b11-e8a5-cd00ccb5ddfb", "Diagnostics 1", "Diagnostics 1");
 			return attrs;
@@ -160,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(NotCategorized_DiagListItem1Union_Local_MI_DiagnosisDep), new[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1235490e-7a64-3236-1532-55781f45e009", "Remedy information", "Remedy information");
 			return attrs;
@@ -180,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "19ec8fb0-23fb-accc-e5d1-cd00b8c9c8e5", "Diagnostics 2", "Diagnostics 2");
 			return attrs;
@@ -197,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Failure_DiagListItem2Union_Local_MI_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			// The failure, maintenance, check and out-of-specification remedy builders for entry 2
 			// all carry this same label identifier.
@@ -216,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "36330224-5b10-bab4-dfc5-ade5d7dedcfa", "Diagnostics 2", "Diagnostics 2");
 			return attrs;
@@ -233,7 +212,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1335490e-7a64-3236-1532-55781f45e009", "Remedy information", "Remedy information");
 			return attrs;
@@ -250,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "bac4b2cd-e9e7-e6d2-cad6-c9e5a8cebb9a", "Diagnostics 2", "Diagnostics 2");
 			return attrs;
@@ -267,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1335490e-7a64-3236-1532-55781f45e009", "Remedy information", "Remedy information");
 			return attrs;
@@ -284,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "550f2358-9b38-450e-3a0f-352fdbb4d0e9", "Diagnostics 2", "Diagnostics 2");
 			return attrs;
@@ -301,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1335490e-7a64-3236-1532-55781f45e009", "Remedy information", "Remedy information");
 			return attrs;
@@ -319,7 +298,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			attrs[2] = new DependencyAttribute(typeof(NotCategorized_DiagListItem2Union_Local_DiagnosisDep), new[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" });
 			attrs[3] = new ConstantU32DefaultAttribute(0U);
 			attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
-			attrs[5] = new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
+			attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule));
 			attrs[6] = new UserLevelValidityAttribute(1);
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "4e34302a-8618-2b12-e8a5-cd00ccb6ddfb", "Diagnostics 2", "Diagnostics 2");
 			return attrs;

@@ -1,15 +1,6 @@
 using System.Linq;
 
 using BrinoLin;
-using BrinoLin.DataObjects;
-using BrinoLin.DataObjects.Framework;
-using BrinoLin.DataObjects.Attributes;
-using BrinoLin.DataObjects.Rules;
-using BrinoLin.DataObjects.DataObjects;
-using BrinoLin.DataObjects.DataObjects.ScalarValues;
-using BrinoLin.DataObjects.DataObjects.Collections;
-using BrinoLin.DataObjects.DataObjects.Attributes;
-using BrinoLin.DataObjects.DataObjects.Rules;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -17,27 +8,15 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.ScalarValues;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Collections;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SubTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ScalarValues;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Collections;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Rules;
 
 using BrinoLin.Extension;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.CrossTechnology;
-using BrinoLin.Extension.DataTypes.CrossTechnology.Rules;
-using BrinoLin.Extension.DataTypes.ProtocolSpecific.HART;
-using BrinoLin.Extension.DataTypes.ProtocolSpecific.HART.Rule;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

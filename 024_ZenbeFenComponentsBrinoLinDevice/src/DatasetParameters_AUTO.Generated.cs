@@ -1,17 +1,13 @@
 using System.Diagnostics.CodeAnalysis;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Networking.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Networking.IO;
-using BrinoLin.Extension.Frameworks.DataObjects.Networking.OPC;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.BuildingBlocks;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
@@ -24,29 +20,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// rename here must be repeated in every dependency list, or the link breaks silently,
         /// since the compiler cannot check those strings.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
         /// <summary>
         /// The variable codes, trigger mode and trigger level all list this field as a dependency.
         /// </summary>
-        public EDDEnumerated8DataObject SELDAVIK_BurstCommand_3;
 
         /// <summary>
         /// The max period and trigger level list this field as a dependency.
         /// </summary>
         public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_3;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// Every attribute list in this file names this field, so the lock state gates all of these
         /// parameters.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>attribute list adder for SELDAVIK_BurstDeviceVariableCode7_3</summary>
         private static DataObjectDecoratorAttributeBase[] SELDAVIK_BurstDeviceVariableCode7_3_Attrs()

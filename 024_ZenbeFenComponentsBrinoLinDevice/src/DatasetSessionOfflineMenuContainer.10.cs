@@ -9,9 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Rules.Actions;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Selectors;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 

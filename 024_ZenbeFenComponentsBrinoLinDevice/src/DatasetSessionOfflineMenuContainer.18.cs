@@ -4,15 +4,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.HART;
-using BrinoLin.Extension.EDDDataTypes.Infrastructure.Context;
-using BrinoLin.Extension.EDDDataTypes.Infrastructure;
-using BrinoLin.Extension.EDDDataTypes.Compatibility;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Services.Context;
-using BrinoLin.Services.Workflow;
 using BrinoLin.BasicDataTypes;
 using System.Diagnostics.CodeAnalysis;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

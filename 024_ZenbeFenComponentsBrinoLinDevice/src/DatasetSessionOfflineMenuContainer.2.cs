@@ -5,32 +5,12 @@
 
 #region BrinoLin Namespaces
 
-using BrinoLin.Extension.DataTypes.Constants;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.CompleteDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceSpecific.HART8.CommandSet;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceSpecific.HART8.CommandSet.Administration;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Interfaces.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.DataObjects.ProtocolSpecific;
-using BrinoLin.Frameworks.CompleteDataObjects.Exceptions;
-using BrinoLin.Frameworks.DataObjects.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.Attributes;
-using BrinoLin.Extension.DataTypes.CustomData;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MenuItemDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MenuItemDataObjects.Parameters;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MenuItemDataObjects.Tables;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MenuItemDataObjects.WrapperTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Base.Collections;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Base.MenuItemTypes;
-using BrinoLin.Frameworks.DataObjects.Attributes;
-using BrinoLin.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Frameworks.DataObjects.ProtocolSpecific.HART.Resource.HARTResourceDescriptor;
 
 #endregion
 

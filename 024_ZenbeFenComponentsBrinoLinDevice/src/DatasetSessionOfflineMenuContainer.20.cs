@@ -8,9 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.BuiltinTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexType;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Helpers.XMLSerializeImplementation;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using Dependency = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using ActionMethodInitDependency = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ActionMethodInitDependencyAttribute;

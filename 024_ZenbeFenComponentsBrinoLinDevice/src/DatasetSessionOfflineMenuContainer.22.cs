@@ -1,5 +1,4 @@
 #region Imports..
-using BrinoLin.BaseTypes.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Interfaces;

@@ -1,21 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.DataObjects.DataRepresentations.DataGroups;
-	using BrinoLin.Extension.Frameworks.DataObjects.DataRepresentations.DataGroups.Array;
-	using BrinoLin.Extension.Frameworks.DataObjects.DataRepresentations.DataGroups.Array.DataSources;
-	using BrinoLin.Extension.Frameworks.DataObjects.DataRepresentations.DataGroups.Array.ProtocolSpecific.HART;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Constraints;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-	using BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
 
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
   public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase {
 

@@ -6,27 +6,13 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDBasedVisualization;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDBasedVisualization.Textual;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDBasedVisualization.RangeBased;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDBasedVisualization.ValueBased;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDBasedVisualization.ListBased;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDBasedVisualization.SpecialWidgets;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Erros;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EventModel;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.LayoutManager;
-using BrinoLin.Extension.Services.LayoutManager.Layouts;
-using BrinoLin.Services.DeviceApplicationModules;
 
 using Helpers = BrinoLin.Extension.Frameworks.EDDDataObjects.Helpers;
-using global::DeviceModel.HA_11_22_0401_FMP5x;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

@@ -1,26 +1,15 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Languages;
-using BrinoLin.Extension.Interfaces.Services;
-using BrinoLin.Extension.Interfaces.DeviceApplicationModules;
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Services;
-using BrinoLin.Extension.Services.Common;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DataObjects.Standards;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.DataTypes.Common;
-using BrinoLin.Extension.Frameworks.DataObjects.Common;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
-using BrinoLin.Extension.DataTypes.Attributes;
-using BrinoLin.Extension.DataTypes.Annotations;
-using BrinoLin.Extension.DataTypes.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 
 

@@ -1,7 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.DeviceTypeDataTypes;
-using BrinoLin.Extension.DataTypes.DeviceTypeDataTypes.DeviceCatalogueDescriptions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceImage;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.Types;
-using BrinoLin.Extension.DataTypes.Values;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

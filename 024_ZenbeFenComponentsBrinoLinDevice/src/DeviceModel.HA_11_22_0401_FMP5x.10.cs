@@ -2,22 +2,15 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.GlobalDeps;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueExpressions;
-using BrinoLin.Extension.Frameworks.BaseModules.Common;
-using BrinoLin.Extension.Frameworks.DataObjects.DevAppModule;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.KnownAppResources;
-using BrinoLin.Extension.Frameworks.DataObjects.Visibility;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.GlobalDeps;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 
@@ -53,13 +46,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Drives the dependencies of every module-3 parameter, so renaming it means updating each
         /// DependencyAttribute that names "MDI_ModuleAvailable_3".
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
 
         /// <summary>
         /// Shared by the name, hardware revision and serial number dependencies of both modules;
         /// only the read-only numeric parameters leave it out.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Same layout as the module name: a 16-character string on HART index 143, read for module
@@ -281,7 +272,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Bound by name in the module-4 DependencyAttributes, so its name must match
         /// "MDI_ModuleAvailable_4" exactly.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         /// <summary>
         /// Mirror of MDI_ModuleSerialNumber_3 on HART index 147, with the same 11-character

@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.Units;
 
 	/// <summary>
 	/// Safety settings page laid out in three columns separated by column breaks: the editable

@@ -1,33 +1,13 @@
 using System.Linq.Expressions;
 using System.ComponentModel;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.EDDServices.Context;
-using BrinoLin.Extension.Interfaces.EDDServices.Loggers.BrinoLinInternalLogger;
-using BrinoLin.Extension.Interfaces.EDDServices.Loggers.EDDInternalLogger;
-using BrinoLin.Extension.Frameworks.Services;
-using BrinoLin.Extension.Frameworks.BaseModules.DeviceApplication;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFramework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFramework.Runtime;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFramework.Protocols;
-using BrinoLin.Extension.Frameworks.DataObjects.ApplicationStateInfoModel;
-using BrinoLin.Extension.Frameworks.DataObjects.ProgressNoteInfoModel;
-using BrinoLin.Extension.Frameworks.DataObjects.AlertNoteInfoModel;
-using BrinoLin.Extension.Frameworks.DataObjects.CommunicationNoteInfoModel;
-using BrinoLin.Extension.Frameworks.DataObjects.NoteSourceObjectWraperModel;
-using BrinoLin.Extension.Frameworks.DataObjects.PathInfoModel;
-using BrinoLin.Extension.Frameworks.DataObjects.UtilNodeModel;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterDataItems;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterDataItems.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFramework.Runtime.ParameterCachelet;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFramework.Runtime.ExecutionContext.VisualMethod;
 using ParameterDataItems = BrinoLin.Extension.Frameworks.DataObjects.ParameterDataItems;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFramework.Runtime.ExecutionContext.Imaging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

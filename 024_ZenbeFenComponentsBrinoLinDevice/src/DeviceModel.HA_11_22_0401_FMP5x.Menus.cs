@@ -3,24 +3,16 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ConstraintClasses;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
-using BrinoLin.Extension.DataTypes.EDDTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Messages;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Devices;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 using System.Windows.Forms;
 
-using BrinoLin.Extension.Services.DataAccessor;
-using BrinoLin.Extension.Frameworks.DataObjects.Messages;
 
 #endregion
 

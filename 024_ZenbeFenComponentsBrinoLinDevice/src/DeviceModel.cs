@@ -1,17 +1,12 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.ObjectTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModels;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.ServiceStubs;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interfaces.DeviceModel;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.Exceptions.Diagnose;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;

@@ -1,10 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.DataTypes.DeviceTypeDataTypes;
-    using global::BrinoLin.Extension.DataTypes.DeviceTypeDataTypes.DeviceCatalogueDescriptions;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceCatalogueDescription;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Services.Localization;
     
     
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceUserGuides;
 
     /// <summary>
     /// Empty subclass that gives this device model its own user-guide data object; everything it

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 	using System;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using global::BrinoLin.Services.Application.DataAccess.DataOffering;
 	using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
 	using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 	using DataSynchronizationService = global::BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
@@ -10,7 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 	using global::BrinoLin.Infrastructure.AsynchronousExecution;
 	using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-	using global::BrinoLin.Infrastructure.Diagnostics;
 
 	/// <summary>
 	/// Port to provide offline data for ...

@@ -2,15 +2,12 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.CustomizingAttributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Groups;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.MenuItemsLists;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

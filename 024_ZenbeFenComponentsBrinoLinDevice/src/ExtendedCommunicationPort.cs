@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 	using System;
-	using global::BrinoLin.Services.Device.DataAccess.DataOffering;
 	using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 	using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
@@ -10,7 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 	using global::BrinoLin.Infrastructure.AsynchronousExecution;
 	using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-	using global::BrinoLin.Infrastructure.Diagnostics;
 
 	/// <summary>
 	/// Port to provide online data, ...

@@ -1,17 +1,10 @@
-using BrinoLin.BrinoLinSystems.Infrastructure;
-using BrinoLin.BrinoLinSystems.Services;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using ZenbeFen.Components.BrinoLin.DataObjects.ProtocolSpecific.HART;
-using ZenbeFen.Components.BrinoLin.DataatypeModel.HA_11_22_0401_FMP5x;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     public partial class DatasetMasterOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase {
 

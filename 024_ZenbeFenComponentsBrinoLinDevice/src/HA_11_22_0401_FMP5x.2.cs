@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-	using global::BrinoLin.Extension.EDDDataTypes.Menu;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
@@ -8,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
 	using global::BrinoLin.Extension.Interfaces;
 
 

@@ -1,6 +1,4 @@
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.EDDDataTypes.ChartObjects;
-using BrinoLin.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;

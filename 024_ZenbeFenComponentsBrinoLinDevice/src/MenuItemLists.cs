@@ -1,13 +1,8 @@
 #pragma warning disable 1591 //Missing XML comment
 using System.Drawing;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.DataTypes.ValueObjects;
-using BrinoLin.Extension.DataTypes.ExchangeableObjects;
-using BrinoLin.Extension.EDDDataTypes.ExchangeableObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ValueObjects;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

@@ -5,12 +5,9 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Extension.EDDDataTypes.Attributes.MenuItemAttributeTypes;
-using BrinoLin.Extension.EDDDataTypes.Enumerations.EDDInstanceAttributes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Parameters;
 
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -1,15 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataExchanging;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataSorting;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Logging;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ParsingExpressions;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.PollingMaster;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ValidationLevels;
-using BrinoLin.Extension.Frameworks.DataObjects.ObjectBase;
-using BrinoLin.Extension.Frameworks.DataObjects.ObjectBase.Collections;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.BasicDataTypes.Framework;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

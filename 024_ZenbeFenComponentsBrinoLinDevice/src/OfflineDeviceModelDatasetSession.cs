@@ -3,7 +3,6 @@
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Interfaces.InterfaceGuards;
 
 #endregion
 

@@ -3,14 +3,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using System;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 	using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
-	using global::BrinoLin.Services.Application.DataAccess.DataOffering;
 	using DataSynchronizationService = global::BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 	using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 	using global::BrinoLin.Infrastructure.AsynchronousExecution;
 	using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-	using global::BrinoLin.Infrastructure.Diagnostics;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 
 	/// <summary>

@@ -2,7 +2,6 @@ using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Methods;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

@@ -8,8 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Extension.EDDDataTypes.IDNames;
-	using global::BrinoLin.Extension.EDDDataTypes.Graphics;
 	
 	
 	/// <summary>

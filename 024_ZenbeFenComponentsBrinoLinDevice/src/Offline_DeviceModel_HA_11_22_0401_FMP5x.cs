@@ -4,25 +4,17 @@ using ImageColor = System.Drawing.Color;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using Infrastructure = BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.DD.ComplexCapabilitiesReading;
-using BrinoLin.DD.ComplexCapabilitiesValues;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItem.ListContent;
-using BrinoLin.Extension.EDDDataTypes.ListItem.ListFilter;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.BuildInOptions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Helpers;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
-using BrinoLin.Services.DataStore;
-using BrinoLin.Services.FunctionProvider.DeviceCalls;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 /// <summary>

@@ -1,12 +1,8 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Currents;
 using BrinoLin.Infrastructure.Logging;
 using System.Linq;
 using System.Linq.Expressions;
-using BrinoLin.Frameworks.DeviceApplicationModules.DAMModel;
-using BrinoLin.Services.BusinessLogic.ModelService;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -22,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Each run writes all six items, so a value that matches none of them leaves all six
         /// hidden.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             EDDMenuDataObject thisA = (this.DataObject as EDDMenuDataObject);
 

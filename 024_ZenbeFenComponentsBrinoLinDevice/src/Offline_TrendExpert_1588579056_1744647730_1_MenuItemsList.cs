@@ -1,14 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.Archive;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Library.HelperClassesForElementaryDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Library.HelperClassesForElementaryDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Interfaces.Service.BasicServices.PropertyService.EDD;
-using BrinoLin.Extension.Interfaces.Service.BasicServices.Unit;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 

@@ -1,9 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.GenericTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.UserInterface.LayoutTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

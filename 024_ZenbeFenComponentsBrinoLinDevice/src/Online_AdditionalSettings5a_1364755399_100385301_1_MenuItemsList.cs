@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using System;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
     
     
@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
             MenuListItem[] ret = new MenuListItem[] {
                         new ParameterMenuListItem("SB_ReferenceEnvelopeSave_1"),
                         new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("AdditionalSettings5a_1364755399_100385301_1_Image"), false),
+                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("AdditionalSettings5a_1364755399_100385301_1_Image"), false),
                         new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
                         new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "SaveReferenceCurve", new System.Guid("7571433d-bc8a-640d-08e7-0b25f9151a28"), "Save reference curve", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: true, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty), displayPageRelatedHelpText: true, referencedDataObjectNames: new string[] {
                                     "Parameters.SB_ReferenceEnvelopeSave_1"}),

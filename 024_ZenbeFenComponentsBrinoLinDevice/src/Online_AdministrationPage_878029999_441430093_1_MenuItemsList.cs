@@ -14,13 +14,9 @@ using BrinoLin.Extension.Interfaces;
 
 
 
-using BrinoLin.Extension.Frameworks.EDDAssistantServices;
 
-using BrinoLin.Extension.Frameworks.SystemDataObjects;
 
-using BrinoLin.Extension.Frameworks.GenericDeviceObjects;
 
-using BrinoLin.Extension.Frameworks.GenericDeviceModel;
 #endregion
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x 

@@ -1,20 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 { 
     using global::BrinoLin.BasicDataTypes; 
-    using global::BrinoLin.Devices; 
-    using global::BrinoLin.Devices.Parameters.Records; 
     using global::BrinoLin.Infrastructure; 
     using global::BrinoLin.Services; 
-    using global::BrinoLin.Services.DataExchange; 
-    using global::BrinoLin.Services.ErrorHandling; 
-    using global::BrinoLin.Services.Localization; 
-    using global::BrinoLin.Services.Logging; 
-    using global::BrinoLin.Services.Scripting; 
 
     using global::BrinoLin.Extension.DataTypes; 
     using global::BrinoLin.Extension.EDDDataTypes; 
-    using global::BrinoLin.Extension.Plugin; 
-    using global::BrinoLin.Extension.Services.Bitmaps; 
     using global::BrinoLin.Extension.Frameworks.DataObjects; 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects; 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects; 

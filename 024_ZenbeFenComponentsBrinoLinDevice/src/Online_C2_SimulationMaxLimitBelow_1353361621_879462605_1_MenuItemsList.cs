@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using System;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
     
     
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
                         new ParameterMenuListItem("SILProof_OutputCurrentPlausibleBelow_1"),
                         new ParameterMenuListItem("SILProof_FunctionNotTriggeredBelow_1"),
                         new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("C2_SimulationMaxLimitBelow_1353361621_879462605_1_Image"), false),
+                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("C2_SimulationMaxLimitBelow_1353361621_879462605_1_Image"), false),
                         new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
                         new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "SimulationLevelValueBelow", new System.Guid("77826534-a075-7379-7d44-6c9f6d892306"), "Simulation level value below", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: true, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty), displayPageRelatedHelpText: true, referencedDataObjectNames: new string[] {
                                     "Parameters.SILProof_SimulationLevelValueBelow_1"}),

@@ -3,15 +3,8 @@ using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Base;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.DeviceApplicationModules.Common;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.DeviceApplicationModules.DataObjects.ValidateValue;
-using BrinoLin.DeviceApplicationModules.AttachedEffects.Common;
-using BrinoLin.DeviceApplicationModules.Events.Common.Values;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.Base;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.ValidateValue.Base;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -11,13 +11,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	{
 		#region IEDDMenuItemsListProvider Members
 
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
 
 
-			menuItems[0] = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CurrentOutput2_Page1_349608987_2118846816_1");
-			menuItems[1] = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CurrentOutput2_Page2_1110907899_2118846816_1");
+			menuItems[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CurrentOutput2_Page1_349608987_2118846816_1");
+			menuItems[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CurrentOutput2_Page2_1110907899_2118846816_1");
 			return menuItems;
 		}
 

@@ -11,14 +11,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	{
 		#region IEDDMenuItemsListProvider Members
 
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[1];
 
 
 			// The referenced page's identifier differs from this class's name pattern, so copy it
 			// exactly rather than deriving it from the class name.
-			menuItems[0] = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_FirstEchoFactorPage_880311224_2114572128_1");
+			menuItems[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_FirstEchoFactorPage_880311224_2114572128_1");
 			return menuItems;
 		}
 

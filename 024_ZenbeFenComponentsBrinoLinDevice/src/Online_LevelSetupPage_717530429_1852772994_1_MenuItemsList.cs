@@ -2,8 +2,6 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTranslation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.User;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     using System.Collections.Generic;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.DataTypes;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;

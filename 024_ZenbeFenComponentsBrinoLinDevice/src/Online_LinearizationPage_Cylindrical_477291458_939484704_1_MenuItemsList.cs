@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
     
     
     /// <summary>
@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             result[0] = new ParameterMenuListItem("LE_MaximumScale_1");
             result[1] = new ParameterMenuListItem("LE_Diameter_1");
             result[2] = new ColumnbreakMenuListItem(0);
-            result[3] = new ImageMenuListItem(0, MenuListItemAttribute.LocalViewDefaultImage, new BrinoLin.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Cylindrical_477291458_939484704_1_Image"), false);
+            result[3] = new ImageMenuListItem(0, MenuListItemAttribute.LocalViewDefaultImage, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Cylindrical_477291458_939484704_1_Image"), false);
             return result;
         }
         #endregion

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     /// <summary>
     /// A single entry that hands off to the display info page for the display module.

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using System;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
     
     
@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
             MenuListItem[] ret = new MenuListItem[] {
                         new ParameterMenuListItem("SIL_ReadBackLEEmpty_1"),
                         new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("SILEmptyConfirm_1405571044_879462605_1_Image"), false),
+                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("SILEmptyConfirm_1405571044_879462605_1_Image"), false),
                         new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
                         new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "SILConfirm_OH", new System.Guid("4a989276-c29f-7623-0fe0-f81bef232abc"), @"Check the value of the parameter.
 

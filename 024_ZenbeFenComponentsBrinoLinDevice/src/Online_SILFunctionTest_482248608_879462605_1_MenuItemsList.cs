@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
     
     
     /// <summary>
@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             MenuListItem[] result = new MenuListItem[6];
             result[0] = new ParameterMenuListItem("SIL_ConfirmFunctionTest_1");
             result[1] = new ColumnbreakMenuListItem(0);
-            result[2] = new ImageMenuListItem(0, MenuListItemAttribute.LocalViewDefaultImage, new BrinoLin.BasicDataTypes.DataObjectReferenceValue("SILFunctionTest_482248608_879462605_1_Image"), false);
+            result[2] = new ImageMenuListItem(0, MenuListItemAttribute.LocalViewDefaultImage, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("SILFunctionTest_482248608_879462605_1_Image"), false);
             result[3] = new ColumnbreakMenuListItem(0);
             // The instructions name the 'Confirm function test' parameter, so the parameter shown
             // in the first column has to stay the one the text refers to.

@@ -1,12 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Types;
+using global::BrinoLin.BasicDataTypes;
+using global::BrinoLin.Extension.EDDDataTypes;
+using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::BrinoLin.Infrastructure.Localization;
 using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
 
 /// <summary>

@@ -1,13 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.DataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Frameworks;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Infrastructure.Localization;
 
 	/// <summary>
 	/// Final page of the safety wizard, where the operator enters the locking code into the
@@ -33,8 +32,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ColumnbreakMenuListItem(),
 				new ImageMenuListItem(0, MenuListItemAttribute.NoLabel, new DataObjectReferenceValue("SILSequenceLastPage_1589805336_1987159740_1_Image"), false),
 				new ColumnbreakMenuListItem(),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequenceLastPage_OH", "c0c7b3b0-0b1a-a2a1-9e43-4a535a684c34" ,"To complete the locking procedure, enter the locking code into the 'Set write protection' parameter.\n\nNote:\nFor the locking code refer to the Functional Safety Manual of the device.\n", "Wizard help text", new object[] {}), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699" ," ", " ", new object[] {}), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty))
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequenceLastPage_OH", "c0c7b3b0-0b1a-a2a1-9e43-4a535a684c34" ,"To complete the locking procedure, enter the locking code into the 'Set write protection' parameter.\n\nNote:\nFor the locking code refer to the Functional Safety Manual of the device.\n", "Wizard help text", new object[] {}), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699" ," ", " ", new object[] {}), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty))
 			};
 		}
 

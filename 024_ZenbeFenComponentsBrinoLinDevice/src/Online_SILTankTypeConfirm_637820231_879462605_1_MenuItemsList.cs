@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.EDD.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;

@@ -1,8 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.DAMModel;
-using BrinoLin.Services.BusinessLogic.ModelService;
 using System.Linq.Expressions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;

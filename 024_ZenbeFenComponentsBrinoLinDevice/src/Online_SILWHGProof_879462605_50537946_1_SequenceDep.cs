@@ -4,42 +4,14 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
 
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.ExceptionHandling;
-using BrinoLin.Infrastructure.Formatting.Parsing;
-using BrinoLin.Infrastructure.Collections;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Security;
-using BrinoLin.Infrastructure.Security.Cryptography;
 
-using BrinoLin.Services.Communication;
-using BrinoLin.Services.Configuration;
-using BrinoLin.Services.Diagnostics.Logging;
-using BrinoLin.Services.Diagnostics.Monitoring.CodeCoverage;
-using BrinoLin.Services.Diagnostics.Monitoring.PerformanceCounter;
-using BrinoLin.Services.Diagnostics.Monitoring.Profiler;
-using BrinoLin.Services.Diagnostics.Tracing;
-using BrinoLin.Services.Dictionaries;
-using BrinoLin.Services.Dictionaries.BlockDirectory;
-using BrinoLin.Services.Dictionaries.DevicePortDictionary;
-using BrinoLin.Services.Projects.DomainDependentProjects.EddCase;
-using BrinoLin.Services.TypeSystem;
-using BrinoLin.Services.TypeSystem.Definitions;
-using BrinoLin.Services.TypeSystem.Definitions.Languages;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.DataObjects.BasicDataTypes;
-using BrinoLin.DataObjects.BasicDataTypes.Compound;
 
-using BrinoLin.Devices;
-using BrinoLin.Devices.Connection;
-using BrinoLin.Devices.EDD;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Frameworks.Resource.Extensions.Interfaces;
-using BrinoLin.Frameworks.UI.Dialog.Extensions.Interfaces;
-using BrinoLin.Frameworks.UI.Wizard;
-using BrinoLin.Domain.Devices.Services.FDI;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
     
     
     /// <summary>
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             result[7] = new ParameterMenuListItem("SB_DrainingVelocity_1");
             result[8] = new ParameterMenuListItem("SB_FillingVelocity_1");
             result[9] = new ColumnbreakMenuListItem(0);
-            result[10] = new ImageMenuListItem(0, MenuListItemAttribute.LocalViewDefaultImage, new BrinoLin.BasicDataTypes.DataObjectReferenceValue("SafetySettingsExpertPage1_474968118_1141536486_1_Image"), false);
+            result[10] = new ImageMenuListItem(0, MenuListItemAttribute.LocalViewDefaultImage, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("SafetySettingsExpertPage1_474968118_1141536486_1_Image"), false);
             result[11] = new ColumnbreakMenuListItem(0);
             // Each help string that carries a parameter path takes a true flag and that path,
             // which ties the entry to "Parameters.LE_ErrorMode_1"; the same path is used for its

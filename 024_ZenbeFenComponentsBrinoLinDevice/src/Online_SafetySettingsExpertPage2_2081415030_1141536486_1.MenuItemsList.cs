@@ -12,19 +12,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	{
 		#region IEDDMenuItemsListProvider Members
 
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Five entries, indices 0 to 4; the column break at index 3 puts the image in a second
 			// column.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[5];
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[5];
 
 
-			menuItems[0] = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_SafetyDistance_1");
-			menuItems[1] = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_InSafetyDistance_1");
-			menuItems[2] = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_AcknowledgeAlarm_1");
-			menuItems[3] = new BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
+			menuItems[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_SafetyDistance_1");
+			menuItems[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_InSafetyDistance_1");
+			menuItems[2] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_AcknowledgeAlarm_1");
+			menuItems[3] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
 
-			menuItems[4] = new BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Static, new BrinoLin.BasicDataTypes.DataObjectReferenceValue("SafetySettingsExpertPage2_2081415030_1141536486_1_Image"), false);
+			menuItems[4] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Static, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("SafetySettingsExpertPage2_2081415030_1141536486_1_Image"), false);
 			return menuItems;
 		}
 

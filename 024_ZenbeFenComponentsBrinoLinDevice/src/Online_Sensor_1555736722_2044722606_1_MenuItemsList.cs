@@ -1,5 +1,4 @@
 using System;
-using ZenbeFen.BrinoLin.Infrastructure.Diagram;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 using BrinoLin.Infrastructure.Localization;

@@ -6,10 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDLists;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Expressions;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Expressions.BooleanExpressions;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjectReferences;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	/// <summary>

@@ -13,25 +13,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	{
 		#region IEDDMenuItemsListProvider Members
 
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Seven entries, indices 0 to 6.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[7];
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] menuItems = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[7];
 
 
-			menuItems[0] = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_VerificationDateTime_1");
-			menuItems[1] = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_VerificationMessage_1");
-			menuItems[2] = new BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
-			menuItems[3] = new BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Static, new BrinoLin.BasicDataTypes.DataObjectReferenceValue("VerificationInformation_2081393209_2044722606_1_Image"), false);
-			menuItems[4] = new BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
+			menuItems[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_VerificationDateTime_1");
+			menuItems[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_VerificationMessage_1");
+			menuItems[2] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
+			menuItems[3] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Static, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("VerificationInformation_2081393209_2044722606_1_Image"), false);
+			menuItems[4] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
 			// The help text describes 'Date/time' and 'Notes', which correspond to the two
 			// parameters at indices 0 and 1. It has no parameter path, so it is not linked to
 			// either parameter.
-			menuItems[5] = new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "VerificationInformation_OH", "d7d4c263-26c5-dec0-daeb-eee8fcf5e598", "The parameters of this page are included in the verification report.\n\n'Date/time'\nThe current system time of the computer.\n\n'Notes'\nAllows to add an optional remark which will be included in the verification report.", "Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(m_Bold: false, m_Italic: false, m_Underline: false, m_Size: 100.0, m_Color: Color.Black, m_BackColor: Color.Empty));
+			menuItems[5] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "VerificationInformation_OH", "d7d4c263-26c5-dec0-daeb-eee8fcf5e598", "The parameters of this page are included in the verification report.\n\n'Date/time'\nThe current system time of the computer.\n\n'Notes'\nAllows to add an optional remark which will be included in the verification report.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(m_Bold: false, m_Italic: false, m_Underline: false, m_Size: 100.0, m_Color: Color.Black, m_BackColor: Color.Empty));
 			// WizardEmptyLine is a shared resource holding a single space and pads the end of the
 			// column. The same key and id are used on other pages, so changing it changes all of
 			// them.
-			menuItems[6] = new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699", " ", " "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(m_Bold: false, m_Italic: false, m_Underline: false, m_Size: 100.0, m_Color: Color.Black, m_BackColor: Color.Empty));
+			menuItems[6] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699", " ", " "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(m_Bold: false, m_Italic: false, m_Underline: false, m_Size: 100.0, m_Color: Color.Black, m_BackColor: Color.Empty));
 
 			return menuItems;
 		}

@@ -15,13 +15,9 @@ using BrinoLin.Extension.Interfaces;
 
 
 
-using BrinoLin.Extension.Frameworks.EDDAssistantServices;
 
-using BrinoLin.Extension.Frameworks.SystemDataObjects;
 
-using BrinoLin.Extension.Frameworks.GenericDeviceObjects;
 
-using BrinoLin.Extension.Frameworks.GenericDeviceModel;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 #endregion
 

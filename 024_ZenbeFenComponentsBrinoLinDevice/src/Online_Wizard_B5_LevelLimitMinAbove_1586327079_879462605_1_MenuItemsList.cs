@@ -1,13 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.DataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Frameworks;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Infrastructure.Localization;
 
 	/// <summary>
 	/// Wizard frame for the same step. It shows the progress image and the bold title for test
@@ -29,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new MenuListItem[]
 			{
 				new ImageMenuListItem(0, MenuListItemAttribute.NoLabel, new DataObjectReferenceValue("B5_LevelLimitMinAbove_1586327079_879462605_1_Progress_Image"), false),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureXMINMonitoring_B", "57522460-6142-f207-0eea-eaa3a9b7789e" ,"Test procedure B - MIN monitoring", "Wizard help text", new object[] {}), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureXMINMonitoring_B", "57522460-6142-f207-0eea-eaa3a9b7789e" ,"Test procedure B - MIN monitoring", "Wizard help text", new object[] {}), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
 				new RowbreakMenuListItem(),
 				new MenuMenuListItem("Online_B5_LevelLimitMinAbove_1586327079_879462605_1")
 			};

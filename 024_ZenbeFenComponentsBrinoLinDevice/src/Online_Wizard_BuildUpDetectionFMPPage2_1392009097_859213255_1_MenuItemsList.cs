@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using System;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
     
     
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
             // titles here. "Online_BuildUpDetectionFMPPage2_1392009097_859213255_1" matches the
             // Edit provider's class name without _MenuItemsList.
             MenuListItem[] ret = new MenuListItem[] {
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("BuildUpDetectionFMPPage2_1392009097_859213255_1_Progress_Image"), false),
+                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("BuildUpDetectionFMPPage2_1392009097_859213255_1_Progress_Image"), false),
                         new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "BuildUpDetectionLimitAmplitude", new System.Guid("2df74437-9018-f921-dceb-1d42391adebb"), "Build-up detection - limit amplitude", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 200D, fontColor: System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), fontBackColor: System.Drawing.Color.Empty)),
                         new RowbreakMenuListItem(default(ModifyListItemConditions)),
                         new MenuMenuListItem("Online_BuildUpDetectionFMPPage2_1392009097_859213255_1", default(TraversalsAllowed), default(MenuListItemAttribute), default(ModifyListItemConditions), default(HideConditions), default(ImageKey), default(string), default(Font))};

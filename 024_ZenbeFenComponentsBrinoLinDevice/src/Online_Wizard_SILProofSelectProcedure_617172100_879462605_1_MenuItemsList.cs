@@ -2,10 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 	using System.Drawing;
 	using global::BrinoLin.Extension.Interfaces;
-	using global::BrinoLin.Extension.Interfaces.Common;
-	using global::BrinoLin.Extension.Interfaces.DeviceConfiguration;
-	using global::BrinoLin.Infrastructure.BrinoLinObject;
-	using global::BrinoLin.Extension.EDDDataTypes.Common;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
 	

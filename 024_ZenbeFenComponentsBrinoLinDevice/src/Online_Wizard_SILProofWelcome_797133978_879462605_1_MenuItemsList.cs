@@ -2,15 +2,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.Exceptions;
-    using global::BrinoLin.BasicDataTypes.Validation;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ChartModel;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.GraphicModel;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Validation;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Validation;
     using System.Drawing;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     

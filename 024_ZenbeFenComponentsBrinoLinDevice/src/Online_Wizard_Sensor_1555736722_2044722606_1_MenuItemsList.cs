@@ -1,4 +1,3 @@
-using ZenbeFen.BrinoLin.Infrastructure.Diagram;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 using BrinoLin.Extension.Interfaces;

@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.DataTypes.Standard.Enums;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;

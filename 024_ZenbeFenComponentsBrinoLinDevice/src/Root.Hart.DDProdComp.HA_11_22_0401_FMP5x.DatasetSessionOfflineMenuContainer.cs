@@ -1,18 +1,12 @@
-using BrinoLin.Extension.Frameworks.FrameworkProvider;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.Page;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Page.UIItems;
-using BrinoLin.Extension.Frameworks.DataObjects.PrimitiveTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.Page.Enumerations;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using TranslationFramework =BrinoLin.Extension.Frameworks.DataObjects.Page;
 using WebInterfaceFramework=BrinoLin.Extension.Frameworks.WebInterface;
 using PageElements =BrinoLin.Extension.Frameworks.DataObjects.Page.UIItems;
-using BrinoLin.Extension.Frameworks.FrameworkProvider.ProtocolSpecific.HART;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

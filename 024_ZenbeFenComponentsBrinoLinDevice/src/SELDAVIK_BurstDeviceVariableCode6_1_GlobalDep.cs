@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
   using global::System.ComponentModel;
-  using global::BrinoLin.Extension.Resources.Messages;
   using global::BrinoLin.Extension.Frameworks.DataObjects;
   using global::BrinoLin.Infrastructure.Logging;
    /// <summary>

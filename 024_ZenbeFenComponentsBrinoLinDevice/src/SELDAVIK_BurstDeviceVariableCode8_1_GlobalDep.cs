@@ -6,8 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using Infra = BrinoLin.Infrastructure;
 using Generels = BrinoLin.Extension.DataTypes.General;
-using BrinoLin.Extension.DataTypes.DataTypeCommon;
-using BrinoLin.Components.BaseModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

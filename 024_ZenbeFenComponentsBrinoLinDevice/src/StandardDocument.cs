@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.BasicDataTypes.ImageValueSupport;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Infrastructure.Localization;
 

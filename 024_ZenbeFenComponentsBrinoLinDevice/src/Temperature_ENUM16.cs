@@ -3,10 +3,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 	using System;
-	using BrinoLin.Extension.EDDDataTypes.List;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.List;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Infrastructure.Localization;
 
 	#region Temperature_ENUM16_List
 	

@@ -13,12 +13,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModel;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModel.MenuList;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModel.MethodTree;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModel.TableCell;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AssemblyAttribute;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AssemblyAttribute.DeviceModelDiagnostic;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

@@ -2,11 +2,9 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObject;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Drawing;
 using BrinoLin.Services;
-using BrinoLin.Services.BaseServices.DataModelServices;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {

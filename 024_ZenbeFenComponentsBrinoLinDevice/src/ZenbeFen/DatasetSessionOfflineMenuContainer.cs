@@ -5,19 +5,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Visibility;
-using BrinoLin.Extension.Frameworks.DataObjects.Visualization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Classification;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Containers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Dataset;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Report;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StaticRulesAndUserLevelValidity;
-using BrinoLin.Extension.Interfaces.Types;
 
 namespace ZenbeFen
 {
