@@ -1,10 +1,7 @@
 using System;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Utils;
 
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Facets;
-using BrinoLin.Exceptions;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.BasicDataTypes;
 
@@ -12,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Services;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x

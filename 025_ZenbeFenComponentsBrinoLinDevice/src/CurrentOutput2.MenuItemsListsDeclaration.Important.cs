@@ -6,8 +6,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.SystemUnit;
-using BrinoLin.Extension.Services.VariableMath;
 using BrinoLin.BasicDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 	#line hidden

@@ -1,23 +1,13 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.VariableDataTypes.StringTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeUnions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDInterpreter;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDInterpreter.Exceptions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDInterpreter.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.MethodCallHelper;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TypeUnions;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

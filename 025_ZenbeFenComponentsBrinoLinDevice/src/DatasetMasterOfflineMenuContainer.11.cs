@@ -1,12 +1,6 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.HART;
-using BrinoLin.Extension.DataTypes.FixedLengthOctetStrings;
-using BrinoLin.Extension.DataTypes.IEEE11073;
-using BrinoLin.Extension.DataTypes.IEEE754;
-using BrinoLin.Extension.DataTypes.Basic;
-using BrinoLin.Extension.Frameworks.DataObjects.Decorators;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BaseModules=BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using LocalResources=System.Resources;

@@ -1,36 +1,9 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.ProtocolDataObjects.HART;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.DependencyInterfaces.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Tools;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MethodObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModuleDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectCollections;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectItems;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectItems.VariableTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.Rules;
-using BrinoLin.Extension.Framework.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Enums;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.DependencyInterfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Tools.Controls;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DependencyConditions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModuleDataObjects.Idents;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.ProtocolDataObjects.HART.Collections;
-using BrinoLin.Extension.DataTypes.IF32Float;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes.Tools;
-using EDDResourcesTranslationServiceProvider;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModuleDataObjects.HostResources;
-using BrinoLin.Extension.Frameworks.DataObjects.Common;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.EDDProtocolObjectModel;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.EDDProtocolObjectModel.Impl;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.Enums.Device;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.Framework;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.ProtocolDependencies;
-using BrinoLin.Extension.Frameworks.ProtocolObjectModel.Enums.Parameter;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -16,17 +16,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using EnumChecksumCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.EnumChecksum;
 	using EnumCommandTransactionTypeCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.EnumCommandTransactionType;
 	using global::BrinoLin.Extension.DataTypes;
-	using global::BrinoLin.Extension.DataTypes.Protocol.HART;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.IO;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Composition;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Settings;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 	public partial class DatasetMasterOfflineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Identification;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

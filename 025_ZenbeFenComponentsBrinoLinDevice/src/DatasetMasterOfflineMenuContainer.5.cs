@@ -5,21 +5,12 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDPublics;
-using BrinoLin.Extension.EDDDataTypes.Primitives;
-using BrinoLin.Extension.EDDDataTypes.Primitives.Hart;
-using BrinoLin.Extension.EDDDataTypes.Composition;
-using BrinoLin.Extension.EDDDataTypes.Composition.Hart;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.DataTypes.Primitives;
-using BrinoLin.DataTypes.Composition;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Services;
-using BrinoLin.DataTypes.Primitives.Hart;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

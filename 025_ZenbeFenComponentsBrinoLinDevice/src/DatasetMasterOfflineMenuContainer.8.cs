@@ -9,13 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ElementaryDataItems.DerivedEDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.PrimitiveProcessAndLimitConstraint;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.PrimitiveProcessAndLimitConstraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.PrimitiveProcessButUserLimitConstraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.ProcessAndUserLimitConstraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.UserLimitAndPrimitiveProcessConstraints;
-using BrinoLin.Extension.Interfaces.DataObjects.Framework;
 #endregion
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x

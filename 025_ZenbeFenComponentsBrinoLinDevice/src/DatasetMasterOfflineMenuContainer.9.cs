@@ -1,37 +1,17 @@
 using System.Diagnostics.CodeAnalysis;
 
 using BrinoLin;
-using BrinoLin.Utility;
 using BrinoLin.Extension;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Persistence;
-using BrinoLin.Extension.PLCLibrary;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.PlugIn;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Results;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Enums;
-using BrinoLin.Extension.Events;
-using BrinoLin.Extension.Exceptions;
-using BrinoLin.Extension.HART;
-using BrinoLin.Extension.HART.Enums;
-using BrinoLin.Extension.HART.Enums.VariableStatus;
-using BrinoLin.Extension.HART.EventArgs;
-using BrinoLin.Extension.HART.ModeControl;
-using BrinoLin.Extension.HART.Persistence;
-using BrinoLin.Extension.HART.Utilities;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
 using ElementInformation=BrinoLin.Extension.Frameworks.DataObjects.Types.BasicTypes.ElementInformation;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.DataTypes.EDD.Enums;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
 

@@ -7,29 +7,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Infrastructure.Interfaces;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.Services.ApplicationComposition.Interfaces;
-	using global::BrinoLin.Extension.Services.DeviceModel.DataTypes;
-	using global::BrinoLin.Extension.Services.DeviceModel.Interfaces;
-	using global::BrinoLin.Services.ApplicationComposition.Interfaces;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.BasicDataTypes.Basic;
-	using global::BrinoLin.BasicDataTypes.Comm;
 	using global::BrinoLin.Extension.DataTypes;
-	using global::BrinoLin.Extension.DataTypes.EDDS;
 	using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Interfaces;
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Interfaces;
 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Builder;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 

@@ -1,22 +1,15 @@
 using System.Resources;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Variables;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Contexts;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDD;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using Languages = BrinoLin.Infrastructure.Languages;
-using BrinoLin.Services.Frameworks.DeviceApplication;
-using BrinoLin.Services.Frameworks.DeviceApplication.Exceptions;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Services.Protocols.HART;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
 public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase

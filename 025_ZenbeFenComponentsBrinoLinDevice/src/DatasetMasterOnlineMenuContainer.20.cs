@@ -2,24 +2,17 @@ using System.Windows.Forms;
 
 using Infrastructure = BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModule.Infrastructure;
 
-using BrinoLin.Extension.Frameworks.Common;
-using BrinoLin.Extension.Interfaces.ToolchainDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDAttributes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 using EddDataTypes = BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.EDDModel;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Datasets;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
-using BrinoLin.Extension.DataTypes.Hart;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x

@@ -3,7 +3,6 @@ using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Services.MethodInvocation;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -12,9 +11,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodArguments;
-using BrinoLin.Extension.Services.EDD.EDDDescriptions;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x

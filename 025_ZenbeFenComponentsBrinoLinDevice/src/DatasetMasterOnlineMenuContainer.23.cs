@@ -1,28 +1,15 @@
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Services.Framework;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Services.Device.DataStructures;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Getters;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Validation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Advanced;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Getters;
-using BrinoLin.Extension.Frameworks.DataObjects.ResponseCodes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Advanced;
-using BrinoLin.Extension.Frameworks.DataObjects.Advanced;
-using BrinoLin.Extension.Frameworks.ProtocolSpecific.HART.General.DataObjects.Offline.Templating;
-using BrinoLin.Extension.Frameworks.ProtocolSpecific.HART.General.DataObjects.Offline.Templating.Attributes;
-using BrinoLin.Extension.Frameworks.ProtocolSpecific.HART.General.DataObjects.Offline.Menu.Menu.Traversal;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

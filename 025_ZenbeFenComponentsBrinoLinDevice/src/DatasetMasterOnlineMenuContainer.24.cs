@@ -2,18 +2,11 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModelBase;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.LocalParameters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.PatchCriteria;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Infrastructure.Services.MethodClient.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Common;
-using HART_FMR5x_General_2021_04_08;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Infrastructure.Interfaces.Resources;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x

@@ -1,10 +1,8 @@
-using BrinoLin.Extension.EDDDataObjects.DataObjectsFromEDD;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.CommonDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 

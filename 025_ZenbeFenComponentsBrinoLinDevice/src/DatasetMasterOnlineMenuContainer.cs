@@ -1,33 +1,17 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Security;
-using BrinoLin.Infrastructure.OfflineModeData;
-using BrinoLin.Infrastructure.OfflineModeData.Upload;
-using BrinoLin.Infrastructure.Configuration;
-using BrinoLin.Infrastructure.Log;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Base;
-using BrinoLin.Extension.Frameworks.DeviceModelInfrastructure.Security;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DynamicProperties;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UIAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.UIAttributes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.ObjectModels.FieldbusDevice;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.ObjectModels.PAProfile;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ObjectModels.CommandSpecific;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ObjectModels.EnhancedHomogeneousStructure;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -1,15 +1,10 @@
-using BrinoLin.Infrastructure.LocalizableResourceManager;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.AdvancedObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DelegatorInterfaces;
-using BrinoLin.Extension.Attributes;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -3,16 +3,9 @@ using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Online.Runtime;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Services.Protocol.HART.DomainModel;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Persistence;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.TypeConstraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Common;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Persistence.Containers;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataObjects.Class;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 

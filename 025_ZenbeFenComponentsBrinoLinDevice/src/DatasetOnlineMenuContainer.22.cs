@@ -1,11 +1,8 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.DataObjects.UI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using LODS =BrinoLin.Extension.Frameworks.ListOfDeviceServices;
-using BrinoLin.Extension.Frameworks.ListOfDeviceServices;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
@@ -13,12 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using HARTCommand =BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTCommand;
 
 
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.UserRules;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.UserDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Visualization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UI;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultVisualization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceSpecificUserImplementation;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -1,31 +1,18 @@
 using System.ComponentModel;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.ApplicationDataSets;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.CustomDataObject.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Helpers.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommandSpecific;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommandSpecific.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommandSpecific.Classification;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Expressions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Resources;
 using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Primitives;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Services.Helpers;
-using BrinoLin.Extension.Frameworks.DataObjects.Collections;
-using BrinoLin.Extension.DataTypes.ColorCodingByte;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 
 #region Assembly Info

@@ -1,6 +1,4 @@
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Runtime;
-using BrinoLin.Extension.Interfaces.Compatibility;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Services;
@@ -9,7 +7,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Online;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;

@@ -6,21 +6,11 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.ApplicationFramework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProcessVariables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.AbstractEntities;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Protocol;
-using BrinoLin.Extension.Interfaces.Protocol.HART;
-using BrinoLin.Extension.Interfaces.Hardware.HART;
-using BrinoLin.BasicDataTypes.StructsUnions;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.HART;
-using BrinoLin.Extension.Services.EDD;
-using BrinoLin.Extension.Services.Runtime;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

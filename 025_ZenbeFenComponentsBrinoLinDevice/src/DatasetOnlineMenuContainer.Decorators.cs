@@ -4,12 +4,12 @@ using SCD = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.oDataOb
 using PCD = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.oDataObjects.PostureContainer.DataContainer;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::BrinoLin.Extension.EDDDataTypes;
     
     
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase {

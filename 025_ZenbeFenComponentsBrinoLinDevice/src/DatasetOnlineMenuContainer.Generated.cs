@@ -1,17 +1,7 @@
 using System.Drawing.Design;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Structure;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.PresentationStructure;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Value;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes.DD;
-using ZenbeFen.Components.BrinoLin.DeviceApplicationModules.EmbeddedPlugInInterface.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Value.Unsigned;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using Zenbefen.Components.CODIAbased.ToolKit.Infrastructure.CommunicationChannel.ByValue;
-using Zenbefen.Components.CODIAbased.ToolKit.Infrastructure.CommunicationChannel.CommandPipe;
-using Zenbefen.DD.API.ValueTypes;
-using ZenbeFen.Components.BrinoLin.DeviceApplicationModules.HMIInterfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
@@ -19,14 +9,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.SOAConfiguration.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.SOAConfiguration.ParameterToolkit;
-using Zenbefen.Components.CODIAbased.ToolKit.Infrastructure.CommunicationChannel.Service;
-using Zenbefen.DD.API.Tools;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
-using BrinoLin.Extension.EDDDataTypes.EDDDataEnums;
 using BrinoLin.Extension.EDDDataTypes;
 
 

@@ -9,8 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
-using CopyOf_14022_FD_NED_171104._en;
-using CopyOf_H584_3006_1;
 #pragma warning disable 0659,0660,1591
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x

@@ -7,8 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
   using global::BrinoLin.Extension.Frameworks.DataObjects;
   using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.CustomDependencies;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.CustomDependencies.RuntimeHandling;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
   using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -59,7 +57,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     /// Every editable entry below lists this locking state as a dependency, so its value controls
     /// whether the entry can be edited.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
     /// <summary>

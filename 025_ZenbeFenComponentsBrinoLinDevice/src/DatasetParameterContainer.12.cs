@@ -20,12 +20,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// The Dependency attributes below refer to these fields by their names as strings.
 		/// Renaming a field breaks those links without any compile error.
 		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 		public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
 		public EDDU16DataObject MDI_ModuleID_4;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#region DataObject Attr Instance
 	
 	/// <summary>

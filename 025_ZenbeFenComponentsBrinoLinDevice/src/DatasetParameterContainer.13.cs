@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectValidator.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -22,19 +21,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     /// Referenced by name in the dependency list of DISP_InputSelector04_1. Renaming this field
     /// without updating that string silently detaches the dependency.
     /// </summary>
-    public EDDU32DataObject CurrentOutput_ActInstance;
 
     /// <summary>
     /// Named in nearly every display dependency list below, so renaming it requires changing each
     /// string literal that refers to it.
     /// </summary>
-    public EDDU8DataObject MDI_ModuleAvailable_4;
 
     /// <summary>
     /// Named in the dependency lists of all display parameters except the comparison result and the
     /// access status. Keep the field name and the string literals in step.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Decimal places for the third displayed value, HART 231. It shares its default 33134 and enum

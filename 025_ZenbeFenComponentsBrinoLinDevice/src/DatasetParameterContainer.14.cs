@@ -1,15 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
     using System;
     using System.Xml.Serialization;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Mapping;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Rules;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Records;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -56,7 +52,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(ConstantLabelAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDU8DataObject DISP_IsRestoreAvailable_1 = new EDDU8DataObject();
         
         /// <summary>
         /// This is a dependency input to DISP_BackupAction_1 and, unlike the hidden status items,
@@ -92,7 +87,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(ConstantLabelAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1 = new EDDEnumerated16DataObject();
         
         /// <summary>
         /// Both a dependency input and a refresh target of DISP_BackupAction_1. The field name is
@@ -108,7 +102,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(ConstantLabelAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDU8DataObject DISP_IsCloneAvailable_1 = new EDDU8DataObject();
         
         /// <summary>
         /// The descriptor key is "ConfigurationManagement", but the dependency and refresh lists
@@ -129,7 +122,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(ConstantLabelAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDEnumerated16DataObject DISP_BackupAction_1 = new EDDEnumerated16DataObject();
         
         /// <summary>
         /// Unlike every other field declared here, this one has no NotPersistentAttribute. Its only
@@ -147,7 +139,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(ConstantLabelAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1 = new EDDStringASCIIDataObject();
         
         /// <summary>
         /// Both DISP_BackupAction_1 and DISP_DeviceDateTimestamp_1 depend on this field by name, so
@@ -163,7 +154,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(ConstantLabelAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject();
         
         /// <summary>
         /// This is the only bit-enumerated item here. Its list comes from
@@ -183,7 +173,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(DynamicEDDBitEnumeratedListAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
         
         /// <summary>
         /// Every string in the dependency and refresh lists must match a field name exactly. The

@@ -16,24 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         /// The compiler does not check those strings, so renaming a field means editing every list
         /// that names it.
         /// </summary>
-        public EDDFloatDataObject CO_Input20mA_1;
-        public EDDFloatDataObject CO_Input04mA_1;
-        public EDDFloatDataObject CO_Input20mA_2;
-        public EDDFloatDataObject CO_Input04mA_2;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         public EDDFloatDataObject LE_CT_SelectedYpoint_1;
         public EDDFloatDataObject LE_CT_SelectedXpoint_1;
         public EDDEnumerated16DataObject LE_CT_ActTable_1;
-        public EDDEnumerated16DataObject LE_CstLinType_1;
         public EDDFloatDataObject LE_PrimCstOut_Val_1;
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
         public EDDFloatDataObject LE_CstFullValue_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         #region DataObject property attributes
 

@@ -23,39 +23,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
 
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
 
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
 
         public EDDFloatDataObject LE_CstEmptyValue_1;
 
         public EDDEnumerated16DataObject LE_ResetDragInd_1;
 
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
-        public EDDFloatDataObject LE_CstFullValue_1;
 
         public EDDEnumerated16DataObject LE_ErrorMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         /// <summary>
         /// Decorator set for the table point selector used when editing linearization table

@@ -2,27 +2,14 @@ using System; using System.Collections.Generic;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectValidationMessage;
-using BrinoLin.Extension.Frameworks.DataObjects.ObservingDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ObservingSurfaceElements;
-using BrinoLin.Extension.Frameworks.DataObjects.References;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.IFAndThen;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Operator;
-using BrinoLin.Extension.Frameworks.DataObjects.CustomOperations.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RulesAndDependencyFramework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.References;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.References;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 	///<summary>
 	/// Container object for grouping data objects in a logical context.
@@ -33,18 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// fields by their name as a string. Renaming a field does not cause a compile error in
 		/// those references, so update every string that uses the old name.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-		public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-		public EDDEnumerated16DataObject LE_CT_ActTable_1;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
-		public EDDEnumerated16DataObject LE_CustomUnit_1;
 		public EDDEnumerated16DataObject LE_LimiterMode_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 
 		/// <summary>

@@ -8,9 +8,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataStatusMapping;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Registry;
 using BrinoLin.BasicDataTypes;
 
 // ###################################################################################################
@@ -33,20 +31,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         public EDDEnumerated16DataObject SB_LiquidFillingSpeedRange_1;
         public EDDEnumerated16DataObject SB_TankType_1;
         public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1;
-        public EDDFloatDataObject SB_EmptyDistance_1;
         /// <summary>
         /// STD_LockingState_1 is listed as a trigger by most of the local parameters below, so a
         /// change to it re-evaluates their global dependencies.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDU16DataObject STD_ResetWriteProtection_1;
         /// <summary>
         /// SU_Length_1 and SU_DecimalPlacesLength_1 trigger re-evaluation of the length-based
         /// parameters, whose range, default, format and unit are declared with Dynamic attributes
         /// rather than Constant ones.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         #region Dataset Based Parameter Attributes
         #region Local Parameter SILStatusLimiterMode_1_Local

@@ -22,9 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-   using global::BrinoLin.Extension.EDDDataTypes.Standard.Interfaces;
-   using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonPractices;
-   using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Strategies;
 
    /// <summary>
    /// This Class represents an parameter dataset.
@@ -69,7 +66,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			attrs[7] = new UserLevelValidityAttribute(USER_LEVEL.USER_WITH_SERVICE_LOCK);
 			return attrs;
 		}
-		public EDDU8DataObject MDI_ModuleAvailable_4 = null;
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleBootloaderRevision_4_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
@@ -94,7 +90,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// The name, hardware revision and serial number dependencies reference this field by the
 		/// string "STD_LockingState_1", so its name must stay unchanged.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareRevision_3_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];

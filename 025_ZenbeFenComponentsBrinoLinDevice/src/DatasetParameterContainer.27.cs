@@ -4,21 +4,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Action;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumeration;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfiBus.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DP_V0.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DP_V1.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AS_i.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     
@@ -26,7 +18,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     #region PARAMETERS
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Every dependency here begins with the active instance path, so it selects which output
@@ -35,16 +26,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         public EDDU32DataObject PulseFrequencyState_ActInstance;
         
         /// LE-CstOutputUnit-1
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         
         /// LE-FullScale-1
-        public EDDFloatDataObject LE_FullScale_1;
         
         /// PFS-LimitCheckSelector-1
         public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
         
         /// PFS-StateSwitchOnValue-1
-        public EDDFloatDataObject PFS_StateSwitchOnValue_1;
         
         /// PFS-StateSimulationMode-1
         public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
@@ -53,25 +41,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         public EDDEnumerated16DataObject PFS_StateMode_1;
         
         /// PFS-StateSwitchOffValue-1
-        public EDDFloatDataObject PFS_StateSwitchOffValue_1;
         
         /// SB-EmptyDistance-1
-        public EDDFloatDataObject SB_EmptyDistance_1;
         
         /// STD-LockingState-1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// SU-Length-1
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// SU-CustomVolumeScale-1
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
         
         /// SU-Temperature-1
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// SU-CustomVolumeOffset-1
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         
         private static DataObjectDecoratorAttributeBase[] PFS_LimitCheckSelector_1_Attrs()
         {

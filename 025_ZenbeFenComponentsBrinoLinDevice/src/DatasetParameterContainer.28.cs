@@ -14,42 +14,30 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             /// Active pulse/frequency/state instance. The output settings reference it by the
             /// "$.Parameters." path rather than by a bare name.
             /// </summary>
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance;
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstOutputUnit_1;
             /// <summary>
             /// Full scale also feeds the switch-off value dependency.
             /// </summary>
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_FullScale_1;
             /// <summary>
             /// The limit check selector and the state mode decide how the switch-off value is
             /// interpreted.
             /// </summary>
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateMode_1;
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_BinType_1;
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TankType_1;
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MediumType_1;
             public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
             /// <summary>
             /// Empty distance feeds the switch-off value dependency.
             /// </summary>
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EmptyDistance_1;
             /// <summary>
             /// The locking state is a bit enumeration. Almost every writable setting here depends
             /// on it, so a change re-evaluates their access.
             /// </summary>
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
             /// <summary>
             /// The length unit drives the dynamic unit of both the calculated level and the
             /// switch-off value.
             /// </summary>
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
             /// <summary>
             /// Custom volume scale and offset are inputs only to the switch-off value.
             /// </summary>
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeScale_1;
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-            public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeOffset_1;
 
             #region FieldsByName/PFS_OutSignalInvert_1
 

@@ -26,28 +26,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
       /// </summary>
       public EDDEnumerated16DataObject SB_SolidFillingSpeedRange_1;
       public EDDEnumerated16DataObject SB_SolidDrainingSpeedRange_1;
-      public EDDEnumerated16DataObject SB_TargetingMode_1;
       public EDDFloatDataObject SB_FillingVelocity_1;
       public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
       public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
       public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
-      public EDDEnumerated16DataObject SB_MediumType_1;
       public EDDFloatDataObject SB_DrainingVelocity_1;
       public EDDEnumerated16DataObject SB_EwcMode_1;
       public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
       public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-      public EDDFloatDataObject SB_EmptyDistance_1;
       /// <summary>
       /// The locking state appears in almost every global dependency, so a change to it
       /// re-evaluates most entries in this container.
       /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
       /// <summary>
       /// The length unit drives the dynamic unit of several distance entries and is an input to
       /// both solid speed range offline rules.
       /// </summary>
-      public EDDEnumerated16DataObject SU_Length_1;
-      public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
       /// <summary>
       /// The dataset name shared by every DatasetAffinityAttribute here. Datasets 3 and 7 both use
       /// this one name and differ only by number, so change the name here rather than at each use.

@@ -1,15 +1,10 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDD;
-using BrinoLin.Extension.Frameworks.EDD.Attributes;
-using BrinoLin.Extension.Frameworks.EDD.Constants;
-using BrinoLin.Extension.Frameworks.EDD.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.WriteDecorators;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Services;
 
@@ -24,9 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// updating those strings would break the dependency lookup.
         /// </summary>
         public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
@@ -42,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem3Union_Local_MI_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -69,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem4Union_Local_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -95,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem4Union_Local_MI_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -121,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Maintenance_DiagListItem4Union_Local_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -146,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Maintenance_DiagListItem4Union_Local_MI_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -171,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Check_DiagListItem4Union_Local_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -196,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Check_DiagListItem4Union_Local_MI_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -221,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem4Union_Local_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -246,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem4Union_Local_MI_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -271,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem5Union_Local_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -296,7 +288,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem5Union_Local_MI_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -321,7 +313,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Maintenance_DiagListItem5Union_Local_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute
@@ -346,7 +338,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] Maintenance_DiagListItem5Union_Local_MI_Attrs()
             {
             return new DataObjectDecoratorAttributeBase[8] {
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
                 // 1st manual attribute
                 new DeviceReadableWritableAttribute(true, false),
                 // 2nd manual attribute

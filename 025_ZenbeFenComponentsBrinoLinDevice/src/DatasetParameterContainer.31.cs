@@ -22,18 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		public EDDFloatDataObject SB_MappingStartPointCtrl_1;
 		public EDDEnumerated16DataObject SB_ICInstallationCheck_1;
 		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		public EDDEnumerated16DataObject SB_ICRingingEchoInBlockZone_1;
 		public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
-		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 		public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
 		public EDDEnumerated16DataObject SB_InitMappingOn_1;
 		public EDDEnumerated16DataObject SB_EndMappingSelector_1;
 		public EDDEnumerated16DataObject SB_ICTargetEchoInMeasZoneTooWeak_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		/// <summary>
 		/// Attribute set for SB_EcAsymDelayDistNearDown_1: read and written over HART, hidden from

@@ -1,10 +1,7 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParts;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDReferences;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DMBConditionalItemService;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using Protocol = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
@@ -16,55 +13,47 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 
 	#region Container
 
-	public partial class DatasetParameterContainer : BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+	public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		/// <summary>
 		/// Measurement Mode
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
 		
 		/// <summary>
 		/// Tank Type
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TankType_1;
 		
 		/// <summary>
 		/// EC Smoothing Mode
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_EcSmoothingMode_1;
 		
 		/// <summary>
 		/// Calibration Distance Mode
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 		
 		/// <summary>
 		/// EWC Mode
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_EwcMode_1;
 		
 		/// <summary>
 		/// LCD Lock
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Length Unit
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// Length Rounding
 		/// </summary>
 		
-		public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		#endregion
 		
@@ -85,19 +74,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x04D3),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(2),
-				new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)100),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(2),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)100),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MaxAssociationCountTrack_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MaxAssociationCountTrack_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximalAssociationCounter", "384b20f4-9c53-4e2a-1eee-e6f4ccccbbf6", "Maximal track counter", "maximal associated track"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximalAssociationCounter", "384b20f4-9c53-4e2a-1eee-e6f4ccccbbf6", "Maximal track counter", "maximal associated track"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
 			};
 			
 			// The dependency names are plain strings. Renaming STD_LockingState_1 or any other
@@ -119,22 +108,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		    DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 		    {
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x0605, true),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.0f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.0f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_PresentCalibrationFactor_1_GlobalDep), new string[] {"SB_CalibrationDistanceMode_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_PresentCalibrationFactor_1_GlobalDep), new string[] {"SB_CalibrationDistanceMode_1"}),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PresentCalibrationFactor", "345f0322-7c63-62f7-d8ca-ee05bcc4c6eb", "Present calibration factor", "no description available"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PresentCalibrationFactor", "345f0322-7c63-62f7-d8ca-ee05bcc4c6eb", "Present calibration factor", "no description available"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3)
 			};
 			
 			// FloatMinMaxRule gets a tolerance of 0.00001f. With a default of 1.0f and no range
@@ -154,21 +143,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		    DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 		    {
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x0640, true),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.0f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "aea54d65-8f9b-756f-7b6c-86716b81609c", "dB", "UNIT"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.0f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "aea54d65-8f9b-756f-7b6c-86716b81609c", "dB", "UNIT"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PresentFirstEchoFactor", "55e72d0a-a13a-59e2-c1d7-eb16bbb5e9c6", "Present first echo factor", "present firstecho factor [dB]"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PresentFirstEchoFactor", "55e72d0a-a13a-59e2-c1d7-eb16bbb5e9c6", "Present first echo factor", "present firstecho factor [dB]"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3)
 			};
 			
 			// The label key is PresentFirstEchoFactor, while the member is named threshold. The
@@ -187,20 +176,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		    DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 		    {
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x062D),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)16),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)16),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_InitMappingCount_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_InitMappingCount_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4)
 			};
 			
 			// Dataset affinity 1 differs from the 3 used by most entries here, so this value
@@ -219,21 +208,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		    DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 		    {
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x0602, true),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "6465726c-c256-2a18-371b-27240d201bf9", "unit", "UNIT"),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CalculatedEop_1_GlobalDep), new string[] {"SU_Length_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "6465726c-c256-2a18-371b-27240d201bf9", "unit", "UNIT"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CalculatedEop_1_GlobalDep), new string[] {"SU_Length_1"}),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 			};
 			
 			// "6.2f" is a constant format. Unlike SB_TubeDiameter_1, this entry does not follow
@@ -253,20 +242,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x04B6),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32882),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(FirstEchoMode_ENUM16)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32882),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(FirstEchoMode_ENUM16)),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FirstEchoMode_1_GlobalDep), new string[] {"SB_MeasurementMode_1", "STD_LockingState_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FirstEchoMode_1_GlobalDep), new string[] {"SB_MeasurementMode_1", "STD_LockingState_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FirstEchoMode", "dad6550a-a94d-707b-897e-2d8565814f98", "First echo mode", "mode of the first echo"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FirstEchoMode", "dad6550a-a94d-707b-897e-2d8565814f98", "First echo mode", "mode of the first echo"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
 			};
 			
 			// The entry is re-evaluated when either SB_MeasurementMode_1 or STD_LockingState_1
@@ -286,22 +275,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x04B3),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3.0f),
-				new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-9999.0f, 9999.0f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "6431445a-7238-01dc-04f8-f1250423213d", "dB", "UNIT"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3.0f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-9999.0f, 9999.0f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "6431445a-7238-01dc-04f8-f1250423213d", "dB", "UNIT"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EwcFacOffset_1_GlobalDep), new string[] {"SB_EwcMode_1", "STD_LockingState_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EwcFacOffset_1_GlobalDep), new string[] {"SB_EwcMode_1", "STD_LockingState_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FACOffset", "866b2738-9047-5849-4f5d-79736f09281f", "FAC offset", "adder of the envelope weighting curve"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FACOffset", "866b2738-9047-5849-4f5d-79736f09281f", "FAC offset", "adder of the envelope weighting curve"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
 			};
 			
 			// It is hidden but still in dataset 3, so it is transferred even though it is not
@@ -323,22 +312,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x048F),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_TubeDiameter_1_1.html"),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_TubeDiameter_1_1.html"),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
-				new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.0f, 32.80512f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.0f, 32.80512f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "7a6f816d-7025-2718-301b-3724100fec28", "unit", "UNIT"),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TubeDiameter_1_GlobalDep), new string[] {"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1", "SB_TankType_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "7a6f816d-7025-2718-301b-3724100fec28", "unit", "UNIT"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TubeDiameter_1_GlobalDep), new string[] {"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1", "SB_TankType_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "14_TubeDiameter", "f8d09938-7b49-724d-7d3c-71646b699684", "Tube diameter (14)", "tube diameter"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "14_TubeDiameter", "f8d09938-7b49-724d-7d3c-71646b699684", "Tube diameter (14)", "tube diameter"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
 			};
 			
 			// Dataset affinity 23 and user level (1, 2) are specific to this entry. Keep them in
@@ -357,21 +346,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		    DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 		    {
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x0600, true),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "9367a56a-b28f-424d-8172-70a235144b60", "unit", "UNIT"),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_DynPosWindowDownView_1_GlobalDep), new string[] {"SU_Length_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "9367a56a-b28f-424d-8172-70a235144b60", "unit", "UNIT"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_DynPosWindowDownView_1_GlobalDep), new string[] {"SU_Length_1"}),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 			};
 			
 			// It has no dataset affinity, so it is not part of any download set.
@@ -391,22 +380,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x04AA),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
-				new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.0f, 32.80512f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.0f, 32.80512f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "7377876a-b3aa-6a0c-6777-72a156394f5d", "unit", "UNIT"),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EcAsymDelayDistNearUp_1_GlobalDep), new string[] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "7377876a-b3aa-6a0c-6777-72a156394f5d", "unit", "UNIT"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EcAsymDelayDistNearUp_1_GlobalDep), new string[] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingNearUp", "31523e36-733e-34f6-285b-36131e31ee00", "Asymmetric envelope smoothing near up", "smoothing length of increasing curve in near field"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingNearUp", "31523e36-733e-34f6-285b-36131e31ee00", "Asymmetric envelope smoothing near up", "smoothing length of increasing curve in near field"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
 			};
 			
 			// The order of names in the dependency array differs between entries. Only membership
@@ -427,21 +416,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x0639),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_ConstGpcFactor_1_1.html"),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_ConstGpcFactor_1_1.html"),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.0f),
-				new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0.5f, 1.5f),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.5f"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.0f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0.5f, 1.5f),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.5f"),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ConstGpcFactor_1_GlobalDep), new string[] {"SB_CalibrationDistanceMode_1", "STD_LockingState_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ConstGpcFactor_1_GlobalDep), new string[] {"SB_CalibrationDistanceMode_1", "STD_LockingState_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// Standard Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ConstGpcFactor", "e9efd7aa-7b63-5074-847d-5e76684c5c7e", "Const. GPC factor", "no description available"),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ConstGpcFactor", "e9efd7aa-7b63-5074-847d-5e76684c5c7e", "Const. GPC factor", "no description available"),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
 			};
 			
 			return attrs;
@@ -459,17 +448,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				// Protocol Specific Attributes
 				new Protocol.Attributes.CommunicationConfigHARTAttribute((short)(UInt16)0x0635),
 				// Interface Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(string.Empty),
 				// Value Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33138),
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33138),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 				// Rule Attributes
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ResetDynamicPersistent_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ResetDynamicPersistent_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				// EDD Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				// User Level Attributes
-				new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
 			};
 			
 			// It has no label attribute, so unlike most entries here it carries no resource text

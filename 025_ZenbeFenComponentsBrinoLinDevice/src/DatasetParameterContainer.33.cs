@@ -24,39 +24,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         #region Public Data Objects
 
         // DATA BLOCK SB_TargetingMode_1      
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
         // DATA BLOCK SB_FillingVelocity_1      
-        public EDDFloatDataObject SB_FillingVelocity_1;
             
         // DATA BLOCK SB_AdaptFilterConstantMin_1      
-        public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
 
         // DATA BLOCK SB_AdaptFilterConstantMax_1      
-        public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
 
         // DATA BLOCK SB_MediumType_1      
-        public EDDEnumerated16DataObject SB_MediumType_1;
 
         // DATA BLOCK SB_CalibrationDistanceMode_1      
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
         // DATA BLOCK SB_LiquidDrainingSpeedRange_1      
-        public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1;
 
         // DATA BLOCK SB_InnovationAtFilterConstantMin_1      
-        public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
 
         // DATA BLOCK SB_MedianFilterDelayTime_1      
-        public EDDFloatDataObject SB_MedianFilterDelayTime_1;
 
         // DATA BLOCK STD_LockingState_1      
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // DATA BLOCK SU_Length_1      
-        public EDDEnumerated16DataObject SU_Length_1;
 
         // DATA BLOCK SU_DecimalPlacesLength_1      
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         #endregion Public Data Objects
 

@@ -9,22 +9,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// below. Renaming a field without updating those strings silently breaks the dependency.
 		/// </summary>
 		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_AntennaProbeType_1;
-		public brinolin_x_eddo.DataObjects.EDDFloatDataObject SB_MappingEndPointCtrl_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-		public brinolin_x_eddo.DataObjects.EDDFloatDataObject SB_MappingStartPointCtrl_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_TargetingMode_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_InitMappingOn_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_EndMappingSelector_1;
-		public brinolin_x_eddo.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// SU_Length_1 and SU_DecimalPlacesLength_1 drive the unit and display of every length
 		/// parameter. Those parameters therefore list both of them as dependencies.
 		/// </summary>
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		/// <summary>
 		/// Each _Attrs method builds a new attribute array on every call. The array describes one
 		/// parameter's HART address, default, range, format, unit, dependencies, dataset

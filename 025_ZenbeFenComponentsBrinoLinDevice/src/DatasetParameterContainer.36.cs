@@ -7,21 +7,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Extension.Interfaces.Framework;
-    using global::BrinoLin.Extension.Interfaces.Framework.PartPort;
-    using global::BrinoLin.Extension.Interfaces.EnvironmentPart;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;  // ConstantLabel
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Metadata.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Action;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Enums;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.InformationMessage;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.Metadata;
 
 /// <summary>
 /// Represents a DataObjectContainer that is used to contain Parameters.

@@ -23,12 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// means updating every string that refers to it.
 		/// </summary>
 		public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1 = null;
-		public EDDEnumerated16DataObject SB_EchoHoldOn_1 = null;
 		public EDDEnumerated16DataObject SB_ResetDragIndicators_1 = null;
-		public EDDEnumerated16DataObject SB_EwcMode_1 = null;
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-		public EDDEnumerated16DataObject SU_Length_1 = null;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = null;
 		
 		/// <summary>
 		/// Like SB_DynPosWindowUpView_1, it declares no DatasetAffinityAttribute. Its

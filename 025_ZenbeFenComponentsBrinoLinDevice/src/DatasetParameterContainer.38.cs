@@ -23,13 +23,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Several attribute lists name "STD_LockingState_1" in their DependencyAttribute, so
         /// renaming this field means updating those strings too; no compiler check links them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// This is the function for attribute on variable 'RefineMaximaMode_1'.

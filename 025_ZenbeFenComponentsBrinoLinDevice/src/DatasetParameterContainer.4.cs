@@ -20,12 +20,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         public EDDEnumerated16DataObject CO_InputSelector_1;
         public EDDEnumerated16DataObject CO_AdjustMode_1;
         public EDDEnumerated16DataObject CO_OperatingMode_1;
-        public EDDFloatDataObject CO_Input20mA_1;
         public EDDEnumerated16DataObject CO_SimulationMode_1;
-        public EDDFloatDataObject CO_Input04mA_1;
         public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDFloatDataObject SB_EmptyDistance_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The status is readable from the device through the attribute (true, false), and

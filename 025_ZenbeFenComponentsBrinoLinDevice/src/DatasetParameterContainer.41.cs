@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// plain strings. Renaming any of them means updating those strings too, because the
         /// compiler does not check them.
         /// </summary>
-        public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
         
         public EDDEnumerated16DataObject SB_AnalogPathTestResult_1;
         
@@ -32,15 +31,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Every writable parameter in this container lists STD_LockingState_1 as a dependency. Its
         /// dependency class therefore re-evaluates after each change of the locking state.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Length-based parameters list SU_Length_1 together with SU_DecimalPlacesLength_1. Their
         /// dynamic unit, range and display format are derived from these two selections.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         /// <summary>
         /// Read-only parameter: it is readable from the device but not writable. It is hidden from

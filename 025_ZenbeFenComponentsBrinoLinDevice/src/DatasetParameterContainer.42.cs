@@ -1,10 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -18,7 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Referenced by name from SB_AntennaExtensionLength_1's dependency list; keep the field
         /// name in step with that string.
         /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
         /// <summary>
         /// Builds a fresh attribute array on every call, so callers cannot share or mutate one
@@ -51,11 +47,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// <summary>
         /// Named by both SB_FixFactFromEwc_1 and SB_DynFactAt0dBEchoAmpl_1 as a dependency.
         /// </summary>
-        public EDDEnumerated16DataObject SB_FirstEchoMode_1;
         /// <summary>
         /// SB_TbrEopOn_1 depends on this field through its name string.
         /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// No default attribute is given here, unlike the neighbouring float parameters.
@@ -157,21 +151,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// <summary>
         /// Read by SB_GasPhaseCompensationFactor_1's dependency class.
         /// </summary>
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
         /// <summary>
         /// Listed as a dependency by almost every parameter in this container. Changing its name or
         /// type affects all of them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Length unit selector; the Dynamic unit, range and default attributes of length
         /// parameters depend on it.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         /// <summary>
         /// Selects the decimal places for the Dynamic display formats of length parameters.
         /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// U16MinMaxRule takes no tolerance argument, unlike FloatMinMaxRule. The default of 4 sits

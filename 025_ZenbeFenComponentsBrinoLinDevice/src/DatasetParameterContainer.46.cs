@@ -12,11 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.Interfaces;
-	using global::BrinoLin.Extension.Interfaces.Help;
-	using global::BrinoLin.Extension.Interfaces.Label;
-	using global::BrinoLin.Extension.Interfaces.Protocols;
-	using global::BrinoLin.Extension.Interfaces.DeviceReadableWritable;
-	using global::BrinoLin.Extension.Interfaces.Identification;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -25,8 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjectsToCommandInterpretation;
-	using global::BrinoLin.Extension.Frameworks.DataObjectsToCommandInterpretation.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -44,49 +37,42 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Represents the process parameter SB_TankType of the type Enumerated16.
         /// </para>
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TankType_1;
 
         /// <summary>
         /// <para>
         /// Represents the process parameter SB_MediumType of the type Enumerated16.
         /// </para>
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MediumType_1;
 
         /// <summary>
         /// <para>
         /// Represents the process parameter SB_CalibrationDistanceMode of the type Enumerated16.
         /// </para>
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 
         /// <summary>
         /// <para>
         /// Represents the process parameter SB_EmptyDistance of the type EDD_Float.
         /// </para>
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EmptyDistance_1;
 
         /// <summary>
         /// <para>
         /// Represents the process parameter STD_LockingState of the type Bit_Enumerated16.
         /// </para>
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// <para>
         /// Represents the process parameter SU_Length of the type Enum.
         /// </para>
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// <para>
         /// Represents the process parameter SU_DecimalPlacesLength of the type Enum.
         /// </para>
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
         #region Load Methods
         /// <summary>

@@ -1,14 +1,10 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Resources;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Common;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectProxies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.UserNotifications;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -24,8 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// These fields are the global dependency sources. The dependency attributes below refer to
         /// them by name, so renaming a field means changing those strings too.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         /// <summary>
         /// Builds the attribute set for the first-echo threshold. It is read and written over HART,
         /// has a constant default of 0 and a fixed dB unit, and has no label attribute.

@@ -17,17 +17,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         
         public EDDU16DataObject STD_AccessCode_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDEnumerated16DataObject STD_UserLevel_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Each *_Attrs method builds the attribute set for one parameter. The array size must

@@ -1,11 +1,7 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.DataObjects.SubscribedParameters;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.Rules;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataOTypesExceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.FunctionSpecificDataObjectContainers;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -13,10 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.A1NNTemplateModules.SaveRestroe;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ModuleBuilder.IMergeHash;
-using BrinoLin.Utilities;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
@@ -27,35 +19,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// LocalUserLevel is referenced as a dependency by the operating mode, so that parameter's
         /// rules can react to the current user level.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject CO_ZoomMode_1;
         public EDDFloatDataObject CO_TrimValueLo_1;
-        public EDDEnumerated16DataObject CO_InputSelector_1;
         public EDDEnumerated16DataObject CO_PowerOnMode_1;
-        public EDDEnumerated16DataObject CO_AdjustMode_1;
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
         public EDDEnumerated16DataObject CO_FailsafeMode_1;
-        public EDDEnumerated16DataObject CO_SimulationMode_1;
         public EDDFloatDataObject CO_TrimValueHi_1;
-        public EDDEnumerated16DataObject DIAG_Unit_1;
-        public EDDEnumerated16DataObject DIAG_Unit_2;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         public EDDFloatDataObject LE_LimitLo_1;
-        public EDDFloatDataObject LE_EmptyScale_1;
-        public EDDEnumerated16DataObject LE_SimulatMode_1;
         public EDDFloatDataObject LE_LimitHi_1;
         public EDDFloatDataObject LE_SimulatValue_1;
-        public EDDFloatDataObject LE_FullScale_1;
-        public EDDFloatDataObject SB_EmptyDistance_1;
         /// <summary>
         /// Nearly every dependency here includes STD_LockingState_1, so a change of the locking
         /// state re-evaluates all parameters in this container that list it.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         
         // Applying attributes and access rules for dataset specific Variables, Methods, Records and Arrays
         // Dataset-specific objects may have multiple instances ('VariableCopies')

@@ -43,16 +43,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Locking state that the filter option and alarm delay dependencies watch. Its name is
         /// used as a string in those dependency lists.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// These fields are the targets of the timestamp refresh lists, so their names must stay in
         /// step with those strings.
         /// </summary>
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
         #endregion
 
         /// <summary>

@@ -1,26 +1,14 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Constants;
-using BrinoLin.DataTypes;
-using BrinoLin.DataTypes.Constants;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes.Languages;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.ConstantDataObjects;
-using BrinoLin.ComplexBasicDataTypes;
-using BrinoLin.ComplexDataTypes;
-using BrinoLin.DataTypes.Framework;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.CommDataObjects;
-using BrinoLin.Extension.Frameworks.CommDataObjects.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

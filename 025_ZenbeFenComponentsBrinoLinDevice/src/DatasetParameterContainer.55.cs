@@ -7,9 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Enumeration;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Parameter;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
@@ -20,31 +18,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// Dependency and refresh attributes refer to these fields by name in string arrays, so
 		/// renaming a field silently breaks those links.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDU32DataObject CurrentOutput_ActInstance;
-		public EDDEnumerated16DataObject CO_InputSelector_1;
-		public EDDFloatDataObject CO_Input20mA_1;
-		public EDDFloatDataObject CO_Input04mA_1;
 		public EDDEnumerated16DataObject CO_InputSelector_2;
-		public EDDFloatDataObject CO_Input20mA_2;
-		public EDDFloatDataObject CO_Input04mA_2;
-		public EDDFloatDataObject HO_QvValue_1;
-		public EDDEnumerated16DataObject HO_PVSelector_1;
-		public EDDFloatDataObject HO_TvValue_1;
-		public EDDEnumerated16DataObject HO_QVSelector_1;
-		public EDDFloatDataObject HO_PvValue_1;
-		public EDDEnumerated16DataObject HO_SVSelector_1;
-		public EDDEnumerated16DataObject HO_TVSelector_1;
-		public EDDFloatDataObject HO_SvValue_1;
-		public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-		public EDDFloatDataObject PFS_StateSwitchOnValue_1;
-		public EDDFloatDataObject PFS_StateSwitchOffValue_1;
 		public EDDFloatDataObject SB_MaxSensorModuleTemperature_1;
 		public EDDFloatDataObject SB_MinSensorModuleTemperature_1;
 		public EDDFloatDataObject SB_ElectronicTemperature_1;
 		public EDDFloatDataObject SBS_ElectronicTemperature_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject SU_Temperature_1_Local;
 		public EDDEnumerated16DataObject HB_TrendClear_1;
 

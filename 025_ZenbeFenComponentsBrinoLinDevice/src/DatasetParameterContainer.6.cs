@@ -21,13 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// <summary>
         /// Read by CO_OperatingMode_2 to rebuild its dynamic enumeration list.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Every "_2" parameter lists this path in its global dependency, so changing the active
         /// output instance re-evaluates all of them.
         /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
         
         public EDDFloatDataObject CO_TrimValueLo_2;
         
@@ -35,33 +33,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         
         public EDDEnumerated16DataObject CO_OperatingMode_2;
         
-        public EDDFloatDataObject CO_Input20mA_2;
         
         public EDDEnumerated16DataObject CO_FailsafeMode_2;
         
         public EDDEnumerated16DataObject CO_SimulationMode_2;
         
-        public EDDFloatDataObject CO_Input04mA_2;
         
         public EDDFloatDataObject CO_TrimValueHi_2;
         
-        public EDDEnumerated16DataObject HO_PVSelector_1;
         
-        public EDDFloatDataObject LE_LimitLo_1;
         
-        public EDDEnumerated16DataObject LE_SimulatMode_1;
         
-        public EDDFloatDataObject LE_LimitHi_1;
         
-        public EDDFloatDataObject LE_SimulatValue_1;
         
-        public EDDFloatDataObject SB_EmptyDistance_1;
         
         /// <summary>
         /// Locking state. Almost every parameter here depends on it, so a change of lock
         /// re-evaluates their writability.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Trim low reference for the second current output, centred on 4 mA and limited to 3..5

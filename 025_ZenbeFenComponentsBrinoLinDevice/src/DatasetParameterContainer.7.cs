@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// <summary>
 		/// Current output Act instance (auto gen) - Identifier "CurrentOutput_ActInstance"
 		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 
 		/// <summary>
 		/// Current output 2 simulation (46) (auto gen) - Identifier "CO_SimulationValue_2"
@@ -36,7 +35,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// <summary>
 		/// Input selector 2 (auto gen) - Identifier "CO_InputSelector_2"
 		/// </summary>
-		public EDDEnumerated16DataObject CO_InputSelector_2;
 
 		/// <summary>
 		/// Fixed current onoff 2 (auto gen) - Identifier "CO_PowerOnMode_2"
@@ -46,72 +44,58 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// <summary>
 		/// Adjustment (auto gen) - Identifier "CO_AdjustMode_2"
 		/// </summary>
-		public EDDEnumerated16DataObject CO_AdjustMode_2;
 
 		/// <summary>
 		/// Operating mode 2 (auto gen) - Identifier "CO_OperatingMode_2"
 		/// </summary>
-		public EDDEnumerated16DataObject CO_OperatingMode_2;
 
 		/// <summary>
 		/// current output 2 (auto gen) - Identifier "CO_SimulationMode_2"
 		/// </summary>
-		public EDDEnumerated16DataObject CO_SimulationMode_2;
 
 		/// <summary>
 		/// Distance unit (auto gen) - Identifier "DIAG_Unit_1"
 		/// </summary>
-		public EDDEnumerated16DataObject DIAG_Unit_1;
 
 		/// <summary>
 		/// Logging interval (auto gen) - Identifier "DIAG_Unit_2"
 		/// </summary>
-		public EDDEnumerated16DataObject DIAG_Unit_2;
 
 		/// <summary>
 		/// Empty calibration unit (auto gen) - Identifier "LE_CstOutputUnit_1"
 		/// </summary>
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
 		/// <summary>
 		/// Empty calibration value (auto gen) - Identifier "LE_EmptyScale_1"
 		/// </summary>
-		public EDDFloatDataObject LE_EmptyScale_1;
 
 		/// <summary>
 		/// Full calib value (auto gen) - Identifier "LE_FullScale_1"
 		/// </summary>
-		public EDDFloatDataObject LE_FullScale_1;
 
 		/// <summary>
 		/// Empty distance (auto gen) - Identifier "SB_EmptyDistance_1"
 		/// </summary>
-		public EDDFloatDataObject SB_EmptyDistance_1;
 
 		/// <summary>
 		/// Locking state (auto gen) - Identifier "STD_LockingState_1"
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Length unit (auto gen) - Identifier "SU_Length_1"
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Volume scale custom (auto gen) - Identifier "SU_CustomVolumeScale_1"
 		/// </summary>
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 
 		/// <summary>
 		/// Temperature unit (auto gen) - Identifier "SU_Temperature_1"
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// Volume offset custom (auto gen) - Identifier "SU_CustomVolumeOffset_1"
 		/// </summary>
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		#region Attribute Creation
 

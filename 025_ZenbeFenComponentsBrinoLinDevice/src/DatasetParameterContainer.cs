@@ -6,16 +6,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.LabelProvider;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.DataRefreshManagerModule;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.DataRefreshManagerModule.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.DataRefreshManagerModule.DataObjects;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.DataRefreshAgents;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.DataRefreshAgents.DataPointProcessors;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.EDDDataObjectProcessors;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.FramesCommands;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.Utils;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
@@ -27,10 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// DependencyAttribute. Renaming a field without updating those strings breaks the binding,
         /// and the compiler will not catch it.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         

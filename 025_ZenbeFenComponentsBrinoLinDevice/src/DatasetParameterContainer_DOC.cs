@@ -1,28 +1,17 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
-    using CedCommon.EDDDataTypes.Interfaces.Arguments;
-    using CedCommon.EDDDataTypes.Interfaces.EnumElements;
-    using CedCommon.EDDDataTypes.Interfaces.Validation;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.BasicDataTypes.Interfaces;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.Interfaces.Enumerated;
-    using BrinoLin.Extension.EDDDataTypes.Interfaces.SemanticList;
-    using BrinoLin.Extension.EDDDataTypes.SemanticList;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Interfaces;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommandTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Interfaces;
-    using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Interfaces;
-    using BrinoLin.Framework.DFI.HART.Enums;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Interfaces;
     using System;
 
     /// <summary>
@@ -36,22 +25,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		///  local user level.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		///  currently active output instance (AO block).
 		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 
 		/// <summary>
 		///  overview of all active software options.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		/// <summary>
 		///  locking state of the device.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Represents the UpDownloadDatasetParameter dataset name.

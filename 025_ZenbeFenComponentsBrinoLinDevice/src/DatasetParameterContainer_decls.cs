@@ -8,8 +8,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Roles;
-using BrinoLin.Extension.Interfaces.Context;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
@@ -17,39 +15,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
       // EDDDataObjects
-      public  EDDU32DataObject CurrentOutput_ActInstance;
       /// <summary>
       /// Refreshed whenever CO_SimulationMode_1 changes.
       /// </summary>
       public  EDDFloatDataObject CO_SimulationValue_1;
-      public  EDDEnumerated16DataObject CO_ZoomMode_1;
-      public  EDDEnumerated16DataObject CO_InputSelector_1;
-      public  EDDEnumerated16DataObject CO_AdjustMode_1;
-      public  EDDEnumerated16DataObject CO_OperatingMode_1;
-      public  EDDEnumerated16DataObject CO_SimulationMode_1;
-      public  EDDEnumerated16DataObject CO_AdjustMode_2;
-      public  EDDEnumerated16DataObject CO_OperatingMode_2;
       /// <summary>
       /// Refreshed together with CO_Input04mA_2 when CO_ZoomMode_2 changes.
       /// </summary>
-      public  EDDFloatDataObject CO_Input20mA_2;
-      public  EDDEnumerated16DataObject CO_SimulationMode_2;
-      public  EDDFloatDataObject CO_Input04mA_2;
-      public  EDDEnumerated16DataObject DIAG_Unit_1;
-      public  EDDEnumerated16DataObject DIAG_Unit_2;
-      public  EDDEnumerated16DataObject LE_CstOutputUnit_1;
-      public  EDDFloatDataObject LE_EmptyScale_1;
-      public  EDDFloatDataObject LE_FullScale_1;
-      public  EDDFloatDataObject SB_EmptyDistance_1;
       /// <summary>
       /// Every setting in this file names the locking state as a dependency, so a change in lock
       /// state re-evaluates all of them.
       /// </summary>
-      public  EDDBitEnumerated16DataObject STD_LockingState_1;
-      public  EDDEnumerated16DataObject SU_Length_1;
-      public  EDDFloatDataObject SU_CustomVolumeScale_1;
-      public  EDDEnumerated16DataObject SU_Temperature_1;
-      public  EDDFloatDataObject SU_CustomVolumeOffset_1;
               
       /// <summary>
       /// Failsafe mode is hidden and is handled as part of dataset 7 for upload and download. Its

@@ -5,20 +5,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using System.Diagnostics.CodeAnalysis;
 	using System.Drawing.Design;
 
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.Interfaces;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HARTWrappers;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
-	using BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.Interfaces;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+	using global::BrinoLin.Extension.EDDDataTypes;
 
 	/// <summary>
 	/// <para>

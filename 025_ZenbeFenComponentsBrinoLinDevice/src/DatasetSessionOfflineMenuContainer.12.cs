@@ -2,14 +2,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.ModuleBasics;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.ModuleTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModuleTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Collections;
 
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase {
 

@@ -1,35 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataItems;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataItems;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Collections;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Validations.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RefreshDependency;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION_Fieldbus;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DTM;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Markers.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.UnitSystem.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RuntimeDynamicTextManager.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.BitManager.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ServiceAttributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Validations;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Data_Provider.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RulesForBaseClassBrowseItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommonDataItems;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ManagerAttributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommonDataItems.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonDataItems.PROFIBUS;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonDataItems.FOUNDATION_Fieldbus;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonDataItems.HART;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonDataItems.DEVICE;
     
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {

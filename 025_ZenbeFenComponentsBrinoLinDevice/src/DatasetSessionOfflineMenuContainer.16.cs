@@ -3,39 +3,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DatasetHandling;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DatasetHandling.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ObjectConnectorBuilder;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.System.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes; 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types.Definitions;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types.Definitions.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultImplementations.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultImplementations.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.ProtocolSpecific.HART.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.ProtocolSpecific.HART.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.ProtocolSpecific.HART.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Interfaces.Landezo_x0020_Dradalio.DeviceModel;
-    using global::BrinoLin.Extension.Interfaces.Landezo_x0020_Dradalio.DeviceModel.DatasetManagement;
-    using global::BrinoLin.Extension.Interfaces.Landezo_x0020_Dradalio.DeviceModel.DataTypes;
-    using global::BrinoLin.Extension.Interfaces.Landezo_x0020_Dradalio.DeviceModel.BatchCommunication;
-    using global::BrinoLin.Extension.Managers.DataObjects.DatasetHandling;
-    using global::BrinoLin.Extension.Managers.DataObjects.DatasetHandling.ConnectorContexts.ValueContexts;
-    using global::BrinoLin.Extension.Services.Types.PatternBasedUI;
-    using global::BrinoLin.Frameworks.DatasetHandling;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.Types;
-    using global::BrinoLin.Services.Types.UIServices;
-    using global::BrinoLin.Services.Types.UIServices.UIComponentDefinitions;
 
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {

@@ -6,11 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Permissions;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ContainerDataObjects.Bases;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ContainerDataObjects.Implementations;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.InformationObjects.Bases;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ReferenceObjects.Bases;
 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -18,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDInformationObjects;
 
 	using global::BrinoLin.Extension.Interfaces;
 

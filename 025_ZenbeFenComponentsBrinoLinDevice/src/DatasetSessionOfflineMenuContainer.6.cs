@@ -1,16 +1,7 @@
 using BrinoLin.Services;
-using BrinoLin.BasicDataTypes.Framework;
-using BrinoLin.Infrastructure.Framework;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Services.Services;
-using BrinoLin.Extension.Services.Services;
-using BrinoLin.BasicDataTypes.Framework.BasicTypes;
-using BrinoLin.BasicDataTypes.Framework.Constraints;
-using BrinoLin.Extension.DataTypes.Services;
-using BrinoLin.Extension.DataTypes.Framework.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;

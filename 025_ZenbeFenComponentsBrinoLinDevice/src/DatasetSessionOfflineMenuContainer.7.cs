@@ -36,10 +36,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTransferModel;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DevInfo;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -11,9 +11,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using ContextMenus = BrinoLin.Extension.Frameworks.DataObjects.Attributes.ContextMenuAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Memberwise;
 using HartResources = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.Properties.HART.Resources;
-using BrinoLin.Extension.Services.DDI;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x   {
     /// <summary>

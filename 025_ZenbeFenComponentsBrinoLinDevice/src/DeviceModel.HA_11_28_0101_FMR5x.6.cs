@@ -1,17 +1,10 @@
-using BrinoLin.DeviceApplicationModules.BaseModules;
-using BrinoLin.DeviceApplicationModules.Definition;
-using BrinoLin.DeviceApplicationModules.Condition;
-using BrinoLin.DeviceApplicationModules.Enums;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Base;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DataObjects;
-using BrinoLin.Infrastructure.DataObjects.Authorization;
 
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;

@@ -4,13 +4,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ApplicationStateBases;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfiNET.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
@@ -22,15 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	/// Renaming a field without updating those strings breaks the dependency lookup silently, with
 	/// no compile error.
 	/// </summary>
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_RecordMapping_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_DistanceCorrect_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Local_TankEmpty_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UserLevel_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-	public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 	#endregion
 	#region Methods
 	private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Local_TankEmpty_1_Attrs()

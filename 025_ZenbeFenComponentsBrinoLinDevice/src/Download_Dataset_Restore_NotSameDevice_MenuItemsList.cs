@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using BrinoLin.Extension.EDDDataTypes.ListItem;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
   /// <summary>
   /// Supplies the fixed list of device parameters and submenus that are carried over when a saved

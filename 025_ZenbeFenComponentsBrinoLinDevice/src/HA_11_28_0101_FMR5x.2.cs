@@ -1,17 +1,10 @@
-using BrinoLin.Extension.EDDDataTypes.DeviceCommunication;
-using BrinoLin.Extension.EDDDataTypes.GroupItem;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.MethodItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.InformationItem;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.ConditionItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Image;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ImageMaps;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x

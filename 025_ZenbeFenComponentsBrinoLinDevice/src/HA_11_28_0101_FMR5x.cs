@@ -4,28 +4,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
   using System.Collections.Generic;
   using System.Drawing;
   using System.Xml.Serialization;
-  using global::BrinoLin.Infrastructure.Builders;
-  using global::BrinoLin.Extension.Interfaces.Base;
-  using global::BrinoLin.Infrastructure.CommunicationServer;
-  using global::BrinoLin.Infrastructure.DataObjects;
   using global::BrinoLin.BasicDataTypes;
   using global::BrinoLin.Extension.EDDDataTypes;
-  using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceInformation;
-  using global::BrinoLin.Infrastructure.EDDLQueryModel;
-  using global::BrinoLin.Services.BasicDeviceOperations.Interfaces;
   using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.EDDDataObjects;
-  using global::BrinoLin.Extension.Services.PflMethodsExecutionService.Interfaces;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
   using global::BrinoLin.Extension.EDDDataTypes.List;
-  using global::BrinoLin.Extension.EDDDataTypes.Graph;
-  using global::BrinoLin.Extension.EDDDataTypes.Designer;
   using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.EDDDataObjects.EDDContainer.Attributes;
   using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-  using global::BrinoLin.Extension.EDDDataTypes.Designer.Diagram;
-  using global::BrinoLin.Extension.EDDDataTypes.VisualOperator;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.EDDDataObjects.EDDUserStructureStorage.Attributes;
   using global::BrinoLin.Infrastructure.Localization;
 
   /// <summary>

@@ -1,21 +1,13 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.General;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.General;
-using BrinoLin.Extension.Services.EDD.Interfaces;
-using BrinoLin.Extension.Services.EDD.Services;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DataObjects;
 using BrinoLin.Services;
-using BrinoLin.Services.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

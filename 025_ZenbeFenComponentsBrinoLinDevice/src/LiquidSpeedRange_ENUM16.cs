@@ -5,8 +5,6 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.References;
-using BrinoLin.Extension.Interfaces.DataObjects.EDD.Attributes;
 using BrinoLin.Infrastructure.Localization;
 
 

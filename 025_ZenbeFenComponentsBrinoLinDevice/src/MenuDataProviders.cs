@@ -2,24 +2,17 @@ using System;
 using System.Drawing;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DeviceCommunication;
-using BrinoLin.Extension.EDDDataTypes.DeviceCommunication.CommandParams;
-using BrinoLin.Extension.EDDDataTypes.EDDBinding.SelectionListEntries;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.XiBridge;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModuleInterfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataServices;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.LogInterfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

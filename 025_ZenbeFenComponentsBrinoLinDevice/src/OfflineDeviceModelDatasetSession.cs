@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
 
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

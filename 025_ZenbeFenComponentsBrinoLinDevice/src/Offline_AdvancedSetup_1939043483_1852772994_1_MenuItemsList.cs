@@ -1,34 +1,15 @@
 using System.Collections.Generic;
-using BrinoLin.Extension.EDDDataTypes.ALU32;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.VariableObject;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectsEnums;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleFramework.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleFramework.ExceptionHandling;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Setup;
 using BrinoLin.Services;
-using BrinoLin.Services.Events;
-using BrinoLin.Services.Process;
-using BrinoLin.Services.Projects;
-using BrinoLin.Services.Transaction;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Services.Copy;
-using BrinoLin.Services.AppRepository.DeviceObject;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Plugin.DTM.Converter;
-using BrinoLin.Plugin.DTM.Modules.Common;
-using BrinoLin.Plugin.DTM.Procedure;
-using BrinoLin.Plugin.DTM.Procedure.Methods;
-using BrinoLin.Plugin.DTM.Procedure.Planning;
-using BrinoLin.Plugin.DTM.Runtime;
-using HART_630;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using BrinoLin.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataMethod;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataParameter;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataType;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;

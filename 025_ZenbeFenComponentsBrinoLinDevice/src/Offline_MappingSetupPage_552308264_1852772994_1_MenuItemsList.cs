@@ -1,19 +1,10 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Types;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ItemsListProvider;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuItemsListProviders.DefaultMenu;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuItemsListProviders.GroupElementDetailsList;
-using BrinoLin.Framework.RuntimeProvider;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DataOperations;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Resource;
 using BrinoLin.Services;
-using BrinoLin.Services.DataOperations.ParameterInformation.Validities;
-using BrinoLin.Services.DataOperations.ParameterInformation.Visibilities;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -1,8 +1,6 @@
 using BrinoLin.Infrastructure.Localization;
 
-using BrinoLin.Basic.Core;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Services;

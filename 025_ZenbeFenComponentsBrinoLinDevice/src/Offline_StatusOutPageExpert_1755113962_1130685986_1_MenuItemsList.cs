@@ -3,22 +3,15 @@ using System.Diagnostics;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Annotations.Referencing;
 using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Bitstring;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RequestProvider;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.Restriction.Expression;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EntityContainerDataRegisters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EntityContainerDataProviders;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EntityContainerDataProviders.UpdatingNotification;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -2,11 +2,7 @@ using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Datasets;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Tables;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Records;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Container;
 
 using ContainerAttrGui = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
 using ParamDataSpec = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonParamDataAttrProviders;

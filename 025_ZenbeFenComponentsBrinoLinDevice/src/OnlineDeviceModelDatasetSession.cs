@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Parameters;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -2,19 +2,10 @@
 
 using System.Drawing;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Values;
-using BrinoLin.Extension.Frameworks.DataObjects.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.ListItem.ContextMenu;
-using BrinoLin.Extension.Frameworks.DataObjects.ListItem.ContextMenu.DockedContextMenu;
-using BrinoLin.Extension.Frameworks.DataObjects.ListItem.Source;
-using BrinoLin.Extension.Frameworks.DataObjects.ListItem.Source.BitEnumSource;
-using BrinoLin.Extension.Frameworks.DataObjects.ListItem.Source.EnumSource;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItem.Source;
-using BrinoLin.Extension.Services.DD.Common;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;

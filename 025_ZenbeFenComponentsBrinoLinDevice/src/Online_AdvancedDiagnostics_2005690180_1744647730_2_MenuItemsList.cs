@@ -1,23 +1,13 @@
 using System.Diagnostics.CodeAnalysis;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Diagnostics;
-using BrinoLin.Infrastructure.Extensibility;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
-using BrinoLin.Services.GlobalResources;
-using BrinoLin.BasicDataTypes.Validation;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.DataTypes.Validation.MCL;
-using BrinoLin.Extension.EDDDataTypes.EDDUnitDefinition;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.NumericValue;
-using BrinoLin.BasicDataTypes.Primitives;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.StringValue;
-using BrinoLin.BasicDataTypes.DataObjectReference;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

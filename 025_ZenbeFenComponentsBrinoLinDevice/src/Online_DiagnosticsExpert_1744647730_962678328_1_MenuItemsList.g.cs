@@ -1,12 +1,7 @@
-using BrinoLin.Extension.DataTypes.VariableValues;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.DataHandling;
-using BrinoLin.Extension.Services.Graphics;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.DataHandling;
-using BrinoLin.Services.Graphics;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {

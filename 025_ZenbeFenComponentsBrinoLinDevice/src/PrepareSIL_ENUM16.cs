@@ -2,8 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
     using global::BrinoLin.Extension.EDDDataTypes.List;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.Value;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.EDDMasterDataElements.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Infrastructure.Localization;
     

@@ -9,10 +9,10 @@
 //------------------------------------------------------------------------------
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.EDDDataTypes.List;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.EDDDataTypes.List;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
 
 	[EDDEnumerationValueList(typeof(RemedyInformation_ENUM32.RemedyInformation_ENUM32_List))]

@@ -2,15 +2,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Services.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Utilities.Data;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
-    using global::BrinoLin.Extension.Interfaces.Attributes;
     
     #line 11 ""
     

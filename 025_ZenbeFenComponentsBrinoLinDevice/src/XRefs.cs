@@ -10,11 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.DataObjects;
-    using global::BrinoLin.Utilities;
-    using global::BrinoLin.BasicDataTypes.DataObjects.Synchronization;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModule.Interfaces;
     
     
     /// <summary>

@@ -19,25 +19,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// delay attribute sets below reference it by the absolute path
         /// "$.Parameters.PulseFrequencyState_ActInstance" rather than by a bare field name.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         /// <summary>
         /// Availability flag of module slot 4; the serial number and build number attribute sets of
         /// that slot list it as a dependency, so their state is re-evaluated when this value
         /// changes.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         /// <summary>
         /// Availability flag of module slot 5; every MDI_..._5 attribute set below depends on it,
         /// and its own attribute set gives it a default of 1.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_5;
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
         /// <summary>
         /// Bit-enumerated locking state; the writable-looking string parameters and both output
         /// parameters list it as a dependency, while the read-only entries do not.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Module slot 4 serial number. The HART address pair (147, 3) shares 147 with the slot 5
