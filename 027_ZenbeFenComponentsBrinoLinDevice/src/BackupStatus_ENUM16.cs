@@ -1,7 +1,5 @@
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.Messages;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.Messages.FieldDevice;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

@@ -1,22 +1,18 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
-    using ZenbeFen.Components.BrinoLin.DeviceModel.Extension.Concrete;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Validator;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Validator.RuleSetItems;
-    using BrinoLin.Extension.Interfaces;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Services;
-    using BrinoLin.Extension.Services;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Services;
+    using global::BrinoLin.Extension.Services;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.DataTypes;
     
     /// <summary>
     /// Supplies the ordered parameter list for the offline expert system-values page. Each class

@@ -1,31 +1,19 @@
 using System;
 
-using BrinoLin.Extension.DataTypes.Atom;
-using BrinoLin.Extension.DataTypes.Entity;
-using BrinoLin.Extension.DataTypes.Entity.Standard.Facets;
 
 using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Collections;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Meta;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Cast;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Validation;
-using BrinoLin.Extension.Frameworks.DataObjects.Validation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
-using BrinoLin.Extension.Interfaces.Framework;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.Framework.Entities.MainModule;
-using BrinoLin.Frameworks.DeviceApplicationModules.Framework.Facets.BalloonInformation;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Events;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

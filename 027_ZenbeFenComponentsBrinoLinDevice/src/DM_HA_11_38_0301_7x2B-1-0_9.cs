@@ -1,21 +1,10 @@
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleFramework.DataTypes;
-using BrinoLin.Infrastructure.LoggingFramework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.BasicTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameter;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SRVResponseCode;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Command;
 using System.Xml.Serialization;
-using BrinoLin.Extension.EDDDataTypes.Parameters;
-using BrinoLin.Extension.EDDDataTypes.UIInfos;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.BrinoLinException.Codes;
-using BrinoLin.Services.ServicesFramework;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B

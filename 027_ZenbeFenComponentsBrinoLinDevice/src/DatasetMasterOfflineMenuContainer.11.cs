@@ -1,17 +1,11 @@
 #pragma warning disable 108
 
 using System.Security.Cryptography;
-using BrinoLin.BasicDataTypes.Framework;
-using BrinoLin.BasicDataTypes.Framework.BuiltInDataObjects;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Common;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-using BrinoLin.Extension.Frameworks.DataObjects.Utils;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

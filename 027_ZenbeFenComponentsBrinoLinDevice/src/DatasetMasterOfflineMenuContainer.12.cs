@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {    

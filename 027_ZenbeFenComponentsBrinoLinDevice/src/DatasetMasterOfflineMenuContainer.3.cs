@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DetailedInformation;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using _enumItem = BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDMenuValueListAttributeBase._enumItem;

@@ -4,10 +4,7 @@
 
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
-using BrinoLin.Extension.Constants;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interface;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -18,13 +15,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.Validation;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using System.Resources;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Metamodel;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.DataTypes.Extensions;
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
 

@@ -10,13 +10,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules.RuleResolvers;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules.RuleResolvers.BuiltIn;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules.RuleResolvers.Device;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDProperties;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
-    using ZenbeFen.Components.BrinoLin.DeviceModel.Interfaces.HA_11_38_0301_7x2B;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;

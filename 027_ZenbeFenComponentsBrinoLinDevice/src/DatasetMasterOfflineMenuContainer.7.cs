@@ -14,14 +14,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Fields;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ExpressionBasedo;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Services;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.FieldInitValues;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.DataTypes.Converter;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Interfaces;
     using DeviceModel = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     
     /// <summary><para>Implementation of the container for <c>DatasetMasterOfflineMenu</c> pages and resources.</para><para>ID: B18114F3-A085-4943-95C5-97D90DE667EF</para><para>Namespace: HA_11_38_0301_7x2B</para></summary>

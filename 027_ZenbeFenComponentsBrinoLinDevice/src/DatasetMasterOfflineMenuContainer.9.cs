@@ -7,8 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Visibility;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Access;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,8 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.CommonOptionTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.Reflection;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     
     

@@ -1,21 +1,11 @@
 using System.Resources;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectStateExpressionManager;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.EqualityRules;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Methods;
-using BrinoLin.Extension.Frameworks.DataObjects.Parameter;
-using BrinoLin.Extension.Frameworks.DataObjects.Reference;
-using BrinoLin.Extension.Frameworks.DataObjects.CustomConstraints;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DynamicPropertiesHandling;
-using BrinoLin.Extension.Frameworks.DataObjects.TransactionsAndCommit;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDCommands;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Properties;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

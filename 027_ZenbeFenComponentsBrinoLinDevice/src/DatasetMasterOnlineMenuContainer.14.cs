@@ -2,16 +2,6 @@ using System.Collections.Generic;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.BaseObjects.BaseObjects.Frameworks;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Logger;
-using BrinoLin.Extension.Interfaces.DataObjects;
-using BrinoLin.Extension.Interfaces.Logger;
-using BrinoLin.Extension.Frameworks.DataObjects.DataCacheFramework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataCaching;
-using BrinoLin.Extension.EDDDataTypes.ValueObjects;
-using BrinoLin.Extension.Interfaces.MiscRuntime.ValidityRead;
-using BrinoLin.Extension.Interfaces.DataObjectsRuntime;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

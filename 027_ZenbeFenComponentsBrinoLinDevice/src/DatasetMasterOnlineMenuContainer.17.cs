@@ -1,7 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase;
 using COE = BrinoLin.Extension.EDDDataTypes.EDD.CommunicationCommon.Header.EDDSharedPresentationEnum;
 using BrinoLin.BasicDataTypes;
 

@@ -1,36 +1,16 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.GraphicalClasses;
-    using global::BrinoLin.BasicDataTypes.ServiceDataModel.HARTLite;
-    using global::BrinoLin.Extension.CommonDataTypes;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.SpecificDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DependencyParameters;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FunctionDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Operators;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Validators;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectParameters.ComponentSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Infrastructure.DDSystemXMLDispatcher;
-    using global::BrinoLin.Infrastructure.EDDSystemXMLDispatcher;
-    using global::BrinoLin.Infrastructure.PluginFramework;
-    using global::BrinoLin.Infrastructure.PluginFramework.EDDPlugin;
-    using global::BrinoLin.Infrastructure.PluginFramework.EDDPlugin.ServiceManager;
-    using global::BrinoLin.Services.BrinoLinDeviceServices;
-    using global::BrinoLin.Services.DevicePropertyService;
-    using global::BrinoLin.Services.EDDServices;
-    using global::BrinoLin.Services.LogServices;
-    using global::BrinoLin.Services.MultiLingualServices;
-    using global::BrinoLin.Services.ProcessDataMapper;
 
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {

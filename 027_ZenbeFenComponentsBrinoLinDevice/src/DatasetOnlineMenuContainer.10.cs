@@ -2,27 +2,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
   #region Usings
   using ZenbeFen.Components.BrinoLin.DeviceModel;
-  using global::BrinoLin.Frameworks.DataObjects;
   using global::BrinoLin.Extension.Frameworks.DataObjects;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.All;
   using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PA;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Compounds;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Host;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.UserItemTypes;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.UserItemTypes.ProtocolSpecific.PA;
-  using global::BrinoLin.Extension.Frameworks.Device.Model;
-  using global::BrinoLin.Extension.Frameworks.EDD;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Constraints;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
   using global::BrinoLin.Extension.EDDDataTypes;
-  using global::BrinoLin.Infrastructure.Events;
   #endregion
 
   public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase

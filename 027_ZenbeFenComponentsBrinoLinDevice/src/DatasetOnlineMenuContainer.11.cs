@@ -5,7 +5,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Infrastructure.Service.APrioriData;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Services;

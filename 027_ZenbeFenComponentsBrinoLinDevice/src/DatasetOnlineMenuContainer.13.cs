@@ -1,20 +1,11 @@
 using System.Diagnostics;
 using System.Collections.ObjectModel;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extensions.ProtocolSpecifics.HART.ApplicationLayer.Commands.SupportedCommands;
-using BrinoLin.ProtocolSpecifics.HART.SupportedCommandWrapper.Commands.HART;
-using BrinoLin.ProtocolSpecifics.HART.SupportedCommandWrapper.Types.HART;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
-using BrinoLin.EDD.Parser.DataTypes;
-using BrinoLin.EDD.Parser.MethodEngine.MethodFramework.Commands;
-using BrinoLin.EDD.Parser.MethodEngine.NumericTypes;
-using BrinoLin.EDD.Parser.Types.ProtocolSpecifics.HART.ApplicationLayer.Types;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

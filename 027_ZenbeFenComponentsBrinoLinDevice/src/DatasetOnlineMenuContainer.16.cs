@@ -9,34 +9,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using System;
     
 
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.Interfaces;
 
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.CommDTM;
-    using global::BrinoLin.Extension.EDDDataTypes.CommDTM.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.Common;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.Common.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.DeviceInformation;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.DeviceInformation.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.HART.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.HART.RLDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.HART.RLDataTypes.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFIBUS;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFIBUS.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFIBUS.DPDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFIBUS.DPDataTypes.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFIBUS.PADataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFIBUS.PADataTypes.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFINET;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.PROFINET.Interfaces;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.FF;
-    using global::BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.FF.Interfaces;
     
     /// <summary>
     /// This class represents a dedicated DataObjectContainer for Dataset Container &apos;Online&apos;.

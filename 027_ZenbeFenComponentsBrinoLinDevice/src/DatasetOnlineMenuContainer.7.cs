@@ -1,27 +1,19 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
-    using global::BrinoLin.Frameworks.DataStorage.Interfaces;
-    using global::BrinoLin.Frameworks.DataStorage.Interfaces.Tables;
-    using global::BrinoLin.Frameworks.DataStorage.Interfaces.Tables.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ProcessData;
 
-    using global::BrinoLin.Frameworks.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
-    using global::BrinoLin.Frameworks.DataStoreBackends.Access.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Frameworks.DataStorage.Interfaces.Attributes;
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Frameworks.DataTypes.Interfaces;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Interfaces;
     

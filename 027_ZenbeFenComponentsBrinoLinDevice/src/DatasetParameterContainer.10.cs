@@ -44,7 +44,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// STD_LockingState_1 is a dependency source for the trim value, location, totalizer reset,
 		/// date/time format and calibration day. A change to it has to be seen by all five.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject	STD_LockingState_1;
 
 		#region "Variable definitions..."
 #region "CO_TrimValueHi_2 attribute definitions..."

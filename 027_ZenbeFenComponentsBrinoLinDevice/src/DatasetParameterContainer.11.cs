@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 	public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		///<summary>Calibration factor selected entry <b>(Model datatype: Floating point)</b></summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
 		
 		///<summary>Date time format <b>(Model datatype: 16 bit enumeration)</b></summary>
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_DateTimeFormat_1;
@@ -27,7 +26,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject Dev_CalHistoryCounter_1;
 		
 		///<summary>Calibration time selected entry <b>(Model datatype: Time value (ascii))</b></summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
 		
 		///<summary>Maximum tempercature calibration limit <b>(Model datatype: 8 bit unsigned integer)</b></summary>
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitHours_1;
@@ -39,10 +37,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Dev_CalTimeString_1;
 		
 		///<summary>Parameter which indicates verification mode <b>(Model datatype: 16 bit enumeration)</b></summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBT_VerificationStatus_1;
 		
 		///<summary> <b>(Model datatype: 16 bit bitstring)</b></summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		///<summary>Mapping of massflow calibration factor used for calf history <b>(Model datatype: Floating point)</b></summary>
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject VTX_CalibrationFactor_1;

@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// Instance number of the current output, read by the InputSelector03 and InputSelector04
         /// dependencies to build their selectable value lists.
         /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
         /// <summary>
         /// Upper display scale value for value 3; it is refreshed whenever DISP_InputSelector03_1
@@ -54,13 +53,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// Bit field of active software options, read only by the input selector dependencies,
         /// whose lists are dynamic.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Locking state read by each display parameter's dependency; the displayed
         /// DISP_LockingState_1 is a different object, at HART index 700.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Decimal places for display value 2. It depends on DISP_InputSelector02_1 so that it is

@@ -1,18 +1,9 @@
 using System;
 
 
-using BrinoLin.Basic.DataTypes;
-using BrinoLin.Basic.DataTypes.Attributes;
-using BrinoLin.Basic.DataTypes.Rules;
 
-using BrinoLin.Extension.DataTypes.HistoROM;
-using BrinoLin.Extension.DataTypes.Units;
 
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Constants;
-using BrinoLin.Extension.EDDDataTypes.EDDAttributes;
-using BrinoLin.Extension.EDDDataTypes.PrintingHints;
-using BrinoLin.Extension.EDDDataTypes.Visual;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -22,7 +13,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

@@ -19,9 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// </summary>
         public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated16DataObject SU_Temperature_1;
 

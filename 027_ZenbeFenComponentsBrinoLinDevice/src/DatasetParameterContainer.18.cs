@@ -40,12 +40,10 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 	/// The dependency attributes below name this field and the next one by string. Keep those
 	/// strings in step with the field names when renaming.
 	/// </summary>
-	public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 	/// <summary>
 	/// Every setting in this container depends on this locking-state field. Only the burst variable
 	/// codes also depend on the software option field above.
 	/// </summary>
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
 	/// <summary>
 	/// Same layout as the minimum period: a U32 value in milliseconds, the full UInt32 range,
 	/// dependence only on the locking state, and access at operator level only.

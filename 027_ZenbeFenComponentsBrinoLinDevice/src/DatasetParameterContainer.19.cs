@@ -23,9 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
           /// </summary>
           public EDDEnumerated8DataObject HI_CaptureMode_1 = null;
   
-          public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = null;  
   
-          public EDDBitEnumerated16DataObject STD_LockingState_1 = null;  
  
  
   private static DataObjectDecoratorAttributeBase[] SELDAVIK_BurstDeviceVariableCode7_3_Attrs() 

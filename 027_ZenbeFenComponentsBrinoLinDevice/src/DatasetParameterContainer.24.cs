@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 	
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Interfaces.EDD;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::BrinoLin.Extension.EDDDataTypes;
@@ -15,8 +14,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules;
-	using global::BrinoLin.Extension.DataTypes.MetaDataObject;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

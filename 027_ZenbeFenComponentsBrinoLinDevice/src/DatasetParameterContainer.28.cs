@@ -37,7 +37,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// The mode, external device information and set value all list this field, so any change
         /// to it reaches all three.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
         /// <summary>
         /// The result, operating time and counter entries all depend on this field by name, so a
         /// rename must be made in each of those lists.
@@ -47,11 +46,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// The mode, external device information and set value all depend on this bit-enumerated
         /// field by name.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// The mode and external device information depend on this bit-enumerated field by name.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion HIDDEN ELEMENTS
 
         #region DECORATOR HELPER

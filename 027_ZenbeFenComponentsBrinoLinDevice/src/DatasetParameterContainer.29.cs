@@ -2,11 +2,8 @@ using System;
 
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.DeviceModel.HA_11_38_0301_7x2B.EDDEnum;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.EDDBindings;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Initializers;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -14,7 +11,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using MethodParameterClasses = BrinoLin.DeviceModel.HA_11_38_0301_7x2B.MethodParameterClasses;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UserManagement.UserRoles;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B

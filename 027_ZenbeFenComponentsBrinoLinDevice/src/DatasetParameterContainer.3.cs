@@ -21,16 +21,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <summary>
         /// The item 3 timestamp, named as a dependency source by every item 3 builder.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         /// <summary>
         /// The item 3 event category, named as a dependency source by every item 3 builder.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         /// <summary>
         /// Item 3 union holding the diagnostic value. Each item 3 builder names it as its own
         /// dependency target.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         /// <summary>
         /// The item 4 timestamp, named as a dependency source by every item 4 builder.
         /// </summary>

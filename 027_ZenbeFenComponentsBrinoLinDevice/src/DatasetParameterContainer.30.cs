@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
         /// Locking state shared by both modules; name, hardware revision and serial number of each
         /// module depend on it.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Array length must equal the number of slots filled below; a larger array would leave

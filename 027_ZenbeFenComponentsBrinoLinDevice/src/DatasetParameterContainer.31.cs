@@ -17,17 +17,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Each availability flag is named by string in the DependencyAttribute lists below.
 		/// Renaming one of these fields breaks those dependencies without a compile error.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_2;
 		
 		public EDDU8DataObject MDI_ModuleAvailable_3;
 		
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		
 		/// <summary>
 		/// The string parameters (name, hardware revision, serial number) also depend on this
 		/// locking state by its field name. The numeric parameters do not.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// The number after the underscore is the module index. The second CommunicationConfigHART

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using System;
     using System.Resources;
     using global::BrinoLin;
-    using EDDI.Runtime;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;

@@ -1,17 +1,7 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Bitstrings;
-using BrinoLin.BasicDataTypes.CommDataEntities;
-using BrinoLin.BasicDataTypes.DeviceConfig;
-using BrinoLin.BasicDataTypes.ObjectReferences;
-using BrinoLin.BasicDataTypes.Option;
-using BrinoLin.DeviceApplicationModule.HART.Protocol.Generic;
-using BrinoLin.DeviceApplicationModule.HART.Protocol.Specific;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Bitstrings;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Datasets;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainer;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -20,10 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.FrameworkInterfaces.DeviceApplicationModules;
-using BrinoLin.FrameworkInterfaces.DeviceApplicationModules.DDBootstrapData;
-using DeviceModel.Frameworks.DataObjects;
-using DeviceModel.Frameworks.DataObjects.Rules;
 using ConstantU16DefaultAttribute = BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B

@@ -11,7 +11,6 @@ using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enums;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using global::BrinoLin.Extension.Interfaces;
 using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -291,7 +290,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// A bit-enumerated locking state that most parameters above depend on. The two SIL
         /// read-backs do not list it among their dependencies.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
     }

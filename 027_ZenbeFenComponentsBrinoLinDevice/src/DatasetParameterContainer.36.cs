@@ -4,16 +4,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
     using System;
     using System.Runtime.CompilerServices;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
@@ -25,12 +25,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EDDEnumerated16DataObject SIL_ReadBackCOFailsafeMode_1;
         public EDDEnumerated16DataObject SIL_ReadBackCOOperatingMode_1;
         public EDDStringASCIIDataObject SIL_ReadBackCOInput04mA_1;
-        public EDDEnumerated8DataObject SIL_SILState_1;
         public EDDStringASCIIDataObject SIL_ReadBackCOInput20mA_1;
-        public EDDEnumerated16DataObject SIL_Prepare_1;
         public EDDStringASCIIDataObject SIL_ReadBackCOTauDamping_1;
         public EDDU16DataObject STD_SetWriteProtection_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDU16DataObject STD_ResetWriteProtection_1;
         /// <summary>
         /// Dataset name passed to DatasetAffinityAttribute. Every parameter that joins the

@@ -1,20 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
-    using global::BrinoLin.Extension.EDDDataTypes.ClassExtensions.BrinoLinExtensionRegisterer;
-    using global::BrinoLin.Extension.EDDDataTypes.Constants;
-    using global::BrinoLin.Extension.EDDDataTypes.DisplayControls;
-    using global::BrinoLin.Extension.EDDDataTypes.Methods;
-    using global::BrinoLin.Extension.EDDDataTypes.Variables;
-    using global::BrinoLin.Extension.EDDDataTypes.WebInterface;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.WirelessHART.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Backup;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     
@@ -22,15 +14,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SIL_SILState_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_Prepare_1;
         
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_AccessCode_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UserLevel_1;
         

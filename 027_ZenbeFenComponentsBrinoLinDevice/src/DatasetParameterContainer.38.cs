@@ -1,29 +1,20 @@
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using DataType = BrinoLin.BasicDataTypes.DataTypes.DataType;
 
-using BrinoLin.Extension.Interfaces.Framework;
-using BrinoLin.Extension.Interfaces.Services;
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.BasicData;
-using BrinoLin.Extension.Interfaces.DataObjects.HostCommunication;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultImplementations;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.EDDDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
@@ -33,7 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Device SIL state. Its change forces a re-read after a write to either write protection
 		/// code, and it gates the reset write protection code.
 		/// </summary>
-		public EDDEnumerated8DataObject SIL_SILState_1;
 		/// <summary>
 		/// Re-read together with the SIL state after a write to either write protection code, so
 		/// the view reflects any SIL parameter change the device recorded.
@@ -43,8 +33,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Bit overview of active software options. It is re-read after a licence code write, and
 		/// it gates the reset write protection code.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDU16DataObject STD_SetWriteProtection_1;
 		/// <summary>
 		/// Licence code that activates a software option. Any 32-bit value passes the range check,
 		/// so the device alone decides whether a code is valid.
@@ -54,8 +42,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Write protection status. The set and reset codes, the licence code, the order code and
 		/// the serial number all depend on it, so every write to a protection code must re-read it.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDU16DataObject STD_ResetWriteProtection_1;
 	
 		/// <summary>
 		/// Read-only nameplate version, at most 16 characters. The default is padded with trailing

@@ -30,37 +30,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <summary>
         /// This is referenced by name in the dependency of SPV_EventClassRangePulseOut_1.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance;
         
         /// <summary>
         /// This is a source of the wet-steam event-class dependency, and it is looked up by its
         /// field name.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// The locking state feeds every behaviour-assignment dependency in this file, so renaming
         /// it breaks all of them.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// This is refreshed together with SPV_DiagItem4EventCategory_1 whenever
         /// SPV_DiagItem4Timestamp_1 is read.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
         /// <summary>
         /// This is refreshed whenever SPV_CurrentTimestamp_1 is read.
         /// </summary>
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
         /// <summary>
         /// This drives the dynamic unit of SPV_TemperaturePointerMax_1.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// This is a dependency source for SPV_EventClassOutOfWetSteam_1.

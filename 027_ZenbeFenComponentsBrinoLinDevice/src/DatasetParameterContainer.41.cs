@@ -298,18 +298,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		}
 
 		// Fields
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance;
 
 		/// <summary>
 		/// Several event-class dependencies read this bit-enumerated software-option overview.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		/// <summary>
 		/// Every event-class parameter here lists the locking state as a dependency, so a change to
 		/// it re-evaluates all of them.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The timestamp read refreshes this field.
@@ -324,11 +321,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// <summary>
 		/// The temperature pointer parameters take their dynamic unit from this field.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// Only diagnostic 871 depends on this field.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_MediumSelector_1;
 	}
 }

@@ -1,37 +1,14 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.EDDOperationalDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDOperationalDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Model;
-using BrinoLin.Extension.Frameworks.DataObjects.Persistence;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ParameterProcessDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DeviceModelFramework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using System;
-using BrinoLin.Frameworks.EDDRuntimeFramework.EDD;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ParameterDataTypes;
-using BrinoLin.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Frameworks.DataObjects.Attribute;
-using BrinoLin.Extension.Interfaces.DataObjects.Model;
-using BrinoLin.Extension.Interfaces.DataObjects.Persistence;
-using BrinoLin.Extension.Interfaces.EDDDataObjects;
-using BrinoLin.Extension.Interfaces.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DeviceVariable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DeviceVariable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Rules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

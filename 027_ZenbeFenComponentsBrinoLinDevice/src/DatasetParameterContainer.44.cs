@@ -1,30 +1,16 @@
 using System;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectTypes;
-using BrinoLin.Extension.Interfaces.DataModel.CodingStream.CodingStreams;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Frameworks.Infrastructure.SystemModel.ErrorHandling.ErrorHandlingModels;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectTypes.VariateType.Constraints;
-using BrinoLin.Extension.Interfaces.Plugin.SDC;
-using BrinoLin.Extension.Interfaces.DataModel.Basic;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.HRTDDC.Services.Interfaces.DataModel;
-using BrinoLin.HRTDDC.Services.Interfaces.Builder.DeviceApplication;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectTypes.NumericType.ConstantNumericTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectTypes.NumericType;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectTypes.VariateType.Console;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectTypes.NumericType.DynamicNumericTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectTypes.VariateType.PropertyValidationRules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
   using BrinoLin = global::BrinoLin;
 
-  public partial class  DatasetParameterContainer : BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+  public partial class  DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
   {
     /// <summary>
     /// Attribute set for SU_UserDensityFactor_1. Its range spans nearly the full float range, and a
@@ -38,14 +24,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       new CommunicationConfigHARTAttribute(0x0380),
       new ConstantHelpLinkAttribute(@"SU_UserDensityFactor_1_1.html"),
       new ConstantFloatDefaultAttribute(1.0f),
-      new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4e+038f,3.4e+038f),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_UserDensityFactor_1_GlobalDep), new String[] {@"STD_LockingState_1"}),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"SU_Density_1"}),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"UserDensityFactor", @"e2ecbf06-0bf7-f5ad-d4b7-e9d3a1e3a17d", @"User density factor", @"no description available"),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4e+038f,3.4e+038f),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_UserDensityFactor_1_GlobalDep), new String[] {@"STD_LockingState_1"}),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"SU_Density_1"}),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"UserDensityFactor", @"e2ecbf06-0bf7-f5ad-d4b7-e9d3a1e3a17d", @"User density factor", @"no description available"),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
       };
     }
     /// <summary>
@@ -63,15 +49,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       new CommunicationConfigHARTAttribute(0x0358),
       new ConstantHelpLinkAttribute(@"SU_Density_1_1.html"),
       new ConstantU16DefaultAttribute(0x0449),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Density_1_GlobalDep), new String[] {@"STD_LockingState_1",@"SU_UserDensityText_1"}),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"DISP_Value03_100Percent_1",@"DISP_Value01_0Percent_1",@"HO_TvValue_1",@"CI_FailsafeValue_1",@"CI_Output20mA_1",@"DISP_Value03_0Percent_1",@"VTX_Density_1",@"HO_QvValue_1",@"HO_SvValue_1",@"DISP_Value01_100Percent_1",@"VTX_FixDensity_1",@"VTX_ReferenceDensity_1",@"HI_DeviceVariableInput_1",@"CI_InputValue_1",@"HI_FailsafeValue_1",@"CI_Output04mA_1"}),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Density_1_OfflineUnitDep), new String[] {@"SU_Density_1_Local",@"DISP_Value03_100Percent_1",@"CI_FailsafeValue_1",@"CI_Output20mA_1",@"DISP_Value03_0Percent_1",@"HO_QvValue_1",@"DISP_Value01_100Percent_1",@"VTX_FixDensity_1",@"VTX_ReferenceDensity_1",@"HI_DeviceVariableInput_1",@"HO_TvValue_1",@"VTX_Density_1",@"HI_FailsafeValue_1",@"CI_InputValue_1",@"DISP_Value01_0Percent_1",@"HO_SvValue_1",@"CI_Output04mA_1",@"SU_UserDensityFactor_1",@"SU_UserDensityOffset_1",@"DISP_InputSelector03_1",@"VTX_ExternalInputSelector_1",@"HO_QVSelector_1",@"DISP_InputSelector01_1",@"HO_TVSelector_1",@"HO_SVSelector_1"}),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"DensityUnit", @"8866438b-67a3-9949-5076-7e58737f7319", @"Density unit", @"no description available"),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"DensityUnit_TT", @"c234757a-939f-9241-6560-7b7a73806972", @"Select density unit", @"no description available"),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Density_1_GlobalDep), new String[] {@"STD_LockingState_1",@"SU_UserDensityText_1"}),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"DISP_Value03_100Percent_1",@"DISP_Value01_0Percent_1",@"HO_TvValue_1",@"CI_FailsafeValue_1",@"CI_Output20mA_1",@"DISP_Value03_0Percent_1",@"VTX_Density_1",@"HO_QvValue_1",@"HO_SvValue_1",@"DISP_Value01_100Percent_1",@"VTX_FixDensity_1",@"VTX_ReferenceDensity_1",@"HI_DeviceVariableInput_1",@"CI_InputValue_1",@"HI_FailsafeValue_1",@"CI_Output04mA_1"}),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_Density_1_OfflineUnitDep), new String[] {@"SU_Density_1_Local",@"DISP_Value03_100Percent_1",@"CI_FailsafeValue_1",@"CI_Output20mA_1",@"DISP_Value03_0Percent_1",@"HO_QvValue_1",@"DISP_Value01_100Percent_1",@"VTX_FixDensity_1",@"VTX_ReferenceDensity_1",@"HI_DeviceVariableInput_1",@"HO_TvValue_1",@"VTX_Density_1",@"HI_FailsafeValue_1",@"CI_InputValue_1",@"DISP_Value01_0Percent_1",@"HO_SvValue_1",@"CI_Output04mA_1",@"SU_UserDensityFactor_1",@"SU_UserDensityOffset_1",@"DISP_InputSelector03_1",@"VTX_ExternalInputSelector_1",@"HO_QVSelector_1",@"DISP_InputSelector01_1",@"HO_TVSelector_1",@"HO_SVSelector_1"}),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"DensityUnit", @"8866438b-67a3-9949-5076-7e58737f7319", @"Density unit", @"no description available"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"DensityUnit_TT", @"c234757a-939f-9241-6560-7b7a73806972", @"Select density unit", @"no description available"),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
       };
     }
     /// <summary>
@@ -82,10 +68,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_Density_1_Local_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
       new ConstantU16DefaultAttribute(0x0449),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
       };
     }
     /// <summary>
@@ -100,15 +86,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       new CommunicationConfigHARTAttribute(0x039C),
       new ConstantHelpLinkAttribute(@"SU_DynamicViscosity_1_1.html"),
       new ConstantU16DefaultAttribute(0x048A),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DynamicViscosity_ENUM16)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_DynamicViscosity_1_GlobalDep), new String[] {@"STD_LockingState_1"}),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"VTX_FixViscosityGas_1",@"VTX_FixViscosityLiquid_1"}),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_DynamicViscosity_1_OfflineUnitDep), new String[] {@"SU_DynamicViscosity_1_Local",@"VTX_FixViscosityGas_1",@"VTX_FixViscosityLiquid_1"}),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"DynamicViscosityUnit", @"48cae403-dc17-12a2-caee-cdbcdd9deae5", @"Dynamic viscosity unit", @"no description available"),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"DynamicViscosityUnit_TT", @"322a41ef-0718-ebbb-ddaf-dfe491f7d6dd", @"Select dynamic viscosity unit", @"no description available"),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DynamicViscosity_ENUM16)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_DynamicViscosity_1_GlobalDep), new String[] {@"STD_LockingState_1"}),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"VTX_FixViscosityGas_1",@"VTX_FixViscosityLiquid_1"}),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_DynamicViscosity_1_OfflineUnitDep), new String[] {@"SU_DynamicViscosity_1_Local",@"VTX_FixViscosityGas_1",@"VTX_FixViscosityLiquid_1"}),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"DynamicViscosityUnit", @"48cae403-dc17-12a2-caee-cdbcdd9deae5", @"Dynamic viscosity unit", @"no description available"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"DynamicViscosityUnit_TT", @"322a41ef-0718-ebbb-ddaf-dfe491f7d6dd", @"Select dynamic viscosity unit", @"no description available"),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
       };
     }
     /// <summary>
@@ -118,10 +104,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_DynamicViscosity_1_Local_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
       new ConstantU16DefaultAttribute(0x048A),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DynamicViscosity_ENUM16)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DynamicViscosity_ENUM16)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
       };
     }
     /// <summary>
@@ -132,14 +118,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_UserCorrVolumeFlowPerSecondFact_1_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
       new CommunicationConfigHARTAttribute(0x03A1),
       new ConstantHelpLinkAttribute(@""),
       new ConstantFloatDefaultAttribute(1.0f),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
       };
     }
     /// <summary>
@@ -149,13 +135,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_UserVolumeFlowPerSecondOffset_1_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
       new CommunicationConfigHARTAttribute(0x0375),
       new ConstantHelpLinkAttribute(@""),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
       };
     }
     /// <summary>
@@ -165,13 +151,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_UserCorrVolumeFlowPerMinuteOff_1_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
       new CommunicationConfigHARTAttribute(0x03A5),
       new ConstantHelpLinkAttribute(@""),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
       };
     }
     /// <summary>
@@ -183,17 +169,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_UserEnergyFlowPerMinuteText_1_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
       new CommunicationConfigHARTAttribute(0x038D),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
       new ConstantHelpLinkAttribute(@""),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"User en./min"),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(14),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_UserEnergyFlowPerMinuteText_1_GlobalDep), new String[] {@"STD_SWOptionActiveOverview_1"}),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"User en./min"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(14),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_UserEnergyFlowPerMinuteText_1_GlobalDep), new String[] {@"STD_SWOptionActiveOverview_1"}),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
       };
     }
     /// <summary>
@@ -208,18 +194,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     {
       return new DataObjectDecoratorAttributeBase [] {
       new CommunicationConfigHARTAttribute(0x03AD),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
       new ConstantHelpLinkAttribute(@"SU_CalorificValueMass_1_1.html"),
       new ConstantU16DefaultAttribute(0x04B8),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ThermalHeatCapacity_ENUM16)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CalorificValueMass_1_GlobalDep), new String[] {@"VTX_CalorificValueType_1",@"VTX_EnthalpyType_1",@"VTX_FluidSelectorGas_1",@"VTX_FluidSelectorLiquid_1",@"VTX_GasMixture_1",@"VTX_MediumSelector_1",@"STD_LockingState_1",@"STD_SWOptionActiveOverview_1",@"SU_UserCalorificValueText_1"}),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"VTX_FixCalorificValue_1"}),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CalorificValueMass_1_OfflineUnitDep), new String[] {@"SU_CalorificValueMass_1_Local",@"VTX_FixCalorificValue_1",@"SU_UserCalorificValueFactor_1",@"SU_UserCalorificValueOffset_1",@"VTX_CalorificValueType_1"}),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"CalorificValueUnit", @"4bdce4f4-ed11-0a9e-8ac4-e3e7c798d5ba", @"Calorific value unit", @"no description available"),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"CalorificValue_TT", @"e4d5de01-0110-e77b-b3c5-0bce96c8966c", @"Select calorific value unit", @"no description available"),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ThermalHeatCapacity_ENUM16)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CalorificValueMass_1_GlobalDep), new String[] {@"VTX_CalorificValueType_1",@"VTX_EnthalpyType_1",@"VTX_FluidSelectorGas_1",@"VTX_FluidSelectorLiquid_1",@"VTX_GasMixture_1",@"VTX_MediumSelector_1",@"STD_LockingState_1",@"STD_SWOptionActiveOverview_1",@"SU_UserCalorificValueText_1"}),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new String[] {@"VTX_FixCalorificValue_1"}),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_CalorificValueMass_1_OfflineUnitDep), new String[] {@"SU_CalorificValueMass_1_Local",@"VTX_FixCalorificValue_1",@"SU_UserCalorificValueFactor_1",@"SU_UserCalorificValueOffset_1",@"VTX_CalorificValueType_1"}),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"CalorificValueUnit", @"4bdce4f4-ed11-0a9e-8ac4-e3e7c798d5ba", @"Calorific value unit", @"no description available"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"CalorificValue_TT", @"e4d5de01-0110-e77b-b3c5-0bce96c8966c", @"Select calorific value unit", @"no description available"),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2),
       };
     }
     /// <summary>
@@ -229,10 +215,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_CalorificValueMass_1_Local_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
       new ConstantU16DefaultAttribute(0x04B8),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ThermalHeatCapacity_ENUM16)),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ThermalHeatCapacity_ENUM16)),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
       };
     }
     /// <summary>
@@ -242,16 +228,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     static DataObjectDecoratorAttributeBase [] SU_UserEnergyFlowPerSecondFactor_1_Attrs ()
     {
       return new DataObjectDecoratorAttributeBase [] {
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-      new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
       new CommunicationConfigHARTAttribute(0x038B),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
       new ConstantHelpLinkAttribute(@""),
       new ConstantFloatDefaultAttribute(1.0f),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.7f"),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
-      new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_UserEnergyFlowPerSecondFactor_1_GlobalDep), new String[] {@"STD_SWOptionActiveOverview_1"}),
-      new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.7f"),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
+      new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SU_UserEnergyFlowPerSecondFactor_1_GlobalDep), new String[] {@"STD_SWOptionActiveOverview_1"}),
+      new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
       };
     }
    }

@@ -1,6 +1,5 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -12,10 +11,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Generated;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.DataTypes;
 using BrinoLin.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
@@ -28,8 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// These field names appear as plain strings in the dependency and refresh lists below. A
         /// rename must update both places, because nothing links the string to the field.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerHour_1;
         public EDDEnumerated16DataObject SU_MassFlow_1;
@@ -52,7 +46,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EDDStringASCIIDataObject SU_UserMassFlowPerMinute_1;
         public EDDStringASCIIDataObject SU_UserCalorificValueText_1;
         public EDDEnumerated16DataObject VTX_CalorificValueType_1;
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
         public EDDEnumerated16DataObject VTX_EnthalpyType_1;
         public EDDFloatDataObject VTX_ReferenceGrossCalorificValue_1;
         public EDDBitEnumerated32DataObject VTX_GasMixture_1;

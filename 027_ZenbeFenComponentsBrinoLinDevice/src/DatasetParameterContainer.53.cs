@@ -25,13 +25,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
    {
       // Definitions
 
-      public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
       /// <summary>
       /// STD_LockingState_1 appears in every dependency list below, so any totalizer entry can be
       /// re-evaluated when the locking state changes.
       /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
 
       /// <summary>
       /// The eight SU_User* factor and offset floats are listed together in the dependencies of
@@ -40,13 +38,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       /// </summary>
       public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
 
-      public EDDFloatDataObject SU_UserEnergyOffset_1;
 
       public EDDFloatDataObject SU_UserVolumeOffset_1;
 
       public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
-      public EDDFloatDataObject SU_UserEnergyFactor_1;
 
       public EDDFloatDataObject SU_UserMassOffset_1;
 

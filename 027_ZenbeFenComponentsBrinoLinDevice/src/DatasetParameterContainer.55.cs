@@ -9,21 +9,12 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using ResultType = BrinoLin.Extension.Frameworks.DataObjects.Framework.CalculationResult;
 using CalculationResult = BrinoLin.Extension.Frameworks.DataObjects.Framework.CalculationResult;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.TransientObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.CommunicationServices;
-using BrinoLin.Extension.ProtocolSpecific.HART.FieldDeviceAccess;
-using BrinoLin.Extension.ProtocolSpecific.HART.CommonPractice.Commands;
-using BrinoLin.Extension.ProtocolSpecific.HART.HARTDataRepresentation;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Helpers;
-using BrinoLin.Extension.DataTypes.Resources;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.UtilityObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

@@ -23,17 +23,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Those strings must match these field names exactly, because renaming a field does not
 		/// update the strings.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-		public EDDFloatDataObject SU_UserEnergyOffset_1;
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-		public EDDFloatDataObject SU_UserEnergyFactor_1;
-		public EDDFloatDataObject SU_UserMassOffset_1;
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
-		public EDDFloatDataObject SU_UserMassFactor_1;
-		public EDDFloatDataObject TIC_Value_3;
 		public EDDEnumerated16DataObject TIC_TotUnit_3;
 		public EDDEnumerated16DataObject TIC_Control_3;
 		public EDDEnumerated16DataObject TIC_Channel_3;

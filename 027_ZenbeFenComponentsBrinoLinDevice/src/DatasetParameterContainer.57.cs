@@ -23,34 +23,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// Every field declared here is named as a string in at least one DependencyAttribute
         /// below, so renaming a field means updating those string lists too.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Listed as a dependency only by the four trend channel selectors.
         /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
         /// <summary>
         /// Every parameter with a dependency class lists this one, so all of them react to its
         /// value.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Every dependency list except those of the trend storage time and maximum trend entries
         /// includes this one.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
 
         /// <summary>
         /// Only the two mol percent parameters depend on this one; the relative density depends on
         /// the density calculation selector instead.
         /// </summary>
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
         public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 

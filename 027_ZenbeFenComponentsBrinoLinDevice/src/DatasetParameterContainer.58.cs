@@ -5,22 +5,17 @@
 using System;
 using System.Xml.Serialization;
 
-using BrinoLin.BasicDataTypes.DataObjects;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ExtendedDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Multicasting;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.BlockSet;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Menus;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 #endregion
@@ -34,14 +29,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// DependencyAttribute string lists below, so renaming a field means changing those strings
         /// too, or the dependency loses its source.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
-        public EDDEnumerated16DataObject VTX_EnthalpyType_1;
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 
 
 

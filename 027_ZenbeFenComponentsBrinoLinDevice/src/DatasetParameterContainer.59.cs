@@ -18,9 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// in a DependencyAttribute must match one of these field names exactly, or the dependency
         /// will not resolve.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDFloatDataObject SU_UserPressureFactor_1;
 
@@ -30,13 +28,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 
         public EDDFloatDataObject SU_UserPressureOffset_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
 
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
         /// <summary>
         /// Builds the descriptor for the mole-percent share of the "other gas" in a gas mixture.

@@ -4,9 +4,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 	using global::System.Collections;
 	using global::System.Diagnostics;
 
-	using global::BrinoLin.Extension.DataTypes.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Structure;
 
     using d = global::BrinoLin.Extension.Frameworks.DataObjects;
     using g = global::BrinoLin.Extension.Frameworks.EDDDataObjects;

@@ -84,29 +84,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// These fields hold the selector, unit and locking objects that the dependency lists below
         /// name by string. Renaming a field breaks those lookups without any compile error.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// This entry is named in every editable dependency list, so a locking state change re-runs
         /// each of those dependency classes.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
-        public EDDFloatDataObject SU_UserCalorificValueOffset_1;
-        public EDDFloatDataObject SU_UserCalorificValueFactor_1;
-        public EDDEnumerated16DataObject SU_CalorificValue_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
         public EDDEnumerated16DataObject VTX_EmergencyModeValidity_1;
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
         /// <summary>
         /// This entry is a 32-bit bit-enumerated value, so more than one gas can be flagged at a
         /// time.
         /// </summary>
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 
         #region VTX_ReferenceGrossCalorificValue_1
         //******************************************************************************************************************************

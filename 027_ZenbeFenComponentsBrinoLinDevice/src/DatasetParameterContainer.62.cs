@@ -7,11 +7,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
@@ -24,19 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// These fields are the parameters that the dependency name arrays below refer to by name,
 		/// so renaming one means updating every array that lists it.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDFloatDataObject SU_UserPressureFactor_1;
-		public EDDFloatDataObject SU_UserDensityFactor_1;
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDFloatDataObject SU_UserPressureOffset_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDFloatDataObject SU_UserDensityOffset_1;
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
-		public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-		public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 		#endregion
 
 		#region DataObjects

@@ -8,31 +8,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 		/// <summary>Bit enumerated dataobject STD_SWOptionActiveOverview_1.</summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		/// <summary>Bit enumerated dataobject STD_LockingState_1.</summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>Enumerated dataobject SU_Temperature_1.</summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>Enumerated dataobject VTX_MediumSelector_1.</summary>
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
 
 		/// <summary>Enumerated dataobject VTX_EnthalpyType_1.</summary>
-		public EDDEnumerated16DataObject VTX_EnthalpyType_1;
 
 		/// <summary>Bit enumerated dataobject VTX_GasMixture_1.</summary>
-		public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 
 		/// <summary>Enumerated dataobject VTX_FluidSelectorGas_1.</summary>
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
 		/// <summary>Enumerated dataobject VTX_DensityCalcSelector_1.</summary>
-		public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 
 		/// <summary>Enumerated dataobject VTX_FluidSelectorLiquid_1.</summary>
-		public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 
 		/// <summary>Default fixed attributes for VTX_ZFactor_1</summary>
 		private static DataObjectDecoratorAttributeBase[] VTX_ZFactor_1_Attrs() {

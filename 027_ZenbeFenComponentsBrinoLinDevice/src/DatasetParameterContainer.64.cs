@@ -14,21 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDFloatDataObject SU_UserPressureFactor_1;
 		public EDDEnumerated16DataObject SU_SpecificEnthalpy_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDFloatDataObject SU_UserCalorificValueOffset_1;
-		public EDDFloatDataObject SU_UserCalorificValueFactor_1;
-		public EDDFloatDataObject SU_UserPressureOffset_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
-		public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-		public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
-		public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 		
 		/// <summary>
 		/// Builds the decorator set for the enthalpy value; the array length must match the highest

@@ -7,22 +7,13 @@ using System.ComponentModel;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Variables;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectSupportServices;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectSupportServices.BasicDataTypeConversionCreators;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectExtensions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjectExtensions;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ExtensionPoints;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.ProcessVariables;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.DeviceVariables;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.ErrorInformation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 

@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.HostOnly;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
@@ -10,18 +9,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.Exceptions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.PDM.DataObjectsVariableList;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.ErrorHandling;
-using BrinoLin.Extension.Services.ErrorHandling.DataTransferLogging;
-using BrinoLin.Extension.Services.ErrorHandling.DataTransferLogging.Support;
-using BrinoLin.Extension.Utilities;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
@@ -51,8 +40,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel"; //--> Full qualified data fieldname
         #endregion //Constants
 
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         /// <summary>
         /// Each array is a container whose first data object is element 1; the remaining elements
         /// are produced from this template and share its attributes.

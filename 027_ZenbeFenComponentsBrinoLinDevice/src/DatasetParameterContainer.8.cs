@@ -7,8 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Environment.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.BaseDataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -29,7 +27,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// "$.Parameters.CurrentOutput_ActInstance", while sibling parameters are named by bare
 		/// field name. Renaming it means updating those path strings as well as the field.
 		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 		/// <summary>
 		/// Refreshed together with the trim values whenever CO_AdjustMode_2 changes.
 		/// </summary>
@@ -37,7 +34,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		public EDDFloatDataObject CO_TrimValueLo_2;
 		public EDDEnumerated16DataObject CO_InputSelector_2;
 		public EDDEnumerated16DataObject CO_PowerOnMode_2;
-		public EDDEnumerated16DataObject CO_AdjustMode_2;
 		public EDDEnumerated16DataObject CO_OperatingMode_2;
 		/// <summary>
 		/// Feeds the dependency of CO_InputSelector_2. It carries no attribute method of its own in
@@ -46,7 +42,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		public EDDU8DataObject CO_InputSelOffVisible_2;
 		public EDDFloatDataObject CO_Input20mA_2;
 		public EDDEnumerated16DataObject CO_FailsafeMode_2;
-		public EDDEnumerated16DataObject CO_SimulationMode_2;
 		/// <summary>
 		/// Refreshed whenever CO_InputSelector_2 changes, together with CO_Input20mA_2.
 		/// </summary>
@@ -55,12 +50,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// <summary>
 		/// Listed only in the input selector's dependency, next to the locking state.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// Named in the dependency of every editable parameter here. The read-only output value,
 		/// status and response time do not list it.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		
 		/// <summary>

@@ -242,22 +242,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <summary>
         /// DataObject Name: STD_SWOptionActiveOverview_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// DataObject Name: STD_LockingState_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// DataObject Name: SU_UserDensityFactor_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityFactor_1;
 
         /// <summary>
         /// DataObject Name: SU_Density_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// DataObject Name: SU_Length_1
@@ -267,22 +263,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <summary>
         /// DataObject Name: SU_Temperature_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// DataObject Name: SU_UserDensityOffset_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityOffset_1;
 
         /// <summary>
         /// DataObject Name: VTX_ExternalInputSelector_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
 
         /// <summary>
         /// DataObject Name: VTX_MediumSelector_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_MediumSelector_1;
 
         /// <summary>
         /// DataObject Name: VTX_EnthalpyType_1
@@ -290,27 +282,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <remarks>
         /// Define which kind of enthalpy is used
         /// </remarks>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_EnthalpyType_1;
 
         /// <summary>
         /// DataObject Name: VTX_GasMixture_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject VTX_GasMixture_1;
 
         /// <summary>
         /// DataObject Name: VTX_FluidSelectorGas_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
         /// <summary>
         /// DataObject Name: VTX_DensityCalcSelector_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 
         /// <summary>
         /// DataObject Name: VTX_FluidSelectorLiquid_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 
 
         #endregion // DataObject Properties

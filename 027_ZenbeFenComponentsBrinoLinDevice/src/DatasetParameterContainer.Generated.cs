@@ -20,18 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// name listed in a DependencyAttribute must match one of these fields exactly, or the
 		/// dependency has nothing to bind to.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDFloatDataObject SU_UserPressureFactor_1;
-		public EDDEnumerated16DataObject SU_DynamicViscosity_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
-		public EDDFloatDataObject SU_UserPressureOffset_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-		public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
-		public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 
 		/// <summary>
 		/// Never persisted or printed, so it is not saved with a configuration or shown in a

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <list type="BULLET"> <item>0: NotCategorized - Diagnostic not categorized</item><item>1: Failure - Out of service of device because of a failure</item><item>2: OutOfSpecification - Operation of device outside of the specified operating conditions</item><item>3: Check - Device performs a reserved operation, e.g. function check</item><item>4: Maintenance - Device performs needed maintenance activities</item> </list> 
         /// </para>
         /// </summary> 
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         /// <summary>
         ///<para>
@@ -30,14 +29,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         ///<i>Description:</i> This enumerated 32-bit unsigned list contains a listing of everything that can possibly be wrong with the device. Each element in this list is denoted with a 16-bit number. Some of the elements in this list might denote an error condition whereas the others denote a status or warning condition. Both the status conditions and the error conditions are enumerated in a single enumerated list. The rationale for not separating the status conditions from the error conditions is an attempt to reduce the amount of bits required to represent a single status or error condition. If the status or error condition can be represented with just a 16-bit number, that means that as many as two status or error conditions can be represented using a 32-bit variable. Each element of this list has a help string where extra information about this particular status condition or error condition can be found. The help string may in turn contain text that points the user at an actual section of the manual where this condition is discussed. Value 0 corresponds to No Diagnosis Available
         ///</para>
         /// </summary> 
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
         /// <summary>
         ///<para>
         ///<i>Description:</i> Timestamp when device diagnosis 2 occurs coded in the NTP5 (Network Time Protocol Version 5) format. Timestamp is coded as follows:<list type="BULLET"><item>Seconds of day (values between 0 and 86400)</item><item><list type="NUMBER">Month         (1-12)<item>Day-of-Month (1-31)</item><item>Day-of-Week  (monday = 1)</item></list></item><item>Seconds since 1.1.1972</item></list>Please note: comparing diagnostic messages with these Timestamp-informations, please use the UTC coded comparison, as diagnostic messages are time information always relating to UTC. In this way the device provides both the local time information for the plant and the UTC coded information of the communication. The UTC time as reserve information is also stored in every NTP5 coded time information (Endianness modification of the Seconds since 1.1.1972). The least significant 48 bits of time, which correspond to 139 years before or after 1.1.1972, have to be used for comparing. <b>Hint:</b> More details on how to convert/decode an NTP5 timestamp can be found in the „<i>HART Application Note – Implementation of timestamps in NTP5 format</i>“, document-id HCF_TR-083, available for download at the FieldComm Group at www.fieldcommgroup.org.
         ///</para>
         /// </summary> 
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
         /// <summary>
         ///<para>
@@ -45,14 +42,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <list type="BULLET"> <item>0: NotCategorized - Diagnostic not categorized</item><item>1: Failure - Out of service of device because of a failure</item><item>2: OutOfSpecification - Operation of device outside of the specified operating conditions</item><item>3: Check - Device performs a reserved operation, e.g. function check</item><item>4: Maintenance - Device performs needed maintenance activities</item> </list> 
         /// </para>
         /// </summary> 
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
         /// <summary>
         ///<para>
         ///<i>Description:</i> This enumerated 32-bit unsigned list contains a listing of everything that can possibly be wrong with the device. Each element in this list is denoted with a 16-bit number. Some of the elements in this list might denote an error condition whereas the others denote a status or warning condition. Both the status conditions and the error conditions are enumerated in a single enumerated list. The rationale for not separating the status conditions from the error conditions is an attempt to reduce the amount of bits required to represent a single status or error condition. If the status or error condition can be represented with just a 16-bit number, that means that as many as two status or error conditions can be represented using a 32-bit variable. Each element of this list has a help string where extra information about this particular status condition or error condition can be found. The help string may in turn contain text that points the user at an actual section of the manual where this condition is discussed. Value 0 corresponds to No Diagnosis Available
         ///</para>
         /// </summary> 
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
         /// <summary>
         /// Builds the decorators for the item 1 diagnosis code when the event category is Failure.

@@ -2,14 +2,10 @@ using System.Resources;
 
 /// BrinoLin Libraries
 using BrinoLin.Infrastructure;
-using BrinoLin.Contracts.MasterObjects.Instance;
 using TypeDescription = BrinoLin.Contracts.BasicDataTypes.Enumerations.TypeDescription;
-using BrinoLin.Contracts.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Instances;
-using BrinoLin.Extension.Frameworks.DataObjects.Tools;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B 

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDAttributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

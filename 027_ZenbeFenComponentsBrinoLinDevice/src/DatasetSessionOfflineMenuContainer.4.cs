@@ -1,43 +1,20 @@
 using System;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Criterions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.HART.VariableFormats;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Predicates;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.HART.Numeric;
-using BrinoLin.Extension.EDDDataTypes.HART;
-using BrinoLin.Extension.Interfaces.DataTypes.HART;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.HART.Raw;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Predicates;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Predicates;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectStructures;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.HART.Identifier;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.HART.DataTypeDeclaration;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.Ranges;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.HART.Boolean;
-using BrinoLin.Extension.Frameworks.DataObjects.Serializer;
-using BrinoLin.Extension.Frameworks.Common.Version;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Services;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.Collections;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

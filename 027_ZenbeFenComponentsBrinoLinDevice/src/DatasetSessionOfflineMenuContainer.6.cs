@@ -3,9 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using System;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Tokenizing;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Tokenizing.Builder;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Builders;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Infrastructure;
     using System.ComponentModel;

@@ -7,29 +7,18 @@ using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.CommunicationProtocol.HART;
-using BrinoLin.Extension.Interfaces.CommunicationProtocol.HART.Generic;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HART;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.HART.Generic;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.Frontend;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ModuleExceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ModuleHelpers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Frontend;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
 
-using BrinoLin.Services.EDDRawService.NetworkEDDObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

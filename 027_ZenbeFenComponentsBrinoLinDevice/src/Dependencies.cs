@@ -14,7 +14,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
 
-using BrinoLin.Extension.Frameworks.DataObjects.Extensions;
                 
 
 

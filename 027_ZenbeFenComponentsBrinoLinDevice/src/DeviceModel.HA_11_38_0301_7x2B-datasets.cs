@@ -7,25 +7,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
         /// This holds the current user level and is read as a dependency input by the liquid
         /// selector.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// These are software option flags. Nearly every dependency class in this block reads them,
         /// so changing how they are populated affects the visibility of most fields.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// This is the locking state flags. Every dependency list here includes this field, so a
         /// lock change re-evaluates all of the settings.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// This temperature unit selection sets the dynamic unit of the reference combustion
         /// temperature.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// This enthalpy calculation choice is read only by the reference combustion temperature
@@ -37,29 +33,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
         /// This is the medium selection. It is an input to all selector, mol-percent, steam quality
         /// and combustion temperature dependencies.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_MediumSelector_1;
         
         /// <summary>
         /// These are gas mixture flags and are an input to each mol-percent field.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject VTX_GasMixture_1;
         
         /// <summary>
         /// This is the gas selection. It drives the gas type, the mol-percent fields and the
         /// combustion temperature.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         
         /// <summary>
         /// This density calculation choice is read only by the H2 mol-percent dependency among the
         /// fields in this block.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
         
         /// <summary>
         /// This liquid selection is an input to the reference combustion temperature dependency.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         
         /// <summary>
         /// Mol% Xe. The dependency list names the fields whose values the dependency class reads,

@@ -3,26 +3,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using System;
     using System.Diagnostics.CodeAnalysis;
 
-    using global::BrinoLin.DataTypes.Common;
-    using global::BrinoLin.Extension.BasicDataTypes.Framework;
-    using global::BrinoLin.Extension.DataTypes.Common;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.Common;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Builders;
-    using global::BrinoLin.Services.Interfaces;
-    using global::BrinoLin.Services.RulesAndDependencies;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModulesSupport;    
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.FrameworkSupport;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Commands;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Interfaces.FrameworkDataInterfaces;
-    using global::BrinoLin.Infrastructure.Configuration;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.Labels;
     using global::BrinoLin.Infrastructure;
     /// <summary>
     /// Represents the DatasetMasterOnlineMenu.

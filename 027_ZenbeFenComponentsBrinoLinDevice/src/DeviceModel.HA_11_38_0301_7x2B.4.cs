@@ -1,16 +1,9 @@
-using BrinoLin.DataTypes;
-using BrinoLin.DataTypes.ParameterValueTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ParameterEntity;
-using BrinoLin.Extension.EDDDataTypes.ParameterRelation;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DomainObjectModel;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Notifications;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Parameters;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
     /// <summary>

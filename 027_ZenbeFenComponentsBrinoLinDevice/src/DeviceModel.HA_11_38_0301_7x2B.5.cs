@@ -1,20 +1,11 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.BaseApplicationModule;
-using BrinoLin.Extension.Interfaces.BaseApplicationModule.Exceptions;
-using BrinoLin.Services.Management;
-using BrinoLin.Services.Diagnostics;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDSupport;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.BasicDataTypes.Collections;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services.Basic;
-using BrinoLin.Services.Basic;
-using BrinoLin.Extension.Services.Digital;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
     #region Online
     #region Online_MediumSelectionPage_587497426_1148614556_1_MenuItemsList

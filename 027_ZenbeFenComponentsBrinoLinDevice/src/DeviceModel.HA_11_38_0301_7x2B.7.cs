@@ -1,34 +1,19 @@
 using System;
-using BrinoLin.DeviceApplication;
 
-using DeviceApplicationDomain;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Frameworks.DataAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Frameworks.DataObjects.ValueObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataTypes.Tables;
-using BrinoLin.Extension.Frameworks.EDDDataTypes.Methods;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Extension.DataTypes.EDD;
-using BrinoLin.Extension.Frameworks.EDDDataTypes.Factories;
-using BrinoLin.Extension.Services.EDDService;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ListProperties;
 using SM_WM_FD_ER = ValidationService.SimulationInput.SM_WM_FD_ER;
-using ValidationService.ConfigurationModel;
 // GENIXFILECOMMENT START Generic framework code file
 // GENIXFILECOMMENT END
 

@@ -1,7 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
-    using global::BrinoLin.Base;
-    using global::BrinoLin.DataTypes;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks;
@@ -12,7 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;

@@ -13,26 +13,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 	{
 		// DataObjectContainer Properties
         
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
 		/// <summary>
 		/// The framework looks up the fields from here down by their names as strings in
 		/// DependencyAttribute. A renamed field must be renamed in every dependency list too,
 		/// because the compiler does not check those strings.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
 		/// <summary>
 		/// SU_Length_1 is the dependency source for VTX_InletLength_1, whose unit is a
 		/// DynamicUnitAttribute.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
         
 		/// <summary>
 		/// SU_Temperature_1 is the dependency source for both temperature parameters. Their
 		/// DynamicUnitAttribute holds only the placeholder text "unit".
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
 		/// <summary>
 		/// SU_SpecificVolume_1 plays the same role for VTX_SpecificVolume_1.
@@ -44,17 +40,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// VTX_DensityCalcSelector_1 as dependencies. Changing any of them re-runs that component's
 		/// GlobalDep.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_MediumSelector_1;
         
 		/// <summary>
 		/// Only the H2S and Ar entries list VTX_GasMixture_1 as a dependency. The n-C6H14, n-C7H16
 		/// and n-C10H22 entries do not.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject VTX_GasMixture_1;
         
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
         
 		/// <summary>
 		/// Each *_Attrs method returns the attribute set for one parameter. The parameter's HART

@@ -1,21 +1,13 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Types;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Attributes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.DataObjects;
 using BrinoLin.Infrastructure.Interfaces;
 using BrinoLin.Services;
-using BrinoLin.Services.Interfaces;
 #if ROSLYN
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.StateManagers.Abstract;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.StateManagers.Common;
-using SFL.Common.Reference.Services.Interfaces;
 #endif
 
 

@@ -4,7 +4,6 @@ using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.Extension.EDDDataTypes.List;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

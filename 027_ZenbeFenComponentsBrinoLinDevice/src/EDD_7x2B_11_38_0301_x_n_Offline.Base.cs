@@ -1,18 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
    using System;
-   using BrinoLin.Extension.DataTypes;
-   using BrinoLin.Extension.EDDDataTypes;
-   using BrinoLin.Extension.Frameworks.DataObjects;
-   using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-   using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-   using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-   using BrinoLin.Extension.Frameworks.DataObjects.RelationOperations;
-   using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-   using BrinoLin.Extension.Frameworks.DataObjects.UnitRelationTables;
-   using BrinoLin.Extension.Frameworks.DataObjects.Visualization.HART;
-   using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-   using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+   using global::BrinoLin.Extension.DataTypes;
+   using global::BrinoLin.Extension.EDDDataTypes;
+   using global::BrinoLin.Extension.Frameworks.DataObjects;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
    
    public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
    {

@@ -1,24 +1,14 @@
 using System;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Services.Application.Communication.LanguageCatalog;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.EventLoop;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Exceptions;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.DataAccessPublicationContext;
-using BrinoLin.Infrastructure.DataAccessPublicationContext.MessageTypes;
-using BrinoLin.Infrastructure.EventHandlingContext;
-using BrinoLin.Infrastructure.ResourceProvider;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Services.Infrastructure.EntityContext;
-using BrinoLin.Extension.Frameworks.FDIFeature;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Extension.Services.Private.DataTypes.LocalUserLevel;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B

@@ -1,10 +1,6 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.DDBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DDBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.EDDObjectKeys;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.EDDDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

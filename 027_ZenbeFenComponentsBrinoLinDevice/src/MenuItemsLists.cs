@@ -1,11 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ExtensionMethods;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.MethodElements;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Factory;
-using BrinoLin.Extension.InterfacesToApplicationModules;
-using BrinoLin.Extension.InterfacesToApplicationModules.EDDCommunicationAdapter;
 using EDDResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<string>;
 using EDDStringResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<string>;
 using EDDIntResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<int>;

@@ -1,9 +1,3 @@
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModules.Interfaces;
-using BrinoLin.Infrastructure.Commons;
-using BrinoLin.Infrastructure.MessageHandling.MessageContainer;
-using BrinoLin.Infrastructure.Session.SessionContainer;
-using BrinoLin.Services.Services.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 

@@ -1,17 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Exceptions.Appv1Exceptions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjects.DataObjects.EDDBrinolin.Globals.BrinolinConstants;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CriticalSectionLocks;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Exceptions.Appv1Exceptions.Codes.Datalogic;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleInterfaces.Parameters;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleInterfaces.Parameters.HostInterfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Codes.GeneralFrameworkMessages;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Containers.Groups;
-using BrinoLin.Extension.Services.Services.DeviceCommunication;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjects.DataObjects.Methodparameters.OfflineMethodParameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjects.DataObjects.Methodparameters.OnlineMethodParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Containers;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Codes.GeneralFrameworkMessages.ParameterMessages;
 using System.Runtime.CompilerServices;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B

@@ -2,9 +2,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.EDDUnits;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Infrastructure.Services;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using System;
 

@@ -1,5 +1,4 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Services.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B

@@ -1,18 +1,5 @@
 // BrinoLin technology model extension assemblies
-using BrinoLin.BrinoLinModule.DataTypes.IDataType;
-using BrinoLin.Extension.Frameworks.DataObjects.IDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.IDataObjects.IEDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ComponentModel;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Interfaces.Factories;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Factories;
-using BrinoLin.Extension.Interfaces.NameFinders.EDD;
-using BrinoLin.Extension.DataTypes.BitEnumeration;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.DataTypes.Enumeration;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StringTranslation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ICommon;
-using BrinoLin.Extension.DataTypes.StringTranslation;
 
 
 using BrinoLin.Extension.Interfaces;

@@ -1,5 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
 
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.EDDDataTypes.List;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.EDDDataTypes.List;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::BrinoLin.Infrastructure.Localization;
 
     public class SWOptionEnabledOverview_BIT_ENUM32 : IEDDBitEnumerationListProvider
     {

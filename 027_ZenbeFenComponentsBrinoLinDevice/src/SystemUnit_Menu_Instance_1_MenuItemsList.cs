@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Services.Attribute;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B{ 
 /// <summary>

@@ -1,14 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin {
   using System.Diagnostics;
   using global::BrinoLin.BasicDataTypes;
-  using global::BrinoLin.BasicDataTypes.Enums;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataTypes;
   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
   using global::BrinoLin.Infrastructure.Logging;
-  using global::BrinoLin.Infrastructure.Logging.Enumerations;
   
   
   namespace DeviceModel.HA_11_38_0301_7x2B {
