@@ -2,9 +2,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DependenciesAndState;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.Dependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;

@@ -12,12 +12,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ConfigurationSupport;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Values;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.EDDDataObjects;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 

@@ -1,24 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
-    using global::BrinoLin.Extension.DataObjects.DevelopmentIDE.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Factories;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.Tracing.Framework;
-    using global::BrinoLin.FrameworkInterface.DataObjects;
-    using global::BrinoLin.FrameworkInterface.DataObjects.Factories;
-    using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.Images;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-    using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.Labels;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.Localization.Framework;
     using global::BrinoLin.Extension.EDDDataTypes;
 
 

@@ -1,8 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase

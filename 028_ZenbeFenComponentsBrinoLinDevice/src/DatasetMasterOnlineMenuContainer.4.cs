@@ -8,18 +8,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.HART;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.CustomResources;
     using System.Diagnostics;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Enterprise.Shared.DeviceDataProvider;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDevice;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.SymbolVariables;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.HART;
 
     #endregion
 

@@ -1,10 +1,5 @@
-using BrinoLin.Extension.Frameworks.DataObjects.DataType;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.PresentationComponents.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.PresentationComponents.Filters;
-using BrinoLin.Extension.Frameworks.DataObjects.PresentationComponents.Menu;
-using BrinoLin.Extension.Frameworks.DataObjects.PresentationComponents.Menu.Rules.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B 
 {
-    using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.ComplexTypes;
 
 
 

@@ -1,15 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Expressions;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.BuiltInResources;
-	using BrinoLin.Extension.DataTypes.BuiltInResources;
-	using BrinoLin.Extension.DataTypes.EnhancedDataTypes;
-	using BrinoLin.Extension.DataTypes.EnhancedDataTypes.Number;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.EDDDataTypes;
 	
 	public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase {
 		/// <summary>

@@ -4,11 +4,8 @@ using System.Xml.Serialization;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Enumeration;
-using BrinoLin.Extension.Frameworks.DataObjects.ExpressionParser;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ClientService.Online;
 using BrinoLin.Extension.DataTypes;
 
 
@@ -16,8 +13,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enumeration;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 

@@ -1,20 +1,10 @@
-using BrinoLin.BasicDataTypes.Framework;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ClassicCommands;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Enumerations;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.OnlineServices;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.UserLevels;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.VisitorViolations;
-using BrinoLin.Extension.Frameworks.DataObjects.TypesAndFactories;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BaseObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Objects;
-using BrinoLin.Services.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {

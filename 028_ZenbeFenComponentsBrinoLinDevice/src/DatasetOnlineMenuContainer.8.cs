@@ -10,11 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Libraries;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Execution;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.TypeConverters;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTEnumeration;
 	/// <summary>Online DataSetOnlineMenuContainer</summary>
 	public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase
 	{

@@ -2,36 +2,20 @@
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
-    using global::BrinoLin.Infrastructure.BasicDataTypes.Annotations;
-    using global::BrinoLin.Infrastructure.BasicDataTypes.BasicFunctions;
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;
-    using global::BrinoLin.Infrastructure.DataObjectModel.Decorators;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Infrastructure.DeviceApplicationModules;
-    using global::BrinoLin.Extension.Infrastructure.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-    using global::BrinoLin.Infrastructure.DeviceApplicationModules.Parameterization;
-    using global::BrinoLin.Infrastructure.DDI.Serialization;
-    using global::BrinoLin.Extension.DataObjects.AbstractImplementations;
-    using global::BrinoLin.Extension.DataObjects.AbstractInterfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.BaseDataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Operators;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataHandling.Formats;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataHandling.Default;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Runtime;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Functions;
 
 
     public partial class DatasetOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase

@@ -9,8 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {

@@ -46,7 +46,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// <summary>
         /// Typesafe getter for data object STD_LockingState_1.
         /// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Typesafe getter for data object STD_ENPDeviceTag_1.
         /// </summary>

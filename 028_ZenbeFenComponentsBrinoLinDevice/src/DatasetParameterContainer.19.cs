@@ -34,7 +34,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// Read by every MID_* dependency below, so its value decides how all service parameters
 		/// are evaluated.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Text for the user-defined volume unit; IC_TotUnit_1_GlobalDep takes it as input.

@@ -9,10 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Frameworks.DeviceApplicationModules.ApplicationDataObjectModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjectModuleBuilders;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjectModuleBuilders.Attributes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjectModuleBuilders.Builder;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
@@ -20,7 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 	{
 		public EDDI32DataObject LocalUserLevel;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		public EDDEnumerated16DataObject SU_Temperature_1;
 

@@ -10,9 +10,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PNIO.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.Tools;
 using BrinoLin.Infrastructure;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
@@ -23,7 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// The fields below are named as strings in the DependencyAttribute and
 		/// RefreshParametersAttribute lists, so these names must stay as they are.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
@@ -35,7 +32,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		
 		public EDDFloatDataObject MID_ElecTempMin_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Each *_Attrs method fills a fixed-size array slot by slot, so the array length must

@@ -1,11 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
-    using global::BrinoLin.Extension.EDDDataTypes.Bits;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 
     /// <summary>
     /// Container for Data elements
@@ -13,10 +11,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary> FLOW_MeasVarMonitoringSelector_1 Data object </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
         /// <summary> STD_LockingState_1 Data object </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary> SU_UserVolumeFlowPerSecondFactor_1 Data object </summary>
         public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;

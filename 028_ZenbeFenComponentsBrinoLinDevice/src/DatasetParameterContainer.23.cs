@@ -22,18 +22,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// Parameters whose dependency lists name this field (the EPD values) are re-evaluated when
 		/// the selected monitored measured variable changes.
 		/// </summary>
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 		/// <summary>
 		/// Every writable parameter in this part lists this field as a dependency, so a change of
 		/// the locking state re-evaluates their accessibility; the read-only measured values do not
 		/// list it.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Only the electronics temperature minimum depends on this field, because that parameter
 		/// takes its unit dynamically instead of from a constant unit.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
 		/// <summary>
 		/// Raw 32-bit configuration word: the range spans the whole uint domain, so the range check

@@ -1,9 +1,7 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.CoreDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Utils;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -25,14 +23,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			/// The dependency on the CurrentCoilMode parameter refers to this field by the literal
 			/// string "LocalUserLevel", so renaming the field means updating that string too.
 			/// </summary>
-			public EDDI32DataObject LocalUserLevel;
 
 			/// <summary>
 			/// Every lock-dependent parameter below names this field by the literal string
 			/// "STD_LockingState_1", so a rename must be repeated in each of those
 			/// DependencyAttribute arrays.
 			/// </summary>
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 			 
 /// <summary>

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
         /// <summary>
         /// Builds the decorator list for MID_MaxV55_1. The array length must equal the number of
@@ -50,7 +49,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             return attributes;
         }
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the decorator list for MID_DesiredFullCoilLow_1: a ushort with default 877. The
@@ -75,7 +73,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             return attributes;
         }
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Builds the decorator list for MID_StdDevVelocity_1. It has no default, range or

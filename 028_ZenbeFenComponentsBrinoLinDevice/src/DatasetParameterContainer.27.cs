@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// LabelId: 9bfde8f5-dafd-93ab-bde0-7fd1be708293
 		/// Description: no description available
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1;
 
 		/// <summary>
 		/// ModuleAvailable
@@ -42,7 +41,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// entries list it as a dependency input, so renaming this field means updating those name
 		/// strings as well.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Attributes for module 1's ID. Module 1 passes only the command number to

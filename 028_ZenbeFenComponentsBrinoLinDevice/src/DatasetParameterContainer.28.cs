@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.Frameworks.DataObjects.Common.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
@@ -9,22 +8,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Herd.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Herd.EventHandling;
-using BrinoLin.Extension.Frameworks.DataObjects.Herd.RulesAndDependencies.ReferenceResolving;
-using BrinoLin.Extension.Frameworks.DataObjects.Herd.RulesAndDependencies.ReferenceResolving.ReferenceResolvers;
-using BrinoLin.Extension.Frameworks.DataObjects.Herd.RulesAndDependencies.ReferenceResolving.ReferenceTypedContainers;
-using BrinoLin.Extension.Frameworks.DataObjects.Herd.RulesAndDependencies.ReferenceResolving.ReferenceUntypedContainers;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Validation.ValidationProblems;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EventHandling;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Menus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Menus.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Relations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
@@ -54,7 +39,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     /// DependencyAttribute by the string "MDI_ModuleAvailable_3", so a rename here must also update
     /// those strings.
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
 
 
     /// <summary>
@@ -82,7 +66,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     /// Availability flag for the suffix-4 set. Every suffix-4 dependency refers to this exact name
     /// as a string.
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
 
 
     /// <summary>
@@ -172,7 +155,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     /// alongside availability; the numeric fields depend on availability alone. The dependencies
     /// refer to it by the string "STD_LockingState_1".
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Bootloader revision. It exists only in the suffix-4 set; there is no suffix-3 counterpart.

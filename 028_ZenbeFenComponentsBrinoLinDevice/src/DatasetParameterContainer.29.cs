@@ -8,7 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Dependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
@@ -68,7 +67,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// so a lock change re-evaluates all of them; the read-only revision and build parameters
 		/// and MDI_ModuleID_5 do not list it.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 		// Dependency attributes of parameter MDI_ModuleBootloaderRevision_5

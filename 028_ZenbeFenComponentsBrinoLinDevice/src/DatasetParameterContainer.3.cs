@@ -18,11 +18,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// string array that names it.
 		/// </summary>
 		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 		
 		
 		

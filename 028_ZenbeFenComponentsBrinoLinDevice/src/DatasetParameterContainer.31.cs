@@ -3,32 +3,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     #region Using Directives
     using System;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.Attributes;
-    using global::BrinoLin.BasicDataTypes.Text;
-    using global::BrinoLin.DeviceApplicationModules.DataModel;
-    using global::BrinoLin.EDDRuntime.DeviceApplicationModules;
-    using global::BrinoLin.Extension.DataExchange;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.BLOBs;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.BasicInformationModel;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.InformationModel;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules.Response;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules.UnitConversion;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Rules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Utility;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataModel.View;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataModel.Structure;
-    using global::BrinoLin.Extension.DataExchange.Transport.Format.Common.Format.DDD.SubFormatNOS;
     #endregion
 
     /// <summary>

@@ -9,31 +9,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
         public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
 
         public EDDEnumerated16DataObject PFS_StateMode_1;
 
-        public EDDU16DataObject PFS_PulseSimulationValue_1;
 
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
 
-        public EDDFloatDataObject PFS_FrequencySimulationValue_1;
 
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
 
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 
         public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
 
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
 
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
 
         public EDDFloatDataObject PFS_PulseValue_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the decorator set for the frequency simulation value. The array size must match

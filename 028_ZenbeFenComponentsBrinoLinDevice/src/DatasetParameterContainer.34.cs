@@ -14,7 +14,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDEnumerated8DataObject SIL_WrongSafetyCode_1;
 
@@ -22,7 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
 
         public EDDEnumerated8DataObject SIL_SILState_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDU16DataObject STD_ResetWriteProtection_1;
 

@@ -17,13 +17,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// LocalUserLevel is named as a dependency source by the measurement-variable read-back, so
         /// renaming it breaks that link.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Field names must equal the strings listed in the DependencyAttribute entries, because
         /// dependencies are resolved by these names.
         /// </summary>
-        public EDDEnumerated16DataObject SIL_Prepare_1;
         /// <summary>
         /// This is one of four hidden SIL confirmations, at HART indices 660, 661, 662 and 673. All
         /// four share the same shape: a NoYes_ENUM16 list, default 32979, UserLevelAttribute(1),
@@ -46,7 +44,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// SIL_SILState_1 is referenced by name in every SIL dependency list, so it must keep this
         /// exact name.
         /// </summary>
-        public EDDEnumerated8DataObject SIL_SILState_1;
         /// <summary>
         /// The read-back default is two spaces. That passes the 0 to 32 character regex, so an
         /// empty or short read-back is valid. The dependency lists only SIL_Prepare_1 and
@@ -63,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.SIL_ReadBackCOInput20mA_1_GlobalDep), "SIL_Prepare_1", "SIL_SILState_1"),
 			new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "20mAValue", "7ab0d4b7-ccf5-b2c5-c852-20694559167f", "20 mA value", "Read back the string representation of the parameter CO_Input20mA"),
 			new UserLevelValidityAttribute(1)
-		}; }public EDDBitEnumerated16DataObject STD_LockingState_1;
+		}; }
         /// <summary>
         /// SIL preparation is a source for every SIL dependency in this class. Renaming the field
         /// breaks the string names used in those DependencyAttribute lists, because they are

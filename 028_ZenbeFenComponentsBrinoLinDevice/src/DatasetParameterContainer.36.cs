@@ -4,15 +4,12 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using System;
 using System.Collections.Generic;
-using BrinoLin.Extension.Identification;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RuleBase;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.VariableBuffer;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
@@ -23,11 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// their identifiers are part of that string contract.
         /// </summary>
         public EDDEnumerated16DataObject SIL_SilParameterChanged_1;
-        public EDDEnumerated8DataObject SIL_SILState_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDU16DataObject STD_ResetWriteProtection_1;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDU16DataObject STD_SetWriteProtection_1;
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         private static DataObjectDecoratorAttributeBase[] STD_UDLRevision_1_Attrs()

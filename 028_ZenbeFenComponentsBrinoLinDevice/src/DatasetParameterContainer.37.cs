@@ -1,27 +1,17 @@
 using System.Xml.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DeviceAccess.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceModel;
-using BrinoLin.Extension.Frameworks.Services.ExtensionFrameworkService.DeviceAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.TransactionProcessors;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.TransactionProcessors.HART7;
-using BrinoLin.Extension.Frameworks.DataLinkLayerAccess.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Services;
-using BrinoLin.Infrastructure.DebugLog;
-using BrinoLin.Infrastructure.LogTargetBaseImplementations;
-using BrinoLin.Infrastructure.LogTargetImplementations;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.LogSourceServiceProvider;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {

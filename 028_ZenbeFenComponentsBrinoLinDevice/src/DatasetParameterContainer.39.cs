@@ -33,13 +33,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI;
         
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         
         /// <summary>
         /// Filter for the event list. The default 255 must be a member of FilterOptions_ENUM8 or

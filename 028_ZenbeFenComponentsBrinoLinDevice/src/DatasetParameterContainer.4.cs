@@ -83,9 +83,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// These three fields are the names listed, as strings, in the dependency built by
         /// Out_Of_Specification_DiagListItem5Union_Local_MI_Attrs.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         /// <summary>
         /// Each ActInstance helper passes a different first number to
         /// CommunicationConfigHARTAttribute, and the eighteen helpers cover 11 to 28 once each. The

@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
@@ -7,8 +6,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectFactories;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.TypeConversion;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -360,39 +357,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// The locking state is the global dependency for the volume factor, the density unit and
         /// the limit hysteresis, so a lock change re-evaluates all three.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteOffset_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerMinuteText_1;
         
         public EDDFloatDataObject SU_UserMassOffset_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayOffset_1;
         
         public EDDFloatDataObject SU_UserMassFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
         
         public EDDEnumerated16DataObject SU_Volume_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
         
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerHourText_1;
         
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondOffset_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourOffset_1;
         
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerDayText_1;
         

@@ -2,25 +2,18 @@ using System;
 using System.Collections.Concurrent;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.EventNotification;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Implementation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
@@ -60,20 +53,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// TIC_Channel_1 and TIC_InternalControl_1 depend only on this state. Every other
         /// dependency list here includes it as well.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The four user mass and volume factors and offsets appear together in each list that also
         /// names TIC_TotUnit_1. A change to any one of them therefore re-evaluates the value, the
         /// preset and all the limits shown here.
         /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
     
         public EDDFloatDataObject TIC_HiLimit_1;
     
@@ -140,7 +128,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// Both TIC_Channel_1, through its refresh list, and the unit-bearing dependency lists
         /// refer to this field by name. Renaming it means changing those strings as well.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
     
         /// <summary>
         /// TIC_HiLimit_1 and TIC_LoLoLimit_1 list this field as a dependency by name.

@@ -9,20 +9,10 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.GlobalDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Framework.ExternModuleAccess;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Framework.GlobalDependencyMechanism;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Frameworks;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Services;
-using BrinoLin.Services.Diagnostics;
-using BrinoLin.Services.EDD;
-using BrinoLin.Services.PCC;
-using BrinoLin.TranslationServices.CoDIASQLTranslation;
-using BrinoLin.TranslationServices.Data;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {

@@ -1,22 +1,14 @@
-using BrinoLin.Bag;
-using BrinoLin.Extension.EDD;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.CustomWrapperContainer;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.CustomWrapper;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UI;
-using BrinoLin.Extension.Frameworks.PatchableDocumentModel;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using DataObjectDecoratorAttributeBaseArray = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[];
-using Strings = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.DeviceModelResources;
-using EDD_ALL_SUBDEVICES_ALL;
 using ConstraintAttribute = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute;
 using DependencyAttribute = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 using EDDEnumValidationRule = BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule;
@@ -127,8 +119,5 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     /// The dependency attributes above name these fields as strings, so a renamed field must be
     /// renamed in those string lists as well.
     /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
   }
 }

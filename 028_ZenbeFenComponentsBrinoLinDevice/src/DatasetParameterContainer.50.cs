@@ -35,11 +35,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         #endregion
         
         #region JITable code
-        public EDDI32DataObject LocalUserLevel;
         #endregion
         
         #region JITable code
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         #endregion
         #region Attributes of children
         /// <summary>

@@ -17,7 +17,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Interfaces;
 
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B;
 

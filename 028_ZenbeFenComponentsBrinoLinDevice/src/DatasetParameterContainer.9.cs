@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		public EDDU32DataObject Dev_CalHistoryCounter_1;
 		public EDDU32DataObject Dev_SelectedLogTimestamp_1;
 		public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
-		public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
 		public EDDEnumerated16DataObject Dev_MapMeasuringModeFreq_1;
 		public EDDFloatDataObject Dev_MapDampingFreqOutput_1;
 		public EDDU8DataObject Dev_CalTimeDay_1;
@@ -29,11 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		public EDDFloatDataObject MID_CalibrationFactor_1;
 		public EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1;
 		public EDDFloatDataObject PFS_FrequencyDamping_1;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-		public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Month is limited to the Months_ENUM16 list by the enum rule; a write triggers a refresh

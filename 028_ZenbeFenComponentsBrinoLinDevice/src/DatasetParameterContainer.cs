@@ -249,7 +249,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// This is the 32-bit enumerated list entry for item 2. Its name appears in the item 2
         /// dependency arrays and must stay in sync with them.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
         /// <summary>
         /// This is an 8-bit enumerated object, unlike the 32-bit list entries. It is one of the
@@ -262,7 +261,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// This is the item 2 timestamp, held as an ASCII string. It is referenced by name in the
         /// item 2 dependencies.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
         /// <summary>
         /// This is an Enumerated32 object, which matches the 32-bit default of 0 and the 32-bit
@@ -275,6 +273,5 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// This is the item 2 event category, held as an 8-bit enumerated object. It is referenced
         /// by name in the item 2 dependencies.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
     }
 }

@@ -3,17 +3,8 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.StandardDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Variables;
-using BrinoLin.Extension.Frameworks.DataObjects.Variables.Minimum;
-using BrinoLin.Extension.Frameworks.DataObjects.Variables.Specific;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StandardDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables.Specific;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using HART_Protocol_Extension.DataObjects;
-using HART_Protocol_Extension.DataObjects.GlobalDependencies;
 
 
 

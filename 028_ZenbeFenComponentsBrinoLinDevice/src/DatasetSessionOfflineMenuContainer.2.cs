@@ -1,19 +1,19 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
 	using System.Runtime;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Services;
-	using BrinoLin.Infrastructure;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;	
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;	
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 	
 	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
 	{

@@ -2,25 +2,13 @@ using System.Diagnostics;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Predicates;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Labels;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.Predicates;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Labels;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Annotations;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Functors;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.Secalib2.EDD;
-using HartDict = BrinoLin.Extension.Frameworks.EDD.EDDLanguageDictionary;
-using DiagDict = BrinoLin.Extension.Frameworks.EDD.EDDDiagAndServLanguageDictionary;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {

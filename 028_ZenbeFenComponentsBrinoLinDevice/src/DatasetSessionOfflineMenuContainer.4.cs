@@ -3,13 +3,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
    using System.CodeDom.Compiler;
    using System.Diagnostics;
    using System.Runtime.CompilerServices;
-   using BrinoLin.Extension.DataTypes;
-   using BrinoLin.Extension.EDDDataTypes;
-   using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-   using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-   using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-   using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+   using global::BrinoLin.Extension.DataTypes;
+   using global::BrinoLin.Extension.EDDDataTypes;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
    public partial class DatasetSessionOfflineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
    {

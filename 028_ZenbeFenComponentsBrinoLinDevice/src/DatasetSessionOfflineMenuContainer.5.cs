@@ -6,7 +6,6 @@ using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using devicemodel_olc.Resources;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using global::BrinoLin.Extension.EDDDataTypes;
 #pragma warning disable 1591

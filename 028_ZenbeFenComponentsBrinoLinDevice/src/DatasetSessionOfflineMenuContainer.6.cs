@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Execution;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -21,8 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.Conversions;
     
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {

@@ -1,49 +1,15 @@
 using System.Collections.Generic;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataMap;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.Command;
-using BrinoLin.Frameworks.HARTCommandDefinitions.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MarshaledDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.ProtocolDefinition;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DynamicElements;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.RangesAndConstraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.References;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Actions;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.HARTResult;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.Command.Results;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.Command.Parameters;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.Validators;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.Command.Values;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.Attributes.CommandTransactionStrategies;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.Command.Strategies;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.ObjectValidatorStrategy;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.Command.Builders;
-using BrinoLin.Frameworks.HARTCommandDefinitions.DataObjects.Command.Parameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ContainerConstraints;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.DataObjects.Command.Values.Attributes;
-using BrinoLin.Extension.Frameworks.HARTCommandDefinitions.Attributes.Fields;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Builders;
-using BrinoLin.Extension.DataTypes.Attributes.ValueConversion;
-using BrinoLin.Frameworks.Services.Resources;
 
-using BrinoLin.Infrastructure.Container;
-using BrinoLin.Infrastructure.Container.Operation.Framework;
-using BrinoLin.Infrastructure.Resources;
-using BrinoLin.DataTypes.Services;
-using BrinoLin.Infrastructure.Diagnostics.TraceEvents;
-using BrinoLin.Infrastructure.Container.Operation.Validation;
-using BrinoLin.Infrastructure.Container.Operation.Validation.Framework;
-using BrinoLin.Infrastructure.Container.Application.ControlObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {

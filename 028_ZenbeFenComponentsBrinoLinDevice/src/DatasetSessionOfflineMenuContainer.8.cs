@@ -1,15 +1,8 @@
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.BasicDataTypes.Framework;
-using BrinoLin.Extension.Frameworks.BasicDataTypes.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.BasicDataTypes.ProtocolSpecific.HART.EDDIdentifiers;
-using BrinoLin.Extension.Frameworks.Communication;
-using BrinoLin.Extension.Frameworks.Communication.DeviceCommunicationModel.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Decorator;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Unit.Decorator;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-    using global::BrinoLin.Infrastructure.Attributes.ErrorManagement;
     using global::BrinoLin.Infrastructure.AsynchronousExecution;
     using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
     using global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;

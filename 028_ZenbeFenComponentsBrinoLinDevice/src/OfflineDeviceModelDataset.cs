@@ -1,5 +1,3 @@
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Container;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Base;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
