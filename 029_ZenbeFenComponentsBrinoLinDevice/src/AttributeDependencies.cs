@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.ObjectBase;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -7,9 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
-using BrinoLin.Extension.EDDDataTypes.Enum;
-using BrinoLin.Frameworks.BrinoLinObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 
 using BrinoLin.BasicDataTypes;
 
@@ -17,17 +13,10 @@ using BrinoLin.BasicDataTypes;
 
 
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Infrastructure.Services;
-using BrinoLin.Infrastructure.IOServer.Modules.Device;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure.Exceptions;
 
-using BrinoLin.Infrastructure.Config;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.ApplicationManager;
-using BrinoLin.Infrastructure.ErrorManagement;
-using BrinoLin.Infrastructure.Services.Collections;
-using BrinoLin.Infrastructure.Exceptions.InternalExceptions;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
@@ -39,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     /// This rule decides whether CFM_ADCVAXCFactor_1 may be written to the device. It takes one
     /// argument, the internal parameter list, at index 0.
     /// </summary>
-    public class CFM_ADCVAXCFactor_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_ADCVAXCFactor_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -121,7 +110,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// This rule sets visibility, printability and writability of CFM_SensorEmergencyMode_1.
     /// Argument 0 is the emergency mode selection and argument 1 is the internal parameter list.
     /// </summary>
-    public class CFM_SensorEmergencyMode_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_SensorEmergencyMode_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -242,7 +231,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// This applies the same write rule to CFM_DACDelay_1: it is writable only when online and when
     /// bits 256, 512 and 1024 are all clear.
     /// </summary>
-    public class CFM_DACDelay_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_DACDelay_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -310,7 +299,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// This applies the same write rule to CFM_SuspendSignalProcessing_1, which is an enumerated
     /// value rather than a float.
     /// </summary>
-    public class CFM_SuspendSignalProcessing_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_SuspendSignalProcessing_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -377,7 +366,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// <summary>
     /// This applies the same write rule to CFM_MaxZPComp_1.
     /// </summary>
-    public class CFM_MaxZPComp_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_MaxZPComp_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -444,7 +433,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// <summary>
     /// This applies the same write rule to CFM_BoardZeroPoint_1.
     /// </summary>
-    public class CFM_BoardZeroPoint_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_BoardZeroPoint_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -511,7 +500,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// <summary>
     /// This applies the same write rule to CFM_BoardCalibrationFactor_1.
     /// </summary>
-    public class CFM_BoardCalibrationFactor_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_BoardCalibrationFactor_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -578,7 +567,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// <summary>
     /// This applies the same write rule to CFM_DensityFactor_1.
     /// </summary>
-    public class CFM_DensityFactor_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_DensityFactor_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -645,7 +634,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// <summary>
     /// This applies the same write rule to CFM_DensityOffset_1.
     /// </summary>
-    public class CFM_DensityOffset_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_DensityOffset_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           
@@ -712,7 +701,7 @@ calcInfo.CheckAttribute(dataObject , "Handling");
     /// <summary>
     /// This applies the same write rule to CFM_C8_1.
     /// </summary>
-    public class CFM_C8_1_GlobalDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class CFM_C8_1_GlobalDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo) 
         {           

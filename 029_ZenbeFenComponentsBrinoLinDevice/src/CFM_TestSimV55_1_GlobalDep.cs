@@ -1,28 +1,16 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects.Base;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DataObjects.OutputModels;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.RootModules.DeviceModel;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Helpers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Definitions;
 using BrinoLin.Extension.EDDDataTypes;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Units;
-using HA_11_54_0401_8x2B.ModelData.RootModules.DeviceModel;
-using HA_11_54_0401_8x2B.ModelData.DeviceModelParameter;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Attributes;
-using BrinoLin.BasicDataTypes.Definitions;
-using BrinoLin.BasicDataTypes.Mapping;
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.FileInformation;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B{

@@ -1,27 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.AbstractDataObjectDecorators;
-    using global::BrinoLin.Extension.DataTypes.Reserved.Guids;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Reserved.Guid;
-    using global::BrinoLin.Extension.EDDDataTypes.Reserved.GuardAgainstAccess.Guids;
-    using global::BrinoLin.Extension.EDDDataTypes.Reserved.ValueFavoritizer.Guids;
-    using global::BrinoLin.Extension.EDDDataTypes.Reserved.ValueFavoritizer.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AbstractDecorators;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Upgrade;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.MethodSignature;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.AbstractDataObjectDecorators.EDDDataObjectTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.MethodSignature;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Rules.Methods;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.MethodSignature;            
     
     public partial class DatasetMasterOfflineMenuContainer
     {            

@@ -1,19 +1,17 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
-	using BrinoLin.Infrastructure;
-	using BrinoLin.Extension.Frameworks;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItems;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.Builtin;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.Extension.Frameworks;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.EDDDataTypes;
 
 	public partial class DatasetMasterOfflineMenuContainer :
 		HARTOfflineDeviceModelBase

@@ -3,12 +3,8 @@ using System;
 using LI = BrinoLin.Frameworks.Resources.LabelCollectionAccess;
 
 using BrinoLin.Services;
-using BrinoLin.Services.OfflineServices;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.OfflineServices;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.FrameworkWithDTMModels;
-using BrinoLin.Extension.EDDDataTypes.ObjectReference;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -18,7 +14,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B

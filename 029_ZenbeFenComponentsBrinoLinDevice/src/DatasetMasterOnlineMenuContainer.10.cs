@@ -1,21 +1,12 @@
-using ZenbeFen.Components.BrinoLin.DataObjects.Types.BasicDataTypes;
-using BrinoLin.TransferObjects.Core;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Validation;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Physical;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Overrides;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.VariableGroups;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 
-using ZenbeFen.Components.BrinoLin.ApplicationModules.ConversionFactory;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -1,7 +1,4 @@
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.Common;
-using BrinoLin.Extension.Interfaces.EDD;
-using BrinoLin.EDDDataObjectToolbox;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
@@ -9,9 +6,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDMethodCallInterface;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Resolvers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Plugins;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
     using Attributes = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Features.DefaultValue;
 
     using global::BrinoLin.Infrastructure;
 
@@ -27,33 +26,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Functionals;
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerators;
 
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.EDDDataObjects.DataObjects.Framework;
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Features.Grouping;
 
     using EDDExtensionMethods = global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.EDDDataObjects.DataObjects.Framework.EDDExtensionMethods;
 
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Features.Validity;
 
     using global::BrinoLin.Extension.EDDDataTypes;
 
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Survival;
 
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Memento;
 
     using  ReadValueHandlerDelegate = System.Func<global::BrinoLin.Infrastructure.IBrinoLinObject, global::BrinoLin.Extension.EDDDataTypes.EResponseCode, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework.ECommunicationErrors, global::BrinoLin.Extension.EDDDataTypes.EComplexDataClassification>;
 
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Behavior;
 
     
 

@@ -1,17 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Collections;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Collections.Superclasses;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.AttributeImplementations;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.Superclasses;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModelSpecificDataObjectsAccess;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModelSpecificDataObjectsAccess.Superclasses;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Mutators;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ExceptionHandling;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
     
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase

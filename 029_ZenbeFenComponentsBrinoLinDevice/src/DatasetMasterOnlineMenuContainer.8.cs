@@ -1,28 +1,13 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Blocks.Standard;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Relations.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Items.Variable;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Relations;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Semantics;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Items.Block;
-using BrinoLin.Extension.EDDDataTypes.EditValues;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Semantics.Selectors;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Items.Array;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Items;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Items.File;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Items.Record;
 
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Items.Command;
     
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -2,11 +2,9 @@
         using BrinoLin.Extension.Frameworks.DataObjects.Framework;
         using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
         using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-        using BrinoLin.Extension.Frameworks.EDDDataObjects.CalculationExpressions;
         using BrinoLin.Extension.Frameworks.EDDDataObjects;
         using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
         using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-        using BrinoLin.Extension.Frameworks.DataObjects.DataObjectTypes;
         using BrinoLin.Extension.DataTypes;
         using BrinoLin.Extension.EDDDataTypes;
     using Online_PageDiagnosticList_840982329_1748125528_1_MenuItemsList = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Online_PageDiagnosticList_840982329_1748125528_1_MenuItemsList;

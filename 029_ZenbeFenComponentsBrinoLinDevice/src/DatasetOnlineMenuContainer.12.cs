@@ -1,16 +1,12 @@
 using System.Dynamic;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AuxStructures;
-using BrinoLin.Extension.Frameworks.DataObjects.Description;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 

@@ -16,10 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Infrastructure.EDD.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Infrastructure.EDD.DataObjects.Enums;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Structures;
     
     
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase

@@ -1,22 +1,14 @@
 using System;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Default;
-using BrinoLin.Extension.Frameworks.DataObjects.Extension;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Frameworks.DataObjects.ComponentModel;
-using BrinoLin.Extension.Frameworks.DataObjects.Converter;
-using BrinoLin.Extension.Frameworks.DataObjects.Enums;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Editors;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.TypeConverter;
 #pragma warning disable 169
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B

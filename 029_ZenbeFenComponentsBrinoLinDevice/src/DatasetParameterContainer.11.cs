@@ -47,7 +47,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// Fluid selection 
         /// </summary>
-        public EDDEnumerated16DataObject CFM_FluidSelection_1;
 
         /// <summary>
         /// Adjust state 
@@ -57,12 +56,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// Local write protection 
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Electronics temperature source 
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Adjust progress

@@ -18,22 +18,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
         /// Declared because dependency attributes of other parameters refer to it by the name
         /// "CFM_GasType_1". Renaming it means renaming every reference string too.
         /// </summary>
-        public EDDEnumerated16DataObject CFM_GasType_1;
         
-        public EDDEnumerated16DataObject CFM_FluidSelection_1;
         
         /// <summary>
         /// Every dependency in this container lists "STD_LockingState_1", so the locking state
         /// drives the editability of all these parameters. Keep the field name in step with those
         /// strings.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Referenced by name from the dependency of CFM_MeasTempMax_1, whose dynamic default,
         /// range and unit follow the selected temperature unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Attribute set for the reference sound velocity. The DependencyAttribute names three

@@ -1,23 +1,15 @@
 using System;
 
-using BrinoLin.Extension.Frameworks.ConstraintCheckService;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Vectors;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTModel;
-using BrinoLin.Extension.Frameworks.DataObjects.Utility;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Types;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.TableAccessUtilities;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Codx.HART.Parse.Core;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
@@ -33,7 +25,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// the field without updating those strings breaks the link silently, because the compiler
 		/// does not check them.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Referenced by name from the density setpoint dependency, so keep the field name and the
 		/// string in step.

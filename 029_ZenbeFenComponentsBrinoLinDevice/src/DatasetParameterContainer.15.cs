@@ -19,12 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
 	public EDDU32DataObject CurrentInput_ActInstance;
-	public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
-	public EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
-	public EDDFloatDataObject CFM_ZeroPoint_1;
-	public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
 	public EDDEnumerated16DataObject CI_FailsafeMode_1;
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
 	public EDDEnumerated16DataObject SU_Pressure_1;
 
 	/// <summary>

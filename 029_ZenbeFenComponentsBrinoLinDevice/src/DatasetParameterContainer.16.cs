@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDU32DataObject CurrentInput_ActInstance;
 		public EDDEnumerated16DataObject CI_SimulationMode_1;
 		public EDDEnumerated16DataObject CO_MeasuringMode_1;
 		public EDDEnumerated16DataObject CO_AdjustMode_1;
@@ -31,8 +30,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		public EDDEnumerated16DataObject CO_MeasuringMode_2;
 		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO2_1;
 		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO1_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
 
 		/// <summary>
 		/// Builds the attribute set for the current-input operating mode. Each call returns a new

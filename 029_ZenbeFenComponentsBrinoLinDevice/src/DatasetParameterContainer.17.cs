@@ -4,17 +4,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Enumerations;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Enumerations;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Enumerations;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	#region datasets
 

@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         public EDDU32DataObject CurrentOutput_ActInstance;
         public EDDFloatDataObject CO_OverallSignalDamping_1;
         public EDDEnumerated16DataObject CO_PowerOnMode_1;
-        public EDDEnumerated16DataObject CO_AdjustMode_1;
-        public EDDEnumerated16DataObject CO_InputSelector_1;
-        public EDDEnumerated16DataObject CO_SimulationMode_1;
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
         public EDDFloatDataObject CO_TauDamping_1;
         public EDDEnumerated16DataObject CO_FailsafeMode_1;
         public EDDEnumerated16DataObject CO_InputSelector_2;
@@ -35,7 +31,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         public EDDFloatDataObject CO_TauDamping_2;
         public EDDFloatDataObject Dev_MapDampingCO1_1;
         public EDDFloatDataObject Dev_MapDampingCO2_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         /// <summary>

@@ -1,17 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
-    using global::BrinoLin.Base.Framework;
-    using global::BrinoLin.Base.Frameworks;
     using global::BrinoLin.Extension.Frameworks;
-    using global::BrinoLin.Extension.Frameworks.Units;
-    using global::BrinoLin.Extension.Frameworks.LocalizationObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Units;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 

@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
         public EDDEnumerated16DataObject PFS_OperatingMode_1;
         public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject TIC_SumMode_1;
 
         /// <summary>

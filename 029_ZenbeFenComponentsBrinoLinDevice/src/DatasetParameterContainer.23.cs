@@ -1,7 +1,5 @@
 using System;
-using BrinoLin.Infrastructure.Framework;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 

@@ -10,12 +10,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// <summary>
 		/// Named as a dependency source by FLOW_InputSelectorExtFlowMonitor_1.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		/// Named as a dependency source only by DISP_InputSelector02_1.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject CurrentOutput_ActInstance;
 
 		/// <summary>
 		/// Named as a dependency source by DISP_DecimalPlaces02_1, so its own value feeds that
@@ -34,7 +32,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// siblings by name. The compiler does not check those strings, so renaming a field without
 		/// updating every list that names it breaks the link with no build error.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The value list is bound through DynamicEDDEnumeratedListAttribute, not the constant

@@ -18,18 +18,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// name. Each DependencyAttribute names them as plain strings, which the compiler does not
         /// check, so renaming a field here means updating every string that names it.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
         public EDDEnumerated16DataObject FLOW_RefDensityForcing_1;
         public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         public EDDFloatDataObject FLOW_SimulationValue_1;
         public EDDFloatDataObject FLOW_MinDensityValue_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
         public EDDEnumerated16DataObject SU_RefDensity_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// This is the only method here with UserLevelAttribute(2, 5) where the others use (1, 2).

@@ -11,12 +11,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// renaming this field without updating those strings breaks the link silently at compile
         /// time.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
         /// <summary>
         /// Every burst setting that declares a dependency lists this field by name as
         /// "STD_LockingState_1". A rename has to be applied to all of those string arrays as well.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The dataset name is shared by every DatasetAffinityAttribute in this class. Changing it

@@ -1,21 +1,9 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.PortSafety;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.RackMonitoring;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.UploadDownload;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.DeviceFamily;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.WirelessHART;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Commands;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.CommunicationNetwork;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.ValueConverter;
-using BrinoLin.Frameworks.DataObjects.ValueConverter;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.WirelessHART.Extended;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataSet;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DataTypeReferences.Interfaces;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
     #region Parameter Containers
@@ -32,35 +20,32 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// under one label.
         /// </summary>
         [LabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
-        public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         /// <summary>
         /// This field shares its label key and identifier with SPV_DiagItem3Timestamp_1.
         /// </summary>
         [LabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
-        public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         /// <summary>
         /// Attribute sets for this field are supplied per diagnosis category by the
         /// *_DiagListItem4Union_Local methods. Each one names SPV_DiagItem4Timestamp_1 and
         /// SPV_DiagItem4EventCategory_1 by string as dependencies, so those three field names must
         /// stay in step with those arrays.
         /// </summary>
-        public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         /// <summary>
         /// This field shares its "Diagnostics_2" label with SPV_DiagItem3EventCategory_1.
         /// </summary>
         [LabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
-        public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         /// <summary>
         /// Attribute sets for this field come from the *_DiagListItem3Union_Local methods, which
         /// refer to this field and to the item 3 timestamp and event category by name. A rename
         /// here must be repeated in each dependency array.
         /// </summary>
-        public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         /// <summary>
         /// This field shares its "Diagnostics_3" label with SPV_DiagItem4EventCategory_1.
         /// </summary>
         [LabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
-        public BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         #endregion
 
     }

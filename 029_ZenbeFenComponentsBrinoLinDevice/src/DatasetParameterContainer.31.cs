@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utils;
 
 
 
@@ -28,8 +27,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// renaming either field means editing every DependencyAttribute that lists it. The
         /// compiler will not catch a missed one.
         /// </summary>
-        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 
     // Partial class for common instance construction

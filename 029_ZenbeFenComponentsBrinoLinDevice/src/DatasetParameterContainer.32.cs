@@ -35,13 +35,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// field also means changing the dependency name strings, because the attributes refer to
         /// it by text.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Only the read-only input value depends on this field, through its dependency name
         /// string.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
         
         /// <summary>
         /// The failsafe mode depends on capture mode and locking state. It also acts as a

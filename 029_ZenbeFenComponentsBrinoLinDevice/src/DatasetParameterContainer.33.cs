@@ -1,17 +1,9 @@
 using System;
 using BrinoLin.Services;
-using BrinoLin.Extension.Interfaces.FrameworkObjects.Enum.Registration;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ManifestCreationPhase;
-using BrinoLin.Services.ConfigurationAccess;
 
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Scaling;
-using BrinoLin.BasicDataTypes.Formating;
-using BrinoLin.BasicDataTypes.Enums;
-using BrinoLin.BasicDataTypes.Editing;
-using BrinoLin.Extension.DataTypes.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -9,8 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDataType;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
@@ -21,18 +19,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// These fields are the names listed in the dependency and refresh string arrays below.
         /// Renaming a field without updating those strings breaks the link by name.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDU32DataObject CurrentInput_ActInstance;
-        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
         public EDDU8DataObject CO_InputSelOffVisible_1;
-        public EDDEnumerated16DataObject CO_InputSelector_1;
         public EDDU8DataObject HO_QvAssign_1;
         public EDDFloatDataObject HO_QvValue_1;
         public EDDFloatDataObject HO_PvValue_1;
         public EDDEnumerated16DataObject HO_PVSelector_1;
         public EDDEnumerated16DataObject HO_QVSelector_1;
         public EDDU8DataObject HO_PVassign_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Each event-category parameter follows the same pattern. The default is 192, the value

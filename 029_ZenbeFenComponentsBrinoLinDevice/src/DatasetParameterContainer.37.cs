@@ -15,15 +15,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
   using global::BrinoLin.Frameworks.DeviceApplicationModules;
   
 
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public EDDI32DataObject LocalUserLevel;
     
-    public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
     
     public EDDU8DataObject HO_TvAssign_1;
     
@@ -41,7 +38,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     
     public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_2;
     
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     
     public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
     

@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Common.Rules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
@@ -46,7 +45,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// SPV_DiagItem4EventCategory_1
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
         /// <summary>
         /// SPV_DiagListItem5Union_1
@@ -56,7 +54,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// SPV_DiagListItem4Union_1
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
         /// <summary>
         /// SPV_DiagItem5EventCategory_1
@@ -66,7 +63,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// SPV_DiagItem4Timestamp_1
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// Remedy information variant for diagnostic entry 4, not categorized. Unlike the entry 5

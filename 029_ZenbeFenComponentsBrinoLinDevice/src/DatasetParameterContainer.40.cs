@@ -12,7 +12,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.KnownDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
@@ -25,7 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// IC_Channel_1's dependency reads this field, so renaming it means changing the name
 		/// string in IC_Channel_1_Attrs as well.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
 		public EDDFloatDataObject IC_Value_1;
 		public EDDEnumerated16DataObject IC_TotUnit_1;
@@ -39,7 +37,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// name this field in their dependencies, so a rename breaks all three.
 		/// </summary>
 		public EDDU8DataObject MDI_ModuleAvailable_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// IC_TotUnit_1's dependencies read this text, and the user-mass factor and offset below

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
     using System;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
@@ -11,7 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Dependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
@@ -22,14 +20,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// "MDI_ModuleAvailable_N" literal, because those are plain strings and will not fail to
         /// compile.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_1;
         public EDDU8DataObject MDI_ModuleAvailable_2;
         public EDDU8DataObject MDI_ModuleAvailable_3;
         /// <summary>
         /// The string parameters of every module (serial number, hardware revision, module name)
         /// also depend on this one shared locking state, not on a per-module value.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Module numbering in the method names maps onto the second CommunicationConfigHART

@@ -370,19 +370,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
         /// Every dependency list above refers to this field by the string "MDI_ModuleAvailable_3",
         /// so renaming it means updating those strings as well.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
         
         /// <summary>
         /// The dependency lists of the _4 parameters refer to this field by the string
         /// "MDI_ModuleAvailable_4", so the field and those strings must change together.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
         /// <summary>
         /// The name, serial number and hardware revision parameters of both modules list this field
         /// as a dependency. Their editability therefore follows the locking state as well as module
         /// presence.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

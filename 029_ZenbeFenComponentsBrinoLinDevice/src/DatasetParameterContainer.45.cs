@@ -2,14 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
-	using global::BrinoLin.Extension.Comm.HART.Constraints;
-	using global::BrinoLin.Extension.Comm.HART.Constraints.CommandFormatDescriptors;
-	using global::BrinoLin.Extension.Comm.HART.Constraints.CommandFormatParsers;
-	using global::BrinoLin.Extension.Comm.HART.Constraints.Framework;
-	using global::BrinoLin.Extension.Comm.HART.Constraints.MultipleTransactionParsers;
-	using global::BrinoLin.Extension.Comm.HART.Constraints.Parsers;
-	using global::BrinoLin.Extension.Comm.HART.Constraints.ReceivedDataCommandParser;
-	using global::BrinoLin.Extension.Comm.HART.Constraints.SentDataCommandCreators;
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -17,24 +9,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Mapping;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.CompositeDataObjects;
 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
 
 	using global::BrinoLin.Extension.DataTypes;
 
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.CompositeDataObjects;
 
 	using global::BrinoLin.Infrastructure;
-	using global::BrinoLin.Infrastructure.Abstract;
 	using global::BrinoLin.Infrastructure.Logging;
-	using global::BrinoLin.Infrastructure.DataObjectMapping;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Services.DIP;
 
 	using global::BrinoLin.BasicDataTypes;
   

@@ -15,13 +15,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Container Member Generation 
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject CFM_GasType_1;
-        public EDDEnumerated16DataObject CFM_FluidSelection_1;
-        public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
         public EDDEnumerated16DataObject SIL_Prepare_1;
         public EDDEnumerated8DataObject SIL_SILState_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region Parameter Attribute Constructor Programming

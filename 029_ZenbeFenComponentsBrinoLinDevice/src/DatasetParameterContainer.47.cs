@@ -10,23 +10,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// nameof. Renaming a field therefore needs the same change in every string list that
         /// spells it, or that dependency no longer points at the field.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_PressureMode_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_GasType_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_FluidSelection_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
         /// <summary>
         /// SIL_Prepare_1 and SIL_SILState_1 are the two sources named in every dependency list in
         /// this container, so changing either of them touches the state of every confirmation and
         /// read-back parameter.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_Prepare_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SIL_SILState_1;
         /// <summary>
         /// Only the confirmation parameters list STD_LockingState_1 as a dependency. The read-back
         /// parameters and SIL_SILState_1 itself never list it.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the confirmation flag of CFM_FixPressure. Each confirmation method builds

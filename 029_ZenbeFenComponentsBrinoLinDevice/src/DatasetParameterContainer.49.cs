@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDEnums;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
@@ -37,26 +36,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// This field is a signed 32-bit value, unlike the HART-mapped STD_ parameters. The
         /// dependencies of both option overviews watch it by this exact name.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         #endregion
         #region [Parameter STD_SetWriteProtection_1]
         public EDDU16DataObject STD_SetWriteProtection_1;
         #endregion
         #region [Parameter STD_AccessCode_1]
-        public EDDU16DataObject STD_AccessCode_1;
         #endregion
         #region [Parameter STD_SWOptionActiveOverview_1]
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         #endregion
         #region [Parameter STD_LockingState_1]
         /// <summary>
         /// Several write dependencies reference this field by the string "STD_LockingState_1".
         /// Renaming it breaks those dependencies silently.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
         #region [Parameter STD_UserLevel_1]
-        public EDDEnumerated16DataObject STD_UserLevel_1;
         #endregion
         #region [Parameter SIL_ReadBackCOInput04mA_1]
         public EDDStringASCIIDataObject SIL_ReadBackCOInput04mA_1;
@@ -98,7 +92,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         public EDDEnumerated16DataObject SIL_ReadBackCOInputSelector_1;
         #endregion
         #region [Parameter SIL_Prepare_1]
-        public EDDEnumerated16DataObject SIL_Prepare_1;
         #endregion
         #region [Parameter SIL_ReadBackMaxMeasVarValue_1]
         public EDDStringASCIIDataObject SIL_ReadBackMaxMeasVarValue_1;
@@ -120,7 +113,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// This field is refreshed after a write-protection change, together with the SIL read-back
         /// fields below.
         /// </summary>
-        public EDDEnumerated8DataObject SIL_SILState_1;
         #endregion
         #region [Parameter SIL_ReadBackGasType_1]
         public EDDEnumerated16DataObject SIL_ReadBackGasType_1;

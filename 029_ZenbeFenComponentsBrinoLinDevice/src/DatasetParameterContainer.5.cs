@@ -22,12 +22,10 @@ public class DatasetParameterContainer : DataObjectContainerBase
     /// <summary>
     /// LocalUserLevel dataobject
     /// </summary>
-    public EDDI32DataObject LocalUserLevel;
 
     /// <summary>
     /// CFM_ZeroPointAdjustState_1 dataobject
     /// </summary>
-    public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
 
     /// <summary>
     /// CFM_ResetMinMaxRecords_1 dataobject
@@ -52,7 +50,6 @@ public class DatasetParameterContainer : DataObjectContainerBase
     /// <summary>
     /// CFM_ZeroPointAdjustProgress_1 dataobject
     /// </summary>
-    public EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
 
     /// <summary>
     /// CFM_CarrTempMax_1 dataobject
@@ -72,22 +69,18 @@ public class DatasetParameterContainer : DataObjectContainerBase
     /// <summary>
     /// CFM_ZeroPoint_1 dataobject
     /// </summary>
-    public EDDFloatDataObject CFM_ZeroPoint_1;
 
     /// <summary>
     /// CFM_ZeroPointAdjustControl_1 dataobject
     /// </summary>
-    public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
 
     /// <summary>
     /// FLOW_DensityMonitoringSelector_1 dataobject
     /// </summary>
-    public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
 
     /// <summary>
     /// STD_LockingState_1 dataobject
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// SPV_TemperaturePointerMax_1 dataobject

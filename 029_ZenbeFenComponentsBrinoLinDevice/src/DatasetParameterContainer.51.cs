@@ -25,18 +25,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
 		/// <summary>
 		/// Named in the dependency of SPV_EventClassRangeCurrentIn_1.
 		/// </summary>
-		public EDDU32DataObject CurrentInput_ActInstance;
 
 		/// <summary>
 		/// Named in the dependency of SPV_EventClassCarrTempHigh_1.
 		/// </summary>
-		public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
 
 		/// <summary>
 		/// Every event class setting and the clear command depend on this field by the string
 		/// "STD_LockingState_1".
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// The attributes for this field come from SPV_ClearEventList_1_Attrs, which also names the
 		/// field in its own refresh list.
@@ -57,7 +54,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
 		/// Source of the dynamic unit and dependency for the temperature minimum and maximum
 		/// values.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// Attribute set for the operating hours counter, a 14-character string at HART address

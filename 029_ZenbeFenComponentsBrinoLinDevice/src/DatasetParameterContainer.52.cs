@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Rules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -43,16 +42,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// dependency source by string, so this field name must stay in step with those string
 		/// literals.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// The item 2 and item 5 diagnostic fields are named as refresh targets in the matching
 		/// timestamp attributes. When a timestamp is read, its category and diagnostic entry are
 		/// refreshed together.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 		#endregion
 		
 		/// <summary>

@@ -18,9 +18,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
         #region EDDDataObjects
 
-        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
         #region CFM_CarrTempMin_1Attrs
         /// <summary>

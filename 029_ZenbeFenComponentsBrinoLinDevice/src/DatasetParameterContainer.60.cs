@@ -24,9 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     /// dependency and refresh attributes refer to them by these exact strings, so renaming a field
     /// breaks those links without a compile error.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDFloatDataObject SU_UserMassOffset_1;
-    public EDDFloatDataObject SU_UserMassFactor_1;
     public EDDFloatDataObject SU_UserVolumeOffset_1;
     public EDDFloatDataObject SU_UserVolumeFactor_1;
     public EDDEnumerated16DataObject TIC_TotUnit_1;

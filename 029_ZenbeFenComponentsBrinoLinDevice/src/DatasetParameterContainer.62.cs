@@ -18,15 +18,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     {
         
         
-        public EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassOffset_1;
         
-        public EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1;
         
-        public EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeOffset_1;
         
-        public EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
         
         public EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Channel_3;
         

@@ -4,18 +4,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
         /// Fields named in the DependencyAttribute strings below are matched by name, so renaming
         /// one of these fields breaks those dependencies without a compile error.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
 
         /// <summary>
         /// The trend interval and both input selectors depend on this locking state, which means
         /// they are re-evaluated when it changes.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The software option overview is the one dependency that all four trend settings share.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Channel 2 mirrors channel 1 except for HART address 593 instead of 592, its help page

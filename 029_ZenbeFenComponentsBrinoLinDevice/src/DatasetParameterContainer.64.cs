@@ -2,7 +2,6 @@
   using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
   using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
   using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-  using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HMI;
   using BrinoLin.Extension.Frameworks.DataObjects.Framework;
   using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
   using BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -27,9 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     
     static readonly string _String_UpDownloadDatasetParameter  = "$.Parameters.UpDownloadDatasetParameter";
     static readonly string _String_Parameters_LocalUserLevel  = "$.Parameters.LocalUserLevel";
-    public  EDDI32DataObject LocalUserLevel ;
     
-    public  EDDEnumerated16DataObject UpDownloadDatasetParameter ;
     
     #region DocumentReferencePath - $.Dictionary.0.Menus.CFM_SelectTestPoint.2
     [System.CodeDom.Compiler.GeneratedCodeAttribute("BrinoLin.BuildTime.DataTypeBuilding.CodeGenerators.DataTypeCodeGenerator", "1.5.33.0")]  

@@ -24,9 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// Referenced by name as the dependency input of most parameters in this container.
         /// Changing the locking state therefore re-evaluates all of them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
 
         /// <summary>

@@ -22,14 +22,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// the field therefore requires updating every such string, and the compiler will not flag
 		/// a mismatch. Every entry in this file except CFM_AmplitudeMax_1 lists it.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Only the four temperature thresholds name this field in their dependency lists, and
 		/// those are exactly the entries whose default, range and unit are dynamic. The name is
 		/// matched by string, so a rename must update those lists too.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// ParameterName:          CFM_MaxCarrTemp_1

@@ -22,9 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// The DependencyAttribute lists below name these fields by string, so renaming a field
 		/// here breaks those lists without a compile error.
 		/// </summary>
-		public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// PCB zero point, Service level only. It has no default and no DatasetAffinityAttribute,

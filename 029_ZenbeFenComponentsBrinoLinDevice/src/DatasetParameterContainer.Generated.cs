@@ -16,12 +16,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// LocalUserLevel is referenced by name in the density adjustment control's dependencies,
 		/// and keeping the field name in step with that string is required.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		/// Pressure mode is named in the dependency lists of both fixed and external pressure.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_PressureMode_1;
  
 		/// <summary>
 		/// Calibration factor defaults to 1 and may take any finite float value. The 1E-05 argument
@@ -48,21 +46,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// Density factor has no attributes of its own here. Its name string appears in the density
 		/// adjustment refresh list.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject CFM_DensityFactor_1;
 
 		/// <summary>
 		/// Progress is refreshed together with the adjustment control while that control is polled.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject CFM_DensityAdjustProgress_1;
 
 		/// <summary>
 		/// Offset is refreshed by the density adjustment control. Renaming it breaks that refresh
 		/// list.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject CFM_DensityOffset_1;
 
 
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_DensityAdjustControl_1;
 		/// <summary>
 		/// Density adjustment control. Every 1000 units of the refresh interval it re-reads itself
 		/// and the progress, state, factor and offset parameters, so the adjustment can be followed
@@ -96,14 +90,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// Adjustment state is both a dependency and a refreshed parameter of the adjustment
 		/// control.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_DensityAdjustState_1;
 
 
 		/// <summary>
 		/// Medium selection is also a dependency of external pressure, so changing it re-evaluates
 		/// that parameter.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_FluidSelection_1;
 		/// <summary>
 		/// Medium selection belongs to the up/download dataset with affinity 3, the same as fixed
 		/// pressure. Its list of choices is constant.
@@ -130,7 +122,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// re-evaluates all of them. Dependencies refer to it by the string "STD_LockingState_1",
 		/// so the field name must not change on its own.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Fixed pressure is hidden from display and is still part of the up/download dataset. Its
@@ -162,7 +153,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// Pressure unit selection drives the dynamic unit of both fixed and external pressure
 		/// through their dependency lists.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Pressure_1;
 
 		/// <summary>
 		/// External pressure is declared readable but not writable on the device, and its HART

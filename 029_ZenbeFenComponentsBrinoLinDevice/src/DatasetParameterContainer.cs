@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
@@ -25,21 +24,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// run time.
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1; // Diagnostics 1 // Timestamp
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1; // Remedy information 
+         // Remedy information
         /// <summary>
         /// The event category field is one of the dependency inputs for the Item1 union sets, which
         /// exist per category: Failure, Maintenance, Check, Out of specification and Not
         /// categorized.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1; // Diagnostics 1 // Diagnosis
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1; // Diagnostics 2 // Timestamp
+         // Diagnostics 1 // Diagnosis
+         // Diagnostics 2 // Timestamp
         /// <summary>
         /// The union fields are typed EDDEnumerated32 to match the ConstantU32DefaultAttribute and
         /// the 32-bit enum lists in every attribute set. Narrowing the field width would make it
         /// disagree with them.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1; // Remedy information 
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1; // Diagnostics 2 // Diagnosis
+         // Remedy information
+         // Diagnostics 2 // Diagnosis
         // FT: Failure
         static DataObjectDecoratorAttributeBase[] Failure_DiagListItem1Union_Local_Attrs() { return new DataObjectDecoratorAttributeBase[] { new ConstantHelpLinkAttribute(@"SPV_DiagListItem1Union_1_1.html"), new DeviceReadableWritableAttribute(true, false), new DependencyAttribute(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep), new string[]{@"SPV_DiagItem1Timestamp_1", @"SPV_DiagItem1EventCategory_1", @"SPV_DiagListItem1Union_1"}), new ConstantU32DefaultAttribute((UInt32)0), new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new UserLevelValidityAttribute(1), new ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_1", @"093c3853-3313-b2b3-dcfb-abcce5d1cd00", @"Diagnostics 1", @"Diagnostics 1") };}
         /// <summary>

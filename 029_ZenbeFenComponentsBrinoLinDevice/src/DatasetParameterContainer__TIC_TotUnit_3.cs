@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypesAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;

@@ -1,39 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
-    using BrinoLin.Basic.DataTypes;
-    using BrinoLin.Extension.DataTypes;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.References.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DecoratorAttributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Containers;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Containers.DynamicTypeModel;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Containers.DynamicTypeModel.References;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Containers.DynamicTypeModel.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Outputs;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Parameters;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Parameters.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Parameters.MethodModel;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Parameters.MethodModel.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Change_Management;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Change_Management.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Offline_Online_Elements;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Offline_Online_Elements.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Parameters;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Parameters.MethodModel;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Parameters.MethodModel.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PPC.ActionTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Runtime;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Interfaces.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Interfaces.EDDDataObjects.HART;
-    using BrinoLin.Services;
+    using global::BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Services;
     
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {

@@ -1,15 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Common;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Services.DataTypes.BuildingBlocks;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Common;
-	using global::BrinoLin.Services.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Util;
 
 	public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase {
 		

@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.MenuItemsLists;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B

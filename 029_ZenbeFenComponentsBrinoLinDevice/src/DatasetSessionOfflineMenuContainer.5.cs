@@ -10,42 +10,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Session;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Actions;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules_OnEvent;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules_OnEvent.Actions;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows.Actions;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows.Constraints.Actions;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows.Parameters;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows.Parameters.Action;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows.Parameters.Action.Constraint;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Views;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodSupportMenus.Rows.Groups;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModularDependencies.View;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModularDependencies.Device;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModularDependencies.Storage;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModularDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ModularDependencies.Session;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Constraints.Actions;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MethodSupportMenus;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MethodSupportMenus.CustomLayouts;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MethodSupportMenus.Layouts;
     using global::BrinoLin.Extension.Interfaces;
-    using global::BrinoLin.Interfaces;
 
     public partial class DatasetSessionOfflineMenuContainer :
     HARTOfflineSessionBase

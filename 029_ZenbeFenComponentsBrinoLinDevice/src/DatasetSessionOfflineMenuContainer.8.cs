@@ -7,12 +7,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Fdis.HasFdi.Container;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Read;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Read;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Hierarchy;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItems;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Validation;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B

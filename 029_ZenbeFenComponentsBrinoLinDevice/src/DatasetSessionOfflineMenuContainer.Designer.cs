@@ -8,17 +8,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::BrinoLin.Extension.Interfaces.Services.DeviceApplication.Data;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.Api;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Api;
-    using ZenbeFen.Components.BrinoLin.DeviceModel._11_54_0401_8x2B;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Api;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.MethodImpl;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Exceptions.EDD;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     

@@ -13,9 +13,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Types;
-using BrinoLin.BasicDataTypes.Units;
-using BrinoLin.BasicDataTypes.Quantities;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
@@ -28,11 +25,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// The density set value 2 lists these five fields by name in its DependencyAttribute, so
         /// renaming one here means changing that string too.
         /// </summary>
-        public EDDEnumerated16DataObject CFM_DensityAdjustMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
         #endregion
         //
         // DataObjects

@@ -5,18 +5,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.ComponentModel.Design;
-    using global::BrinoLin.BasicDataTypes.DataTypes;
-    using global::BrinoLin.Components.BrinoLin.ApplicationModules;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.LanguageSupport;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Live;
-    using global::BrinoLin.Frameworks.DataObjects.LifeCycle;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;

@@ -4,13 +4,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.CrossValidityDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDCompatible;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ExternalObject;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.Constraints;
     using global::BrinoLin.Extension.EDDDataTypes;
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase
     {

@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using ZenbeFen.Components.BrinoLin.DataObjectModel.HA_11_54_0401_8x2B;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B

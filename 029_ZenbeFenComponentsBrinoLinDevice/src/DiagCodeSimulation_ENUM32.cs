@@ -7,8 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.BaseClasses;
-    using global::BrinoLin.Extension.Interfaces.EDDDataObjects;
 
     using global::BrinoLin.Infrastructure.Localization;
     /// <summary>

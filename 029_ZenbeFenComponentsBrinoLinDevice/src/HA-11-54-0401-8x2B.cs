@@ -1,19 +1,13 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Methods;
-using BrinoLin.Extension.EDDDataTypes.Methods.EventInformation;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Services;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Ext;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Ext.Services;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Utility;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 

@@ -1,33 +1,14 @@
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B;
-using BrinoLin.Extension.Frameworks.DataObjects.Builder;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Builder;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Auxiliary;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Device;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Graph;
-using BrinoLin.Frameworks.DataObjects.Builder.Interfaces.Graph;
-using Device;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.BasicDataTypes.Algorithm;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Algorithm;
-using BrinoLin.BasicDataTypes.App;
-using BrinoLin.EDD.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDType;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.EDD.Serialization;
-using BrinoLin.Extension.EDDDataTypes.Reference;
-using BrinoLin.Extension.EDDDataTypes.Resource;
-using BrinoLin.Extension.EDDDataTypes.Resource.IBitEnumAdditions;
-using BrinoLin.Extension.EDDDataTypes.Resource.IEnumAdditions;
-using BrinoLin.Extension.EDDDataTypes.Validity;
-using BrinoLin.Extension.Interfaces.Extensions.EDDType;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
 	using System;
-	using BrinoLin.Extension.EDDDataTypes.List;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.List;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Infrastructure.Localization;
 	
 
 #region Type:PFMeasuringMode_ENUM16_List

@@ -1,36 +1,17 @@
-using BrinoLin.Infrastructure.Streams.EDDAccessCaching;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.EDDInterfaces;
-using BrinoLin.Infrastructure.EDDTypes;
 using BrinoLin.Services;
-using BrinoLin.Services.EDDHelper;
-using BrinoLin.Infrastructure.EDDInterfaces.EDDProxies;
-using BrinoLin.Extension.Interfaces.GlobalDefinition;
-using BrinoLin.Extension.Interfaces.Devices;
-using BrinoLin.Infrastructure.Factory;
-using BrinoLin.Extension.Interfaces.EDDInterfaces;
 
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Framework.DeviceApplicationModuleContainers;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework.DeviceApplicationModuleContainers;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B;
-using BrinoLin.Extension.Interfaces.Frameworks.Advanced.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EnumerationHelperEntries;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Interfaces.GlobalDefinition.EDDCommDataContracts;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B

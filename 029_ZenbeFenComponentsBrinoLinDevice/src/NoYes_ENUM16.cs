@@ -1,15 +1,5 @@
-using BrinoLin.Extension.Frameworks.BaseModules.ControlDevices.Validation;
-using BrinoLin.Extension.Frameworks.BaseModules.ControlVariables;
-using BrinoLin.Extension.Frameworks.BaseModules.CustomTypes;
-using BrinoLin.Extension.Frameworks.BaseModules.DataTransition;
-using BrinoLin.Extension.Frameworks.BaseModules.DtmModuleInfo;
-using BrinoLin.Extension.Frameworks.DataObjects.ControlVariables;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Operations;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ReferenceProxies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Members;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;

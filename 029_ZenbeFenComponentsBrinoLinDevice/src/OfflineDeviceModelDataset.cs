@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using MenuContainerCollection = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.MenuContainerCollection;
     using ParameterContainer = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ParameterContainer;
     using State = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.State;
-    using ZenbeFen.Components.BrinoLin.HartDeviceModels.Common;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
     using DSC = global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Datasets;
     using DatasetResultItems = DSC.ResultItems;

@@ -1,4 +1,3 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.BasicTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -1,13 +1,7 @@
-using BrinoLin.Extension.Interfaces.DeviceApplicationModules.ExecutionInstance;
-using BrinoLin.Extension.Interfaces.DataObjects.Commands;
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DatasetDataObjects.Containers;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.CommandDataObjects.Containers;
 using BrinoLin.Infrastructure.Localization;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Utilities;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -1,11 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.UIAction;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using ZenbeFen.Components.AdHoc;
-using ZenbeFen.Components.AdHoc.Bedford;
-using ZenbeFen.Components.AdHoc.Bedford.BedfordEdit;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

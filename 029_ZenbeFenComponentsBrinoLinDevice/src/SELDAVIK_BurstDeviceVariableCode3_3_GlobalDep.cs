@@ -1,6 +1,5 @@
 using BrinoLin.Infrastructure.Logging;
 
-using BrinoLin.Extension.Interfaces.DataTypes.AttributeTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;

@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
    using global::BrinoLin.Extension.EDDDataTypes.List;
    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
    using global::BrinoLin.Infrastructure.Localization;
-   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Helper;
    
    /// <summary>
    /// Enumerations: VolumeFlow_ENUM16

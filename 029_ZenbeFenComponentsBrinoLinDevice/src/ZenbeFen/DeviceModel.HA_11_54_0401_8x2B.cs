@@ -9,8 +9,8 @@ namespace ZenbeFen
                 namespace HA_11_54_0401_8x2B
                 {
                     using System;
-                    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-                    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+                    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+                    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
                     
                     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
                     {
