@@ -1,14 +1,10 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.VariableHandling;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Protocol;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.PropertySchema;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -16,11 +12,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.CommunicationObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BinaryCommand;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Simulation;
-using BrinoLin.Frameworks.DeviceApplicationModules.Simulation;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
@@ -46,17 +38,17 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [Printable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [Dependency( typeof( Dependencies.P_AX_DIM_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
-            [Dependency( typeof( Dependencies.P_A1_COMMA_ChoiceVisibility ) )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 4, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [Dependency( typeof( P_AX_DIM_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
+            [Dependency( typeof( P_A1_COMMA_ChoiceVisibility ) )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 4, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [ConstantLabel( resourceKey: "676", resourceId: "DeviceModelResources", context: "ef43ccdd-7949-44a6-b198-ce85e3ffb156", defaultText: "Nachkommastellen", responseCode: "676" )]
-            [ConstantHelp( resourceKey: "507", resourceId: "DeviceModelResources", context: "2cbd999e-505d-4dff-8e30-6342e071a9af", defaultText: "Anzahl der Nachkommastellen für die Anzeige.", responseCode: "507" )]
+            [ConstantLabel( id: "676", ns: "DeviceModelResources", uuid: "ef43ccdd-7949-44a6-b198-ce85e3ffb156", defaultText: "Nachkommastellen", metaInfo: "676" )]
+            [ConstantHelp( id: "507", ns: "DeviceModelResources", uuid: "2cbd999e-505d-4dff-8e30-6342e071a9af", defaultText: "Anzahl der Nachkommastellen für die Anzeige.", metaInfo: "507" )]
             [ConstantU8Default( 0x01 )]
-            [DynamicEDDEnumeratedList( typeof( DictionaryTranslation.EN_Comma_List ) )]
-            [Constraint(validatorType: typeof( EDDEnumValidationRule ) )]
+            [DynamicEDDEnumeratedList( typeof( EN_Comma_List ) )]
+            [Constraint(constraintType: typeof( EDDEnumValidationRule ) )]
             public EDDEnumerated8DataObject Value = null;
         }
         #endregion
@@ -72,16 +64,16 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [Dependency( typeof( Dependencies.P_AX_CONNC_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 1, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [Dependency( typeof( P_AX_CONNC_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 1, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [ConstantLabel( resourceKey: "3036", resourceId: "DeviceModelResources", context: "75cac8c7-248c-4cdd-a0d7-abf578bda2c7", defaultText: "Anschlussart", responseCode: "3036" )]
-            [ConstantHelp( resourceKey: "3621", resourceId: "DeviceModelResources", context: "f30d8b4f-dfdc-4b20-8e4e-51fbddb8ac04", defaultText: "Legen Sie fest, ob ein Widerstandsthermometer in 3- oder 4-Leitertechnik angeschlossen ist.", responseCode: "3621" )]
+            [ConstantLabel( id: "3036", ns: "DeviceModelResources", uuid: "75cac8c7-248c-4cdd-a0d7-abf578bda2c7", defaultText: "Anschlussart", metaInfo: "3036" )]
+            [ConstantHelp( id: "3621", ns: "DeviceModelResources", uuid: "f30d8b4f-dfdc-4b20-8e4e-51fbddb8ac04", defaultText: "Legen Sie fest, ob ein Widerstandsthermometer in 3- oder 4-Leitertechnik angeschlossen ist.", metaInfo: "3621" )]
             [ConstantU8Default( 0x01 )]
-            [DynamicEDDEnumeratedList( typeof( DictionaryTranslation.EN_RTD_Connection_List ) )]
-            [Constraint(validatorType: typeof( EDDEnumValidationRule ) )]
+            [DynamicEDDEnumeratedList( typeof( EN_RTD_Connection_List ) )]
+            [Constraint(constraintType: typeof( EDDEnumValidationRule ) )]
             [Printable]
             public EDDEnumerated8DataObject Value = null;
         }
@@ -104,15 +96,15 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 71, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 71, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [DynamicLabel( resourceKey: "3817", resourceId: "DeviceModelResources", context: "5aad0a96-67ea-425b-b351-d143168e83ba", defaultText: "Koeffizient A", responseCode: "3817" )]
-            [ConstantHelp( resourceKey: "3818", resourceId: "DeviceModelResources", context: "e1b4da3f-0f0e-4a79-8ffa-3929ac649f56", defaultText: "Geben Sie den Koeffizienten A laut Kalibrierdatenblatt ein.", responseCode: "3818" )]
+            [DynamicLabel( id: "3817", ns: "DeviceModelResources", uuid: "5aad0a96-67ea-425b-b351-d143168e83ba", defaultText: "Koeffizient A", metaInfo: "3817" )]
+            [ConstantHelp( id: "3818", ns: "DeviceModelResources", uuid: "e1b4da3f-0f0e-4a79-8ffa-3929ac649f56", defaultText: "Geben Sie den Koeffizienten A laut Kalibrierdatenblatt ein.", metaInfo: "3818" )]
             [ConstantFloatDefault( 0.0039083f )]
             [ValueLengthConstraint( 12 )]
-            [Constraint(validatorType: typeof( FloatMinMaxRule ) )]
+            [Constraint(constraintType: typeof( FloatMinMaxRule ) )]
             [Printable]
             public EDDFloatDataObject Value = null;
         }
@@ -129,15 +121,15 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 72, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 72, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [DynamicLabel( resourceKey: "3819", resourceId: "DeviceModelResources", context: "4615bc3e-b3c0-4194-844d-185bfc383813", defaultText: "Koeffizient B", responseCode: "3819" )]
-            [ConstantHelp( resourceKey: "3820", resourceId: "DeviceModelResources", context: "c8f1f3a3-1058-4e13-b3e0-e5d7972d1959", defaultText: "Geben Sie den Koeffizienten B laut Kalibrierdatenblatt ein.", responseCode: "3820" )]
+            [DynamicLabel( id: "3819", ns: "DeviceModelResources", uuid: "4615bc3e-b3c0-4194-844d-185bfc383813", defaultText: "Koeffizient B", metaInfo: "3819" )]
+            [ConstantHelp( id: "3820", ns: "DeviceModelResources", uuid: "c8f1f3a3-1058-4e13-b3e0-e5d7972d1959", defaultText: "Geben Sie den Koeffizienten B laut Kalibrierdatenblatt ein.", metaInfo: "3820" )]
             [ConstantFloatDefault( -0.0000005775f )]
             [ValueLengthConstraint( 12 )]
-            [Constraint(validatorType: typeof( FloatMinMaxRule ) )]
+            [Constraint(constraintType: typeof( FloatMinMaxRule ) )]
             [Printable]
             public EDDFloatDataObject Value = null;
         }
@@ -154,15 +146,15 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 73, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 73, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [DynamicLabel( resourceKey: "3821", resourceId: "DeviceModelResources", context: "e2a0551e-539a-4510-97cb-f897a0e8781e", defaultText: "Koeffizient C", responseCode: "3821" )]
-            [ConstantHelp( resourceKey: "3822", resourceId: "DeviceModelResources", context: "4f94631d-4b67-4953-a84b-c9c5f073a7e6", defaultText: "Geben Sie den Koeffizienten C laut Kalibrierdatenblatt ein.", responseCode: "3822" )]
+            [DynamicLabel( id: "3821", ns: "DeviceModelResources", uuid: "e2a0551e-539a-4510-97cb-f897a0e8781e", defaultText: "Koeffizient C", metaInfo: "3821" )]
+            [ConstantHelp( id: "3822", ns: "DeviceModelResources", uuid: "4f94631d-4b67-4953-a84b-c9c5f073a7e6", defaultText: "Geben Sie den Koeffizienten C laut Kalibrierdatenblatt ein.", metaInfo: "3822" )]
             [ConstantFloatDefault( -0.0000000000041830f )]
             [ValueLengthConstraint( 12 )]
-            [Constraint(validatorType: typeof( FloatMinMaxRule ) )]
+            [Constraint(constraintType: typeof( FloatMinMaxRule ) )]
             [Printable]
             public EDDFloatDataObject Value = null;
         }
@@ -186,16 +178,16 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 70, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 70, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [DynamicLabel( resourceKey: "3677", resourceId: "DeviceModelResources", context: "b5e96f02-52e6-4670-969b-f90fc1c0e27d", defaultText: "Koeffizient R0", responseCode: "3677" )]
-            [ConstantHelp( resourceKey: "3678", resourceId: "DeviceModelResources", context: "f1afd52d-6ecc-449b-b1cc-22080a05be88", defaultText: "Geben Sie den Koeffizienten R0 laut Kalibrierdatenblatt ein.", responseCode: "3678" )]
-            [ConstantUnit( resourceId: "DeviceModelResources", unitAccessor: "$.Parameters.P_800_Unit", context: "d0860c73-149b-4266-8d85-ae620ca66c06", displayUnit: "Ohm", responseCode: "-1" )]
+            [DynamicLabel( id: "3677", ns: "DeviceModelResources", uuid: "b5e96f02-52e6-4670-969b-f90fc1c0e27d", defaultText: "Koeffizient R0", metaInfo: "3677" )]
+            [ConstantHelp( id: "3678", ns: "DeviceModelResources", uuid: "f1afd52d-6ecc-449b-b1cc-22080a05be88", defaultText: "Geben Sie den Koeffizienten R0 laut Kalibrierdatenblatt ein.", metaInfo: "3678" )]
+            [ConstantUnit( ns: "DeviceModelResources", id: "$.Parameters.P_800_Unit", uuid: "d0860c73-149b-4266-8d85-ae620ca66c06", defaultText: "Ohm", metaInfo: "-1" )]
             [ConstantKFloat32Default( 100f, 0 )]
             [ValueLengthConstraint( 8 )]
-            [Constraint(validatorType: typeof( KFloat32MinMaxRule ) )]
+            [Constraint(constraintType: typeof( KFloat32MinMaxRule ) )]
             [Printable]
             public KFloat32DataObject Value = null;
         }
@@ -213,21 +205,21 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [Dependency( typeof( Dependencies.P_AX_DAMP_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 8, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [Dependency( typeof( P_AX_DAMP_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 8, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [ConstantLabel( resourceKey: "3038", resourceId: "DeviceModelResources", context: "3eb68e41-0171-4a56-b9c7-5e9f67182a3c", defaultText: "Dämpfung", responseCode: "3038" )]
-            [ConstantHelp( resourceKey: "470", resourceId: "DeviceModelResources", context: "3393d1d6-5408-47a4-bfdf-be377c0be482", defaultText: "Werkseitige Einstellung: 0,0 s. Je mehr unerwünschte Störungen dem Messsignal überlagert sind, desto höher sollte der Wert eingestellt werden. "
-                           + "Ergebnis: schnelle Änderungen werden gedämpft/unterdrückt.", responseCode: "470" )]
+            [ConstantLabel( id: "3038", ns: "DeviceModelResources", uuid: "3eb68e41-0171-4a56-b9c7-5e9f67182a3c", defaultText: "Dämpfung", metaInfo: "3038" )]
+            [ConstantHelp( id: "470", ns: "DeviceModelResources", uuid: "3393d1d6-5408-47a4-bfdf-be377c0be482", defaultText: "Werkseitige Einstellung: 0,0 s. Je mehr unerwünschte Störungen dem Messsignal überlagert sind, desto höher sollte der Wert eingestellt werden. "
+                           + "Ergebnis: schnelle Änderungen werden gedämpft/unterdrückt.", metaInfo: "470" )]
             [ConstantFloatDefault( 0.0f )]
             [ValueLengthConstraint( 5 )]
             [ConstantEDDEditFormat( "5.1f" )]
             [ConstantEDDDisplayFormat( "5.1f" )]
             [ConstantFloatMin( 0.0f )]
-            [Constraint(validatorType: typeof( FloatMinMaxRule ) )]
-            [ConstantUnit( resourceId: "DeviceModelResources", unitAccessor: "$.Parameters.P_693_Unit", context: "1fcf11d9-4a58-4df1-877d-aa9f4ff68638", displayUnit: "s", responseCode: "-1" )]
+            [Constraint(constraintType: typeof( FloatMinMaxRule ) )]
+            [ConstantUnit( ns: "DeviceModelResources", id: "$.Parameters.P_693_Unit", uuid: "1fcf11d9-4a58-4df1-877d-aa9f4ff68638", defaultText: "s", metaInfo: "-1" )]
             [Printable]
             public EDDFloatDataObject Value = null;
         }
@@ -250,18 +242,18 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [Persistent]
             [Visible]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [Dependency( typeof( Dependencies.CalculateKFloatUnitEnumList ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_DIM[{0}].Value" } )]
-            [Dependency( typeof( Dependencies.P_AX_DEFVL_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 9, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( IsLockedParameter ) )]
+            [Dependency( typeof( CalculateKFloatUnitEnumList ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_DIM[{0}].Value" } )]
+            [Dependency( typeof( P_AX_DEFVL_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 9, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [ConstantLabel( resourceKey: "3622", resourceId: "DeviceModelResources", context: "f76d585a-e5b4-46c1-b279-f25c606f0d5f", defaultText: "Vorgabewert", responseCode: "3622" )]
-            [ConstantHelp( resourceKey: "3623", resourceId: "DeviceModelResources", context: "c9eddfd8-9a6c-43d9-a4d9-90a4fb6c0d7c", defaultText: "Geben Sie einen festen Temperaturwert vor, mit dem das Gerät rechnen soll.", responseCode: "3623" )]
+            [ConstantLabel( id: "3622", ns: "DeviceModelResources", uuid: "f76d585a-e5b4-46c1-b279-f25c606f0d5f", defaultText: "Vorgabewert", metaInfo: "3622" )]
+            [ConstantHelp( id: "3623", ns: "DeviceModelResources", uuid: "c9eddfd8-9a6c-43d9-a4d9-90a4fb6c0d7c", defaultText: "Geben Sie einen festen Temperaturwert vor, mit dem das Gerät rechnen soll.", metaInfo: "3623" )]
             [DynamicUnit()]
             [ConstantKFloat32Default( 0f, 0 )]
             [ValueLengthConstraint( 8 )]
-            [Constraint(validatorType: typeof( KFloat32MinMaxRule ) )]
+            [Constraint(constraintType: typeof( KFloat32MinMaxRule ) )]
             [Printable]
             public KFloat32DataObject Value = null;
         }
@@ -285,8 +277,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             [DAReadable]
             [Persistent]
             [DAWritable]
-            [Dependency( typeof( Dependencies.IsLockedParameter ) )]
-            [Dependency( typeof( Dependencies.P_AX_DIM_PostEditAction ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_IO[{0}].Value",
+            [Dependency( typeof( IsLockedParameter ) )]
+            [Dependency( typeof( P_AX_DIM_PostEditAction ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_IO[{0}].Value",
                                                                                                      "$.Parameters.P_AX_IU[{0}].Value",
                                                                                                      "$.Parameters.P_AX_OFFST[0].Value",
                                                                                                      "$.Parameters.P_AX_OFFST[1].Value",
@@ -302,17 +294,17 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
                                                                                                      "$.Parameters.P_AX_SIGNL[{0}].Value",
                                                                                                      "$.Parameters.P_AX_SO[{0}].Value",
                                                                                                      "$.Parameters.P_AX_SU[{0}].Value"} )]
-            [Dependency( typeof( Dependencies.P_AX_DIM_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
-            [Dependency( typeof( Dependencies.P_AX_DIM_ChoiceVisibility ) )]
-            [Constraint(validatorType: typeof( Dependencies.P_AX_DIM_Check ) )]
-            [DeviceReadableWritable( access: true, ignoreCommandAssignment: true )]
-            [CommunicationConfigCDIReadWrite(requestCommandNumber: 22, requestTransactionNumber: 3, modifier1: Placeholder.NomSlot)]
+            [Dependency( typeof( P_AX_DIM_Visibility ), Placeholder.NomSlot, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" } )]
+            [Dependency( typeof( P_AX_DIM_ChoiceVisibility ) )]
+            [Constraint(constraintType: typeof( P_AX_DIM_Check ) )]
+            [DeviceReadableWritable( readable: true, writable: true )]
+            [CommunicationConfigCDIReadWrite(blockId: 22, paramId: 3, instance_offset: Placeholder.NomSlot)]
             [ConstantEDDVariableClass( VariableClass.Dynamic )]
-            [ConstantLabel( resourceKey: "3034", resourceId: "DeviceModelResources", context: "a4a2379a-d4a9-4363-9010-e3cf6eb31235", defaultText: "Einheit", responseCode: "3034" )]
-            [ConstantHelp( resourceKey: "3610", resourceId: "DeviceModelResources", context: "fd70e6ce-520a-4eb0-a925-b18dd344c980", defaultText: "Angabe der technischen (physikalischen) Einheit für die an diesem Eingang angeschlossenen Messstelle.", responseCode: "3610" )]
+            [ConstantLabel( id: "3034", ns: "DeviceModelResources", uuid: "a4a2379a-d4a9-4363-9010-e3cf6eb31235", defaultText: "Einheit", metaInfo: "3034" )]
+            [ConstantHelp( id: "3610", ns: "DeviceModelResources", uuid: "fd70e6ce-520a-4eb0-a925-b18dd344c980", defaultText: "Angabe der technischen (physikalischen) Einheit für die an diesem Eingang angeschlossenen Messstelle.", metaInfo: "3610" )]
             [ConstantU8Default( 0x00 )]
-            [DynamicEDDEnumeratedList( typeof( DictionaryTranslation.EN_AnalogX_List ) )]
-            [Constraint(validatorType: typeof( EDDEnumValidationRule ) )]
+            [DynamicEDDEnumeratedList( typeof( EN_AnalogX_List ) )]
+            [Constraint(constraintType: typeof( EDDEnumValidationRule ) )]
             [Visible]
             [Printable]
             public EDDEnumerated8DataObject Value = null;

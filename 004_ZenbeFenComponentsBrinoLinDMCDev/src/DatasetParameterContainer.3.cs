@@ -1,10 +1,7 @@
 using System;
-using BrinoLin.Extension.ModelDefinitionInterfaces.BaseModules;
-using BrinoLin.ModelDefinitionInterfaces.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.DataTypes.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -15,10 +12,7 @@ using System.Resources;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Extender;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DeviceApplicationModuleWorkfolder;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.FDIExtension.RulesAndDependencies;
 
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
@@ -46,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DAWritable()]
 			[DAReadable()]
 			[Dependency(typeof (IsLockedParameter))]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x3E, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]
@@ -84,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DAWritable()]
 			[DAReadable()]
 			[Dependency(typeof (IsLockedParameter))]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x38, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]
@@ -123,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DAWritable()]
 			[DAReadable()]
 			[Dependency(typeof (IsLockedParameter))]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x35, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]
@@ -162,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DAWritable()]
 			[DAReadable()]
 			[Dependency(typeof (IsLockedParameter))]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x2, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]
@@ -197,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             /// </summary>
             [DynamicEDDVariable]
 			[Dependency(typeof(P_AX_NE43_Visibility), Placeholder.Index, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" })]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x3C, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]
@@ -231,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			 
 			[DAWritable()]
 			[Dependency(typeof (IsLockedParameter))]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x32, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]
@@ -265,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			 
 			[DAReadable()]
 			[Dependency(typeof (IsLockedParameter))]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x3D, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]
@@ -320,7 +314,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			[DAWritable()]
 			[DAReadable()]
 			[Dependency(typeof (IsLockedParameter))]
-			[DeviceReadableWritable(isReadable: true, isWritable: true)]
+			[DeviceReadableWritable(readable: true, writable: true)]
 			[CommunicationConfigCDIReadWrite(0x016, 0x05, Placeholder.Index)]
 			[ConstantEDDVariableClass(VariableClass.ConfigurationAdjustment)]
 			[Printable()]

@@ -3,16 +3,13 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ConstraintCreatorLibrary;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Services.Infrastructure.Sessions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.BusinessObjectsAndTransactions.Application;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
@@ -46,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             }
             // The sequence runs in a single step: position 0 does nothing and finishes, and any
             // later position counts as already finished.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;		
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;		
                 
             if ( context.ExecutionPosition > 0 )
             {
@@ -110,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             {
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;		
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;		
                 
             if ( context.ExecutionPosition > 0 )
             {

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 	/// <summary>
 	/// Any change to the season mode resets the related settings to their defaults.
@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase dataObject = (DataObject as DataObjectBase);
-			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			IEDDDataObject selfDataObject = (DataObject as IEDDDataObject);
 			
 			// Skipped while decorating, so building the model does not reset settings the user
 			// already has.

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 	/// <summary>
 	/// Fills the unit label of the tariff value from the unit parameter that belongs to the chosen
@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase dataObject = (DataObject as DataObjectBase);
-			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			IEDDDataObject selfDataObject = (DataObject as IEDDDataObject);
 			// Arguments must be bound in this order: volume, energy capacity, mass flow, power
 			// (TXDimE), delta T, cold temperature, tariff. The indexes 0 to 6 depend on it.
 			EDDEnumerated8DataObject eVolumeUnit = (_arguments[0] as EDDEnumerated8DataObject);

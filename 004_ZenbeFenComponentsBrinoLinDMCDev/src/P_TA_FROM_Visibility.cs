@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 	/// <summary>
 	/// The tariff start value is visible and keeps its default writability only when the tariff
@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			DataObjectBase dataObject = (DataObject as DataObjectBase);
-			EDDDataObjectBase selfDataObject = (DataObject as EDDDataObjectBase);
+			IEDDDataObject selfDataObject = (DataObject as IEDDDataObject);
 			EDDEnumerated8DataObject eTarif = (_arguments[0] as EDDEnumerated8DataObject);
 			calcInfo.CheckArgument(eTarif);
 			

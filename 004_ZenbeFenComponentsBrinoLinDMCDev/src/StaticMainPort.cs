@@ -1,11 +1,12 @@
 using System;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -16,38 +17,18 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ExplicitCommunication;
-using BrinoLin.Extension.Frameworks.DataObjects.ExplicitCommunication.CommunicationStructures;
-using BrinoLin.Extension.Frameworks.DataObjects.ExplicitCommunication.Commands;
 
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DMI;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.OpcUa;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProgrammingInterface;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Services;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Debug;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.SharedFunctions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.SpecificCommunicationPath;
 
 
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
-using BrinoLin.Services.Application.DataAccess.DataAccessProvider;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.DataAccess.ParameterSubscriptionService;
-using BrinoLin.Services.Application.Diagnosis.AlarmEventLoggingProvider;
-using BrinoLin.Services.Application.Diagnosis.AlarmEventLoggingService;
-using BrinoLin.Services.Application.UserInteraction.MessagingProvider;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using BrinoLin.Services.Application.UserInteraction.UserInteractionProvider;
-using BrinoLin.Services.Application.UserInteraction.UserInteractionService;
-using BrinoLin.Services.Application.Communication.TransactionManagementProvider;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Application.TimeContext.TimeProvider;
-using BrinoLin.Services.Application.TimeContext.TimeService;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {
     [RequiredService("Messaging", typeof(IMessagingServer))]
@@ -114,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -127,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -177,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -188,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -234,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -245,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -291,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -302,7 +283,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -345,6 +326,11 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    public override void CopyCommunicationSettingsFromOfflineToOnlineDeviceModel()
 	    {
 	    }
+
+	    /// <summary>
+	    /// The tag of the CDI address, which the base mirrors from the frame's FDTTag.
+	    /// </summary>
+	    public override global::BrinoLin.Extension.Frameworks.DataObjects.StringDataObject Tag => Dataset.ToplevelTreenode.FindDataObject("CDIAddress.Tag") as global::BrinoLin.Extension.Frameworks.DataObjects.StringDataObject;
 	    
 	
     	/// <summary>
@@ -363,7 +349,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -380,7 +366,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    if (context.ExecutionPosition == 2)
 	    {
 			context.SetSequenceResult( new DeviceIdentificationFailedException(), new Object[]{} );
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
 	    }
 	    
@@ -388,7 +374,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    // its own outcome does not change the sequence result.
 	    if (context.ExecutionPosition == 3)
 	    {
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
 	    }
 	    
@@ -540,7 +526,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 			context.SetSequenceResult( new DeviceIdentificationFailedException(), new Object[]{} );
 		}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 	  }
 	
 		[SequenceImplementationFound]
@@ -588,7 +574,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    object[] _sequenceParameters = default(Object[]);
 	    
@@ -607,7 +593,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     // Device data is always reported as unchanged.
     context.SetSequenceResult( BrinoLinException.Success, false );
     
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 	  }
 	
 		[SequenceImplementationFound]
@@ -652,7 +638,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -663,7 +649,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	
@@ -709,7 +695,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	    	throw new ExecutionNotStartedException();
 	    }
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 	    
 	    if (context.ExecutionPosition != 0)
 	    {
@@ -720,7 +706,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 					throw new ExecutionFinishedException();
 	    	}
 	    
-	    context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED; 
+	    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished; 
 	    	
 	  }
 	

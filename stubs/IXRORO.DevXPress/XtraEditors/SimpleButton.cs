@@ -1,0 +1,10 @@
+// Stand-in for SimpleButton of the control suite, which no registry serves: a push button.
+using System.Windows.Forms;
+
+namespace IXRORO.DevXPress.XtraEditors
+{
+    public class SimpleButton : Button
+    {
+        public IXRORO.DevXPress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new IXRORO.DevXPress.LookAndFeel.UserLookAndFeel();
+    }
+}
