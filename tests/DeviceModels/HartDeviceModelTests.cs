@@ -1,5 +1,9 @@
 using System;
 using System.Collections;
+using System.IO;
+using BrinoLin.Components.DeviceApplicationServer.ModuleInformation;
+using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
+using BrinoLin.Infrastructure.AssemblyUtils;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -68,6 +72,26 @@ namespace FieldDevices.Tests.DeviceModels
 
             multidrop.Value = 0;
             Assert.False(simulation.EnumList[1].Validity);
+        }
+
+        [Fact]
+        public void DeviceApplicationListsTheModelWithItsAdapterAndManagers()
+        {
+            string deviceApp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", DeviceType) + Path.DirectorySeparatorChar;
+            ReadConfigfile.DoSchemaValidation = true;
+            try
+            {
+                CModuleInformation info = new CModuleInformation(DeviceType, 1, deviceApp, deviceApp, new AssemblyResolver(deviceApp));
+                Assert.Equal(new[] { "BrinoLin.Components.DTMBusinessObject", "ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20",
+                    "BrinoLin.Components.HARTAdapter", "BrinoLin.Components.CommunicationManager", "BrinoLin.Components.FunctionManager",
+                    "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter" }, info.GetAllModuleNames());
+                Assert.Equal(Path.Combine(deviceApp, "AppMod.BrinoLin.Components.HARTAdapter"),
+                    info.GetEffectiveAttributesForModule("BrinoLin.Components.HARTAdapter")["ModuleDir"]);
+            }
+            finally
+            {
+                ReadConfigfile.DoSchemaValidation = false;
+            }
         }
     }
 }
