@@ -8,5 +8,6 @@ namespace PelnoLor.Base.Common.Data.Types.Enumeration
         Info,
         Trace,
         Error,
+        Debug
     }
 }

@@ -207,7 +207,7 @@ namespace PelnoLor.Base.BO.Common.UserInteraction
         default:
           FunctionNotFoundException e = new FunctionNotFoundException("The Manager doesn't know the function");
           CoRoutine.ContinueSequence(requestId, e);
-          _Manager.LogOutput(LogType.ERRORLOG, e, "InvokeFunctionRequest failed");
+          _Manager.LogOutput(LogType.Error, e, "InvokeFunctionRequest failed");
           break;
       }
     }

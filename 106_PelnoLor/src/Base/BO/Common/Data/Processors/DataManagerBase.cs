@@ -146,7 +146,7 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
             // through the switch and is dropped without notice.
             switch (locType)
             {
-                case LocalizedTextType.Caption:
+                case LocalizedTextType.Label:
                     // Insert-or-update keeps exactly one entry per modelRefId.
                     if (!this.BaseContainer.LabelsAndCaptions.Contains(modelRefId))
                     {
@@ -159,7 +159,7 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
                     }
 
                     break;
-                case LocalizedTextType.ToolTip:
+                case LocalizedTextType.Tooltip:
                     if (!this.BaseContainer.ToolTips.Contains(modelRefId))
                     {
                         StringData entry = new StringData(modelRefId, locString);

@@ -244,7 +244,7 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
             if (this.DatasetModificationStateChanged != null)
             {
                 // Invoke Event Handler with parameter Modifed, since Data was changed.
-                this.DatasetModificationStateChanged(DatasetModificationState.Modified);
+                this.DatasetModificationStateChanged(DatasetModificationState.modified);
             }
         }
 
@@ -256,7 +256,7 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
             if (this.DatasetModificationStateChanged != null)
             {
                 // Invoke Event Handler with parameter NotModified, since Data is no longer dirty.
-                this.DatasetModificationStateChanged(DatasetModificationState.NotModified);
+                this.DatasetModificationStateChanged(DatasetModificationState.unmodified);
             }
         }
 
