@@ -5,34 +5,20 @@ using System.Drawing;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Diagnostic;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
 
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interfaces.Service.BasicService;
-using BrinoLin.Extension.Interfaces.Service.DataService;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.EDDDataTypes.Resources.Parameter.ByteString;
-using BrinoLin.Extension.EDDDataTypes.Resources.Parameter.Double;
-using BrinoLin.Extension.EDDDataTypes.Resources.Parameter.Int16;
-using BrinoLin.Extension.EDDDataTypes.Resources.Parameter.Int32;
-using BrinoLin.Extension.EDDDataTypes.Resources.Parameter.Int8;
-using BrinoLin.Extension.EDDDataTypes.Resources.Parameter.Single;
-using BrinoLin.Extension.EDDDataTypes.Resources.Parameter.String;
 
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.EDDCommandTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.EDDTypeDefinitions;
 
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.EDDTypeDefinitions.Variables;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 using EDDDataTypeFont = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDType;
 
 #endregion
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

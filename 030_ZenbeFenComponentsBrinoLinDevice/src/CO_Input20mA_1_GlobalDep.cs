@@ -7,13 +7,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ApplicationFramework;
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Infrastructure.Logging;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.Resource;
 
 
 	#region --- Dependencies ---

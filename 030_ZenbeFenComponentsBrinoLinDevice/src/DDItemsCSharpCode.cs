@@ -1,28 +1,14 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ThreadPriority = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ThreadPriority;
 using System.Drawing;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
-using BrinoLin.Extension.EDDDataTypes.Parameter.LimitsAndValues;
-using BrinoLin.Extension.EDDDataTypes.Parameter.LimitsAndValues.CommonReferences;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes;
-using BrinoLin.Infrastructure.Environment;
-using BrinoLin.Infrastructure.Environment.Event;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using System.Threading;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Interfaces.FrameworkExtensions;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Exceptions;
-using IxreRio.Common.DeviceModel;
-using BrinoLin.Extension.Interfaces.GeneratorInterfaces.Category;
-using EDDLType = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.EDDLType;
-using IxreRio.Common.DeviceModel.WeightingNamesProvider;
-using IxreRio.Common.DeviceModel.Setup;
-using WidgetMetadata = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.WidgetMetadata;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

@@ -1,11 +1,5 @@
-using BrinoLin.Extension.Frameworks.DataExchange;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Model;
-using BrinoLin.Extension.EDDDataTypes.CommonConstants;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Common.Language;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Model;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 

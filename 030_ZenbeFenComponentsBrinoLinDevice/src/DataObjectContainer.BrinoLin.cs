@@ -13,17 +13,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
+		public EDDEnumerated16DataObject MID_ConductivityAvailable_1 = new EDDEnumerated16DataObject(MID_ConductivityAvailable_1_Attrs);
 
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
+		public EDDEnumerated16DataObject MID_ConductivityEnable_1 = new EDDEnumerated16DataObject(MID_ConductivityEnable_1_Attrs);
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 
-		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
 		/// <summary>
 		/// Attribute set for the live corrected volume flow value: not persisted, read and written

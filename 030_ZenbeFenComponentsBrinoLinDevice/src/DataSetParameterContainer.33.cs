@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MultipleValues;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -20,42 +19,39 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Dependency attributes name this field by its string name, so renaming it without
         /// updating those strings cuts the link to the slot 3 max-limit entry.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_4;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_4 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot3Data1Type_4_Attrs);
         #endregion
         #region MIDHBTR_ExternVerificationFlags_4
         /// <summary>
         /// The external device information entry lists this field by name as its dependency input.
         /// Keep the string in its DependencyAttribute in step with the field name.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
+        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_4_Attrs);
         #endregion
         #region MIDHBTR_InputOutputSlot1Data1Type_4
         /// <summary>
         /// The slot 1 min-limit entry depends on this field by string name. A rename has to be
         /// mirrored in that DependencyAttribute array.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_4;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_4 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Data1Type_4_Attrs);
         #endregion
         #region MID_TemperatureSensorType_1
         /// <summary>
         /// This is one of three names the process temperature verification entry depends on. The
         /// string list there must keep matching this field name.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         #endregion
         #region MID_TemperatureMode_1
         /// <summary>
         /// The process temperature verification entry lists this field as a dependency. It is
         /// referenced by name, not by reference.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
         #endregion
         #region SU_Temperature_1
         /// <summary>
         /// Both the electronic and process temperature entries list this field as a dependency
         /// input. A rename must be applied to both string arrays.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
         /// <summary>
         /// Attributes for the coil resistance verification result. It is read from input register

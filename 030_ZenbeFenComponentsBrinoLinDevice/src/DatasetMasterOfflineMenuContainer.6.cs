@@ -4,13 +4,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Collections.StaticDictionary;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Modbus;
 	using global::BrinoLin.Extension.Interfaces;
 
 

@@ -12,17 +12,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RuleEvaluator.Standalone;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Profile4;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ProtocolServices.Status;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.SemanticViews;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.ViewInfo;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.ResourceBlock;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.TransducerBlock;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.TransducerBlock.EnhanceMeasuringValue;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.FunctionBlock;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.SYSTEMITEMS;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 
 

@@ -1,24 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-    using BrinoLin.Infrastructure.ServiceBase;
-    using BrinoLin.Infrastructure.BasicTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRulesAndDependencies.Faults;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRulesAndDependencies.EDDValidators;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.ModbusMaps;
-    using BrinoLin.Extension.Frameworks.DataObjects.EDDClasses;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVariableIds;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DynamicModbus;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     
     public partial class DatasetMasterOnlineMenuContainer : ModbusOnlineMasterBase
     {

@@ -10,11 +10,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjects.Blocks;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;

@@ -1,11 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-	using BrinoLin.Infrastructure;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-	using BrinoLin.Service.TraceService;
-using BrinoLin.Extension.Services;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
+using global::BrinoLin.Extension.Services;
 
 
 	/// <summary>

@@ -1,36 +1,16 @@
 using System;
 
-using BrinoLin.Extension.Frameworks.DataObjects.AdvancedObjectTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataValuePersistance;
-using BrinoLin.Extension.Frameworks.DataObjects.DataValuePersistance.AdditionalValueFunctions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.File;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCDA;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCUA;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Standards;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueTypes.AdditionalValueTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterList;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Conditions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Standards.AM;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Standards.SM;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueTypes;
-using BrinoLin.Extension.Frameworks.OperationMode.Types.EDD;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.OperationMode.Types;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueTypes.EXT;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DDL;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

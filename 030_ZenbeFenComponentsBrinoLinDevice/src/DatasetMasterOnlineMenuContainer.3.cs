@@ -14,11 +14,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DeviceModelNS;
     #region Menu Access classes
     public partial class DatasetMasterOnlineMenuContainer : ModbusOnlineMasterBase {
         /// <summary>

@@ -8,12 +8,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Interfaces.EDDInterfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.Common.DataTypes.EDD.Visualization;
-using BrinoLin.Infrastructure.EDD.EDDInfrastructure;
-using BrinoLin.Services.Components.CommonUtilities;
-using BrinoLin.Services.Components.Extension;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

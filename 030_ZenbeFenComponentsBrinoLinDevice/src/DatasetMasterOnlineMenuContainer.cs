@@ -1,42 +1,12 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.BasicTypes;
-using BrinoLin.Extension.DataTypes.ComplexTypes;
-using BrinoLin.Extension.DataTypes.ValueStatus;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.DataObjects.Types.Complex;
-using BrinoLin.Extension.Frameworks.DataObjects.Types.Simple;
-using BrinoLin.Extension.Frameworks.DataObjects.Types.Simple.EnumTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Types.Simple.PredefinedUnitTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceAccess;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceAccess.Modbus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.LocalUserInterface;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.LocalUserInterface.Enumerations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.LocalUserInterface.Representations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.LocalUserInterface.Representations.Colors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.LocalUserInterface.UI;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDServices;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.Enumerations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.External.RTF;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.Informations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.LanguageDependent;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.Media;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.Media.ImageTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.Menus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types.Variables.LocalUserInterface;
-using BrinoLin.Extension.Frameworks.ProtocolSpecific.Modbus;
-using BrinoLin.Extension.Frameworks.ProtocolSpecific.Modbus.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModule.Attributes;
 using System;
-using ModbusFrameworkTypes = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Types;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

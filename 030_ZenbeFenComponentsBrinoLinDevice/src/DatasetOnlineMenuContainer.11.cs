@@ -3,24 +3,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     #region Using Directives
 
     using System;
-    using BrinoLin.Extension.Interfaces;
-    using BrinoLin.Extension.Nfos;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using BrinoLin.Extension.EDDDataTypes.Nfos.Datatypes;
-    using BrinoLin.Extension.EDDDataTypes.Nfos.Datatypes.VariableLists;
-    using BrinoLin.Extension.EDDDataTypes.Nfos.Datatypes.EnumerationLists;
-    using BrinoLin.Extension.EDDDataTypes.Nfos.Datatypes.RecordTypeDefinitions;
-    using BrinoLin.Extension.EDDDataTypes.Nfos.Datatypes.ArrayTypeDefinitions;
-    using BrinoLin.Extension.EDDDataTypes.Nfos.Datatypes.BlockCharacteristicLists;
+    using global::BrinoLin.Extension.Interfaces;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     #endregion
 

@@ -1,16 +1,13 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplication;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 
-using BrinoLin.Extension.Frameworks.DataObjects.EDDML.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 
@@ -36,7 +33,7 @@ private static DataObjectDecoratorAttributeBase[] Online_CurrentOutputSelection_
      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Choice), 	
      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 	
      new DynamicEDDMenuValueListAttribute(typeof(Online_CurrentOutputSelection_1773742001_3525481_1_MenuItemsList),new bool[1],new bool[1]) , 	
-     new DependencyAttribute(typeof(Online_CurrentOutputSelection_1773742001_3525481_1_MenuItemsList_GlobalDep), dependOnProperties: "Parameters.CurrentOutput_ActInstance"  ),
+     new DependencyAttribute(typeof(Online_CurrentOutputSelection_1773742001_3525481_1_MenuItemsList_GlobalDep), "Parameters.CurrentOutput_ActInstance"  ),
      new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "4076501f-2223-111a-fde8-f7abb9e7eed0", "Current output", "no description available" ) , 	
      new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
  };

@@ -1,28 +1,17 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     using System;
-    using global::BrinoLin.Extension.Services.General;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Services;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Collections;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Collections;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.IconWrapper;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ExtSession;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.FileIO;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.FileIO.VendorExtension;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.General;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.GLOBALVENDORCLASS;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.FileIO;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::BrinoLin.Infrastructure.Snapshot.Utils;
     public partial class DatasetOnlineMenuContainer : ModbusOnlineSessionBase
     {
         /// <summary>

@@ -5,20 +5,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using ZenbeFen.Components.BrinoLin;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.UnitConversion;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.DataTypes;
-	using ZenbeFen.Helper.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataListManager.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ModelProperties;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ModelProperties;
-	using global::BrinoLin.Frameworks.DataObjects.Constraints;
-	using global::BrinoLin.Frameworks.DataObjects.Attributes;
 	
 	public partial class DatasetOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.ModbusOnlineSessionBase
     {

@@ -6,18 +6,10 @@ using System.Drawing.Drawing2D;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Common;
-using BrinoLin.Extension.Frameworks.DataObjects.OnlineSessions;
-using BrinoLin.Extension.Frameworks.DataObjects.OnlineSessions.Runtime;
-using BrinoLin.Extension.Frameworks.DataObjects.Run;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects;
-using BrinoLin.Frameworks.Constraints;
 //
 //  Other standard namespaces may also be included here depending on 
 //  requirements or as required by the methods of the device model.
@@ -25,7 +17,6 @@ using BrinoLin.Frameworks.Constraints;
 using BrinoLin.Services;
 using BrinoLin;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Data;
 #endregion
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

@@ -1,25 +1,13 @@
 #pragma warning disable 1591
 
-using BrinoLin.Frameworks.DataObjects.Sessions;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Frameworks.DataObjects.Framework;
-using BrinoLin.Frameworks.DataObjects.Attributes;
-using BrinoLin.Frameworks.DataObjects.Verification;
-using BrinoLin.Infrastructure.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Records;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Files;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Procedures;
-using BrinoLin.Extension.EDDDataTypes.Selections;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.Collections;
-using BrinoLin.Frameworks.DataObjects.Operators;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -2,10 +2,6 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.IdentificationComponent;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.IdentificationComponent.Data.IdentificationArea;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.IdentificationComponent.Enums;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.IdentificationComponent.Enums.FillModes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -359,7 +355,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoRestrictions), 
 				 new ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBookExpert_7091382_1006060825_1_MenuItemsList)), 
 				 new ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "1109352e-ea17-9d99-73e2-e8d7b8f5ce7b", "Event logbook", "no description available"), 
-				 new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)
+				 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		     };
 		     return attrArray;
 		}
@@ -377,7 +373,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoRestrictions), 
 				 new ConstantEDDMenuValueListAttribute(typeof(Online_InventoryCounter_13832722_1350536163_1_MenuItemsList)), 
 				 new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "15123f45-1cf9-fd43-b0ed-0fd3b2b0ae9c", "Inventory counter", "Menu for the inventory counter"), 
-				 new UserLevelValidityAttribute((uint)3, _String_Parameters_LocalUserLevel)
+				 new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
 		     };
 		     return attrArray;
 		}
@@ -395,7 +391,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoRestrictions), 
 				 new ConstantEDDMenuValueListAttribute(typeof(Online_OutputValues_18673021_574974572_1_MenuItemsList)), 
 				 new ConstantLabelAttribute("DeviceModelResources", "OutputValue", "a9cbe2d7-e4f5-cbe4-cc96-cb9c99ae3e35", "Output values", "no description available"), 
-				 new UserLevelValidityAttribute((uint)1, _String_Parameters_LocalUserLevel)
+				 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 		     };
 		     return attrArray;
 		}
@@ -413,7 +409,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoRestrictions), 
 				 new ConstantEDDMenuValueListAttribute(typeof(Online_VerifyProtocolExpert_23507096_531490044_1_MenuItemsList)), 
 				 new ConstantLabelAttribute("DeviceModelResources", "VerificationReport", "2c37123f-1029-04e1-021c-473d3cd9e3d3", "Verification report", "no description available"), 
-				 new UserLevelValidityAttribute((uint)2, _String_Parameters_LocalUserLevel)
+				 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 		     };
 		     return attrArray;
 		}

@@ -1,27 +1,20 @@
 using System;
 using BrinoLin;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Parameter;
 using BrinoLin.Extension;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.Containers;
-using BrinoLin.Extension.EDDDataTypes.Wrappers;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Field;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Containers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ExtendedBasicDataTypes= BrinoLin.Extension.BasicDataTypes;
 using ExtendedEDDDataTypes= BrinoLin.Extension.EDDDataTypes;
 using ExtendedDataTypes= BrinoLin.Extension.DataTypes;
 
@@ -40,33 +33,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// match these field names exactly, because they are matched by name and not checked by the
         /// compiler.
         /// </summary>
-        public EDDFloatDataObject DISP_Value01_100Percent_1;
-        public EDDEnumerated16DataObject DISP_IsBacklightAvailable_1;
-        public EDDEnumerated16DataObject DISP_InputSelector01_1;
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
-        public EDDFloatDataObject DISP_Value01_0Percent_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
+        public EDDFloatDataObject DISP_Value01_100Percent_1 = new EDDFloatDataObject(DISP_Value01_100Percent_1_Attrs);
+        public EDDEnumerated16DataObject DISP_IsBacklightAvailable_1 = new EDDEnumerated16DataObject(DISP_IsBacklightAvailable_1_Attrs);
+        public EDDEnumerated16DataObject DISP_InputSelector01_1 = new EDDEnumerated16DataObject(DISP_InputSelector01_1_Attrs);
+        public EDDEnumerated16DataObject DISP_InputSelector03_1 = new EDDEnumerated16DataObject(DISP_InputSelector03_1_Attrs);
+        public EDDFloatDataObject DISP_Value01_0Percent_1 = new EDDFloatDataObject(DISP_Value01_0Percent_1_Attrs);
         /// <summary>
         /// The module availability flag appears in the dependency list of nearly every display
         /// setting, so renaming it breaks all of those dependency strings.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+        public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject(MDI_ModuleAvailable_4_Attrs);
+        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(STD_SWOptionActiveOverview_1_Attrs);
         /// <summary>
         /// The locking state is a dependency of every dataset parameter in this container. Their
         /// GlobalDep classes receive it to decide whether the value can be edited.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
 
         #endregion
 
@@ -95,10 +76,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstraintAttribute( typeof(FloatMinMaxRule), 0.00001f ),
                 new DynamicUnitAttribute( "DeviceModelResources", "_unit", "ba826e77-97b8-7f74-5473-8c495841356d", "unit", "UNIT" ),
                 new DependencyAttribute( typeof(DISP_Value01_100Percent_1_GlobalDep), new string[] { "SU_Conductivity_1", "SU_CorrVolumeFlow_1", "DISP_InputSelector01_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "SU_Temperature_1", "TIC_TotUnit_1", "TIC_TotUnit_2", "TIC_TotUnit_3", "SU_VolumeFlow_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "100PercentBargraphValueX_1", "484b44cf-ce05-cffd-07fa-2d36eca2bbec", "100% bargraph value 1", "no description available" ),
                 new ConstantHelpAttribute( "DeviceModelResources", "100PercentBargraphValue_TT", "2e58efc3-ee0c-f907-ec11-491f9ac1ddd7", "Enter 100% value for bar graph display", "no description available" ),
-                new UserLevelAttribute( EDDUserLevel.Operator, EDDTeamFlags.Team1|EDDTeamFlags.Team2 ),
+                new UserLevelAttribute(1, 2),
             };
         }
 
@@ -119,10 +100,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantEDDEnumeratedListAttribute( typeof(SeparationCharacterSelector_ENUM16) ),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
                 new DependencyAttribute( typeof(DISP_SeparationCharacter_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "Separator", "f7f2c1be-cced-cccb-a4ab-dfd7b75e5d6f", "Separator", "SeparationCharacter_Selection" ),
                 new ConstantHelpAttribute( "DeviceModelResources", "Separator_TT", "d5d5dec1-d709-c7a4-9dbc-f5c6b5b7b487", "Select decimal separator for displaying numerical values", "SeparationCharacter_Selection" ),
-                new UserLevelAttribute( EDDUserLevel.Operator, EDDTeamFlags.Team1|EDDTeamFlags.Team2 )
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -145,10 +126,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstraintAttribute( typeof(FloatMinMaxRule), 0.00001f ),
                 new DynamicUnitAttribute( "DeviceModelResources", "_unit", "65a2a399-95ab-6a63-4530-8c8d67353d24", "unit", "UNIT" ),
                 new DependencyAttribute( typeof(DISP_Value03_0Percent_1_GlobalDep), new string[] { "SU_Conductivity_1", "SU_CorrVolumeFlow_1", "DISP_InputSelector03_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "SU_Temperature_1", "TIC_TotUnit_1", "TIC_TotUnit_2", "TIC_TotUnit_3", "SU_VolumeFlow_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "0PercentBargraphValueX_3", "492e3500-2047-da1a-fb96-cecdb9e1aca7", "0% bargraph value 3", "no description available" ),
                 new ConstantHelpAttribute( "DeviceModelResources", "0PercentBargraphValue_TT", "11492015-311e-0b1d-88ab-ebc8d9b298d8", "Enter 0% value for bar graph display", "no description available" ),
-                new UserLevelAttribute( EDDUserLevel.Operator, EDDTeamFlags.Team1|EDDTeamFlags.Team2 )
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -168,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantEDDEnumeratedListAttribute( typeof(NoYes_ENUM16) ),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
                 new ConstantLabelAttribute( "DeviceModelResources", "IsBacklightAvailable", "056f4204-3d33-2a13-2a86-ebc3b6cea8ee", "Backlight", "Internal parameter, this parameter is used as indicator, if the Backlight is on or off" ),
-                new UserLevelAttribute( EDDUserLevel.Operator, EDDTeamFlags.Team1|EDDTeamFlags.Team2|EDDTeamFlags.Team3|EDDTeamFlags.Team4|EDDTeamFlags.Team5 ),
+                new UserLevelAttribute(1, 2),
             };
         }
 
@@ -193,10 +174,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
                 new DependencyAttribute( typeof(DISP_InputSelector01_1_GlobalDep), new string[] { "MID_ConductivityEnable_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "MID_TemperatureMode_1", "MID_TemperatureSensorType_1" } ),
                 new RefreshParametersAttribute( new string[] { "DISP_Value01_0Percent_1", "DISP_Value01_100Percent_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "ValueXDisplay_1", "db09fec6-cfe3-96c8-d6c1-e8878eb94172", "Value 1 display", "Selects the block sending data to the display block" ),
                 new ConstantHelpAttribute( "DeviceModelResources", "ValueDisplay_TT", "eb13e6c4-b9f7-ced3-afba-bd83a66a636b", "Select the measured value that is shown on the local display", "Selects the block sending data to the display block" ),
-                new UserLevelAttribute( EDDUserLevel.Operator, EDDTeamFlags.Team1|EDDTeamFlags.Team2 ),
+                new UserLevelAttribute(1, 2),
             };
         }
 
@@ -216,10 +197,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantEDDEnumeratedListAttribute( typeof(DecimalPlacesSelector_ENUM16) ),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
                 new DependencyAttribute( typeof(DISP_DecimalPlaces01_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "DecimalPlacesX_1", "bc01eec8-ded0-c5ad-bea8-e08b88b26a9a", "Decimal places 1", "Free settable number of decimal after separator for each input on the main measured value page." ),
                 new ConstantHelpAttribute( "DeviceModelResources", "DecimalPlaces_TT", "e303e8d3-ba02-a9be-9abd-a997b165ae4c", "Select the number of decimal places for the display value", "Free settable number of decimal after separator for each input on the main measured value page." ),
-                new UserLevelAttribute( EDDUserLevel.Operator, EDDTeamFlags.Team1|EDDTeamFlags.Team2 )
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -242,10 +223,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantUnitAttribute( "DeviceModelResources", "Second_s", "7aa48c68-868f-6a56-2850-8158520e618c", "s", "UNIT" ),
                 new ConstraintAttribute( typeof(FloatMinMaxRule), 0.00001f ),
                 new DependencyAttribute( typeof(DISP_AlternatingTime_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "DisplayInterval", "cd0104dc-d2f4-cfb3-c4aa-d8d5bfbb7470", "Display interval", "Time interval value in seconds for alternating the display of different measured values." ),
                 new ConstantHelpAttribute( "DeviceModelResources", "DisplayIntervall_TT", "386cfcc7-de0c-afc4-9cb5-f3ceb37acdbc", "Set time measured values are shown on display if display alternates between values", "Time interval value in seconds for alternating the display of different measured values." ),
-                new UserLevelAttribute( EDDUserLevel.Operator )
+                new UserLevelAttribute(1)
             };
         }
 
@@ -265,10 +246,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantEDDEnumeratedListAttribute( typeof(EnableDisable_ENUM16) ),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
                 new DependencyAttribute( typeof(DISP_BackLight_1_GlobalDep), new string[] { "DISP_IsBacklightAvailable_1", "STD_LockingState_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "Backlight", "df06de67-6c87-615b-2041-4c574766446f", "Backlight", "illuminate the display from the back" ),
                 new ConstantHelpAttribute( "DeviceModelResources", "Backlight_TT", "e8f2e6b5-c59d-5720-3329-75565e4a606f", "Switch the local display backlight on and off", "illuminate the display from the back" ),
-                new UserLevelAttribute( EDDUserLevel.Operator )
+                new UserLevelAttribute(1)
             };
         }
 
@@ -289,10 +270,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new DynamicEDDEnumeratedListAttribute( typeof(DisplayInputSelector_ENUM16) ),
                 new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
                 new DependencyAttribute( typeof(DISP_InputSelector02_1_GlobalDep), new string[] { "MID_ConductivityEnable_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "MID_TemperatureMode_1", "MID_TemperatureSensorType_1" } ),
-                new DatasetAffinityAttribute( DataSetAffinity.Upload | DataSetAffinity.Download, _String_UpDownloadDatasetParameter ),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute( "DeviceModelResources", "ValueXDisplay_2", "db09fec6-cfe3-96c8-d6c1-e8878fb94272", "Value 2 display", "Selects the block sending data to the display block" ),
                 new ConstantHelpAttribute( "DeviceModelResources", "ValueDisplay_TT", "eb13e6c4-b9f7-ced3-afba-bd84a66a636b", "Select the measured value that is shown on the local display", "Selects the block sending data to the display block" ),
-                new UserLevelAttribute( EDDUserLevel.Operator, EDDTeamFlags.Team1|EDDTeamFlags.Team2 )
+                new UserLevelAttribute(1, 2)
             };
         }
 

@@ -14,31 +14,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
     
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector04_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector04_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(DISP_InputSelector04_1_Attrs);
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_LowFlowLimit_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_LowFlowLimit_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(FLOW_LowFlowLimit_1_Attrs);
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(FLOW_FlowMonitoringSelector_1_Attrs);
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_DensityForcing_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_DensityForcing_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(FLOW_DensityForcing_1_Attrs);
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(SU_Density_1_Attrs);
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
         
         /// <summary>
         /// Builds the decorator attributes for the display-test parameter. It has no matching field
@@ -67,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
             // The first level given is Guest and the second is User. The same pair appears on most
             // parameters here, so a different pair, as on the reference density, is a deliberate
             // per-parameter choice.
-            _DataObjectDecoratorAttributeBase_Array[8] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[8] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -97,10 +89,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
                         "STD_LockingState_1"});
             // The Parameter affinity together with the shared up/download dataset name places this
             // value in the parameter set that is moved to and from the device as a whole.
-            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Parameter, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[9] = new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesX_4", "bc01eec8-ded0-c5ad-bea8-e08b8bb26a9d", "Decimal places 4", "Free settable number of decimal after separator for each input on the main measured value page.");
             _DataObjectDecoratorAttributeBase_Array[10] = new ConstantHelpAttribute("DeviceModelResources", "DecimalPlaces_TT", "e303e8d3-ba02-a9be-9abd-a99ab165ae4c", "Select the number of decimal places for the display value", "Free settable number of decimal after separator for each input on the main measured value page.");
-            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -133,9 +125,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
                         "STD_LockingState_1",
                         "MID_TemperatureMode_1",
                         "MID_TemperatureSensorType_1"});
-            _DataObjectDecoratorAttributeBase_Array[9] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Parameter, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[9] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[10] = new ConstantLabelAttribute("DeviceModelResources", "TemperatureFactor", "eadbe6d3-cbd1-b3be-94b2-d357586b4a8c", "Temperature factor", "Scale of measured value #5");
-            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -170,10 +162,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
                         "SU_MassFlow_1",
                         "STD_LockingState_1",
                         "SU_VolumeFlow_1"});
-            _DataObjectDecoratorAttributeBase_Array[10] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Parameter, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[10] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[11] = new ConstantLabelAttribute("DeviceModelResources", "OnValueLowFlowCutoff", "54e400d2-c8da-cdaf-c4c7-e366bfbebfd0", "On value low flow cutoff", "no description available");
             _DataObjectDecoratorAttributeBase_Array[12] = new ConstantHelpAttribute("DeviceModelResources", "OnValueLowFlowCutoff_TT", "276847bd-c40a-abc4-b9c0-84ceb6c5c1e3", "Enter on value for low flow cut off", "no description available");
-            _DataObjectDecoratorAttributeBase_Array[13] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[13] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -199,11 +191,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
                         "SU_Density_1",
                         "FLOW_DensityForcing_1",
                         "STD_LockingState_1"});
-            _DataObjectDecoratorAttributeBase_Array[10] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Parameter, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[10] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[11] = new ConstantLabelAttribute("DeviceModelResources", "ReferenceDensityExpansion", "577b5909-4c1a-3017-1b33-593332486fde", "Reference density", "no description available");
             // The upper level here is UserPro rather than User, as used by the neighbouring
             // parameters. Changing it alters who may edit the reference density.
-            _DataObjectDecoratorAttributeBase_Array[12] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.UserPro);
+            _DataObjectDecoratorAttributeBase_Array[12] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -229,10 +221,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
             // must match the field name exactly.
             _DataObjectDecoratorAttributeBase_Array[7] = new RefreshParametersAttribute(new string[] {
                         "FLOW_LowFlowLimit_1"});
-            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Parameter, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[9] = new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "4b834e53-291b-3316-3623-5126acb0bae5", "Assign process variable", "no description available");
             _DataObjectDecoratorAttributeBase_Array[10] = new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableLowFlowCutOff_TT", "d5d9b693-79be-789c-7482-980818381d47", "Select process variable for low flow cut off", "no description available");
-            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -257,9 +249,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
             _DataObjectDecoratorAttributeBase_Array[9] = new DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.FLOW_ConductivityTempCoeff_1_GlobalDep), new string[] {
                         "MID_ConductivityAvailable_1",
                         "STD_LockingState_1"});
-            _DataObjectDecoratorAttributeBase_Array[10] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Parameter, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[10] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[11] = new ConstantLabelAttribute("DeviceModelResources", "ConductivityTemperatureCoefficient", "c3dcb789-81bd-7abb-3336-4c2d32180252", "Conductivity temperature coefficient", "no description available");
-            _DataObjectDecoratorAttributeBase_Array[12] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[12] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -286,7 +278,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
             _DataObjectDecoratorAttributeBase_Array[10] = new ConstantLabelAttribute("DeviceModelResources", "Density", "036a745f-7194-525b-2043-5157596e4e8e", "Density", "Copy of the measured value provided by the 8th output");
             // Only a validity level of Guest is given here, instead of the read/write pair that
             // UserLevelAttribute takes on the editable parameters.
-            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest);
+            _DataObjectDecoratorAttributeBase_Array[11] = new UserLevelValidityAttribute(1);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -306,9 +298,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
             _DataObjectDecoratorAttributeBase_Array[6] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((System.Single)(9.999999747378752E-06F)));
             _DataObjectDecoratorAttributeBase_Array[7] = new DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.FLOW_Out4Scale_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
-            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Dynamic, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[9] = new ConstantLabelAttribute("DeviceModelResources", "CorrVolumeFlowFactor", "f5dbdec6-acf7-c1d2-66a4-b3d5ccdf3b89", "Corrected volume flow factor", "Scale of measured value #4");
-            _DataObjectDecoratorAttributeBase_Array[10] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[10] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
         
@@ -328,9 +320,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
             _DataObjectDecoratorAttributeBase_Array[6] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((System.Single)(9.999999747378752E-06F)));
             _DataObjectDecoratorAttributeBase_Array[7] = new DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.FLOW_Out7Offset_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
-            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectBase.DFLType.Dynamic, _String_UpDownloadDatasetParameter);
+            _DataObjectDecoratorAttributeBase_Array[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             _DataObjectDecoratorAttributeBase_Array[9] = new ConstantLabelAttribute("DeviceModelResources", "FlowVelocityOffset", "eed5dcc7-d407-cbbf-b47b-df9dcb6a5c70", "Flow velocity offset", "Offset of measured value #7");
-            _DataObjectDecoratorAttributeBase_Array[10] = new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.Guest, global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.SecurityLevel.User);
+            _DataObjectDecoratorAttributeBase_Array[10] = new UserLevelAttribute(1, 2);
             return _DataObjectDecoratorAttributeBase_Array;
         }
     }

@@ -26,11 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// The dependency lists below name these fields by string, so a renamed field has to be
         /// renamed in every matching string array as well.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_DensityForcing_1;
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1 = new EDDEnumerated16DataObject(FLOW_MeasVarMonitoringSelector_1_Attrs);
 
         #endregion
 

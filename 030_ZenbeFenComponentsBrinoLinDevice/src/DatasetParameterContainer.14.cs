@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -20,57 +19,47 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         /// Dynamic Flow.DensityForcing
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_DensityForcing_1;
         
         /// <summary>
         /// Dynamic Flow.SimulationSelector
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
+        public EDDEnumerated16DataObject FLOW_SimulationSelector_1 = new EDDEnumerated16DataObject(FLOW_SimulationSelector_1_Attrs);
         
         /// <summary>
         /// Dynamic Measurement.TemperatureSensorType
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         
         /// <summary>
         /// Dynamic Measurement.ConductivityEnable
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         
         /// <summary>
         /// Dynamic Measurement.TemperatureMode
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
         
         /// <summary>
         /// DynamicState.LockingState
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Dynamic Scaling.VolumeFlow
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         /// <summary>
         /// Dynamic Scaling.Temperature
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Dynamic Scaling.Conductivity
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         /// <summary>
         /// Dynamic Scaling.MassFlow
         /// </summary>
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
         /// <summary>
         /// Dynamic Scaling.CorrVolumeFlow
         /// </summary>
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
         /// <summary>
         /// Attributes for the sixth output's measured value, which mirrors the corrected

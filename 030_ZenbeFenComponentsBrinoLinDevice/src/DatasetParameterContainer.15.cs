@@ -20,32 +20,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Its name is referenced by string in the RefreshParametersAttribute of
         /// FLOW_SimulationSelector_1_Attrs, so renaming this field needs that string changed too.
         /// </summary>
-        public EDDFloatDataObject FLOW_SimulationValue_1;
+        public EDDFloatDataObject FLOW_SimulationValue_1 = new EDDFloatDataObject(FLOW_SimulationValue_1_Attrs);
 
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_1;
 
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_1;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_1 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Data1Type_1_Attrs);
 
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
         /// <summary>
         /// Named as a dependency source by several parameter attribute sets in this file. Keep the
         /// field name identical to those strings.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Drives the dynamic unit and default of FLOW_Out1Value_1 through its dependency list.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Reads and writes the same register, 2006, and both Modbus attributes pass an extra true

@@ -9,14 +9,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// "MIDHBTR_InputOutputSlot3Data1Type_1", so renaming it without updating that string
         /// breaks the link that supplies the value's unit.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot3Data1Type_1_Attrs);
 
         /// <summary>
         /// The slot 2 output value refers to this field by the string
         /// "MIDHBTR_InputOutputSlot2Data1Type_1", so the field name and that string must stay
         /// identical.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_1;
 
         /// <summary>
         /// Attributes for the shot time symmetry deviation. It is a float shown as "6.4f", which

@@ -5,11 +5,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using System.Windows.Forms;
 
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.ProcessObservables;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.EventHandling;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -21,9 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_1;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_1;
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_1;
 
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_HoldLevelResult_1_Attrs()
         {

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplication;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
     
@@ -24,34 +23,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// These fields are named by string in the DependencyAttribute arrays below, so renaming
         /// one leaves the compiler silent while the dependency loses its source.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
+        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_1_Attrs);
 
         /// <summary>
         /// MIDHBTR_InputOutputSlot1Data1MinLimit_1 names this field as its dependency source.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_1;
 
         /// <summary>
         /// MIDHBTR_TemperatureActual_1 names this field as one of its three dependency sources.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
         /// <summary>
         /// MIDHBTR_TemperatureActual_1 names this field as one of its three dependency sources.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
         /// <summary>
         /// MIDHBTR_VolumeFlowActual_1 names this field as its dependency source, and that value's
         /// unit is dynamic.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         /// <summary>
         /// Both temperature values below name this field as a dependency source, and their units
         /// are dynamic.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
 
         #region Attributes
@@ -73,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "c6d8b2b4-dade-d6b6-aea9-aa8f569d8753", "Ohm", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new ConstantLabelAttribute("DeviceModelResources", "ElectrodeImpedanceXOnY_E1/E2_E2", "76c69061-5c7e-1e89-5981-7620eeb701e6", "E1/E2 electrode impedance on E2", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.Standard)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -98,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "a4c97f8a-a6bb-5d5b-453e-8c8d6f6a5031", "unit", "UNIT"),
                 new DependencyAttribute(typeof(MIDHBTR_VolumeFlowActual_1_GlobalDep), new string[] { "SU_VolumeFlow_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "VolumeFlowValueVerification", "4d5d2420-366e-281e-3223-2909183924b9", "Volume flow value verification", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.ServiceLevel)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -119,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "CoilResistance", "4d5d6442-4936-83ce-9bcd-e7b49ca6c2b2", "Coil resistance", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.ServiceLevel)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -139,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "cc17e8df-c3bc-cea7-b8c8-665939552967", "Ohm", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new ConstantLabelAttribute("DeviceModelResources", "CoilResistanceValue", "4b5e6437-4136-d930-0843-4db49ca6c2a1", "Coil resistance value", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.Standard)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -159,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "ShotVoltageFeedback", "4f622440-3929-f416-202a-e09eaeb5b0bd", "Shot voltage feedback", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.ServiceLevel)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -179,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "dfe6f2d5-b7cb-8654-4149-664e41314b78", "%", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new ConstantLabelAttribute("DeviceModelResources", "ShotVoltageFeedbackValue", "50621938-3929-f416-202a-37001b2b05bb", "Shot voltage feedback value", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.Standard)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -207,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new EDDStringSizeAttribute(32),
                 new DependencyAttribute(typeof(MIDHBTR_ExternalDeviceInfo_1_GlobalDep), new string[] { "MIDHBTR_ExternVerificationFlags_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ExternalDeviceInformation", "59476937-e45f-0745-4202-4340101d02a5", "External device information ", "no description available"),
-                new UserLevelAttribute(EDDUserLevel.OEMSpecific, EDDUserLevel.ExpertSpecific)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -230,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "f13120c3-f2f4-a17f-92db-0fed595894a7", "unit", "UNIT"),
                 new DependencyAttribute(typeof(MIDHBTR_InputOutputSlot1Data1MinLimit_1_GlobalDep), new string[] { "MIDHBTR_InputOutputSlot1Data1Type_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "IOModuleXTestY", "05093d30-4b29-fe47-3700-3d2e0c33129c", "I/O module  test ", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.ServiceLevel)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -253,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "14f6decb-b0f5-d6cf-9ff2-bb988d6f88a7", "unit", "UNIT"),
                 new DependencyAttribute(typeof(MIDHBTR_ElectronicTemperatureActual_1_GlobalDep), new string[] { "SU_Temperature_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ElectronicTemperature", "c7b3d4b2-4d68-0f38-351e-341511e12c03", "Electronic temperature", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.Standard)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -275,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantEDDEnumeratedListAttribute(typeof(InputOutputVerifiedDataType_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "SlotXDataYType", "1a183244-5026-e93f-4d31-448c8e9dc5da", "Slot  Data  Type", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.ServiceLevel)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -300,7 +294,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "aac4a368-95ba-9150-5062-5f726e7c608d", "unit", "UNIT"),
                 new DependencyAttribute(typeof(MIDHBTR_TemperatureActual_1_GlobalDep), new string[] { "SU_Temperature_1", "MID_TemperatureMode_1", "MID_TemperatureSensorType_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessTemperatureValueVerification", "a1cea772-beb0-a691-2832-6525c70c3e46", "Process temperature value verification", "actual application medium temperature"),
-                new UserLevelValidityAttribute(EDDUserLevel.ServiceLevel)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -321,7 +315,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "bb16fcd4-d1f9-8eb0-6e4c-495042644945", "%", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                 new ConstantLabelAttribute("DeviceModelResources", "CoilCurrentDeviation", "283e7051-1744-37f7-120f-48041c8dd3ca", "Coil current deviation", "no description available"),
-                new UserLevelValidityAttribute(EDDUserLevel.Standard)
+                new UserLevelValidityAttribute(1)
             };
         }
         #endregion

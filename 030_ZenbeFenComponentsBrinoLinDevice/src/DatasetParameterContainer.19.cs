@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
         /// "MIDHBTR_InputOutputSlot3Data1Type_1", so renaming this field means changing that string
         /// as well.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_1;
 
         /// <summary>
         /// Limit value for I/O module 3 test 1, a float at Modbus register 7430. Unlike the other

@@ -2,11 +2,7 @@ using System;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
-using BrinoLin.Extension.EDDDataTypes.Types;
 
-using BrinoLin.Extension.DataTypes.LocalizationTypes;
-using BrinoLin.Extension.DataTypes.UITypes;
-using BrinoLin.Extension.EDDDataTypes.TransformationTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -15,13 +11,11 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Decorators;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.DeviceApplicationModuleBuilderInterfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_6;
     
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_CoilStableDeltaActual_6_Attrs()
         {

@@ -13,9 +13,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_2;
+		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_2 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Data1Type_2_Attrs);
 
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_2;
 
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_ShotControlCircuitResult_2_Attrs()
 		{

@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Constants;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -20,9 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// DependencyAttribute, so a rename here must be matched in those strings. Each Value's
 		/// unit is resolved from its Type at run time.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_2;
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_2;
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_2;
 
 		/// <summary>
 		/// Slot 3 value. It has no fixed unit: DynamicUnitAttribute supplies a placeholder, and

@@ -8,8 +8,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Commands;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Commands;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.BasicDataTypes;
@@ -22,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// 1 max-limit attributes names this field by string, so renaming it here must be matched
         /// there.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_3;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_3 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Data1Type_3_Attrs);
 
         /// <summary>
         /// Attributes for the coil circuit value, a percentage shown with format 6.2f. It has no

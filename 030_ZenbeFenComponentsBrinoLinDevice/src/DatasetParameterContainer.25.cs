@@ -1,16 +1,8 @@
 using System;
-using BrinoLin.BasicDataTypes.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.GraphicsDataTypes;
-using BrinoLin.Extension.DataTypes.IntervalDataTypes;
-using BrinoLin.Extension.DataTypes.ListDataTypes;
-using BrinoLin.Extension.DataTypes.SpecialDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonAttributesAndConstraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectVariables;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -19,15 +11,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
-using BrinoLin.Extension.Frameworks.PlanningAndScheduling.Tasks;
-using BrinoLin.Extension.Frameworks.PlanningAndScheduling.Tasks.Attributes;
-using BrinoLin.Extension.Frameworks.PlanningAndScheduling.Tasks.RulesAndDependencies;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Interfaces.SessionInterfaces;
-using BrinoLin.Services.Exceptions;
-using BrinoLin.Services.PersistedDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
@@ -38,13 +23,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// as a string in its DependencyAttribute, so a rename must be carried into that string or
 		/// the dependency no longer points at this field.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_3;
+		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_3 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot3Data1Type_3_Attrs);
 		/// <summary>
 		/// Slot 2 counterpart of the field above. MIDHBTR_InputOutputSlot2Data1MinLimit_3 and
 		/// MIDHBTR_InputOutputSlot2Data1Value_3 both name it in their DependencyAttribute, so
 		/// renaming it means changing both of those string arguments.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_3;
+		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_3 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Data1Type_3_Attrs);
 
 		/// <summary>
 		/// Limit for slot 2 data 1. Its unit is dynamic and follows

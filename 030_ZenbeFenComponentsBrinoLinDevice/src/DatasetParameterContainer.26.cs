@@ -21,12 +21,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         /// Input output slot 2 data 1 type, EDDEnumerated16DataObject
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_3;
 
         /// <summary>
         /// Input output slot 1 data 1 type, EDDEnumerated16DataObject
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_3;
 
         #endregion
 

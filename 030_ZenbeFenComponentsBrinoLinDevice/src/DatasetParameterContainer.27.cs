@@ -17,19 +17,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         //    Name          : Slot 3  Data 1  Type
         //    Logischer Name: MIDHBTR_InputOutputSlot3Data1Type_3
         //    C-Datentyp    : Enumerated16
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_3;
 
         // Generisches Attribut vom Typ Enum UI16
         //    Name          : Conductivity 1 available
         //    Logischer Name: MID_ConductivityAvailable_1
         //    C-Datentyp    : Enumerated16
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         // Generisches Attribut vom Typ Enum UI16
         //    Name          : Connected Sensor Conductivity 1
         //    Logischer Name: SU_Conductivity_1
         //    C-Datentyp    : Enumerated16
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// Erzeuge ein Attribut vom Typ 'MIDHBTR_InputOutputSlot3Data1MinLimit_3' mit den angegebenen

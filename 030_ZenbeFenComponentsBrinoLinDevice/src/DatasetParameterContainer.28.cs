@@ -1,8 +1,5 @@
 using System;
 
-using BrinoLin.BasicDataTypes.BasicDataTypesBaseClasses;
-using BrinoLin.BasicDataTypes.BasicDataTypesScalarClasses;
-using BrinoLin.BasicDataTypes.BasicDataTypesStructClasses;
 
 using BrinoLin.Frameworks.DeviceApplicationModules;
 
@@ -13,8 +10,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attribut
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Interfaces.DevVisuBase;
-using BrinoLin.Services.DataAccess;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes;
 
@@ -23,10 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_3;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_3_Attrs);
 
         /// <summary>
         /// Builds the decorator set for the electrode signal integrity verdict. The value is an

@@ -16,17 +16,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         /// This field is the source for the unit of the slot 3 data 1 max limit entry.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_3;
 
         /// <summary>
         /// This field, MID_TemperatureMode_1 and SU_Temperature_1 feed the dependency of the actual
         /// process temperature entry.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// The unit and the stored value depend on SU_Temperature_1, MID_TemperatureMode_1 and

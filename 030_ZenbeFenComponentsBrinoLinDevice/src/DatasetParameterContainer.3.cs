@@ -16,17 +16,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         ///  Tag
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
+        public EDDStringASCIIDataObject Tag = new EDDStringASCIIDataObject(Tag_Attrs);
 
         /// <summary>
         ///  Download / Upload Mode
         /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
+        public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(UpDownloadDatasetParameter_Attrs);
 
         /// <summary>
         ///  User Level
         /// </summary>
-        public EDDEnumerated16DataObject STD_UserLevel_1;
+        public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(STD_UserLevel_1_Attrs);
 
         /// <summary>
         ///  Access Code
@@ -36,32 +36,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         ///  EventCategory
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
         /// <summary>
         ///  Union
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
         /// <summary>
         ///  Timestamp
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         ///  EventCategory
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem5EventCategory_1_Attrs);
 
         /// <summary>
         ///  Timestamp
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem5Timestamp_1_Attrs);
 
         /// <summary>
         ///  Union
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem5Union_1_Attrs);
 
 		/// <summary> Attributes for NotCategorized_DiagListItem4Union_Local Row Index 1 </summary>
 		private static DataObjectDecoratorAttributeBase[] NotCategorized_DiagListItem4Union_Local_MI_Attrs()

@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -136,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Type selector for slot 2 data 1; MIDHBTR_InputOutputSlot2Data1MinLimit_4 names this
 		/// field in its DependencyAttribute, so the string there must match.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_4;
+		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_4 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Data1Type_4_Attrs);
 		
 		/// <summary>
 		/// Not persisted and shown to level 3 only. There is no unit attribute, so the value is
@@ -178,7 +177,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Drives the unit and default of MIDHBTR_InputOutputSlot1Data1MaxLimit_4 through its
 		/// dependency; keep the field name in step with that string.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_4;
 		
 		/// <summary>
 		/// Unlike the slot 1 limit, this one has no NotPersistentAttribute, so it is stored with

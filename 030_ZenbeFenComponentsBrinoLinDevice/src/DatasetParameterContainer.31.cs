@@ -3,11 +3,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// <summary><para>Wrapper Class that contains all <see cref="global::BrinoLin.BasicDataTypes.DataObject" />s of <see cref="ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.DatasetParameter"/>.</para></summary>
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase  
     {
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_4;
 
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_4;
 
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_4;
 
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MIDHBTR_LossCurrentOnboardActual_4_Attrs()
         {

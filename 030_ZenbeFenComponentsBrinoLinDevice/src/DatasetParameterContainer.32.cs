@@ -3,7 +3,6 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Model;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
@@ -22,13 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// MIDHBTR_InputOutputSlot3Data1MinLimit_4 names this field by string in its dependency, so
 		/// renaming it breaks that link silently.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_4;
 		/// <summary>
 		/// Its value selects the dynamic unit of the slot 2 max limit below;
 		/// MIDHBTR_InputOutputSlot2Data1MaxLimit_4 names this field by string in its dependency, so
 		/// a rename must update that string too.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_4;
 
 		/// <summary>
 		/// Every descriptor in this file reads with input registers and writes with write multiple

@@ -1,11 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     using System;
-    using global::BrinoLin.BasicDataTypes.Framework;
-    using global::BrinoLin.BasicDataTypes.Tools.ApplicationObject;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.Framework.DataTypes;
-    using global::BrinoLin.Extension.Framework.Services;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
@@ -14,26 +10,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Infrastructure.EventDispatcher.Framework;
-    using global::BrinoLin.Infrastructure.ExceptionManagement.Framework;
-    using global::BrinoLin.Infrastructure.ExceptionManagement.Services;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// IO Slot 3 Data 1 Type
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_5;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_5 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot3Data1Type_5_Attrs);
 
         /// <summary>
         /// IO Slot 2 Data 1 Type
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_5;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_5 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Data1Type_5_Attrs);
 
         /// <summary>
         /// IO Slot 1 Data 1 Type
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_5;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_5 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Data1Type_5_Attrs);
 
         /// <summary>
         /// Attribute set for the slot 1 max limit. The unit and default are dynamic because a
@@ -53,8 +46,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // The read and write attributes use the same register, 6764, so a value written is
             // read back from the address it was written to. Keep the two numbers equal when moving
             // the parameter.
-            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute(6764U);
-            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(6764U);
+            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)6764);
+            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)6764);
             attrs[4] = new ConstantHelpLinkAttribute("");
             attrs[5] = new DynamicFloatDefaultAttribute(0F);
             attrs[6] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -84,8 +77,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new NotPersistentAttribute();
             attrs[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute(3173U);
-            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(3173U);
+            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)3173);
+            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)3173);
             attrs[4] = new ConstantHelpLinkAttribute("");
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             // All float parameters here pass 0.00001 as the only argument to FloatMinMaxRule. How
@@ -104,8 +97,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute(21369U);
-            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(21369U);
+            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)21369);
+            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)21369);
             attrs[3] = new ConstantHelpLinkAttribute("");
             // A format of "6.2f" shows two decimals. For example, 1234.567 Ohm is displayed as
             // 1234.57.
@@ -126,8 +119,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute(6867U);
-            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(6867U);
+            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)6867);
+            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)6867);
             attrs[3] = new ConstantHelpLinkAttribute("");
             attrs[4] = new DynamicFloatDefaultAttribute(0F);
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -151,8 +144,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
             attrs[0] = new NotPersistentAttribute();
             attrs[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute(4530U);
-            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(4530U);
+            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)4530);
+            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)4530);
             attrs[4] = new ConstantHelpLinkAttribute("");
             // The default of 3 must be one of the values in VerificationResult_ENUM16, or
             // EDDEnumValidationRule rejects the parameter's initial value.
@@ -173,8 +166,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new NotPersistentAttribute();
             attrs[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute(4518U);
-            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(4518U);
+            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)4518);
+            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)4518);
             attrs[4] = new ConstantHelpLinkAttribute("");
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F);
@@ -189,8 +182,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute(8764U);
-            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(8764U);
+            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)8764);
+            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)8764);
             attrs[3] = new ConstantHelpLinkAttribute("");
             attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[5] = new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "9905fbe8-c607-bc86-a871-54513c634d78", "%", "UNIT");
@@ -209,8 +202,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute(5362U);
-            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(5362U);
+            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)5362);
+            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)5362);
             attrs[3] = new ConstantHelpLinkAttribute("");
             attrs[4] = new ConstantU16DefaultAttribute(((ushort)(3)));
             attrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16));
@@ -224,8 +217,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute(6660U);
-            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(6660U);
+            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)6660);
+            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)6660);
             attrs[3] = new ConstantHelpLinkAttribute("");
             attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.2f");
             attrs[5] = new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "d306d2dd-c911-cfcd-a18a-d85f44525765", "%", "UNIT");
@@ -243,8 +236,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute(33193U);
-            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(33193U);
+            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)33193);
+            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)33193);
             attrs[3] = new ConstantHelpLinkAttribute("");
             attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[5] = new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "8af700ed-dc03-e49d-aab8-c794a7b54c69", "V", "UNIT");
@@ -263,8 +256,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
             attrs[0] = new NotPersistentAttribute();
             attrs[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute(4398U);
-            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(4398U);
+            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)4398);
+            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)4398);
             attrs[4] = new ConstantHelpLinkAttribute("");
             // The default "0" matches the pattern below, so a parameter that has never been set
             // still passes validation.
@@ -291,8 +284,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[12];
             attrs[0] = new NotPersistentAttribute();
             attrs[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute(7486U);
-            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(7486U);
+            attrs[2] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)7486);
+            attrs[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)7486);
             attrs[4] = new ConstantHelpLinkAttribute("");
             attrs[5] = new DynamicFloatDefaultAttribute(0F);
             attrs[6] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -313,8 +306,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute(7380U);
-            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(7380U);
+            attrs[1] = new CommunicationConfigModbusReadInputRegistersAttribute((ushort)7380);
+            attrs[2] = new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)7380);
             attrs[3] = new ConstantHelpLinkAttribute("");
             // The default 251 must be a member of InputOutputVerifiedDataType_ENUM16, or the
             // initial value fails EDDEnumValidationRule.

@@ -16,12 +16,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Selector that the slot 2 data 1 value and max limit entries name in their
 		/// DependencyAttribute. Changing it drives their dynamic unit and default.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_5;
 
 		/// <summary>
 		/// Selector that the slot 1 data 1 value entry names in its DependencyAttribute.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_5;
 
 		/// <summary>
 		/// Reading for external reference 1 with a constant volt unit. Unlike the slot values, it

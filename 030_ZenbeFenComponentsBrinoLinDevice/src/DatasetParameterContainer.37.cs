@@ -18,17 +18,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// MIDHBTR_InputOutputSlot3Data1MinLimit_5. Renaming the field does not update that string,
         /// and the compiler will not catch the mismatch.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_5;
         /// <summary>
         /// The name of this field appears as a string in the DependencyAttribute of
         /// MIDHBTR_ConductivityActual_5. A rename must also change that string.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         /// <summary>
         /// The name of this field appears as a string in the DependencyAttribute of
         /// MIDHBTR_ConductivityActual_5. A rename must also change that string.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// Verification result for coil current stability, read from register 6534. It is an

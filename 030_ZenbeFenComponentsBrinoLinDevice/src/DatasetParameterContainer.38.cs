@@ -1,19 +1,14 @@
-using BrinoLin.BasicDataTypes.Units;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.EDDHartValueMappings;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ExpandedDeviceDescription;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -27,8 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Used to query a bit enumeration field of the syschronized variable: "Verification mode".
         /// Offline verification flags.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
+        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_5_Attrs);
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_VerificationMode_5_Attrs()
         {
             // Each array length must equal the number of entries filled in below. An extra slot

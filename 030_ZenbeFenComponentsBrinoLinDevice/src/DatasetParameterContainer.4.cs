@@ -7,13 +7,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// This field's name appears as a string in the dependency list of the subnet mask setting.
         /// The compiler does not check that string, so a rename has to be copied there by hand.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(CDIIP_DHCPClientOnOff_1_Attrs);
 
         /// <summary>
         /// Several network and web server settings list this field by name in their dependency
         /// attributes. A rename must be repeated in every one of those string arrays.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method sizes its array first and then fills it slot by slot. The size must

@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using DRULES = global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using DCONSTRS = global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using DRULESDEP = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using DPARENTCHILD = global::BrinoLin.Extension.Frameworks.DataObjects.ParentChild;
     using EDDDataObjects = global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -14,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 public partial class DatasetParameterContainer: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
@@ -30,7 +28,7 @@ public partial class DatasetParameterContainer: global::BrinoLin.Extension.Frame
     [ConstraintAttribute(typeof(EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
     [ConstantLabelAttribute("DeviceModelResources", "SlotXDataYType_3_1", "1c183244-5026-e93f-4d31-44f0c1fcf6da", "Slot 3 Data 1 Type", "no description available")]
     [UserLevelValidity(UserLevel.OperatorUser)]
-    public EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_6;
+    public EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_6 = new EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot3Data1Type_6_Attrs);
 
     // Parameter 
 	// mMIDHBTR.InputOutputSlot(2).Data(1).Type (3/1/1) (m3.0.0/m4.0.0/m5.1.1/m6.1.0)
@@ -44,7 +42,7 @@ public partial class DatasetParameterContainer: global::BrinoLin.Extension.Frame
     [ConstraintAttribute(typeof(EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
     [ConstantLabelAttribute("DeviceModelResources", "SlotXDataYType_2_1", "1c182e8b-502f-aeea-4d31-44f0c1fcf6da", "Slot 2 Data 1 Type", "no description available")]
     [UserLevelValidity(UserLevel.OperatorUser)]
-    public EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_6;
+    public EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_6 = new EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Data1Type_6_Attrs);
 
         /// <summary>
         /// Each *_Attrs method builds the decorator list for one parameter; the array length must

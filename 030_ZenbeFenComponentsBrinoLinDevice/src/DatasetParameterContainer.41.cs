@@ -8,23 +8,11 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attribut
 using System.Diagnostics.CodeAnalysis;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Services.Logging;
-using BrinoLin.Extension.EDDDataTypes.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.Logging.Desktop;
-using BrinoLin.Extension.Services.Logging.PDA;
-using BrinoLin.Frameworks.DeviceApplicationModules.Common.Attributes;
-using BrinoLin.Frameworks.DeviceApplicationModules.Common.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.Common.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.BuilderFramework;
-using BrinoLin.Frameworks.DeviceApplicationModules.BuilderFramework.Attributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.AccessControl;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 	public partial class DatasetParameterContainer: DataObjectContainerBase {
@@ -32,8 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 		/// These two fields are referenced by name from the conductivity dependency below, so their
 		/// identifiers act as lookup keys and must not change on their own.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_CurrentDifferencePotential_6_Attrs() {
 			// The array length must equal the number of attributes assigned. If it is too short,

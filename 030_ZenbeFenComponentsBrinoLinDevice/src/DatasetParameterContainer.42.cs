@@ -20,17 +20,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// The string names in the DependencyAttribute entries below refer to these fields by name.
         /// Renaming a field without updating those strings breaks the link.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
+        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_6_Attrs);
 
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_6;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_6 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Data1Type_6_Attrs);
 
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Each builder fills a fixed-size array slot by slot. The size passed to the array must

@@ -15,12 +15,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Type field for slot 2; the min-limit entry names it by string in its
         /// DependencyAttribute, so renaming this field needs the same change in that string.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_7;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_7 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Data1Type_7_Attrs);
         /// <summary>
         /// Type field for slot 1; the max-limit entry names it by string in its
         /// DependencyAttribute, so renaming this field needs the same change in that string.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_7;
+        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_7 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Data1Type_7_Attrs);
 
         /// <summary>
         /// Builds the attribute set for the system-status verification result, an enumerated 16-bit

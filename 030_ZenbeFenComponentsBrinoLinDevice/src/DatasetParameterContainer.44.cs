@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -20,9 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// These type fields drive the unit of the matching slot value through the dependency
 		/// attributes below.
 		/// </summary>
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_7;
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_7;
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_7;
+		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_7 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot3Data1Type_7_Attrs);
 
 		/// <summary>
 		/// This is stored as a 20-character string and not as a binary date. The regex allows 0 to

@@ -8,13 +8,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
         /// Referenced by name in the dependency at line 113, so renaming this field breaks that
         /// link without a compile error.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_7;
         
         /// <summary>
         /// Referenced by name in the dependency at line 54, so renaming this field breaks that link
         /// without a compile error.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_7;
         
         /// <summary>
         /// Builds the attribute set for the EPD electrode impedance value, shown in ohms. The array

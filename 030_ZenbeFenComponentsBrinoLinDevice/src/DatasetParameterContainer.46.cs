@@ -17,19 +17,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// "MID_ConductivityAvailable_1". Renaming the field without updating those strings breaks
         /// the link without a compile error.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// Dependency attributes refer to this field by the literal string "SU_VolumeFlow_1", so
         /// keep the two names in step.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         /// <summary>
         /// Dependency attributes refer to this field by the literal string "SU_Conductivity_1", so
         /// keep the two names in step.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// Each *_Result_7 and *_Actual_7 pair describes one check. The Result entry holds an

@@ -20,23 +20,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// arrays that follow. A rename here does not update those strings, so the dependency would
     /// then name a field that no longer exists.
     /// </summary>
-    public EDDEnumerated16DataObject                  MIDHBTR_InputOutputSlot3Data1Type_7;
     /// <summary>
     /// External verification flags is a bit-enumerated 32-bit object. The external device
     /// information entry names it as its dependency.
     /// </summary>
-    public EDDBitEnumerated32DataObject               MIDHBTR_ExternVerificationFlags_7;
+    public EDDBitEnumerated32DataObject               MIDHBTR_ExternVerificationFlags_7 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_7_Attrs);
     /// <summary>
     /// Slot 1 data 1 type is named by the slot 1 minimum limit dependency.
     /// </summary>
-    public EDDEnumerated16DataObject                  MIDHBTR_InputOutputSlot1Data1Type_7;
-    public EDDEnumerated16DataObject                  MID_TemperatureSensorType_1;
-    public EDDEnumerated16DataObject                  MID_TemperatureMode_1;
     /// <summary>
     /// SU_Temperature_1 is named by both the electronic temperature dependency and the process
     /// temperature dependency.
     /// </summary>
-    public EDDEnumerated16DataObject                  SU_Temperature_1;
 
 
     ///<summary>

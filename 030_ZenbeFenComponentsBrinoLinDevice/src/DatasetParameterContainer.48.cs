@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// MIDHBTR_InputOutputSlot1Data1MaxLimit_8_Attrs. The compiler does not check that link, so
 		/// renaming this field without changing that string would break it.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_8;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_8 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot1Data1Type_8_Attrs);
 		#endregion
 		
 		#region Member MIDHBTR_ImeasLowSideResult_7 Attributes (System namespace)
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CoilCircuitMeasurement", "5e356524-1167-ee40-3d10-2529b393c4d3", "Coil circuit measurement", "no description available");
 			// Result parameters here use user level 0x1, while the measured values use 0x3. Keep
 			// each new parameter at the same level as its counterparts.
-			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			// the rule's behaviour should stay uniform.
 			res[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f);
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CoilCircuitValue", "5e33592f-1357-7cda-cfaa-b6b4b382c2d4", "Coil circuit value", "no description available");
-			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000003L);
+			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			// English text or "no description available".
 			res[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OperatingTimeCounter", "1b564c48-4265-c2d9-c7c7-b9aababdc299", "Operating time (counter)", @"Betriebsstundenzähler");
 			res[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OperatingTime_TT", "18f1f3d1-dcfe-d5c7-b996-c8c9b5c8a68f", "Indicates how long the device has been in operation", @"Betriebsstundenzähler");
-			res[11] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[11] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16));
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			res[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModule", "49462233-525a-4140-08c4-e6cbb69bb79e", "I/O module", "no description available");
-			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16));
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			res[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OverallResult", "594b5c49-1350-3d4a-2948-d28da97cd6c1", "Overall result", "no description available");
-			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16));
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			res[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "cb9b9098-72ce-9bb7-9aa0-1c1515083944", "Sensor electronic module (ISEM)", "no description available");
-			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@"");
 			res[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
 			res[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationID", "4c6c572c-12bc-b5b5-b5d1-dcbcb384bae0", "Verification ID", "no description available");
-			res[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16));
 			res[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "XElectrodeCable_E1", "4d2e4d37-3d21-effe-cbbc-d2be9581abc0", "E1 electrode cable", "no description available");
-			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "cdf4ecd2-aec9-b0bd-af4a-793007314b78", "Ohm", "UNIT");
 			res[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f);
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectrodeImpedanceX_E1", "32585132-351d-fe0a-270e-3015c47e8fbf", "E1 electrode impedance", "no description available");
-			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000003L);
+			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16));
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			res[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemStatus", "3c676428-4361-0e26-1747-5e36be909bc9", "System status", "no description available");
-			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16));
 			res[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ShotControlCircuit", "2d5e6934-5145-3e1a-412f-1528db24cbce", "Shot control circuit", "no description available");
-			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "d10fcede-c90b-cbcf-ae8e-d0533f624b79", "%", "UNIT");
 			res[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f);
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ShotControlCircuitValue", "99d3ce23-4f46-3e0f-392f-1528db242230", "Shot control circuit value", "no description available");
-			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000003L);
+			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				"MIDHBTR_InputOutputSlot1Data1Type_8"
 			});
 			res[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModuleXTestY", "05093d30-4b29-fe3f-4100-3d2e0c3312a3", "I/O module  test ", "no description available");
-			res[11] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000001L);
+			res[11] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			res[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f");
 			res[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f);
 			res[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LinearityAndReferenceVoltageX_2", "c590ca92-8a8f-272f-131b-59191720f419", "Linearity and reference voltage 2", "gain linearity of operation point 2");
-			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.BasicDataTypes.UserLevelType)0x00000003L);
+			res[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 			return res;
 		}
 		#endregion

@@ -4,9 +4,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.BaseModules;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Infrastructure.Constraints;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -17,9 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.DeviceMessages;
-	using global::BrinoLin.Extension.EDDDataTypes.Documents;
-	using global::BrinoLin.Extension.EDDDataTypes.Interfaces;
 	using global::BrinoLin.Extension.Interfaces;
 	using global::BrinoLin.Extension.Services;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -32,12 +27,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Slot 3 value entries name this field by string in their DependencyAttribute, so a rename
 		/// must also be made in those strings.
 		/// </summary>
-		public  EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_8;
+		public  EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_8 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot3Data1Type_8_Attrs);
 		/// <summary>
 		/// Slot 2 min-limit entries name this field by string in their DependencyAttribute, so a
 		/// rename must also be made in those strings.
 		/// </summary>
-		public  EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_8;
+		public  EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_8 = new EDDEnumerated16DataObject(MIDHBTR_InputOutputSlot2Data1Type_8_Attrs);
 		/// <summary>
 		/// Builds the attributes for the E1/E2 impedance on E1. The array order matches the order
 		/// used by the other builders in this class.

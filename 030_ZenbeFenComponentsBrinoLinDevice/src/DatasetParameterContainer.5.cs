@@ -2,18 +2,15 @@ using System.Xml.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Param;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Dpv1.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Param;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
@@ -35,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         }
         #region CDIIP_WebserverAccess_1
 
-        public EDDU8DataObject CDIIP_WebserverAccess_1;
+        public EDDU8DataObject CDIIP_WebserverAccess_1 = new EDDU8DataObject(CDIIP_WebserverAccess_1_Attrs);
 
         #endregion
         private static DataObjectDecoratorAttributeBase[] CDIIP_ScndNameServer_1_Attrs()
@@ -169,7 +166,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         }
         #region CDIIP_DHCPClientOnOff_1
 
-        public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 
         #endregion
         private static DataObjectDecoratorAttributeBase[] CO_OutStatus_1_Attrs()
@@ -217,87 +213,77 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         }
         #region CO_Input20mA_1
 
-        public EDDFloatDataObject CO_Input20mA_1;
+        public EDDFloatDataObject CO_Input20mA_1 = new EDDFloatDataObject(CO_Input20mA_1_Attrs);
 
         #endregion
         #region CO_InputSelector_1
 
-        public EDDEnumerated16DataObject CO_InputSelector_1;
+        public EDDEnumerated16DataObject CO_InputSelector_1 = new EDDEnumerated16DataObject(CO_InputSelector_1_Attrs);
 
         #endregion
         #region CO_Input04mA_1
 
-        public EDDFloatDataObject CO_Input04mA_1;
+        public EDDFloatDataObject CO_Input04mA_1 = new EDDFloatDataObject(CO_Input04mA_1_Attrs);
 
         #endregion
         #region CO_ZoomMode_1
 
-        public EDDEnumerated16DataObject CO_ZoomMode_1;
+        public EDDEnumerated16DataObject CO_ZoomMode_1 = new EDDEnumerated16DataObject(CO_ZoomMode_1_Attrs);
 
         #endregion
         #region CO_InputSelOffVisible_1
 
-        public EDDU8DataObject CO_InputSelOffVisible_1;
+        public EDDU8DataObject CO_InputSelOffVisible_1 = new EDDU8DataObject(CO_InputSelOffVisible_1_Attrs);
 
         #endregion
         #region CO_OperatingMode_1
 
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
+        public EDDEnumerated16DataObject CO_OperatingMode_1 = new EDDEnumerated16DataObject(CO_OperatingMode_1_Attrs);
 
         #endregion
         #region MID_TemperatureSensorType_1
 
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
         #endregion
         #region MID_ConductivityEnable_1
 
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
         #endregion
         #region MID_TemperatureMode_1
 
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
         #endregion
         #region STD_LanguagesSupported_1
 
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
+        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = new EDDBitEnumerated32DataObject(STD_LanguagesSupported_1_Attrs);
 
         #endregion
         #region STD_SWOptionActiveOverview_1
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         #endregion
         #region STD_LockingState_1
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
         #region SU_VolumeFlow_1
 
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         #endregion
         #region SU_Temperature_1
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion
         #region SU_Conductivity_1
 
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         #endregion
         #region SU_MassFlow_1
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
         #endregion
         #region SU_CorrVolumeFlow_1
 
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
         #endregion
         private static DataObjectDecoratorAttributeBase[] CO_InputSelector_1_Attrs()

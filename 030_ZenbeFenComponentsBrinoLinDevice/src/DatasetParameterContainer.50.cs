@@ -1,5 +1,4 @@
 using BrinoLin;
-using BrinoLin.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -20,8 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Both aliases resolve to EDDEnumerated16DataObject. The field names must stay exactly as
 		/// they are, because the DependencyAttribute entries below refer to them by string.
 		/// </summary>
-		public MIDHBTR_InputOutputSlot2Data1Type_8_EDD MIDHBTR_InputOutputSlot2Data1Type_8;
-		public MIDHBTR_InputOutputSlot1Data1Type_8_EDD MIDHBTR_InputOutputSlot1Data1Type_8;
 		/// <summary>
 		/// This is output 2 value 1. Its unit and default are dynamic and are recomputed by the
 		/// dependency whenever MIDHBTR_InputOutputSlot2Data1Type_8 changes. Renaming that field
@@ -34,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(6839),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(6839),
 				new ConstantHelpLinkAttribute(""),
@@ -58,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(4996),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(4996),
 				new ConstantHelpLinkAttribute(""),
@@ -80,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(5030),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(5030),
 				new ConstantHelpLinkAttribute(""),
@@ -100,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(4589),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(4589),
 				new ConstantHelpLinkAttribute(""),
@@ -122,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(6738),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(6738),
 				new ConstantHelpLinkAttribute(""),
@@ -145,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(4580),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(4580),
 				new ConstantHelpLinkAttribute(""),
@@ -164,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(2884),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(2884),
 				new ConstantHelpLinkAttribute(""),
@@ -185,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(9110),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(9110),
 				new ConstantHelpLinkAttribute(""),
@@ -205,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(9101),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(9101),
 				new ConstantHelpLinkAttribute(""),
@@ -224,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(9278),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(9278),
 				new ConstantHelpLinkAttribute(""),
@@ -245,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(6891),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(6891),
 				new ConstantHelpLinkAttribute(""),
@@ -267,7 +264,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(6537),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(6537),
 				new ConstantHelpLinkAttribute(""),
@@ -287,7 +284,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(writeable: true, charted: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigModbusReadInputRegistersAttribute(33183),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(33183),
 				new ConstantHelpLinkAttribute(""),

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_8;
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_VerificationSensorResult_8_Attrs()
 		{
 			// Each factory returns the decorator set for one data object; index order is only the
@@ -48,8 +47,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			attrs[9] = new UserLevelValidityAttribute(1);
 			return attrs;
 		}
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 		private static DataObjectDecoratorAttributeBase[] MIDHBTR_InputOutputSlot3Data1MinLimit_8_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];

@@ -19,23 +19,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// string "MIDHBTR_ExternVerificationFlags_8"; renaming the field without updating that
         /// string breaks the dependency silently.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
+        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8 = new EDDBitEnumerated32DataObject(MIDHBTR_ExternVerificationFlags_8_Attrs);
         /// <summary>
         /// Named as the trigger of MIDHBTR_InputOutputSlot1Data1MinLimit_8's dependency, so its
         /// unit and default follow this type value; keep the field name and the dependency string
         /// identical.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_8;
         /// <summary>
         /// Drives the dynamic unit of MIDHBTR_VolumeFlowActual_8 through a dependency keyed by this
         /// exact field name.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         /// <summary>
         /// Drives the dynamic unit of MIDHBTR_ElectronicTemperatureActual_8 through a dependency
         /// keyed by this exact field name.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Every numeric actual value in this container is read from Modbus input registers at the

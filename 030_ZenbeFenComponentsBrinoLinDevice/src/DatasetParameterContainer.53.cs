@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Instantiation;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -26,7 +25,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// this field by its literal name in a DependencyAttribute, so the name is part of that
         /// contract.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_8;
 
         /// <summary>
         /// Slot 1 data 1 type. It reads and writes the same register, 6779, and takes its values
@@ -56,11 +54,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// These three fields are referenced only by name from the dependency on the process
         /// temperature entry. They carry no attribute method in this part of the class.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Process temperature value. The DependencyAttribute lists SU_Temperature_1,

@@ -18,11 +18,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// The fields below serve as dependency sources for the attribute sets. Their names must
         /// match the strings passed to DependencyAttribute, or the dependencies will not fire.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationMode_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDEnumerated16DataObject HBT_VerificationMode_1 = new EDDEnumerated16DataObject(HBT_VerificationMode_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationStatus_1 = new EDDEnumerated16DataObject(HBT_VerificationStatus_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = new EDDEnumerated16DataObject(HBT_VerificationOverallResult_1_Attrs);
         /// <summary>
         /// Verification counter. It has no range attribute, so U16MinMaxRule alone limits it to 0
         /// to 65535. It is not persisted, so it is read from the device each time.

@@ -15,21 +15,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
         /// This field is listed as an input to the dependency of HBT_SetValueOut_1, so renaming it
         /// means updating that string list too.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationMode_1;
         
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
         
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
         
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
+        public EDDEnumerated16DataObject HBT_PerformVerification_1 = new EDDEnumerated16DataObject(HBT_PerformVerification_1_Attrs);
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// Every limit parameter below names STD_LockingState_1 in its DependencyAttribute, so the
         /// locking state is the one shared input that all of them react to.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Each *_Attrs method returns the decorator list for one parameter. Entries of the form
         /// typeof(X_GlobalDep) with a string array name a dependency class and the data object

@@ -22,26 +22,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// These field names are the strings used in the dependency and refresh lists below.
         /// Renaming a field without changing those strings silently breaks the link.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationMode_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
-        public EDDEnumerated16DataObject IC_TotUnit_1;
-        public EDDEnumerated16DataObject IC_TotUnit_1_Local;
+        public EDDEnumerated16DataObject IC_TotUnit_1 = new EDDEnumerated16DataObject(IC_TotUnit_1_Attrs);
+        public EDDEnumerated16DataObject IC_TotUnit_1_Local = new EDDEnumerated16DataObject(IC_TotUnit_1_Local_Attrs);
 
         #endregion
         #region FloatDataObject
-        public EDDFloatDataObject IC_Value_1;
+        public EDDFloatDataObject IC_Value_1 = new EDDFloatDataObject(IC_Value_1_Attrs);
 
         #endregion
 
         #region EDDBitEnumerated32DataObject
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         #endregion
 
         #region EDDBitEnumerated16DataObject
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

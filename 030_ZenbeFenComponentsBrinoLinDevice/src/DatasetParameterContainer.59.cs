@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// This is the all-time maximum of the electronics temperature. It can be cleared by
 		/// writing MID_ResetMinMaxRecords_1.
 		/// </summary>
-		public EDDFloatDataObject MID_ElecTempMax_1;
+		public EDDFloatDataObject MID_ElecTempMax_1 = new EDDFloatDataObject(MID_ElecTempMax_1_Attrs);
 
 		/// <summary>
 		/// The range spans almost the whole float range, so the range check bounds little beyond
@@ -51,14 +51,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "82939666-4385-715d-3e7e-462608212335", "unit", "UNIT"),
 				new DependencyAttribute(typeof(MID_ElecTempMax_1_GlobalDep), "SU_Temperature_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "edf3d9cc-e1e1-b3cc-4e1c-693454596b77", "Maximum value", "All-time maximum value of electronics temperature."),
-				new UserLevelAttribute((EDDUserLevel.Observer), EDDUserLevel.PlanningEngineer)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 
 		/// <summary>
 		/// Reset min/max values
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
+		public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1 = new EDDEnumerated16DataObject(MID_ResetMinMaxRecords_1_Attrs);
 
 		/// <summary>
 		/// Writing this enumeration makes the tool re-read the maximum, the minimum and this
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new DependencyAttribute(typeof(MID_ResetMinMaxRecords_1_GlobalDep), "LocalUserLevel", "STD_LockingState_1"),
 				new RefreshParametersAttribute("MID_ElecTempMax_1", "MID_ElecTempMin_1", "MID_ResetMinMaxRecords_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "ResetMinMaxValues", "216b31cc-e6d1-c2c1-aabe-bab7dda8cfe3", "Reset min/max values", "Reset control parameter for min/max records."),
-				new UserLevelAttribute((EDDUserLevel.Observer), EDDUserLevel.Operator)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 
@@ -103,10 +103,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantUnitAttribute("DeviceModelResources", "Hour_h", "e2a2837b-7b9a-655e-4b3b-6e6f3e3e0a56", "h", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DependencyAttribute(typeof(MID_ECCRepetitionTime_1_GlobalDep), "MID_ECCOffOn_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
-				new DatasetAffinityAttribute((ManagedObjectUpDownloadBehavior.Active), _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "ECCCleaningCycle", "2cdcd1a6-bcf4-c6c6-ccc2-ccb7a3bf9b85", "ECC cleaning cycle", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)"),
 				new ConstantHelpAttribute("DeviceModelResources", "ECCCleaningCycle_TT", "1f3a1bb1-de03-c2cc-b4a9-d5b2b7a176bb", "Enter the pause duration between electrode cleaning cycles", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)"),
-				new UserLevelAttribute((EDDUserLevel.Observer), EDDUserLevel.Operator)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DependencyAttribute(typeof(MID_InnerDiameter_1_GlobalDep), "STD_LockingState_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "InnerTubeDiameter", "df17b6dc-c8f1-96d9-b5ca-ce8cb7a07281", "Tube inner diameter", "inner diameter of the sensor tube. used to calculate flow values."),
-				new UserLevelAttribute((EDDUserLevel.Maintenance), EDDUserLevel.PlanningEngineer)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 
@@ -138,12 +138,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Renaming any of them breaks the string references in the DependencyAttribute and
 		/// RefreshParametersAttribute lists.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDFloatDataObject MID_ElecTempMin_1;
-		public EDDEnumerated16DataObject MID_ECCOffOn_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
+		public EDDFloatDataObject MID_ElecTempMin_1 = new EDDFloatDataObject(MID_ElecTempMin_1_Attrs);
+		public EDDEnumerated16DataObject MID_ECCOffOn_1 = new EDDEnumerated16DataObject(MID_ECCOffOn_1_Attrs);
 
 		/// <summary>
 		/// EPD electrode existing
@@ -163,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(MID_EPDElectrodeAvailable_1_GlobalDep), "STD_LockingState_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "EPDElectrodeExisting", "2c495bfb-4c4b-1613-0198-e5abd0bfb6af", "EPD electrode existing", "Descibes if the sensor provides a dedicated electrode for the EmptyPipeDetection measurment."),
-				new UserLevelAttribute((EDDUserLevel.Observer), EDDUserLevel.PlanningEngineer)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 
@@ -183,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantUnitAttribute("DeviceModelResources", "Meter_per_Second_m/s", "789b9280-6887-6864-4246-366157307514", "m/s", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new ConstantLabelAttribute("DeviceModelResources", "FlowVelocity", "fbebecde-edd8-b7dc-dd50-691852386780", "Flow velocity", "Measured flow velocity"),
-				new UserLevelValidityAttribute((EDDUserLevel.Maintenance))
+				new UserLevelValidityAttribute(1)
 			};
 		}		
 
@@ -206,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new DependencyAttribute(typeof(MID_NominalDiameter_1_GlobalDep), "STD_LockingState_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "NominalDiameter", "ed0ee8d8-aaf4-92d2-b5cc-d4cdb78d6460", "Nominal diameter", "Nominal diameter of the sensor tube. used to calculate flow values."),
 				new ConstantHelpAttribute("DeviceModelResources", "NominalDiameter_TT", "f0fcf89f-dece-ceb5-beb1-ebc685c9a5d1", "Shows the nominal diameter of the sensor", "Nominal diameter of the sensor tube. used to calculate flow values."),
-				new UserLevelAttribute((EDDUserLevel.Maintenance), EDDUserLevel.PlanningEngineer)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 
@@ -227,7 +223,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(MID_TemperatureSensorType_1_GlobalDep), "LocalUserLevel", "STD_LockingState_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "TemperatureSensorType", "49625e04-485b-1948-231b-eabbd6d7c1f0", "Temperature sensor type", "Type of sensor PT100,  PT1000, etc."),
-				new UserLevelAttribute((EDDUserLevel.Maintenance), EDDUserLevel.PlanningEngineer)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 
@@ -247,7 +243,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantEDDEnumeratedListAttribute(typeof(EarthPotSwitchState_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "GroundConnectionSwitch", "6284403a-bce1-d2d3-c8b1-e6af93ae9101", "Ground connection switch", "no description available"),
-				new UserLevelValidityAttribute((EDDUserLevel.Maintenance))
+				new UserLevelValidityAttribute(1)
 			};
 		}		
 
@@ -265,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantRangeAttribute(((UInt16)(0)), ((UInt16)(65535))),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "AssignTestPointX_2", "2f5a2e0d-e6fc-a7cf-afb5-e0cfb2d196e5", "Assign test point 2", "Selection parameter for Testpoint Selector object."),
-				new UserLevelAttribute((EDDUserLevel.Maintenance))
+				new UserLevelAttribute(1)
 			};
 		}		
 
@@ -285,9 +281,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantRangeAttribute(((byte)(0)), ((byte)(15))),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
 				new DependencyAttribute(typeof(MID_FlowFilter_1_GlobalDep), "STD_LockingState_1"),
-				new DatasetAffinityAttribute((ManagedObjectUpDownloadBehavior.Active), _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "FlowDamping", "f9e8f0d8-e084-5f5b-204a-505362594675", "Flow damping", "system damping (0...15) of the MID specific filter-block"),
-				new UserLevelAttribute((EDDUserLevel.Observer), EDDUserLevel.Operator)
+				new UserLevelAttribute(1, 2)
 			};
 		}		
 

@@ -18,15 +18,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// RefreshParametersAttribute strings below. Renaming one means updating every string that
         /// names it, since the compiler will not catch a mismatch.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-        public EDDEnumerated16DataObject MID_SystemFilterMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
+        public EDDEnumerated16DataObject MID_EPDAdjustControl_1 = new EDDEnumerated16DataObject(MID_EPDAdjustControl_1_Attrs);
+        public EDDFloatDataObject MID_EPDFullAdjustValue_1 = new EDDFloatDataObject(MID_EPDFullAdjustValue_1_Attrs);
+        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1 = new EDDFloatDataObject(MID_EPDEmptyAdjustValue_1_Attrs);
+        public EDDEnumerated16DataObject MID_EPDAdjustState_1 = new EDDEnumerated16DataObject(MID_EPDAdjustState_1_Attrs);
+        public EDDEnumerated16DataObject MID_SystemFilterMode_1 = new EDDEnumerated16DataObject(MID_SystemFilterMode_1_Attrs);
 
         /// <summary>
         /// The same register, 2297, is configured for both reading and writing. The

@@ -6,30 +6,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// The dependency attributes below refer to these fields by their exact names as strings.
 		/// Renaming a field without changing those strings breaks the link.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// The monitoring selector is a dependency of MID_EPDEmptyAdjustValue_1.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 		/// <summary>
 		/// Conductivity availability feeds MID_ConductivityEnable_1.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ECCOffOn_1;
 		/// <summary>
 		/// This bit-enumerated overview of active software options is listed as a dependency by the
 		/// coating and ECC settings.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// The locking state is a dependency of most of the writable settings here.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// This temperature enumeration is the only dependency of MID_ElecTempMin_1.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// The default of 0 lies at the lower edge of the 0..1 range. With the format "6.4f" a

@@ -3,67 +3,49 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.SynchronousSerial.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.SynchronousSerial.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Functions.OBJECT;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.CommunicationProtocolModel;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Combinations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Functions.ABSOLUTE;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Functions.NUMERIC;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // ENUMERATIONTYPE DATA OBJECT
-        public EDDEnumerated16DataObject FLOW_DensityForcing_1;
         /// <summary>
         /// These enumeration fields are the targets of the string names in the DependencyAttribute
         /// lists below. Keep each name identical to the string that refers to it.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         /// <summary>
         /// Both ECC polarity and ECC duration name MID_ECCOffOn_1 in their dependency lists.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ECCOffOn_1;
         /// <summary>
         /// External temperature names MID_TemperatureMode_1 in its dependency list.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
         /// <summary>
         /// This is the only 32-bit bit-enumeration here. The ECC polarity and ECC duration
         /// parameters both depend on it.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// STD_LockingState_1 is a 16-bit bit-enumeration. The ECC, fixed density and zero point
         /// parameters list it as a dependency.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Only the raw volume flow dependency names SU_VolumeFlow_1.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         /// <summary>
         /// External temperature takes its unit from this selection.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// Fixed density takes its unit from this selection.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
         // ATTRIBUTE METHOD
         private static DataObjectDecoratorAttributeBase[] MID_InputTemperature_1_Attrs()

@@ -16,11 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 { 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     	{
-   public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-   public EDDEnumerated16DataObject MID_DensityMode_1;
-   public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-   public EDDBitEnumerated16DataObject STD_LockingState_1;
-   public EDDEnumerated16DataObject SU_Density_1;
+   public EDDEnumerated16DataObject MID_DensityMode_1 = new EDDEnumerated16DataObject(MID_DensityMode_1_Attrs);
                /// <summary>
                /// Hidden coating hysteresis between 0 and 1, default 0.05. Its global dependency
                /// reads MID_ConductivityEnable_1 and STD_SWOptionActiveOverview_1, so renaming

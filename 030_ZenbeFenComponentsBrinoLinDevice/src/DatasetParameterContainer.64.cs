@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Holds the value that MID_ConductivityCalFactor_1 names as a dependency source, so its
 		/// dependency rule is re-evaluated when this value changes.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 		#endregion
 		
 		#region EDDEnumerated16DataObject
@@ -28,7 +27,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// MID_TemperatureMode_1 lists this field as a dependency, and its temperature source list
 		/// is built dynamically, so a change here can alter which choices are offered.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 		#endregion
 		
 		#region EDDEnumerated16DataObject
@@ -36,7 +34,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Named as a dependency of MID_CoatingMode_1; the dependency attribute refers to it by
 		/// this exact field name, so renaming the field breaks that link.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 		#endregion
 		
 		#region EDDEnumerated16DataObject
@@ -45,7 +42,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// the delimiter's dependency is keyed to the string "MID_SystemFilterMode_1", which must
 		/// match this name.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_SystemFilterMode_1;
 		#endregion
 		
 		#region EDDBitEnumerated32DataObject
@@ -53,7 +49,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// A 32-bit bit-enumerated value, unlike the 16-bit locking state below; MID_CoatingMode_1
 		/// depends on it by name.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		#endregion
 		
 		#region EDDBitEnumerated16DataObject
@@ -61,7 +56,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Every parameter here with a DependencyAttribute lists "STD_LockingState_1", so renaming
 		/// or removing this field affects all those dependency rules at once.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		
 		#region PLUGIN_CODE // private static DataObjectDecoratorAttributeBase[] MID_Testpoint3_1_Attrs()

@@ -4,9 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
     using global::BrinoLin.Infrastructure;
 
-    using global::BrinoLin.BasicDataTypes.DeviceDataModel.DeviceReferences;
-    using global::BrinoLin.BasicDataTypes.Frameworks.Core.Uuids;
-    using global::BrinoLin.BasicDataTypes.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
@@ -16,12 +13,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
 public partial class DatasetParameterContainer : DataObjectContainerBase 
 {
-	public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-	public EDDEnumerated16DataObject MB_ByteOrder_1;
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
-	public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-	public EDDEnumerated16DataObject SU_Temperature_1;
-	public EDDEnumerated16DataObject SU_Conductivity_1;
+	public EDDEnumerated16DataObject MB_ByteOrder_1 = new EDDEnumerated16DataObject(MB_ByteOrder_1_Attrs);
+	public EDDStringASCIIDataObject STD_ENPDeviceTag_1 = new EDDStringASCIIDataObject(STD_ENPDeviceTag_1_Attrs);
  
 	  /// <summary>
 	  /// Builds the decorator set for the conductivity gain value. The array length must equal the
@@ -50,7 +43,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// names are passed as text.
 			results[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_ConductivityValue_1_GlobalDep), "SU_Conductivity_1", "MID_ConductivityEnable_1");
 			results[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "Gain", "26c9fe3f-714c-7d44-9d60-f6f7473ac8d5", "Gain", "no description available");  
-			results[11] = new UserLevelValidityAttribute(UserLevelValidity.LevelService);
+			results[11] = new UserLevelValidityAttribute(1);
 			return results;
 		}
 /// <summary>
@@ -68,7 +61,7 @@ private static DataObjectDecoratorAttributeBase[] MID_CurrentHoldVoltage_1_Attrs
 			results[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("Resources", "Volt_V", "3630e490-506f-9661-ee67-dbc52a59b228", "V", "UNIT");
 			results[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f); 
 			results[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "CurrentHoldVoltage", "8fd37307-db22-df45-a046-b89dbde0455f", "Current hold voltage", "U_BRIDGE_MEAS @ EOC");  
-			results[8] = new UserLevelValidityAttribute(UserLevelValidity.LevelVendor);
+			results[8] = new UserLevelValidityAttribute(1);
 			return results;
 		}
 /// <summary>
@@ -88,7 +81,7 @@ private static DataObjectDecoratorAttributeBase[] MID_ElectronicsTemperature_1_A
 			results[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("Resources", "_unit", "ebe2dfe3-cac5-81f8-d202-d513b9508c31", "unit", "UNIT");
 			results[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_ElectronicsTemperature_1_GlobalDep), "SU_Temperature_1");
 			results[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "ElectronicTemperature", "01a94929-84a8-8b90-0600-c2f6b08ce6c6", "Electronic temperature", "Temperature of the electronics");  
-			results[10] = new UserLevelValidityAttribute(UserLevelValidity.LevelService);
+			results[10] = new UserLevelValidityAttribute(1);
 			return results;
 		}
 /// <summary>
@@ -105,7 +98,7 @@ private static DataObjectDecoratorAttributeBase[] MID_Testpoint1_1_Attrs()
 			results[4] = new ConstantEDDEditDisplayFormatAttribute("6.0f");
 			results[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f); 
 			results[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "TestPointX_1", "6c97e9fd-36ef-f671-8bc5-c58b08bdd23e", "Test point 1", "variableTestpoint selected by TestpointSelector object.");  
-			results[7] = new UserLevelValidityAttribute(UserLevelValidity.LevelVendor);
+			results[7] = new UserLevelValidityAttribute(1);
 			return results;
 		}
 /// <summary>
@@ -123,7 +116,7 @@ private static DataObjectDecoratorAttributeBase[] MID_PowerLineCurrentSync_1_Att
 			results[5] = new ConstantEDDEnumeratedListAttribute(typeof(PowerLineCurrentSync_ENUM16));
 			results[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)); 
 			results[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "PowerLineCurrentSynchronisation", "72927ab6-df3c-c54c-be34-b399be0c28cd", "Power line current synchronisation", "if powerline sync mode is set to auto, this parameter shows if MID runs synchrone or asynchrone.");  
-			results[8] = new UserLevelValidityAttribute(UserLevelValidity.LevelVendor);
+			results[8] = new UserLevelValidityAttribute(1);
 			return results;
 		}
 /// <summary>
@@ -143,7 +136,7 @@ private static DataObjectDecoratorAttributeBase[] MID_FilterDepthMedian_1_Attrs(
 			// Editability follows the device locking state. Every dataset parameter below carries
 			// the same dependency on STD_LockingState_1.
 			results[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_FilterDepthMedian_1_GlobalDep), "STD_LockingState_1");
-			results[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(UserLevelValidity.LevelVendor,_String_UpDownloadDatasetParameter);
+			results[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			results[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "FilterDepthMedian", "f445a67c-870c-1942-5832-793c2e5143ff", "Median filter depth ", "0: off; 1: auto; 2..20: independant (n*2-1: 3, 5, 7, ..., 39)");  
 			results[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("Resources", "MedianFilterDepth_TT", "82a1ff1a-e10c-0b2a-87c8-2fea26b2bf5a", "Set the filter depth to reduce the sensitivity of the measuring signal to interference peaks", "0: off; 1: auto; 2..20: independant (n*2-1: 3, 5, 7, ..., 39)");  
 			results[10] = new UserLevelAttribute(UserLevel.Operator);
@@ -165,7 +158,7 @@ private static DataObjectDecoratorAttributeBase[] MB_FloatByteOrder_1_Attrs()
 			// Writing this value triggers a re-read of MB_ByteOrder_1, so the two stay consistent
 			// in the tool after a change.
 			results[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("MB_ByteOrder_1");
-			results[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(UserLevelValidity.LevelVendor,_String_UpDownloadDatasetParameter);
+			results[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			results[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "FloatByteOrder", "7f5c75a9-bf04-8997-9546-60cbba7f5e38", "Float byte order", "no description available");  
 			results[10] = new UserLevelAttribute(UserLevel.Operator);
 			return results;
@@ -184,7 +177,7 @@ private static DataObjectDecoratorAttributeBase[] MB_DataTransMode_1_Attrs()
 			results[4] = new ConstantEDDEnumeratedListAttribute(typeof(DataTransMode_ENUM16));
 			results[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)); 
 			results[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_DataTransMode_1_GlobalDep), "STD_LockingState_1");
-			results[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(UserLevelValidity.LevelVendor,_String_UpDownloadDatasetParameter);
+			results[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			results[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "DataTransMode", "f9915ec6-a881-c25c-87ab-e0eff0a59b28", "Data transfer mode", "no description available");  
 			results[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("Resources", "DataTransferMode_TT", "49f81956-4839-7f77-6a49-10f997cb3c33", "Select data transfer mode", "no description available");  
 			results[10] = new UserLevelAttribute(UserLevel.Operator, UserLevel.Maintenance);
@@ -214,7 +207,7 @@ private static DataObjectDecoratorAttributeBase[] MB_LongTagName_1_Attrs()
 			results[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("STD_ENPDeviceTag_1");
 			// Unlike the other dataset members, the two tag parameters use factory-level dataset
 			// affinity.
-			results[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(UserLevelValidity.LevelFactory,_String_UpDownloadDatasetParameter);
+			results[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			results[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "StandardTagName", "6a0e4dc2-b5ab-0376-b17b-482a63cc07ca", "Device tag", "no description available");  
 			results[11] = new UserLevelAttribute(UserLevel.Operator, UserLevel.Maintenance);
 			return results;
@@ -233,7 +226,7 @@ private static DataObjectDecoratorAttributeBase[] MB_MaxInteger_1_Attrs()
 			results[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)65535);
 			results[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)); 
 			results[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_MaxInteger_1_GlobalDep), "STD_LockingState_1");
-			results[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(UserLevelValidity.LevelVendor,_String_UpDownloadDatasetParameter);
+			results[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			results[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "MaximumInteger", "8bf60c6c-b36e-b168-b278-60ca3bfa29f3", "Maximum integer value", "no description available");  
 			results[9] = new UserLevelAttribute(UserLevel.Operator, UserLevel.Maintenance);
 			return results;
@@ -254,7 +247,7 @@ private static DataObjectDecoratorAttributeBase[] MB_TagName_1_Attrs()
 			results[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)); 
 			results[6] = new EDDStringSizeAttribute(16);
 			results[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MB_TagName_1_GlobalDep), "STD_LockingState_1");
-			results[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(UserLevelValidity.LevelFactory,_String_UpDownloadDatasetParameter);
+			results[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 			results[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("Resources", "StandardTagName", "3ae7b0b3-6c25-13d2-d6cd-feeed88fdf0c", "Device tag", "no description available");  
 			results[10] = new UserLevelAttribute(UserLevel.Operator, UserLevel.Maintenance);
 			return results;

@@ -19,11 +19,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// These field names are the strings passed to DependencyAttribute. Renaming a field
         /// without updating those strings breaks the dependency lookup.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject	LocalUserLevel;
 
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject	MB_FieldbusWriteLockReset_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject	MB_FieldbusWriteLockReset_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MB_FieldbusWriteLockReset_1_Attrs);
 
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject	STD_LockingState_1;
         
         /// <summary>
         /// Telegram delay attributes, in milliseconds. The default is 6 and the range is 0 to 100,

@@ -10,32 +10,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         /// Defines parameter 'MB_FloatByteOrder_1'
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MB_FloatByteOrder_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MB_FloatByteOrder_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MB_FloatByteOrder_1_Attrs);
 
         /// <summary>
         /// Defines parameter 'MB_IntByteOrder_1'
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MB_IntByteOrder_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MB_IntByteOrder_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MB_IntByteOrder_1_Attrs);
 
         /// <summary>
         /// Defines parameter 'MB_StringByteOrder_1'
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MB_StringByteOrder_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MB_StringByteOrder_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(MB_StringByteOrder_1_Attrs);
 
         /// <summary>
         /// Defines parameter 'MDI_ModuleAvailable_1'
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_1_Attrs);
 
         /// <summary>
         /// Defines parameter 'MDI_ModuleAvailable_2'
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_2_Attrs);
 
         /// <summary>
         /// Defines parameter 'STD_LockingState_1'
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Initializes the constant attributes for parameter 'MB_ByteOrder_1'
         /// </summary>
@@ -62,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ByteOrder", "d6a48263-777e-1e5b-3164-776725876e6f", "Byte order", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ByteOrder_TT", "e6ead76c-685a-5731-5654-85347f746066", "Select byte transmission sequence", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Operator, global::BrinoLin.Extension.EDDDataTypes.UserLevel.Maintenance)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Maintenance)    
             };
         }
         /// <summary>
@@ -88,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleFirmwareRevision_1_GlobalDep), "MDI_ModuleAvailable_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "6a77650d-0f5f-ade2-b6d1-e19fcac4c0e1", "Software revision", "Main *10000 + Major *100 + Minor"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SoftwareRevision_TT", "5a792d04-4949-330b-c3be-bdd9bcc6d2f9", "Shows the software revision of the module", "Main *10000 + Major *100 + Minor"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Maintenance)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Maintenance)    
             };
         }
         /// <summary>
@@ -116,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleName_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleName", "d800f0b1-668c-525b-204a-525b575e716e", "Module name", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ModuleName_TT", "e205d1ba-cae2-5720-3c2f-796656775f68", "Shows the name of the module", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Service, global::BrinoLin.Extension.EDDDataTypes.UserLevel.Engineering)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Engineering)    
             };
         }
         /// <summary>
@@ -141,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(1),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "ef12f2b4-ede3-bba9-c6ae-dabdb37cd0c0", "Resource available", "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Operator)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator)    
             };
         }
         /// <summary>
@@ -168,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleHardwareRevision_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "6a77650f-075f-99d4-c2c1-e19fcac4c0e1", "Hardware revision", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ModuleHardwareRevision_TT", "52782bde-4051-4828-2e23-300f0d3bd1fa", "Shows the hardware revision of the module", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Service, global::BrinoLin.Extension.EDDDataTypes.UserLevel.Engineering)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Engineering)    
             };
         }
         /// <summary>
@@ -191,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleBootloaderRevision_1_GlobalDep), "MDI_ModuleAvailable_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "59843f15-5957-0631-102a-d8c5d1aacbe3", "Bootloader revision", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ModuleBootloaderRevision_TT", "bdc13f39-3c34-36fd-1321-4e5402224e52", "Shows the bootloader revision of the module firmware", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Operator)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator)    
             };
         }
         /// <summary>
@@ -217,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleSerialNumber_1_GlobalDep), "MDI_ModuleAvailable_1", "STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "bbfdd6b6-dcfa-b7c9-a9ae-e7bbbac07768", "Serial number", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ModuleSerialNumber_TT", "434a5323-4553-beae-90c9-e0c5b2cbceb8", "Shows the serial number of the module", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Service, global::BrinoLin.Extension.EDDDataTypes.UserLevel.Engineering)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Engineering)    
             };
         }
         /// <summary>
@@ -241,7 +240,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleFirmwareBuildNumber_1_GlobalDep), "MDI_ModuleAvailable_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "46765619-2773-2019-2701-52fcd4b6bfe2", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ModuleBuildNumberSoftware_TT", "c5d07f6b-6363-0315-0f0a-20532b540250", "Shows the build number of the module firmware", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Operator)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator)    
             };
         }
         /// <summary>
@@ -266,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleFirmwareRevision_2_GlobalDep), "MDI_ModuleAvailable_2"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "6a77650d-105f-ade2-b6d1-e19fcac4c0e1", "Software revision", "Main *10000 + Major *100 + Minor"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "SoftwareRevision_TT", "5a792d05-4949-330b-c3be-bdd9bcc6d2f9", "Shows the software revision of the module", "Main *10000 + Major *100 + Minor"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Maintenance)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Maintenance)    
             };
         }
         /// <summary>
@@ -292,7 +291,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.MDI_ModuleName_2_GlobalDep), "MDI_ModuleAvailable_2", "STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleName", "d800f0b1-668c-525b-214a-525b575e716e", "Module name", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ModuleName_TT", "e205d1ba-cae2-5721-3c2f-796656775f68", "Shows the name of the module", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.EDDDataTypes.UserLevel.Service, global::BrinoLin.Extension.EDDDataTypes.UserLevel.Engineering)    
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Engineering)    
             };
         }
         #endregion

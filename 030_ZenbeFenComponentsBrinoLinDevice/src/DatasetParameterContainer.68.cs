@@ -3,27 +3,18 @@ using System.ComponentModel.Design;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Versioning;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Framework;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Additional;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Events;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Validation;
-using BrinoLin.Extension.Frameworks.DataObjects.Persistence.Providers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
@@ -39,17 +30,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// <summary>
 		/// Parameter: ModuleAvailable (ef12f2b4-ede3-bba9-c6ae-dabdb37dd0c0)
     /// </summary>
-    public EDDU8DataObject MDI_ModuleAvailable_2;
     
     /// <summary>
 		/// Parameter: ModuleAvailable (ef12f2b4-ede3-bba9-c6ae-dabdb37ed0c0)
     /// </summary>
-    public EDDU8DataObject MDI_ModuleAvailable_3;
+    public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject(MDI_ModuleAvailable_3_Attrs);
     
     /// <summary>
 		/// Parameter: LockingState
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     
     /// <summary>
     /// Availability flag for the "_2" module group, at input register 10083. The hardware,

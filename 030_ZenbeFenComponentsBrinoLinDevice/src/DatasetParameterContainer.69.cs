@@ -10,17 +10,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// "$.Parameters.ModuleInfo_ActInstance" path, so renaming this field breaks those
         /// dependency strings without any compile error.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ModuleInfo_ActInstance;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ModuleInfo_ActInstance = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(ModuleInfo_ActInstance_Attrs);
         /// <summary>
         /// Named as a dependency source by module 3's build-number attributes. A rename must be
         /// repeated in every DependencyAttribute string array that lists it.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
         /// <summary>
         /// Module 4's firmware, hardware, bootloader, serial and name parameters all list this name
         /// as a dependency, so each of them is re-evaluated when it changes.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
         /// <summary>
         /// Module 5's revision and name parameters depend on this value together with
         /// ModuleInfo_ActInstance.
@@ -30,7 +28,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Only the string parameters (name, hardware revision, serial number) list this as a
         /// dependency. The numeric revision and build-number parameters do not react to it.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attribute set for module 3's firmware build number. It is read from input register 4986

@@ -1,32 +1,16 @@
 using System;
-using BrinoLin.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
-using SystemInterface.DataObjects.Common.DataTypes;
-using SystemInterface.DataObjects.Common.Membership.Communication.Interfaces;
-using SystemInterface.DataObjects.Common.Membership.Utility.Logging.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.ExtendedAttributes.DeviceHandling.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ExtendedAttributes.DeviceHandling.Static_Accessors;
-using BrinoLin.Extension.Frameworks.DataObjects.ExtendedAttributes.UIHints.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ExtendedAttributes.UIHints.Static_Accessors;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Devices.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Devices.Static_Accessors;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Helpers;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Tools;
-using BrinoLin.Extension.Frameworks.DataObjects.UnitTest.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enum;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Protocolls;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
@@ -37,27 +21,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDFloatDataObject CO_Input20mA_1;
 
-        public EDDEnumerated16DataObject CO_InputSelector_1;
 
-        public EDDFloatDataObject CO_Input04mA_1;
 
-        public EDDEnumerated16DataObject CO_SimulationMode_1;
 
-        public EDDFloatDataObject CO_TrimValueHi_1;
+        public EDDFloatDataObject CO_TrimValueHi_1 = new EDDFloatDataObject(CO_TrimValueHi_1_Attrs);
 
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
 
-        public EDDFloatDataObject CO_TrimValueLo_1;
+        public EDDFloatDataObject CO_TrimValueLo_1 = new EDDFloatDataObject(CO_TrimValueLo_1_Attrs);
 
-        public EDDEnumerated16DataObject CO_AdjustMode_1;
 
-        public EDDFloatDataObject CO_SimulationValue_1;
 
-        public EDDStringASCIIDataObject CTY_AuthorizedPersonLogin_1;
+        public EDDStringASCIIDataObject CTY_AuthorizedPersonLogin_1 = new EDDStringASCIIDataObject(CTY_AuthorizedPersonLogin_1_Attrs);
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] CO_OutValue_1_Attrs()
         {

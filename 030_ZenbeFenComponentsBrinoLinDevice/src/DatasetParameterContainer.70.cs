@@ -2,7 +2,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Constants;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -17,9 +16,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Services;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Modbus;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Log;
 using BrinoLin.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -30,23 +27,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// ActInstance values select which module or output instance the dependencies evaluate
         /// against. The "$.Parameters." paths below refer to these fields.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDU32DataObject ModuleInfo_ActInstance;
-        public EDDU8DataObject MDI_ModuleAvailable_5;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
+        public EDDEnumerated16DataObject PFS_StateMode_1 = new EDDEnumerated16DataObject(PFS_StateMode_1_Attrs);
+        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1 = new EDDEnumerated16DataObject(PFS_LimitCheckSelector_1_Attrs);
 
         /// <summary>
         /// Attributes for whether the module is present. The label text requires Operator

@@ -19,42 +19,28 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// The active instance of the pulse/frequency/switch block. Every dependency in this file
         /// names it through the "$.Parameters." path rather than by a plain field name.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
-        public EDDU16DataObject PFS_PulseSimulationValue_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
-        public EDDFloatDataObject PFS_FrequencySimulationValue_1;
-        public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
+        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1 = new EDDEnumerated16DataObject(PFS_FrequencySimulationMode_1_Attrs);
+        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1 = new EDDEnumerated16DataObject(PFS_PulseSimulationMode_1_Attrs);
+        public EDDU16DataObject PFS_PulseSimulationValue_1 = new EDDU16DataObject(PFS_PulseSimulationValue_1_Attrs);
+        public EDDFloatDataObject PFS_FrequencySimulationValue_1 = new EDDFloatDataObject(PFS_FrequencySimulationValue_1_Attrs);
+        public EDDEnumerated16DataObject PFS_StateSimulationValue_1 = new EDDEnumerated16DataObject(PFS_StateSimulationValue_1_Attrs);
+        public EDDEnumerated16DataObject PFS_StateSimulationMode_1 = new EDDEnumerated16DataObject(PFS_StateSimulationMode_1_Attrs);
         /// <summary>
         /// The frequency input selector is a dependency only for the frequency settings, measuring
         /// mode and damping.
         /// </summary>
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         /// <summary>
         /// The limit check selector is a dependency only for the switch-off value, where it governs
         /// which unit applies.
         /// </summary>
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
         /// <summary>
         /// The locking state appears in every dependency list in this file. A change to it can
         /// therefore re-evaluate all of these settings.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
         /// <summary>
         /// Three totalizer unit instances are listed separately. The switch-off value depends on
         /// each of them.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
 
         /// <summary>
         /// Operating mode chooses between the pulse, frequency and switch behaviour of the output.

@@ -20,31 +20,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// "$.Parameters.PulseFrequencyState_ActInstance", while sibling parameters are named
 		/// without a path.
 		/// </summary>
-		public EDDU32DataObject	PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject	PFS_OperatingMode_1;
-		public EDDEnumerated16DataObject	PFS_FrequencySimulationMode_1;
-		public EDDEnumerated16DataObject	PFS_PulseSimulationMode_1;
-		public EDDU16DataObject	PFS_PulseSimulationValue_1;
-		public EDDEnumerated16DataObject	PFS_StateMode_1;
-		public EDDFloatDataObject	PFS_PulseValue_1;
-		public EDDFloatDataObject	PFS_FrequencySimulationValue_1;
-		public EDDEnumerated16DataObject	PFS_StateSimulationValue_1;
-		public EDDEnumerated16DataObject	PFS_StateSimulationMode_1;
-		public EDDEnumerated16DataObject	PFS_FrequencyInputSelector_1;
+		public EDDFloatDataObject	PFS_PulseValue_1 = new EDDFloatDataObject(PFS_PulseValue_1_Attrs);
 		/// <summary>
 		/// Locking state. It appears in the dependency of every user-writable parameter shown, so a
 		/// change to it re-evaluates them all.
 		/// </summary>
-		public EDDBitEnumerated16DataObject	STD_LockingState_1;
 		/// <summary>
 		/// The SU_* unit selectors in this group are inputs to the dynamic unit of
 		/// PFS_FrequencyMinValue_1.
 		/// </summary>
-		public EDDEnumerated16DataObject	SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject	SU_Temperature_1;
-		public EDDEnumerated16DataObject	SU_Conductivity_1;
-		public EDDEnumerated16DataObject	SU_MassFlow_1;
-		public EDDEnumerated16DataObject	SU_CorrVolumeFlow_1;
 		/// <summary>
 		/// Simulation switch for the frequency output. NotPersistent keeps it out of stored
 		/// configurations, so the device reverts to its own state rather than a saved simulation

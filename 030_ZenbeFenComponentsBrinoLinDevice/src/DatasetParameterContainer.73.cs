@@ -20,35 +20,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// "$.Parameters.PulseFrequencyState_ActInstance" rather than by its bare name. Renaming it
 		/// therefore means updating every one of those strings.
 		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		/// <summary>
 		/// Every dependency list in this container names PFS_OperatingMode_1, so all pulse,
 		/// frequency and switch settings are re-evaluated when it changes.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
-		public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
-		public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-		public EDDU16DataObject PFS_PulseSimulationValue_1;
-		public EDDFloatDataObject PFS_FrequencySimulationValue_1;
-		public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 		/// <summary>
 		/// PFS_FrequencyInputSelector_1 appears only in the Response time dependency list.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 		
 		//State variable as a Bit enum of 16 bits
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		//Volume unit
-		public EDDEnumerated16DataObject SU_CorrVolume_1;
+		public EDDEnumerated16DataObject SU_CorrVolume_1 = new EDDEnumerated16DataObject(SU_CorrVolume_1_Attrs);
 		/// <summary>
 		/// The volume, corrected volume and mass unit fields feed the dynamic unit of Pulse
 		/// scaling.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Mass_1;
-		public EDDEnumerated16DataObject SU_Volume_1;
+		public EDDEnumerated16DataObject SU_Mass_1 = new EDDEnumerated16DataObject(SU_Mass_1_Attrs);
+		public EDDEnumerated16DataObject SU_Volume_1 = new EDDEnumerated16DataObject(SU_Volume_1_Attrs);
 
 		// &PFS_OverallSignalDamping.label;	Response time
 		// &PFS_OverallSignalDamping.help;	Specifies how quickly the output reaches the measured value change of 63 % of 100 % of the measured value change

@@ -1,19 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 	using System;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Types;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.StandardOptions;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.MethodInterfaces;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.CustomFunctions.Expressions;
 	
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase {

@@ -1,6 +1,4 @@
 using System.Diagnostics;
-using BrinoLin.Extension.DataTypes.Framework;
-using BrinoLin.Extension.DataTypes.DataClasses;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

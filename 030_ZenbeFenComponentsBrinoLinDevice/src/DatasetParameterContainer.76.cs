@@ -2,8 +2,6 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.PlatformSpecific.AllProtocolStacks;
-using BrinoLin.Extension.Frameworks.DataObjects.PlatformSpecific.ComposedDataObject;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -12,9 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.DataObjects.OperationsAndCommands;
-using EDDRuleStandArd.EDDRuleStandArd.EDDRule;
-using EDDRuleStandArd.EDDRuleStandArd.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using System.Diagnostics.CodeAnalysis;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -45,7 +40,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// only, whose unit is dynamic.
         /// </summary>
         public EDDEnumerated16DataObject SU_VolumeFlow_1 = new EDDEnumerated16DataObject();
-        public EDDEnumerated16DataObject SU_Temperature_1 = new EDDEnumerated16DataObject();
         public EDDEnumerated16DataObject SU_Conductivity_1 = new EDDEnumerated16DataObject();
         public EDDEnumerated16DataObject SU_MassFlow_1 = new EDDEnumerated16DataObject();
         public EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = new EDDEnumerated16DataObject();
@@ -77,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 "PFS_OperatingMode_2",
                 "PFS_StateMode_2",
                 "STD_LockingState_1"),
-                new DatasetAffinityAttribute(DatasetWriteMode.up_or_down,_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
                 new ConstantLabelAttribute("DeviceModelResources","FailureMode","e8ddc5c8-da01-d2c2-a2c2-b8ca57546938","Failure mode","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."),
                 new ConstantHelpAttribute("DeviceModelResources","FailureModeOutputs_TT","354d4824-3f0f-bea2-b495-e8b5c1e399ed","Define output behavior in alarm condition","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll."),
@@ -107,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 "PFS_OperatingMode_2",
                 "PFS_StateMode_2",
                 "STD_LockingState_1"),
-                new DatasetAffinityAttribute(DatasetWriteMode.up_or_down,_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
                 new ConstantLabelAttribute("DeviceModelResources","SwitchOnDelay","bbf6c4ec-d708-b3cc-8dca-8fc0cbb1fc65","Switch-on delay","Previous: EinschaltVerzoegerung, Die Einschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Einschaltvorgang des Statusausgangs verzögert."),
                 new ConstantHelpAttribute("DeviceModelResources","SwitchOnDelay_TT","2ed80dcc-f1ef-c88d-bc6c-dedaa903b59f","Define delay for the switch-on of status output","Previous: EinschaltVerzoegerung, Die Einschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Einschaltvorgang des Statusausgangs verzögert."),
@@ -148,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 "TIC_TotUnit_2",
                 "TIC_TotUnit_3",
                 "SU_VolumeFlow_1"),
-                new DatasetAffinityAttribute(DatasetWriteMode.up_or_down,_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
                 new ConstantLabelAttribute("DeviceModelResources","SwitchOffValue","4ec9d0c8-e5fc-c4c7-a6a3-d3b2aabcebe0","Switch-off value","Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs "),
                 new ConstantHelpAttribute("DeviceModelResources","SwitchOffValue_TT","0c393dda-e601-c3a6-95b0-d0b9b4f1d1dd","Enter measured value for the switch-off point ","Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs "),
@@ -174,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new DependencyAttribute(typeof(PFS_OutSignalInvert_2_GlobalDep),
                 "$.Parameters.PulseFrequencyState_ActInstance",
                 "STD_LockingState_1"),
-                new DatasetAffinityAttribute(DatasetWriteMode.up_or_down,_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
                 new ConstantLabelAttribute("DeviceModelResources","InvertOutputSignal","4312eade-dada-abde-d5c8-edbdbb84d8c3","Invert output signal","Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird."),
                 new ConstantHelpAttribute("DeviceModelResources","InvertOutputSignal_TT","545353cf-c4e7-dad5-baca-dbca7cdeb4d2","Invert the output signal","Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird."),
@@ -202,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 "PFS_OperatingMode_2",
                 "PFS_StateMode_2",
                 "STD_LockingState_1"),
-                new DatasetAffinityAttribute(DatasetWriteMode.up_or_down,_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
                 new ConstantLabelAttribute("DeviceModelResources","AssignDiagnosticClass","6868623e-c6c8-c2c2-b9d0-e5dbc684bd9c","Assign diagnostic behavior","Message selector"),
                 new ConstantHelpAttribute("DeviceModelResources","AssignDiagnosticBehaviorSwitchOutput_TT","c7d8c079-7671-1231-2c37-5d3ecb390161","Select diagnostic behavior for switch output","Message selector"),
@@ -291,7 +285,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 "$.Parameters.PulseFrequencyState_ActInstance",
                 "PFS_OperatingMode_2",
                 "STD_LockingState_1"),
-                new DatasetAffinityAttribute(DatasetWriteMode.up_or_down,_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 
                 new ConstantLabelAttribute("DeviceModelResources","FailureMode","e7ddc5c8-da01-d2c2-a2c2-b8ca57516a43","Failure mode","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
                 new ConstantHelpAttribute("DeviceModelResources","FailureModeOutputs_TT","354d4824-3f0f-bea2-b495-e8b5bee4a4ec","Define output behavior in alarm condition","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),

@@ -18,46 +18,30 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Index of the output instance. Every dependency here refers to it through the
         /// "$.Parameters." path rather than a bare name, so it is resolved outside this container.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-        public EDDEnumerated16DataObject PFS_OperatingMode_2;
 
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_2;
 
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_2;
 
-        public EDDU16DataObject PFS_PulseSimulationValue_2;
 
-        public EDDEnumerated16DataObject PFS_StateMode_2;
 
-        public EDDFloatDataObject PFS_PulseValue_2;
+        public EDDFloatDataObject PFS_PulseValue_2 = new EDDFloatDataObject(PFS_PulseValue_2_Attrs);
 
-        public EDDFloatDataObject PFS_FrequencySimulationValue_2;
 
-        public EDDEnumerated16DataObject PFS_StateSimulationValue_2;
 
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_2;
 
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
 
         /// <summary>
         /// Locking state that most writable parameters here depend on. The read-back values do not
         /// list it.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Unit selectors that feed the dynamic unit of the minimum frequency value.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
         /// <summary>
         /// Builds the attributes for the pulse simulation mode. It is the only method here with

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
   using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-  using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.RulesAndDependencies;
 
   /// <summary>	DataSet parameters, which are saved as <see cref="EDDScalarDataObjectBase"/> </summary>
   public partial class DatasetParameterContainer : DataObjectContainerBase
@@ -19,64 +18,44 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
 
     // parameter dataset: PulseFrequencyState
-    public EDDU32DataObject PulseFrequencyState_ActInstance;
   
     // parameter dataset: PFS_OperatingMode
-    public EDDEnumerated16DataObject PFS_OperatingMode_2;
   
     // parameter dataset: PFS_FrequencySimulationMode
-    public EDDEnumerated16DataObject PFS_FrequencySimulationMode_2;
   
     // parameter dataset: PFS_PulseSimulationMode
-    public EDDEnumerated16DataObject PFS_PulseSimulationMode_2;
   
     // parameter dataset: PFS_PulseInputSelector
-    public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
   
     // parameter dataset: PFS_PulseSimulationValue
-    public EDDU16DataObject PFS_PulseSimulationValue_2;
 
     // parameter dataset: PFS_StateMode
-    public EDDEnumerated16DataObject PFS_StateMode_2;
 
     // parameter dataset: PFS_FrequencySimulationValue
-    public EDDFloatDataObject PFS_FrequencySimulationValue_2;
 
     // parameter dataset: PFS_StateSimulationValue
-    public EDDEnumerated16DataObject PFS_StateSimulationValue_2;
   
     // parameter dataset: PFS_StateSimulationMode
-    public EDDEnumerated16DataObject PFS_StateSimulationMode_2;
   
     // parameter dataset: PFS_FrequencyInputSelector
-    public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
   
     // parameter dataset: STD_LockingState
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
   
     // parameter dataset: SU_VolumeFlow
-    public EDDEnumerated16DataObject SU_VolumeFlow_1;
   
     // parameter dataset: SU_CorrVolume
-    public EDDEnumerated16DataObject SU_CorrVolume_1;
   
     // parameter dataset: SU_Temperature
-    public EDDEnumerated16DataObject SU_Temperature_1;
   
     // parameter dataset: SU_Mass
-    public EDDEnumerated16DataObject SU_Mass_1;
   
     // parameter dataset: SU_Conductivity
-    public EDDEnumerated16DataObject SU_Conductivity_1;
   
     // parameter dataset: SU_Volume
-    public EDDEnumerated16DataObject SU_Volume_1;
   
     // parameter dataset: SU_MassFlow
-    public EDDEnumerated16DataObject SU_MassFlow_1;
   
     // parameter dataset: SU_CorrVolumeFlow
-    public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
   
     #endregion Parameters
 
@@ -100,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new RefreshParametersAttribute(new[] { @"PFS_FrequencySimulationMode_2", @"PFS_FrequencySimulationValue_2", @"PFS_PulseSimulationMode_2", @"PFS_PulseSimulationValue_2", @"PFS_StateSimulationMode_2", @"PFS_StateSimulationValue_2" }),
         new ConstantLabelAttribute(@"DeviceModelResources", @"PulseValue_2", @"edf6a3c6-c20a-c5d0-c8ad-d7d0beb2d6b8", @"Pulse value 2", @"Previous: WertSimulationImpuls, Hier wird die Anzahl Impulse vorgegeben, die während der Simulation ausgegeben werden."),
         new ConstantHelpAttribute(@"DeviceModelResources", @"PulseOutputValue_TT", @"462d4c17-4856-ccc8-98c8-f6c8baf1cdde", @"Enter the number of pulses for simulation", @"Previous: WertSimulationImpuls, Hier wird die Anzahl Impulse vorgegeben, die während der Simulation ausgegeben werden."),
-        new UserLevelAttribute(UserLevels.alwaysIntegrator, UserLevels.expert)
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -120,10 +99,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new ConstantEDDEnumeratedListAttribute(typeof(StateMode_ENUM16)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new DependencyAttribute(typeof(PFS_StateMode_2_GlobalDep), new[] { @"$.Parameters.PulseFrequencyState_ActInstance", @"PFS_OperatingMode_2", @"STD_LockingState_1" }),
-        new DatasetAffinityAttribute(DatasetAffinityTargets.Default, _String_UpDownloadDatasetParameter),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
         new ConstantLabelAttribute(@"DeviceModelResources", @"SwitchOutputFunction", @"fe0cdbe2-ddca-c19c-b1b5-e7ced5527255", @"Switch output function", @"no description available"),
         new ConstantHelpAttribute(@"DeviceModelResources", @"SwitchOutputFunction_TT", @"eeef03d2-b4fd-98b1-a7c4-ece4a9cc9a8e", @"Select function for switch output", @"no description available"),
-        new UserLevelAttribute(UserLevels.alwaysIntegrator, UserLevels.expert)
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -149,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new DependencyAttribute(typeof(PFS_StateOutValue_2_GlobalDep), new[] { @"$.Parameters.PulseFrequencyState_ActInstance", @"PFS_OperatingMode_2" }),
         new ConstantLabelAttribute(@"DeviceModelResources", @"SwitchStatus_2", @"fdfad5c6-edd6-c2dd-d7b2-98285242816f", @"Switch status 2", @"Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
         new ConstantHelpAttribute(@"DeviceModelResources", @"CurrentSwitchStatus_TT", @"344408c1-d6f3-d8c7-ad96-bac29efadcea", @"Shows the current switch output status", @"Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
-        new UserLevelValidityAttribute(UserLevels.alwaysIntegrator)
+        new UserLevelValidityAttribute(1)
       };
     }
 
@@ -172,9 +151,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
         new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"8a977d39-719b-6a58-5433-4d3619121731", @"unit", @"UNIT"),
         new DependencyAttribute(typeof(PFS_PulseValue_2_GlobalDep), new[] { @"$.Parameters.PulseFrequencyState_ActInstance", @"SU_CorrVolume_1", @"SU_Mass_1", @"PFS_OperatingMode_2", @"PFS_PulseInputSelector_2", @"STD_LockingState_1", @"SU_Volume_1" }),
-        new DatasetAffinityAttribute(DatasetAffinityTargets.Default, _String_UpDownloadDatasetParameter),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
         new ConstantLabelAttribute(@"DeviceModelResources", @"PulseScaling", @"ebf8e0c8-dffb-525b-214d-576b5f5f7064", @"Pulse scaling", @"Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."),
-        new UserLevelAttribute(UserLevels.alwaysIntegrator, UserLevels.expert)
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -201,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new RefreshParametersAttribute(new[] { @"PFS_FrequencySimulationMode_2", @"PFS_FrequencySimulationValue_2", @"PFS_PulseSimulationMode_2", @"PFS_PulseSimulationValue_2", @"PFS_StateSimulationMode_2", @"PFS_StateSimulationValue_2" }),
         new ConstantLabelAttribute(@"DeviceModelResources", @"SimulationValueFrequency_2", @"aba94643-3a6d-d70b-2232-5242391b4f5b", @"Frequency value 2", @"Previous: WertSimulationFrequenz,Der Parameter bestimmt die Frequenz, die bei aktiver Simulation auf dem Frequenzausgang ausgegeben wird."),
         new ConstantHelpAttribute(@"DeviceModelResources", @"FrequencyOutputValue_TT", @"3b797633-5723-1704-342b-4c4bfc40cce5", @"Enter the frequency value for the simulation", @"Previous: WertSimulationFrequenz,Der Parameter bestimmt die Frequenz, die bei aktiver Simulation auf dem Frequenzausgang ausgegeben wird."),
-        new UserLevelAttribute(UserLevels.alwaysIntegrator, UserLevels.expert)
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -226,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new DependencyAttribute(typeof(PFS_FrequencyOutValue_2_GlobalDep), new[] { @"$.Parameters.PulseFrequencyState_ActInstance", @"PFS_OperatingMode_2" }),
         new ConstantLabelAttribute(@"DeviceModelResources", @"OutputFrequency_2", @"4529f8e0-d80e-b0b7-d5a9-d9d7cdb5cab5", @"Output frequency 2", @"Previous: IstwertFrequenz, Anzeige des aktuell rechnerisch ermittelten Istwerts der Ausgangsfrequenz."),
         new ConstantHelpAttribute(@"DeviceModelResources", @"OutputFrequency_TT", @"2e6101cd-f7ec-b3d5-9bb6-f5dcadd0a6d4", @"Shows the value currently measured for the frequency output", @"Previous: IstwertFrequenz, Anzeige des aktuell rechnerisch ermittelten Istwerts der Ausgangsfrequenz."),
-        new UserLevelValidityAttribute(UserLevels.alwaysIntegrator)
+        new UserLevelValidityAttribute(1)
       };
     }
 
@@ -250,10 +229,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
         new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"ae9f9f9f-88a7-8864-3b6f-58737e6f6d7c", @"unit", @"UNIT"),
         new DependencyAttribute(typeof(PFS_FrequencyMaxValue_2_GlobalDep), new[] { @"$.Parameters.PulseFrequencyState_ActInstance", @"SU_Conductivity_1", @"SU_CorrVolumeFlow_1", @"PFS_FrequencyInputSelector_2", @"SU_MassFlow_1", @"PFS_OperatingMode_2", @"STD_LockingState_1", @"SU_Temperature_1", @"SU_VolumeFlow_1" }),
-        new DatasetAffinityAttribute(DatasetAffinityTargets.Default, _String_UpDownloadDatasetParameter),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
         new ConstantLabelAttribute(@"DeviceModelResources", @"MaximumValueMeasuringRange", @"596a574e-406d-022c-2c0d-3ad7cd94cc9d", @"Measuring value at maximum frequency", @"Previous: Wert_fmax, Der Wert-fmax stellt den Wert der Führungsgröße dar, bei dem die maximale Frequenz (Endfrequenz) ausgegeben wird."),
         new ConstantHelpAttribute(@"DeviceModelResources", @"MeasuringValueMeasuringRange_TT", @"39706343-6157-2a28-fe0a-49491427ceda", @"Enter measured value for maximum frequency", @"Previous: Wert_fmax, Der Wert-fmax stellt den Wert der Führungsgröße dar, bei dem die maximale Frequenz (Endfrequenz) ausgegeben wird."),
-        new UserLevelAttribute(UserLevels.alwaysIntegrator, UserLevels.expert)
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -273,10 +252,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         new ConstantEDDEnumeratedListAttribute(typeof(StateValueSelector_ENUM16)),
         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
         new DependencyAttribute(typeof(PFS_StateValueSelector_2_GlobalDep), new[] { @"$.Parameters.PulseFrequencyState_ActInstance", @"PFS_OperatingMode_2", @"PFS_StateMode_2", @"STD_LockingState_1" }),
-        new DatasetAffinityAttribute(DatasetAffinityTargets.Default, _String_UpDownloadDatasetParameter),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
         new ConstantLabelAttribute(@"DeviceModelResources", @"AssignStatus", @"bbf6b5d2-e4fd-b9bd-a7ce-cdcddcd17c65", @"Assign status", @"PFS-State: Selector for mode state value."),
         new ConstantHelpAttribute(@"DeviceModelResources", @"AssignStatus_TT", @"d9c9f2d9-e7f5-b9a7-c0aa-ebebc9e1aa9f", @"Select device status for switch output", @"PFS-State: Selector for mode state value."),
-        new UserLevelAttribute(UserLevels.alwaysIntegrator, UserLevels.expert)
+        new UserLevelAttribute(1, 2)
       };
     }
 

@@ -19,53 +19,38 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// "$.Parameters.PulseFrequencyState_ActInstance", while sibling fields are named bare.
 		/// Keep that path in step if the field is renamed or moved.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_StateSwitchOnValue_2;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_StateSwitchOnValue_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(PFS_StateSwitchOnValue_2_Attrs);
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyFailsafeMode_2;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyFailsafeMode_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(PFS_FrequencyFailsafeMode_2_Attrs);
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_OperatingMode_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_StateSwitchOffValue_2;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_StateSwitchOffValue_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(PFS_StateSwitchOffValue_2_Attrs);
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencySimulationMode_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_PulseSimulationMode_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencyMinValue_2;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencyMinValue_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(PFS_FrequencyMinValue_2_Attrs);
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject PFS_PulseSimulationValue_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateMode_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencySimulationValue_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencyMaxValue_2;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencyMaxValue_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(PFS_FrequencyMaxValue_2_Attrs);
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateSimulationValue_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateSimulationMode_2;
 		
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
 		
 		/// <summary>
 		/// STD_SWOptionActiveOverview_1 feeds the frequency selector's dependency, so its dynamic
 		/// list depends on which software options are active.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
 		/// <summary>
 		/// STD_LockingState_1 appears in every output setting's dependency, so each of those
 		/// settings' states follows the locking state.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// The simulated switch state is marked not persistent, so it is not kept with the stored

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// CTY_LogBookSelectedTotalizerValue_1 lists it as a dependency, so a change here makes
 		/// that value's dynamic unit be re-evaluated.
 		/// </summary>
-		public EDDEnumerated16DataObject CTY_LogBookSelectedTotUnit_1;
+		public EDDEnumerated16DataObject CTY_LogBookSelectedTotUnit_1 = new EDDEnumerated16DataObject(CTY_LogBookSelectedTotUnit_1_Attrs);
 
 #pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'name'
 
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Upper day limit for CTY_LogBookDay_1. That parameter depends on this field, and its
 		/// range is a DynamicRangeAttribute rather than a fixed one.
 		/// </summary>
-		public EDDU8DataObject CTY_HiLimitDays_1;
+		public EDDU8DataObject CTY_HiLimitDays_1 = new EDDU8DataObject(CTY_HiLimitDays_1_Attrs);
 
 #pragma warning restore 1591 // Missing XML comment for publicly visible type or member 'name'
 
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Index of the logbook entry currently selected. The authorized-person and totalizer-value
 		/// readouts depend on it, so changing it re-evaluates the fields that show that entry.
 		/// </summary>
-		public EDDU32DataObject CTY_LogBookSelectedEventID_1;
+		public EDDU32DataObject CTY_LogBookSelectedEventID_1 = new EDDU32DataObject(CTY_LogBookSelectedEventID_1_Attrs);
 
 #pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'name'
 
@@ -48,7 +48,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Date/time display format. CTY_LogBookAmPm_1 depends on it, so a change here re-evaluates
 		/// the AM/PM field.
 		/// </summary>
-		public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
 
 #pragma warning restore 1591 // Missing XML comment for publicly visible type or member 'name'
 
@@ -56,7 +55,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Bit-enumerated locking state. Most writable logbook parameters in this file name it as a
 		/// dependency, so a change in locking re-evaluates those parameters.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 #pragma warning disable 1591 // Missing XML comment for publicly visible type or member 'name'
 

@@ -11,7 +11,7 @@ public partial class DatasetParameterContainer : global::BrinoLin.Extension.Fram
     /// </para>
     /// <para>links to STD_ChangeLoginPasswordConfirm_1_1.html</para>
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ChangeLoginPasswordConfirm_1;
+    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ChangeLoginPasswordConfirm_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(STD_ChangeLoginPasswordConfirm_1_Attrs);
 
     /// <summary>
     /// <c cref="STD_ChangeLoginPasswordState_1">STD_ChangeLoginPasswordState_1</c>
@@ -22,7 +22,7 @@ public partial class DatasetParameterContainer : global::BrinoLin.Extension.Fram
     /// </para>
     /// <para>links to STD_ChangeLoginPasswordState_1_1.html</para>
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_ChangeLoginPasswordState_1;
+    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_ChangeLoginPasswordState_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject(STD_ChangeLoginPasswordState_1_Attrs);
 
     /// <summary>
     /// <c cref="STD_ChangeLoginPasswordFirst_1">STD_ChangeLoginPasswordFirst_1</c>
@@ -33,7 +33,7 @@ public partial class DatasetParameterContainer : global::BrinoLin.Extension.Fram
     /// </para>
     /// <para>links to STD_ChangeLoginPasswordFirst_1_1.html</para>
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ChangeLoginPasswordFirst_1;
+    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ChangeLoginPasswordFirst_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(STD_ChangeLoginPasswordFirst_1_Attrs);
 
     /// <summary>
     /// <c cref="STD_LockingState_1">STD_LockingState_1</c>
@@ -44,7 +44,6 @@ public partial class DatasetParameterContainer : global::BrinoLin.Extension.Fram
     /// </para>
     /// <para>links to STD_LockingState_1_1.html</para>
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Builds the decorators for the order code. The array length must equal the number of slots

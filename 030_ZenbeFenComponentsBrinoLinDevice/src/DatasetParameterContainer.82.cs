@@ -22,22 +22,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Local copies, one per diagnostic category, used by the dependency rule on
 		/// SPV_DiagListItem1Union_1.
 		/// </summary>
-		public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local;
-		public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local_MI;
-		public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local;
-		public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local_MI;
-		public EDDEnumerated32DataObject Check_DiagListItem1Union_Local;
-		public EDDEnumerated32DataObject Check_DiagListItem1Union_Local_MI;
-		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local;
-		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI;
-		public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local;
-		public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local_MI;
-		public EDDEnumerated16DataObject STD_UserLevel_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDU16DataObject STD_AccessCode_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
+		public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Failure_DiagListItem1Union_Local_Attrs);
+		public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Failure_DiagListItem1Union_Local_MI_Attrs);
+		public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem1Union_Local_Attrs);
+		public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem1Union_Local_MI_Attrs);
+		public EDDEnumerated32DataObject Check_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem1Union_Local_Attrs);
+		public EDDEnumerated32DataObject Check_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Check_DiagListItem1Union_Local_MI_Attrs);
+		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem1Union_Local_Attrs);
+		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem1Union_Local_MI_Attrs);
+		public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local = new EDDEnumerated32DataObject(NotCategorized_DiagListItem1Union_Local_Attrs);
+		public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(NotCategorized_DiagListItem1Union_Local_MI_Attrs);
+		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem2EventCategory_1_Attrs);
+		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem2Union_1_Attrs);
 
 		/// <summary>
 		/// Access code for the write protection, entered as a number from 0 to 9999 and checked by
@@ -140,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SPV_EventClassFlowMonitoring_1_GlobalDep), "STD_LockingState_1"),
-			new DatasetAffinityAttribute(EDDDatasetAffinityKind.Type.Dynamic, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_842", "9b7e3728-3437-0807-0b48-4a1f221df918", "Assign behavior of diagnostic no. 842", "no description available"),
 			new UserLevelAttribute(1, 2),
 		};
@@ -209,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SPV_Diag835_SevStatusClass_1_GlobalDep), "STD_LockingState_1"),
-			new DatasetAffinityAttribute(EDDDatasetAffinityKind.Type.Dynamic, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_835", "4a2d2bd7-0c37-025a-043e-323becebedd7", "Assign behavior of diagnostic no. 835", "no description available"),
 			new UserLevelAttribute(1, 2),
 		};
@@ -229,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			new ConstantUnitAttribute("DeviceModelResources", "Second_s", "82768373-739f-5b20-4261-1702d408f617", "s", "UNIT"),
 			new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 			new DependencyAttribute(typeof(SPV_AlarmDelay_1_GlobalDep), "STD_LockingState_1"),
-			new DatasetAffinityAttribute(EDDDatasetAffinityKind.Type.Dynamic, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "AlarmDelayX", "ec0cc3dc-c980-665b-2050-5265544f6f4a", "Alarm delay", "Alarmverzögerung"),
 			new UserLevelAttribute(1, 2),
 		};

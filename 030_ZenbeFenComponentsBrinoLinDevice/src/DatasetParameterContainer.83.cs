@@ -1,29 +1,13 @@
 using System.Diagnostics.CodeAnalysis;
-using BrinoLin.Extension.Frameworks.DataObjects.AdvancedConfiguration.ActionsAndView;
-using BrinoLin.Extension.Frameworks.DataObjects.AdvancedConfiguration.ActionsAndView.SubContracts.Triggers;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Simulation;
-using BrinoLin.Extension.Frameworks.DataObjects.StatusSignals;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AdvancedSubContracts.DitaVisualizations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AdvancedSubContracts.DitaVisualizations.DiagnosisDTMXX;
-using BrinoLin.Extension.Frameworks.Interfaces.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.LiveList;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DetectRules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.LiveList;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Object;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Documentation;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.DetectRules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ExtensionSubContracts;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Ethernet;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -4,8 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.FixedSize;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Complex;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
@@ -13,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.SpecificRules;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -17,29 +17,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Per-category local enumerations used only as dependency inputs of
         /// SPV_DiagListItem2Union_1. Each category has a plain and an _MI variant.
         /// </summary>
-        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local_MI;
+        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Failure_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Failure_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Check_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local = new EDDEnumerated32DataObject(NotCategorized_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(NotCategorized_DiagListItem2Union_Local_MI_Attrs);
         /// <summary>
         /// Dependency input for the pulse/frequency output event classes, diagnostics 442 and 443.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         /// <summary>
         /// Lock state read by every behaviour-assignment dependency in this file.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Refresh targets of the current and previous timestamp parameters.
         /// </summary>
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
-        public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
+        public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_PreviousSysConditionUnion_1_Attrs);
 
         /// <summary>
         /// Behaviour (alarm/warning class) of diagnostic 302. It is read and written at the same

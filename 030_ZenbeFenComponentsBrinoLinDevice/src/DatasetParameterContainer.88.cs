@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-	using global::BrinoLin.Extension.DataTypes.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;

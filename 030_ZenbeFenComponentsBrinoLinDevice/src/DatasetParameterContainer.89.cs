@@ -13,9 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
 
         /// <summary>
         /// Failure handling for totalizer 1 at register 2605, restricted to Administrator and
@@ -33,13 +31,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(TIC_FailsafeMode_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),
-                        new DatasetAffinityAttribute((int)DatasetType.DatasetParameter, _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources","FailureMode","f618e4b1-d9d0-c160-5451-3b453943607a","Failure mode","Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
                         new ConstantHelpAttribute("DeviceModelResources","FailureModeTotalizer_TT","4f4dd1ce-bafd-b0c3-b779-cfb1b5cbdde5","Define totalizer behavior in alarm condition","Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
-                        new UserLevelAttribute((int)UserLevelType.Administrator, (int)UserLevelType.Technician)};
+                        new UserLevelAttribute(1, 2)};
         }
         
-        public EDDEnumerated16DataObject TIC_Control_1;
+        public EDDEnumerated16DataObject TIC_Control_1 = new EDDEnumerated16DataObject(TIC_Control_1_Attrs);
 
         /// <summary>
         /// Operating mode for totalizer 1 at register 2604, one register below the failure mode. It
@@ -56,13 +54,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(TIC_SumMode_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),
-                        new DatasetAffinityAttribute((int)DatasetType.DatasetParameter, _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources","TotalizerOperationMode","b112e7d5-c5c4-b5bf-ccb3-dab6c1697084","Totalizer operation mode","Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
                         new ConstantHelpAttribute("DeviceModelResources","TotalizerOperatingMode_TT","f4fbf5ba-aef1-bac5-a5b7-d4d0c0cac941","Select totalizer calculation mode","Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
-                        new UserLevelAttribute((int)UserLevelType.Administrator, (int)UserLevelType.Technician)};
+                        new UserLevelAttribute(1, 2)};
         }
         
-        public EDDEnumerated16DataObject TIC_Channel_1;
+        public EDDEnumerated16DataObject TIC_Channel_1 = new EDDEnumerated16DataObject(TIC_Channel_1_Attrs);
 
         /// <summary>
         /// Control command for totalizer 1 at register 2607, restricted to Administrator, the
@@ -82,13 +80,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(TIC_Control_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),
                         new RefreshParametersAttribute("TIC_Control_1","TIC_Value_1"),
-                        new DatasetAffinityAttribute((int)DatasetType.DatasetParameter, _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources","ControlTotalizerX_1","fd06f9d3-deb5-be97-bd91-7e58624b5982","Control Totalizer 1","Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
                         new ConstantHelpAttribute("DeviceModelResources","ControlTotalizer_TT","e80ef3d3-9ffa-9ab2-a65b-7671435f738d","Control totalizer value","Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
-                        new UserLevelAttribute((int)UserLevelType.Administrator)};
+                        new UserLevelAttribute(1)};
         }
         
-        public EDDFloatDataObject TIC_Value_1;
+        public EDDFloatDataObject TIC_Value_1 = new EDDFloatDataObject(TIC_Value_1_Attrs);
 
         /// <summary>
         /// Overflow counter for totalizer 1, read and written as a float at register 2611. The true
@@ -110,10 +108,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new DependencyAttribute(typeof(TIC_OverflowValue_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),
                         new ConstantLabelAttribute("DeviceModelResources","TotalizerOverflowX_1","1a05f3e7-e1e7-9dde-c9c9-cf83c1b6d3dd","Totalizer overflow 1","Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
                         new ConstantHelpAttribute("DeviceModelResources","TotalizerOverflowX_TT","3c0808d6-d1d9-dac9-bbac-a1d0aed9cecc","Shows the current totalizer overflow","Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
-                        new UserLevelAttribute((int)UserLevelType.Administrator, (int)UserLevelType.ReadonlyHART)};
+                        new UserLevelAttribute(1, 2)};
         }
         
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
 
         /// <summary>
         /// Internal mapping for the totalizer 1 control at register 22530, which is outside the
@@ -132,12 +129,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(TIC_InternalControl_1_GlobalDep), "STD_LockingState_1"),
-                        new DatasetAffinityAttribute((int)DatasetType.DatasetParameter, _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources","InternalTotalizerControl","2c886046-5233-35be-d2d8-dabebb90c8d4","Internal totalizer control","Interner Mapping Parameter von  Control . Wird benötigt zum persistenten Speichern von ausgewählten Enum-Elementen. "),
-                        new UserLevelAttribute((int)UserLevelType.Administrator, (int)UserLevelType.Instrument)};
+                        new UserLevelAttribute(1, 2)};
         }
         
-        public EDDEnumerated16DataObject TIC_Channel_2;
+        public EDDEnumerated16DataObject TIC_Channel_2 = new EDDEnumerated16DataObject(TIC_Channel_2_Attrs);
 
         /// <summary>
         /// Input assignment for totalizer 1 at register 2600, with default 1 where the other enums
@@ -157,10 +154,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(TIC_Channel_1_GlobalDep), "STD_LockingState_1"),
                         new RefreshParametersAttribute("TIC_TotUnit_1"),
-                        new DatasetAffinityAttribute((int)DatasetType.DatasetParameter, _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources","AssignProcessVariable","e606f6dd-bab1-bea6-c3c7-dfb2612f7075","Assign process variable","no description available"),
                         new ConstantHelpAttribute("DeviceModelResources","AssignProcessVariableTotalizer_TT","52856322-fa4f-f6c3-b9bc-d0c496eac7e2","Select process variable for totalizer","no description available"),
-                        new UserLevelAttribute((int)UserLevelType.Administrator, (int)UserLevelType.Technician)};
+                        new UserLevelAttribute(1, 2)};
         }
 
         /// <summary>
@@ -186,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new DependencyAttribute(typeof(TIC_Value_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1", "TIC_TotUnit_1"),
                         new ConstantLabelAttribute("DeviceModelResources","TotalizerValueX_1","f60de287-c3a4-5c70-505e-736058644d72","Totalizer value 1","Previous: SummenZaehlerWert, Aufsummierter Wert"),
                         new ConstantHelpAttribute("DeviceModelResources","TotalizerValueX_TT","eff6a7b8-b1ec-6c50-5050-7e675c536386","Shows the current totalizer counter value","Previous: SummenZaehlerWert, Aufsummierter Wert"),
-                        new UserLevelAttribute((int)UserLevelType.Administrator, (int)UserLevelType.ReadonlyHART)};
+                        new UserLevelAttribute(1, 2)};
         }
 
         /// <summary>
@@ -209,10 +206,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                         new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                         new DynamicUnitAttribute("DeviceModelResources","_unit","96c0b290-869f-5b21-3f85-947f6d30073a","unit","UNIT"),
                         new DependencyAttribute(typeof(TIC_PresetQuantity_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1", "TIC_TotUnit_2"),
-                        new DatasetAffinityAttribute((int)DatasetType.DatasetParameter, _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources","PresetValueX_2","ed0bf7c3-d0e1-c7e5-bdbe-e277254b587c","Preset value 2","Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
                         new ConstantHelpAttribute("DeviceModelResources","PresetValue_TT","ed0ce3c5-cb04-e1bd-b7b4-b734435e6d7d","Specify start value for totalizer","Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
-                        new UserLevelAttribute((int)UserLevelType.Administrator)};
+                        new UserLevelAttribute(1)};
         }
     }
 }

@@ -20,11 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// those arrays refer to them by string, so renaming a field without updating every array
         /// silently detaches the dependency.
         /// </summary>
-        public EDDEnumerated16DataObject       MID_ConductivityEnable_1;
-        public EDDBitEnumerated32DataObject    STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject    STD_LockingState_1;
-        public EDDEnumerated16DataObject       TIC_TotUnit_3;
-        public EDDEnumerated16DataObject       TIC_Channel_3;
+        public EDDEnumerated16DataObject       TIC_Channel_3 = new EDDEnumerated16DataObject(TIC_Channel_3_Attrs);
         public EDDEnumerated16DataObject       HB_LoggingMode_1;
 
         /// <summary>

@@ -1,23 +1,13 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Extensions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.GenericDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Loader;
-using BrinoLin.Extension.Frameworks.DataObjects.Protocols;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Runtime;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
-using BrinoLin.Extension.Frameworks.DataObjects.StateModels;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.PropertyTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.WellKnownValues;
 using BrinoLin.Extension.Interfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -33,15 +23,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// this class are 1 and 2 (or 2 alone for data logging control), so only those levels gain
 		/// access.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject HB_TrendClear_1;
 		public EDDEnumerated16DataObject HB_Status_1;
-		public EDDEnumerated16DataObject HB_LoggingMode_1;
 		public EDDEnumerated16DataObject WLAN_Mode_1;
-		public EDDEnumerated16DataObject WLAN_SecurityMode_1;
-		public EDDEnumerated16DataObject WLAN_EnableWLAN_1;
+		public EDDEnumerated16DataObject WLAN_SecurityMode_1 = new EDDEnumerated16DataObject(WLAN_SecurityMode_1_Attrs);
+		public EDDEnumerated16DataObject WLAN_EnableWLAN_1 = new EDDEnumerated16DataObject(WLAN_EnableWLAN_1_Attrs);
 
 		/// <summary>
 		/// Data logging control is a command-style register (5929) that is read and written but

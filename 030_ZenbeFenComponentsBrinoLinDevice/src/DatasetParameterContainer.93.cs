@@ -1,6 +1,5 @@
 using System.Linq;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDD.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
@@ -21,36 +20,32 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Many dependency attributes below name this field by string. Renaming it requires
         /// updating every such reference.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// The WLAN mode gates the SSID, channel, subnet, security and password settings through
         /// their dependency lists.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_Mode_1;
         /// <summary>
         /// Its register read/write happens at address 6217, and it refreshes WLAN_SSIDLabel_1 when
         /// it changes.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_SSIDSource_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject WLAN_SSIDLabel_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_SecurityMode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_SSIDSource_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(WLAN_SSIDSource_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject WLAN_SSIDLabel_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(WLAN_SSIDLabel_1_Attrs);
         /// <summary>
         /// The misspelled name must stay as written, because WLAN_SecurityPassphrase_1 refers to it
         /// by this exact string.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_WLANPassphraseVisibile_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_WLANPassphraseVisibile_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(WLAN_WLANPassphraseVisibile_1_Attrs);
         /// <summary>
         /// The connection state drives the signal strength, gateway and subnet objects.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_IsConnectedToAP_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_IsConnectedToAP_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(WLAN_IsConnectedToAP_1_Attrs);
         /// <summary>
         /// This bit field feeds the dynamic list of security modes.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject WLAN_AvailableSecurityFiles_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject WLAN_AvailableSecurityFiles_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject(WLAN_AvailableSecurityFiles_1_Attrs);
         /// <summary>
         /// The enable flag is the common first dependency of most writable WLAN settings.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject WLAN_EnableWLAN_1;
 
         /// <summary>
         /// The SSID source selects where the network name comes from. Its

@@ -23,25 +23,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
         /// The VariableDataObject STD_LockingState_1
         /// </para>
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// <para>
         /// The VariableDataObject WLAN_Mode_1
         /// </para>
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_Mode_1;
         /// <summary>
         /// <para>
         /// The VariableDataObject WLAN_IsConnectedToAP_1
         /// </para>
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_IsConnectedToAP_1;
         /// <summary>
         /// <para>
         /// The VariableDataObject WLAN_EnableWLAN_1
         /// </para>
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_EnableWLAN_1;
         #endregion // Public members
 
 

@@ -16,12 +16,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// User level source named by the path in _String_Parameters_LocalUserLevel; both registers
         /// below take their edit and access limits from it.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Dataset selector named by _String_UpDownloadDatasetParameter; both registers below join
         /// dataset 3 through it.
         /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         public DatasetParameterContainer(AttributesProvider myAttributes)
             : base(myAttributes)
@@ -90,7 +88,7 @@ private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters
                 // Placeholder.A.
                 result[8] = new DynamicLabelAttribute("DeviceModelResources", "ScanListRegisterX_Array", "243e7231-2271-c8b7-c7c6-d1e7ba95c8be", "Scan list register {0}", "no description available", Placeholder.H);
                 // Editing needs level 1 and access needs level 2, both read from LocalUserLevel.
-                result[9] = new UserLevelAttribute(userLevelEditMin: 1, userLevelAccessMin: 2, userLevelDataObject: _String_Parameters_LocalUserLevel);
+                result[9] = new UserLevelAttribute(1, 2, _String_Parameters_LocalUserLevel);
                 return result;
             }
             public EDDU16DataObject MB_ScanListRegister_1 = new EDDU16DataObject(new DataObjectBase.AttributesProvider(MB_ScanListRegister_1_Attrs));
@@ -113,7 +111,7 @@ private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters
                 result[5] = new DependencyAttribute(typeof(MB_MappedSlot_1_GlobalDep), "$.Parameters.STD_LockingState_1");
                 result[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
                 result[7] = new DynamicLabelAttribute("DeviceModelResources", "MappedSlotX_Array", "e606e5c2-d3d4-be9f-afb1-647251626a68", "Mapped slot {0}", "no description available", Placeholder.H);
-				result[8] = new UserLevelAttribute(userLevelEditMin: 1, userLevelAccessMin: 2, userLevelDataObject: _String_Parameters_LocalUserLevel);
+				result[8] = new UserLevelAttribute(1, 2, _String_Parameters_LocalUserLevel);
                 return result;
             }
             public EDDU16DataObject MB_MappedSlot_1 = new EDDU16DataObject(new DataObjectBase.AttributesProvider(MB_MappedSlot_1_Attrs));

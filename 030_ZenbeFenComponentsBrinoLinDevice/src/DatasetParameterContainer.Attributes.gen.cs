@@ -1,14 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     using System;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 
     public partial class DatasetParameterContainer
     {

@@ -17,17 +17,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         /// Die Leitfähigkeit verfügbar Variable
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         
         /// <summary>
         /// Die Simulationsvariable, die den Volumenstrom repräsentiert
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         /// <summary>
         /// Die Simulationsvariable, die die Leitfähigkeit repräsentiert
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_LossCurrentActual_2_Attrs()
         {
@@ -58,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attrs[7] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[8] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f);
             attrs[9] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "00bbb2a0-73a9-9084-3479-8e3968747877", "unit", "UNIT");
-            attrs[10] = new DependencyAttribute(typeof(MIDHBTR_ConductivityActual_2_GlobalDep), new string[] {
+            attrs[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MIDHBTR_ConductivityActual_2_GlobalDep), new string[] {
                         "SU_Conductivity_1",
                         "MID_ConductivityAvailable_1"});
             attrs[11] = new ConstantLabelAttribute("DeviceModelResources", "ConductivityValueVerification", "c7bfbe2d-0869-f836-2c38-522533eb2549", "Conductivity value verification ", "no description available");
@@ -184,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attrs[6] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f);
             attrs[8] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "a4c97f8a-a6bb-5d5b-453f-8c8d6f6a5031", "unit", "UNIT");
-            attrs[9] = new DependencyAttribute(typeof(MIDHBTR_VolumeFlowActual_2_GlobalDep), new string[] {
+            attrs[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MIDHBTR_VolumeFlowActual_2_GlobalDep), new string[] {
                         "SU_VolumeFlow_1"});
             attrs[10] = new ConstantLabelAttribute("DeviceModelResources", "VolumeFlowValueVerification", "4d5d2520-366e-281e-3223-2909183924b9", "Volume flow value verification", "no description available");
             attrs[11] = new UserLevelValidityAttribute((int)(1));

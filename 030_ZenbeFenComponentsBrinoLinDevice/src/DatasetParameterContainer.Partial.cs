@@ -14,20 +14,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDFloatDataObject CTY_LogBookSelectedTotalizerOverflow_1;
-        public EDDEnumerated16DataObject CTY_LogBookSelectedTotUnit_1;
-        public EDDEnumerated16DataObject CTY_LogBookSelectedTotUnit_1_Local;
-        public EDDStringASCIIDataObject CTY_LogBookSelectedTimestamp_1;
-        public EDDU8DataObject CTY_HiLimitHours_1;
-        public EDDU8DataObject CTY_LoLimitHours_1;
-        public EDDStringASCIIDataObject CTY_LogBookSelectedEventtLabel_1;
-        public EDDStringASCIIDataObject CTY_LogBookSelectedAuthorizedPerson_1;
-        public EDDFloatDataObject CTY_LogBookSelectedTotalizerValue_1;
-        public EDDEnumerated16DataObject CTY_TransferMode_1;
-        public EDDU32DataObject CTY_LogBookSelectedEventID_1;
-        public EDDStringASCIIDataObject CTY_LogBookSelectedDateTime_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject TIC_Channel_1;
+        public EDDFloatDataObject CTY_LogBookSelectedTotalizerOverflow_1 = new EDDFloatDataObject(CTY_LogBookSelectedTotalizerOverflow_1_Attrs);
+        public EDDEnumerated16DataObject CTY_LogBookSelectedTotUnit_1_Local = new EDDEnumerated16DataObject(CTY_LogBookSelectedTotUnit_1_Local_Attrs);
+        public EDDStringASCIIDataObject CTY_LogBookSelectedTimestamp_1 = new EDDStringASCIIDataObject(CTY_LogBookSelectedTimestamp_1_Attrs);
+        public EDDU8DataObject CTY_HiLimitHours_1 = new EDDU8DataObject(CTY_HiLimitHours_1_Attrs);
+        public EDDU8DataObject CTY_LoLimitHours_1 = new EDDU8DataObject(CTY_LoLimitHours_1_Attrs);
+        public EDDStringASCIIDataObject CTY_LogBookSelectedEventtLabel_1 = new EDDStringASCIIDataObject(CTY_LogBookSelectedEventtLabel_1_Attrs);
+        public EDDStringASCIIDataObject CTY_LogBookSelectedAuthorizedPerson_1 = new EDDStringASCIIDataObject(CTY_LogBookSelectedAuthorizedPerson_1_Attrs);
+        public EDDFloatDataObject CTY_LogBookSelectedTotalizerValue_1 = new EDDFloatDataObject(CTY_LogBookSelectedTotalizerValue_1_Attrs);
+        public EDDEnumerated16DataObject CTY_TransferMode_1 = new EDDEnumerated16DataObject(CTY_TransferMode_1_Attrs);
+        public EDDStringASCIIDataObject CTY_LogBookSelectedDateTime_1 = new EDDStringASCIIDataObject(CTY_LogBookSelectedDateTime_1_Attrs);
 
         /// <summary>
         /// Read-only from the device (readable, not writable) and never persisted, so the value is

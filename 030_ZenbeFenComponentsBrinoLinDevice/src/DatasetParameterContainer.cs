@@ -1,7 +1,3 @@
-using BrinoLin.BasicDataTypes.ExceptionService;
-using BrinoLin.BasicDataTypes.Framework;
-using BrinoLin.Extension.DataTypes.TypeDescription.Language;
-using BrinoLin.Extension.DataTypes.TypeDescription.TypeModel;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -10,18 +6,12 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.EDDDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
 		/// <summary>
 		/// Attribute set for the remedy-information view of diagnostic list item 2 when the entry

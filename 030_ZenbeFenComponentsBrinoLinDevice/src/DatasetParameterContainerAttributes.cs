@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "UnitTotalizer_2", "d31bece4-c383-4c51-5d5b-7e3a62646685", "Unit totalizer 2", "Summenzählereinheit"),
 				new ConstantHelpAttribute("DeviceModelResources", "TotalizerUnit_TT", "f10507b8-8fdc-4c5e-5848-706b62707c4f", "Select process variable totalizer unit", "Summenzählereinheit"),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Maintenance, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Basic)
+				new UserLevelAttribute(1, 2)
 
 			};
 		}
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                                          , "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
 				new ConstantHelpAttribute("DeviceModelResources", "FailureModeTotalizer_TT", "4f4dd1ce-bafd-b0c3-b77a-cfb1b5cbdde5", "Define totalizer behavior in alarm condition"
                                          , "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Maintenance, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Basic)
+				new UserLevelAttribute(1, 2)
 
 			};
 		}
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                                          , "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
 				new ConstantHelpAttribute("DeviceModelResources", "TotalizerOperatingMode_TT", "f4fbf5ba-aff1-bac5-a5b7-d4d0c0cac941", "Select totalizer calculation mode"
                                          , "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Maintenance, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Basic)
+				new UserLevelAttribute(1, 2)
 
 			};
 		}
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                                          , "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
 				new ConstantHelpAttribute("DeviceModelResources", "ControlTotalizer_TT", "e80ef3d3-a0fa-9ab2-a65b-7671435f738d", "Control totalizer value"
                                          , "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service)
+				new UserLevelAttribute(1)
 
 			};
 		}
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                                          , "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
 				new ConstantHelpAttribute("DeviceModelResources", "TotalizerOverflowX_TT", "3c0808d6-d1d9-dac9-bbac-a2d0aed9cecc", "Shows the current totalizer overflow"
                                          , "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Maintenance, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.EddLoad)
+				new UserLevelAttribute(1, 2)
 
 			};
 		}
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new DependencyAttribute(typeof(TIC_InternalControl_2_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "InternalTotalizerControl", "2c886046-5233-35be-d2d8-dabebb91c8d4", "Internal totalizer control", "Interner Mapping Parameter von  Control . Wird benötigt zum persistenten Speichern von ausgewählten Enum-Elementen. "),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Maintenance, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.EddLoad, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.EddSave, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Basic)
+				new UserLevelAttribute(1, 2)
 
 			};
 		}
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                                          , "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableTotalizer_TT", "52856322-fb4f-f6c3-b9bc-d0c496eac7e2", "Select process variable for totalizer"
                                          , "no description available"),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Maintenance, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Basic)
+				new UserLevelAttribute(1, 2)
 
 			};
 		}
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                                          , "Previous: SummenZaehlerWert, Aufsummierter Wert"),
 				new ConstantHelpAttribute("DeviceModelResources", "TotalizerValueX_TT", "eff6a8b8-b1ec-6c50-5050-7e675c536386", "Shows the current totalizer counter value"
                                          , "Previous: SummenZaehlerWert, Aufsummierter Wert"),
-				new UserLevelAttribute(BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Service, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.Maintenance, BrinoLin.Extension.EDDDataTypes.EDDOperationMode.EddLoad)
+				new UserLevelAttribute(1, 2)
 
 			};
 		}

@@ -6,6 +6,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+using BrinoLin.Extension.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
@@ -16,13 +17,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// MIDHBTR_ConductivityActual_1, so its name has to stay in step with the string passed
         /// there.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// Also named by string in the dependency on MIDHBTR_ConductivityActual_1. Renaming it
         /// means changing that string list as well.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// The Result/Actual pairs follow one pattern. The Result field is an enum shown at user

@@ -286,7 +286,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	        /// <summary>
 	        /// Data object <see cref="STD_LockingState_1">DataObject: STD_LockingState_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1 = null;
         #endregion
     }
 }

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // Every page requires at least the operator user level, compared against the value
             // read through _String_Parameters_LocalUserLevel. The enum is cast to int because the
             // attribute takes the level as an integer.
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Diagnostics_1629954066_0_1_MenuItemsList_GlobalDep), new string[] {
                     "Parameters.STD_SWOptionActiveOverview_1"});
             attributes[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "dee30604-f5f3-b3b1-6968-5f6448604466", "Diagnostics", "no description available");
-            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ElectrodeCleaningCircuitry_1641207842_1773614324_1_MenuItemsList));
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectrodeCleaningCircuit", "728399d5-9ea4-7d88-9987-a08306dee8de", "Electrode cleaning circuit", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdditionalPFSPageExpert_1676677380_1273095547_1_MenuItemsList));
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdditionalSettings", "b98fd560-665e-d204-ebe3-1fe10008eddf", "Additional settings", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // The label is identical to the first additional-settings page, including the GUID, so
             // both pages share one label entry. Changing the label on one page alone splits them.
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdditionalSettings", "b98fd560-665e-d204-ebe3-1fe10008eddf", "Additional settings", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     "Parameters.CurrentOutput_ActInstance",
                     "Parameters.PulseFrequencyState_ActInstance"});
             attributes[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputX", "d2f20e05-edc1-622d-2e41-65393d28216a", "Output", "no description available");
-            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // Uses the LowFlowCutoff key, which the group box at the end of the file also uses,
             // but with a different GUID. Keep them distinct.
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "41296f75-3308-f50c-e00a-cd89c8afbfdf", "Low flow cut off", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpert_1738313218_1350536163_1_MenuItemsList));
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "5f0539e1-5f57-114b-4044-3c2ce109f506", "Totalizer 1", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // The totalizer GUIDs for 1, 2 and 3 differ only in their first segment. Copy each one
             // exactly, since a single changed character makes a different identifier.
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "600539e1-5f57-114b-4044-3c2ce109f506", "Totalizer 2", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // Same key and default text, Totalizer 3, as the window-dialog page near the top, but
             // with a different GUID. Do not merge the two when editing one of them.
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "610539e1-5f57-114b-4044-3c2ce109f506", "Totalizer 3", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_CurrentOutputSelection_1773742001_3525481_1_MenuItemsList_GlobalDep), new string[] {
                     "Parameters.CurrentOutput_ActInstance"});
             attributes[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "684e6771-3c14-f50d-1127-34e2c8a6bce0", "Current output", "no description available");
-            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SystemUnits_1779372825_3525481_1_MenuItemsList));
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "b3e0dc07-e1fe-a5d7-bed6-cbaea92c2647", "System units", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessParametersPage_1813165759_24353219_1_MenuItemsList));
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "433d6266-0f02-ddfe-f70e-3a183b2dd4c7", "Process parameters", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessAdjustmentPage_1814680629_611805008_1_MenuItemsList));
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "c4aec8d3-9b53-420b-0513-360f07061835", "Process variable adjustment", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // The description argument is a verbatim string. Unlike the other labels, it does not
             // carry the placeholder text "no description available".
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1__1", "9f768cc1-52a1-8573-fc4c-4be909fac72d", "Current output 1-1", @"Tooling Page#76.1");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutoff_1863413268_24353219_1_MenuItemsList));
             // Same key and default text as the low flow cut-off selection page, with its own GUID.
             attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "20ebc1c8-efab-bbe1-abdb-05db79a092a9", "Low flow cut off", "no description available");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)(global::BrinoLin.Extension.EDDDataTypes.EnumDeviceUserLevel.UserLevelEnumOperator), _String_Parameters_LocalUserLevel);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         #endregion

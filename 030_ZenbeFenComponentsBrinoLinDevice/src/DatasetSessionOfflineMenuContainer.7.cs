@@ -1,6 +1,4 @@
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.GenericList;
-using BrinoLin.Extension.DataTypesServices;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -2,17 +2,10 @@ using System;
 
 
 using BrinoLin;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataSets;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceModel;
-using BrinoLin.Extension.Frameworks.DataObjects.Events;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Managers;
-using BrinoLin.Extension.Frameworks.DataObjects.Methods;
-using BrinoLin.Extension.Frameworks.DataObjects.Persistency;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -21,13 +14,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Manager;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModel;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Services;
-using DatasetSpecific = ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.DatasetSpecificDefs;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -3,10 +3,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using global::BrinoLin.Infrastructure.Logging;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Meta;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Helpers;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Helpers;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 

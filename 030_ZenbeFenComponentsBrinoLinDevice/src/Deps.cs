@@ -1,30 +1,15 @@
 using System;
 // Do not remove these namespaces to ensure that all referenced objects are available (also in extended derived interfaces)
 using BrinoLin.BasicDataTypes;
-using BrinoLin.DeviceApplicationModules.Framework;
-using BrinoLin.DeviceApplicationModules.Framework.Data.Message;
-using BrinoLin.DeviceApplicationModules.Framework.Data.Variable;
-using BrinoLin.DeviceApplicationModules.Framework.Data.Variable.ScanList;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Communication;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectContainer;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceTypeManager;
-using BrinoLin.Extension.Frameworks.DataObjects.Events;
-using BrinoLin.Extension.Frameworks.DataObjects.Filtering;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Data;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.Connection;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.Devices;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.Diagnosis;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.ObjectModel;
-using BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using IClassData = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IClassData;
 using Log = BrinoLin.Infrastructure.Logging.Log;
 
 

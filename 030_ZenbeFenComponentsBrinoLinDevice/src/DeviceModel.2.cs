@@ -1,28 +1,14 @@
 using System.Drawing;
 
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.TransferInfo;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjects;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Modules;
-using BrinoLin.Extension.Interfaces.Services;
-using BrinoLin.Extension.Resources;
-using BrinoLin.Extension.Services.Communication;
-using BrinoLin.Extension.Services.Environment;
-using BrinoLin.Extension.Services.FileAccessService;
-using BrinoLin.Extension.Services.OperationMode;
-using BrinoLin.Extension.Services.Resources;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleWrappers.Interfaces;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.Communication;
-using BrinoLin.Services.FileAccessService;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -72,21 +58,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // resource, whose fallback text is a single space. They only add vertical spacing
             // below the print entry. Removing some of them changes the layout only, but the array
             // size on line 55 must shrink to match.
-            menuItems[4] = new StringMenuListItem((MenuListItemAttribute)StringMenuListItemFlags.None
+            menuItems[4] = new StringMenuListItem(0
                         , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", @" ", @" ")
-                        , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                        , new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
                         );
-            menuItems[5] = new StringMenuListItem((MenuListItemAttribute)StringMenuListItemFlags.None
+            menuItems[5] = new StringMenuListItem(0
                         , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", @" ", @" ")
-                        , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                        , new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
                         );
-            menuItems[6] = new StringMenuListItem((MenuListItemAttribute)StringMenuListItemFlags.None
+            menuItems[6] = new StringMenuListItem(0
                         , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", @" ", @" ")
-                        , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                        , new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
                         );
-            menuItems[7] = new StringMenuListItem((MenuListItemAttribute)StringMenuListItemFlags.None
+            menuItems[7] = new StringMenuListItem(0
                         , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", @" ", @" ")
-                        , new Font(false, false, false, 100, Color.Black, Color.Empty)
+                        , new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
                         );
 
             return menuItems;

@@ -7,19 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Parameters;
-    using global::BrinoLin.Extension.EDDDataTypes.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ConstraintValues;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Dictionary;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ReferenceList;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.MenuItems.Local;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.MenuItems.Error;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.MenuItems.Critical;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.MenuItems.Action;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDVisibility;
-    using global::BrinoLin.Extension.Frameworks.Services.Constraints.ELV;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     
     

@@ -1,27 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Services;
-	using global::BrinoLin.Services.EDDConvenience;
 	using global::BrinoLin.Extension.Services;
-	using EDDConvenience = global::BrinoLin.Extension.Services.EDDConvenience;
-	using global::BrinoLin.Extension.Services.Enums;
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.Interfaces;
-	using global::BrinoLin.Extension.Interfaces.LinkObjects;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.Expressions;
-	using global::BrinoLin.Extension.EDDDataTypes.Conveniences;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.UI_Template;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceProperties;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ComplexAttributeData;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceProperties.DeviceModel;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModel;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Infrastructure.Plugin;
 
 	/// <summary>
 	/// Lists the parameters of the first device-settings menu instance. Each string is a parameter

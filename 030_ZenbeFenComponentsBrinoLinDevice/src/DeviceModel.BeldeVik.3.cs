@@ -1,30 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.WellKnownInterfaces;
-	using global::BrinoLin.Extension.Interfaces.WellKnownInterfaces;
 	using global::BrinoLin.Extension.Interfaces;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.CommandingModels;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Port;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ExtensionMethods;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataType;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.InformationModel;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DisplayModels;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Commands;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Versioning;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Commanding;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.Grouping;
-	using global::BrinoLin.Extension.EDDDataTypes.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataTyping;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.Attributes;
-	using global::BrinoLin.Extension.Interfaces.KnownTypes;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
@@ -33,16 +17,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// through the name strings in the dependency lists, so those strings must match these
 		/// names exactly.
 		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 		/// <summary>
 		/// Each Union field is listed in its own dependency set next to its timestamp and event
 		/// category, so the union value and those two values stay linked.
 		/// </summary>
 		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
+		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem1Timestamp_1_Attrs);
 
 		/// <summary>
 		/// The Local and MI builders for one list item share the help page and dependency fields.

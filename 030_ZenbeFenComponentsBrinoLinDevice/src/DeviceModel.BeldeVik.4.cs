@@ -6,7 +6,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
@@ -14,13 +13,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueListElements;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.OPC.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION; 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.TIUniversal.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.TIUniversalES.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FSI.Attributes;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -39,17 +32,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// SU_Conductivity_1, in that parameter's DependencyAttribute, so renaming this field means
         /// updating that string as well.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         /// <summary>
         /// Named by string in the DependencyAttribute of MIDHBTR_VolumeFlowActual_4; a rename must
         /// be mirrored there, because the reference is by name and not by symbol.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         /// <summary>
         /// Named by string in the DependencyAttribute of MIDHBTR_ConductivityActual_4, alongside
         /// MID_ConductivityAvailable_1.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// Each *_Attrs method builds the decorator list for one parameter. The array size must

@@ -8,17 +8,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.ReadFromDevice;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ReadFromDevice;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.FileDownload;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.FileDownload;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UIInterpretation;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.UIInterpretation;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.DeviceApplicationModules;
 	
 	
 	   public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
@@ -27,13 +18,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
    		/// Selector read by the dependency on the slot 2 lower limit; a change of this value makes
    		/// that limit re-evaluate its unit and default.
    		/// </summary>
-   		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_6;
    		/// <summary>
    		/// Selector read by the dependency on the slot 1 upper limit; the limit lists this field by
    		/// its exact name as a string, so renaming the field breaks that link without a compile
    		/// error.
    		/// </summary>
-   		public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_6;
 
    		/// <summary>
    		/// Decorators for the I/O module verification result. Read from input register 4474; the

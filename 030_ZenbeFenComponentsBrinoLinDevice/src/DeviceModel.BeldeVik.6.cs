@@ -4,32 +4,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
         /// The dependency attributes below name this field by the string "LocalUserLevel". A rename
         /// must also update those strings.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Its metadata comes from STD_LicenseCode_1_Attrs. The matching is by name, and the
         /// refresh list names this field too.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject STD_LicenseCode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject STD_LicenseCode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(STD_LicenseCode_1_Attrs);
 
         /// <summary>
         /// Its metadata comes from STD_SWOptionActiveOverview_1_Attrs. The licence code and the
         /// enabled overview refresh or depend on it by this exact name.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Its metadata comes from STD_SWOptionEnabledOverview_1_Attrs. The licence code refresh
         /// list names it by this exact string.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject(STD_SWOptionEnabledOverview_1_Attrs);
 
         /// <summary>
         /// The licence code and all three order code parts name this field by the string
         /// "STD_LockingState_1" as their dependency source. A rename must also update those
         /// strings.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The three order code parts use the same string layout, so they differ only in register,

@@ -1,7 +1,5 @@
 using System;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using DataTypeConverters = BrinoLin.Extension.Frameworks.EDDDataObjects.Internal.EDDStoreDataConverters;
-using TranslationHelper = BrinoLin.Extension.Frameworks.EDDDataObjects.EDDStoreTranslationHelper;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -1,19 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     using System.Drawing;
-    using global::BrinoLin.Extension.DataTypes.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodParameters;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterLists;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Validator;
     using global::BrinoLin.Extension.Interfaces;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Scope;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Services;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -3,29 +3,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     using System;
 
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.BasicDataTypes;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.BasicDataTypes;
-    using global::BrinoLin.Extension.DataTypes.DeviceApplicationModulesDataTypes;
-    using global::BrinoLin.Extension.DataTypes.Exceptions;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ConditionFactories;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjectFactories;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Helpers;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleCommon;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectRules.Action;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectRules.Evaluation;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectRules.Property;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectRules.Property.Condition;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Factories;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Services.DataTraversal;
 
 
     /// <summary>

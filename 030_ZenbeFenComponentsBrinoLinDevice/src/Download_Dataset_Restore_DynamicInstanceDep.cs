@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             EDDU32DataObject firstArgument = _arguments[0] as EDDU32DataObject; 
             // This direct cast throws InvalidCastException when the second argument is not an
             // IAttributeValue, also before any item is changed.
-            IAttributeValue secondArgument = (IAttributeValue)_arguments[1];
+            IAttribute secondArgument = _arguments[1];
 
             // Items 17, 18 and 19 share the threshold of 1 and switch together. Each block writes
             // its own index, so the blocks can be reordered without changing the result.

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             EDDU32DataObject firstArgument = _arguments[0] as EDDU32DataObject; 
             // The explicit cast throws InvalidCastException for an argument that is not an
             // IAttributeValue, before any item changes.
-            IAttributeValue secondArgument = (IAttributeValue)_arguments[1];
+            IAttribute secondArgument = _arguments[1];
 
             // First-level items 17, 18 and 19 become valid together from a count of 1. The blocks
             // touch distinct indices, so their order has no effect on the outcome.

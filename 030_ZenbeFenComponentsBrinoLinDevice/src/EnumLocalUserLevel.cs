@@ -1,9 +1,7 @@
 using System.CodeDom;
 using System.Timers;
 
-using EDD;
 using BrinoLin.Extension.Interfaces;
-using EDD.Advanced;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks;
 using BrinoLin.Extension.Services;

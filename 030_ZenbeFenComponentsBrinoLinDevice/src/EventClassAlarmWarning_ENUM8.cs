@@ -6,22 +6,9 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 
 using BrinoLin.Services;
-using BrinoLin.Services.Hosting.ModuleProductArea;
-using BrinoLin.Services.Hosting.ModuleProductArea.Async;
-using BrinoLin.Services.Hosting.DynamicContext;
-using BrinoLin.Services.Hosting.DynamicContext.Async;
-using BrinoLin.Services.Communication;
-using BrinoLin.Services.Communication.Async;
-using BrinoLin.Services.Embedded.Storage;
-using BrinoLin.Services.Embedded.Storage.Async;
 
-using BrinoLin.Infrastructure.Trace;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Messaging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.BLOBStore;
-using BrinoLin.Infrastructure.Verification;
-using BrinoLin.Infrastructure.Localization.Text;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

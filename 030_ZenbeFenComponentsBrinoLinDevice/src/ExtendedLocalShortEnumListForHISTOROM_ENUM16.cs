@@ -1,40 +1,24 @@
-using BrinoLin.Infrastructure.Frameworks.ObjectModel;
 
-using BrinoLin.Services.CompilingServices.InMemory;
 
 // --------------- EDDDataObjects --------------------
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DALCollection;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataAccess;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Entities;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.DALCollection;
 // --------------------------------------------------
 
 // --------------- EDDDataTypes --------------------
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.EDDDataTypes.List.Attributes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItem.Attributes;
 //---------------------------------------------------
 
 // --------------- Infrastructure --------------------
-using BrinoLin.Infrastructure.Frameworks.ObjectModel.Commanding;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Attributes.MetaData;
 //---------------------------------------------------
 
 // --------------- Services --------------------
-using BrinoLin.Services.BinaryData;
-using BrinoLin.Services.FileExportServices.XML;
-using BrinoLin.Services.Logging.LoggedEvent;
 //---------------------------------------------------
 
 // --------------- BasicDataTypes --------------------
-using BrinoLin.BasicDataTypes.Colors;
-using BrinoLin.BasicDataTypes.Exceptions;
 //---------------------------------------------------
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDD;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules; // this is a normal using for the project itself
 
@@ -43,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// <summary>
     /// Class <c>ExtendedLocalShortEnumListForHISTOROM_ENUM16</c> represents the List information in EDD.
     /// </summary>
-    public class ExtendedLocalShortEnumListForHISTOROM_ENUM16 : IEDDEnumerationListProvider
+    public partial class ExtendedLocalShortEnumListForHISTOROM_ENUM16 : IEDDEnumerationListProvider
     {
         
         /// <summary>

@@ -2,44 +2,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
 	using System;
 	
-	using global::BrinoLin.Extension.EDD.EDDToolbox;
-	using global::BrinoLin.Extension.EDDDataTypes.DataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.DataBlocks;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.PrimitiveTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjectsExtended.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Conclusions;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Conditions;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Components;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataBlocks;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.StructuredDataTypes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.OperativeDataObject;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataTypes;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataTypes.DataBlocks;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataTypes.PrimitiveTypes;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataTypes.Range;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Dependencies.Attributes;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Dependencies.BlockAssociations;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Services;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.StructuredDataTypes;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.DataBlocks;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DeviceApplicationModules;
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Infrastructure.Logging;
-	using global::BrinoLin.Infrastructure.Resources;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.Extension.Services.EDDBuiltInFunctions;
-	using global::BrinoLin.Extension.Services.BrinoLinServices;
-	using global::BrinoLin.Extension.DataTypes.PrimitiveDataTypes;
 	
 	/// <summary>
 	/// Sets the unit of this float from the description of the first argument's current list item.

@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Device;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;

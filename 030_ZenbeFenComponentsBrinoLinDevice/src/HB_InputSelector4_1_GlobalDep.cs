@@ -1,30 +1,19 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik 
 { 
 	using System; 
-	using global::BrinoLin.Extension.BasicDataTypes; 
-	using global::BrinoLin.Extension.BasicDataTypes.Constants; 
 	using global::BrinoLin.Extension.DataTypes; 
 	using global::BrinoLin.Extension.EDDDataTypes; 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes; 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework; 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies; 
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleFunctions; 
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Utilities; 
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Constants; 
 	using global::BrinoLin.Extension.Frameworks.DataObjects; 
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Type; 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects; 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects; 
 	using global::BrinoLin.Extension.Interfaces; 
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Attributes; 
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework; 
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies; 
-	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Type; 
-	using global::BrinoLin.Infrastructure.DataStructures; 
 	using global::BrinoLin.Infrastructure.Logging; 
-	using global::BrinoLin.Services.ServiceCoordinator; 
-	using global::BrinoLin.Services.ServiceCoordinator.Enums; 
-	using global::BrinoLin.Services.ServiceCoordinator.ServiceDescription.DeviceCommDescriptions;
 	/// <summary>
 	/// Recomputes visibility, printability, device writability and the valid enumeration items of
 	/// this selector on each calculation.

@@ -1,10 +1,8 @@
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Localization.Design;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -5,42 +5,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using global::BrinoLin;
 	
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.Builder;
-    using global::BrinoLin.Extension.Interfaces.Services;
-	using global::BrinoLin.Extension.Interfaces.VisualEditing;
-	using global::BrinoLin.Extension.BasicDataTypes;
-	using global::BrinoLin.Extension.BasicDataTypes.ParameterDataTypes;
-	using global::BrinoLin.Extension.BasicDataTypes.ParameterValidation;
-	using global::BrinoLin.Extension.BasicDataTypes.ServiceParameters;
-	using global::BrinoLin.Extension.BasicDataTypes.ValidationExpressions;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Builder;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BrinoLinData;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationLogic;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModel;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Services;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.ObjectDictionaryDataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.OperationOrder.Bit;
-	using global::BrinoLin.Extension.Frameworks.DataValidation;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataCalculation;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ObjectRef;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.PVRanges;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ReferenceResolving;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.VariableData;
 	using global::BrinoLin.Extension.Services;
 	using global::BrinoLin.Infrastructure;
-	using global::BrinoLin.Infrastructure.ServiceDiscovery;
 	using global::BrinoLin.Infrastructure.Localization;	
 	using global::BrinoLin.Infrastructure.Logging;
 	
 
-	using global::BrinoLin.Extension.Frameworks.Services.CoDIAXMLDataManagement.Internal;
 
 	/// <summary>
 	/// Provides methods to calculate the global dependency: unit dependency for ElectronicTemperatureActual_ ID (Double value).

@@ -1,12 +1,8 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.StringDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.ServicesAndMethods;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
@@ -27,10 +23,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             calcInfo.CheckArgument(var_IsVerificationResultExternal);
             // Each flag is tested on its own bit mask, so any mix of the four counts; a value of
             // zero or with only other bits set hides the field.
-            if ((var_IsVerificationResultExternal.Value & (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.ExtVerRes_16) == (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.ExtVerRes_16 ||
-            (var_IsVerificationResultExternal.Value & (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.ExtVerSuc_4) == (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.ExtVerSuc_4 ||
-            (var_IsVerificationResultExternal.Value & (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.Undetermined_1) == (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.Undetermined_1 ||
-            (var_IsVerificationResultExternal.Value & (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.ObjNotRep_2) == (uint)global::BrinoLin.Extension.EDDDataTypes.EnumBitValues.Enum_Uint32.ObjNotRep_2)
+            if ((var_IsVerificationResultExternal.Value & (uint)Enum_Uint32.ExtVerRes_16) == (uint)Enum_Uint32.ExtVerRes_16 ||
+            (var_IsVerificationResultExternal.Value & (uint)Enum_Uint32.ExtVerSuc_4) == (uint)Enum_Uint32.ExtVerSuc_4 ||
+            (var_IsVerificationResultExternal.Value & (uint)Enum_Uint32.Undetermined_1) == (uint)Enum_Uint32.Undetermined_1 ||
+            (var_IsVerificationResultExternal.Value & (uint)Enum_Uint32.ObjNotRep_2) == (uint)Enum_Uint32.ObjNotRep_2)
             {
                 // Visibility and printability are always set together, so a hidden field is also
                 // left out of printouts.

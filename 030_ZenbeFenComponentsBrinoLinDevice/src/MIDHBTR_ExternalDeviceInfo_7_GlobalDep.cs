@@ -1,23 +1,11 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Reporting;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Provider;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Provider;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EncapsulationClasses;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseClasses;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ControlService.BaseClasses;
-using BrinoLin.Extension.Frameworks.DataObjects.DataSource;
-using BrinoLin.Extension.DataTypes.FrameworkDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CommandService;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDServices;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-using EDDCommandService = BrinoLin.Extension.Frameworks.EDDDataObjects.EDDServices.CoDIAEDDCommandService;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
@@ -25,12 +13,8 @@ using BrinoLin.Extension.Services;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using ServiceSupportClass = BrinoLin.Services.Support.ParameterAttributeOverride;
 using StaticLog = BrinoLin.Infrastructure.Logging.Log;
-using BrinoLin.Extension.Frameworks.DataObjects.ActionAttributes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ActionAttributes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EncapsulationClasses;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Infrastructure.Localization;
     
 
     /// <summary>

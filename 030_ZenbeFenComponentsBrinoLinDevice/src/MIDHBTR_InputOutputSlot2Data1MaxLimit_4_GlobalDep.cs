@@ -1,25 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.DD;
-    using global::BrinoLin.Extension.EDDDataTypes.DD.Enumerated;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.TSEventArgs;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.TSEventHandlers;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Collections;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjTreeAccess;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjectTreeManager;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Rules;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObj;
-    using global::BrinoLin.Infrastructure.TextMsgLog;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Infrastructure.Constants;
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Services;

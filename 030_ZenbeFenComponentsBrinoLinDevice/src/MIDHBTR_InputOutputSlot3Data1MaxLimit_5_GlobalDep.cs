@@ -1,13 +1,8 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.StringDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.ServicesAndMethods;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EnumValues;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;

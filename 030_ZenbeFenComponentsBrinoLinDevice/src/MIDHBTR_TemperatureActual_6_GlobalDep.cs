@@ -1,12 +1,8 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.StringDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.ServicesAndMethods;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
@@ -48,9 +44,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // && binds tighter than ||, so the field shows when the mode is Measured, or when the
             // mode is FixedValue and the application is not FlowBuddy360Inline. Example:
             // FixedValue with FlowBuddy360Inline hides it.
-            if (var_TemperatureeMeasurementMode.Value == (ushort)global::BrinoLin.Extension.EDDDataTypes.EnumValues.Enum_Uint16.FixedValue_0 &&
-            var_ApplicationType.Value != (ushort)global::BrinoLin.Extension.EDDDataTypes.EnumValues.Enum_Uint16.FlowBuddy360Inline_1 ||
-            var_TemperatureeMeasurementMode.Value == (ushort)global::BrinoLin.Extension.EDDDataTypes.EnumValues.Enum_Uint16.Measured_1)
+            if (var_TemperatureeMeasurementMode.Value == (ushort)Enum_Uint16.FixedValue_0 &&
+            var_ApplicationType.Value != (ushort)Enum_Uint16.FlowBuddy360Inline_1 ||
+            var_TemperatureeMeasurementMode.Value == (ushort)Enum_Uint16.Measured_1)
             {
                 dObj.IsVisible = true;
                 dObj.IsPrintable = true;

@@ -5,13 +5,11 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Scripts;
 
 using BrinoLin.Services;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using UOM = BrinoLin.Extension.Frameworks.EDDDataObjects.UnitBroker.UnitCatalog;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;

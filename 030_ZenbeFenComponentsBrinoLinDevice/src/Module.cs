@@ -1,18 +1,11 @@
 using System.Drawing;
 
-using BrinoLinPar = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using BrinoLinRec = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Records;
-using BrinoLinArr = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Arrays;
 
-using MWS = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using MWM = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Methods;
 using EDT = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using MNUI = BrinoLin.Extension.EDDDataTypes.ListItem;
 
-using FS = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Frameset;
 using XXX = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using GV = BrinoLin.Extension.EDDDataTypes.IO.GeniVisualizer;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

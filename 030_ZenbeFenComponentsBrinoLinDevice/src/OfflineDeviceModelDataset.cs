@@ -3,7 +3,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.GenericContainer;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

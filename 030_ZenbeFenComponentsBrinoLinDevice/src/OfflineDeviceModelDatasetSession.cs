@@ -6,24 +6,16 @@
 // </auto-generated>
 //-------------------------------------------------------------------------
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccess.Providers.DeviceTypes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Host;
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccess.Providers;
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccess.Providers.DatasetTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using BrinoLin.Extension.EDDDataTypes;
-using ReferenceUtilities = BrinoLin.Extension.Frameworks.DataObjects.ReferenceUtilities;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.Communications;
-using BrinoLin.Infrastructure.Constants;
 using BrinoLin.Extension.Services;
-using BrinoLin.Services.Configurations;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

@@ -7,7 +7,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.EDDDataTypes.Section;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik { 

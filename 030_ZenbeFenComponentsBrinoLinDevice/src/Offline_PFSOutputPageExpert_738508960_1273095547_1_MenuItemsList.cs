@@ -1,10 +1,6 @@
-using BrinoLin.Extension.EDDDataTypes.DataTypeInformations;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ReferenceDefinition;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BasicDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DDSDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -1,19 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.ICommon;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.IContainer;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.ISignal;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.ITask;
-    using global::BrinoLin.Extension.Frameworks.Interfaces.DataModels.IModels.IPathNavigation;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::BrinoLin.Infrastructure.Diagnostics;
     using global::BrinoLin.Services;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFramework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFramework.EDDContainers;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFramework.EDDVariables;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFramework.EDDDeviceTypeManager;
 
     /// <summary>
     /// Online data set for this device type: the root menu container through which parameters are

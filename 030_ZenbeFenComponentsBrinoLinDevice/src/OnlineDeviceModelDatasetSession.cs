@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// Online session for one device dataset; menus come from the base container, parameters from
     /// the field below.
     /// </summary>
-    public class OnlineDeviceModelDatasetSession : global::BrinoLin.Extension.Frameworks.DataObjects.DatasetOnlineMenuContainer
+    public class OnlineDeviceModelDatasetSession : DatasetOnlineMenuContainer
     {
         /// <summary>
         /// Created once per session and readonly, so callers always share this container instance.

@@ -28,23 +28,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-             System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+             System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
                 // Parameter and help texts all refer to PFS_OutSignalInvert_1. The help text must
                 // name the same parameter as this item does.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_OutSignalInvert_1"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_OutSignalInvert_1"));
                 // Everything after the break goes in the second column.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0));
                 // The third part of the LocalizedString is an identifier. It differs from the one
                 // used on output 2's page while the key and text stay the same, so each output
                 // keeps its own identifier.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal", @"87a66d73-798f-6270-4266-59703e760c0a", @"Invert output signal", @"Wizard help text", new object[] { }), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_1" }));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal", @"87a66d73-798f-6270-4266-59703e760c0a", @"Invert output signal", @"Wizard help text", new object[] { }), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_1" }));
                 // The two values, 'No' and 'Yes', are explained as one verbatim string. The line
                 // breaks inside the literal become part of the text that is shown.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal_OH", @"5f3a42dc-cf00-d1b7-d8d0-deeadfc88ff4", @"'No'
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal_OH", @"5f3a42dc-cf00-d1b7-d8d0-deeadfc88ff4", @"'No'
 The switch output behaves as per its parameter setting.
 
 'Yes'
-The switching behavior is inverted as compared to its parameter setting.", @"Wizard help text", new object[] { }), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_1" }));
+The switching behavior is inverted as compared to its parameter setting.", @"Wizard help text", new object[] { }), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_1" }));
             return items.ToArray();
             // End of user code
         }

@@ -27,20 +27,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-             System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+             System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
                 // The suffix _2 must match the parameter reference in both string items below.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_OutSignalInvert_2"));
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_OutSignalInvert_2"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0));
                 // The same key and text as the heading for output 1. Only the identifier and the
                 // linked parameter differ.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal", @"87a66d73-798f-6270-4266-5a703e760c0a", @"Invert output signal", @"Wizard help text", new object[] { }), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_2" }));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal", @"87a66d73-798f-6270-4266-5a703e760c0a", @"Invert output signal", @"Wizard help text", new object[] { }), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_2" }));
                 // This uses the same help text identifier as output 1's page. Only the linked
                 // parameter differs.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal_OH", @"5f3a42dc-cf00-d1b7-d8d0-deeadfc88ff4", @"'No'
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InvertOutputSignal_OH", @"5f3a42dc-cf00-d1b7-d8d0-deeadfc88ff4", @"'No'
 The switch output behaves as per its parameter setting.
 
 'Yes'
-The switching behavior is inverted as compared to its parameter setting.", @"Wizard help text", new object[] { }), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_2" }));
+The switching behavior is inverted as compared to its parameter setting.", @"Wizard help text", new object[] { }), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000000, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.PFS_OutSignalInvert_2" }));
             return items.ToArray();
             // End of user code
         }

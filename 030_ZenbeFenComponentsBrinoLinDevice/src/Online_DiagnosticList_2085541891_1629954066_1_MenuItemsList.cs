@@ -1,12 +1,7 @@
-using BrinoLin.Extension.EDDDataTypes.Constants;
-using BrinoLin.Extension.EDDDataTypes.DataObjectModel;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.ContentProviders;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Util;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleFramework.DataObjectModel;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -27,10 +27,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_FilterOptions_1"));
+            System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_FilterOptions_1"));
             // The clear action comes after the filter, so it sits under it on the page.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_ClearEventList_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_ClearEventList_1"));
             return items.ToArray();
             // End of user code
         }

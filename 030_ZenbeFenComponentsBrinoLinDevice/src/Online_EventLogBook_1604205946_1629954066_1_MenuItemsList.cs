@@ -27,11 +27,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
             // The string must match the name of a menu the framework can resolve. The name is the
             // class name of the event logbook page provider below without the MenuItemsList
             // suffix.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EventLogBookPage_1739901586_1604205946_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EventLogBookPage_1739901586_1604205946_1"));
             return items.ToArray();
             // End of user code
         }

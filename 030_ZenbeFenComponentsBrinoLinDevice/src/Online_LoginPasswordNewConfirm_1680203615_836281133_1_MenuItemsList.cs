@@ -26,10 +26,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
             // This provider holds only the confirmation field. The new password itself is not
             // listed here.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ChangeLoginPasswordConfirm_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ChangeLoginPasswordConfirm_1"));
             return items.ToArray();
             // End of user code
         }

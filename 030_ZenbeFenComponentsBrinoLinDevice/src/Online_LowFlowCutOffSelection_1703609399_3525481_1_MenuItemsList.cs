@@ -26,9 +26,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
             // The parent number 1703609399 is the first number of this provider's class name.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_LowFlowCutOffSelection_25777996_1703609399_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_LowFlowCutOffSelection_25777996_1703609399_1"));
             return items.ToArray();
             // End of user code
         }

@@ -1,37 +1,16 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Array;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Plugin;
-using BrinoLin.Infrastructure.Plugin.Configuration;
-using BrinoLin.Services.Profiles.Messaging;
-using BrinoLin.Services.Profiles.Devices;
-using BrinoLin.BasicDataTypes.Type.DataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Definitions;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Group;
-using BrinoLin.Extension.Services.Profiles.Response;
-using BrinoLin.Extension.Services.Profiles.Common;
-using BrinoLin.Extension.Infrastructure.Plugin.Configuration;
-using BrinoLin.Extension.Services.Profiles.Devices;
-using BrinoLin.Extension.Infrastructure;
-using BrinoLin.Extension.Infrastructure.Plugin;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Operations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

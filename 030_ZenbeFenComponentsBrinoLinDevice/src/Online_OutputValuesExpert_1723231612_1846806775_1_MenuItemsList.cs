@@ -27,12 +27,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputValuesExpertPage1_665956567_1723231612_1"));
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputValuesExpertPage2_68369687_1723231612_1"));
+            System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputValuesExpertPage1_665956567_1723231612_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputValuesExpertPage2_68369687_1723231612_1"));
             // The name matches the class name of the page 3 provider without its MenuItemsList
             // suffix.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputValuesExpertPage3_1618266456_1723231612_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputValuesExpertPage3_1618266456_1723231612_1"));
             return items.ToArray();
             // End of user code
         }

@@ -28,13 +28,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
             // The single current output uses instance _1.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CurrentOutXExpert_367004997_1698246420_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_CurrentOutXExpert_367004997_1698246420_1"));
             // This line and the next point to the same pulse/frequency/switch output menu. Only
             // the last suffix differs, _1 or _2, and it picks the output instance.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_PulseFreqStatOutExpert_1273095547_1698246420_1"));
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_PulseFreqStatOutExpert_1273095547_1698246420_2"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_PulseFreqStatOutExpert_1273095547_1698246420_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_PulseFreqStatOutExpert_1273095547_1698246420_2"));
             return items.ToArray();
             // End of user code
         }

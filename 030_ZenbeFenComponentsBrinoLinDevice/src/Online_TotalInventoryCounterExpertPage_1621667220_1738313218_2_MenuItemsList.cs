@@ -28,15 +28,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-              System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+              System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
                 // The suffix _2 selects the second totalizer. It has to match the trailing _2 of
                 // this provider's class name.
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Channel_2"));
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_TotUnit_2"));
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_SumMode_2"));
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Control_2"));
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_PresetQuantity_2"));
-                items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_FailsafeMode_2"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Channel_2"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_TotUnit_2"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_SumMode_2"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_Control_2"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_PresetQuantity_2"));
+                items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("TIC_FailsafeMode_2"));
             return items.ToArray();
             // End of user code
         }

@@ -26,10 +26,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // Start of user code GetList
-            System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
+            System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem> items = new System.Collections.Generic.List<global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem>();
             // The last suffix _1 matches this class's own last suffix and points to the page
             // provider with that same suffix.
-            items.Add(new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalInventoryCounterExpertPage_1621667220_1738313218_1"));
+            items.Add(new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalInventoryCounterExpertPage_1621667220_1738313218_1"));
             return items.ToArray();
             // End of user code
         }

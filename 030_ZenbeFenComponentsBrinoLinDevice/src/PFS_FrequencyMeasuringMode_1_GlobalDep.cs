@@ -1,19 +1,12 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using BrinoLin.Extension.Interfaces.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ModelAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Conditions;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ModelAttributes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using System.ComponentModel.Design;
-using BrinoLin.Extension.DataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Conditions.Framework;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

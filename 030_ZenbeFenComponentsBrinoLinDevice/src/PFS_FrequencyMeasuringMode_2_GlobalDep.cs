@@ -1,19 +1,11 @@
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Commands;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Notifications;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ApplicationMasterData;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.FieldDeviceRequests;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.EDDDataObjects;
-using BrinoLin.Extension.Services.EDDDataObjects.VariableItems;
-using BrinoLin.Extension.DataTypes.Identifiers;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

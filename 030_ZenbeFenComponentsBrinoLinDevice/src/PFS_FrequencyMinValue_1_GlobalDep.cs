@@ -1,14 +1,8 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Definitions;
-using BrinoLin.Extension.EDDDataTypes.Definitions.Category;
-using BrinoLin.Extension.EDDDataTypes.Definitions.ServiceParameter;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Variants;
-using BrinoLin.Extension.EDDDataTypes.Constraint;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using EDDDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Enums = BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -1,31 +1,13 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.EmptyDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Stream;
-using BrinoLin.Extension.Frameworks.DataObjects.Stream.SDC;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Animations;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Exceptions;
-using BrinoLin.Services.EDD;
-using BrinoLin.Services.VFD.Types;
-using BrinoLin.Frameworks.Types;
-using BrinoLin.Extension.Interfaces.DataTypes.Framework;
-using BrinoLin.Extension.EDDDataTypes.Types;
-using BrinoLin.Extension.Types;
-using BrinoLin.Frameworks.Resolvers;
-using BrinoLin.Localization;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.DTM;
-using BrinoLin.Extension.Categories;
 using System.Drawing.Imaging;
-using BrinoLin.Extension.Localization;
 using BrinoLin.Infrastructure.Logging;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {

@@ -1,4 +1,3 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.Incremental;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.BasicDataTypes;

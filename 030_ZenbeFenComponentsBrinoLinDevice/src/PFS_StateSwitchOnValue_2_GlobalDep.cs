@@ -1,5 +1,4 @@
 using System;
-using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik.Incremental;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.BasicDataTypes;

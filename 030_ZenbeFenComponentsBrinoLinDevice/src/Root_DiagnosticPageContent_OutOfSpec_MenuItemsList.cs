@@ -2,10 +2,8 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-    using global::BrinoLin.Extension.DataTypes.FieldList;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDObject;
     using global::BrinoLin.Extension.Services;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;

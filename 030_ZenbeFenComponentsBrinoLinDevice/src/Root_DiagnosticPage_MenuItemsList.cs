@@ -3,10 +3,8 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     using System.Collections.Generic;
-    using global::BrinoLin.Extension.DataTypes.FieldList;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDObject;
     using global::BrinoLin.Extension.Services;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
@@ -37,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
 			// The LocalizedString carries the resource set, key, identifier, fallback text and a
 			// second text. The Font sets size 150 and an RGB colour of 0, 89, 122 for the heading.
-			list[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "InstrumentHealthStatus", "dcce01ca-f506-d76b-647f-9e5e4566758d", "Instrument health status", "Diagnosis List"), new Font(false, false, false, 150, Color.FromArgb(0, 89, 122)));
+			list[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "InstrumentHealthStatus", "dcce01ca-f506-d76b-647f-9e5e4566758d", "Instrument health status", "Diagnosis List"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 150, Color.FromArgb(0, 89, 122), Color.Empty));
 			// The Ok page comes before the category pages, so it is shown first under the heading.
 			list[1] = new MenuMenuListItem("Root_DiagnosticPageOk");
 			// The order of the remaining entries fixes the display order of the categories:

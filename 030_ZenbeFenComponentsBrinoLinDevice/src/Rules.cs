@@ -1,23 +1,9 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.BusinessOperationCenter.CalculationsCenter;
-using BrinoLin.Extension.Services.BusinessOperationCenter.ValidationsCenter;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Edd;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Forms;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Services.RecordPlayer.Converter;
-using BrinoLin.Extension.Services.Help;
-using BrinoLin.Extension.Services.OperationCenter.Communication;
-using BrinoLin.Extension.Services.OperationCenter.Exceptions;
-using BrinoLin.Extension.Services.RecordPlayer.Devices;
-using BrinoLin.Extension.Services.RecordPlayer.DataPackages;
-using BrinoLin.Extension.Services.RecordPlayer.BusinessProcesses.DataProcesses;
-using BrinoLin.Extension.Services.RecordPlayer.Utilities;
-using BrinoLin.Extension.Services.RecordPlayer.Validators;
-using BrinoLin.Extension.Services.RecordPlayer.Recording_EDD_Events;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
@@ -31,7 +17,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// depending on the availability flag. Both halves run on every call, and the second does
         /// not depend on the first.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 // The rule must be attached to a float data object. With any other type DataObject
@@ -41,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 // Argument order is fixed. Index 0 supplies the unit and index 1 the availability
                 // flag, so swapping them in the rule setup would take the unit from the flag.
                 EDDEnumerated16DataObject EDDEnumerated161 = _arguments[1] as EDDEnumerated16DataObject;
-                BrinoLin.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+                global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
                 calcInfo.CheckArgument(EDDEnumerated160);
                 EnumListItem EnumListItem0 = EDDEnumerated160.GetCurrentItem(); 
                 // When the unit enumeration has no current item, Unit keeps whatever it held
@@ -58,13 +44,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 }
                 else
                 {
-                    BrinoLin.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated160.Tag);          
+                    global::BrinoLin.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated160.Tag);          
                 }
                 // Unit and Default are rechecked after the assignment, whether or not the unit
                 // changed.
                 calcInfo.CheckAttribute(DataObject, "Unit");
                 calcInfo.CheckAttribute(DataObject, "Default"); 
-                BrinoLin.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsConductivityAvailable");
+                global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsConductivityAvailable");
                 // The availability argument is checked separately, after the unit steps, because
                 // it is a different argument from the unit one.
                 calcInfo.CheckArgument(EDDEnumerated161);
@@ -98,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// MaxLimit rules map the same modes to the same resources, so for each mode the value and
         /// its limits get the same unit.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 EDDFloatDataObject DataObject = this.DataObject as EDDFloatDataObject; 
@@ -114,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                             // Each assignment carries its own identifier string, even where the
                             // resource key and text match other cases; a new case follows the same
                             // pattern.
-                            DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a3dc9ca1-6de9-809d-f337-091209340ff1", " ", "UNIT");            
+                            DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a3dc9ca1-6de9-809d-f337-091209340ff1", " ", "UNIT");            
                         }
                         break;
                     }
@@ -122,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a1dcc496-76dc-8b94-877e-100f0b2be9f4", " ", "UNIT");           
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a1dcc496-76dc-8b94-877e-100f0b2be9f4", " ", "UNIT");           
                             }
                         }
                         break;
@@ -134,25 +120,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "a20203dd-b7cb-d2cf-c2c1-d874a1cc9d35", "mA", "UNIT");                 
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "a20203dd-b7cb-d2cf-c2c1-d874a1cc9d35", "mA", "UNIT");                 
                             }
                         }
                         break;
                     }
                     case 251:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "4073592b-1256-3718-1330-189fa7bfa582", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "4073592b-1256-3718-1330-189fa7bfa582", " ", "UNIT");           
                         break;
                     case 5:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-2739-2711-141c-12091cbfa582", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-2739-2711-141c-12091cbfa582", " ", "UNIT");           
                         break;
                     case 6:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-273a-2711-141c-12091cbfa582", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-273a-2711-141c-12091cbfa582", " ", "UNIT");           
                         break;
                     case 1:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1944437c-8cc1-9a96-7ca5-7c824a83874a", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1944437c-8cc1-9a96-7ca5-7c824a83874a", " ", "UNIT");           
                         break;
                     case 2:
-                     DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "153d347c-8cc1-9a96-7ca5-7c825d7d814c", " ", "UNIT");           
+                     DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "153d347c-8cc1-9a96-7ca5-7c825d7d814c", " ", "UNIT");           
                         break;
                 } 
                     // Unit and Default are rechecked after the switch, also when no case matched.
@@ -171,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Sets the unit of the slot 1 minimum limit from the slot's I/O mode, using the same
         /// mode-to-unit mapping as the slot 1 value rule.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 EDDFloatDataObject DataObject = this.DataObject as EDDFloatDataObject; 
@@ -184,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     case 4: 
                     {
                         {
-                            DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82c1-a554-8a8d-b10433f507c8", " ", "UNIT");         
+                            DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82c1-a554-8a8d-b10433f507c8", " ", "UNIT");         
                         }
                         break;
                     }
@@ -192,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e9-9a5d-7d98-a8977afc04ca", " ", "UNIT");        
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e9-9a5d-7d98-a8977afc04ca", " ", "UNIT");        
                             }
                         }
                         break;
@@ -201,25 +187,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-dad1-99c5-e6a7b6be9294", "mA", "UNIT");        
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-dad1-99c5-e6a7b6be9294", "mA", "UNIT");        
                             }
                         }
                         break;
                     }
                     case 251:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a14-197e-2ff8-f644-2c232c059467", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a14-197e-2ff8-f644-2c232c059467", " ", "UNIT");        
                         break;
                     case 5:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-d934-252418fefddb", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-d934-252418fefddb", " ", "UNIT");        
                         break;
                     case 6:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-da34-252418fefddb", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-da34-252418fefddb", " ", "UNIT");        
                         break;
                     case 1:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e968-8073-62a7-aa8ca169770a", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e968-8073-62a7-aa8ca169770a", " ", "UNIT");        
                         break;
                     case 2:
-                     DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e259-8073-62a7-aa8ca169771d", " ", "UNIT");        
+                     DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e259-8073-62a7-aa8ca169771d", " ", "UNIT");        
                         break;
                 } 
                     // Unit and Default are rechecked after the switch, also when no case matched.
@@ -238,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Sets the unit of the slot 1 maximum limit from the slot's I/O mode, using the same
         /// mapping as the slot 1 value and minimum limit rules.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 EDDFloatDataObject DataObject = this.DataObject as EDDFloatDataObject; 
@@ -251,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     case 4: 
                     {
                         {
-                            DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82b9-af54-8a8d-b10433f507c8", " ", "UNIT");         
+                            DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82b9-af54-8a8d-b10433f507c8", " ", "UNIT");         
                         }
                         break;
                     }
@@ -259,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e1-a45d-7d98-a8977afc04ca", " ", "UNIT");        
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e1-a45d-7d98-a8977afc04ca", " ", "UNIT");        
                             }
                         }
                         break;
@@ -268,25 +254,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-d2db-99c5-e6a7b6be9294", "mA", "UNIT");        
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-d2db-99c5-e6a7b6be9294", "mA", "UNIT");        
                             }
                         }
                         break;
                     }
                     case 251:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a14-1976-39f8-f644-2c232c059467", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a14-1976-39f8-f644-2c232c059467", " ", "UNIT");        
                         break;
                     case 5:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-d934-252418fefddb", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-d934-252418fefddb", " ", "UNIT");        
                         break;
                     case 6:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-da34-252418fefddb", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1971-420e-da34-252418fefddb", " ", "UNIT");        
                         break;
                     case 1:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e960-8a73-62a7-aa8ca169770a", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e960-8a73-62a7-aa8ca169770a", " ", "UNIT");        
                         break;
                     case 2:
-                     DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e251-8a73-62a7-aa8ca169771d", " ", "UNIT");        
+                     DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e251-8a73-62a7-aa8ca169771d", " ", "UNIT");        
                         break;
                 } 
                     // Unit and Default are rechecked after the switch, also when no case matched.
@@ -305,14 +291,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Shows the external device info string only when the bit-enumerated argument has at least
         /// one of the tested bits set, and hides it otherwise.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 EDDStringASCIIDataObject DataObject = this.DataObject as EDDStringASCIIDataObject; 
                 // The single argument is read as a 32-bit bit-enumerated object, and its value is
                 // tested bit by bit rather than compared as one number.
                 EDDBitEnumerated32DataObject EDDBitEnumerated32_0 = _arguments[0] as EDDBitEnumerated32DataObject;
-                BrinoLin.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsVerificationResultExternal");
+                global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: IsVerificationResultExternal");
                 calcInfo.CheckArgument(EDDBitEnumerated32_0);
                 // Only bits 1, 2, 4 and 16 make the external device info visible; bit 8 and every
                 // bit above 16 are ignored. For example, a value of 8 hides the field, 9 shows it
@@ -347,7 +333,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Sets the unit of the slot 2 value from the slot's I/O mode. The slot 2 MinLimit rule
         /// maps the same modes to the same resources.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 EDDFloatDataObject DataObject = this.DataObject as EDDFloatDataObject; 
@@ -360,7 +346,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     case 4: 
                     {
                         {
-                            DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a3dc9ca1-6de9-809d-f337-0912093410f1", " ", "UNIT");            
+                            DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a3dc9ca1-6de9-809d-f337-0912093410f1", " ", "UNIT");            
                         }
                         break;
                     }
@@ -368,7 +354,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a1dcc496-76dc-8b94-877e-100f0b2beaf4", " ", "UNIT");           
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a1dcc496-76dc-8b94-877e-100f0b2beaf4", " ", "UNIT");           
                             }
                         }
                         break;
@@ -377,25 +363,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "a20203dd-b7cb-d2cf-c2c1-d874a1cc9d36", "mA", "UNIT");                 
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "a20203dd-b7cb-d2cf-c2c1-d874a1cc9d36", "mA", "UNIT");                 
                             }
                         }
                         break;
                     }
                     case 251:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "4073592b-1256-3718-1330-189fa7bfa682", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "4073592b-1256-3718-1330-189fa7bfa682", " ", "UNIT");           
                         break;
                     case 5:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-2739-2711-141c-12091cbfa682", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-2739-2711-141c-12091cbfa682", " ", "UNIT");           
                         break;
                     case 6:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-273a-2711-141c-12091cbfa682", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-273a-2711-141c-12091cbfa682", " ", "UNIT");           
                         break;
                     case 1:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1944437c-8cc1-9a96-7ca5-7c824a83884a", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1944437c-8cc1-9a96-7ca5-7c824a83884a", " ", "UNIT");           
                         break;
                     case 2:
-                     DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "153d347c-8cc1-9a96-7ca5-7c825d7d824c", " ", "UNIT");           
+                     DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "153d347c-8cc1-9a96-7ca5-7c825d7d824c", " ", "UNIT");           
                         break;
                 } 
                     // Unit and Default are rechecked after the switch, also when no case matched.
@@ -414,7 +400,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Sets the unit of the slot 3 value from the slot's I/O mode, with the same mode-to-unit
         /// mapping as the slot 1 and slot 2 value rules.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 EDDFloatDataObject DataObject = this.DataObject as EDDFloatDataObject; 
@@ -427,7 +413,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     case 4: 
                     {
                         {
-                            DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a3dc9ca1-6de9-809d-f337-0912093411f1", " ", "UNIT");            
+                            DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a3dc9ca1-6de9-809d-f337-0912093411f1", " ", "UNIT");            
                         }
                         break;
                     }
@@ -435,7 +421,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a1dcc496-76dc-8b94-877e-100f0b2bebf4", " ", "UNIT");           
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "a1dcc496-76dc-8b94-877e-100f0b2bebf4", " ", "UNIT");           
                             }
                         }
                         break;
@@ -444,25 +430,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "a20203dd-b7cb-d2cf-c2c1-d874a1cc9d37", "mA", "UNIT");                 
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "a20203dd-b7cb-d2cf-c2c1-d874a1cc9d37", "mA", "UNIT");                 
                             }
                         }
                         break;
                     }
                     case 251:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "4073592b-1256-3718-1330-189fa7bfa782", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "4073592b-1256-3718-1330-189fa7bfa782", " ", "UNIT");           
                         break;
                     case 5:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-2739-2711-141c-12091cbfa782", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-2739-2711-141c-12091cbfa782", " ", "UNIT");           
                         break;
                     case 6:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-273a-2711-141c-12091cbfa782", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "42735434-273a-2711-141c-12091cbfa782", " ", "UNIT");           
                         break;
                     case 1:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1944437c-8cc1-9a96-7ca5-7c824a83894a", " ", "UNIT");           
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1944437c-8cc1-9a96-7ca5-7c824a83894a", " ", "UNIT");           
                         break;
                     case 2:
-                     DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "153d347c-8cc1-9a96-7ca5-7c825d7d834c", " ", "UNIT");           
+                     DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "153d347c-8cc1-9a96-7ca5-7c825d7d834c", " ", "UNIT");           
                         break;
                 } 
                     // Unit and Default are rechecked after the switch, also when no case matched.
@@ -481,14 +467,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Sets the electronics temperature unit from the selected unit entry. Unlike the
         /// conductivity rule, it never changes visibility or printability.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 // The rule must be attached to a float data object. With any other type DataObject
                 // is null, and the unit assignment throws.
                 EDDFloatDataObject DataObject = this.DataObject as EDDFloatDataObject; 
                 EDDEnumerated16DataObject EDDEnumerated160 = _arguments[0] as EDDEnumerated16DataObject;
-                BrinoLin.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+                global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
                 calcInfo.CheckArgument(EDDEnumerated160);
                 EnumListItem EnumListItem0 = EDDEnumerated160.GetCurrentItem(); 
                 // When the unit enumeration has no current item, Unit keeps its previous text and
@@ -503,7 +489,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 }
                 else
                 {
-                    BrinoLin.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated160.Tag);          
+                    global::BrinoLin.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + EDDEnumerated160.Tag);          
                 }
                 // Unit and Default are rechecked after the assignment, whether or not the unit
                 // changed.
@@ -522,7 +508,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Sets the unit of the slot 2 minimum limit from the slot's I/O mode, using the same
         /// mapping as the slot 2 value rule.
         /// </summary>
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {            
               
                 EDDFloatDataObject DataObject = this.DataObject as EDDFloatDataObject; 
@@ -535,7 +521,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     case 4: 
                     {
                         {
-                            DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82c1-a554-8a8d-b10433f508c8", " ", "UNIT");         
+                            DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "cbddb977-82c1-a554-8a8d-b10433f508c8", " ", "UNIT");         
                         }
                         break;
                     }
@@ -543,7 +529,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e9-9a5d-7d98-a8977afc05ca", " ", "UNIT");        
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c2b8bc75-82e9-9a5d-7d98-a8977afc05ca", " ", "UNIT");        
                             }
                         }
                         break;
@@ -552,25 +538,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                     {
                         {
                             {
-                                DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-dad1-99c5-e6a7b6be9295", "mA", "UNIT");        
+                                DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "104303dd-b7c2-dad1-99c5-e6a7b6be9295", "mA", "UNIT");        
                             }
                         }
                         break;
                     }
                     case 251:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a14-197e-2ff8-f644-2c232c059567", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a14-197e-2ff8-f644-2c232c059567", " ", "UNIT");        
                         break;
                     case 5:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-d934-252418fefedb", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-d934-252418fefedb", " ", "UNIT");        
                         break;
                     case 6:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-da34-252418fefedb", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "57744a16-1979-380e-da34-252418fefedb", " ", "UNIT");        
                         break;
                     case 1:
-                        DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e968-8073-62a7-aa8ca169780a", " ", "UNIT");        
+                        DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "1b5612ec-e968-8073-62a7-aa8ca169780a", " ", "UNIT");        
                         break;
                     case 2:
-                     DataObject.Unit = new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e259-8073-62a7-aa8ca169781d", " ", "UNIT");        
+                     DataObject.Unit = new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "155014e8-e259-8073-62a7-aa8ca169781d", " ", "UNIT");        
                         break;
                 } 
                     // Unit and Default are rechecked after the switch, also when no case matched.

@@ -1,9 +1,6 @@
-using BrinoLin.Extension.Services.Interfaces.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Infrastructure.Collections;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.ExtensionFactory;
 using BrinoLin.Infrastructure.Logging;
 using System.Diagnostics.Contracts;
 

@@ -1,25 +1,8 @@
-using BrinoLin.Extension.DataTypes.Frameworks.DataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.CommonApplication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Services.Frameworks.CommonApplication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TablesAndRecords;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.VariableLists;
-using BrinoLin.Extension.Interfaces.Frameworks.DevCat.DeviceType;
-using BrinoLin.Extension.Interfaces.Frameworks.BasicTypes;
-using TagAttribute = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TablesAndRecords.TagAttribute;
-using ArrayAttribute = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TablesAndRecords.ArrayAttribute;
-using EditDisplayAttribute = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TablesAndRecords.EditDisplayAttribute;
-using BrinoLin.Extension.Services.DataTypes.BasicDataTypes.BasicTypes;
-using BrinoLin.Extension.Services.DataTypes.DataObjects;
-using BrinoLin.Extension.DataTypes.Frameworks.BrinolinEnumerations;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AxisExtensions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RecordsAndArrays;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.BuilderExtensions;
-using BrinoLin.Infrastructure.Extensions;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
@@ -115,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 			float Vb3_2 = b3_2.Default;
 
 			// IF BLOCK
-			if (!calcInfo.IsParameterOnline(DataObject)) // (Not IF..("Online"))
+			if (!calcInfo.IsParameterOnline((IDataObjectBase)DataObject)) // (Not IF..("Online"))
 			{
 				// The first group converts only on an offline value change that is not part of an
 				// up-/download or a restore. Values loaded that way already arrive in the stored
@@ -1617,7 +1600,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
 			// This group also runs only when the parameter is offline. While it is online, none of
 			// the values change, and only the unit selection is aligned.
-			if (!calcInfo.IsParameterOnline(DataObject)) // (Not IF..("Online"))
+			if (!calcInfo.IsParameterOnline((IDataObjectBase)DataObject)) // (Not IF..("Online"))
 			{
 				// Unlike the first group, this group checks only that the units differ. It does
 				// not test for up-/download, restore or a value change. These twelve values are

@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.CalcInfo;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -12,5 +11,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// </summary>
     public class SU_CorrVolumeFlow_1_OfflineUnitDep : FarValueDependency
     { 
+
+		/// <summary>
+		/// Offline, the unit the dependent values are stored in (argument 0, the local copy)
+		/// follows the selected unit, as its siblings record it after converting.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated16DataObject unit = DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject storedUnit = _arguments[0] as EDDEnumerated16DataObject;
+			if (unit != null && storedUnit != null && !calcInfo.IsParameterOnline(unit))
+			{
+				storedUnit.Value = unit.Value;
+			}
+		}
     }
 }

@@ -1,8 +1,5 @@
-using BrinoLin.Extension.Services.Interfaces.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Infrastructure.Collections;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.ExtensionFactory;
 using System.Diagnostics.Contracts;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

@@ -24,22 +24,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             // yield null if an object has another type, and the first member access on it then
             // throws. The rule therefore relies on being wired with exactly this layout: argument
             // 0 is an enumeration holding the previous unit, and arguments 1 to 5 are floats.
-            IDataObjectBase localDataObject12d0d= this.DataObject;
+            IDataObjectBase localDataObject12d0d= (IDataObjectBase)this.DataObject;
             var unified12d0d = localDataObject12d0d as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             // Argument 0 keeps the unit that the float arguments are currently expressed in. It is
             // compared with DataObject to detect a change and is updated at the end of
             // DoCalculate.
-            IDataObjectBase localDataObject12d0d_arguments_0=  this._arguments[0];
+            IDataObjectBase localDataObject12d0d_arguments_0=  (IDataObjectBase)this._arguments[0];
             var unified12d0d_arguments_0 = localDataObject12d0d_arguments_0 as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            IDataObjectBase localDataObject12d0d_arguments_1=  this._arguments[1];
+            IDataObjectBase localDataObject12d0d_arguments_1=  (IDataObjectBase)this._arguments[1];
             var unified12d0d_arguments_1 = localDataObject12d0d_arguments_1 as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            IDataObjectBase localDataObject12d0d_arguments_2=  this._arguments[2];
+            IDataObjectBase localDataObject12d0d_arguments_2=  (IDataObjectBase)this._arguments[2];
             var unified12d0d_arguments_2 = localDataObject12d0d_arguments_2 as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            IDataObjectBase localDataObject12d0d_arguments_3=  this._arguments[3];
+            IDataObjectBase localDataObject12d0d_arguments_3=  (IDataObjectBase)this._arguments[3];
             var unified12d0d_arguments_3 = localDataObject12d0d_arguments_3 as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            IDataObjectBase localDataObject12d0d_arguments_4=  this._arguments[4];
+            IDataObjectBase localDataObject12d0d_arguments_4=  (IDataObjectBase)this._arguments[4];
             var unified12d0d_arguments_4 = localDataObject12d0d_arguments_4 as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            IDataObjectBase localDataObject12d0d_arguments_5=  this._arguments[5];
+            IDataObjectBase localDataObject12d0d_arguments_5=  (IDataObjectBase)this._arguments[5];
             var unified12d0d_arguments_5 = localDataObject12d0d_arguments_5 as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             // The working values start at each float's Default. A slot is overwritten only when
             // its old-unit code appears in the switch below. Arguments 1, 3 and 5 are handled in

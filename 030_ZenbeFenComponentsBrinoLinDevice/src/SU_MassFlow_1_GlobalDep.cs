@@ -1,12 +1,9 @@
-using BrinoLin.Extension.DataTypes.UnitConverter;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.Devices;
-using BrinoLin.Extension.Services.DataObjectCreator;
 using BrinoLin.Infrastructure.Logging;
 using System.Resources;
 

@@ -1,9 +1,7 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.StatusAndInformation;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
@@ -13,7 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	/// <summary>
 	/// Adds nothing to FarValueDependency, so all of its behavior comes from the base class.
 	/// </summary>
-	public class SU_MassFlow_1_OfflineUnitDep :
+	public partial class SU_MassFlow_1_OfflineUnitDep :
 	global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
 	{
 

@@ -3,22 +3,11 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.Conditionals;
-using BrinoLin.Extension.EDDDataTypes.Conditionals.Interfaces;
-using DeviceApplicationModuleDataObjects = BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Channel;
-using BrinoLin.Extension.EDDDataTypes.Channel.Interfaces;
-using BrinoLin.Extension.Services.DDCommunication.SharedModules.DDChannel;
-using BrinoLin.Extension.Services.DDCommunication.SharedModules.DDChannel.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.Limits;
 using BrinoLin.Services;
-using BrinoLin.Services.DataArea.SupportedModules.IECData.VariableReceiveService.Interfaces;
-using BrinoLin.Extension.Interfaces.ToolSupport.EDDToolSupport;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Services.IECData.CommunicationModule.Interfaces;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     /// <summary>

@@ -3,9 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 	using System.Globalization;
 	using System.Xml.Serialization;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.DataObjects;
-	using global::BrinoLin.EDDDataTypes;
-	using global::BrinoLin.Extension.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
@@ -18,11 +15,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 	using global::BrinoLin.Infrastructure.AsynchronousExecution;
 	using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 	using global::BrinoLin.Infrastructure.DesignByContract;
-	using global::BrinoLin.Infrastructure.EventHandling;
-	using global::BrinoLin.Infrastructure.ExceptionHandling;
 	using global::BrinoLin.Infrastructure.Exceptions;
-	using global::BrinoLin.Infrastructure.Extenders;
-	using global::BrinoLin.Infrastructure.Extenders.ClassExtenders;
 	using global::BrinoLin.Infrastructure.Logging;
 	using global::BrinoLin.Services.Application.Communication;
 	using global::BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -53,6 +46,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 		public StaticMainPort()
 			: base(typeof(OnlineDeviceModelDataset)) {
 		}
+
+		/// <summary>
+		/// The device tag: the dataset's "Tag" parameter.
+		/// </summary>
+		public override global::BrinoLin.Extension.Frameworks.DataObjects.StringDataObject Tag => Dataset.ToplevelTreenode.FindDataObject("Parameters.Tag") as global::BrinoLin.Extension.Frameworks.DataObjects.StringDataObject;
 
 		protected override void Initialize() {
 			// This class serves as its own identification manager, so the base calls

@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Miscellaneous;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -12,13 +10,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Miscellaneous;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Services.Localization;
-using BrinoLin.Support.BasicDataTypes;
-using BrinoLin.Support.DataTypes;
-using BrinoLin.Support.DataTypes.Measurement;
-using BrinoLin.Support.DataTypes.Numeric;
 using EDS = BrinoLin.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik

@@ -1,21 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Services;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.Services;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.DataTypes.DomainTypes;
-	using BrinoLin.Extension.DataTypes.DataContainer;
-	using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Factory;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDProcessModel;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Services;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	/// <summary>
 	/// BrinoLin DD Device Rule - part of DD Device API.
 	/// BrinoLin special recipe 4_11_6469_0401_5x4C for Device: De-/Residual Gas Monitor TELVILIA DC 3.3V/5x4C#0401/1, 4/11/6469 (API DD 01.02.02.00).

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     /// <summary>
     /// Offline dependency that rescales totals and weights when the totalizer unit changes.
     /// </summary>
-    public class TIC_TotUnit_3_OfflineUnitDep : FarValueDependency
+    public partial class TIC_TotUnit_3_OfflineUnitDep : FarValueDependency
     {
         /// <summary>
         /// Calculates.

@@ -3,25 +3,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	using System.Drawing;
 	using System.Xml.Serialization;
 	
-	using BrinoLin.Extension.Frameworks;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-	using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataDictionary;
-	using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ActionHandleBase;
-	using BrinoLin.Extension.Frameworks.Extension;
-	using BrinoLin.Extension.Frameworks.Analog;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.Services;
-	using BrinoLin.Extension.Services.Constant;
-	using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
+	using global::BrinoLin.Extension.Frameworks;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.Services;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 

@@ -1,11 +1,8 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Attributes.DataObjectAttributes;
-using BrinoLin.Extension.EDDDataTypes.EDD_UIDlDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
@@ -17,19 +14,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// MIDHBTR_InputOutputSlot3Data1MinLimit_6, so renaming it here also means changing that
         /// string, or the link is lost without a compiler error.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot3Data1Type_6;
 
         /// <summary>
         /// The DependencyAttribute of MIDHBTR_InputOutputSlot2Data1MaxLimit_6 names this field by
         /// its string name, so a rename must change that string as well.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot2Data1Type_6;
 
         /// <summary>
         /// The DependencyAttribute of MIDHBTR_InputOutputSlot1Data1Value_6 names this field by its
         /// string name, so a rename must change that string as well.
         /// </summary>
-        public EDDEnumerated16DataObject MIDHBTR_InputOutputSlot1Data1Type_6;
 
         /// <summary>
         /// Attributes for a float value read from input register 5026.

@@ -1,36 +1,21 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Infrastructure;
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Services;
-	using BrinoLin.Extension.Services;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.Frameworks.Backbone.Services;
-	using BrinoLin.Extension.Frameworks.Backbone.Services.Localization;
-	using BrinoLin.Extension.Frameworks.Backbone.Services.Logging;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.Localization;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDBlockObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFormatObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDParameterObjects;
-    using BrinoLin.Extension.Frameworks.EDDInterpreter.EasyVariables;
-    using BrinoLin.Extension.Frameworks.EDDInterpreter.EasyExpressions;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataExchange;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataExchange.ItemHandling;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Localization;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects.EDDBlockObjects;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects.EDDParameterObjects;
-	using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModuleBuilder;
-	using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Extension.Services;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
 
-    using DataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using DataObjects = global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	#region Dependencies for TELVILIA/_11_6469_0401_5x4C > MenuItemDisplayHomeBlockTransmitter > TELVILIA/_11_6469_0401_5x4C > InputOutputSlot1 > Data1 > MinLimit_7 /n<
 	#region Dependentee attributes of global dependency "InputOutputSlot1Dependency" /n<
 	#endregion Dependentee Attributes of global dependency "InputOutputSlot1Dependency"

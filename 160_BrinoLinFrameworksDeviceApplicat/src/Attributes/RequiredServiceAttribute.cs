@@ -126,6 +126,14 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			this.PortAliasName = PortAliasName;
 			this.RequiredService = RequiredService;
 		}
+		/// <summary>
+		/// Attribute constructor without a supposed provider: module type and port type are empty,
+		/// so the connection comes from the server config.
+		/// </summary>
+		public DynamicRequiredServiceAttribute(string PortAliasName, Type RequiredService)
+			: this(string.Empty, string.Empty, PortAliasName, RequiredService)
+		{
+		}
 		#endregion
 
 		#region IComparable.CompareTo

@@ -109,6 +109,9 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         {
         }
 
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, string parameterSelectedForVisibility)
+            : this(globalPosition, text, font, validity, new string[] { parameterSelectedForVisibility }) { }
+
         /// <summary>
         /// Every constructor ends here. Text, font, file name and icon are stored as given, and
         /// null is allowed for each.

@@ -23,6 +23,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>
         /// no button
         /// </summary>
-        None
+        None,
+
+        // The buttons by the letters the generated device models' method wizards use: v goes on
+        // to the next page, n back to the previous one, c cancels.
+        v = Next, n = Previous, c = Abort
     }
 }

@@ -1,0 +1,41 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    /// <summary>
+    /// The device write is blocked while the locking state (STD_LockingState_1) has a write protection bit (0x0100, 0x0200) set.
+    /// A value is shown in the unit selected in SU_Temperature_1.
+    /// It is calculated again when FLOW_DensityForcing_1 changes.
+    /// </summary>
+    public class FLOW_ReferenceTemperature_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase thisObject = DataObject as DataObjectBase;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            if (thisObject != null && lockingState != null)
+            {
+                calcInfo.CheckArgument(lockingState);
+                thisObject.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
+                calcInfo.CheckAttribute(thisObject, "Handling");
+            }
+            EDDEnumerated16DataObject unitSelection = _arguments[2] as EDDEnumerated16DataObject;
+            EDDFloatDataObject value = DataObject as EDDFloatDataObject;
+            if (value != null && unitSelection != null)
+            {
+                calcInfo.CheckArgument(unitSelection);
+                EnumListItem unitItem = unitSelection.GetCurrentItem();
+                if (unitItem != null)
+                {
+                    value.Unit = unitItem.Description;
+                }
+                calcInfo.CheckAttribute(value, "Unit");
+            }
+            calcInfo.CheckArguments(_arguments[0]);
+        }
+    }
+}

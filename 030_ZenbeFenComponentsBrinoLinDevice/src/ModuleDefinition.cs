@@ -1,0 +1,10 @@
+// The module's assembly-level definition. The module builder (ClassCollector.CollectClasses) finds the
+// device model's dataset and ports only through this attribute; the AssemblyInfo that held it is not in the tree.
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
+
+[assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "BeldeVik",
+	typeof(Dataset),
+	typeof(StaticMainPort),
+	typeof(DirectOfflineDataPort),
+	typeof(DirectOnlineDataPort))]

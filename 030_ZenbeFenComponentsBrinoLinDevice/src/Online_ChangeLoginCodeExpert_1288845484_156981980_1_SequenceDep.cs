@@ -1,0 +1,15 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
+{
+    /// <summary>
+    /// The method wizard's pages, run as the sequence rule runs them; the wizard adds no step of its own.
+    /// </summary>
+    public class Online_ChangeLoginCodeExpert_1288845484_156981980_1_SequenceDep : SequenceRule
+    {
+    }
+}

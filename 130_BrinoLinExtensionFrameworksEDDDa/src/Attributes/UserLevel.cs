@@ -1,0 +1,24 @@
+namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
+{
+    /// <summary>
+    /// The user roles by the names the generated device models give them to the user level
+    /// attributes, each as the level of <see cref="UserLevelAttributeUserLevelNames"/> it stands at.
+    /// </summary>
+    public static class UserLevel
+    {
+        public const int Operator = UserLevelAttributeUserLevelNames.Operation;
+        public const int OperatorUser = UserLevelAttributeUserLevelNames.Operation;
+        public const int Basic = UserLevelAttributeUserLevelNames.Operation;
+        public const int Maintenance = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int Extended = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int QualifiedUser = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int Technician = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int SERVICETECH = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int TeamLeader = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int Supervisor = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int Service = UserLevelAttributeUserLevelNames.Service;
+        public const int SERVICEENGINEER = UserLevelAttributeUserLevelNames.Service;
+        public const int Specialist = UserLevelAttributeUserLevelNames.Service;
+        public const int Engineering = UserLevelAttributeUserLevelNames.Service;
+    }
+}
