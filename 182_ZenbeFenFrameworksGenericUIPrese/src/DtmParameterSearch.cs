@@ -7,7 +7,7 @@ using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors.Drawing;
 
-using ZenbeFen.Frameworks.Configuration;
+using IXRORO.Common.Configuration.Framework;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Data.Resources;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;

@@ -1,4 +1,4 @@
-using ZenbeFen.Frameworks.Configuration;
+using IXRORO.Common.Configuration.Framework;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,4 @@
-using ZenbeFen.Frameworks.Configuration;
+using IXRORO.Common.Configuration.Framework;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation

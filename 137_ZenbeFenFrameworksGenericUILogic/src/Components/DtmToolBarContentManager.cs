@@ -5,7 +5,7 @@ using System.Xml;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Frameworks.Configuration;
+using IXRORO.Common.Configuration.Framework;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Core;

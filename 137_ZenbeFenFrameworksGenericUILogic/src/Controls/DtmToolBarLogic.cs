@@ -8,7 +8,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 
-using ZenbeFen.Frameworks.Configuration;
+using IXRORO.Common.Configuration.Framework;
 
 using ZenbeFen.Frameworks.GenericUI;
 using ZenbeFen.Frameworks.GenericUI.Configuration;

@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.DesignByContract;
-using ZenbeFen.Frameworks.Configuration;
+using IXRORO.Common.Configuration.Framework;
 using ZenbeFen.Frameworks.GenericUI.Core;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

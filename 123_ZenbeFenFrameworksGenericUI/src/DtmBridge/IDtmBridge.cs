@@ -1,0 +1,11 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
+{
+	/// <summary>
+	/// The bridge between the generic user interface and the DTM.
+	/// </summary>
+	public interface IDtmBridge
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
+{
+	/// <summary>
+	/// Connects a plug-in control to the DTM.
+	/// </summary>
+	public interface IDtmPluginConnector
+	{
+	}
+}

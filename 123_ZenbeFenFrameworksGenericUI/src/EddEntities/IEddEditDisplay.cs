@@ -1,0 +1,11 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.EddEntities
+{
+	/// <summary>
+	/// An EDD edit display.
+	/// </summary>
+	public interface IEddEditDisplay : IEddEntity
+	{
+	}
+}

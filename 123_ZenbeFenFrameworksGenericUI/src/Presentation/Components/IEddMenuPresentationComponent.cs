@@ -1,0 +1,12 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
+{
+	/// <summary>
+	/// The presentation component of an EDD menu.
+	/// </summary>
+	public interface IEddMenuPresentationComponent : IEddPresentationComponent
+	{
+		System.Collections.Generic.IList<IEddPresentationElement> PresentationElements { get; }
+	}
+}

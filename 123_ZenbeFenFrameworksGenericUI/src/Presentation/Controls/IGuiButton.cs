@@ -1,0 +1,12 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
+{
+	/// <summary>
+	/// A button of the generic user interface.
+	/// </summary>
+	public interface IGuiButton : IGuiControl
+	{
+		event EventHandler TextChanged;
+	}
+}

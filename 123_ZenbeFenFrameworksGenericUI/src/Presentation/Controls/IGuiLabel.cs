@@ -1,0 +1,12 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
+{
+	/// <summary>
+	/// A label of the generic user interface.
+	/// </summary>
+	public interface IGuiLabel : IGuiControl
+	{
+		event EventHandler TextChanged;
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
+{
+	/// <summary>
+	/// Suspends and resumes the layout of a control while its content is built.
+	/// </summary>
+	public interface IGuiLayoutController
+	{
+		void SuspendLayout();
+
+		void ResumeLayout();
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
+{
+	/// <summary>
+	/// A picture box of the generic user interface.
+	/// </summary>
+	public interface IGuiPictureBox : IGuiControl
+	{
+		System.Drawing.Image Image { get; set; }
+
+		string AccessibleDescription { get; set; }
+	}
+}

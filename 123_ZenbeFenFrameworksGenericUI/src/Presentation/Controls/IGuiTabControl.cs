@@ -1,0 +1,11 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
+{
+	/// <summary>
+	/// A tab control of the generic user interface.
+	/// </summary>
+	public interface IGuiTabControl : IGuiContainer
+	{
+	}
+}
