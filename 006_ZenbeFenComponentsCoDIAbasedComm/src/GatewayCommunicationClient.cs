@@ -278,17 +278,28 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
         /// identifier, and the sequence resumes when CloseConnectionResponse continues it. The
         /// child's close response is therefore only sent after the parent has answered.
         /// </summary>
-        [SynchronousExecutionAllowed]
         private void Sequence_CloseConnectionRequest(SequenceContext context, int requestId, ConnectionHandle handle, CloseRequestParameters parameters)
+        {
+            SequenceStarter.Execute(context, c => Sequence_CloseConnectionRequest_Impl(c, requestId, handle, parameters));
+        }
+
+        /// <summary>
+        /// The close in the CoRoutine framework's generated form: it resumes at position 1 after
+        /// the parent's answer.
+        /// </summary>
+        private void Sequence_CloseConnectionRequest_Impl(SequenceContext context, int requestId, ConnectionHandle handle, CloseRequestParameters parameters)
         {
             BrinoLin.Services.Application.Communication.CommunicationManagementService.CloseResponseParameters responseParameters;
             BrinoLin.Services.Application.Communication.CommunicationManagementService.CloseRequestParameters clientParameters;
 
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
             LogTrace.Method.Enter(this, "Sequence_CloseConnectionRequest", new[] { "context", "requestId", "handle" }, new object[] { context.RequestIdentifier, requestId, handle });
 
             // A null handle means there is no parent connection to close, so the child connection
             // is closed at once with a success result.
-            if (handle != null)
+            if (handle != null && context.ExecutionPosition == 0)
             {
                 // close parent connection first
                 Log.Debug(this, ">>> Close parent connection: " + handle);
@@ -303,7 +314,10 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 {
                     return;
                 }
-
+                context.BreakAfterYield = true;
+            }
+            if (handle != null)
+            {
                 Log.Debug(this, "<<< Close parent connection: " + handle);
             }
 
@@ -313,6 +327,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
             _transactionClient.CloseConnectionResponse(requestId, BrinoLinException.Success, responseParameters);
 
             LogTrace.Method.TerminateNormally(this, "Sequence_CloseConnectionRequest");
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 

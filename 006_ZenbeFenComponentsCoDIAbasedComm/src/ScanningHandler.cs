@@ -4,6 +4,7 @@ using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure.DeviceVeri
 using ZenbeFen.Components.CoDIAbased.CommunicationManagement.CoDIAbased.CommunicationManagement;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
@@ -78,25 +79,60 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
             return;
         }
 
-        [SynchronousExecutionAllowed]
+        /// <summary>
+        /// Local state of Sequence_StartScanRequest, kept on the context stack while it waits.
+        /// </summary>
+        private class StartScanState
+        {
+            public ProgressInformationHandle ProgressHandle;
+            public FoundDevicesInformation FinalFDI;
+            public BrinoLinException FinalError;
+            public ConnectionHandle ConnectionHandle;
+            public IBag Bag;
+            public ScanDevicesResult IdentExecTransResult;
+        }
+
         private void Sequence_StartScanRequest(SequenceContext context, ScanDevParameters parameters,
             ScanningHandle scanningHandle)
         {
-            ProgressInformationHandle progressHandle;
+            SequenceStarter.Execute(context, c => Sequence_StartScanRequest_Impl(c, (ScanDevParameters)c.SequenceParameters[0],
+                (ScanningHandle)c.SequenceParameters[1]), parameters, scanningHandle);
+        }
+
+        /// <summary>
+        /// The scan in the CoRoutine framework's generated form. Positions: 1 after creating the
+        /// progress dialog, 2 after waiting for a free slot, 3 after opening the connection, 4 after
+        /// closing the progress dialog of a failed open, 5 after each round of transactions, 6 after
+        /// closing the connection, 7 after closing the progress dialog.
+        /// </summary>
+        private void Sequence_StartScanRequest_Impl(SequenceContext context, ScanDevParameters parameters,
+            ScanningHandle scanningHandle)
+        {
             string connectionName;
             int reference;
             OpenRequestParameters reqParams;
-            FoundDevicesInformation finalFDI;
-            BrinoLinException finalError;
             ProgressInformationClientData.CreateProgressResponse progClientData;
             Guid connectionGUID;
-            ConnectionHandle connectionHandle;
-            IBag bag;
-            ScanDevicesResult identExecTransResult;
             CloseRequestParameters closeParameters;
+            StartScanState state;
+
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition > 7) throw new ExecutionFinishedException();
+            state = context.ExecutionPosition == 0 ? new StartScanState() : (StartScanState)context.PopObject();
+            switch (context.ExecutionPosition)
+            {
+                case 1: goto ProgressCreated;
+                case 2: goto SlotFree;
+                case 3: goto ConnectionOpened;
+                case 4: goto Finish;
+                case 5: goto TransactionsDone;
+                case 6: goto ConnectionClosed;
+                case 7: goto ProgressClosed;
+            }
 
             LogTrace.Method.Enter(this, "Sequence_StartScanRequest", new string[] { "RequestIdentifier" }, context.RequestIdentifier);
-            progressHandle = null;
+            state.ProgressHandle = null;
             // Without a progress server, ExecutionResult still holds whatever came before, so
             // progressHandle may stay null. The later progress calls check for that.
             if (_progressServer != null)
@@ -104,7 +140,10 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 this._progressServer.CreateProgressRequest(context.RequestIdentifier,
                     ProgressInformationTitle);
                 context.Yield();
+                if (context.WaitForResponse(1)) goto Suspend;
+                context.BreakAfterYield = true;
             }
+            ProgressCreated:
             // If creating the progress dialog fails, the scan still goes on without progress
             // display.
             if (context.ExecutionResult.IsSuccessful())
@@ -113,7 +152,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 progClientData = context.ExecutionResult.Result as ProgressInformationClientData.CreateProgressResponse;
                 if (progClientData != null)
                 {
-                    progressHandle = progClientData.Handle;
+                    state.ProgressHandle = progClientData.Handle;
                 }
             }
             // Only MaxParallelTransactions scans may hold a connection at once. Extra requests
@@ -122,7 +161,10 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
             {
                 _ScanningQueue.WaitingTransactions.Add(context.RequestIdentifier);
                 context.Yield();
+                if (context.WaitForResponse(2)) goto Suspend;
+                context.BreakAfterYield = true;
             }
+            SlotFree:
             _ScanningQueue.RunningTransactions.Add(context.RequestIdentifier);
             // Each scan opens its own connection, named by a fresh GUID so the names never
             // collide.
@@ -133,166 +175,227 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
             this._commServer.OpenConnectionRequest(context.RequestIdentifier, reference, connectionName,
                 reqParams);
             context.Yield();
-            finalFDI = null;
-            finalError = BrinoLinException.Success;
+            if (context.WaitForResponse(3)) goto Suspend;
+            context.BreakAfterYield = true;
+            ConnectionOpened:
+            state.FinalFDI = null;
+            state.FinalError = BrinoLinException.Success;
             if (!context.ExecutionResult.IsSuccessful())
             {
+                // The open failure's response code is passed on as the scan failure.
+                state.FinalError = new ScanningFailedException(context.ExecutionResult.Result.ResponseCode);
                 // final connection could not be open - there are no
                 // devices available at all:
-                if (_progressServer != null && progressHandle != null)
+                if (_progressServer != null && state.ProgressHandle != null)
                 {
-                    this._progressServer.CloseProgressRequest(context.RequestIdentifier, progressHandle);
+                    this._progressServer.CloseProgressRequest(context.RequestIdentifier, state.ProgressHandle);
+                    state.ProgressHandle = null;
                     context.Yield();
-                    progressHandle = null;
+                    if (context.WaitForResponse(4)) goto Suspend;
+                    context.BreakAfterYield = true;
                 }
-                // The connection never opened, so there is no bag. The empty found-devices result
-                // is built from null.
-                finalFDI = _scanMapping.CreateCancelScanningRequest(null).ScanParameters.FoundDevicesInformation;
-                // The open failure's response code is passed on as the scan failure.
-                finalError = new ScanningFailedException(context.ExecutionResult.Result.ResponseCode);
+                goto Finish;
+            }
+            // now start scanning:
+            state.ConnectionHandle = context.ExecutionResult.Result.ResponseParameters[0] as ConnectionHandle;
+            _currentConnection = state.ConnectionHandle;
+            state.Bag = this._bagContainer.GetBagByAssociation(state.ConnectionHandle);
+            // Links the connection's bag to the scanning handle so the mapping can reach it
+            // through either handle. The link is removed again once the scan is done.
+            this._bagContainer.AssociateBagWith(state.Bag, scanningHandle);
+            state.IdentExecTransResult = _scanMapping.CreateIdentifyExecutionTransactionRequest(context.RequestIdentifier,
+                state.Bag, parameters);
+
+            // Runs one round per pass while the mapping still asks for transactions. The loop
+            // ends when a round fails or when _currentConnection was cleared by
+            // ConnectionAbortedNotification.
+            NextRound:
+            if (!state.IdentExecTransResult.ScanParameters.IsTransactionRequest) goto RoundsDone;
+            this.Sequence_ProgressNotifyAndExecuteTransactionsRequest(context.NewChild(),
+                state.IdentExecTransResult.ScanParameters, state.ProgressHandle, state.ConnectionHandle);
+            context.Yield();
+            if (context.WaitForResponse(5)) goto Suspend;
+            context.BreakAfterYield = true;
+            TransactionsDone:
+            // _currentConnection is set to null from outside this sequence when the
+            // connection is aborted. Check it after every yield so no more transactions go
+            // to a dead connection.
+            if (context.ExecutionResult.IsSuccessful() && _currentConnection != null)
+            {
+                goto NextRound;
+            }
+            RoundsDone:
+
+            if (state.IdentExecTransResult.ScanParameters.IsDeviceFound)
+            {
+                state.FinalFDI = state.IdentExecTransResult.ScanParameters.FoundDevicesInformation;
             }
             else
             {
-                // now start scanning:
-                connectionHandle = context.ExecutionResult.Result.ResponseParameters[0] as ConnectionHandle;
-                _currentConnection = connectionHandle;
-                bag = this._bagContainer.GetBagByAssociation(connectionHandle);
-                // Links the connection's bag to the scanning handle so the mapping can reach it
-                // through either handle. The link is removed again once the scan is done.
-                this._bagContainer.AssociateBagWith(bag, scanningHandle);
-                identExecTransResult = _scanMapping.CreateIdentifyExecutionTransactionRequest(context.RequestIdentifier,
-                    bag, parameters);
+                // No device was identified. Fall back to the cancel result for this bag and
+                // report the last response code as a failure.
+                state.FinalFDI = _scanMapping.CreateCancelScanningRequest(state.Bag).ScanParameters.FoundDevicesInformation;
+                state.FinalError = new ScanningFailedException(context.ExecutionResult.Result.ResponseCode);
+            }
+            // Only close the connection if it was not aborted meanwhile. An aborted connection
+            // is not closed again.
+            if (_currentConnection != null)
+            {
+                closeParameters = _scanMapping.CreateCloseConnectionRequest();
+                this._commServer.CloseConnectionRequest(context.RequestIdentifier, state.ConnectionHandle,
+                    closeParameters);
+                context.Yield();
+                if (context.WaitForResponse(6)) goto Suspend;
+                context.BreakAfterYield = true;
+            }
+            ConnectionClosed:
+            _currentConnection = null;
+            // The progress dialog is closed after the connection, whatever the scan outcome
+            // was.
+            if (_progressServer != null && state.ProgressHandle != null)
+            {
+                this._progressServer.CloseProgressRequest(context.RequestIdentifier, state.ProgressHandle);
+                state.ProgressHandle = null;
+                context.Yield();
+                if (context.WaitForResponse(7)) goto Suspend;
+                context.BreakAfterYield = true;
+            }
+            ProgressClosed:
+            this._bagContainer.RemoveBagAssociation(scanningHandle);
 
-                // Runs one round per pass while the mapping still asks for transactions. The loop
-                // ends when a round fails or when _currentConnection was cleared by
-                // ConnectionAbortedNotification.
-                while (identExecTransResult.ScanParameters.IsTransactionRequest)
-                {
-                    this.Sequence_ProgressNotifyAndExecuteTransactionsRequest(context.NewChild(),
-                        identExecTransResult.ScanParameters, progressHandle, connectionHandle);
-                    context.Yield();
-                    // _currentConnection is set to null from outside this sequence when the
-                    // connection is aborted. Check it after every yield so no more transactions go
-                    // to a dead connection.
-                    if (!context.ExecutionResult.IsSuccessful() || _currentConnection == null)
-                    {
-                        break;
-                    }
-                }
-
-                if (identExecTransResult.ScanParameters.IsDeviceFound)
-                {
-                    finalFDI = identExecTransResult.ScanParameters.FoundDevicesInformation;
-                }
-                else
-                {
-                    // No device was identified. Fall back to the cancel result for this bag and
-                    // report the last response code as a failure.
-                    finalFDI = _scanMapping.CreateCancelScanningRequest(bag).ScanParameters.FoundDevicesInformation;
-                    finalError = new ScanningFailedException(context.ExecutionResult.Result.ResponseCode);
-                }
-                // Only close the connection if it was not aborted meanwhile. An aborted connection
-                // is not closed again.
-                if (_currentConnection != null)
-                {
-                    closeParameters = _scanMapping.CreateCloseConnectionRequest();
-                    this._commServer.CloseConnectionRequest(context.RequestIdentifier, connectionHandle,
-                        closeParameters);
-                    context.Yield();
-                    _currentConnection = null;
-                }
-                // The progress dialog is closed after the connection, whatever the scan outcome
-                // was.
-                if (_progressServer != null && progressHandle != null)
-                {
-                    this._progressServer.CloseProgressRequest(context.RequestIdentifier, progressHandle);
-                    context.Yield();
-                    progressHandle = null;
-                }
-                this._bagContainer.RemoveBagAssociation(scanningHandle);
+            Finish:
+            // The no-device result is built here, after the progress dialog of a failed open was
+            // closed; the connection never opened, so there is no bag.
+            if (state.FinalFDI == null)
+            {
+                state.FinalFDI = _scanMapping.CreateCancelScanningRequest(null).ScanParameters.FoundDevicesInformation;
             }
             // The caller gets exactly one finish notification on every path, with either the found
             // devices or the error.
-            this._childScanningClient.ScanFinishedNotification(finalError, scanningHandle, finalFDI);
+            this._childScanningClient.ScanFinishedNotification(state.FinalError, scanningHandle, state.FinalFDI);
             this._ScanningQueue.RunningTransactions.Remove(context.RequestIdentifier);
             // This scan's id is removed from RunningTransactions first. That way the resumed
             // request finds a free slot when it adds itself.
             ContinueWaitingRequest(this._ScanningQueue.WaitingTransactions);
             LogTrace.Method.TerminateNormally(this, "Sequence_StartScanRequest");
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            return;
+
+            Suspend:
+            context.PushObject(state);
         }
 
-        [SynchronousExecutionAllowed]
         private void Sequence_ProgressNotifyAndExecuteTransactionsRequest(SequenceContext context, 
             ScanDevParameters scanDevParameters, ProgressInformationHandle progressHandle, 
             ConnectionHandle connectionHandle)
         {
-            this.Sequence_ProgressNotify(context.NewChild(), scanDevParameters, progressHandle);
-            context.Yield();
-            this.Sequence_ExecuteTransactionsRequest(context.NewChild(), scanDevParameters,
-                connectionHandle);
-            context.Yield();
+            SequenceStarter.Execute(context, c =>
+            {
+                if (c.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+                switch (c.ExecutionPosition)
+                {
+                    case 0:
+                        this.Sequence_ProgressNotify(c.NewChild(), scanDevParameters, progressHandle);
+                        c.Yield();
+                        if (c.WaitForResponse(1)) return;
+                        c.BreakAfterYield = true;
+                        goto case 1;
+                    case 1:
+                        this.Sequence_ExecuteTransactionsRequest(c.NewChild(), scanDevParameters,
+                            connectionHandle);
+                        c.Yield();
+                        if (c.WaitForResponse(2)) return;
+                        c.BreakAfterYield = true;
+                        break;
+                    case 2:
+                        break;
+                    default:
+                        throw new ExecutionFinishedException();
+                }
+                // The result of the transaction round is the result of this sequence.
+                c.SetSequenceResult(c.ExecutionResult.Result.ResponseCode, c.ExecutionResult.Result.ResponseParameters);
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            });
         }
 
-        [SynchronousExecutionAllowed]
         private void Sequence_ProgressNotify(SequenceContext context, ScanDevParameters scanDevParameters, ProgressInformationHandle progressHandle)
         {
-            double progress;
-            ScanProgressInformation progInfo;
-            // Progress is only sent when the mapping flagged it and a progress dialog was actually
-            // created.
-            if (scanDevParameters.IsProgress && _progressServer != null && progressHandle != null)
+            SequenceStarter.Execute(context, c =>
             {
-                progInfo = scanDevParameters.ScanProgressInformation;
-                // Scales the step count to a percentage. For example, CurrentStep 3 of Steps 12
-                // gives 25. The value is cast to uint and truncated, so 2 of 3 gives 66.
-                progress = ((double)progInfo.CurrentStep) / ((double)progInfo.Steps) * 100.0;
-                this._progressServer.UpdateProgressRequest(context.RequestIdentifier, progressHandle,
-                    progInfo.StepMessage, (uint)progress);
-                context.Yield();
-            }
+                double progress;
+                ScanProgressInformation progInfo;
+                if (c.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+                if (c.ExecutionPosition > 1) throw new ExecutionFinishedException();
+                // Progress is only sent when the mapping flagged it and a progress dialog was actually
+                // created.
+                if (c.ExecutionPosition == 0 && scanDevParameters.IsProgress && _progressServer != null && progressHandle != null)
+                {
+                    progInfo = scanDevParameters.ScanProgressInformation;
+                    // Scales the step count to a percentage. For example, CurrentStep 3 of Steps 12
+                    // gives 25. The value is cast to uint and truncated, so 2 of 3 gives 66.
+                    progress = ((double)progInfo.CurrentStep) / ((double)progInfo.Steps) * 100.0;
+                    this._progressServer.UpdateProgressRequest(c.RequestIdentifier, progressHandle,
+                        progInfo.StepMessage, (uint)progress);
+                    c.Yield();
+                    if (c.WaitForResponse(1)) return;
+                    c.BreakAfterYield = true;
+                }
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            });
         }
 
-        [SynchronousExecutionAllowed]
         private void Sequence_ExecuteTransactionsRequest(SequenceContext context,
             ScanDevParameters scanDevParameters, ConnectionHandle connectionHandle)
         {
-            TransactionRequestBase[] reqs;
-            TransactionResponseBase[] resps;
-            IBag bag;
-            ScanDevicesResult scanDevResult;
-            if (_currentConnection != null)
+            SequenceStarter.Execute(context, c =>
             {
-                reqs = scanDevParameters.TransactionRequests;
-                // Clear the requests before sending. The mapping call that follows then sees only
-                // the responses and not the same requests again.
-                scanDevParameters.ClearTransactionRequests();
-                _commServer.ExecuteTransactionsRequest(context.RequestIdentifier, connectionHandle,
-                    null, reqs);
-                context.Yield();
-            }
-            // If the connection was aborted during the yield, report a transaction abort instead
-            // of reading a result that does not exist.
-            if (_currentConnection == null)
-            {
-                context.SetSequenceResult(new TransactionAbortedException("Connection aborted."));
-            }
-            else if (context.ExecutionResult.IsSuccessful())
-            {
-                // Index 1 matches the argument order in ExecuteTransactionsResponse, which is
-                // result, handle, then transactionResponses. Index 0 is the connection handle.
-                resps = context.ExecutionResult.Result.ResponseParameters[1] as TransactionResponseBase[];
-                scanDevParameters.SetTransactionResponse(resps);
-                bag = _bagContainer.GetBagByAssociation(connectionHandle);
-                // Feeds the responses back to the mapping, which decides whether another round of
-                // transactions is needed. That decision becomes this child sequence's result.
-                scanDevResult = _scanMapping.CreateIdentifyExecutionTransactionRequest(context.RequestIdentifier, bag, scanDevParameters);
-                context.SetSequenceResult(BrinoLinException.Success, scanDevResult);
-            }
-            else
-            {
-                context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode);
-            }
+                TransactionRequestBase[] reqs;
+                TransactionResponseBase[] resps;
+                IBag bag;
+                ScanDevicesResult scanDevResult;
+                if (c.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+                if (c.ExecutionPosition > 1) throw new ExecutionFinishedException();
+                if (c.ExecutionPosition == 0 && _currentConnection != null)
+                {
+                    reqs = scanDevParameters.TransactionRequests;
+                    // Clear the requests before sending. The mapping call that follows then sees only
+                    // the responses and not the same requests again.
+                    scanDevParameters.ClearTransactionRequests();
+                    _commServer.ExecuteTransactionsRequest(c.RequestIdentifier, connectionHandle,
+                        null, reqs);
+                    c.Yield();
+                    if (c.WaitForResponse(1)) return;
+                    c.BreakAfterYield = true;
+                }
+                // If the connection was aborted during the yield, report a transaction abort instead
+                // of reading a result that does not exist.
+                if (_currentConnection == null)
+                {
+                    c.SetSequenceResult(new TransactionAbortedException("Connection aborted."));
+                }
+                else if (c.ExecutionResult.IsSuccessful())
+                {
+                    // Index 1 matches the argument order in ExecuteTransactionsResponse, which is
+                    // result, handle, then transactionResponses. Index 0 is the connection handle.
+                    resps = c.ExecutionResult.Result.ResponseParameters[1] as TransactionResponseBase[];
+                    scanDevParameters.SetTransactionResponse(resps);
+                    bag = _bagContainer.GetBagByAssociation(connectionHandle);
+                    // Feeds the responses back to the mapping, which decides whether another round of
+                    // transactions is needed. That decision becomes this child sequence's result.
+                    scanDevResult = _scanMapping.CreateIdentifyExecutionTransactionRequest(c.RequestIdentifier, bag, scanDevParameters);
+                    c.SetSequenceResult(BrinoLinException.Success, scanDevResult);
+                }
+                else
+                {
+                    c.SetSequenceResult(c.ExecutionResult.Result.ResponseCode);
+                }
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            });
         }
+
         #endregion
 
         #region Private Methods

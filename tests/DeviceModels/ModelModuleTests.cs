@@ -1,5 +1,6 @@
 extern alias Model001;
 using System.Collections;
+using System.Linq;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -31,8 +32,7 @@ namespace FieldDevices.Tests.DeviceModels
             var tree = (GatewayModel.OfflineDeviceModelDataset)dataset.DataObjectContainer;
             Assert.Equal("FMP5x".PadRight(32), tree.Parameters.DeviceTag.Value);
             var items = tree.OfflineDeviceMenu.MenuItemsEntries;
-            Assert.Equal(1, items.Count);
-            Assert.Contains("RootOfflineConfigPageWithDeviceImage", items[0].ToString());
+            Assert.Contains("RootOfflineConfigPageWithDeviceImage", Assert.Single(items.Cast<object>()).ToString());
         }
     }
 }

@@ -54,7 +54,7 @@ namespace FieldDevices.Tests.Gateway
         }
 
         // Answer of the gateway's get-device-information service: manufacturer 0x26, device type 0x11, device id 0x123456.
-        private static byte[] DeviceInformation()
+        internal static byte[] DeviceInformation()
         {
             var bytes = new byte[120];
             bytes[1] = 0x26;

@@ -176,9 +176,15 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution.Implementation
 				// The add-ref keeps the native handle from being closed while the raw handle is in
 				// use.
 				safeWaitHandle.DangerousAddRef(ref refHandleTaken);
-				if (refHandleTaken)
+				// kernel32 waits without pumping messages; where it is missing (Mono) the runtime's
+				// wait on the same event does the work.
+				if (refHandleTaken && Environment.OSVersion.Platform == PlatformID.Win32NT)
 				{
 					Win32Threading.WaitForSingleObject(_waitSettledEvent.SafeWaitHandle.DangerousGetHandle(), UInt32.MaxValue);
+				}
+				else if (refHandleTaken)
+				{
+					_waitSettledEvent.WaitOne();
 				}
 			}
 			finally
