@@ -1,11 +1,8 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ScStd;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Update;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

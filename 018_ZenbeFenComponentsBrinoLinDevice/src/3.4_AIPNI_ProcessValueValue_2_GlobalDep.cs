@@ -1,12 +1,9 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.EDDDataTypes.Frameworks.DataObjects.VariableTypes.Contained;
-using BrinoLin.Extension.EDDDataTypes.Frameworks.DataObjects.VariableTypes.Contained.ValueConstraints;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.UnitTestSupports;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 

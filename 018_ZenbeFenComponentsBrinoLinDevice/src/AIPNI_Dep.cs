@@ -1,13 +1,8 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Workarea;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Workarea;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataStore;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Datatypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Infrastructure;

@@ -1,22 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.ParameterHandling;
-    using BrinoLin.Extension.Frameworks.DataObjects.ParameterHandling.Communication;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.Attributes;
-    using BrinoLin.Extension.EDDDataTypes.WaoBase;
-    using BrinoLin.Extension.EDDDataTypes.BuiltInDataTypes;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataAnchor;
-	using BrinoLin.Extension;
-    using BrinoLin.Infrastructure.Messaging;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension;
 
 	/// <summary>
 	/// Write lock that depends only on the connected unit code; status bits play no part for this

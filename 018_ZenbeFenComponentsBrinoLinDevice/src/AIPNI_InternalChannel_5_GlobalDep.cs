@@ -5,17 +5,11 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Interfaces.DataObjectDescription;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjectLists;
-using BrinoLin.Extension.Interfaces.Frameworks.MethodDefinitions;
-using BrinoLin.Extension.Interfaces.Frameworks.MethodInstances;
-using BrinoLin.Extension.Interfaces.Frameworks.Variables;
-using BrinoLin.Extension.Interfaces.Frameworks.VariableLists;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

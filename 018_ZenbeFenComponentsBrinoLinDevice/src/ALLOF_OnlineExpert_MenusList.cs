@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.ContainerItemsDecription;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;

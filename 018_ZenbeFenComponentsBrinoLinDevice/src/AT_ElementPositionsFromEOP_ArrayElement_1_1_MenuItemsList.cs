@@ -1,10 +1,8 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DDL.Type;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
-using BrinoLin.Extension.Interfaces.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

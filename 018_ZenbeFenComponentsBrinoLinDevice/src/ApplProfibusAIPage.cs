@@ -6,30 +6,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.VariableTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDResponseCodes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ScalingTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.ModeCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.StandardCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.ModeSetCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.AddCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.ArmoredCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.BlockHistoryCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.BlockAccessCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.DiscreteCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.DIPCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommandObjects.SMTBCommandObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ImageObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.LocalUIObjects;
-    using global::BrinoLin.Extension.Services.DataObjects;
-    using global::BrinoLin.Services.DeviceDataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.Services.Interfaces.Log;
-    using global::BrinoLin.Extension.Frameworks.DeviceModelsUtilities;
-    using global::BrinoLin.DeviceApplicationModules.DeviceApplicationModuleBuilder.InstanceInformation;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseModuleObjects;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     internal class Offline_ApplProfibusAIPage_HelpArea_1821100562_1080660882_3_MenuItemsList : IEDDMenuItemsListProvider

@@ -1,25 +1,11 @@
-using BrinoLin.Infrastructure.Data;
-using BrinoLin.Infrastructure.Devices.Communication;
-using BrinoLin.Infrastructure.Devices.Communication.Data;
-using BrinoLin.Infrastructure.Devices.ConfigurationManagement;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.DataContainer;
-using BrinoLin.Extension.DataTypes.EnumType;
-using BrinoLin.Extension.DataTypes.NumericType;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceModel;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EditActions;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Blocks;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.AdditionalDeviceData;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ComponentFrameworks.BaseModules;
-using BrinoLin.Extension.Interfaces.DeviceAR;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

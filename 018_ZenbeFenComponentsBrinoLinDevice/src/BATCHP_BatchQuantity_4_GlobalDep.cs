@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.Interfaces.Frameworks.ServicesProvider;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -8,8 +7,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Infrastructure.Data.DeviceStorage;
-using BrinoLin.Infrastructure.Data.DeviceStorage.AttributeManagement;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using BrinoLin.Extension.Interfaces.Frameworks.ServicesProvider;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -7,8 +6,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Infrastructure.Data.DeviceStorage;
-using BrinoLin.Infrastructure.Data.DeviceStorage.AttributeManagement;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>

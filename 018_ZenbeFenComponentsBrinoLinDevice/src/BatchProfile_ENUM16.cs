@@ -1,5 +1,3 @@
-using BrinoLin.Infrastructure.Enum;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

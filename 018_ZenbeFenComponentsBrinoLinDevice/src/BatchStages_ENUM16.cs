@@ -1,6 +1,4 @@
 using System;
-using BrinoLin.Infrastructure.Enum;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,4 +1,3 @@
-using BrinoLin.BasicDataTypes.DeviceCommunication;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

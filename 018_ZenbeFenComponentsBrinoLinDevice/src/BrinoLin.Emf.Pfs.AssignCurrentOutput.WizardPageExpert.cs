@@ -15,7 +15,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.Eda;
 
 using DV = BrinoLin.BasicDataTypes.DataValue;
 using RC = BrinoLin.BasicDataTypes.ResponseCode;

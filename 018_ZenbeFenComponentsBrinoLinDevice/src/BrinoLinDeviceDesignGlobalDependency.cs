@@ -1,10 +1,7 @@
 #region using
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.TableElements;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Diagnostic;
 using System;
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;

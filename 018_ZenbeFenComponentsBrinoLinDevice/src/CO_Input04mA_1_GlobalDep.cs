@@ -2,14 +2,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     #region using directives
     using System;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     #endregion
     /// <summary>
     /// Auto-generated EDD source code based on the assigned Global Dependencies

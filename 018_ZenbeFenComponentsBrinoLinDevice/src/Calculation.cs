@@ -15,44 +15,21 @@ using System.ComponentModel;
 
 
 
-using BrinoLin.Infrastructure.DataObjects;
-using BrinoLin.Infrastructure.DataObjects.SubIndices;
 
 
-using BrinoLin.BasicDataTypes.Types;
-using BrinoLin.BasicDataTypes.Status;
-using BrinoLin.BasicDataTypes.Units;
-using BrinoLin.BasicDataTypes.Frameworks.DataObjects.Framework;
 
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Infrastructure;
-using BrinoLin.Extension.EDDDataTypes.Infrastructure.System;
-using BrinoLin.Extension.Frameworks.UserInformation;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EventHandling;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueChecking;
-using BrinoLin.Extension.Frameworks.Trace;
 
 
-using BrinoLin.Extension.Services.TransactionDataService;
-using BrinoLin.Extension.Services.InfrastructureService;
-using BrinoLin.Extension.Services.APIService;
-using BrinoLin.Extension.Services.FastKeysService;
 
-using BrinoLin.Extension.Services.Parsers;
 
-using BrinoLin.Extension.Interfaces.Services.Parsers;
 
-using BrinoLin.Extension.Interfaces.Services.InfrastructureService;
-using BrinoLin.Extension.Interfaces.Services.InfrastructureService.Framework;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.Transactions;
-using BrinoLin.Extension.Interfaces.Frameworks.UserInformation;
-using BrinoLin.Extension.Interfaces.Frameworks.APIControl;
 
 #endregion
 

@@ -1,7 +1,5 @@
-using BrinoLin.Extension.EDDDataTypes.EDDBasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using DataObjectFrameworkEC = BrinoLin.Extension.Services.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ModelImport;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

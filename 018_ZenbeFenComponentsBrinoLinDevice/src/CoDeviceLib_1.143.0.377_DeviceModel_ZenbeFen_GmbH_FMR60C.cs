@@ -8,27 +8,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Infrastructure.Logging;
     using System.Threading;
-    using global::BrinoLin.Extension.Frameworks.ServiceModel;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Services.Interfaces.Services;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.HelpAreaEditingUnit;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.TreeView;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.TreeView.Columns;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.TreeView.Nodes;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.EDD;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.CoDeviceParameters;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.Reaction;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.Reaction.Menu;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.Reaction.Text;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.Reaction.BlockAndEvaluateDialogs;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.Reaction.Sequence;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.Reaction.ProcessHighlighting;
-    using global::BrinoLin.Extension.Frameworks.EditingUnits.ConfigurationArea.Reaction.ImageViewer;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.HelpProducerFramework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.SDCDiagSupport;
-    using global::BrinoLin.Infrastructure.EditingUnitStudioInsightSystem;
     
     public class Online_BuildUpDetectionFMR6xB_1367446546_1767809322_1_SequenceDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
     {

@@ -1,12 +1,8 @@
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ListItems;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Enumerations;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.EDDDataTypes.Zones;
-using BrinoLin.Extension.EDDDataTypes.DynamicVariables;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,12 +1,9 @@
-using BrinoLin.Extension.Services.Frameworks.DataObjects.EDD.Specific.LogicBuilder;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.FormatObjects;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.Specific;
 
 /// <summary>
 /// Device specific menu item visibility formula 'Page_CondCal_InstallationFactor_CalExit_menuItemVisibility'

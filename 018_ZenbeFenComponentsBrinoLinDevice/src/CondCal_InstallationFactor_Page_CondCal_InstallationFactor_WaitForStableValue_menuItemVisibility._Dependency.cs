@@ -2,8 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBuiltin;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParser;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     
     

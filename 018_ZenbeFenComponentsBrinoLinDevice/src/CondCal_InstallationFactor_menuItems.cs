@@ -1,10 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Layout;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.BaseModules.DataObjects;
-using BrinoLin.Extension.Enumerations.BaseTypes;
 using BrinoLin.Infrastructure.Localization;
 
 

@@ -2,7 +2,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,7 +1,6 @@
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.TagReplace;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

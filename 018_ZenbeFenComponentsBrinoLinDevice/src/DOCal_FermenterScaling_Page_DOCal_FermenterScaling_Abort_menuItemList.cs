@@ -1,18 +1,13 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.Editors;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Services.Communication;
-using BrinoLin.Extension.Services.GeneratorAPI;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.EDD.TemplateReferences;
-using BrinoLin.Extension.Services.IO;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -2,21 +2,15 @@ using System;
  using System.Resources;
  using System.Diagnostics;
  using BrinoLin.BasicDataTypes;
- using BrinoLin.EDDTypes;
  using BrinoLin.Infrastructure;
  using BrinoLin.Infrastructure.Localization;
  using BrinoLin.Infrastructure.Logging;
- using BrinoLin.Extension.BasicDataTypes;
  using BrinoLin.Extension.Frameworks.DataObjects;
- using BrinoLin.Extension.EDDTypes;
  using BrinoLin.Extension.Frameworks;
- using BrinoLin.Extension.Frameworks.Rv4Communication.Services;
- using BrinoLin.Extension.Frameworks.StructureHandlers.Services;
  using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
  using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
  
- using BrinoLin.Infrastructure.ErrorManager;
  
  namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>

@@ -1,18 +1,12 @@
  using System.Resources;
  using BrinoLin.BasicDataTypes;
- using BrinoLin.EDDTypes;
  using BrinoLin.Infrastructure;
  using BrinoLin.Infrastructure.Localization;
- using BrinoLin.Extension.BasicDataTypes;
  using BrinoLin.Extension.Frameworks.DataObjects;
- using BrinoLin.Extension.EDDTypes;
  using BrinoLin.Extension.Frameworks;
- using BrinoLin.Extension.Frameworks.Rv4Communication.Services;
- using BrinoLin.Extension.Frameworks.StructureHandlers.Services;
  using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
  
- using BrinoLin.Infrastructure.ErrorManager;
  
  namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	/// <summary>

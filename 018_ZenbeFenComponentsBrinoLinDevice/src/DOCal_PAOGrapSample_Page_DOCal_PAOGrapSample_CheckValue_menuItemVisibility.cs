@@ -1,14 +1,8 @@
 using System;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Initialization;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Services.ExceptionHandling;
-using BrinoLin.Extension.Frameworks.Device;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

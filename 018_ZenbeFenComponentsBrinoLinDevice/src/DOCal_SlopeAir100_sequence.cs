@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,5 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,7 +1,4 @@
-using BrinoLin.DataObjects;
-using BrinoLin.Extension.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.VariableProperties;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 

@@ -2,13 +2,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Adapter;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataSet;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Server;
     
     
     /// <summary>

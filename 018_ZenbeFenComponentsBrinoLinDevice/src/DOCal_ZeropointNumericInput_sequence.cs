@@ -5,16 +5,10 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeCheckers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.TypeCheckers;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.PrintUtils;
-using BrinoLin.Extension.Interfaces.Frameworks.CommunicationEstablishment;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TypeCheckers;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Extension.Services.BaseModules;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
@@ -109,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		}
 
 		//This is the code that gets called when something is shown.
-		public override void DoCalculate(object sender, BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, ButtonControl button)
+		public override void DoCalculate(object sender, global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, ButtonControl button)
 		{
 		    var DOCal_ZeropointNumericInput_sequenceResult = _arguments[0] as EDDEnumerated16DataObject;
 			calcInfo.CheckArgument(DOCal_ZeropointNumericInput_sequenceResult);

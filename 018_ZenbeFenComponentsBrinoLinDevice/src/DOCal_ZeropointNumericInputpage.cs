@@ -1,16 +1,11 @@
 using System.ComponentModel;
-using BrinoLin.Infrastructure.Configuration;
 using System.Diagnostics.CodeAnalysis;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataTypes.KnownUnits;
-using BrinoLin.Extension.Interfaces.KnownUnits;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.KnownUnits;
-using BrinoLin.Extension.Frameworks.RuleHelpers;
 using BrinoLin.BasicDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	public class DOStoreCapChange_Page_DOStoreCapChange_StoreResult_menuItemVisibility : AttributeDependency
 	{
 		//C# menuItemVisibility dependency
-		public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			EDDMenuDataObject doCurrentMenu = this.DataObject as EDDMenuDataObject;
 			EDDEnumerated16DataObject DOStoreCapChange_sequenceResult;

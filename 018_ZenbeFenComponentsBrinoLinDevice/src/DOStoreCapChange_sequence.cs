@@ -7,12 +7,8 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDDataObjects.Values;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.BasicDataTypes.EddBuiltInTypes;
-using BrinoLin.Extension.Interfaces.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.EDDDataTypes.Constants;
 using BrinoLin.Infrastructure.Localization;
  
 

@@ -2,18 +2,10 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Drawing;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Validators;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Calculators;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Common;
-using BrinoLin.Extension.EDDDataTypes.EditValueTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDEnums;
 using BrinoLin.Services;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EditValueTypes.ValidationRules; 
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Miscellaneous;
-using BrinoLin.Schema;
 using System.Timers;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -4,17 +4,11 @@ using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.FieldbusEddBlocks;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Services.Frameworks;
-using BrinoLin.Extension.Services.EDDReadAndWriteService;
-using BrinoLin.Framework.DeviceServices.StandardSymbols;
-using BrinoLin.Extension.Services.DDContext;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

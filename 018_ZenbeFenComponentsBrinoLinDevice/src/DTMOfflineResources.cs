@@ -1,33 +1,8 @@
 using System;
 using System.Drawing;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Annotation;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObject.Parameter;
-using BrinoLin.Extension.Frameworks.DataObjects.EnUsDataObject.Language;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
-using BrinoLin.Extension.Services.Common;
-using BrinoLin.Extension.Services.Common.Serialization;
-using BrinoLin.Extension.EDDDataTypes.ExchangeArea;
-using BrinoLin.Extension.EDDDataTypes.SelectionParameterList;
-using BrinoLin.Extension.EDDDataTypes.AccessConstraint;
-using BrinoLin.Extension.EDDDataTypes.CodedEntry;
-using BrinoLin.Extension.Services.Common.Templating;
-using BrinoLin.Extension.EDDDataTypes.ListField;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Vessel;
-using BrinoLin.Extension.EDDDataTypes.Vessel.Graphics;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObject.Vessel;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.Interfaces.Vessel.Context;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.FormatEntity;
-using BrinoLin.Extension.EDDDataTypes.ParameterRelationList;
-using BrinoLin.Extension.EDDDataTypes.ParameterValidator;
-using BrinoLin.Extension.EDDDataTypes.ParameterUIHints;
-using BrinoLin.Extension.EDDDataTypes.WAO;
-using BrinoLin.Extension.EDDDataTypes.WAO.Constraints;
-using BrinoLin.Extension.EDDDataTypes.WAO.Constraints.MethodInvocation;
-using BrinoLin.Extension.EDDDataTypes.WAO.Constraints.ProgressStateTransition;
-using BrinoLin.Extension.EDDDataTypes.WAO.Constraints.ToolUnitTransition;
 
 
 

@@ -1,15 +1,9 @@
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Modifiers;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Modifiers;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Modifiers;
-using BrinoLin.Extension.Interfaces.Services;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Frameworks.EDDDataObjects;
 using BrinoLin.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

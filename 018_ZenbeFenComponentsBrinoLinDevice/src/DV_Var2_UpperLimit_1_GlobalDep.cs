@@ -7,10 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDD;
 
-using BrinoLin.Frameworks.InterfaceClasses;
-using BrinoLin.Frameworks.InterfaceClasses.Exceptions;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,14 +1,11 @@
 using BrinoLin.Infrastructure;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Communication;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Resources;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ItemAttributes.EnumItemAttributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

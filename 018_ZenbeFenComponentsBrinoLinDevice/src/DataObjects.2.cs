@@ -2,25 +2,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.BasicDataTypes;
     using Attributes = global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute;
-    using global::BrinoLin.ExtendedProcessData;
-    using global::BrinoLin.Extension.CommunicationClients.GenericClients;
-    using global::BrinoLin.Extension.EDD;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.Response;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.CommunicationClients;
-    using global::BrinoLin.Extension.Interfaces.DTMServices.MenuItemsDataService;
-    using global::BrinoLin.Extension.Interfaces.Extension;
-    using global::BrinoLin.Extension.Interfaces.Factories;
-    using global::BrinoLin.Extension.Interfaces.ImplementationModules.Construction;
-    using global::BrinoLin.Extension.Interfaces.ImplementationModules.DeviceModel;
-    using global::BrinoLin.Extension.Interfaces.ImplementationModules.MethodHosting;
-    using global::BrinoLin.Extension.Interfaces.ModelObjects;
-    using global::BrinoLin.Extension.Services.DataObjects;
-    using global::BrinoLin.Infrastructure.DataObjects;
     using global::BrinoLin.Services;
     
     /// <summary>

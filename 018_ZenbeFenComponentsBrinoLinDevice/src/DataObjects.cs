@@ -5,18 +5,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Infrastructure.Units;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;   
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;   
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.EDD.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Parameters;
     using BaseModulesNamespace = global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
     #endregion Namespace Imports

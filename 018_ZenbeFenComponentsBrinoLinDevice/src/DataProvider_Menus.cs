@@ -8,21 +8,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.BasicDataTypes;
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.MMIObject;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Access;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Handling;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Validation;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.Access.ValueUltrasonic;
 	
 	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
-	using Micons = ZenbeFen.Components.BrinoLin.DeviceModel.Components.EDDImages.ImageList.MiconsImages;
-	using Picons = ZenbeFen.Components.BrinoLin.DeviceModel.Components.EDDImages.ImageList.PiconsImages;
 #region MenuItemsLists
 	/// <summary>
 	/// Help area for the linearization menu. It holds an image for each linearization shape and

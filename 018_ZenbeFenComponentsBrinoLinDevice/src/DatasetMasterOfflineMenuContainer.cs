@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utility;
 using BrinoLin.Extension.EDDDataTypes;
 using ExtendedValueList = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDExtendedValueList;
 using ExtendedValueListChoice = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDExtendedValueListChoice;

@@ -1,4 +1,3 @@
-using BrinoLin.Basics;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 
@@ -6,16 +5,12 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Dependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Enums;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HartEnums;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,21 +1,8 @@
-using BrinoLin.BasicDataTypes.Core.BaseClasses;
-using BrinoLin.BasicDataTypes.Core.Events;
-using BrinoLin.BasicDataTypes.Exchange.CSharp;
-using BrinoLin.BasicDataTypes.Internal;
-using BrinoLin.BasicDataTypes.ReleaseManagement;
-using BrinoLin.BasicDataTypes.ReleaseManagement.BaseClasses;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ProgrammingStationHost.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DEV;
 using BrinoLin.Infrastructure;
-using BrinoLin.Frameworks.Services;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,21 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Communication.Protocols;
-    using global::BrinoLin.Extension.EDDDataTypes.DeviceApplicationModules;
-    using global::BrinoLin.Extension.EDDDataTypes.DeviceModel;
-    using global::BrinoLin.Extension.EDDDataTypes.Diagnostic;
-    using global::BrinoLin.Extension.EDDDataTypes.MethodParameters;
-    using global::BrinoLin.Extension.EDDDataTypes.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceModel.DeviceApplicationsModuleInterface.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.Profidrive;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;

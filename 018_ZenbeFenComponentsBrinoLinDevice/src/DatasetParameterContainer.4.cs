@@ -6,23 +6,13 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DependencyBuilders;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.WirelessHART.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.TransferConverters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeMaps;
-using BrinoLin.Extension.Frameworks.DataObjects.PropertyMapping;
-using BrinoLin.Extension.Frameworks.DataObjects.LocalizationHandler;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Reporting;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::System.Drawing;
     using global::System.Text;
     using global::System.Globalization;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.AttributeExtensions;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Utilities;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Services.Log;
-    using DataObjectDecoratorBase = global::BrinoLin.Extension.Frameworks.Datasets.DataObjects.Framework;
     using DataObjectAttributes = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using EDDDataObjectAttributes = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using DataObjectConstraints = global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
@@ -22,9 +17,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using DataObjectRulesAndDependencies = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using DataObjectDataObjectsAttributes = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using EDDValueLists = global::BrinoLin.Extension.Frameworks.EDDValueLists;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Attributes;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.Attributes;
-    using Constraints = global::BrinoLin.Extension.Frameworks.Datasets.DataObjects.Constraints;
 
 
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

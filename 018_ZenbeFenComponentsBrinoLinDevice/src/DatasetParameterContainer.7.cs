@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DynamicXpfService;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;

@@ -1,6 +1,5 @@
 using System;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.CommonAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -10,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Core;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
@@ -14,7 +13,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Validation;
 
 using BrinoLin.Extension.EDDDataTypes;
 

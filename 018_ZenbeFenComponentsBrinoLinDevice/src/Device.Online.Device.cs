@@ -1,7 +1,5 @@
 using System.Drawing;
-using BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProcessDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using ResourceManager = BrinoLin.Infrastructure.Localization.ResourceManager;

@@ -3,11 +3,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.StructureFramework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.ServiceSemantics;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.StructureFramework;
     using global::BrinoLin.Infrastructure.Logging;
 
     /// <summary>

@@ -2,12 +2,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System;
-    using BrinoLin.Extension.EDDDataTypes.ParameterDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using System.Drawing;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     /// <summary>
     /// Provider of menu item list for the 'Measurement Adjustments Lin/Cylindrical' menu item.
     /// </summary>

@@ -2,32 +2,15 @@ using System;
 using System.Drawing;
 
 //dd:include:Generated - Do not modify.cs
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Core;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Converter;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Validator;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Formatter.DisplayFormat;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Services.ApplicationService;
 using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ApplicationModule;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EddManagerModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Frameworks.FDM;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Frameworks.HART;
 
-using BrinoLin.Extension.Services.AccessDevice;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Services.SystemService;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Commands;
-using BrinoLin.Extension.Services.Constants;
-using BrinoLin.Services.Infrastructure.Diagnostic;
 
 //enddd:include
 

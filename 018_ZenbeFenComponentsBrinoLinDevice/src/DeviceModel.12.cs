@@ -1,14 +1,10 @@
-using BrinoLin.Extension.Frameworks.DataObjects.MethodHandling;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.MethodHandling;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Services;
-using BrinoLin.Infrastructure.ClientServer;
-using BrinoLin.Infrastructure.Logger;
 using Framework = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

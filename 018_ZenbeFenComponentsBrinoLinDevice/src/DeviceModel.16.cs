@@ -2,22 +2,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Infrastructure.Analysis;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Devices;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Designer;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.UI.Dialogs;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Services;
-    using global::BrinoLin.Extension.Services.Device;
-    using global::BrinoLin.Extension.Services.Device.DeviceModel;
     using global::BrinoLin.Extension.Services.Infrastructure;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataObjects;
     using global::BrinoLin.BasicDataTypes;
 
     /// <summary>

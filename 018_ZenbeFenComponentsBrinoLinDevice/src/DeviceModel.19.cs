@@ -4,14 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Model.InputOutput;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Model.Communication;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Model.Enumeration;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Intrinsic.Methods;
-using BrinoLin.Extension.Libraries.Functional.ArrayOperations.Intrinsic.Methods;
-using BrinoLin.Extension.Libraries.Functional.ScalarOperations.Intrinsic.Methods;
-using BrinoLin.Extension.Libraries.Functional.StringOperations.Intrinsic.Methods;
-using BrinoLin.Extension.Libraries.Functional.Types;
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
 

@@ -1,21 +1,10 @@
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.MenuCalc;
-using BrinoLin.Frameworks.DataObjects.Attributes;
-using BrinoLin.Frameworks.DataObjects.Complex;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Complex;
-using BrinoLin.Extension.Frameworks.HART.BrinoLin.Attributes;
-using BrinoLin.Extension.Frameworks.HART.BrinoLin.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Elements;
-using BrinoLin.Extension.EDDDataTypes.Verification;
-using BrinoLin.Extension.EDDDataTypes.MenuCalc;
-using BrinoLin.Extension.EDDDataTypes.CompositeListEntry;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
 

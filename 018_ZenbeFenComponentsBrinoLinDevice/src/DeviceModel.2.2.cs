@@ -13,8 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-  using global::BrinoLin.Extension.Interfaces.Services.Communication;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.Persistence;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 

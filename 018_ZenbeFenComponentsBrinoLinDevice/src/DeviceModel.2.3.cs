@@ -5,22 +5,12 @@ using System.Xml.Serialization;
 using System.Drawing;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Device.DeviceContext;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Device;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.WebServices;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Log;
-using BrinoLin.Extension.Services.Modularity;
-using BrinoLin.Extension.Services.Modularity.Presets;
-using DialogResult = BrinoLin.Extension.Services.Dialog.DialogResult;
-using TestResult = BrinoLin.Extension.Services.Dialog.TestResult;
-using BrinoLin.Extension.DataTypes.xCommon.Visibility;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Dependency;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

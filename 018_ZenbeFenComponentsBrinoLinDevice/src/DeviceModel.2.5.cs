@@ -1,32 +1,19 @@
 using System.Collections.Generic;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure.Serialization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
-using BrinoLin.Frameworks.DeviceModel;
-using BrinoLin.Extension.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Services;
-using BrinoLin.Extension.DataTypes.Parameter;
-using BrinoLin.Extension.Interfaces.StandardParameter;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.DeviceModule;
-using BrinoLin.Extension.Interfaces.DomainModel;
-using BrinoLin.Extension.Interfaces.Systemadministration;
 
 
-using BrinoLin.Extension.Frameworks.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.Services.DataProvider;
-using BrinoLin.Extension.Services.BasicDataTypes.DataProvider;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.DataTypes.DataObjectProperties;  
   
   
 

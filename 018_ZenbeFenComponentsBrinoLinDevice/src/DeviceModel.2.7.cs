@@ -2,14 +2,9 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ElementBaseModels;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables.BaseVariables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables.MethodVariables;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Variables;
-using BrinoLin.Extension.Interfaces.Frameworks.DataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 

@@ -6,11 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-  using global::BrinoLin.Infrastructure.CoMIT;
-  using global::BrinoLin.Infrastructure.Configuration;
   using global::BrinoLin.Infrastructure.Logging;
-  using global::BrinoLin.Infrastructure.Security;
-  using global::BrinoLin.Infrastructure.Services;
 
   // BEGIN COMPONENT ZenbeFen.Components.BrinoLin.DeviceModel
 

@@ -1,5 +1,4 @@
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.CustomDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

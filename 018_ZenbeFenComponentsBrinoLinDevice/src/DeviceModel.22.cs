@@ -1,18 +1,13 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Decorated_DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Remote_Variables;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Styling;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
-using InfoElementName = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodProtocolEntries.Entry.InfoElementNames;
-using ButtonType = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMethodDataObject.ButtonTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -2,20 +2,12 @@ using System;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Threading;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Lifecycle.Manager;
-using BrinoLin.Tools.CodeMacro;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Substitution;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.ServiceAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.CustomRules;
-using BrinoLin.Extension.Frameworks.DataObjects.Ranges;
-using BrinoLin.Extension.Frameworks.DataObjects.Constituents;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>

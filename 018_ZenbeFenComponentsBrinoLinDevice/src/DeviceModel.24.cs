@@ -1,11 +1,8 @@
 using System;
 using BrinoLin;
-using BrinoLin.Environment;
-using BrinoLin.Models;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.Exceptions;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -13,7 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using int64 = System.Int64;
 using System.Drawing;
-using BrinoLin.Extension.EDDDataTypes.ListItem.ChartCurves;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

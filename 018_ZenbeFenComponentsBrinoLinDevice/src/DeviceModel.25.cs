@@ -8,14 +8,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDBaseTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.HelpAreaHandling;
-using BrinoLin.Extension.DataTypes.AxisScaling;
-using BrinoLin.Extension.DataTypes.Framework;
-using BrinoLin.Extension.DataTypes.UnitDomains;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Editing;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel 
 {

@@ -2,21 +2,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Infrastructure.PhysicalUnits;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Interfaces.Frameworks;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.OleByteStructure;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataTypeAppearance;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.VariableTypeAppearance;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -3,22 +3,11 @@ using System.Drawing;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Reflection;
-using BrinoLin.Infrastructure.Plugin;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.FDTDTM.BaseModuleAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.BaseModuleAttributes;
-using BrinoLin.Extension.Frameworks.DtmObjects.BaseModuleAttributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseModuleAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Parameters;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.OD;
-using BrinoLin.Extension.DataObjects.BaseSchema.DataObjectRules;
-using BrinoLin.Extension.EDDDataTypes.Methods;
-using BrinoLin.Extension.EDDDataTypes.UIDObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

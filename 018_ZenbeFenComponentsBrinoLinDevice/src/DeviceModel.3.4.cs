@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
   using global::BrinoLin.Infrastructure.Localization;
   using global::BrinoLin.BasicDataTypes;
-  using global::BrinoLin.BasicDataTypes.SizedArrays;
   using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
   using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

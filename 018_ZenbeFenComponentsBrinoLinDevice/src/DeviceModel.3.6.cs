@@ -1,21 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Annotations.DataObjects.Types;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Annotations.DataObjects.Features;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Annotations.DataObjects.Factories;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Annotations.DataObjects.Preoptimizations;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Annotations.DataObjects.Optimizations;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Annotations.DataObjects.Types;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Annotations.DataObjects.Factories;
-    using global::BrinoLin.Extension.Services.Validation;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Localization;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Annotations.DataObjects.Features;
-    using global::BrinoLin.Extension.EDDDataTypes.DataObject;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     #region Class Online_BatchProfile1Chapter_HelpArea_208916848_1744685140_1_MenuItemsList
 

@@ -1,16 +1,9 @@
-using BrinoLin.ServiceInterfaces;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Infrastructure;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Frameworks.DataObjects; 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ExpressionEngine.Functions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ExpressionEngine.Interpreter;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ExpressionEngine.Operands;
-using BrinoLin.Extension.EDDDataTypes.EDD;
-using BrinoLin.Extension.EDDDataTypes.EDD.ParameterProperties;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,10 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin;
-    using global::BrinoLin.Interfaces;
-    using global::BrinoLin.Interfaces.DataObjects;
-    using global::BrinoLin.Interfaces.DataObjects.Predefined;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Predefined;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects;

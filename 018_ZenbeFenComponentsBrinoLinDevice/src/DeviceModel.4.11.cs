@@ -1,30 +1,17 @@
 using System;
 using System.ComponentModel;
 using BrinoLin.Services;
-using BrinoLin.EDDCoreServicesInterfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Context;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Exceptions;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Presentation;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DeviceCommunication;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Specification.DataModel;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Presentation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Interfaces.Services.EDDServices;
-using BrinoLin.Extension.Interfaces.Services.FSAPIServices;
-using BrinoLin.Extension.ServiceImplementation.CommonServices;
-using BrinoLin.Extension.Interfaces.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using System.Text;
@@ -36,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 /// </summary>
 public class DiagBehaviour_531_FactoryCalibrationSensor2_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_531_FactoryCalibrationSensor2_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_531_FactoryCalibrationSensor2_1_GlobalDep.DoCalculate--
@@ -71,7 +58,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_531_FactoryCalibrationSensor1_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_531_FactoryCalibrationSensor1_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_531_FactoryCalibrationSensor1_1_ValueDep.DoCalculate--
@@ -117,7 +104,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_531_FactoryCalibrationSensor1_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_531_FactoryCalibrationSensor1_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_531_FactoryCalibrationSensor1_1_GlobalDep.DoCalculate--
@@ -146,7 +133,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_491_SimulationCurrentOutput_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_491_SimulationCurrentOutput_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_491_SimulationCurrentOutput_1_ValueDep.DoCalculate--
@@ -184,7 +171,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_491_SimulationCurrentOutput_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_491_SimulationCurrentOutput_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_491_SimulationCurrentOutput_1_GlobalDep.DoCalculate--
@@ -211,7 +198,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_485_SimulationValueDeviceTemperature_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_485_SimulationValueDeviceTemperature_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_485_SimulationValueDeviceTemperature_1_ValueDep.DoCalculate--
@@ -246,7 +233,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_485_SimulationValueDeviceTemperature_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_485_SimulationValueDeviceTemperature_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_485_SimulationValueDeviceTemperature_1_GlobalDep.DoCalculate--
@@ -273,7 +260,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_485_SimulationValueCSensor2_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_485_SimulationValueCSensor2_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_485_SimulationValueCSensor2_1_ValueDep.DoCalculate--
@@ -308,7 +295,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_485_SimulationValueCSensor2_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_485_SimulationValueCSensor2_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_485_SimulationValueCSensor2_1_GlobalDep.DoCalculate--
@@ -335,7 +322,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_485_SimulationValueCSensor1_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_485_SimulationValueCSensor1_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_485_SimulationValueCSensor1_1_ValueDep.DoCalculate--
@@ -369,7 +356,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_485_SimulationValueCSensor1_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_485_SimulationValueCSensor1_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_485_SimulationValueCSensor1_1_GlobalDep.DoCalculate--
@@ -396,7 +383,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_MaintenanceRequired_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_MaintenanceRequired_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_MaintenanceRequired_1_ValueDep.DoCalculate--
@@ -432,7 +419,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_MaintenanceRequired_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_MaintenanceRequired_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_MaintenanceRequired_1_GlobalDep.DoCalculate--
@@ -458,7 +445,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_DeviceVariableAlert_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_DeviceVariableAlert_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_DeviceVariableAlert_1_ValueDep.DoCalculate--
@@ -493,7 +480,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_DeviceVariableAlert_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_DeviceVariableAlert_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_DeviceVariableAlert_1_GlobalDep.DoCalculate--
@@ -518,7 +505,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_CriticalPowerFailure_1_ValueDep:FarValueDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_CriticalPowerFailure_1_ValueDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_CriticalPowerFailure_1_ValueDep.DoCalculate--
@@ -553,7 +540,7 @@ public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.Rules
 /// </summary>
 public class DiagBehaviour_CriticalPowerFailure_1_GlobalDep:AttributeDependency
 {
-public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|-DiagBehaviour_CriticalPowerFailure_1_GlobalDep.DoCalculate-
         //---ToProtect---|Please put your own implementation here and don't change the pattern lines!|--Placeholder-DiagBehaviour_CriticalPowerFailure_1_GlobalDep.DoCalculate--

@@ -1,27 +1,12 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataSource;
-using BrinoLin.Extension.EDDDataTypes.DataSource.SubParameters;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ErrorMessages;
-using BrinoLin.Extension.EDDDataTypes.Graphical_Representation;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Validation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Responses;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.LoggingService;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.EDD;
-using BrinoLin.Services.EDD.AccessService;
-using BrinoLin.Services.EDD.FileService;
-using BrinoLin.Services.EDD.EDDService;
-using BrinoLin.Services.EDD.Interfaces;
-using BrinoLin.Framework.Td;
-using BrinoLin.Framework.Log;
 using System.Drawing;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using System.Drawing.Design;
@@ -29,17 +14,9 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Services.ResponseCodes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.ServiceRequestResponse;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Configuration;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.CommunicationContext;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.ExtendedConfiguration;
 #region Development Framework v2.1 - Additional Using-statements
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Framework.Core;
 
 #endregion // Development Framework v2.1 - Additional Using-statements
 

@@ -6,13 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.EDDDataTypes.DataTypes;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ClassGenerator;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ClassGenerator.AttributeDefinition;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataType;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Device;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 

@@ -2,19 +2,15 @@ using System.Drawing;
 using System.Drawing.Text;
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Services.UnitConversion;
-using BrinoLin.Extension.Services.Mathematics;
 
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using EDDDataTypes = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
-using BrinoLin.Extension.EDDDataTypes.EDDElements;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
-using BrinoLin.Extension.EDDDataTypes.EDDBasicInterfaces.DeviceModelTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

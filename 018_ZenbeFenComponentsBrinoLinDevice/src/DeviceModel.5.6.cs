@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.MethodCall;
-    using global::BrinoLin.Extension.EDDDataTypes.Action;
-    using global::BrinoLin.Extension.EDDDataTypes.Parameter;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.Interfaces;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,15 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Values;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.FilterProperties;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectReferences;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.ExecutionContext.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RelationProperties;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.OtherTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.LocalizationObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

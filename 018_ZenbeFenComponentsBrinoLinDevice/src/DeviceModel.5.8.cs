@@ -8,12 +8,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces;
-    using global::BrinoLin.Extension.Interfaces.Device;
-    using global::BrinoLin.Extension.Interfaces.Device.EDDInterpretationInterfaces;
-    using global::BrinoLin.Extension.Interfaces.Device.EDLInterpretationInterfaces;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DevicePack;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
 

@@ -7,17 +7,13 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Interfaces;
 
 // EDD base data types
-using BrinoLin.Extension.EDDDataTypes.EDDUnitRelations;
 
 // EDD object model
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CollectionClasses;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Collections;
 
-using BrinoLin.Extension.Services.EDDServices;
 
 using Interfaces = BrinoLin.Extension.Interfaces;
 

@@ -3,11 +3,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Infrastructure.Localization;
-    using DataItemWithLimits = global::BrinoLin.Extension.EDDDataTypes.DataItems.DataItemWithLimits;
     using System.Drawing;
     using Icon = System.Drawing.Icon;
     using Image = System.Drawing.Image;
-    using IDataObjectQuery = global::BrinoLin.Services.Queries.IDataObjectQuery;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {  
   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-  using global::BrinoLin.Extension.Interfaces.Frameworks.Messages;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
   using global::BrinoLin.Extension.Frameworks.DataObjects;
   using global::BrinoLin.Extension.EDDDataTypes;

@@ -1,28 +1,14 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Extension;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Services.Data;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Device;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Device;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EventHandling;
-using BrinoLin.Extension.Services.Tracing;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Enums.Device;
 using System.Drawing;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Menu;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Parameter;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ExpandedValues;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.BasicDataTypes.Communication;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.BasicDataTypes.EDD;
-using BrinoLin.Infrastructure.Data;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Data;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,6 +1,4 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Infrastructure.DataTransfer;
 
 // Device Description Routines
 using BrinoLin.Extension.EDDDataTypes;
@@ -8,13 +6,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.CommunicationAdapters;
 
-using BrinoLin.Extension.Services.DeviceDescription;
-using BrinoLin.Extension.Services.DeviceDescription.Types;
-using BrinoLin.Extension.Services.DeviceDescription.Types.BuiltIn;
-using BrinoLin.Extension.Services.DeviceDescription.Types.GenericDevice;
-using BrinoLin.Frameworks.ProjectInformation;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
             public class MENU_OFFLINE_FormatSettings_menuItemVisibility : AttributeDependency

@@ -2,8 +2,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.EDDDataTypes.EDDDataTypes.DataObject;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 using System;

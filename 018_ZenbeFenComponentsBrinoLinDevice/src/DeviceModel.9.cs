@@ -4,26 +4,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -60,26 +49,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -121,26 +99,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -177,26 +144,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -255,26 +211,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -312,26 +257,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -366,26 +300,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -419,26 +342,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -470,26 +382,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>
@@ -520,26 +421,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.Backend;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.ServiceProvider;
-    using global::BrinoLin.Extension.Services.Services.ServiceProvider;
-    using global::BrinoLin.Services.Dependency;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.ComplexValueObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enum;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorHandling;
-    using global::BrinoLin.Extension.Interfaces.Behaviors;
-    using global::BrinoLin.Extension.Interfaces.EventHandling;
-    using global::BrinoLin.Extension.Interfaces.ProcessDataCommunication;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
     /// <summary>

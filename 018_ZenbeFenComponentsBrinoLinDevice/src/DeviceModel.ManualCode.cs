@@ -1,7 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataItems;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Items;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

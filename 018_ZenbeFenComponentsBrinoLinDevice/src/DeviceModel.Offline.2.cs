@@ -1,25 +1,16 @@
 using System.Drawing;
 
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.IO;
-using BrinoLin.Services.PopUpService;
-using BrinoLin.Services.WindowManager;
-using BrinoLin.Services.NavigationService;
-using BrinoLin.Services.DialogService;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Services.UI;
-using BrinoLin.Extension.Services.UIServices;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,22 +1,12 @@
 using System.Linq.Expressions;
 using System.Drawing;
-using BrinoLin.Interfaces.Clients;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using System.Resources;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.EDDDataTypes.DataTypesDevice;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Generic;
-using BrinoLin.Extension.EDDDataTypes.INTFINHartCommBase;
-using BrinoLin.Extension.EDDDataTypes.CommonDataTypes;
-using BrinoLin.Extension.EDDDataTypes.INTFINHartCommDLLPAG;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataTypesTable;
-using BrinoLin.Extension.EDDDataTypes.DataTypesTableEx;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.LocalModel;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -1,20 +1,14 @@
 using System;
 using System.Text;
-using BrinoLin.Frameworks.DataObjects;
 using BrinoLin.Extension;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.DDInterface;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ExportImport;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Services;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicFieldTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Menu;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using System.Drawing.Printing;
 

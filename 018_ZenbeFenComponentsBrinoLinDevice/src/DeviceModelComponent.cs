@@ -1,19 +1,11 @@
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DeviceModel;
-using BrinoLin.Infrastructure.DeviceModel.DataObjects;
-using BrinoLin.Infrastructure.DeviceModel.Server.BrinoLinWrapper;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.UI;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.APIDevice;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Base.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using System.Drawing;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -2,18 +2,10 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Diagnostics;
-using BrinoLin.Extension.Frameworks.DataObjects.Methods;
-using BrinoLin.Extension.EDDDataTypes.Events;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.DataTypes;
 
-using BrinoLin.Extension.EDDDataTypes.Events.EventArguments;
-using BrinoLin.Extension.EDDDataTypes.EDDParameterDependency;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.Diagnostics;
-using ZenbeFen.Components.BrinoLin.DeviceModel.EDDParameterDependency;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,14 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using global::BrinoLin.Infrastructure.Constants;
-	using global::BrinoLin.Infrastructure.Versioning;
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-	using global::BrinoLin.Infrastructure.Resources;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.BasicDataTypes;
 	using System.Xml.Serialization;

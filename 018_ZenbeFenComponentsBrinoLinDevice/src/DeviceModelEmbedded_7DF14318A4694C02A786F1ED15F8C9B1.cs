@@ -1,9 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ObjectReference;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ValueConstraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.EnumerationReference;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 

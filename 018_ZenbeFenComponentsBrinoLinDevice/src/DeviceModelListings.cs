@@ -4,38 +4,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjectInterfaces;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjectEnums;
 	using global::BrinoLin.Extension.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Interfaces.InterfaceEnums;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.ListItemInterfaces;
-	using global::BrinoLin.Extension.EDDDataTypes.DataTypes;
-	using global::BrinoLin.Extension.Exceptions;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using global::BrinoLin.Extension.DataTypes.RangeDataObjects;
-	using global::BrinoLin.Extension.DataTypes.RangeDataObjects.RangeDataObjectInterfaces;
-	using global::BrinoLin.Extension.DataTypes.ResponseCodeObjects;
-	using global::BrinoLin.Extension.DataTypes.EntityObjects;
-	using global::BrinoLin.Extension.DataTypes.ResponseCodeObjects.ResponseCodeObjectInterfaces;
-	using global::BrinoLin.Extension.DataTypes.EntityObjects.EntityObjectInterfaces;
 	using global::BrinoLin.Extension.Services;
-	using global::BrinoLin.Extension.Services.ApplicationOperationContexts;
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Services;
-	using global::BrinoLin.Infrastructure.Communication.AddressTypes;
-	using global::BrinoLin.Infrastructure.Communication.CommunicationTypes;
-	using global::BrinoLin.Extension.Services.ApplicationOperationContexts.ApplicationOperationContextInterfaces;
-	using global::BrinoLin.Services.Localization;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Services.ApplicationModules.UI;
-	using global::BrinoLin.Extension.Services.ApplicationOperationContexts.OperationResults;
-	using global::BrinoLin.Extension.Interfaces.InterfaceActionResults;
 	using global::BrinoLin.Infrastructure.Logging;
-	using global::BrinoLin.Extension.Services.ApplicationModules;
-	using global::BrinoLin.Extension.Interfaces.Interface;
-	using global::BrinoLin.Extension.Services.ApplicationOperationContexts.UnitOfWork.UnitOfWorkInterfaces;
 
 		/// <summary>
 		/// Help pane for the dynamic variable assignment page, rendered as a key image followed by

@@ -3,18 +3,11 @@ using System.Drawing;
 using System.Xml.Serialization;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Tracing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Collections;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ParameterListItem;
-using BrinoLin.BasicDataTypes.ByteOperations;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuilderExtensions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterRefreshSynchronization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BuilderExtensions.StandardParameterConsistencyProvider;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,4 +1,3 @@
-using BrinoLin.Extension.EDDDataTypes.EDDParameters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

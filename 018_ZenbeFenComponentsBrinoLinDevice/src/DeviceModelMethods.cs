@@ -1,16 +1,13 @@
 using EDD = BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using EDDDataItem = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataItem;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProgramObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using EDDMethodInvoker = BrinoLin.Extension.Frameworks.EDDDataObjects.ProgramObjects.EDDMethodInvoker;
 using DTO = BrinoLin.Extension.Frameworks.EDDDataObjects.DataTables;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

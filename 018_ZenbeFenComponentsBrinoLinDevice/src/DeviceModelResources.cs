@@ -2,10 +2,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.DataTypes.DataAbstraction;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Infrastructure.Diagnostic;
     using global::BrinoLin.Infrastructure.Localization;
     using System.Resources;
 

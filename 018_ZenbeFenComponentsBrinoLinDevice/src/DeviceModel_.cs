@@ -1,25 +1,11 @@
 using System.Drawing;
 
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.EMB;
-using BrinoLin.Infrastructure.General;
-using BrinoLin.Infrastructure.Logger;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Archives;
-using BrinoLin.Infrastructure.Configuration;
-using BrinoLin.Infrastructure.CommunicationProtocolInterface;
-using BrinoLin.Infrastructure.FileTransfer;
-using BrinoLin.Infrastructure.Carrier;
-using BrinoLin.Infrastructure.SecurityManagement;
-using BrinoLin.Infrastructure.OperatingSystem;
-using BrinoLin.Infrastructure.SoftwareUpdate;
 
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Communication;
-using BrinoLin.Extension.Identification;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Interfaces;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

@@ -2,13 +2,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.MenuItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 	using global::BrinoLin.Extension.Interfaces;
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Infrastructure.Units;
 	// <Menus>
 	internal class Offline_Commissioning20_263053804_1663236690_1_MenuItemsList : IEDDMenuItemsListProvider
 	{

@@ -1,20 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidityHandling;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.BuilderAccessInterface.BaseModule.EDD;
-using BrinoLin.Extension.Interfaces.BuilderAccessInterface.BaseModule.ValueObject;
-using BrinoLin.Extension.Interfaces.CommunicationServices.ProtocolServices;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.OperationalContextService;
-using BrinoLin.Extension.Interfaces.Services.CommunicationServices.ModelToProtocol.BuildingResultConfiguration;
-using BrinoLin.Extension.Interfaces.Services.CommunicationServices.ModelToProtocol.CommunicationConfiguration;
-using BrinoLin.Extension.Interfaces.Services.CommunicationServices.ModelToProtocol.IOConfiguration;
-using BrinoLin.Extension.Interfaces.Services.CommunicationServices.Protocol.CommunicationConfiguration;
-using BrinoLin.Extension.Interfaces.Services.CommunicationServices.Protocol.IOConfiguration;
-using BrinoLin.Extension.Interfaces.Services.CommunicationServices.ProtocolToModel.CommunicationConfiguration;
-using BrinoLin.Extension.Interfaces.Services.DeviceServices.DataMapping;
-using BrinoLin.Extension.Services.CommunicationServices;
-using BrinoLin.Extension.Services.DeviceServices.DataMapping;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

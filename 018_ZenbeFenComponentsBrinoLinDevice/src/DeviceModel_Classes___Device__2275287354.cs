@@ -10,12 +10,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataObjects;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Services.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataVariableTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDEntity;
 
 // __SECTION_START(DeviceModelHeaderComment)
 // ***********************************************

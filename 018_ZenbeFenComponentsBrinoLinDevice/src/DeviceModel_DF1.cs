@@ -1,14 +1,8 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DelegateBasedStencils;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectExtensions;
-using BrinoLin.Extension.Services.ReturnTypes;
 using System.Drawing;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataSet;
-using BrinoLin.Extension.EDDDataTypes.TypedEDDReferences;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Services.ArgumentTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary> Provider for list with id "Online_CurrrentOutputPage20_HelpArea_1256288720_1776655153_1"</summary>

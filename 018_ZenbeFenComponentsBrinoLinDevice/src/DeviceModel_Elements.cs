@@ -31,7 +31,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.VisualisationsInterfaces;
 
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

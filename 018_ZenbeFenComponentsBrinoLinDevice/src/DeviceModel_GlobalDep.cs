@@ -8,9 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.QAW;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.QAW;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Subscription;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,17 +1,11 @@
 #region
 using System;
-using BrinoLin.Extension.EDDDataTypes.Enumerations;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
-using BrinoLin.Services.DataObjects.Framework;
-using BrinoLin.Services.DataObjects.Postprocessing;
-using BrinoLin.Services.DataObjects.RulesAndDependencies;
-using BrinoLin.Services.DataObjects.RulesAndDependencies.Values;
-using BrinoLin.Services.EDDXEditInterface.DataModels;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 #endregion
 

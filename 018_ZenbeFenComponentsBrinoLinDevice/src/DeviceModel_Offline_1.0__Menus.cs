@@ -1,8 +1,6 @@
 #pragma warning disable CS1591
 
 using System;
-using BrinoLin.Infrastructure.Collections;
-using BrinoLin.Infrastructure.DataObjects.Validation;
 using BrinoLin.Extension.DataTypes;
 using Attachment = BrinoLin.Extension.Frameworks.DataObjects.Attachment;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

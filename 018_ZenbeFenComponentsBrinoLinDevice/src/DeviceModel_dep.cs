@@ -2,17 +2,10 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.EDD;
-using BrinoLin.Extension.Interfaces.Services.EDD;
-using BrinoLin.Services.CSH;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.CommunicationStandards;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BasicModules;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Frameworks.CommunicationStandards.CommunicationStandards.HART;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

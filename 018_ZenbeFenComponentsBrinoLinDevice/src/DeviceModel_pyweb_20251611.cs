@@ -1,17 +1,10 @@
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.BaseTypes;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Descriptions;
 using BrinoLin.Extension.Services.Infrastructure;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Descriptions;
-using BrinoLin.Extension.Services.DataObjects;
-using BrinoLin.Infrastructure.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects.Descriptions;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System;
-    using global::BrinoLin.Extension.EDDDataTypes.VariableTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -4,11 +4,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceNamespace;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Infrastructure.Utilities;
-using BrinoLin.Extension.EDD.Data.Types;
-using BrinoLin.Services.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

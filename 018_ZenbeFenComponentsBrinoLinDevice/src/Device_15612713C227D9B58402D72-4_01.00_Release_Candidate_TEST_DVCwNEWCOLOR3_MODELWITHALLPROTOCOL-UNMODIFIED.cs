@@ -1,8 +1,5 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Languages;
-using BrinoLin.Extension.EDDDataTypes.Enumerations;
-using DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -1,38 +1,22 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.BasicDataTypes.Enumerations;
-    using BrinoLin.EngineeringModel;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Enumerations;
-    using BrinoLin.Extension.EDDDataTypes.ExtendedAttributes;
-    using BrinoLin.Extension.EDDDataTypes.ExtendedAttributes.Verification;
-    using BrinoLin.Extension.EDDDataTypes.Interfaces;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.References;
-    using BrinoLin.Extension.Frameworks.DataObjects.ReferenceResolvers;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DisplayModules;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DisplayModules.UserInterface;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.SurfaceModules;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.VariableModules;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Compilation;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Interfaces;
-    using BrinoLin.Extension.Services.ReferenceResolverServices;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.ValidationEngine;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
     /// <summary>
     /// Provides the help area for the current output page. It is referenced by name from the last
     /// entry of the page list below, so renaming this class's menu identifier breaks that link.
     /// </summary>
-    internal class Online_CurrrentOutputPage20_HelpArea_1194099450_391330206_1_MenuItemsList : BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Online_CurrrentOutputPage20_HelpArea_1194099450_391330206_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns a fixed list of 29 entries: five images first, then eight help blocks of three
@@ -103,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Defines the current output page itself: thirteen parameter entries followed by the help area
     /// submenu.
     /// </summary>
-    internal class Online_CurrrentOutputPage20_1194099450_391330206_1_MenuItemsList : BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    internal class Online_CurrrentOutputPage20_1194099450_391330206_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         /// <summary>
         /// Returns the entries in display order. The help area comes last, so it appears after all

@@ -2,8 +2,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Device;
-using BrinoLin.Extension.Frameworks.UINodes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Services;

@@ -1,8 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.CoDEDD;
-using BrinoLin.Extension.Interfaces.Device.ApplicationModules.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -4,14 +4,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Exceptions;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::BrinoLin.Infrastructure.Logger;
-    using global::BrinoLin.Infrastructure.StringTable;
     using global::BrinoLin.Services;
     using System.Text;
 

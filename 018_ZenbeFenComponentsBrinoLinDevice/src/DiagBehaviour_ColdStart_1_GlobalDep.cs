@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDItems;
    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
    /// <summary>

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-  using BrinoLin.Infrastructure.Localization;
+  using global::BrinoLin.Infrastructure.Localization;
 
-  using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-  using BrinoLin.Extension.EDDDataTypes.ListItem;
+  using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+  using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
-  using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using BrinoLin.Extension.Frameworks.DataObjects;
-  using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using BrinoLin.Infrastructure.Logging;
+  using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::BrinoLin.Extension.Frameworks.DataObjects;
+  using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+  using global::BrinoLin.Infrastructure.Logging;
 
   internal class Offline_DiagnosticsExpert_1572103234_515979602_1_MenuItemsList : IEDDMenuItemsListProvider
   {

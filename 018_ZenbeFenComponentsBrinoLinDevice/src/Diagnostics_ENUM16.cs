@@ -1,20 +1,15 @@
-using BrinoLinComponents;
 using BrinoLin;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Resources;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataItems;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Builders;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseResources.Implementations;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

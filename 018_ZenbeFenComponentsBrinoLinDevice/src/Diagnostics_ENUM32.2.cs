@@ -2,16 +2,8 @@ using System.Resources;
 
 using BrinoLin;
 using BrinoLin.Extension;
-using BrinoLin.Extension.Frameworks.DataObjects.Models;
-using BrinoLin.Extension.Frameworks.DataObjects.Objects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Lists;
-using BrinoLin.Extension.EDDDataTypes.Helpers.EDDFileLocator;
-using BrinoLin.Extension.Services.DataObjects.Models;
-using BrinoLin.Extension.Services.DataTypes;
-using BrinoLin.Extension.Services.DeviceApplicationModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using ZenbeFen.Components.BrinoLin.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -2,18 +2,11 @@ using System;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseVariables;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Interfaces;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Device.Communication;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,6 +1,5 @@
 #region Using directives
 
-using BrinoLin.Extension.EDDDataTypes.Types;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.BasicDataTypes;

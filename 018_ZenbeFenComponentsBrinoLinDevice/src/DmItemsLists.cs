@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using BrinoLin.Extension.EDDDataTypes.Types;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.BasicDataTypes;

@@ -1,10 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.Interfaces.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.DataSegregation;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

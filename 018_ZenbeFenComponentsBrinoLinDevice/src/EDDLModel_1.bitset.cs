@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Linq;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.BasicDataTypes;
 
-using BrinoLin.Infrastructure.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.Frameworks.DeviceApplicationModules;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 
@@ -12,16 +9,10 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Hosting;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDReports;
-using BrinoLin.Extension.EDDDataTypes.EDDValueValidationDataObjectReferences;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Interfaces.EDDReports;
-using BrinoLin.Extension.Services.EDDValidationService;
 
-using BrinoLin.Services.BasicServices.ServiceContext.Exceptions;
 
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

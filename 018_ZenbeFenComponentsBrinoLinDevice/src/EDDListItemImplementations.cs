@@ -1,13 +1,8 @@
-using BrinoLin.Infrastructure.DataObjects;
 using BrinoLin.Infrastructure.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.BasicDataObjects;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.BasicDataObjects.Expressions;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypesIdentificationAndServices;
-using BrinoLin.Extension.Frameworks.BasicDataObjects.Assignment;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

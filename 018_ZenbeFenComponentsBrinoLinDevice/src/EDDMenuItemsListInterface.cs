@@ -3,15 +3,9 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Units;
-using BrinoLin.Extension.EDDDataTypes.Attribues;
-using BrinoLin.Extension.EDDDataTypes.Quantity;
-using BrinoLin.Infrastructure.Mangement;
-using BrinoLin.Infrastructure.Globalization;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

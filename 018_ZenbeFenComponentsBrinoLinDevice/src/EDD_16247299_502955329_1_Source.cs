@@ -1,40 +1,9 @@
-using BrinoLin.Infrastructure.BasicDataTypes;
-using BrinoLin.Infrastructure.MessageBus;
-using BrinoLin.Infrastructure.Annotations;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDDataObjects.DataObjects.ConditionalBlockDataObjectProviders;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.MenuItemProcessors;
 using System.Drawing;
 
-using BrinoLin.Extension.EDDDataTypes.ActionProcessors;
-using BrinoLin.Extension.EDDDataTypes.AcyclicCommunicationRequestHandlers;
-using BrinoLin.Extension.EDDDataTypes.ActionProcessors.ContextualTypeReferences;
-using BrinoLin.Extension.EDDDataTypes.CommandProcessors.CommunicationResponseHandlers;
-using BrinoLin.Extension.EDDDataTypes.ConditionalActionProcessors;
-using BrinoLin.Extension.EDDDataTypes.BlockSelectProcessors;
-using BrinoLin.Extension.EDDDataTypes.ConditionalExpressionProcessors;
-using BrinoLin.Extension.EDDDataTypes.ConditionalExpressionProcessors.ContextualTypeReferences;
-using BrinoLin.Extension.EDDDataTypes.DataItemHandlers;
-using BrinoLin.Extension.EDDDataTypes.DeviceModelElementProcessors;
-using BrinoLin.Extension.EDDDataTypes.FileProcessors;
-using BrinoLin.Extension.EDDDataTypes.ItemProcessors;
-using BrinoLin.Extension.EDDDataTypes.ItemReferences;
-using BrinoLin.Extension.EDDDataTypes.LabelProcessors;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItems;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MenuExecutions;
-using BrinoLin.Extension.EDDDataTypes.MenuProcessors;
-using BrinoLin.Extension.EDDDataTypes.EventHandling;
-using BrinoLin.Extension.EDDDataTypes.CommandProcessors;
-using BrinoLin.Extension.EDDDataTypes.StandaloneIndexItemHandlers;
-using BrinoLin.Extension.EDDDataTypes.TextItemHandlers;
-using BrinoLin.Extension.EDDDataTypes.TextItemProcessors;
-using BrinoLin.Extension.EDDDataTypes.ValueProcessors;
-using BrinoLin.Services.Shared;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataProviders;
-using BrinoLin.Services.EddConfigurationHandling;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 

@@ -3,7 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Interfaces.EDD;
 using System.Drawing;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

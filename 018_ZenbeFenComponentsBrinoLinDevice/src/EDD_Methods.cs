@@ -1,22 +1,10 @@
 using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Range;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.Unit;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
-using BrinoLin.Extension.Interfaces.Device;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Enum;
-using BrinoLin.Services.DataTypes;
-using BrinoLin.Services.Exceptions;
-using BrinoLin.Extension.Services.Device.Profinet;
-using BrinoLin.BasicDataTypes.DeviceCommunication;
-using BrinoLin.Extension.EDDDataTypes.Range.Implementation;
-using BrinoLin.Extension.EDDDataTypes.Unit.Implementation;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Implementation;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,14 +1,7 @@
 using System.Collections.Generic;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObject;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObject.Attribute;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataType;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.MarshalledType;
-using BrinoLin.Extension.Frameworks.DataObjects.MetaData.Attribute;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EddDataSource;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;

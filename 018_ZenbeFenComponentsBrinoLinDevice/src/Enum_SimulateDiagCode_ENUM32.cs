@@ -1,34 +1,15 @@
 using System;
-using BrinoLin.NamedObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.ErrorHandling.Exceptions;
 using BrinoLin.Services;
-using BrinoLin.Services.ServiceLocator;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
-using BrinoLin.DataObjectsPlugins.DataObject.Builder;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.EDDDataTypes.DataType;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.FunctionBlock;
-using BrinoLin.Extension.Frameworks.DataObjects.FunctionBlocks;
-using BrinoLin.Extension.Frameworks.DataObjects.RecordObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Complex;
-using BrinoLin.Extension.Frameworks.DataObjects.VariableList;
-using BrinoLin.Extension.Frameworks.DataObjects.VariableListObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ArrayObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Collection;
-using BrinoLin.Extension.Frameworks.DataObjects.CollectionObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Basics.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Basics;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.ModuleBuilder;
 #pragma warning disable 219, 649, 1591
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>

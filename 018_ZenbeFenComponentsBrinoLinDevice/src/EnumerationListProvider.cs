@@ -2,7 +2,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.BasicDataTypes.Exceptions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

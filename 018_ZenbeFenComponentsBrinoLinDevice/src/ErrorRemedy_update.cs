@@ -1,14 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataReferences;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Services.Runtime;
     using global::BrinoLin.Infrastructure.Localization;
     /// <summary>
     /// Dependency rule that keeps a U16 parameter in step with an enumerated sensor-status argument

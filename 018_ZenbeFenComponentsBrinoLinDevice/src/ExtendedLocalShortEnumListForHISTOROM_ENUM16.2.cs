@@ -1,7 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.BasicDataTypes.BasicDataObjects.Version;
-using BrinoLin.BasicDataTypes.BasicDataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

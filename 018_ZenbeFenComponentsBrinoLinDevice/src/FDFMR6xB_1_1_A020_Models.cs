@@ -6,7 +6,6 @@ using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pages;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -4,16 +4,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Values;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Services;
-    using global::BrinoLin.Extension.Services.Applications.DataMining;
-    using global::BrinoLin.Extension.Services.Applications.DataService;
-    using global::BrinoLin.Extension.Services.Applications.ModuleService;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.Infrastructure.Localization;

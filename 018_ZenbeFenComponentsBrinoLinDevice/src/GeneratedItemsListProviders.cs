@@ -3,14 +3,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using System;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.Exceptions;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Infrastructure.GUIDManagement;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Infrastructure.Log;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Collections;
-	using global::BrinoLin.Extension.EDDDataTypes.TimeSchedule;
 
 
 

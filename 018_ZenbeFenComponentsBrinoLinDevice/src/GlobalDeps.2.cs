@@ -3,49 +3,14 @@
       using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
       using BrinoLin.Extension.Frameworks.DataObjects;
       using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-      using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-      using BrinoLin.Extension.EDDDataTypes.EDDTypeBase;
       using BrinoLin.Infrastructure.Logging;
       using BrinoLin.BasicDataTypes;
       
-      using BrinoLin.Extension.EDDDataTypes.DDLDataTypes.ItemDescriptors;
-      using BrinoLin.Extension.DataTypes.Attributes;
-      using BrinoLin.Extension.DataTypes.AttributeDetails;
       
       using BrinoLin.Extension.EDDDataTypes;
       using BrinoLin.Extension.EDDDataTypes.VariableType;
-      using BrinoLin.Extension.EDDDataTypes.BitTypes;
-      using BrinoLin.Extension.EDDDataTypes.DateConverter;
-      using BrinoLin.Extension.EDDDataTypes.DeviceInformation;
       using BrinoLin.Extension.EDDDataTypes.ListItem;
-      using BrinoLin.Extension.EDDDataTypes.OperatorListItem;
-      using BrinoLin.Extension.EDDDataTypes.ScalingFactors;
-      using BrinoLin.Extension.EDDDataTypes.ScalingFactors.EUScaling;
       using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-      using BrinoLin.Extension.EDDDataTypes.Groups;
-      using BrinoLin.Extension.EDDDataTypes.Refresh;
-      using BrinoLin.Extension.EDDDataTypes.StandardTypes;
-      using BrinoLin.Extension.EDDDataTypes.Units;
-      using BrinoLin.Extension.EDDDataTypes.Constants;
-      using BrinoLin.Extension.EDDDataTypes.DDLDataTypes;
-      using BrinoLin.Extension.EDDDataTypes.EDDTypes;
-      using BrinoLin.Extension.EDDDataTypes.Expressions.Operators;
-      using BrinoLin.Extension.EDDDataTypes.Expressions;
-      using BrinoLin.Extension.EDDDataTypes.ExpressionComponents;
-      using BrinoLin.Extension.EDDDataTypes.ExceptionHandling;
-      using BrinoLin.Extension.Frameworks.DataObjects.DataObjectCore;
-      using BrinoLin.Extension.Interfaces.Device;
-      using BrinoLin.Extension.Interfaces.Device.Tunnel;
-      using BrinoLin.Extension.Interfaces.Device.Model;
-      using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Device;
-      using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDModel;
-      using BrinoLin.Extension.Frameworks.DataObjects.Device;
-      using BrinoLin.Extension.Frameworks.DataObjects.EDDModel;
-      using BrinoLin.Extension.DataTypes.Conformance;
-      using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataModel;
-      using BrinoLin.Extension.Frameworks.DataObjects.DataModel;
-      using BrinoLin.BasicDataTypes.CommonAppTypes;
-      using BrinoLin.Frameworks.DeviceApplicationModules.Frameworks.Base.DependeciesMngt;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 /// <summary>

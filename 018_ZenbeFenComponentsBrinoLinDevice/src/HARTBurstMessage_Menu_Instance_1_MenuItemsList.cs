@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Infrastructure.ExceptionHandling;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 

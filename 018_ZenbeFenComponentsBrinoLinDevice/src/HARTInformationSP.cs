@@ -1,30 +1,17 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Synchronization;
-using BrinoLin.Frameworks.DataObjects.PropertySystem;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Infrastructure.Contracts;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.MethodInvoke;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Generics;
-using BrinoLin.Frameworks.DataObjects.FrameworkDataTypes.Annotation;
-using BrinoLin.BasicDataTypes.Runtime;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.PropertyHandlers;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
-using BrinoLin.Frameworks.DataObjects.Runtime;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.FileServices.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Generics.Management;
 using Color = System.Drawing.Color;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {

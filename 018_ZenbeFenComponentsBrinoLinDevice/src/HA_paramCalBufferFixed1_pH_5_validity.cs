@@ -2,8 +2,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesDependencies;
-using BrinoLin.Extension.Services.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,8 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseEDD;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.EDDTypes;
-using BrinoLin.Extension.Constants;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 

@@ -2,13 +2,10 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Print;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
-using BrinoLin.Interfaces.Frameworks.DataObjects;
 using System.ComponentModel;
 using System.Resources;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Validations;
 // These BrinoLin Core namespaces are required for writing Dependencies
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -1,23 +1,16 @@
-using EDDTypes = BrinoLin.Extension.EDDDataTypes.Framework.EDDTypes;
-using BrinoLin.Frameworks.DataTypes.BaseTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using IDeviceApplicationModuleBuilderServices = BrinoLin.Services.IDeviceApplicationModuleBuilderServices;
 using DeviceApplicationModuleTask = BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleTask;
 using DeviceApplicationModule = BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModule;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Services.UnitConverter;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Interfaces;
-using BrinoLin.Extension.Frameworks.BaseForZenbeFenProductToUse;
 using BrinoLin.Extension.Frameworks;
-using BrinoLin.Extension.Frameworks.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjectGroups.BaseClasses.CallbackConfiguration;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

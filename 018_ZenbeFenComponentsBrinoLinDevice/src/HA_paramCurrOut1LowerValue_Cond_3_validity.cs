@@ -1,8 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.EDDDataTypes.DataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     /// <summary>
     /// This attribute dependency handles only the control of the 'Visibility',

@@ -1,12 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using global::BrinoLin.Extension.Frameworks.DataObjects.EventsRulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ItemBasics;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DDRoot;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ItemBasics;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 

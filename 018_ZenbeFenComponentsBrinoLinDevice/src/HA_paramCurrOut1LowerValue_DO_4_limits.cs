@@ -1,7 +1,4 @@
-using BrinoLin.BasicDataTypes.Interfaces;
-using BrinoLin.BasicDataTypes.Implementation;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Interfaces.DomainModels;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 

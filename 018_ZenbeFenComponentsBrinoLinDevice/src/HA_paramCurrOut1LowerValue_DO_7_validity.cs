@@ -4,7 +4,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks;
-using BrinoLin.BasicDataTypes.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 

@@ -3,8 +3,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.Core.Messaging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {	

@@ -2,10 +2,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataCategories;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataArticulationSpecification;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
     	/// <summary>

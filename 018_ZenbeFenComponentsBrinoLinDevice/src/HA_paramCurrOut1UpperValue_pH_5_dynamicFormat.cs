@@ -1,19 +1,9 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Message;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Services.Dependencies;
-using BrinoLin.Extension.Services.Methods;
-using BrinoLin.Extension.Services.TableRow;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TableRow;
-using BrinoLin.Extension.Services.Variables;
-using BrinoLin.Extension.Services.Dependencies.DataObject;
-using BrinoLin.Extension.Services.Methods.AST;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Results;
 using BrinoLin.Extension.EDDDataTypes;
 
 

@@ -5,31 +5,15 @@ using System.ComponentModel;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.EDDObjectLayer;
-using BrinoLin.Extension.Services.UtilityServices;
-using BrinoLin.Extension.Services.ConversionServices;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDObjectLayer.Framework;
-using BrinoLin.Extension.Frameworks.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Builder;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.FieldbusDevices;
-using BrinoLin.Extension.Interfaces.EDDObjects;
-using BrinoLin.Extension.Interfaces.Services;
-using BrinoLin.Extension.Interfaces.EDDObjectLayer;
-using BrinoLin.Extension.Interfaces.LocalUserInterface;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.Builder;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.InterfaceModules;
-using BrinoLin.Frameworks.BaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Communication_Modules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

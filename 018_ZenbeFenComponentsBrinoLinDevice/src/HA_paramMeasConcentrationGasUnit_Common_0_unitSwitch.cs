@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Other;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using UTF8_String = BrinoLin.BasicDataTypes.UTF8_String;

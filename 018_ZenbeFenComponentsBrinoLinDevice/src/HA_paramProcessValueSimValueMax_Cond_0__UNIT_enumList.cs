@@ -1,6 +1,4 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Reference;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Semantic;
 
 using BrinoLin.Infrastructure.Localization;
 

@@ -1,20 +1,14 @@
 #region Using directives
 using System;
 
-using BrinoLin.Infrastructure.UIServices.BaseFramework;
 
-using BrinoLin.Extension.Interfaces.UIServices.BaseFramework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.DeviceApplicationModules.Frameworks;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.BasicDataTypes;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.SDC4_DataTypes;
 
 #endregion
 

@@ -5,11 +5,7 @@ using System.ComponentModel;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 //BrinoLin.Extensions.EDD.DataObject - namespace
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MetaDataObjects.EDDAccess;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MetaDataObjects.EDDType;
 //BrinoLin.Extensions.Framework.DataObject - namespace
-using BrinoLin.Extension.Frameworks.DataObjects.Serialization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDIndexMaps;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

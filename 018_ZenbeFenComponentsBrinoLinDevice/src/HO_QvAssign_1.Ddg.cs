@@ -5,8 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
   using global::BrinoLin.Extension.Frameworks.DataObjects;
   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using global::BrinoLin.Extension.Interfaces.EDDBase.DataTypes;
-  using global::BrinoLin.Extension.Interfaces.EDDBase.DataTypes.ListItem;
   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
   using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
   using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;

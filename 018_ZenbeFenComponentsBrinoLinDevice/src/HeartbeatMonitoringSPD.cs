@@ -3,7 +3,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.DataObjects.RulesAndDependencies;
 
 
 using System;
@@ -11,7 +10,6 @@ using System.Threading;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDReferences;
 using DeviceModelResources = ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources;
 using ImageResources = ZenbeFen.Components.BrinoLin.DeviceModel.ImageResources;
 

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
     
     
     /// <summary>

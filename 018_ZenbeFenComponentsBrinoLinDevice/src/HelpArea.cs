@@ -3,7 +3,6 @@ using System.Drawing;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Script;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;

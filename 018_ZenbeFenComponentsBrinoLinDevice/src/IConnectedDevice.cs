@@ -1,22 +1,12 @@
 using System.Text;
 using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DatabaseInterface;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DatabaseInterface.ConnectedElements;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.BasicObjects;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIns.General;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIns.FromBaseBuiltins;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIns.FromChangeNotificationBuiltins;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIns.FromVersioningBuiltins;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIns.UserDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -6,10 +6,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using EDDDataTypes = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.EDDDataTypes.EventHandlers;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Extension.Baseline.Interfaces;
 	using global::BrinoLin.Extension.Interfaces;
 	using System.Drawing;
 

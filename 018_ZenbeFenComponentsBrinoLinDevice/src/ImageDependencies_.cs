@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using System.IO;
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Infrastructure.Logging;
-	using global::BrinoLin.Infrastructure.Properties;
 	using global::BrinoLin.Services;
 	using global::BrinoLin.Extension.Services;
 	using global::BrinoLin.Extension.EDDDataTypes;
@@ -12,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Common.Utilities;
 	
 	/// <summary>
 	/// Picks the page logo from two bit-enumerated option words: bit 8 and bit 16 of the second

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Runtime.CompilerServices;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.MenuDesign;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure.Localization;
 

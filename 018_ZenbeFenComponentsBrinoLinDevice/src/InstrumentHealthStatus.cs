@@ -11,13 +11,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuSupport;
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Command;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
-using BrinoLin.Extension.Frameworks.EDDAttributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDMethod;
 
 
 #endregion

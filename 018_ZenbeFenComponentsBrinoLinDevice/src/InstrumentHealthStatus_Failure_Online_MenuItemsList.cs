@@ -2,9 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDCommunicationPaths;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDCommunicationPaths.ChannelEDDCommunicationPaths;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDCommunicationPaths.HART.HARTParameters;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Infrastructure.Localization;

@@ -3,7 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using DeviceModelDeviceInterface;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

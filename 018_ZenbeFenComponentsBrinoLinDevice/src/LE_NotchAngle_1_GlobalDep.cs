@@ -1,13 +1,10 @@
 #region "EDDE 5.23.13	revised IsVisible conditionals to acount for (Flat Trapezoid/Bazin Round) and (Flat Trap/Bazin V Notch) and (Flat Trap/ISO 3377)."
 
 
-using BrinoLin.BasicDataTypes.Unit;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Units;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.EDDDataTypes.Variable;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -3,12 +3,8 @@ using System.Diagnostics;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Functions;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataObj;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Utils;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.VariableLists;
 
 using BrinoLin.Infrastructure.Logging;
 

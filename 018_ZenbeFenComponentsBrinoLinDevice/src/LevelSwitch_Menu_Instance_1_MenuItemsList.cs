@@ -1,8 +1,6 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.RuleFunction.BrinoLin;
-using BrinoLin.Extension.EDDDataTypes.RuleFunction.FF;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -4,11 +4,8 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.EDDDataTypes.ListItem.Attributes;
 using System.ComponentModel.Composition;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.IProcessVariable.Attributes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	/// <summary>

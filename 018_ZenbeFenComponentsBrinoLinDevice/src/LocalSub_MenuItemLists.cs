@@ -5,8 +5,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
-using BrinoLin.Extension.EDDDataTypes.ParameterStates;
-using BrinoLin.Infrastructure.Units;
 using EDDFont = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 	using DeviceApplicationModulesInterfaces = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.Extension.BasicDataTypes;
 	using global::BrinoLin.Extension.DataTypes;
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -5,13 +5,9 @@
      // a 32-character, user-defined name.
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ObjectBase;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDraw;
-using BrinoLin.Extension.Types;
-using BrinoLin.Extension.Services.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -2,8 +2,6 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Resources;
-using BrinoLin.Extension.Frameworks.CoDID;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

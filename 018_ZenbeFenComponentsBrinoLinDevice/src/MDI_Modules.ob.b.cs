@@ -1,18 +1,11 @@
 using System.Drawing;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.EDDDataTypes.Methods;
-using BrinoLin.Extension.EDDDataTypes.FieldConstraint;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ListData;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.StringAdapter;
-using BrinoLin.Extension.Utilities;
-using BrinoLin.Extension.Utilities.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.BasicDataTypes.syscnf;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

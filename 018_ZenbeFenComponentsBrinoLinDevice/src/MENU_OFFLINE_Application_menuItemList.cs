@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
   using global::BrinoLin.Extension.EDDDataTypes.ListItem;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using global::BrinoLin.Extension.EDDDataTypes.EnumeratingDataTypes;
 
   /// <summary>
   /// Top offline application page: the active project type first, then the units, sensor, current

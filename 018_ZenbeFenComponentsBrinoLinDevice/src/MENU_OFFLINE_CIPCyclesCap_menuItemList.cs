@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-  using global::BrinoLin.Extension.EDDDataTypes.EnumeratingDataTypes;
   using global::BrinoLin.Extension.EDDDataTypes.ListItem;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

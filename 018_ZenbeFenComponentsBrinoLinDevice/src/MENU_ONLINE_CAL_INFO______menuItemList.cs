@@ -1,16 +1,12 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleData;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Services.DataService;
 using System.Collections.Generic;
 using System.Resources;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Services.DataService;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Services.DataServices;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

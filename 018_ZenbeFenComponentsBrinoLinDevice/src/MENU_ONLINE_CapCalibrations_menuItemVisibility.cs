@@ -1,16 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataStructures;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Services.CGBlobBuilder;
-using BrinoLin.Extension.Services.EddLoad;
-using BrinoLin.Extension.Services.EDDTranslation;
-using BrinoLin.Extension.Services.EDDTranslation.CCodeGenerator;
-using BrinoLin.Extension.Services.EDDTranslation.EDDTranslationLogging;
-using BrinoLin.Frameworks.DataObjects;
 using BrinoLin.Services;
-using BrinoLin.Extension.Services.Misc.Globalization;
-using BrinoLin.Extension.Frameworks.DataStructures;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

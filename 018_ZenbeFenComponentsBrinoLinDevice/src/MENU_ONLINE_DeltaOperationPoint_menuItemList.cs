@@ -1,16 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.FlowControlElements;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ImageObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.EDDParameterResponseCodes;
-using BrinoLin.Extension.EDDDataTypes.EDDConditionEvents;
-using BrinoLin.Extension.EDDDataTypes.EDDParameterEvents;
-using BrinoLin.Extension.EDDDataTypes.EDDParameterValues;
-using BrinoLin.Extension.EDDDataTypes.EDDConstants;
-using BrinoLin.Extension.EDDDataTypes.EnumDataTypes;
-using BrinoLin.Extension.EDDDataTypes.BrinolinException;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,9 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-  using BrinoLin.Extension.EDDDataTypes.ListItem;
-  using BrinoLin.Extension.EDDDataTypes.VariableReferences;
+  using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
   /// <summary>
   /// Provider of MENU_ONLINE_ExtremeValues__menuItemList menu.

@@ -1,15 +1,5 @@
-using BrinoLin.Infrastructure.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Blocks;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes.Enumerations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes.StandardAttributes;
-using BrinoLin.Extension.EDDDataTypes.Values.EDDValueObjects;
-using BrinoLin.Extension.EDDDataTypes.Values.EDDValueObjects.Expressions;
-using BrinoLin.Extension.EDDDataTypes.Values.EDDValueObjects.StandardEDDValueObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Blocks;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.EDDAttributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

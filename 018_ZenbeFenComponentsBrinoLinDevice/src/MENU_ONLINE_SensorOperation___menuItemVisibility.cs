@@ -1,20 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.EDDDataTypes.Frameworks.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.ParameterTypes.Simple;
-using BrinoLin.Extension.EDDDataTypes.DataTypes.Simple;
-using BrinoLin.Extension.EDDDataTypes.ParameterTypes.Specialised.Simple;
-using BrinoLin.Extension.Services.Services.DataObjectService;
-using BrinoLin.Extension.Interfaces.BrinoLinInterfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Services.Services.DDService;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Errors;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Common;
-using BrinoLin.Extension.DataObjectSharing;
-using BrinoLin.Extension.ActionObjects;
-using BrinoLin.Extension.ActionObjects.ActionBundles;
-using BrinoLin.Extension.BasicDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 /// <summary>

@@ -3,14 +3,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.ProjectSpecificFramework.Common.ServiceParameterBase;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.AttributeAndMethod;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Frameworks.DataObjectInterfaces.Framework;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.Extension.Services;

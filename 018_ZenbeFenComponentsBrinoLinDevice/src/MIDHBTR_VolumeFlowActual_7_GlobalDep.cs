@@ -1,7 +1,4 @@
-using BrinoLin.Extension.EDDDataTypes.Attributes;
-using BrinoLin.Extension.EDDDataTypes.CsvFunctionLib;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Common;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using BrinoLin.BasicDataTypes.SimpleTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -8,12 +7,7 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.CFF;
-using BrinoLin.Services.Interfaces.EDDDataObjectsServices;
-using BrinoLin.Services.Utilities;
-using BrinoLin.Services.Utilities.Events;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using ZenbeFen.Components.BrinoLin.Interfaces.DeviceModel;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

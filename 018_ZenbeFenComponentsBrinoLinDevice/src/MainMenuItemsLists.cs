@@ -1,13 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.Extension.Interfaces;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Auxiliary;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.DataTypes;
-	using global::BrinoLin.Infrastructure.Log;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Infrastructure.Exceptions;
 	

@@ -1,14 +1,8 @@
 using BrinoLin.Extension.Frameworks;  
-using BrinoLin.Extension.Frameworks.THDObjects.Groups;  
 using BrinoLin.Extension.Frameworks.DataObjects;  
-using BrinoLin.Extension.Frameworks.THDObjects;  
-using BrinoLin.Extension.Frameworks.THDObjects.Enums;  
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;  
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;  
-using BrinoLin.Extension.Interfaces.Extension.Frameworks;  
-using BrinoLin.Extension.Interfaces.Services;  
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;  
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Device;  
 using BrinoLin.Infrastructure;  
 using BrinoLin.Infrastructure.Logging;  
 using BrinoLin.Infrastructure.Localization;  

@@ -1,15 +1,10 @@
 using System.Drawing;
-using BrinoLin.Infrastructure.Common;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDisplayTexts;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.EDDDeviceInformation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataAccess;
 using BrinoLin.Services;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

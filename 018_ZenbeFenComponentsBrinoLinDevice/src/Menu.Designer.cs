@@ -1,24 +1,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.CodeDom.Compiler;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.ValueObjects;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DateTime;
-    using BrinoLin.Extension.Common;
-    using BrinoLin.Extension.Common.Custom;
-    using BrinoLin.Extension.EDDDataTypes.Finals;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Interfaces;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Infrastructure.Resources;
-    using BrinoLin.Services.Presentation.DeviceModel;
-    using BrinoLin.Base;
-    using BrinoLin.DataViewService.Interfaces;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Interfaces;
+    using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
 
     [EDD()]

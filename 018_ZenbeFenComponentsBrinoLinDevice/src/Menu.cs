@@ -6,26 +6,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using System.Resources;
 	using System.ComponentModel.Design;
 	using global::BrinoLin.Infrastructure;
-	using global::BrinoLin.Infrastructure.CompoundDataTypes;
-	using global::BrinoLin.Infrastructure.Definition.Attributes;
-	using global::BrinoLin.Infrastructure.Definition.Services;
-	using global::BrinoLin.Infrastructure.Definition.Model;
-	using global::BrinoLin.Infrastructure.Definition.ModelFactory;
-	using global::BrinoLin.Infrastructure.DesignFramework;
-	using global::BrinoLin.Infrastructure.Design.Services;
-	using global::BrinoLin.Infrastructure.Design.Services.IconBuiltInTypes;
-	using global::BrinoLin.Infrastructure.Design.Services.ModelChangeService;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.Frameworks.DataObjects.DataObjectLibrary;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectLibrary;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.LocalizationContexts;
 	using EDDDataTypes = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using ZenbeFen.Components.BrinoLin.DeviceModel.Resources;
 
 	#region Online_HeartbeatFoamDetectionPage_659546988_592338035_1_MenuItemsList
 

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
 [System.CodeDom.Compiler.GeneratedCode("Brinolin", "13.4.551")]
     internal class Online_MediumTemperaturePage_HelpArea_634638380_1657554855_1_MenuItemsList : IEDDMenuItemsListProvider

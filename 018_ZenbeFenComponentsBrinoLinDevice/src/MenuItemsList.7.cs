@@ -1,45 +1,17 @@
 using System;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using System.Drawing;
-using BrinoLin.Framework;
-using ZenbeFen.Components.BrinoLin.Translation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Collections.Generic;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Methods;
-using BrinoLin.Extension.EDDDataTypes.Methods.TransferObjects;
-using BrinoLin.Infrastructure.Validation;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Validation;
-using BrinoLin.Components.DeviceApplicationModules.DeviceApplicationModuleInterfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseDeviceApplicationModule;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseDeviceApplicationModule.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseDeviceApplicationModule.InternalDataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework.Attributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.LifecycleServices.WorkingMemories;
-using BrinoLin.Extension.Frameworks.LifecycleServices.WorkingMemories.Interfaces;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.DeviceApplicationModules.DeviceInterfaces;
-using BrinoLin.Extension.Services.EDDDataObjects;
-using BrinoLin.Extension.Services.EDDDataObjects.Debug;
-using BrinoLin.Extension.Services.EDDDataObjects.Interfaces;
-using BrinoLin.Extension.Services.EDDDataObjects.Interfaces.ServiceParameters;
-using BrinoLin.Extension.Services.Exceptions;
-using CoDIS.Codes;
-using CoDIS.Codes.EDD;
-using CoDIS.Codes.EDD.MenuContent;
-using CoDIS.Codes.EDD.ParameterContent;
-using CoDIS.DDDataTypes;
-using CoDIS.Framework.Logging;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 

@@ -5,18 +5,10 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Method;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
-using BrinoLin.Extension.EDDDataTypes.PrimitiveParameter;
-using BrinoLin.Extension.EDDDataTypes.RecordLayout;
-using BrinoLin.Extension.EDDDataTypes.Structures;
-using BrinoLin.Extension.EDDDataTypes.Types;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.EDDInterfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.Frameworks.Namespaces;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 #endregion

@@ -8,33 +8,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Extension.EDDDataTypes.Exceptions;
     using global::BrinoLin.Extension.Services;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Availability;
-    using global::BrinoLin.Extension.EDDDataTypes.BasicTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.DataType;
-    using global::BrinoLin.Extension.EDDDataTypes.Edit;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enums;
-    using global::BrinoLin.Extension.EDDDataTypes.Feedback;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemHelper;
-    using global::BrinoLin.Extension.EDDDataTypes.Modifiers;
-    using global::BrinoLin.Extension.EDDDataTypes.ModifierValues;
-    using global::BrinoLin.Extension.EDDDataTypes.Properties;
-    using global::BrinoLin.Extension.EDDDataTypes.RangeChecking;
-    using global::BrinoLin.Extension.EDDDataTypes.Terms;
-    using global::BrinoLin.Extension.EDDDataTypes.Validation;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.TransactionFunctions;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using Model;
-    using Model.Common;
-    using Model.EDD.ASOModel;
-    using Services;
 
     using EddFont = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

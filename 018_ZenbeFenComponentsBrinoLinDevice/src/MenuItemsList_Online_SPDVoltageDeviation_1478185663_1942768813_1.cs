@@ -1,11 +1,6 @@
 using System.Drawing.Design;
-using BrinoLin.Extension.BasicDataTypes.BasicTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Events;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItem.BasicTypes;
-using BrinoLin.Extension.EDDDataTypes.Methods;
-using BrinoLin.Extension.EDDDataTypes.Methods.BasicTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using D=BrinoLin.Extension.EDDDataTypes.DisplayLists;

@@ -1,23 +1,8 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.SemanticTypes;
-using BrinoLin.Backend.DataModel.Dictionary;
-using BrinoLin.Backend.DataModel.Values;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataClassification.Values;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ActionListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.PresentationServices.PresentationContext.ParameterPresentation;
-using BrinoLin.Extension.Services.PresentationServices.VisibilityHandling;
-using BrinoLin.Extension.Services.DataAccess;
-using BrinoLin.Extension.Services.DataAccess.RemoteOperation;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.DataTypes.DeviceCommunicationServices.RemoteOperations.EDDRemoteOperations;
-using BrinoLin.Extension.DataTypes.PersonalityFactory.DeviceAbstraction;
-using BrinoLin.Extension.DataTypes.DataOperation;
-using BrinoLin.Extension.EDDDataTypes.Parameters;
-using BrinoLin.Extension.Services.PresentationServices.Validation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.DataTypes.Dictionary;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>

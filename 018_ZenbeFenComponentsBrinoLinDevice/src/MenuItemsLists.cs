@@ -1,10 +1,8 @@
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.StartupElements;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.AssemblyLayout;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing; 

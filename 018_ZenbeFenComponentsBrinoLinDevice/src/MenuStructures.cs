@@ -2,10 +2,8 @@ using System.ComponentModel;
 
 using BrinoLin.Infrastructure.Localization;
 
-using BrinoLin.Extension.EDDDataTypes.Common;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.CommandProcessor;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

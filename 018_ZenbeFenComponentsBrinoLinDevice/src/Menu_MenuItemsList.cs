@@ -1,10 +1,7 @@
 using System;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.My.Resources;
 
-using BrinoLin.Frameworks.EDD;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Environment.AssemblyServices;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
 

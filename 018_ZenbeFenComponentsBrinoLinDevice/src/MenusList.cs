@@ -3,8 +3,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Navigation;
-using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 

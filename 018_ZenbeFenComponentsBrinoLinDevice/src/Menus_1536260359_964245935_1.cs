@@ -1,24 +1,16 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.DeviceFunctionBlocks;
-    using global::BrinoLin.Extension.EDDDataTypes.DisplayOptions;
-    using global::BrinoLin.Extension.EDDDataTypes.DisplayOptions.Plotdefinition;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.Methods;
-    using global::BrinoLin.Extension.EDDDataTypes.Methods.Scripting;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Infrastructure.Types;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Services;
-    using global::BrinoLin.Extension.Services.Logging;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.Logging;
     using System;
     using System.Drawing;
 

@@ -3,17 +3,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 using System;
 using global::BrinoLin.BasicDataTypes;
 using global::BrinoLin.Infrastructure;
-using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Messages;
 using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using global::BrinoLin.Extension.Interfaces;
-using global::BrinoLin.Extension.Frameworks.BaseModules;
 using global::BrinoLin.Extension.EDDDataTypes;
 using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using global::BrinoLin.Extension.EDDDataTypes.Responses;
 using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-using global::BrinoLin.Extension.Services.Interfaces;
 
 
 internal class Online_Hysteresis_HelpArea_602156818_337321615_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider

@@ -3,17 +3,12 @@ using System;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.DataObjects;
-using BrinoLin.Infrastructure.DataObjectAccess;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Messaging;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Construction;
-using BrinoLin.Frameworks.DataObjects.DataAccessService;
 
 using BrinoLin.BasicDataTypes;
 
@@ -22,16 +17,11 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Services.Application;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.UserInterface;
-using BrinoLin.Services.Application.UserInterface.UserInterfaceService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 
 using BrinoLin.Extension.Services.Application;
 using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Extension.Services.Application.DataObjects;
-using BrinoLin.Extension.Services.Application.DataObjects.DataObjectService;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
 
 using WriteRequestData = BrinoLin.Services.Application.DataAccess.DataAccessService.WriteRequestData;
 using ReadDataObjectsResponse = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;

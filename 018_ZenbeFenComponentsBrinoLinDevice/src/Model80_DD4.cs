@@ -6,26 +6,13 @@ using System.Threading;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Extension;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Services.BULA.UDTRecord;
-using BrinoLin.Extension.Interfaces.Services.BULA.UDTRecord.Framework;
-using Brinolin.Extension.BULA.UDTRecord;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseLogicModule.UserInterfaceModel;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseLogicModule.UserInterfaceModel;
-using BrinoLin.Frameworks.EDDModel.StandardDictionaryModel;
-using BrinoLin.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Frameworks.DataObjects.Framework;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Conversion;
-using BrinoLin.Extension.Frameworks.DeviceApplictionModules.BaseLogicModule.UserInterfaceModel;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLinExtensionEDDDataTypes = BrinoLin.Extension.EDDDataTypes;
 

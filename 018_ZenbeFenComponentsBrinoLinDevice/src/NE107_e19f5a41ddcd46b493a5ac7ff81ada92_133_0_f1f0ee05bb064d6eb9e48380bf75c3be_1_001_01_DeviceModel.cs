@@ -8,19 +8,12 @@ using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Visuals;
-using BrinoLin.Extension.Frameworks.DataObjects.Visuals.TreeView;
-using BrinoLin.Extension.Frameworks.DataObjects.Visuals.Table;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.VisualisationModules.ParamterViews;
 
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.HandleManagementNamespace;
-using BrinoLin.Extension.Services.FSIHandling;
-using BrinoLin.Extension.Services.FSIHandling.xml;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 

@@ -1,10 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.EDDDataTypes.Types;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Core;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

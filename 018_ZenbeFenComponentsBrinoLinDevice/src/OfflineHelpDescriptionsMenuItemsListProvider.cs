@@ -1,12 +1,6 @@
 using System;
-using BrinoLin.Extension.Interfaces.EDDFile.Infrastructure;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleExtensionFramework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleDeviceModels;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Constraints;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ArgumentEvaluator;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Interfaces.EDDFile;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -8,24 +8,8 @@ using L=BrinoLin.Infrastructure.Localization;
 
 using BrinoLin;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.EDDDataTypes;
 using BrinoLin.Extension;
-using BrinoLin.Extension.EDDDataTypes.DataObjectsEditors;
-using BrinoLin.Extension.EDDDataTypes.ElementalDataObjects;
-using BrinoLin.Extension.EDDDataTypes.ParameterDataFormat;
-using BrinoLin.Extension.EDDDataTypes.ParameterDataFormat.Constraints;
-using BrinoLin.Extension.EDDDataTypes.ParameterDataFormat.Validation;
-using BrinoLin.Extension.EDDDataTypes.ParameterDataFormat.ValidityConstraints;
-using BrinoLin.Extension.EDDDataTypes.VariableValues;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Bindings;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Property;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectsEditors;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.VariableValues;
-using BrinoLin.Extension.Implementations.Frameworks.DataObjects;
-using BrinoLin.Extension.Implementations.Frameworks.EDDDataObjects.DataObjectsEditors;
-using BrinoLin.Extension.Implementations.Frameworks.EDDDataObjects.DataObjects.Bindings;
-using BrinoLin.Extension.Implementations.Frameworks.EDDDataObjects.DataObjects.Property;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 
 using ZenbeFen.Components.BrinoLin.DeviceModel;

@@ -4,7 +4,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using ZenbeFen.Components.BrinoLin.DeviceModel.CodeBehind;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 /// <summary>
 /// Menu list for event 377: the class setting appears in both columns, then the help area. Entry

@@ -3,7 +3,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.RuleEvaluation;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

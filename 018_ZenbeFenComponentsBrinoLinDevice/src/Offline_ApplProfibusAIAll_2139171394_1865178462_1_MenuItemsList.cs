@@ -1,11 +1,7 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Parameters;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

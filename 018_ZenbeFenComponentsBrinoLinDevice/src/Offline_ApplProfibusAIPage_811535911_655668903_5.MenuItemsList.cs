@@ -1,9 +1,7 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.BoundDataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.DeviceApplicationModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

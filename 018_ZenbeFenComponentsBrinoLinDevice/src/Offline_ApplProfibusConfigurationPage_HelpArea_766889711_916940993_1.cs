@@ -2,12 +2,9 @@
     using BrinoLin.Extension.Frameworks.DataObjects;
     using BrinoLin.Extension.Frameworks.EDDDataObjects;
     using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Resource;
     using BrinoLin.Extension.EDDDataTypes;
     using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.Rule;
-    using BrinoLin.Extension.EDDDataTypes.Rule.Methods;
 
     using BrinoLin.BasicDataTypes;
     namespace ZenbeFen.Components.BrinoLin.DeviceModel {

@@ -2,13 +2,8 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ParameterProperty;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Resources;
-using BrinoLin.Extension.EDDDataTypes.CommandIds;
-using ZenbeFen.Components.BrinoLin.DeviceCommSimulation;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using ZenbeFen.Components.BrinoLin.Infrastructure;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

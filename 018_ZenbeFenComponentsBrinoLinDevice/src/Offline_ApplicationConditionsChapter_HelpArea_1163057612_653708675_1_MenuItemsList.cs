@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Drawing;
-using ZenbeFen.Components.BrinoLin.DeviceModelResources;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -3,7 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

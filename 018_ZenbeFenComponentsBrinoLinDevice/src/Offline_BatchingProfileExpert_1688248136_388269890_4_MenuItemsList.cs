@@ -1,37 +1,11 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Interactions;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Representations;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Specifications;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 using Drawing = System.Drawing;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.DataObjects.Expression;
-using BrinoLin.Extension.Services.Access;
-using BrinoLin.Extension.Services.Parsers;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModuleBuilder.Services.Access.ParameterAccess;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ExpressionBehavior;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ExpressionBehavior.EvaluationContainers;
-using BrinoLin.Extension.Interfaces.DataObjects.Results;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.EvaluationContext.EvaluationContainers;
-using BrinoLin.Extension.EDDDataTypes.EvaluationContext;
-using BrinoLin.Extension.Services.Formatters;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.AccessInfo;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ExpressionBehavior.EvaluationContainers.Representations;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects.Representations;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidationHints;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidationHints.Relative;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidationHints.Absolute;
-using BrinoLin.Extension.Frameworks.DataObjects.Messages.General;
-using BrinoLin.Extension.Frameworks.DataObjects.Messages.Specific;
-using BrinoLin.Extension.Frameworks.DataObjects.Messages.Precondition;
-using BrinoLin.Extension.Frameworks.DataObjects.Enums;
 
-using BrinoLin.BasicDataTypes.Values;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -3,10 +3,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     #region Using
 
 
-    using ZenbeFen.Components.BrinoLin.EDDDataModel;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #endregion
 

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-   using BrinoLin.Extension.EDDDataTypes.ListItem;
-   using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
    /// <summary>
    /// Used for providing menuitems

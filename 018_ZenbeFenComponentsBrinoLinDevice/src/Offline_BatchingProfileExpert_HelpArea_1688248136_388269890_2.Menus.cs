@@ -1,11 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-    using ZenbeFen.Components.BrinoLin.Services.UserInterfaces;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Services.Data;
-    using BrinoLin.Interface;
-    using BrinoLin.Services.Data.DataTransactions.Queries;
-    using ZenbeFen.Components.BrinoLin.Services.UserInterfaces.DeviceModels;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
     /// <summary><div class="view_subSummery"><h1>Description:</h1><div class="view_description">Create Menu "Batching Profile Expert"</div><h1>Message range:</h1><div class="view_messageRange">BatchingProfile_btn0001 ~ BatchingProfile_btn9999</div></div></summary>
     internal class Offline_BatchingProfileExpert_1688248136_388269890_2_MenuItemsList : IEDDMenuItemsListProvider

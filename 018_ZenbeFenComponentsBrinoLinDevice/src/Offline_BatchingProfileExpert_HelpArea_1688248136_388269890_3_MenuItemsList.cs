@@ -1,30 +1,17 @@
 using System;
-using ZenbeFen.Components.BrinoLin.ZenbeFen.Components.BrinoLin.DD;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DIA;
-using BrinoLin.Infrastructure.EDDL;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using ZenbeFen.Components.BrinoLin.ZenbeFen;
 using BrinoLin.Infrastructure.Localization;
 
-using BrinoLin.Infrastructure.Services.Metadata.MetadataObjects;
 
 using BrinoLin.Extension.EDDDataTypes;
 
-using BrinoLin.Extension.EDDDataTypes.DataObjectReferences;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.VariablesAndBlocks;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.VariablesAndBlocks.Parameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.VariablesAndBlocks.Commands;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectReferences;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectServiceInterface;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDDataObjects.VariablesAndBlocks;
 
 using BrinoLin.Extension.Services;
-using ZenbeFen.Components.BrinoLin.ZenbeFen.Components.BrinoLin.DD.Extensions;
 using System.Drawing;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using DataObjectReferenceValue = BrinoLin.BasicDataTypes.DataObjectReferenceValue;

@@ -1,11 +1,9 @@
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Paths;
 using BrinoLin.Services;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.CmdServices;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

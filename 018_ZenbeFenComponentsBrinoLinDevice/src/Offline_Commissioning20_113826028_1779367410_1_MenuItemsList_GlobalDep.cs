@@ -5,11 +5,10 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Components.BrinoLin.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    [BrinoLin.Extension.Frameworks.DataObjects.RegisterForPatching()]
+    [global::BrinoLin.Extension.Frameworks.DataObjects.RegisterForPatching()]
     public class Offline_Commissioning20_113826028_1779367410_1_MenuItemsList_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)

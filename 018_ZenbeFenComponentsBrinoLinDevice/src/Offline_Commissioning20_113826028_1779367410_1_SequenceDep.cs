@@ -5,17 +5,12 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.SpecialDataTypes.DeviceCommunication;
-using BrinoLin.Extension.Frameworks.DataObjects.DataspaceHelper;
-using BrinoLin.Extension.Frameworks.DataObjects.DynamicList;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDModel;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Components.BrinoLin.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    [BrinoLin.Extension.Frameworks.DataObjects.RegisterForPatching()]
+    [global::BrinoLin.Extension.Frameworks.DataObjects.RegisterForPatching()]
     public class Offline_Commissioning20_113826028_1779367410_1_SequenceDep : SequenceRule
     {
         /// <summary>

@@ -1,14 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using BrinoLin.Basic;
-	using BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Infrastructure.Logging;
 
 	/// <summary>
 	/// This is the offline counterpart of the sequence rule. It applies the same value-1 test to

@@ -3,20 +3,13 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.AllDomainObjectTypeBaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonRelatedInterfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Messaging;
-using BrinoLin.Extension.Frameworks.DataObjects.Messaging.CommunicationRelatedInterfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceRelatedServices;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Services;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -6,26 +6,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System.ComponentModel;
 
         using global::BrinoLin.Extension.Frameworks.DataObjects;
-        using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Base;
         using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-        using global::BrinoLin.Extension.Frameworks.DataObjects.EventArgs;
         using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-        using global::BrinoLin.Extension.Enums.EDD;
-        using global::BrinoLin.Extension.Enums;
-        using global::BrinoLin.Extension.Common;
         using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
         using global::BrinoLin.Infrastructure.Logging;
         using System.ComponentModel.Composition;
-        using global::BrinoLin.Interfaces.Enums.EDD;
-        using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConditionalAttributeValue;
         using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-        using global::BrinoLin.Interfaces.Services;
-        using global::BrinoLin.Extension.Campaign.EDD.Attributes;
-        using DD;
         using global::BrinoLin.Extension.Interfaces.Frameworks;
-        using global::BrinoLin.Extension.Campaign.EDD;
-        using global::BrinoLin.Extension.Frameworks.DataObjects.Predicates;
-        using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ImplementationHelpers;
         using global::BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 
     /// <summary>

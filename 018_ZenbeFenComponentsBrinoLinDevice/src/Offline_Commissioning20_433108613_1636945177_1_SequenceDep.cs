@@ -1,14 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Interfaces.DeviceModel;
-using BrinoLin.Extension.Interfaces.DeviceModel.DataObjects;
-using BrinoLin.Extension.Interfaces.EDDBuilder.Constants;
-using BrinoLin.Extension.Interfaces.EDDBuilder.DataStructure;
-using BrinoLin.Extension.Interfaces.EDDBuilder.DataTypes;
-using BrinoLin.Extension.Interfaces.EDDBuilder.HART;
-using BrinoLin.Extension.Interfaces.EDDBuilder.HART.Attributes.Commands;
-using BrinoLin.Extension.Interfaces.EDDBuilder.ProfibusPA;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,19 +1,10 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Def;
-using BrinoLin.Extension.EDDDataTypes.Def.Blocks;
-using BrinoLin.Extension.EDDDataTypes.Def.Menus;
-using BrinoLin.Extension.EDDDataTypes.Def.Structures;
-using BrinoLin.Extension.EDDDataTypes.Def.Parameters;
-using BrinoLin.Extension.EDDDataTypes.Def.Tables;
-using BrinoLin.Extension.EDDDataTypes.Def.Base;
-using BrinoLin.Extension.Interfaces.SystemGateway;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Basics = BrinoLin.Infrastructure.Basics;
 using Localization = BrinoLin.Infrastructure.Localization;
 using Backend = BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Backend;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services.Electronic;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -3,9 +3,6 @@ using System.ComponentModel.Design;
 using System.Net.Sockets;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Simple;
-using BrinoLin.BasicDataTypes.Sets;
-using BrinoLin.DeviceProperties;
 using BrinoLin.Extension;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Services;
@@ -14,10 +11,6 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
 using BrinoLin.Utilities;
-using BrinoLin.Utilities.Logging;
-using BrinoLin.Utilities.Security.Cryptography;
-using BrinoLin.VariableStores;
-using BrinoLin.VariableStores.InformationGathering;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Interfaces;

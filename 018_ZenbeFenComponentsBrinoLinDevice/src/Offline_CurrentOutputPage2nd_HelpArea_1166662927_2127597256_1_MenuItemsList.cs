@@ -4,7 +4,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Validation;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {

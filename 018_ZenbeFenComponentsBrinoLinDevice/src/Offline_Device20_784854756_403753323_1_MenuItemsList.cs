@@ -5,9 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Event;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubMenu;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
 	/// <summary>

@@ -1,23 +1,11 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UserLogonRelated;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Validation.Internal;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Wrappers;
-using BrinoLin.Frameworks.ModelingClasses;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.EDDSupport;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Reporting;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.BuiltinList;
-using BrinoLin.Extension.Interfaces.Infrastructure;
-using BrinoLin.Extension.Interfaces.Infrastructure.EDDSupport;
-using BrinoLin.Extension.Frameworks.DataObjects.Context;
-using BrinoLin.Extension.Frameworks.DataObjects.DataProvider.DynamicReference;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DynamicReference;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

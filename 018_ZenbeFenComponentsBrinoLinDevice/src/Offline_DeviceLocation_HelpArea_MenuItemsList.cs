@@ -2,10 +2,8 @@ using System.Drawing;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Utility;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EditingModel;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

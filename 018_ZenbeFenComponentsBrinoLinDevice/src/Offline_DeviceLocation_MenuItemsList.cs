@@ -1,10 +1,8 @@
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Utility;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EditingModel;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,36 +1,17 @@
 using System;
 using System.Drawing;
-using BrinoLin.Resources;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Enums;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.TransferHelperService;
-using BrinoLin.Services.TransferHelperService;
-using BrinoLin.Services.NetServicesDataTypes;
-using BrinoLin.Services.NetServicesDataTypes.EddVariables;
-using BrinoLin.Services.Exceptions.DeviceApplicationModule;
-using BrinoLin.Services.DASMLService;
-using BrinoLin.Services.Wrapper.Types;
-using BrinoLin.Services.Wrapper.Collections;
-using BrinoLin.Services.Wrapper;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.BrinoLinDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ProtocolSpecific;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Plugins;
-using BrinoLin.Extension.EDDDataTypes.Event;
-using BrinoLin.Extension.EDDDataTypes.GobalMethods;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.PluginFramework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

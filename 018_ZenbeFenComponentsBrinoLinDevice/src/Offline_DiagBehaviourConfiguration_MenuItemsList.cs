@@ -1,17 +1,10 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Frameworks.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.Brokers;
-using BrinoLin.Extension.Interfaces.Frameworks.Brokers.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Interfaces.Frameworks.Packages;
-using BrinoLin.Extension.Interfaces.Frameworks.PackageNavigation;
-using BrinoLin.Extension.Interfaces.MarshallObjects;
-using BrinoLin.Extension.Interfaces.Providers;
 using BrinoLin.Infrastructure.Localization;
 
 

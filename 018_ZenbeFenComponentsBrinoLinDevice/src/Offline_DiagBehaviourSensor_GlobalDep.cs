@@ -1,19 +1,9 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Frameworks.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Frameworks.References;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDCommon.Scan;
-using BrinoLin.Extension.Interfaces.Frameworks.Brokers;
-using BrinoLin.Extension.Interfaces.Frameworks.Brokers.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Infrastructure.Services;
-using BrinoLin.Extension.Interfaces.Frameworks.Packages;
-using BrinoLin.Extension.Interfaces.Frameworks.PackageNavigation;
-using BrinoLin.Extension.Interfaces.MarshallObjects;
-using BrinoLin.Extension.Interfaces.Providers;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 

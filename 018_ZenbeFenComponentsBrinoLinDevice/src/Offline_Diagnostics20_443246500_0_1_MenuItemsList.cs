@@ -1,8 +1,5 @@
 using System;
 
-using BrinoLin.Device.Application;
-using BrinoLin.Device.Configuration;
-using BrinoLin.Device.Communication;
 using BrinoLin.Frameworks;
 using BrinoLin.Services;
 

@@ -1,6 +1,4 @@
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Interfaces.TcsActivities;
-using BrinoLin.Interfaces.TcsActivities;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
@@ -10,11 +8,7 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Interfaces;
-using BrinoLin.Interfaces.Services;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.Base;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.MessageModel;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.DataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel{

@@ -4,15 +4,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 
     using BrinoLin;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DeviceApplicationModules;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Extension.DataTypes;
 
     #endregion
 
@@ -21,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Offline copy of the online Display20 rule with the same logic: item 0 is valid and printable
     /// only when IsDisplayAvailable equals 1.
     /// </summary>
-    public class Offline_Display20_1173255027_1968923144_1_MenuItemsList_GlobalDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class Offline_Display20_1173255027_1968923144_1_MenuItemsList_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {

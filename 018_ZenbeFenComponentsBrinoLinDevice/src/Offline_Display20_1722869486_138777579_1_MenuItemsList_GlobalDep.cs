@@ -1,20 +1,11 @@
 using System.Linq;
-using BrinoLin.Extension.Frameworks.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Enums;
-using BrinoLin.Extension.Frameworks.DataObjects.UserGExtensions.Attributes.RuleAndDependencyOptionValues;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.UserGExtensions;
-using BrinoLin.Extension.Frameworks.DataObjects.Datatypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.FDIType.Constants;
-using BrinoLin.BasicDataTypes.FDIType.VariableType;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,15 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MethodTypes;
-using BrinoLin.Extension.EDDDataTypes.Events;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MethodInvoking;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.Services.ApplicationClient;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device.DeviceActionHandling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -19,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 /// </summary>
 internal class Offline_Display20_208814083_692829017_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 {
-	public  BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+	public  global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 	{
 		return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[1] {
 		new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Display20Page_1746214600_208814083_1"),

@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
   using System.Drawing;
-  using BrinoLin.Infrastructure.Localization;
+  using global::BrinoLin.Infrastructure.Localization;
 
-  using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-  using BrinoLin.Extension.EDDDataTypes.ListItem;
+  using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+  using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
   /// <summary>

@@ -1,9 +1,6 @@
 using System.Linq;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StaticFunctions.Menu;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CachedVariableValues;
-using BrinoLin.Extension.Services.HostService.SpecialFunctions;
 
 /// <summary>
 ///     Offline_EchoTrackingPage_652567834_617236893_1_MenuItemsList

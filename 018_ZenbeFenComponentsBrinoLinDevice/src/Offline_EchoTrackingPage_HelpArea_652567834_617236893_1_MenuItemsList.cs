@@ -2,12 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.StaticFunctions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StaticFunctions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StaticFunctions.Menu;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CachedVariableValues;
-using BrinoLin.Extension.Services.HostService.SpecialFunctions;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

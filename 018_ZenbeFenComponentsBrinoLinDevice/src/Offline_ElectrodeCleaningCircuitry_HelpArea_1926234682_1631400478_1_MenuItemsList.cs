@@ -1,5 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicInterfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -5,21 +5,13 @@ using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Extension.DeviceApplicationModules;
 
-using BrinoLin.Extension.Interfaces.Parameters;
 
-using BrinoLin.Frameworks.Configuration;
-using BrinoLin.Frameworks.ParameterGroup;
-using BrinoLin.Frameworks.ParameterVariable;
-using BrinoLin.Frameworks.SensorImplementation;
-using BrinoLin.Extension.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Parameters;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using CSE = BrinoLin.Extension.Services.Extensions;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,6 +1,5 @@
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicInterfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

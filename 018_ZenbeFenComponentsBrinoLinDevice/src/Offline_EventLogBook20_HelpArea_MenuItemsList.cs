@@ -11,7 +11,6 @@ using CS=BrinoLin.Extension.EDDDataTypes.Style;
 using CO=BrinoLin.Extension.EDDDataTypes.Operation;
 using G=BrinoLin.Extension.EDDDataTypes.Graphics;
 using CoS = BrinoLin.Services;
-using CIP=BrinoLin.Infrastructure.LogInfrastructure.Platform;
 using  BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 

@@ -6,14 +6,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Enums;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.Wizard.EDDCon.Configuration;
-    using global::BrinoLin.Extension.Frameworks.Wizard.Helper.MenuItemsListProvider;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Infrastructure.Utils.Log;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>

@@ -1,14 +1,10 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ZenbeFen.Components.BrinoLin.DataObjectImplementation;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.MethodElements;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	/// <summary>

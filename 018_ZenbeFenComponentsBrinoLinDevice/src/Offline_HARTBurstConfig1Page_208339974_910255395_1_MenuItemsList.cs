@@ -1,15 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MethodTypes;
-using BrinoLin.Extension.EDDDataTypes.Events;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MethodInvoking;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.Services.ApplicationClient;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device.DeviceActionHandling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -23,7 +17,7 @@ internal class Offline_HARTBurstConfig1Page_208339974_910255395_1_MenuItemsList 
 	/// <summary>
 	/// The array size of 2 must match the number of entries that follow it.
 	/// </summary>
-	public  BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+	public  global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 	{
 		return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2] {
 		new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_Record_BurstMessage_1690508002_208339974_1"),

@@ -3,15 +3,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	#region Namespace_Using section
 
 
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Infrastructure;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 	#endregion 
 

@@ -1,15 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MethodTypes;
-using BrinoLin.Extension.EDDDataTypes.Events;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MethodInvoking;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.Services.ApplicationClient;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device.DeviceActionHandling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -27,7 +21,7 @@ internal class Offline_HARTBurstConfig1Page_HelpArea_208339974_910255395_1_MenuI
 	/// the record name, so each help text is tied to the setting it explains. Renaming a parameter
 	/// in the record means changing all three of its entries here as well.
 	/// </summary>
-	public  BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+	public  global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 	{
 		// The declared size must match the number of initializers, or the compiler rejects the
 		// array. Adding or removing a parameter group means changing 42 by three. Headings use

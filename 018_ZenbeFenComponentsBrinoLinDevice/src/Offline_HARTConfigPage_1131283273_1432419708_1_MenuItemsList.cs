@@ -1,18 +1,16 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Services;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Styles;
-    using BrinoLin.Extension.Interfaces;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
     using System;
-    using BrinoLin.Infrastructure.Exceptions;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Infrastructure.Exceptions;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using System.Drawing;
 
     /// <summary>

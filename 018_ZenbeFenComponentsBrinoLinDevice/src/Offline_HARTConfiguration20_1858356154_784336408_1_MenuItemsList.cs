@@ -4,9 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.DataObjects.ListItems;
-    using global::BrinoLin.Extension.Interfaces.DataTypes.Units;
-    using global::BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
 
     /// <summary>
     /// HART configuration step: a single nested sub-page.

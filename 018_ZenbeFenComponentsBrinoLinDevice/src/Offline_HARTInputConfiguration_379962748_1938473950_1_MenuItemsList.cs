@@ -1,11 +1,6 @@
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CollectionItems;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterModule;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseModule;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseModule.BaseParamValues;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDComplexDataTypes;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -1,17 +1,14 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interfaces.WindowsFormsControl;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Infrastructure.Services;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.EDDDataTypes;
-using DeviceModelResources = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Resources.Resources;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

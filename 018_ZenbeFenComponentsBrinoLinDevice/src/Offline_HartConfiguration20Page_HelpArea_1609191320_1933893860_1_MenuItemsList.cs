@@ -2,13 +2,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing;
 
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.IndexHelper;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.WrapperClasses;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
     /// <summary>
     /// Help area for the HART configuration page. Each of the five parameters gets a heading, a
     /// help text and a separator, in that order, 15 entries in total.

@@ -1,33 +1,12 @@
  using BrinoLin.Infrastructure.Localization;
- using BrinoLin.Infrastructure.Utilities.Arithmetic;
- using BrinoLin.Framework.Services;
- using BrinoLin.Extension.EDDDataTypes.Color;
  using BrinoLin.Extension.Services;
- using BrinoLin.Extension.Services.PluginService;
  using BrinoLin.Extension.DataTypes;
  using BrinoLin.Extension.Frameworks.DataObjects;
- using BrinoLin.Extension.Frameworks.DataObjects.DataObjectModules;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectModules.IntermediatingDataObject;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectModules.SelectionIntermediatingDataObject;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectModules.VariableIntermediatingDataObject;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectModules.Filter;
- using BrinoLin.Extension.Frameworks.DataObjects.SignalProcess;
- using BrinoLin.Extension.Frameworks.DeviceFrameworks.DeviceDataObjectModel.UIList;
- using BrinoLin.Extension.Frameworks.DeviceFrameworks.DeviceDataObjectModel.UIList.GUIInfo;
- using BrinoLin.Extension.Frameworks.DeviceFrameworks.DeviceDataObjectModel.UIList.ListItem;
- using BrinoLin.Extension.Frameworks.DeviceModules.VariableFileDataObject;
  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
  using BrinoLin.Extension.EDDDataTypes;
  using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
- using BrinoLin.Extension.EDDDataTypes.StateInfo;
- using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ColoredString;
  using BrinoLin.Extension.EDDDataTypes.ListItem;
  using BrinoLin.Extension.Interfaces;
- using BrinoLin.Extension.Interfaces.Runtime;
- using Infrastructure.Services.BrinoLinTypes;
- using BrinoLin.Extension.DataTypes.ProxyTypes;
- using Infrastructure.Static.Attributes;
- using BrinoLin.Framework.DeviceDataObjectModel;
  
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,14 +1,8 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Composite;
-using BrinoLin.Infrastructure.Geometry;
-using BrinoLin.Extension.EDDDataTypes.AttributeDefinition;
-using BrinoLin.Extension.EDDDataTypes.ChartItem;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.MenuItem;
-using BrinoLin.Extension.EDDDataTypes.VisualItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

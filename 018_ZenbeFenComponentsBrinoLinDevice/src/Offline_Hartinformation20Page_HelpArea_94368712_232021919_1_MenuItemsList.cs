@@ -1,16 +1,10 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Composite;
-using BrinoLin.Infrastructure.Geometry;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.AttributeDefinition;
-using BrinoLin.Extension.EDDDataTypes.ChartItem;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.MenuItem;
-using BrinoLin.Extension.EDDDataTypes.VisualItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Color = System.Drawing.Color;
 

@@ -8,27 +8,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DeviceFunctions.Methods;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DeviceFunctions.Variables;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.Services;
-    using global::BrinoLin.Extension.Interfaces.Services.ApplicationModule.DataManagement;
-    using global::BrinoLin.Extension.Interfaces.Services.DeviceCommunication;
-    using global::BrinoLin.Extension.Interfaces.Services.Threading;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DomainCommunication;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.GenericApplicationModules;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Base;
-    using global::BrinoLin.Extension.Frameworks.Filter;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.TableData;
-    using global::BrinoLin.Extension.DataTypes.FieldDevice.CommunicationPrimitives;
-    using global::BrinoLin.Extension.DataTypes.FieldDevice.Ethernet;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Events;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Infrastructure.Trace;
 
     /// <summary>
     /// Offline counterpart of the heartbeat menu rule, gating item 1 on the SIL precondition.

@@ -1,12 +1,7 @@
 using System;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceTopologyAndUI;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Interfaces.DeviceParameters;
 using BrinoLin.Services;
-using BrinoLin.Services.DeviceApplicationModules;
-using BrinoLin.Services.DeviceApplicationModules.DeviceTopologyAndUI;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

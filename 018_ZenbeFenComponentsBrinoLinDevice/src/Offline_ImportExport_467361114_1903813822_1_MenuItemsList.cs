@@ -1,4 +1,3 @@
-using ZenbeFen.Components.BrinoLin.DataObjects.EDD;
 using Currents = BrinoLin.Extension.EDDDataTypes.ListItem.Currents;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,21 +1,12 @@
 using System;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Iop;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ResponseCodes;
-using BrinoLin.Extension.EDDDataTypes.CharDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.IMConfig;
-using BrinoLin.Extension.EDDDataTypes.SubDeviceManagement;
-using BrinoLin.Extension.EDDDataTypes.GenericProfile;
-using BrinoLin.Extension.EDDDataTypes.DD;
-using BrinoLin.Extension.EDDDataTypes.CD;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using BrinoLin.Infrastructure.SafetyHandling.ExceptionHandling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Infrastructure;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Infrastructure;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
 	/// <summary>
 	/// Menu layout for the offline loop-test page, with the loop check configuration and its three

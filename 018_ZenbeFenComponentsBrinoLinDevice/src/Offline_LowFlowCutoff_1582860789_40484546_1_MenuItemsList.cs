@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-  using BrinoLin.Infrastructure.Localization;
+  using global::BrinoLin.Infrastructure.Localization;
 
-  using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-  using BrinoLin.Extension.EDDDataTypes.ListItem;
+  using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+  using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
-  using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
   /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 
-using BrinoLin.Device.Application;
-using BrinoLin.Device.Configuration;
-using BrinoLin.Device.Communication;
 using BrinoLin.Frameworks;
 using BrinoLin.Services;
 

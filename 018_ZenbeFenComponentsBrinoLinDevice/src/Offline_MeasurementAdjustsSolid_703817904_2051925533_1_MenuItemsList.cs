@@ -1,9 +1,6 @@
 using System.Linq;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StaticFunctions.Menu;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CachedVariableValues;
-using BrinoLin.Extension.Services.HostService.SpecialFunctions;
 
 /// <summary>
 ///     Offline_MeasurementAdjustsSolid_703817904_2051925533_1_MenuItemsList

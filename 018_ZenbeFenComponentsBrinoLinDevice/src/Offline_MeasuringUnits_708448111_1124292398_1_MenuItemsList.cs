@@ -2,7 +2,6 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.DataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
@@ -10,7 +9,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Functions;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

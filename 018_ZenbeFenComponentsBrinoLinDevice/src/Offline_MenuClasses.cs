@@ -1,15 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.ComponentModel;
-    using global::BrinoLin.BasicDataTypes.QualifiedPath;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Container;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDefinitions;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Item;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameter;
-    using global::BrinoLin.Extension.Interfaces.EDDExtensionInterfaces;
     using global::BrinoLin.Infrastructure.Localization;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Enumerations;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;

@@ -2,9 +2,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDValueObjects;
     
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDValueObjects;
     
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes;

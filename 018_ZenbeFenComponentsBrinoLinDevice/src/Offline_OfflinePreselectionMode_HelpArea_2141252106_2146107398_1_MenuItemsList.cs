@@ -2,13 +2,10 @@ using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.SpecialDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.System;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Int64FloatSupport;
 using BrinoLin.Infrastructure.Localization;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -6,10 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.DataObjects.ListItems;
-    using global::BrinoLin.Extension.Interfaces.DataTypes.Units;
-    using global::BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

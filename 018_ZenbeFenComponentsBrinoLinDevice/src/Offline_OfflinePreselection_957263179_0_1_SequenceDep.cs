@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Infrastructure.Localization; 
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Infrastructure.Localization; 
     using System.Threading;
     
     /// <summary>

@@ -4,12 +4,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing.Text;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Extension.Common.CA;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.UIAction;
     using EDDFGTypes = global::BrinoLin.Extension.EDDDataTypes.EDDFGTypes;
     
     /// <summary>

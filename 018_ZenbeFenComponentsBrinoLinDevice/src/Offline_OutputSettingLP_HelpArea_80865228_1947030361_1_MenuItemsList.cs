@@ -5,14 +5,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System.Drawing;
     using System.Drawing.Text;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Extension.Common.CA;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.UIAction;
     using EDDFGTypes = global::BrinoLin.Extension.EDDDataTypes.EDDFGTypes;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.TriggerActionKernel.TriggersActions;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     

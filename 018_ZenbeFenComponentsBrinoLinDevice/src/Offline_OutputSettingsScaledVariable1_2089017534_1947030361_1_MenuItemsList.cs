@@ -1,4 +1,3 @@
-using BrinoLin.Basic;
 using BrinoLin.Infrastructure;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

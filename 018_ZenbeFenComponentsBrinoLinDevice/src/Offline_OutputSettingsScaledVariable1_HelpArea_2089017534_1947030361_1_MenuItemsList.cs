@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 
-using BrinoLin.Basic;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,14 +1,11 @@
 using System.Drawing;
-using ZenbeFen.Components.BrinoLin.EDD46;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DIBSObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DIBSInfrastructure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,10 +1,7 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ListDefinition;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Commands;
 using System.Drawing;
 using BrinoLin.Infrastructure.Localization;
 

@@ -1,24 +1,15 @@
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.DataObjects;
-using BrinoLin.Infrastructure.Data;
 using System.Drawing;
 
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Frameworks.Interfaces.DataArea;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.Interfaces.DataObjects;
-using BrinoLin.BasicDataTypes.BasicDataTypes;
-using BrinoLin.Extension.DeviceAccess.EDDDAHandling.Interfaces.DataObjects.Expression;
-using BrinoLin.Extension.DeviceAccess.EDDDAHandling.Implementation.DataObjects.Expression;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataTypeHandling.DataObjects.EDD.Expression;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.FieldDevices.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel 

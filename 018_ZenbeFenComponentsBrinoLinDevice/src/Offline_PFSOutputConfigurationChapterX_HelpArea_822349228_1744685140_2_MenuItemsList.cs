@@ -2,23 +2,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.PictureResources;
-	using global::BrinoLin.Extension.EDDDataTypes.ReferenceType.EddLink;
-	using global::BrinoLin.Extension.EDDDataTypes.TableType;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ECO.BaseElements;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ECO.ClassDiagramm;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ECO.ElementTypes.MenuProvider;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ECO.ErrorMessageHandling;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ECO.Framework;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ECO.Registries.BinaryModelRegistry;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ECO.Registries.BinaryModelRegistry.EdsBaseTypes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Util;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.WizardBuilder;
-	using global::BrinoLin.Extension.Interfaces.CompiledEdd;
 	using global::BrinoLin.Infrastructure.Localization;
 	using System.Drawing;
 	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.Variables.Types;
     
     
     /// <summary>

@@ -1,17 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Infrastructure.Errors;
-    using global::BrinoLin.Infrastructure.EventSystem;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Infrastructure.SVNInformation;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DefaultConstraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ValidationRules;
-    using global::BrinoLin.Extension.Frameworks.DataManager;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Common;
 
     /// <summary>
     /// This is the offline counterpart of the online Properties20 rule. It shows or hides items 0

@@ -1,5 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicInterfaces;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

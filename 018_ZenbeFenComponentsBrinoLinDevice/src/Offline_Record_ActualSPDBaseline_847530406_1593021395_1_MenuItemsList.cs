@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Services;
-    using global::BrinoLin.Extension.Services.Logger;
 
     /// <summary>
     /// Class implementing the MenuItemsList

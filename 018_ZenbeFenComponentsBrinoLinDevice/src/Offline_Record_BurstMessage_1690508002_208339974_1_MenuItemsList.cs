@@ -1,15 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MethodTypes;
-using BrinoLin.Extension.EDDDataTypes.Events;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MethodInvoking;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.Services.ApplicationClient;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device.DeviceActionHandling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -20,7 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 /// </summary>
 internal class Offline_Record_BurstMessage_1690508002_208339974_1_MenuItemsList : global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 {
-	public  BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+	public  global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 	{
 		// The names have no "Parameters." prefix, unlike the references in the help list. Device
 		// variable codes 1 to 8 appear in the help under the labels Burst variable 0 to 7.

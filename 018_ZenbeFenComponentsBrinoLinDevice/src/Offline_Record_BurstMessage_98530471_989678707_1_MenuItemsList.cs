@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	// Declaration of internal class (StructureName) for the list.

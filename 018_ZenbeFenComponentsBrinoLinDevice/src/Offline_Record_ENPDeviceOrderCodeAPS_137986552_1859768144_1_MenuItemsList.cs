@@ -1,20 +1,11 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Services;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Styling;
-using BrinoLin.Extension.ClientServer;
-using BrinoLin.Extension.HART;
-using BrinoLin.Extension.Profibus;
-using BrinoLin.Extension.Frameworks.BaseFramework.DirectoryParser;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.Markup;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Services;
 using BrinoLin.Extension.Services;
-using BrinoLinDevice = BrinoLin.Device.Device;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 /// <summary>

@@ -1,4 +1,3 @@
-using BrinoLin.Basic;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -5,9 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.DataObjects.ListItems;
-    using global::BrinoLin.Extension.Interfaces.DataTypes.Units;
-    using global::BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
 
     /// <summary>
     /// Picture area for the application finish page. It holds only the image referenced by the name

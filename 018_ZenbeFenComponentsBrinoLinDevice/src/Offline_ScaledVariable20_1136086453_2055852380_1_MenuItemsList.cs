@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     
     
     /// <summary>

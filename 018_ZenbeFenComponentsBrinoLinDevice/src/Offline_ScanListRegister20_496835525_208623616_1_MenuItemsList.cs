@@ -3,8 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.UnitTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.EditorTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Debug;
-using BrinoLin.Extension.Interfaces.EDDVariableObjects;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Exception;
 using BrinoLin.Services;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;

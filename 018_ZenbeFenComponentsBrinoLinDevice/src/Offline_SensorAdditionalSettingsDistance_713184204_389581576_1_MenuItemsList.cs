@@ -7,18 +7,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {	using System;
 	
-	using global::BrinoLin.Infrastructure.DataTypes.Parameter;
-	using global::BrinoLin.Infrastructure.DataObjects;
-	using global::BrinoLin.Infrastructure.Scope;
 	
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.CommonDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.DataTypes.DataTypes;
-	using global::BrinoLin.Extension.DataTypes.DataTypes.Localization;
 
 
 	/// <summary>

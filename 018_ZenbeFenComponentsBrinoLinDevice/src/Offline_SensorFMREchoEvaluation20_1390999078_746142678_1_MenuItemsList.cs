@@ -4,27 +4,12 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Actions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceFunctionBlocks;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.LogicBlocks;
 using BrinoLin.Extension.Services;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Descriptors;
-using BrinoLin.Frameworks.DeviceApplicationModules.Descriptors;
-using BrinoLin.Frameworks.DeviceApplicationModules.Descriptors.ComponentDescriptors;
-using BrinoLin.Frameworks.DeviceApplicationModules.Descriptors.ConditionDescriptors;
-using BrinoLin.Frameworks.DeviceApplicationModules.Descriptors.ConnectorDescriptors;
-using BrinoLin.Frameworks.DeviceApplicationModules.Descriptors.Implementation;
-using BrinoLin.Frameworks.DeviceApplicationModules.Descriptors.PluginDescriptors;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Cobra;
-using BrinoLin.Infrastructure.Cobra.CobraDescriptors;
-using BrinoLin.Infrastructure.Helper;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.Core;
-using BrinoLin.Services.Interfaces;
 using BrinoLinConstants = BrinoLin.Frameworks.DeviceApplicationModules.BrinoLinConstants;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,12 +1,8 @@
 using System.Windows;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.EDD;
-using BrinoLin.Infrastructure.Configuration;
-using BrinoLin.Infrastructure.Engines;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.NodeValue;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;

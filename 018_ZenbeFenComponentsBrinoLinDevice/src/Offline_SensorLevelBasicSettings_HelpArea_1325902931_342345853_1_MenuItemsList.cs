@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure;
-	using global::BrinoLin.Infrastructure.DataTypes.LocalizationExtension;
 	using global::BrinoLin.Infrastructure.Localization;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Layout;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
 using System.Linq;

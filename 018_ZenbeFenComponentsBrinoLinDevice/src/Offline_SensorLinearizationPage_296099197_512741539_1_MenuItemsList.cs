@@ -1,4 +1,3 @@
-using ZenbeFen.Components.BrinoLin.EDDEngine.Parameters;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.DataTypes;
@@ -6,17 +5,11 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Settings;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase.UserControls;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase.Requests;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase.Responses;
 using BrinoLin.Extension.Services;
 using BrinoLin.Services;
-using BrinoLin.Extension.EDD.FDIEDDServices;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

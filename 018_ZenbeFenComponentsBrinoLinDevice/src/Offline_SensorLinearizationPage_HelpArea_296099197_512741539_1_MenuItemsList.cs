@@ -1,5 +1,4 @@
 using System.Drawing;
-using ZenbeFen.Components.BrinoLin.EDDEngine.Parameters;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.DataTypes;
@@ -7,17 +6,11 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Settings;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase.UserControls;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase.Requests;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase.Responses;
 using BrinoLin.Extension.Services;
 using BrinoLin.Services;
-using BrinoLin.Extension.EDD.FDIEDDServices;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

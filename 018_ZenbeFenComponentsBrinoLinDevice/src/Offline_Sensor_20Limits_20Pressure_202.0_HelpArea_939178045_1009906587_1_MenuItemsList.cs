@@ -1,8 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Extensions;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Interfaces.Extensions.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,31 +1,16 @@
 #pragma warning disable 162, 219, 414
 using System.Drawing;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using BrinoLin.Extension.Services.Console;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interfaces.IPluginDevice.DecisionMaker;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interfaces.IPluginDevice.InputLibrary;
-using BrinoLin.Extension.Services.FlashIO.PluginDevice.DecisionMaker;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Data;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDItemProperties;
-using BrinoLin.Extension.EDDDataTypes.Lang;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
-using BrinoLin.Extension.EDDDataTypes.Program;
-using BrinoLin.Extension.EDDDataTypes.QueryClasses;
-using BrinoLin.Extension.EDDDataTypes.Rule;
-using BrinoLin.Extension.EDDDataTypes.Visualization;
-using BrinoLin.Extension.EDDPluginDevice;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.SemanticIDListService;
-using BrinoLin.Extension.Frameworks.BLOBAccess;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFunctions;
 
 
     /// <summary>

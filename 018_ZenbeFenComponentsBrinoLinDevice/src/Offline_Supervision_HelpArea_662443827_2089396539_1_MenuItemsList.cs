@@ -1,14 +1,8 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.EDDSystem;
-using BrinoLin.Extension.System;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Modules;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
-using BrinoLin.Services.Attributes;
-using BrinoLin.Services.EDDTypes;
 using System.Runtime.Remoting.Messaging;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {

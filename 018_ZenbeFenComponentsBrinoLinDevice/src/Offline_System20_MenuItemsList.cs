@@ -1,13 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataProviders;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ListItemEvaluators;
-using BrinoLin.Extension.Services.Data;
-using BrinoLin.Infrastructure.Data;
-using BrinoLin.Infrastructure.Entity;
-using BrinoLin.Infrastructure.Extension.Attribute;
-using BrinoLin.Infrastructure.Extension.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

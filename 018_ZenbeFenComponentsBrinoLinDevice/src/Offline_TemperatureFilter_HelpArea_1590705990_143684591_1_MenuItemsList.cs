@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.Dictionaries;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,15 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Systems;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ResourceManager;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Systems;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Services.Diagnostic.Logging;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
 
 
 

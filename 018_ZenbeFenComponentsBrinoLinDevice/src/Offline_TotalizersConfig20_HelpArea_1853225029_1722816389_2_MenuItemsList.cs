@@ -1,7 +1,6 @@
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ProcessVariableWithOperatingModeMonitor;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;

@@ -1,4 +1,3 @@
-using BrinoLin.Extension.EDDDataTypes.PresentationTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -1,7 +1,5 @@
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Interfaces.TcsActivities;
-using BrinoLin.Interfaces.TcsActivities;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
@@ -11,11 +9,7 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Interfaces;
-using BrinoLin.Interfaces.Services;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.Base;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.MessageModel;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.DataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel{

@@ -1,5 +1,4 @@
 using System.Drawing;
-using BrinoLin.Extension.EDDDataTypes.PresentationTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

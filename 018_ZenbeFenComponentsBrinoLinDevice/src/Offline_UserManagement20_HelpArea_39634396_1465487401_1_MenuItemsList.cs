@@ -1,12 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.Property;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
     
     
     /// <summary>

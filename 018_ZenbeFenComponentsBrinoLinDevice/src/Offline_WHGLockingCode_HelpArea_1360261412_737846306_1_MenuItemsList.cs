@@ -7,7 +7,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Validation;
 using System.Drawing;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

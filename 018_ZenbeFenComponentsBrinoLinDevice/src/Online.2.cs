@@ -3,15 +3,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System.Drawing;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.Context;
     using global::BrinoLin.Extension.Services;
-    using global::BrinoLin.Extension.Services.Resource;
-    using global::BrinoLin.Extension.Services.Trace;
-    using global::BrinoLin.Extension.DataTypes.Factories;
-    using global::BrinoLin.Extension.DataTypes.Impl;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.Interfaces.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

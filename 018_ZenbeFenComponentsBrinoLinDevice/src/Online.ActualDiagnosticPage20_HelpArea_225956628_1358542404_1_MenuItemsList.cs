@@ -3,7 +3,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Services.Logging;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

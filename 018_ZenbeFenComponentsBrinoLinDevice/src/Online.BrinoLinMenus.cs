@@ -5,20 +5,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using System.Drawing;
 
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.Device;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.ModuleWrapper;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Services.LOIServices;
 
-	using global::BrinoLin.Infrastructure.Device;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Infrastructure.LogBook;
 
 	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 	#endregion

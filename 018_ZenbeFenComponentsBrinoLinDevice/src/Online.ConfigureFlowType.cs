@@ -1,15 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.GroupHelpers;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Extension.BasicDataTypes.ExtendedCollections;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.EventHandling;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Infrastructure;
     using CDA = global::BrinoLin.Extension.Frameworks;

@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.AuxiliaryClasses;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,8 +1,5 @@
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Dataset;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Parameter;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -6,19 +6,10 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataTypeFormats;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Sublists;
-using BrinoLin.Extension.EDDDataTypes.Responses;
-using BrinoLin.Extension.EDDDataTypes.Responses.ResponseCode;
-using BrinoLin.Extension.EDDDataTypes.Responses.TransactionDescription;
-using BrinoLin.Extension.EDDDataTypes.Responses.CommandStatus;
-using BrinoLin.Extension.EDDDataTypes.EDDMethods;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Interfaces;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,9 +1,7 @@
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.DiaValidationRules.AvailabilityDiaValidationRules;
 
-using BrinoLin.Diagnostics;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

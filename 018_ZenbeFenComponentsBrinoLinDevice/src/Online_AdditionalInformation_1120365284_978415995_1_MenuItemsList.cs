@@ -1,7 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.BrinoLinTypes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

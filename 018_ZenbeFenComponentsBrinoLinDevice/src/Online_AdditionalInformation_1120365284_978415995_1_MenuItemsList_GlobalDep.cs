@@ -1,18 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using System.ComponentModel;
-    using global::BrinoLin.BasicDataTypes.Validation;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.HelperClasses;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Infrastructure.Equatable;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::BrinoLin.Communication.Interfaces;
 
     /// <summary>
     /// Keeps the first three items of the AdditionalInformation menu in step with three U8

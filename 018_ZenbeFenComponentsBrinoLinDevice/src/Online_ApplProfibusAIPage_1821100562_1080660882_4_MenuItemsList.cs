@@ -1,58 +1,22 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.BaseComponents;
-using BrinoLin.Infrastructure.Collections;
-using BrinoLin.Infrastructure.ComponentModel;
 using BrinoLin.Infrastructure.Interfaces;
 
-using BrinoLin.Expertise;
-using BrinoLin.Expertise.ComponentEnvironment;
-using BrinoLin.Expertise.Configuration;
-using BrinoLin.Expertise.EquipmentModel;
-using BrinoLin.Expertise.TargetComponentModel;
-using BrinoLin.Expertise.DataObjects;
-using BrinoLin.Frameworks.DataObjects;
-using BrinoLin.Expertise.Communication;
-using BrinoLin.Expertise.DataTypes;
 
 using BrinoLin.Extension;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Infrastructure;
-using BrinoLin.Extension.Infrastructure.Enumerations;
-using BrinoLin.Extension.Infrastructure.Events;
-using BrinoLin.Extension.Infrastructure.Exceptions;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.TargetComponentModel;
-using BrinoLin.Extension.Frameworks.EquipmentModel;
 
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Conditionals;
-using BrinoLin.Extension.EDDDataTypes.CollectionEntries;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
-using BrinoLin.ElectronicDeviceDescription;
-using BrinoLin.ElectronicDeviceDescription.DataTypes;
-using BrinoLin.ElectronicDeviceDescription.Infrastructure.EDDCatalog.CollectionEntries;
-using BrinoLin.ElectronicDeviceDescription.Infrastructure.EDDCatalog.DataClasses;
-using BrinoLin.ElectronicDeviceDescription.Infrastructure.EDDCatalog.DataTypes;
 
-using BrinoLin.Infrastructure.Collections.ListEntries.FixedEntries;
-using BrinoLin.Infrastructure.Collections.ListEntries.Persisted;
-using BrinoLin.Infrastructure.ComponentModel.Components;
-using BrinoLin.Infrastructure.ComponentModel.Enumerations.Events;
-using BrinoLin.Infrastructure.ComponentModel.Enumerations.Services;
-using BrinoLin.Infrastructure.ComponentModel.Event;
-using BrinoLin.Infrastructure.ComponentModel.Exceptions;
-using BrinoLin.Infrastructure.ComponentModel.Service;
-using BrinoLin.Infrastructure.Enumerations;
-using BrinoLin.Infrastructure.Events;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 

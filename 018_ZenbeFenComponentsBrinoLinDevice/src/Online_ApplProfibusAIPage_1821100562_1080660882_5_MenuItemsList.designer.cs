@@ -5,12 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Validators;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Converters;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Setup;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Industries;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Exceptions;
     using global::BrinoLin.Infrastructure.Localization;
     
   	

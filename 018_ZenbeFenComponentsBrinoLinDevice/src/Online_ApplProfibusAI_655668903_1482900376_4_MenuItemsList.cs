@@ -2,18 +2,14 @@ using System.Drawing;
 
 using BrinoLin.Infrastructure;
 
-using BrinoLin.Extension.Attributes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Validation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Color = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Color;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilderInterfaces.Infrastructure;
 
-using IRegistry = BrinoLin.Extension.Services.ServiceClasses.Resource.IRegistry;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

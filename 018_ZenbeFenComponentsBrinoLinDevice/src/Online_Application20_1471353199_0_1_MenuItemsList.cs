@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	
 	/// <summary>
 	/// Application menu made only of submenus, referenced by name. The array order is the display

@@ -3,9 +3,6 @@ using System.Drawing.Design;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItem.GraphItem;
-using BrinoLin.Extension.EDDDataTypes.EDDError;
-using BrinoLin.Extension.EDDDataTypes.Qualified;
 using RootSystem = System;
 using FrameworkDataType = System.String;
 

@@ -5,8 +5,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Interfaces.Language;
-using BrinoLin.Extension.Interfaces.RenderingDevice;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

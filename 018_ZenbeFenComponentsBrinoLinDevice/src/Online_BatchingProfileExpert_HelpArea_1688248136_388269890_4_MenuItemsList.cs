@@ -3,7 +3,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 #endregion
 

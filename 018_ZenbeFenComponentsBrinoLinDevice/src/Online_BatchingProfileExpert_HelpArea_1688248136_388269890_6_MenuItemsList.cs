@@ -1,10 +1,7 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.DeviceApplicationModules;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.Device;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceApplicationModules;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 

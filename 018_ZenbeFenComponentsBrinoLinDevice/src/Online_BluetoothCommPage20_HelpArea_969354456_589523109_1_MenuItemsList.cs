@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
-using BrinoLin.Extension.EDDDataTypes.DataItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 

@@ -1,22 +1,9 @@
-using BrinoLin.Extension.EDDDataTypes.IconData;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ContainerApplicationModul;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Parameters;
-using BrinoLin.BasicDataTypes.ParameterRelation.Conditions;
-using BrinoLin.BasicDataTypes.BaseDataTypes;
-using BrinoLin.Interfaces.Diagnostic;
-using BrinoLin.BasicDataTypes.BaseDataTypes.Validation;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataTypes.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.DataTypes.Parameter;
-using EDDDataTypes;
-using EDDDataTypes.DataTypes;
-using EDDDataTypes.Parameter;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

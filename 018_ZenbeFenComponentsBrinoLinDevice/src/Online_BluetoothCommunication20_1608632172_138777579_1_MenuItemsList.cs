@@ -1,17 +1,12 @@
-using ZenbeFen.Components.BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Editor;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Editor.Graphic;
 
-using BrinoLin.Extension.Frameworks.UI;
 using BrinoLin.Extension.Services;
 using BrinoLin.Services;
 
-using BrinoLin.DiagnosticsService;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;

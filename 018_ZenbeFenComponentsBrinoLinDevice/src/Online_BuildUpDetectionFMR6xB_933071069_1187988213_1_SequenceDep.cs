@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// <summary>
 		/// [FNCOMP-1372] Method called when a parameter is written
 		/// </summary>
-		protected override void OnParameterWritten(BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success)
+		protected override void OnParameterWritten(global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success)
 		{
 			base.OnParameterWritten(parameter, buttonType, success);
 			
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			base.OnCurrentPageChanged(oldNumber, newNumber);
 		}
 		
-		public override void DoCalculate(object sender, BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ButtonControl button)
+		public override void DoCalculate(object sender, global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ButtonControl button)
 		{
 			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject BmUiMeasuredThicknessArgument	= _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eBmUiModeArgument	= _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;

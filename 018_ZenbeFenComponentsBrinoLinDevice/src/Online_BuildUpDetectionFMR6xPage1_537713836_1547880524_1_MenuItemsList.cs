@@ -1,15 +1,11 @@
-using BrinoLin.Infrastructure.DeviceApplicationModules.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MenuAndCommand;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Visibility;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
 
 [assembly: ScriptResource("ZenbeFen.Components.BrinoLin.DeviceModel.Online_BuildUpDetectionFMR6xPage1_537713836_1547880524_1_MenuItemsList", "Wizard/BuildUpDetectionFMR6xPage1/Online_BuildUpDetectionFMR6xPage1_537713836_1547880524_1_MenuItemsList.cs")]
 

@@ -2,12 +2,8 @@ using System.Xml.Serialization;
 
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Frameworks.Manager;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.UserSession;
-using ZenbeFen.Components.BrinoLin.DeviceInterface.Services.DataAccess;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

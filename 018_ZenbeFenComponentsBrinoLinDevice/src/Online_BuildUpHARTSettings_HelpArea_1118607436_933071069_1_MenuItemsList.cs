@@ -2,7 +2,6 @@ using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.BrinoLinTypes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

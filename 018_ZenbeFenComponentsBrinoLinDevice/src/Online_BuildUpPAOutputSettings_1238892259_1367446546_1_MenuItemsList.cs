@@ -4,20 +4,15 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 using BrinoLin.Services;
-using BrinoLin.Services.DDI;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-    using EDDSupport.TransactionResponses;
-    using EDDSupport.Annotations;
-    using EDDSupport.VariableSkins;
 
     /// <summary>
     /// Lays out the output settings page. The first column holds eight bold labels and the second

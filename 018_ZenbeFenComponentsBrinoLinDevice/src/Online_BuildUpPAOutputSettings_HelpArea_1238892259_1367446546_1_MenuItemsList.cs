@@ -4,20 +4,15 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 using BrinoLin.Services;
-using BrinoLin.Services.DDI;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-    using EDDSupport.TransactionResponses;
-    using EDDSupport.Annotations;
-    using EDDSupport.VariableSkins;
 
     /// <summary>
     /// Supplies the help area for the output settings page: one three-item block for each channel

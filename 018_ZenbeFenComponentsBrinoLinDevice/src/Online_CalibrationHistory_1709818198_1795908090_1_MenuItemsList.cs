@@ -1,20 +1,20 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
 
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-
-
-
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 
 
-	using BrinoLin.Services;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
-	using BrinoLin.Infrastructure.Localization;
 
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+	using global::BrinoLin.Services;
+
+	using global::BrinoLin.Infrastructure.Localization;
+
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	/// <summary>
 	/// Contains Menu Items List for the Menu Calibration history
 	/// </summary>

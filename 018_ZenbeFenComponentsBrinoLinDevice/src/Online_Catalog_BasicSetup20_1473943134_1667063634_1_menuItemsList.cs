@@ -3,8 +3,6 @@ using System.Drawing;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Services.System.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;

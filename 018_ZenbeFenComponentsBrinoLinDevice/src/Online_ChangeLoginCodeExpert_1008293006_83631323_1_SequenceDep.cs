@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.Interfaces.Services.Components.Persistence;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;

@@ -1,13 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using System.Threading;
-	using BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.Infrastructure.Logging;
 
 	/// <summary>
 	/// Drives a wizard of pages 0 to 9 over the Previous, Next and Abort buttons. Page 7 is shown

@@ -5,7 +5,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.Positions;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
@@ -13,7 +12,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
 using System.Threading;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 
 #endregion
 

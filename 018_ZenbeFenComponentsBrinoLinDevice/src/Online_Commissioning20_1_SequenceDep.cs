@@ -1,24 +1,11 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.DataTypes.Infrastructure;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules.Menu_and_Display_XML;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules.Variables_XML;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.CommandProcessor.EDDCoreMethods;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.SourceObjects;
-using BrinoLin.Extension.EDD.EDDExtensions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.CommandProcessing;
-using BrinoLin.Extension.Frameworks.DataObjects.CommandProcessor.EDDCoreMethods.ReinitializationDataTypes;
-using BrinoLin.Infrastructure.Collections;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.EDDMethodRequestBlockModel;
-using BrinoLin.Infrastructure.LanguageSpecific;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	/// <summary>

@@ -2,10 +2,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ServiceArguments;
 using BrinoLin.Infrastructure.Localization;
 
-using Frontend = FDT.FrontEnd;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;

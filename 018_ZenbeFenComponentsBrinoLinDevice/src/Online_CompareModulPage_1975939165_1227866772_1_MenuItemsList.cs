@@ -1,7 +1,6 @@
 #pragma warning disable 169
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using global::BrinoLin.Components.ApplicationModules;
     using global::BrinoLin.Services;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.DataTypes;
@@ -10,8 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceData;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DTM.EDDData;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

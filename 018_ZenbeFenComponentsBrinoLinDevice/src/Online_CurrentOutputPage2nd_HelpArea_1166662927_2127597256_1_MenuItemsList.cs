@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Drawing;
-using BrinoLin.Extension.BaseInterfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

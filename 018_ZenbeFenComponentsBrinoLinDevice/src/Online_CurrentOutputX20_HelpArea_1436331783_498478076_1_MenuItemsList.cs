@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Drawing;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Infrastructure.Localization;
 	
 	/// <summary>
 	/// Help area for the current-output page. Its text groups follow the same parameter order as

@@ -1,14 +1,9 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.Languages;
-using BrinoLin.Services.Language.Localization;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Modules.DeviceModel.Types;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Functions;
-using BrinoLin.Extension.Services.Validation;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,9 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Services.OperationService;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Resources;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -10,9 +10,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.EDDDataTypes.Enumerations;
-using BrinoLin.Extension.EDDDataTypes.Zones;
-using BrinoLin.Extension.EDDDataTypes.DynamicVariables;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

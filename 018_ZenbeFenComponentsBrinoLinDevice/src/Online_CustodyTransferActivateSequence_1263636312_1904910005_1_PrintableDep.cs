@@ -1,12 +1,8 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Rules;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Resources;
-using BrinoLin.Services.OperationData.DataAccess;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

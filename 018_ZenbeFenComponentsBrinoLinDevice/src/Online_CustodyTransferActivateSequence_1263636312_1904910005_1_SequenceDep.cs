@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// <summary>
 	/// Implementation of SequenceDep
 	/// </summary>
-	public class Online_CustodyTransferActivateSequence_1263636312_1904910005_1_SequenceDep: BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
+	public class Online_CustodyTransferActivateSequence_1263636312_1904910005_1_SequenceDep: global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
 	{
 		/// <summary>
 		/// 
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// Runs after each parameter write on a page. The wait applies only to device parameters,
 		/// so writes to parameters that are not device parameters move on without pausing.
 		/// </summary>
-		protected override void OnParameterWritten(BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success)
+		protected override void OnParameterWritten(global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success)
 		{
 			// The base handler runs first, so the wait below starts only after the framework has
 			// finished with the written value.
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// </summary>
         /// <param name="sender">Object that published the update.</param>
         /// <param name="reason">Publishing reason the object provides.</param>
-		public override void DoCalculate(System.Object sender, BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ButtonControl button)
+		public override void DoCalculate(System.Object sender, global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ButtonControl button)
 		{
 			
 			// The argument order is fixed. Index 0 is the activation status, 1 is the bit mask, 2

@@ -1,22 +1,9 @@
-using BrinoLin.BasicDataTypes.EDD;
-using BrinoLin.Extension.EDDDataTypes.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Services.ServiceJobs;
-using BrinoLin.Frameworks.Vpl.DataObjects;
-using BrinoLin.Frameworks.Vpl.Interfaces;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Framework.CommunicationObjects;
-using BrinoLin.Services.Framework.FunctionBlocks.Interfaces;
-using BrinoLin.Services.Interfaces.Framework;
-using BrinoLin.Services.Interfaces.Framework.Access;
-using BrinoLin.Services.Interfaces.Framework.ProcessAccess;
-using BrinoLin.Services.Interfaces.Framework.ReceiveCommunicationObjects;
-using BrinoLin.Services.Interfaces.Framework.SendCommunicationObjects;
-using BrinoLin.Services.Interfaces.Framework.VplLibrary;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

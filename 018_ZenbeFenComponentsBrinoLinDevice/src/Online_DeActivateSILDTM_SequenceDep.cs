@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.Extension.EDDDataTypes.Complex;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

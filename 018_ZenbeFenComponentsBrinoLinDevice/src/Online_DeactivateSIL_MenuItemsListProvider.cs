@@ -3,8 +3,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ValueSet;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Descriptions;
 using BrinoLin.Infrastructure.Localization;
 
 

@@ -1,5 +1,4 @@
 using System.Drawing;
-using ZenbeFen.Components.EDDCommon;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;

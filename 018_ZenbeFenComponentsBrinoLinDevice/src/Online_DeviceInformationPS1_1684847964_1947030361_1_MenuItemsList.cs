@@ -1,20 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Services;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.EDDDataTypes.Attributes;
-	using BrinoLin.Extension.EDDDataTypes.Interfaces;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Infrastructure;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.BasicDataTypes;
 	
-	using WebParameter = BrinoLin.Extension.EDDDataTypes.WebService.StandardParameter;
-	using StructureParameter = BrinoLin.Extension.EDDDataTypes.ROCData.StructureParameter;
-	using MenuReference=BrinoLin.Extension.EDDDataTypes.ROCData.MenuReference;
 	
 	/// <summary>
 	/// Defines the device information page: tag, name and serial number directly, then the order
@@ -22,7 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// </summary>
 	internal class Online_DeviceInformationPS1_1684847964_1947030361_1_MenuItemsList : IEDDMenuItemsListProvider
 	{		
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
 		{			
 			// Five slots; the order code parameters live in their own submenu and are not counted
 			// here.

@@ -1,21 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Drawing;
-	using BrinoLin.Services;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.EDDDataTypes.Attributes;
-	using BrinoLin.Extension.EDDDataTypes.Interfaces;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Infrastructure;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.BasicDataTypes;
 	
-	using WebParameter = BrinoLin.Extension.EDDDataTypes.WebService.StandardParameter;
-	using StructureParameter = BrinoLin.Extension.EDDDataTypes.ROCData.StructureParameter;
-	using MenuReference=BrinoLin.Extension.EDDDataTypes.ROCData.MenuReference;
 	
 	/// <summary>
 	/// Supplies the help area of the device information page: six images, an intro with an empty
@@ -24,7 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// </summary>
 	internal class Online_DeviceInformationPS1_HelpArea_1684847964_1947030361_1_MenuItemsList : IEDDMenuItemsListProvider
 	{		
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
 		{			
 			// 6 images plus 2 intro items plus 6 blocks of 3 strings gives 26; keep the size equal
 			// to the number of assignments.

@@ -7,8 +7,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Parameter;
-using BrinoLin.Utility.Diagnostics;
 using BrinoLin.Extension.Interfaces;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

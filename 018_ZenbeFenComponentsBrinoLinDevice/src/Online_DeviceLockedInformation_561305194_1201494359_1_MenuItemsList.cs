@@ -1,15 +1,11 @@
-using BrinoLin.Infrastructure.DeviceApplicationModules.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.MenuAndCommand;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Visibility;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
 
 [assembly: ScriptResource("ZenbeFen.Components.BrinoLin.DeviceModel.Online_DeviceLockedInformation_561305194_1201494359_1_MenuItemsList", "Wizard/DeviceLockedInformation/Online_DeviceLockedInformation_561305194_1201494359_1_MenuItemsList.cs")]
 

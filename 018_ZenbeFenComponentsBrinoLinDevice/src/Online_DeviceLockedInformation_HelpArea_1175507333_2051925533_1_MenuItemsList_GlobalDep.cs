@@ -4,17 +4,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 
     using BrinoLin;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.DeviceApplicationModules;
-    using BrinoLin.Extension.Interfaces.Services;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Extension.Services;
-    using BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Extension.Services;
+    using global::BrinoLin.Extension.DataTypes;
 
 
     #endregion
@@ -24,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Item 2 of this help area is never printed. No argument is read, so the result is always the
     /// same whatever the device state.
     /// </summary>
-    public class Online_DeviceLockedInformation_HelpArea_1175507333_2051925533_1_MenuItemsList_GlobalDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class Online_DeviceLockedInformation_HelpArea_1175507333_2051925533_1_MenuItemsList_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {

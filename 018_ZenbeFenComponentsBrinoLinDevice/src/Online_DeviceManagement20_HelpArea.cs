@@ -1,8 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin;
-    using global::BrinoLin.Extension.Common;
-    using global::BrinoLin.Extension.DataObjects;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

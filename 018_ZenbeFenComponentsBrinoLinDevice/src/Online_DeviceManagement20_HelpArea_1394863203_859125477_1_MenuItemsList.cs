@@ -5,7 +5,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;

@@ -1,22 +1,12 @@
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.RuntimeHandler;
-using BrinoLin.Services.Enterprise.LogBookService.Interface.Types;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.CacheService;
-using BrinoLin.Extension.Services.EDDCompilerServiceProxy;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Base.DeviceApplicationModuleBuilder.Attributes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DataObjects.Decoupled;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Collections;
-using BrinoLin.Extension.Interfaces.Decoupled;
-using BrinoLin.Extension.Interfaces.Decoupled.Types;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Base;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 

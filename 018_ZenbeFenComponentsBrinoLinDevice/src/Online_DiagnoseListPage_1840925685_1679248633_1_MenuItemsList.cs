@@ -1,16 +1,10 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Builder;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Processing;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes.AbstractDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.Resolver;
-using BrinoLin.Extension.EDDDataTypes.Variables;
 using BrinoLin.Infrastructure.Localization;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
@@ -18,7 +12,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// </summary>
     class Online_DiagnoseListPage_1840925685_1679248633_1_MenuItemsList : IEDDMenuItemsListProvider {
 
-        public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The method entry uses the same 150 by 20 size as the password-page methods. The
             // help-area name must match that provider class without the _MenuItemsList suffix.
             return new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {

@@ -1,9 +1,7 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.Interfaces;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using D = BrinoLin.Extension.DataObjects.DataObjects;
 
 
 

@@ -1,16 +1,10 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Builder;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Processing;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes.AbstractDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.Resolver;
-using BrinoLin.Extension.EDDDataTypes.Variables;
 using BrinoLin.Infrastructure.Localization;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
@@ -19,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// </summary>
     class Online_DiagnoseListPage_HelpArea_1840925685_1679248633_1_MenuItemsList : IEDDMenuItemsListProvider {
 
-        public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // Fixed at two entries. Unlike the password help, neither entry carries a parameter
             // path, so both are shown as plain text.
             BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] p = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];

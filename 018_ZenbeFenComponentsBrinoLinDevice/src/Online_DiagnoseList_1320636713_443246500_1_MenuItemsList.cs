@@ -2,19 +2,14 @@ using Microsoft.CSharp;
 using System.CodeDom;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Services.DDI;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-    using EDDSupport.TransactionResponses;
-    using EDDSupport.Annotations;
-    using EDDSupport.VariableSkins;
 
     /// <summary>
     /// Wraps one submenu, which holds the diagnostic list page.

@@ -1,6 +1,5 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

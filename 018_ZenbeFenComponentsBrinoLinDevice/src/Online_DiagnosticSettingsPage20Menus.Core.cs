@@ -2,23 +2,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System;
 	using System.Drawing;
-	using BrinoLin.Infrastructure.ExceptionHandling;
-	using BrinoLin.Infrastructure.Units;
-	using BrinoLin.Infrastructure.Globalization;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Infrastructure.Units.DataTypes;
+	using global::BrinoLin.Infrastructure.Localization;
 	
-	using BrinoLin.Extension.EDDDataTypes.DataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Styles;
-	using BrinoLin.Extension.EDDDataTypes.TypeConversion;
-	using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.LocalInteractibleConfigurations;
-	using BrinoLin.Extension.Services.Adapters;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	using System.Runtime.CompilerServices;
 

@@ -4,16 +4,7 @@ using System.Drawing;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Resources;
-using BrinoLin.Extension.Services.DataService.EDDDataService.DataTypes;
-using BrinoLin.Extension.Services.DataService.EDDDataService;
-using BrinoLin.Extension.Services.DataService.EDDDataService.Cache;
-using BrinoLin.Extension.Services.DataService.EDDDataService.Event;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Resources;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EventPointBinding;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Resources;
 using BrinoLin.BasicDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

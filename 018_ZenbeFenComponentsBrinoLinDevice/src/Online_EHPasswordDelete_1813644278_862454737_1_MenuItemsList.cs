@@ -1,16 +1,10 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Builder;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Processing;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes.AbstractDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.Resolver;
-using BrinoLin.Extension.EDDDataTypes.Variables;
 using BrinoLin.Infrastructure.Localization;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
@@ -19,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// </summary>
     class Online_EHPasswordDelete_1813644278_862454737_1_MenuItemsList : IEDDMenuItemsListProvider {
 
-        public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The order here is the display order. The help-area name must match the help provider
             // class name without the _MenuItemsList suffix. Both methods use the same 150 by 20
             // size passed to MethodMenuListItem.

@@ -1,13 +1,8 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDD.EDDDataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Static;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Frameworks.DataObjects.EDD;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.Interfaces;
-using BrinoLin.Services.Interfaces.Configuration;
 using System.Drawing;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

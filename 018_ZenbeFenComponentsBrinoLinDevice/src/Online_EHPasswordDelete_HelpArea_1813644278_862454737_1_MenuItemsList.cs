@@ -1,17 +1,11 @@
 using System;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Builder;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Processing;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes.AbstractDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.Resolver;
-using BrinoLin.Extension.EDDDataTypes.Variables;
 using BrinoLin.Infrastructure.Localization;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
@@ -24,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         /// Returns a new array on each call with exactly eight slots, each filled below; changing
         /// the count means resizing the array and its indexes together.
         /// </summary>
-        public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] p = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[8];
             // Plain intro text with no parameter list, so it has no link to any parameter.
             p[0] = new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "UserManagementPCM_OH", "d2b82c9c-68a9-6940-0f12-2965944b7343", "This device supports 2 user roles:\n\"Maintenance\" and \"Operator\".\nThe \"Operator\" user role is only available after a \"Maintenance\" password has been defined.\nThe \"Maintenance\" user role has read/write access rights.\nThe \"Operator\" user role has read-only access rights.", "Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty));

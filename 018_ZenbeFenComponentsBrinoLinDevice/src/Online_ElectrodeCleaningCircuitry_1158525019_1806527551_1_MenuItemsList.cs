@@ -1,15 +1,9 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDObjectModel;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Collections;
-using BrinoLin.Infrastructure.DataContexts.ServiceResults;
-using BrinoLin.Infrastructure.ElementModel;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.RepositoryAccess;
-using BrinoLin.Infrastructure.RepositoryAccess.IdentifierDefinitions;
 using BrinoLin.Services;
 using System.Resources;
 using System.Xml.Serialization;

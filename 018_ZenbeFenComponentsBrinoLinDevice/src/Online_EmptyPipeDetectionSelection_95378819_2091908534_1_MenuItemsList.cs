@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 
-using BrinoLin.Infrastructure.Units;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

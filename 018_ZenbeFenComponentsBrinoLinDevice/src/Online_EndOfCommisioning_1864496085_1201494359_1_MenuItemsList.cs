@@ -5,7 +5,6 @@ using System.Drawing;
 using EDDDataTypes = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.CATExecution;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

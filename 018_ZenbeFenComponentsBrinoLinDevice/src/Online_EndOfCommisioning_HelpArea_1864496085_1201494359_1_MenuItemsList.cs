@@ -4,7 +4,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.CATExecution;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

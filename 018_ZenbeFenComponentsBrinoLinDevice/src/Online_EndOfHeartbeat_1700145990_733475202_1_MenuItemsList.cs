@@ -1,28 +1,20 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Drawing;
-	using BrinoLin.Services;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.EDDDataTypes.Attributes;
-	using BrinoLin.Extension.EDDDataTypes.Interfaces;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Infrastructure;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.BasicDataTypes;
 	
-	using WebParameter = BrinoLin.Extension.EDDDataTypes.WebService.StandardParameter;
-	using StructureParameter = BrinoLin.Extension.EDDDataTypes.ROCData.StructureParameter;
-	using MenuReference=BrinoLin.Extension.EDDDataTypes.ROCData.MenuReference;
 	
 	/// <summary>
 	/// Closing page of the wizard: the completion message followed by the link to its help area.
 	/// </summary>
 	internal class Online_EndOfHeartbeat_1700145990_733475202_1_MenuItemsList : IEDDMenuItemsListProvider
 	{		
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
 		{			
 			// Two slots: the message and the help area reference.
 			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];

@@ -1,21 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using global::BrinoLin.Extension.EDDDataTypes.Unit;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.CommandStatusInfo;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DisplayInfo;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.EDDDataTypes.DeviceVariable.DisplayValue;
-	using global::BrinoLin.Extension.EDDDataTypes.DeviceVariable.DiagnosisInfo;
-	using global::BrinoLin.Extension.EDDDataTypes.DeviceVariable.EditInfo;
-	using global::BrinoLin.Extension.EDDDataTypes.DeviceVariable.Ranges;
-	using global::BrinoLin.Extension.EDDDataTypes.DeviceVariable;
-	using global::BrinoLin.Extension.EDDDataTypes.PlotViewer;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.DeviceVariable.Scaling;
 	using global::BrinoLin.Extension.Interfaces;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     

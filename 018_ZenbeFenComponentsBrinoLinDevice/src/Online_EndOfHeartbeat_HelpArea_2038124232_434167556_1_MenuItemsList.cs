@@ -3,14 +3,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Label;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Interfaces;
-	using global::BrinoLin.Extension.EDDDataTypes.DataVariables;
-	using global::BrinoLin.Extension.EDDDataTypes.ValueRange;
-	using global::BrinoLin.Extension.EDDDataTypes.Unit;
-	using global::BrinoLin.Extension.EDDDataTypes.ValueCollection;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	
 	/// <summary>

@@ -1,12 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using System.Drawing;
-    using BrinoLin.Infrastructure.Helpers;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Infrastructure.Localization;
 
     /// <summary>
     /// Menu list for the last wizard step. It shows a single closing message.

@@ -1,15 +1,10 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.Languages;
-using BrinoLin.Services.Language.Localization;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
-using BrinoLin.Extension.Modules.DeviceModel.Types;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Functions;
-using BrinoLin.Extension.Services.Validation;
 using EDDFont = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 

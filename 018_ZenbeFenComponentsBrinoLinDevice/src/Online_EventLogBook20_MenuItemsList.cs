@@ -6,8 +6,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Provider;
-using BrinoLin.Extension.EDDDataTypes.EDDDataObjects;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

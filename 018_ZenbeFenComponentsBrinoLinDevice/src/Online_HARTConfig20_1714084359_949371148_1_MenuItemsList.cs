@@ -3,14 +3,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System.Xml.Serialization;
 
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Support.Filter;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataArea;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataItems;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Support;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.UIAdapter.Layouter;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataContainer;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Update;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Services;
 

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.Infrastructure.Expressions;
 
 	/// <summary>
 	/// Parameter page for the HART outputs. Each selector comes directly before the value it

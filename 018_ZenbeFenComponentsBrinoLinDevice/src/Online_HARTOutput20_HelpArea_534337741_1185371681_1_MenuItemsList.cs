@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
 	using System.Drawing;
-	using global::BrinoLin.Infrastructure.Expressions;
 
 	/// <summary>
 	/// Help panel for the HART output page. Its entries come in groups of three per parameter (bold

@@ -1,11 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.DependencyInjection;
-using BrinoLin.Infrastructure.ParameterHandling;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataModelElements;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModules;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -1,16 +1,11 @@
 using System.Drawing;
-using BrinoLin.Infrastructure.FormulaEngine;
-using BrinoLin.EDDFormulaEngine;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DescriptiveDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Utilities.Cache;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Utilities;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>

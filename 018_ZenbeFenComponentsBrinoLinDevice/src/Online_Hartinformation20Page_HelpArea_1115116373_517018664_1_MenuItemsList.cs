@@ -3,13 +3,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.DeviceCommunicationDataObjects;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.DeviceVariableListDataObjects;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.ParameterListDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.UnitListDataObjects;
 	using System.Drawing;
 	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 	

@@ -1,12 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.Functions;
-    using BrinoLin.Extension.EDDDataTypes.MenuPanels;
-    using BrinoLin.Extension.EDDDataTypes.MethodInputOutput;
-    using BrinoLin.Extension.EDDDataTypes.Statistics;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     
     
     /// <summary>

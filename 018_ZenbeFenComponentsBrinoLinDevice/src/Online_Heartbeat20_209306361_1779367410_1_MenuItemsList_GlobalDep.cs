@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using BrinoLin.Commons;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,13 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.DataItems;
-using BrinoLin.Extension.Frameworks.DataObjects.DataItems.Handler;
-using BrinoLin.Extension.Frameworks.DataObjects.DataItems.Properties;
-using BrinoLin.Extension.Frameworks.DataObjects.DataItems.Properties.DeviceService;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Services.Backup.DataObjects;
 using BrinoLin.Extension.Services;
-using BrinoLin.Infrastructure.DateTimeOffset;
 using BrinoLin.Infrastructure.Exceptions;
 using System;
 using System.Drawing;

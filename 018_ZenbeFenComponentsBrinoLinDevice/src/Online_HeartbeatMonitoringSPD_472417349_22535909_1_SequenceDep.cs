@@ -3,22 +3,14 @@ using System.Threading;
 using BrinoLin;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.Services;
-using BrinoLin.Extension.Services.Common.ActionHandler;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.EnumerationDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Definition;
-using BrinoLin.Extension.Services.Common;
-using BrinoLin.Extension.Frameworks.DataObjects.Composites;
-using BrinoLin.Extension.Frameworks.DataObjects.EnumerationDependencies.EDD;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.DataTypes.Device.ApplicationData;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,16 +1,10 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Builder;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Processing;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Parameter;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes.AbstractDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.Resolver;
-using BrinoLin.Extension.EDDDataTypes.Variables;
 using BrinoLin.Infrastructure.Localization;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
@@ -19,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// </summary>
     class Online_HeartbeatMonitoringSSD_1826547065_137501818_1_MenuItemsList : IEDDMenuItemsListProvider {
 
-        public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The sub-menus are listed in order from status, through the baseline signal and
             // noise, diagnostic behaviour and activation, to finish. Moving an entry changes where
             // that step appears.

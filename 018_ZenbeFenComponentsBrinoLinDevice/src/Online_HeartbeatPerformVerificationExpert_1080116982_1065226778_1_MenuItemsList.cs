@@ -1,7 +1,6 @@
 using BrinoLin;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Utils;
 
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
@@ -11,13 +10,10 @@ using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.ParameterFramework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Validation;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,12 +1,7 @@
 using System;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Exceptions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.DataObjectWrappers.EDD.MenuItemLists;
-using BrinoLin.Extension.Interfaces.EDDObjectWrappers.Enums;
-using BrinoLin.Infrastructure.Common;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Log;
 using LocalizedString = BrinoLin.Infrastructure.Localization.LocalizedString;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

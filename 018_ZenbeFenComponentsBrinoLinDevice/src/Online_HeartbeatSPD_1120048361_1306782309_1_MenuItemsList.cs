@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using global::BrinoLin.BasicDataTypes;
+using global::BrinoLin.Infrastructure.Localization;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     /// <summary>
     ///     Menu items list class for object Online_HeartbeatSPD_1120048361_1306782309_1.

@@ -3,12 +3,7 @@ using System.Drawing;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 
-using BrinoLin.Extension.EDDDataTypes.FieldServerVariable;
-using BrinoLin.Extension.EDDDataTypes.FieldServerVariable.Derived;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.InfoCenterData;
-using BrinoLin.Extension.DataTypes.TSC4BinaryData;
-using BrinoLin.Extension.DataTypes.TSC4BinaryData.Fieldbus;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

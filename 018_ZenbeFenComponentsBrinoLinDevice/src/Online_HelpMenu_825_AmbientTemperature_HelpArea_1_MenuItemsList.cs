@@ -1,15 +1,9 @@
 using System;
 using System.Resources;
 using System.Security.Authentication;
-using BrinoLin.Basic.Infrastructure;
-using BrinoLin.Basic.Infrastructure.UserManagement;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseClasses;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Member;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Services.EDD.GlobalEDDAccess;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDItem;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;

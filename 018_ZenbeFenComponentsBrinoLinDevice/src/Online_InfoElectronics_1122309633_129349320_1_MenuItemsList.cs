@@ -1,5 +1,4 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-	using global::BrinoLin.BasicDataTypes.Collections;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,6 +1,4 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Extension_Methods;
-using BrinoLin.Infrastructure.Helpers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

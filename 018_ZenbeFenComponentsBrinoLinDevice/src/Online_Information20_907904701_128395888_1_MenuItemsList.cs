@@ -1,15 +1,10 @@
-using BrinoLin.Infrastructure.Containers;
-using BrinoLin.Infrastructure.EventHandling;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Services.Authentication;
-using BrinoLin.Extension.Services.Components.Device.EDDGenerationSav;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

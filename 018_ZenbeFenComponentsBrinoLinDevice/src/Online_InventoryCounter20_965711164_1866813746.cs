@@ -1,9 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Geometries;
-	using global::BrinoLin.Extension.EDDDataTypes.DataStorages;
-	using global::BrinoLin.Extension.EDDDataTypes.ListType;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

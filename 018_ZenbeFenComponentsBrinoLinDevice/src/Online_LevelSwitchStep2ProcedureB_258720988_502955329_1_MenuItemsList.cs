@@ -1,7 +1,6 @@
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Services.Interfaces.DemandRepository.EDDServices;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,6 +1,4 @@
-using BrinoLin.Utility.Framework.Attributes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Utility.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

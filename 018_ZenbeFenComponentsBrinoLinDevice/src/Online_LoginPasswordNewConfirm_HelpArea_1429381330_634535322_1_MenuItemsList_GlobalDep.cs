@@ -4,8 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.EventHandling;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ValueRepresentation;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -1,19 +1,10 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Distributor;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Validation;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Distributor;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Platform;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Dynamic;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.TypeObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.Enum;
-using BrinoLin.Infrastructure.ExceptionStrategy.OopsExceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 

@@ -1,4 +1,3 @@
-using BrinoLin.Extension.Interfaces.Services.Components.Persistence;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -15,7 +14,7 @@ public class Online_MeasuredValuesExpert_1006594776_2128999248_1_MenuItemsList_G
 	    /// Shows item 2, the input-values submenu, only when both arguments are at least 1. A value
 	    /// of 0 in either argument hides it and leaves it out of printing.
 	    /// </summary>
-	    public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+	    public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 				EDDMenuDataObject eddMenuObject = this.DataObject as EDDMenuDataObject;
 			  // The argument order is fixed: index 0 is the input mode and index 1 is the

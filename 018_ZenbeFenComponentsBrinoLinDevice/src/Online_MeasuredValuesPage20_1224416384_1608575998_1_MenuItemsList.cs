@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Validation;
     
     
     /// <summary>

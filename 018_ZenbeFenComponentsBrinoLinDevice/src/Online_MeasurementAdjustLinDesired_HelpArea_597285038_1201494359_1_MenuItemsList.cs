@@ -8,29 +8,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
   
   using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
   
-  using global::BrinoLin.Extension.EDDDataTypes.DataObjectVariableFeatures;
   
   using global::BrinoLin.Extension.EDDDataTypes.ListItem;
   
-  using global::BrinoLin.Extension.EDDDataTypes.Methods;
   
-  using global::BrinoLin.Extension.EDDDataTypes.Primitives;
   
-  using global::BrinoLin.Extension.EDDDataTypes.References;
   
-  using global::BrinoLin.Extension.EDDDataTypes.ThreeDimensionalObjects;
 
-  using global::BrinoLin.Extension.Frameworks.DataObjects.BuildingBlocks.Menus;
 
-  using global::BrinoLin.Extension.Frameworks.DataObjects.BuildingBlocks.Media;
   
-  using global::BrinoLin.Extension.Frameworks.DataObjects.BuildingBlocks.Methods;
 
-  using global::BrinoLin.Extension.Frameworks.DataObjects.BuildingBlocks.Primitives;
 
-  using global::BrinoLin.Extension.Frameworks.DataObjects.BuildingBlocks.ThreeDimensionalObjects;
   
-  using global::BrinoLin.Extension.Frameworks.DataObjects.BuildingBlocks.Tables;
   
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 #endregion

@@ -5,23 +5,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectLists;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Helpers;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Services.Framework.Database;
-    using global::BrinoLin.Services.Framework.File.Interfaces;
-    using global::BrinoLin.Services.Framework.Connectivity.Interfaces;
-    using global::BrinoLin.Services.Presentation.Classic.Specialization.Interfaces;
-    using global::BrinoLin.Services.Implementation.Classic.Local.Presentation.Specialization;
-    using global::BrinoLin.Extension.Services.ServiceInterfaces;
-    using global::BrinoLin.BasicDataTypes.Interfaces;
     using global::BrinoLin.Extension.DataTypes;
     
     

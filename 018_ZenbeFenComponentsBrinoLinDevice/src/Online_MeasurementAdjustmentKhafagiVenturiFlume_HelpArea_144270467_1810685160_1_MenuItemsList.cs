@@ -1,22 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.EDDDataTypes.ProcessVariables;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.DataTypes;
-	using BrinoLin.Extension.DataTypes.Units;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.DataTypes.Helper;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.DataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.BasicDataTypes;
 	using System.Drawing;
-	using BrinoLin.Extension.DataTypes.ProcessVariables;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Services.Utils;
-	using BrinoLin.DataTypes.EDDDataTypes.DataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 	/// <summary>
 	/// Represents a Menu with Items, that combines parameters, images, text etc.

@@ -1,20 +1,19 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Infrastructure.Extensions;
-	using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.DataTypes;
 
-	public class Online_MeasurementAdjustmentLevelSwitchFreq_HelpArea_1362814166_113826028_1_MenuItemsList_GlobalDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class Online_MeasurementAdjustmentLevelSwitchFreq_HelpArea_1362814166_113826028_1_MenuItemsList_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
-		public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			(this.DataObject as EDDMenuDataObject).SetItemPrintability(7, false);
 		}

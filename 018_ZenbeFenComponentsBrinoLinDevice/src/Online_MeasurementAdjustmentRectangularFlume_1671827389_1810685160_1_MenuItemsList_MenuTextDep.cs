@@ -1,17 +1,10 @@
-using BrinoLin.Extension.BaseModules.Methods;
-using BrinoLin.Extension.EDD.DD.Grammar.V1.Types;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.BasicDataTypes.General;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Generic;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.VariableTypesAndClasses;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Types;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

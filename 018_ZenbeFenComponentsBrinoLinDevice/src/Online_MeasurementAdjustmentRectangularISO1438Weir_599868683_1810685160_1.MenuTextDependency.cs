@@ -1,19 +1,8 @@
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.EDDDataTypes.Constants;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Plugin.Plugin;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Extensions;
-using BrinoLin.Extension.Frameworks.UIModel.Enumerations;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObjectModel;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Plugin.FieldApplicationDescription;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Plugin.Process;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Plugin.Process.Variables;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Plugin.ProcessEntity;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,23 +1,13 @@
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.DataTypes.Calibration;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.DataTypes.EDDEntryCollection;
-using BrinoLin.BasicDataTypes.Identification;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Calibration.DeviceReadbackChange;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes.Database;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.Calibration;
-using BrinoLin.Frameworks.Calibration;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.PhysicalControls;
-using BrinoLin.Extension.EDDDataTypes.GenericElements;
 using BrinoLin.Extension.Frameworks;
-using BrinoLin.Extension.Frameworks.Extensions;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

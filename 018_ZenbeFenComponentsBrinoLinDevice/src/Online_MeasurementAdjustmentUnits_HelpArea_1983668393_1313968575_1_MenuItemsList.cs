@@ -4,7 +4,6 @@
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.ReferenceAttributes;
 
 	/// <summary>
 	/// Help area for the units page. It has a help triplet only for the temperature unit, and none

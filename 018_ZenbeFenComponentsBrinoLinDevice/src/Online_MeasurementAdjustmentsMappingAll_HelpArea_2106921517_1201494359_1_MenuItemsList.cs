@@ -1,10 +1,7 @@
-using BrinoLin.Exceptions;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Table;
-using BrinoLin.Extension.EDDDataTypes.TableColumnCellProperty;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Localization;

@@ -1,12 +1,5 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.DictServices;
-using BrinoLin.Extension.Services.ParameterServices;
-using BrinoLin.Extension.Services.TableAccessors;
-using BrinoLin.Interfaces.Services.DictServices;
-using BrinoLin.Interfaces.Services.ParameterServices;
-using BrinoLin.Interfaces.Services.TableAccessors;
-using BrinoLin.Interfaces.Services.UriServices;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

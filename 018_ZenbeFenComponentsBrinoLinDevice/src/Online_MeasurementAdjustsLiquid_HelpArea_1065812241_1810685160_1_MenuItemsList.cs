@@ -1,14 +1,7 @@
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.DictServices;
-using BrinoLin.Extension.Services.ParameterServices;
-using BrinoLin.Extension.Services.TableAccessors;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Interfaces.Services.DictServices;
-using BrinoLin.Interfaces.Services.ParameterServices;
-using BrinoLin.Interfaces.Services.TableAccessors;
-using BrinoLin.Interfaces.Services.UriServices;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

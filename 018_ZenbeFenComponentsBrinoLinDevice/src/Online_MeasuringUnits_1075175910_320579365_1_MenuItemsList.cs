@@ -1,11 +1,8 @@
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Routines;
-using BrinoLin.Extension.EDDDataTypes.ListItem.TableRows;
 
 
 

@@ -4,10 +4,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Services;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-	using global::BrinoLin.Infrastructure.HelpSystem;
 
-	using global::BrinoLin.Services.ApplicationHelpService;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Infrastructure.Localization;

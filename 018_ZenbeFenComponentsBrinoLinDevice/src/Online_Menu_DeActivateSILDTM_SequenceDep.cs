@@ -1,10 +1,8 @@
 using System;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ValueSet;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraint;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -13,11 +11,8 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes;
 
-using BrinoLin.Extension.Frameworks.DataObjects.BufferHandling;
 
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Enums;
-using BrinoLin.Extension.Frameworks.DataObjects.EventHandling.EdScript.Builtins;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 

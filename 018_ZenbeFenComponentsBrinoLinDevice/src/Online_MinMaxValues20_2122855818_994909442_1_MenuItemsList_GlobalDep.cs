@@ -1,19 +1,6 @@
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObject;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObject.Attribute;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataType;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.MarshalledType;
-using BrinoLin.Extension.Frameworks.DataObjects.MetaData.Attribute;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.DeviceDescriptionManager;
-using BrinoLin.Extension.Interfaces.Expression;
-using BrinoLin.Extension.Interfaces.Expression.Functions;
-using BrinoLin.Extension.Interfaces.Expression.Values;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.MetaData;
-using BrinoLin.Extension.Expression.ExpressionParser;
-using BrinoLin.Extension.Expression.ExpressionParser.Values;
-using BrinoLin.Extension.EDDDataTypes.Framework.Attribute;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 

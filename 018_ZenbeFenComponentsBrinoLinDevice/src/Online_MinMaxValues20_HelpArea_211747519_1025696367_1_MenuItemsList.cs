@@ -4,22 +4,13 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.Resources;
 
-using BrinoLin.Base.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDVariable;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.DeviceModel.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Archiving;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.BuilderModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Ui;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.LogBook;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.DeviceData;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Profibus.DataTypes.Constants;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 

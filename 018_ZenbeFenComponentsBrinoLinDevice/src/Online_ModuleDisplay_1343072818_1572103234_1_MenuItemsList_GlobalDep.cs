@@ -3,14 +3,9 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Modules.DeviceModel.Types;
-using BrinoLin.Extension.Services.Languages;
-using BrinoLin.Extension.Services.Validation;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Language.Localization;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Functions;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

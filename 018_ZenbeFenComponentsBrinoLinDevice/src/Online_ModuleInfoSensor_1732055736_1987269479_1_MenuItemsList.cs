@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using ZenbeFen.Infrastructure.Common.BrinoLin.Common;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing;
-    using ZenbeFen.Infrastructure.Common.BrinoLin.Common;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Services.ServiceContainer.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	using System.Linq;
-	using global::BrinoLin.BasicDataTypes.Collections;
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

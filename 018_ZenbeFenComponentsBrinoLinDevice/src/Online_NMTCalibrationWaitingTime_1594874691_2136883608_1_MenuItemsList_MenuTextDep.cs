@@ -1,10 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.CustomStuff.FDI.Types;
-using BrinoLin.Extension.Interfaces.CustomStuff.Logging;
-using BrinoLin.Extension.Interfaces.DataTypes.FDI.Basic;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

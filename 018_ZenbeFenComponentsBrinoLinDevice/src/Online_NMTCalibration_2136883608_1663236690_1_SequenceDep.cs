@@ -3,25 +3,13 @@ using System.Windows.Forms;
 using System.Diagnostics;
 
 using BrinoLinLog = BrinoLin.Infrastructure.Logging.Log;
-using BrinoLinEvents = BrinoLin.Infrastructure.Timing.Events;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Graphic;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.CompoundDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Parameter;
-using BrinoLin.Extension.Frameworks.DataObjects.MethodObject;
-using BrinoLin.Extension.Frameworks.DataObjects.ReferenceDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ContainerDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using BrinoLin.Extension.Frameworks.DataObjects.SensorStandard;
-using BrinoLin.Extension.Frameworks.DataObjects.AxisStandard;
-using BrinoLin.Extension.Frameworks.DataObjects.ValveStandard;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceManager;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,20 +1,11 @@
 using System.Drawing;
-using BrinoLin.EDDDataTypes.EDDForm;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDUI.Devices;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.InOut.EDD.EDDFile;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CommunicationLayer;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectProviders;
-using Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.Context;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.InOut.EDD.EDDHelp;
 using System.Drawing.Imaging;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.General;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

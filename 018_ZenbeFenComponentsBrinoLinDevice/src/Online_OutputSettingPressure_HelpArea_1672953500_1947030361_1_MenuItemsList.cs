@@ -2,21 +2,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System;
 	using System.Drawing;
-	using BrinoLin.Services;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.EDDDataTypes.Attributes;
-	using BrinoLin.Extension.EDDDataTypes.Interfaces;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Infrastructure;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.BasicDataTypes;
 	
-	using WebParameter = BrinoLin.Extension.EDDDataTypes.WebService.StandardParameter;
-	using StructureParameter = BrinoLin.Extension.EDDDataTypes.ROCData.StructureParameter;
-	using MenuReference=BrinoLin.Extension.EDDDataTypes.ROCData.MenuReference;
 	
 	/// <summary>
 	/// Supplies the help area of the pressure output page: two images first, then one block of
@@ -25,7 +17,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// </summary>
 	internal class Online_OutputSettingPressure_HelpArea_1672953500_1947030361_1_MenuItemsList : IEDDMenuItemsListProvider
 	{		
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
 		{			
 			// The array size must equal the number of assignments below; 2 images plus 5 blocks of
 			// 3 strings gives 17, and a missed slot would be returned as null.

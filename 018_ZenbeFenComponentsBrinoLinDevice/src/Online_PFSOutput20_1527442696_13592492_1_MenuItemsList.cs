@@ -3,8 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ErrorManagement;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Overrides;
 
 using BrinoLin.Infrastructure.Localization;
 

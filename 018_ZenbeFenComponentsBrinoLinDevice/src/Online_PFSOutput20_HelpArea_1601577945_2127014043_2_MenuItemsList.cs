@@ -8,9 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Services;
     using global::BrinoLin.Extension.Services;
-    using global::BrinoLin.Extension.Services.EDDDataTypes;
-    using global::BrinoLin.Extension.Services.AasFile;
-    using global::BrinoLin.Infrastructure.Common;
     using global::BrinoLin.Infrastructure.Exceptions;
     using global::BrinoLin.Infrastructure.Localization;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

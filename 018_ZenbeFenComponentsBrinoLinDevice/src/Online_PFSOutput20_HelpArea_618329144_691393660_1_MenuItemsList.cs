@@ -4,7 +4,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Extensions;
 using BrinoLin.Infrastructure.Localization;
 
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

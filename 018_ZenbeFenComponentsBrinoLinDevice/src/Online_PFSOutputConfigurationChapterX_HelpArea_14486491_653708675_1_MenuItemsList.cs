@@ -5,28 +5,14 @@ using System.Collections.Generic;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Interfaces;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.DeviceApplicationModuleBuilder.Implementations;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.BasicVariables;
-using BrinoLin.BasicDataTypes.BasicVariables.Enumerations;
-using BrinoLin.Infrastructure.DataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.Enumerations;
-using BrinoLin.Extension.DataTypes.BasicDataTypes.Units;
-using BrinoLin.Extension.DataTypes.BasicDataTypes.Units.Enumerations;
-using BrinoLin.Extension.DataTypes.BasicDataTypes.Units.MetaUnits;
-using BrinoLin.Extension.DataTypes.DataTypeCollections;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueClasses;
-using BrinoLin.Extension.Frameworks.Core.ComputationManager;
-using BrinoLin.Extension.Frameworks.Core.ComputationManager.DependencyComputationManager;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDInterfaces.ListProviders;
 using SD = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {

@@ -1,11 +1,9 @@
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules; 
 using BrinoLin.Services; 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces; 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DynamicDataObjects; 
 using BrinoLin.Extension.EDDDataTypes.ListItem; 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects; 
 using BrinoLin.Extension.Frameworks.EDDDataObjects; 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.HelpAreaMessages; 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel { 
 /// <summary>
 /// Provides the help-pane entries for the pulse/frequency/switch output wizard step. Each setting

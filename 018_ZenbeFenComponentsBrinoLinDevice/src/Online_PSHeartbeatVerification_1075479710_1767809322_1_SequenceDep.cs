@@ -5,17 +5,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System;
 
     using BrinoLin;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.DeviceApplicationModules;
-    using BrinoLin.Extension.Interfaces.Services;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Extension.Services;
-    using BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Extension.Services;
+    using global::BrinoLin.Extension.DataTypes;
 
 
     #endregion
@@ -25,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Sequence rule for the heartbeat verification wizard with pages 0 to 5. Each DoCalculate call
     /// redraws the buttons for CurrentPage and reacts to the button event passed in.
     /// </summary>
-    public class Online_PSHeartbeatVerification_1075479710_1767809322_1_SequenceDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
+    public class Online_PSHeartbeatVerification_1075479710_1767809322_1_SequenceDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
     {
         /// <summary>
         /// Set once when page 0 is first entered, so the button icons and labels are applied only

@@ -4,28 +4,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using System.Diagnostics;
 	using System.Globalization;
 	using System.Threading;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Infrastructure.Extensions;
-	using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.DataTypes;
 
 	/// <summary>
 	/// Wizard rule for the heartbeat verification sequence, pages 0 to 5; page 0 writes date and
 	/// unit, page 1 triggers the device, page 3 stamps the report, page 5 ends.
 	/// </summary>
-	public class Online_PSHeartbeatVerification_1353375631_209306361_1_SequenceDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
+	public class Online_PSHeartbeatVerification_1353375631_209306361_1_SequenceDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
 	{
 		bool _IsInitializationOfButtonsDone;
 		bool WriteParameterFlag = false;
 		private Boolean _preventRecursion = false;
-		protected override void OnParameterWritten(BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success) {
+		protected override void OnParameterWritten(global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success) {
 			base.OnParameterWritten(parameter, buttonType, success);
 			if((parameter as IDataObjectFlagsWritable).IsDeviceParameter) {
 				// Every write of a device parameter blocks the calling thread for 2.5 seconds

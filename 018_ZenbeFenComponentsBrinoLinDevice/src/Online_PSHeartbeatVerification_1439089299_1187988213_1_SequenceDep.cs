@@ -1,15 +1,8 @@
-using BrinoLin.Extension.EDDDataTypes.CommunicationPhysicalLayers;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.DeviceLocks;
-using BrinoLin.Extension.EDDDataTypes.EventLog;
-using BrinoLin.Extension.EDDDataTypes.HARTEnhanced;
-using BrinoLin.Extension.EDDDataTypes.WirelessHART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Communication;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
@@ -83,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
       /// Runs on every recalculation and button event. A null button means only the page layout is
       /// refreshed and no navigation happens.
       /// </summary>
-      public override void DoCalculate(System.Object sender, BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, ButtonControl button)
+      public override void DoCalculate(System.Object sender, global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, ButtonControl button)
       {
                   EDDEnumerated16DataObject HeartbeatVerification_Mode = this._arguments[0] as EDDEnumerated16DataObject;
                   EDDStringOctetDataObject HB1TransactionIDMAC = this._arguments[1] as EDDStringOctetDataObject;

@@ -3,7 +3,6 @@ using System.Globalization;
 using BrinoLin.Extension.Interfaces.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataObject;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Logging;

@@ -10,25 +10,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Infrastructure.Persistence;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.DataObject;
-    using global::BrinoLin.DataObject.DataObjects;
-    using global::BrinoLin.DataObject.DataObjects.Filters;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.ServicesBase;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DeviceCommunication.Communication;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using ZenbeFen.Components.BrinoLin.DeviceModel;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataTypes.Framework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataTypes.DataContainers;
       
     // <summary>
     // Rule class for SequenceDef name=PSHeartbeatVerification id=964245935

@@ -4,7 +4,6 @@
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.ReferenceAttributes;
 
 	/// <summary>
 	/// Help area for the device information page of the proof test. For each parameter it has three

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.Diagnosis;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectHelpers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectLookup;
-using BrinoLin.Extension.Interfaces.DataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.sipodas.sipbl.brinolin;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>

@@ -1,17 +1,12 @@
 using System;
-using BrinoLin.BasicDataTypes.Device.DataObject;
-using BrinoLin.BasicDataTypes.Device.DataObject.Enum;
-using BrinoLin.Infrastructure.Event;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.EDDDataTypes.Enumerations;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

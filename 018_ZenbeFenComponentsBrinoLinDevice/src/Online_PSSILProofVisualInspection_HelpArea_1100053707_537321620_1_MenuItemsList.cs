@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 using System;
-using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Localization;
+using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using global::BrinoLin.BasicDataTypes;
+using global::BrinoLin.Infrastructure.Localization;
 using System.Drawing;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     /// <summary>
     ///     Menu items list class for object Online_PSSILProofVisualInspection_HelpArea_1100053707_537321620_1.

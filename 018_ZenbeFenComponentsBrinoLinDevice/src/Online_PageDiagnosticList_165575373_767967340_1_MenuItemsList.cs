@@ -1,6 +1,5 @@
 using System.Drawing;
 
-using BrinoLin.Infrastructure.Units;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

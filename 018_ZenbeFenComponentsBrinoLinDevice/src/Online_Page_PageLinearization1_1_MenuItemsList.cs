@@ -1,4 +1,3 @@
-using BrinoLin.Extension.Frameworks.CSAddOn;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

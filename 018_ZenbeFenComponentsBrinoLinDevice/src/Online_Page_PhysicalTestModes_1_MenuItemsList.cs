@@ -3,15 +3,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     #region Using
 
 
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
 
-    using LocalizedString = BrinoLin.Infrastructure.Localization.LocalizedString;
+    using LocalizedString = global::BrinoLin.Infrastructure.Localization.LocalizedString;
 
     #endregion
 

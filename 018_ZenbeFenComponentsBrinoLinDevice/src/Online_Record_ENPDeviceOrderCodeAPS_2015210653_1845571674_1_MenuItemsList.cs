@@ -5,8 +5,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Parameter;
-using BrinoLin.Utility.Diagnostics;
 using BrinoLin.Extension.Interfaces;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

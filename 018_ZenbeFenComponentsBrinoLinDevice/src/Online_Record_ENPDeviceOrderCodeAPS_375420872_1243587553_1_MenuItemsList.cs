@@ -4,8 +4,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Services;
 using BrinoLin.Services;
-using BrinoLin.Frameworks.Specialization;
-using BrinoLin.Frameworks.Specialization.Services;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

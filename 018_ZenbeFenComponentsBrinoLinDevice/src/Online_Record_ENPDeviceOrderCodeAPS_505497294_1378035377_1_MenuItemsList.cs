@@ -2,14 +2,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
    using System.Xml.Serialization;
 
-   using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-   using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleIoC;
-   using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-   using BrinoLin.Extension.EDDDataTypes.ListItem;
-   using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-   using BrinoLin.Extension.Interfaces;
-   using BrinoLin.Infrastructure.Localization;
-   using BrinoLin.Applications.ExtensionCore.ServiceManager;
+   using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+   using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+   using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+   using global::BrinoLin.Extension.Interfaces;
+   using global::BrinoLin.Infrastructure.Localization;
 
    using System.ComponentModel.Composition;
    /// <summary>

@@ -1,20 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Services;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.EDDDataTypes.Attributes;
-	using BrinoLin.Extension.EDDDataTypes.Interfaces;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Infrastructure;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Interfaces;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Services;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.BasicDataTypes;
 	
-	using WebParameter = BrinoLin.Extension.EDDDataTypes.WebService.StandardParameter;
-	using StructureParameter = BrinoLin.Extension.EDDDataTypes.ROCData.StructureParameter;
-	using MenuReference=BrinoLin.Extension.EDDDataTypes.ROCData.MenuReference;
 	
 	/// <summary>
 	/// Groups the three extended order code parameters; their order here matches the order of the
@@ -22,7 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// </summary>
 	internal class Online_Record_ENPDeviceOrderCodeAPS_505497294_1684847964_1_MenuItemsList : IEDDMenuItemsListProvider
 	{		
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
 		{			
 			// Three slots, one for each order code parameter.
 			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[3];

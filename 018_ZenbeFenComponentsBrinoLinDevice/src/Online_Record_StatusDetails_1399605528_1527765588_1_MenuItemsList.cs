@@ -15,9 +15,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Services;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Device;
-using BrinoLin.Extension.EDDDataTypes.Layout;
-using BrinoLin.BasicDataTypes.Permission;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {  

@@ -9,16 +9,11 @@ using System.Xml.Schema;
 
 using System.ComponentModel.Design;
 using System.Xml.XPath;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
-using BrinoLin.Infrastructure.Common;
-using BrinoLin.Extension.EDDDataTypes.ListItem.ListAccessLevel;
-using ZenbeFen.Components.BrinoLin.DataTypes.BaseComposites;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Enumerations;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
+using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>

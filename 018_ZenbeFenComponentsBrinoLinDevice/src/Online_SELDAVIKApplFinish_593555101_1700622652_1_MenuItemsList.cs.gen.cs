@@ -1,7 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using ZenbeFen.Components.BrinoLin.DeviceResources;
-    using ZenbeFen.Components.BrinoLin.DeviceLib;
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.BasicDataTypes;

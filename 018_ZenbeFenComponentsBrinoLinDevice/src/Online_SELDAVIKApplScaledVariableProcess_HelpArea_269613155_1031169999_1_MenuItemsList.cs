@@ -1,17 +1,9 @@
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.DataObjects;
-using BrinoLin.Infrastructure.Plugin;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using ZenbeFen.Brinolin.BaseModules.Localization;
-using BrinoLin.Packaging.API.Developing.DeveloperSDK;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.InterfaceAttributes;
-using BrinoLin.Infrastructure.Modules;
-using ZenbeFen.Brinolin.BaseModules.Diagnostics;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

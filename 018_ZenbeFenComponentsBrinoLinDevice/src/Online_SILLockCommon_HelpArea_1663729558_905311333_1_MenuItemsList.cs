@@ -1,9 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.UseCaseProtocolExtension;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.UseCaseExtension;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;

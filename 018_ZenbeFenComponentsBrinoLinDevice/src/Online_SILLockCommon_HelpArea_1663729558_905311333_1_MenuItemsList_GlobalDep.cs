@@ -1,12 +1,8 @@
-using BrinoLin.Extension.EDDTypes.EDDTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Services.DataObjects;
-using BrinoLin.Infrastructure.Enumerations;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.DataObjects;
 using BrinoLin.BasicDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -2,18 +2,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension;
-	using global::BrinoLin.Extension.DataObjects;
-	using global::BrinoLin.Extension.EDD;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Interfaces.DataReceivers;
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Services;
-	using global::BrinoLin.Services.Collections;
 	/// <summary>
 	/// Help area of the safety lock end page: image, intro text, then for each parameter a bold
 	/// heading, a help text and a separator, in the same order as the page's parameters.

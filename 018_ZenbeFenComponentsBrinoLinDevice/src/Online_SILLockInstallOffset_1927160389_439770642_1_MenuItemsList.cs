@@ -1,9 +1,4 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.BlockData;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Functions;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.GenericFunctions;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Types;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

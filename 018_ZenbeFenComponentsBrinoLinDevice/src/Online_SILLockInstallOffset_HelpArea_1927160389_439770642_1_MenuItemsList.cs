@@ -1,10 +1,5 @@
 using System.Drawing;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.BlockData;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Functions;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.GenericFunctions;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Types;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

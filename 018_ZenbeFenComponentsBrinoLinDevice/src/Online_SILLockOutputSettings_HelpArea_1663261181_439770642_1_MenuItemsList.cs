@@ -1,20 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel { 
 	using System.Drawing;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Model;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ModelImpl;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ModelImpl.Expressions;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ModelImpl.Menus;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ModelImpl.Methods;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ModelImpl.Parameters;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ModelImpl.Tuples;
-	using BrinoLin.Extension.Interfaces;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Interfaces;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	
 	/// <summary>
 	/// Help area shown beside the output-settings read-back page. Each parameter gets three rows in

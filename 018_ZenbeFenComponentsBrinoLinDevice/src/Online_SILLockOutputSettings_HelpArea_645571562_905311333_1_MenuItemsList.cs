@@ -1,15 +1,10 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.DataProcess;
-using BrinoLin.Infrastructure.Debugging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Foundation.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DetailDialog;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interface;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

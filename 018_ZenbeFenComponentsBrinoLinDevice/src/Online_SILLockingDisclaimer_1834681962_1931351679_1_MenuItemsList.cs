@@ -4,7 +4,6 @@
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.ReferenceAttributes;
 
 	/// <summary>
 	/// Disclaimer page: the acknowledgement checkbox, followed by the help area that explains it.

@@ -4,16 +4,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.RequestResponse;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Interfaces;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.Contexts;
-    using global::BrinoLin.Extension.Services.DomServices.ObjectModelService.Interfaces;
-    using global::BrinoLin.Extension.Services.EddServices.Interfaces;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Infrastructure.Diagnostics;
-    using global::BrinoLin.Infrastructure.ContextAwareness;
     using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,22 +1,10 @@
 using System.Drawing;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.BasicDataTypes.STDErrors;
-using BrinoLin.BasicDataTypes.STD;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.EDDDataTypes.Units;
-using BrinoLin.EDDDataTypes.STD;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Base;
-using BrinoLin.Extension.EDDDataTypes.Class.Command.Method;
-using BrinoLin.Extension.EDDDataTypes.Class.VariableType;
 
-using BrinoLin.Extension.EDDDataTypes.Base.Attributes;
-using BrinoLin.Extension.EDDDataTypes.Base.Attributes.GraphWindow;
-using BrinoLin.Extension.EDDDataTypes.Interfaces.IEDD;
-using BrinoLin.Extension.EDDDataTypes.Class.Collections;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -7,13 +7,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Infrastructure.CoBase;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Infrastructure.Messages;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.Rendering;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDItems;
     
     /// <summary>
     /// Report form page. There are five input fields in the order they appear in the report, then

@@ -1,54 +1,17 @@
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Core;
-using BrinoLin.Infrastructure.Core.Interfaces;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Profiling.Interfaces;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Localization.Interfaces;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Attributes;
-using BrinoLin.Extension.Interfaces.Enums;
-using BrinoLin.Extension.Interfaces.EDDTypeFactories;
-using BrinoLin.Extension.Interfaces.EntityAction;
-using BrinoLin.Extension.Interfaces.Events;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.Protocol;
-using BrinoLin.Extension.Interfaces.Frameworks.Transport;
-using BrinoLin.Extension.Interfaces.Frameworks.EventInterface.DataObject;
-using BrinoLin.Extension.Interfaces.USRules;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Composite;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Mapping;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.DataTypes.Binary;
-using BrinoLin.Extension.DataTypes.Composite;
-using BrinoLin.Extension.DataTypes.Composite.References;
-using BrinoLin.Extension.DataTypes.Integer;
-using BrinoLin.Extension.DataTypes.BitString;
-using BrinoLin.Extension.DataTypes.FloatingPoint;
-using BrinoLin.Extension.DataTypes.String;
-using BrinoLin.Extension.DataTypes.AdditionalDataTypes;
-using BrinoLin.Extension.DataTypes.Utilities;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Base;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Actions;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Views;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Events;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Enums;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.PropertyProvider;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Actions;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Enums;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.PropertyProvider;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Views;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.OnlineUpdate;
-using BrinoLin.Extension.Services.UnitConversion;
-using BrinoLin.Services.Interfaces.Event;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDReferenceModel;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     /// <summary>

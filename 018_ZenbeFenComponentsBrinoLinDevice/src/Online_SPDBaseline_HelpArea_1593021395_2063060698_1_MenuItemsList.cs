@@ -1,10 +1,7 @@
 using System.Runtime.CompilerServices;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Printing;
-using BrinoLin.Infrastructure.FieldData;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

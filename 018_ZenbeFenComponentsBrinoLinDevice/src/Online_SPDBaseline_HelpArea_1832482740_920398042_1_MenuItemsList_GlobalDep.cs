@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Interfaces.Frameworks.RulesAndDependencies;
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.BasicDataTypes;
 

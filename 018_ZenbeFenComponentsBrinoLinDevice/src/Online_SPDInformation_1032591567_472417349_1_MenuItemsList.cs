@@ -11,13 +11,8 @@ using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Condition;
-using BrinoLin.Extension.EDDDataTypes.APOR;
-using BrinoLin.Extension.EDDDataTypes.Structures;
-using BrinoLin.Extension.EDDDataTypes.Collections;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DeviceConfiguration;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

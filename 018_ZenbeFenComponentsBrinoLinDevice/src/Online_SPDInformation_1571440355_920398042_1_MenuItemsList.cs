@@ -1,12 +1,5 @@
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Localization.EDDExpressionProviders;
-using BrinoLin.Extension.DataTypes.Communication;
-using BrinoLin.Services.InformationModel;
-using BrinoLin.Extension.DataTypes.DataTypeAttributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModule;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModule.Displays;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.ExpressionProvider;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.Infrastructure.Expressions;
 
 	/// <summary>
 	/// Baseline-signal page. The status comes first, then the nested record menu and the monitoring

@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.BasicDataTypes;
 	using System.Drawing;
-	using global::BrinoLin.Infrastructure.Expressions;
 
 	/// <summary>
 	/// Help panel for the baseline-signal page. It begins with an inline image and a general text,

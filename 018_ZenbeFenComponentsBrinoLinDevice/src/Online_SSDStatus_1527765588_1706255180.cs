@@ -16,9 +16,6 @@ using BrinoLin.Extension.Services;
 
 using BrinoLin.BasicDataTypes;
 using System.Drawing;
-using BrinoLin.Extension.EDDDataTypes.Device;
-using BrinoLin.Extension.EDDDataTypes.Layout;
-using BrinoLin.BasicDataTypes.Permission;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -3,14 +3,8 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Interfaces.Services;
-using BrinoLin.Extension.Interfaces.Services.Parameters;
-using BrinoLin.Extension.Services.Services;
-using BrinoLin.Extension.Services.Services.Parameters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Frameworks.ExtensionPlatform.ServiceManager;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -4,13 +4,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.EventHandling;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ValueRepresentation;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Infrastructure.Helpers;
 
     /// <summary>
     /// Rule for the Sensor20 menu in the online view. Item 2 follows an exact match on the first

@@ -2,14 +2,9 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Infrastructure.Collections.Special;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.ExtendedData;
-using BrinoLin.Infrastructure.ExtendedDataTypes.EDDDataTypes.Widget;
-using BrinoLin.Infrastructure.EventSystem.Api;
 using BrinoLin.Infrastructure.Interfaces;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.ValueDomains;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,19 +1,13 @@
 using BrinoLin.Infrastructure;
-using BrinoLin.Services.API;
-using BrinoLin.Frameworks.DataObjects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.Services;
 using BrinoLin.Services;
 
-using BrinoLin.Extension.Services.API;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UIDWatchService;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.UnitCatalog;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

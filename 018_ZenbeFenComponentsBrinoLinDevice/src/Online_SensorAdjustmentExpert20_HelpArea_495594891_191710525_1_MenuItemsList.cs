@@ -1,12 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using System.Drawing;
-    using BrinoLin.Infrastructure.Helpers;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Infrastructure.Localization;
 
     /// <summary>
     /// Wizard help texts for the sensor adjustment expert page, listed in the same order as the

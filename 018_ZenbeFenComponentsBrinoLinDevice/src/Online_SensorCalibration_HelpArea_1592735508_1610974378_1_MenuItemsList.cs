@@ -1,9 +1,6 @@
 using System.Runtime.CompilerServices;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Printing;
-using BrinoLin.Infrastructure.FieldData;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

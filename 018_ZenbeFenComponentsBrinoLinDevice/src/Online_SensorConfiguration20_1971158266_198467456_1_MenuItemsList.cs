@@ -1,14 +1,5 @@
-using BrinoLin.Extension.EDDDataTypes.DynamicDataProvider;
-using BrinoLin.Extension.EDDDataTypes.Events;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ConditionalTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ReplaceableStringValues;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ConversionTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ProcessAlgorithmCallParameter;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.EventHandlerTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.VariableTypeSpecificAttributes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.VariableTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;

@@ -6,10 +6,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.Wizard;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EventBindings;
     using global::BrinoLin.Extension.Services;
     using global::BrinoLin.Infrastructure.Localization;
     #endregion

@@ -4,37 +4,18 @@ using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
 
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Unit;
 
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Variables;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Infrastructure;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
-using BrinoLin.Extension.EDDDataTypes.VariableValues;
-using BrinoLin.Extension.Services.EDDServices;
-using BrinoLin.Extension.Services.EDDDataTypes.Variables;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.InternalMessages.Node.Input;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.BaseModuleServices.Implementation;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.McpClient;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.EddEngineClient;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.InternalDataAccess;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.UI;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.PluginApi.DataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interface.PluginApi.EddTransferObjects;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.Frameworks.DataObjects.EddObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EddObjects.CommunicationObjects;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataType;
 
 using CommonDeviceModelResources = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommonDeviceModelResources;
 

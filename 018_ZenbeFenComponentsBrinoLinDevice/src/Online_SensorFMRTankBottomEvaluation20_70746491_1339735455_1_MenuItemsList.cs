@@ -1,4 +1,3 @@
-using BrinoLin.Extension.Services.Localization;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

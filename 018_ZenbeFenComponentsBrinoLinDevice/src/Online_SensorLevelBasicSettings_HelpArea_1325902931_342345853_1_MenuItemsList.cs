@@ -1,10 +1,8 @@
 using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Collections;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Description;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -2,18 +2,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension;
-	using global::BrinoLin.Extension.DataObjects;
-	using global::BrinoLin.Extension.EDD;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Interfaces.DataReceivers;
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Services;
-	using global::BrinoLin.Services.Collections;
 	/// <summary>
 	/// Linearization menu with a single entry, the linearization page, so the menu exists only as a
 	/// level in the navigation tree.

@@ -1,16 +1,11 @@
 using ZenbeFen.Components.BrinoLin;
 using BrinoLin.Infrastructure;
-using BrinoLin.Services.Interfaces;
-using BrinoLin.Infrastructure.ServiceBase;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Services.Interfaces;
-using ZenbeFen.Components.BrinoLin.Battibus;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.DataTypes;
 using BrinoLin;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

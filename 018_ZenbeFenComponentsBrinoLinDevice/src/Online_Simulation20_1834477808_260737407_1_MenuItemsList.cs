@@ -4,7 +4,6 @@
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Extension.EDDDataTypes.ReferenceAttributes;
 
 	/// <summary>
 	/// Simulation menu that only wraps one subpage, so the page can be reached through this entry.

@@ -2,8 +2,8 @@
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
 	/// <summary>
 	/// Menu items list accessor class.

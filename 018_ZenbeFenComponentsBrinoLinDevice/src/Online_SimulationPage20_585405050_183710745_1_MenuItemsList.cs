@@ -1,17 +1,9 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
-using BrinoLin.Infrastructure.Model;
-using BrinoLin.Infrastructure.Model.Setting;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.DeviceCatalog;
-using BrinoLin.Extension.Services.DeviceLibrary;
-using BrinoLin.Extension.EDDDataTypes.Validation;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.DataTypes.Expressions;
-using BrinoLin.Extension.EDDDataTypes.ListItem.DialogAction;
-using BrinoLin.Extension.EDDDataTypes.ListItem.Visibility;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.BaseModules.Binding.Common;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using EDD = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,37 +1,14 @@
 using System.Drawing;
-using BrinoLin.Infrastructure.Configuration;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.Protocol.Host;
-using BrinoLin.Services.Protocol.Host.ConfigurationDataStructures;
-using BrinoLin.Services.Protocol.Host.FileDataStructures;
-using BrinoLin.Services.Protocol.Host.LanguageResourceDataStructures;
-using BrinoLin.Services.Protocol.Host.LocalApplicationDataStructures;
-using BrinoLin.Services.Protocol.Host.LocalUserDataStructures;
-using BrinoLin.Services.Protocol.Host.UnitDataStructures;
-using BrinoLin.Services.Protocol.Host.VariableReferenceDataStructures;
-using BrinoLin.Services.Protocol.Host.VariableValueDataStructures;
-using BrinoLin.Services.Protocol.Host.ReadWriteService;
-using BrinoLin.Services.Protocol.Host.Service;
-using BrinoLin.Services.Connection.Host.Interfaces;
-using BrinoLin.Services.Connection.Host.Events;
-using BrinoLin.Services.Connection.SyncContext;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Services.DigitalCommunications.Connection;
-using BrinoLin.Extension.Services.DigitalCommunications.Protocol.Data;
-using BrinoLin.Extension.Services.DigitalCommunications.Protocol.Data.DataProvider;
-using BrinoLin.Extension.Services.DigitalCommunications.Protocol.Device;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.Drivers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommunicationProcess;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.InformationProcess;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interfaces.DigitalCommunication.Data.ValueAccess;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

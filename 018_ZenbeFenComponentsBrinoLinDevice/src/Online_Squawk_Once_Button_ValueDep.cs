@@ -1,17 +1,10 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EnumValues;
-using BrinoLin.Extension.Frameworks.CoDID;
-using BrinoLin.Extension.Frameworks.CoDID.CoDIDEntities;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.AttributeTags;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.CoDID;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Services;
-using BrinoLin.Extension.Services.Communication;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

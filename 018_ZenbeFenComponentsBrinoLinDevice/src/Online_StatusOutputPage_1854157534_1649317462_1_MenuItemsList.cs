@@ -2,8 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using ZenbeFen.Components.BrinoLin.DeviceModel;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Base;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Extensions;
     
     
     /// <summary>

@@ -4,10 +4,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using System.Drawing;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Extension.Services.ResourceManager;
     using ZenbeFen.Components.BrinoLin.DeviceModel;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Base;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Extensions;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     

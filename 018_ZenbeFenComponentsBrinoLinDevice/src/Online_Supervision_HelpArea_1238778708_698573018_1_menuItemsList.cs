@@ -1,20 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using System.Drawing;
-    using global::BrinoLin.Services.Threading.Data;
-    using global::BrinoLin.Infrastructure.Data;
-    using global::BrinoLin.Services.DynamicBrowsing;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Infrastructure.Logging;
-    using global::BrinoLin.Infrastructure.Data.Cache;
-    using global::BrinoLin.Infrastructure.Data.Conversion;
-    using global::BrinoLin.Framework.Frontend.DynamicBrowsing;
-    using global::BrinoLin.Framework.Frontend.DynamicBrowsing.Data;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using global::BrinoLin.Extension.EDDDataTypes.ReferenceSpecification;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     

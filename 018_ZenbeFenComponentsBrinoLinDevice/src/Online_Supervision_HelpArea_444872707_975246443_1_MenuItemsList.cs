@@ -3,11 +3,8 @@ using System.Drawing;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Basic;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Representation;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Component;
 
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
@@ -19,11 +16,8 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Modules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.FrameworksInterfaces.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.FrameworksInterfaces.DeviceApplicationModules;
 using BrinoLin.Extension.Interfaces;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

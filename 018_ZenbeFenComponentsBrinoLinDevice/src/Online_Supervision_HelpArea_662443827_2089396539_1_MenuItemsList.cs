@@ -1,17 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Drawing;
-	using global::BrinoLin.Application.DataObjects.Components;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Application.DataObjects.Communication;
-	using global::BrinoLin.Application.DataObjects.Communication.Parameters;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.ListItem.RuleList;
 	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 

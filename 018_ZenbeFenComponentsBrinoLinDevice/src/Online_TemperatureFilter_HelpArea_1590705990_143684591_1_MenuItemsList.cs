@@ -2,11 +2,9 @@ using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.AttributeValue;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Backup;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 

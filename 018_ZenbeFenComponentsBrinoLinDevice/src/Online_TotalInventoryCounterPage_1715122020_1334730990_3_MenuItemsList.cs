@@ -2,17 +2,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Drawing;
 
-	using BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
 
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
-	using BrinoLin.Services;
+	using global::BrinoLin.Services;
 
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Infrastructure.Localization;
 
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	/// <summary>
 	/// Contains Menu Items List for the Menu Total/inventory counter 3
 	/// </summary>

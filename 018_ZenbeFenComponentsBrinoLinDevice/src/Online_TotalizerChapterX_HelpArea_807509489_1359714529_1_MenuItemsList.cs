@@ -1,36 +1,11 @@
 using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Actions;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Actions.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Methods;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Methods.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Variables;
-using BrinoLin.Extension.EDDDataTypes.Generic;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataGateway;
-using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.ParameterOperator;
-using BrinoLin.Extension.Frameworks.DataObjects.Tools;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.EDD;
-using BrinoLin.Extension.Models;
-using BrinoLin.Infrastructure.Services.Delegate;
 using BrinoLin.Services;
-using BrinoLin.Devices;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Utilities.String;
-using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.ReferenceOperator;
-using BrinoLin.Infrastructure.EventModel.ServiceRequest;
-using BrinoLin.Infrastructure.EventModel.Abstract;
-using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.Abstract;
-using BrinoLin.Extension.Frameworks.DataObjects.Tools.Generic;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.OnlineGateway.Request;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.Delegate;
-using BrinoLin.Extension.Frameworks.DataObjects.Response;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataGateway;
-using BrinoLin.Extension.Frameworks.DataObjects.DataGateway.BulkOperator;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.MenuItems;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,43 +1,23 @@
 using System.Security.Cryptography;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Interfaces;
 
-using BrinoLin.Frameworks.DeviceApplicationBase.FrameworkData;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.UISupport.UIManager;
-using BrinoLin.Frameworks.DeviceApplicationModules.UISupport.UIManager.DynamicUISupportData;
-using BrinoLin.Frameworks.DeviceApplicationModules.UISupport.UIManager.Requests;
-using BrinoLin.Frameworks.DeviceApplicationModules.UISupport.UIManager.Responses;
-using BrinoLin.Frameworks.DeviceApplicationModules.UISupport.UIManager.Interfaces;
 
-using BrinoLin.Frameworks.Services.Commands;
 
-using BrinoLin.Properties;
 
-using BrinoLin.Extension.Resources.Interfaces;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Commands;
-using BrinoLin.Extension.Services.Logging;
-using BrinoLin.Extension.Services.Transmitter;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Import;
-using BrinoLin.Extension.Frameworks.DataObjects.Import.CommandInfo;
-using BrinoLin.Extension.Frameworks.DataObjects.Import.CommandInfoTable;
-using BrinoLin.Extension.Frameworks.DataObjects.Requests.ResultObjects.Device;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Abstract.EDD;
 
 using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.EDDDataTypes.Extensions;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EditStructureList;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -11,7 +11,6 @@ using global::BrinoLin.Extension.EDDDataTypes;
 using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Abstracts.EDDOutputClasses;
 
 
 /// <summary>

@@ -1,15 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataTypes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Services.UserManagement;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Device;
-using BrinoLin.Extension.Frameworks.DataObjects.GenericDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Data;
-using BrinoLin.Infrastructure.Data.Variables;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,13 +1,9 @@
 using System.Drawing;
 
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.HistoryValues;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Parameters;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectsSupportTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.EDDDataTypes.WaveformAndProfile;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

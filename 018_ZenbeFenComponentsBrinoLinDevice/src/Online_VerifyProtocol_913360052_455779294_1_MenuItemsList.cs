@@ -1,4 +1,3 @@
-using ZenbeFen.Components.EDDCommon;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

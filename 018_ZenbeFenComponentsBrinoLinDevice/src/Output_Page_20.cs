@@ -3,7 +3,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.XmlSchema;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using MathExp = BrinoLin.BasicDataTypes.MathExpression;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

@@ -1,18 +1,8 @@
 using System;
 using System.Drawing;
-using BrinoLin.Extension.Interfaces.DataTypes;
-using BrinoLin.Extension.Interfaces.Localization;
-using BrinoLin.Extension.EDDDataTypes.Counter;
-using BrinoLin.Extension.EDDDataTypes.Dates;
-using BrinoLin.Extension.EDDDataTypes.InputValue;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Numbers;
-using BrinoLin.Extension.EDDDataTypes.Scalings;
-using BrinoLin.Extension.EDDDataTypes.Times;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BaseTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Res;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     #region Menu items list providers

@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Components.BrinoLin.DeviceModel.PFS_TestList_07StateOutputMsg;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>

@@ -2,15 +2,10 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.ValueDependencyCB;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Configuration;
-using BrinoLin.Extension.Frameworks.CommonDataTypes;
-using BrinoLin.Extension.Frameworks.BasicDataTypes;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecords;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,12 +1,8 @@
 using System;
-using CoDeSys.Controls;
-using CoDeSys.Controls.Aexcanvas;
 using BrinoLin;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.UseCases.RenderTransformation;
 using BrinoLin.Infrastructure;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 

@@ -1,7 +1,6 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects;

@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Post-edit rule that writes one of several float parameters into the first argument, picked
     /// by the value of the enumerated selector passed as the last argument.
     /// </summary>
-    public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1LowerValue_DO_0_HA_paramCurrOut1LowerValue_DO_4 : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+    public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1LowerValue_DO_0_HA_paramCurrOut1LowerValue_DO_4 : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {

@@ -4,15 +4,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using System.Resources;
     using System.Runtime.CompilerServices;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Variables.LanguageStrings;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Variables.Records;
-    using global::BrinoLin.Extension.Interfaces.EDDInterface.DDInterface;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
     /// <summary>

@@ -2,21 +2,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 { 
 using System.Xml.Serialization;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Abstract;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Easily;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using Info = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
-using CalcInfo = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using Info = global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
+using CalcInfo = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo;
 
 
 /// <summary>
 /// This rule matches the pH_7 rule, except that its target is the pH_8 bound. Here mode 2 copies
 /// the target's value and mode 4 copies argument7.
 /// </summary>
-public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1LowerValue_pH_0_HA_paramCurrOut1LowerValue_pH_8 : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1LowerValue_pH_0_HA_paramCurrOut1LowerValue_pH_8 : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
 {
     public override void DoCalculate(CalcInfo calcInfo)
     {

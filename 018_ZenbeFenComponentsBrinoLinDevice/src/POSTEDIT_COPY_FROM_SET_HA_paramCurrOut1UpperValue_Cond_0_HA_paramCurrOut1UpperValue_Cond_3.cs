@@ -2,21 +2,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 { 
 using System.Xml.Serialization;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Abstract;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Easily;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using Info = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
-using CalcInfo = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using Info = global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
+using CalcInfo = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo;
 
 
 /// <summary>
 /// In this conductivity rule the target is the Cond_3 bound, so modes 0 and 2 copy the target's
 /// value. Mode 3 copies argument1 and mode 1 copies argument2.
 /// </summary>
-public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1UpperValue_Cond_0_HA_paramCurrOut1UpperValue_Cond_3 : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1UpperValue_Cond_0_HA_paramCurrOut1UpperValue_Cond_3 : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
 {
     public override void DoCalculate(CalcInfo calcInfo)
     {

@@ -1,15 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using ZenbeFen.Components.BrinoLin.DataObjects;
 
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDFramework;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 

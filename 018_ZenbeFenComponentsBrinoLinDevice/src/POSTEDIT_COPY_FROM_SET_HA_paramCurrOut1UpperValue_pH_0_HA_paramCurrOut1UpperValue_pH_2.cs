@@ -5,7 +5,7 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
   /// <summary>Class implementing the dependency 'POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1UpperValue_pH_0_HA_paramCurrOut1UpperValue_pH_2'</summary>
-  public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1UpperValue_pH_0_HA_paramCurrOut1UpperValue_pH_2 : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
+  public class POSTEDIT_COPY_FROM_SET_HA_paramCurrOut1UpperValue_pH_0_HA_paramCurrOut1UpperValue_pH_2 : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
   {
     /// <summary>Calculation method of the dependency</summary>
     /// <remarks>Inherited from <see cref="BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.IValueCalculation" /></remarks>

@@ -7,7 +7,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.EDD;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
@@ -16,7 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	using System; 
 	using BrinoLin; 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies; 
-	using global::BrinoLin.Extension.Frameworks.EDD; 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects; 
 	/// <summary>
 	/// Mirror of the DO_1 rule with the sources swapped. For project types other than 5 the target

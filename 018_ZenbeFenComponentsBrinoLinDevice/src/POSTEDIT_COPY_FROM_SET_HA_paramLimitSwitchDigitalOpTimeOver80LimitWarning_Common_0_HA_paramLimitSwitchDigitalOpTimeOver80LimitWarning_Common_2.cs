@@ -7,7 +7,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.EDD;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
@@ -16,7 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	using System; 
 	using BrinoLin; 
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies; 
-	using global::BrinoLin.Extension.Frameworks.EDD; 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects; 
 	/// <summary>
 	/// Rule that runs after an offline edit of the Common float value. Its structure matches the

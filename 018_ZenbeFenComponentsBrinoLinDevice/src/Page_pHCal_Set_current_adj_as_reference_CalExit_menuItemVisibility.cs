@@ -1,22 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Infrastructure.ServiceLocator;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDElements;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.Frameworks.Evaluations.Components;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Components;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterReferences;
-    using BrinoLin.Extension.Frameworks.Files.Components;
-    using BrinoLin.Extension.Frameworks.DataObjects.IdentificationDependenciesONLY;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using BrinoLin.Extension.Frameworks.DataObjects.EDDInterfaces;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ButtonDescriptions;
-    using BrinoLin.Extension.ModelViews;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     
     
     /// <summary>

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using ZenbeFen.Components.DataModel;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 
-using BrinoLin.Commons;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

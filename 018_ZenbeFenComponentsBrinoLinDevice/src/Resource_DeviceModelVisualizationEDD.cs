@@ -1,21 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
   using global::BrinoLin.Extension.EDDDataTypes;
-  using global::BrinoLin.Extension.EDDDataTypes.Expressions;
   using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ValueProviders;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Extracts;
-  using global::BrinoLin.Extension.Interfaces.EDDDataTypes.Parameters;
   using global::BrinoLin.Infrastructure.Localization;
   using System.Drawing;
   using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
-using global::BrinoLin.Extension.EDDDataTypes.CollectionItem;
 using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-using global::BrinoLin.Extension.Interfaces.EDDDataTypes.MethodCall.EDDInterfaces;
-using global::BrinoLin.Extension.Interfaces.EDDDataTypes.MethodCall;
-using global::BrinoLin.Extension.Interfaces.EDDDataTypes.Expressions;
  /// <summary>
  /// Help panel for totalizer 1's configuration menu. It is not referenced by type; the menu
  /// provider in this file whose list ends with a MenuMenuListItem reaches it through the name

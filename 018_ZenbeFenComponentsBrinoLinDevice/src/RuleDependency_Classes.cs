@@ -1,16 +1,10 @@
 using BrinoLin;
-using BrinoLin.Utility;
-using BrinoLin.FDI;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Parameters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
 #pragma warning disable Minor_Code_Smell_RemoveUnusedUsings
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

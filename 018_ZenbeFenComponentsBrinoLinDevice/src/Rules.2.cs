@@ -4,8 +4,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.Manager;
-using BrinoLin.Extension.EDDDataTypes.Frameworks.DeviceModel;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

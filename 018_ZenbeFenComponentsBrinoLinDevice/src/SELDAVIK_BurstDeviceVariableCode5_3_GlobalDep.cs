@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.Infrastructure.Logging;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ScriptAttributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -1,18 +1,8 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.DataTypes.Frameworks.DataTypes;
-using BrinoLin.Extension.DataTypes.Raw;
-using BrinoLin.Extension.DataTypes.Frameworks.DataTypeReferences;
-using BrinoLin.Extension.Interfaces.Frameworks.ToolInterfaces.Conversation;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceModelObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.ToolInterfaces.Variables;
-using BrinoLin.Extension.Interfaces.Frameworks.DataTypes.Framework;
-using BrinoLin.Extension.DataTypes.Frameworks.DataTypes.DataTypes.Simple.Integer;
-using BrinoLin.Extension.Interfaces.Services.DataTypeService;
-using BrinoLin.Extension.Interfaces.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,14 +1,7 @@
-using BrinoLin.Extension.EDDDataTypes.CommunicationPhysicalLayers;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.DeviceLocks;
-using BrinoLin.Extension.EDDDataTypes.EventLog;
-using BrinoLin.Extension.EDDDataTypes.HARTEnhanced;
-using BrinoLin.Extension.EDDDataTypes.WirelessHART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Communication;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;

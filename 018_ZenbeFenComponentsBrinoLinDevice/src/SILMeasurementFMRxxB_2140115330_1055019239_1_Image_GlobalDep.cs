@@ -4,9 +4,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.XFC.XFCManager;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Helper.ModelSyntaxChecker;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

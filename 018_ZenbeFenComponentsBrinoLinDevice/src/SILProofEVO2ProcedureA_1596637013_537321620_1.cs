@@ -1,16 +1,10 @@
 using System.Drawing;
 using System.Drawing.Text;
 using BrinoLin.Tools; 
-using BrinoLin.Communication;
 using BrinoLin.Infrastructure.Localization;
 
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Runtime;
 
-using BrinoLin.Extensions.DataTypes.ValueRange;
-using BrinoLin.Extensions.DataTypes.TransferModeChoiceParameter;
-using BrinoLin.Extensions.DataTypes.TransferWithStoreAndForwardParameters;
-using BrinoLin.Extensions.BaseModules.Online;
 using DataObjects = BrinoLin.Extension.Frameworks.DataObjects;
 using EDDDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects;
 using Interfaces = BrinoLin.Extension.Interfaces;
@@ -21,7 +15,6 @@ using BrinoLinServices = BrinoLin.Services;
 using Services = BrinoLin.Extension.Services;
 
 using PrintingService = BrinoLin.Extension.Services.PrintingService;
-using NonEDDDataTypes = BrinoLin.Extensions.DataTypes;
 using EDDServices = BrinoLin.Extension.Services;
 using WebServices = BrinoLin.Services;
 using EDDDataObjects2 = BrinoLin.Extension.Frameworks.EDDDataObjects;

@@ -1,14 +1,7 @@
 using System.Diagnostics;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations.Core;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations.Core.Numeric;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculations.Core.Strings;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Calculations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Calculations.Core;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Services.Versioning;
 using DataObject = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

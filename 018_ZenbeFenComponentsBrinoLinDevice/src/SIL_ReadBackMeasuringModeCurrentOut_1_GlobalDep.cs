@@ -1,19 +1,13 @@
-using BrinoLin.Infrastructure.Services;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.CAGo;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueProviders;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.CAGo;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectContainers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,23 +1,12 @@
-using ZenbeFen.Components.BrinoLin.Toolbox;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.Parameter;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.BaseModules;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.Services;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceContainer.PCCCommunication;
-using BrinoLin.Extension.ManageStructureParameter;
 using BrinoLin.Extension.Services;
-using BrinoLin.Infrastructure.Extension;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
-using BrinoLin.Services.Extension.DataObjects.StructureParameter;
-using BrinoLin.Services.Extension.Handling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

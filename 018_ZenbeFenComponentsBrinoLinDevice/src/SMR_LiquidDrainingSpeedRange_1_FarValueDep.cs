@@ -5,7 +5,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ZenbeFen.Components.BrinoLin.DD;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

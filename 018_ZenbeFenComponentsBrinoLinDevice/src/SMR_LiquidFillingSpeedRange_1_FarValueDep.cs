@@ -1,15 +1,9 @@
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDD;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ValueAccessMethod;
-using BrinoLin.Extension.Interfaces.Frameworks.EDDBuilder;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Infrastructure.Tracing;
-using BrinoLin.BasicDataTypes.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.Frameworks.EDD;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -4,7 +4,6 @@ using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Extension.Frameworks.DataObjects;
 using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Infrastructure.Logging;
-using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDVariableTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

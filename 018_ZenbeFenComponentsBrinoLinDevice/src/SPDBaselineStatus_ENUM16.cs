@@ -1,7 +1,5 @@
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Builder;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationDataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Infrastructure.Localization;
 using System.Collections.Generic;

@@ -1,22 +1,10 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.HART;
 using BrinoLin.Infrastructure.Logging;
 using System.ComponentModel;
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParentDataObject;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SimpleVariableAccess;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Layout;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menu;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ListManager;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBackingObject;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVariable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributeLists;
-using BrinoLin.Extension.Frameworks.Utilities;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,14 +1,8 @@
 using System.Linq;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Resources;
-using BrinoLin.Extension.Frameworks.DataObjects.Common;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.GenericLib;
-using BrinoLin.Extension.Services.Providers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enums;
-using BrinoLin.Extension.Interfaces.Services.Providers;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,10 +1,5 @@
-using BrinoLin.Extension.Services.DeviceApplication.Dependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.DeviceConfiguration;
-using BrinoLin.Extension.Interfaces.Service;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DeviceConfiguration;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DeviceApplication;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using EDD = BrinoLin.Extension.Frameworks.EDDDataObjects;

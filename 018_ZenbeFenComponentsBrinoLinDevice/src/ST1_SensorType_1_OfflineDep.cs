@@ -3,12 +3,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Loaders;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods.Utils;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Services.VariousUtils;
-using BrinoLin.Services.EDD;
 using BrinoLin.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,14 +1,10 @@
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjectsExtensions;
-using BrinoLin.Extension.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Language;
-using BrinoLin.Extension.EDDDataObjects.DataObjects.PrimitiveTypes;
 using BrinoLin.Extension.Interfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -2,14 +2,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure.Localization;
-    using Infrastructure;
-    using Rules;
     using System;
-    using Interfaces.DeviceApplicationModules;
-    using Interfaces.DeviceApplicationModules.ControlInterface.Parameter;
-    using Interfaces.DeviceApplicationModules.Diagnostic;
-    using Interfaces.DeviceApplicationModules.IO;
-    using Interfaces.DeviceApplicationModules.UserInterface.Wizards;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects;

@@ -1,16 +1,11 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.BasicDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplication.DataObjects.BaseApplication;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Services.DeviceModel;
 using BrinoLin.Infrastructure.Serialization;
-using BrinoLin.Extension.Frameworks.DataObjects.Serialization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	/// <summary>Dependency (DevVar 78207)      

@@ -1,7 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Components.BrinoLin.DeviceModel.STDCOTestList19OutputCurrent;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>

@@ -6,13 +6,9 @@ using System;
 //Measured or sensed variable values for process variables
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ObjectBase;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDraw;
-using BrinoLin.Extension.Types;
-using BrinoLin.Extension.Services.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

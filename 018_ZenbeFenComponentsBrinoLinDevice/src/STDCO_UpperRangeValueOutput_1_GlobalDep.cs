@@ -1,17 +1,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System;
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Frameworks.DataObjects.Events;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.Enumerations;
-	using BrinoLin.Extension.Services;
-	using BrinoLin.Extension.Services.Enumerations;
-	using BrinoLin.Infrastructure.Logging;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Services;
+	using global::BrinoLin.Infrastructure.Logging;
 	public class STDCO_UpperRangeValueOutput_1_GlobalDep : AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)

@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Enums;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;

@@ -1,11 +1,7 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.CustomStuff.FDI.Types;
-using BrinoLin.Extension.Interfaces.CustomStuff.Logging;
-using BrinoLin.Extension.Interfaces.DataTypes.FDI.Basic;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

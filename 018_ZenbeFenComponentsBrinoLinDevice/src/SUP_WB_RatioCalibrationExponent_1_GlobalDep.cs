@@ -5,9 +5,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.OperationParameters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.OperationParameters;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

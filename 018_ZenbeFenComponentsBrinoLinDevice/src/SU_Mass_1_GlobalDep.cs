@@ -2,8 +2,6 @@ using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidationAndRangeObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.MenuObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using LOGHELPER = BrinoLin.Infrastructure.Logging.Log;
@@ -16,13 +14,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
   /// <summary>
   ///  Attribute dependency code behind
   /// </summary>  
-  public class SU_Mass_1_GlobalDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+  public class SU_Mass_1_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
   {
     /// <summary>
     /// Performs the calculations for the dependency.
     /// </summary>
     /// <param name="calcInfo">The calculation informations.</param>
-    public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
         //------------------------------------ custom code start ---------------------------------------- 
 

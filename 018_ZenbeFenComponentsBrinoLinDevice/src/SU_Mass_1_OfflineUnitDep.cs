@@ -2,8 +2,6 @@ using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ValidationAndRangeObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.MenuObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using LOGHELPER = BrinoLin.Infrastructure.Logging.Log;
@@ -21,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Performs the calculations for the dependency.
     /// </summary>
     /// <param name="calcInfo">The calculation informations.</param>
-    public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
       //------------------------------------ custom code start ---------------------------------------- 
 

@@ -1,22 +1,11 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Interfaces.EDDDataTypes;
-using BrinoLin.Interfaces.EDDDataTypes.VariableType;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Communication;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Frames;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Manager;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.Configuration;
-using BrinoLin.Infrastructure.Log;
-using BrinoLin.Infrastructure.Services;
-using BrinoLin.Infrastructure.User;
 using BrinoLin.Services;
-using BrinoLin.Services.ServiceInformation;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>

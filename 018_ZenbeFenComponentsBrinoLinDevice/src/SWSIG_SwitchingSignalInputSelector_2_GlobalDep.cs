@@ -2,7 +2,6 @@
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
 #endregion
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

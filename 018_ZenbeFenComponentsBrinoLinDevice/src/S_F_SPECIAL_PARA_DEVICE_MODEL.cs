@@ -4,78 +4,35 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 
-using BrinoLin.Services.Localization;
-using BrinoLin.Services.Telegram;
-using BrinoLin.Services.DataAccess;
 
-using BrinoLin.Extension.Services.Backup;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Interface;
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Commands;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Commands.Special;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication.T_CONN_FRAMEWORK;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication.T_CONN_PARAM_VALUE;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication.T_CONN_PARAM_VALUE_EXT;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication.T_CONN_DOWNLOAD_PROCEDURE;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication.T_CONN_DIA_HART;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Communication.T_CONN_DIA_PROPRIETARY;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DataTypes.Extended;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Dictionary;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Dictionary.Extended;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Menu;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Transaction;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Parameters;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Parameters.Extended;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Variable;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Variable.Extended;
 
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Filter.Contexts.Extended;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodParameters;
-
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodParameters.Extended.BaseTypes.MethodParameters;
-
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_CommunicationExtensions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_CommunicationExtensions.T_CONN_SPECIALEXTENSION;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_CommunicationExtensions.T_CONN_OPCUAEXTENSION;
-
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_CommunicationExtensions.T_CONN_DIA_HART_EXTENSION;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_CommunicationExtensions.T_CONN_DIA_PROPRIETARY_EXTENSION;
-
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_CommunicationExtensions.T_CONN_DIA_HART_EXTENSION.Extension;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_CommunicationExtensions.T_CONN_DIA_PROPRIETARY_EXTENSION.Extension;
-
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_MenuExtensions;
-
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_VariableExtensions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_VariableExtensions.T_VAR_LIST;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_VariableExtensions.T_VAR_LIST.DD;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_VariableExtensions.T_VAR_LIST.BO;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDD_VariableExtensions.T_VAR_LIST.Analog_OnDemand;
 
 
 
 
-using BrinoLin.Extension.Services.Communication;
-using BrinoLin.Extension.Services.DataAccess;
 
-using BrinoLin.Extension.Interfaces.Services;
+
+
+
+
+
+
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

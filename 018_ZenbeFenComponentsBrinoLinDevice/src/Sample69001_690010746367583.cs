@@ -1,22 +1,14 @@
 using System.Drawing;
 using System.ComponentModel;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Structures;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerators;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EDDListItems;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Documents;
-using BrinoLin.Extension.EDDDataTypes.LocalResources;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Interfaces;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Infrastructure.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DHR;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,9 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Utility.EquationProvider;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Primitives;
 using BrinoLin.Infrastructure.Localization;
 using EDDDataTypes = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 

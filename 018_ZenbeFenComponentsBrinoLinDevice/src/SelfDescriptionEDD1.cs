@@ -2,22 +2,15 @@ using System;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Serializer;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AccessByIdentificationSelector;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Handlers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Handlers.MethodHandler;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.CommunicationLayer;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.SelfDescription;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -5,17 +5,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System.Drawing;
 
     using BrinoLin;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces.DeviceApplicationModules;
-    using BrinoLin.Extension.Interfaces.Services;
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Infrastructure.Logging;
-    using BrinoLin.Extension.Services;
-    using BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Infrastructure.Logging;
+    using global::BrinoLin.Extension.Services;
+    using global::BrinoLin.Extension.DataTypes;
 
 
     #endregion
@@ -25,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Selects the upper blank area illustration by medium type: 33080 uses the solid image, and
     /// every other value uses the liquid image.
     /// </summary>
-    public class SensorAdditionalSettingsDistance_1230052689_823754958_1_HighBlockDistance_Instance_1_Image_GlobalDep : BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    public class SensorAdditionalSettingsDistance_1230052689_823754958_1_HighBlockDistance_Instance_1_Image_GlobalDep : global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {

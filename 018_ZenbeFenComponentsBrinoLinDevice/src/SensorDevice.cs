@@ -1,22 +1,13 @@
 using System;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.BitStrings;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Productfamily;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Device;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDGroupingObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Menu;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.GenericRuleDependencies;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.EDDDataObjects;
-using BrinoLin.Interfaces;
 
 
 #region namespace definition
@@ -25,27 +16,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel{
  using System;
  using global::BrinoLin.Extension.Frameworks.DataObjects;
  using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
- using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.StaticRuleDependencies;
- using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.GeneralTransducerBlockDependencies;
- using global::BrinoLin.Extension.Frameworks.DataObjects.Resources.CommonResources;
- using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.GenericRuleDependencies;
  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
- using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.BitStrings;
  using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
  using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
- using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.API.Framework;
  using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
  using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
  using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
- using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Menu;
- using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.GenericRuleDependencies;
- using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Productfamily;
- using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Device;
- using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDGroupingObjects;
  using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
- using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.EDDDataObjects;
  using global::BrinoLin.Extension.Frameworks.DataObjects.Resources;
-using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DD;
 #endregion
 
 #region class definition

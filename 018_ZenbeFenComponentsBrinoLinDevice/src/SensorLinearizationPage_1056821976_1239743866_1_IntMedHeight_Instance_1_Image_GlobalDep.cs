@@ -1,12 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.ByteStructures.ByteStructures;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.TransactionHandling;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,13 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.MethodLibraries;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ParameterLibraries;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ParameterLibraries.TableChangeModule;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ParameterLibraries.TableChangeModule.Mapping;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataProcessor;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Annotations;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure.Localization;

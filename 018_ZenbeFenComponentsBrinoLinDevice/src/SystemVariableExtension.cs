@@ -1,7 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Invocations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -4,12 +4,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.Method;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.Fieldbus.Extension.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.Fieldbus.DataObjects.Profibus.Profibus.Extension;
-using BrinoLin.Extension.Frameworks.Fieldbus.DataObjects.FoundationFieldbus.Extension;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Frameworks.Hart.DataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 

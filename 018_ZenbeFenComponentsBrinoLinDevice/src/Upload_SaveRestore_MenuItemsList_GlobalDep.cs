@@ -1,4 +1,3 @@
-using BrinoLin.Extension.EDDDataTypes.Complex;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;

@@ -2,13 +2,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     #region Used namespaces
     using System;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.EDDDataTypes.Tables;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.DataTypes;
     #endregion
 
     /// <summary>

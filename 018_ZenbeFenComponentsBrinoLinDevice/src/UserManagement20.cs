@@ -1,7 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Services.DataHandling;
-using ZenbeFen.Components.BrinoLin.AdditionalDataObjects;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -1,7 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
 using BrinoLin.Extension.Services;
-using BrinoLin.Extension.Services.Interfaces;
 using BrinoLin.Services;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

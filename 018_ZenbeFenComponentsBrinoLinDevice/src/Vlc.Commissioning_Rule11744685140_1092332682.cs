@@ -1,13 +1,9 @@
 using System;
 using System.Threading;
-using BrinoLin.Extension.Interfaces.Common.BasicDataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.VariableLists;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.LocalUIs;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 

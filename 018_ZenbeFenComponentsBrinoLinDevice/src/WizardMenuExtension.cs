@@ -1,8 +1,6 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Invocations;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

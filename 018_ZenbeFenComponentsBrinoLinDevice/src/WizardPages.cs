@@ -2,13 +2,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System.Drawing;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Infrastructure.ProgressableProcess;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MethodDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.UIDataObjects;
     using System.Resources;
     using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -8,8 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.FBT;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,24 +1,12 @@
 using System;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.BasicDataTypes.BasicDataTypes;
-    using BrinoLin.BasicDataTypes.BasicDataTypes.ConstraintObjects;
-    using BrinoLin.BasicDataTypes.BasicDataTypes.Lists;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ConstraintObjects;
-    using BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Images;
-    using BrinoLin.Extension.EDDDataTypes.List;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Holders;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Sections;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ConstraintObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Services.Attributes;
-    using BrinoLin.Infrastructure.Component;
-    using BrinoLin.Infrastructure.Component.Image;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.List;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Infrastructure.Localization;
 
     [EDDEnumeration(EDDTargets.WriteToBrinoLinServer)]
     public class StateMode_ENUM16_WithLegend : IEDDEnumerationListProvider

@@ -2,15 +2,11 @@ using System.ComponentModel;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.DD.Tables;
-using BrinoLin.Extension.DD.Variables;
-using BrinoLin.Extension.DD.Collections;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using GDD;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
 

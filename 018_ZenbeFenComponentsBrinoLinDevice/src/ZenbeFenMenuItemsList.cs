@@ -1,11 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Drawing;
-	using BrinoLin.Infrastructure.Localization;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using EDDDataTypes = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using ListItem = BrinoLin.Extension.EDDDataTypes.ListItem;
-	using CommandTypeEnum = BrinoLin.Extension.EDDDataTypes.ListItem.StartStatus.CommandTypeEnum;
+	using global::BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using EDDDataTypes = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using ListItem = global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
 	////////////////////////////////////////////////////////////////////////////////
 	// Start of userThisClassName

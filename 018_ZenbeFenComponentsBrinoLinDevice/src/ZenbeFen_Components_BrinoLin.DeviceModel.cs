@@ -2,18 +2,11 @@ using System.ComponentModel;
 using System.Resources;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
-using BrinoLin.Extension.Device;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CEDClasses;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Services;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.ErrorHandling;
 using BrinoLin.Services;
-using BrinoLin.Services.DataObjectComposition.Interfaces;
-using BrinoLin.Services.ExceptionMessage.Interfaces;
 
 namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 	{

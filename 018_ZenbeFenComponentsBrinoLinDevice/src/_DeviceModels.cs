@@ -4,54 +4,16 @@ using BrinoLin;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDRelations;
-using BrinoLin.Extension.Frameworks.DataObjects.Events;
-using BrinoLin.Extension.Frameworks.DataObjects.Events.EventManagement;
-using BrinoLin.Extension.Frameworks.DataObjects.Events.Timing;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.OperationFunctions;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterAssignments;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterAssignments.ParameterFunctions;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterAssignments.ParameterFunctions.ParameterBases;
-using BrinoLin.Extension.Frameworks.DataObjects.ParameterAssignments.ParameterFunctions.ParameterOrders;
-using BrinoLin.Extension.Frameworks.DataObjects.Parameters;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.MenuRules.BaseMenuRules;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.Interfaces.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.Interfaces.DataObjects.Parameters;
-using BrinoLin.Extension.Frameworks.RulesAndDependencies.MenuRules.MenuRuleHandlers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Allocation;
 
-using BrinoLin.Extension.Services.ComService;
-using BrinoLin.Extension.Services.Interfaces.ComService;
 
-using BrinoLin.Services.ComService;
-using BrinoLin.Extension.Services.DisplayService;
-using BrinoLin.Extension.Services.EnumService;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.HART;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.OperationFunctions;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ParameterAssignments.Function.ParameterBases;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.ParameterAssignments.ParameterFunctions;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Parameters;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Parameters.HART;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Parameters.HART.Manufacturer;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.TextsAndGroups;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Types;
-using BrinoLin.Extension.Interfaces.Frameworks.Frameworks;
-using BrinoLin.Extension.Interfaces.Frameworks.Frameworks.Functions;
-using BrinoLin.Extension.Interfaces.Frameworks.Frameworks.Functions.UserDataFunctions;
-using BrinoLin.Extension.Interfaces.Frameworks.Frameworks.Plugins;
-using BrinoLin.Infrastructure.Common.Factories;
-using BrinoLin.Infrastructure.Common;
 using BrinoLin.Infrastructure;
 
-using BrinoLin.UiInterface;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
 
-using BrinoLin.Extension.EDD;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 

@@ -1,25 +1,12 @@
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 
-using BrinoLin.BasicDataTypes.Structured;
-using BrinoLin.BasicDataTypes.EDD;
-using BrinoLin.Extension.EDDDataTypes.Types.EDDNumeric;
-using BrinoLin.Extension.EDDDataTypes.Types.EDDPrimitive;
-using BrinoLin.Extension.EDDDataTypes.Types.EDDString;
-using BrinoLin.Extension.EDDDataTypes.Types.EDDStructured;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Collections;
-using BrinoLin.Extension.Frameworks.DataObjects.Collections.ParameterLists;
-using BrinoLin.Extension.Frameworks.DataObjects.Composites;
-using BrinoLin.Extension.Frameworks.DataObjects.Composites.ComplexComponents;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDLanguage;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Services.Common;
-using BrinoLin.Services.Common.ModelData.DataObjectTree;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -2,16 +2,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
 using System.Drawing;
-using ZenbeFen.Components.BrinoLin.CustomExtensions.Model;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Type;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.Type;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.HostApp;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Misc;
 
 
 

@@ -1,12 +1,7 @@
 using System;
 using System.Globalization;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.EAS;
-using BrinoLin.Extension.Interfaces.EAS.EDD;
-using BrinoLin.Extension.Interfaces.EAS.Modules;
-using BrinoLin.Extension.MemoryModel;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

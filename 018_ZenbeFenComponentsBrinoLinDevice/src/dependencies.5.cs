@@ -9,7 +9,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.DataObjects.ResponseCodes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,16 +1,8 @@
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Infrastructure.Diagnostics;
-using BrinoLin.Extension.Frameworks.BasicDataProvider.DataObjects;
-using BrinoLin.Extension.Common.ComponentReferences;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Common.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.EDDHardData;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
-using BrinoLin.Extension.Frameworks.EDDDataAccess.Providers;
-using BrinoLin.Extension.Frameworks.BasicDataProvider.Providers;
-using BrinoLin.Common.Services;
 using System.Collections.Generic;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 

@@ -1,17 +1,11 @@
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks;
-using BrinoLin.Extension.Interfaces.Frameworks.Package;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjectManager;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Package;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks;
-using BrinoLin.Extension.Frameworks.UserInterface;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.Package;
-using BrinoLin.Extension.Frameworks.DataObjectManager;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -4,7 +4,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.Dictionary;
 using DD = BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using EDD = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

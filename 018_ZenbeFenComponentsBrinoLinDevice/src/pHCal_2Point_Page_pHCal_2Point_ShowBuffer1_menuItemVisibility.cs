@@ -1,9 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.ValueMapping;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.MetaData;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using System;
     
     /// <summary>

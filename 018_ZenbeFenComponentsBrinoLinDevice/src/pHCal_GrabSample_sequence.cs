@@ -1,12 +1,8 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Instantiation;
-using BrinoLin.Extension.Frameworks.DataObjects.Methods;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.UI;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ReferenceObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure.Localization;

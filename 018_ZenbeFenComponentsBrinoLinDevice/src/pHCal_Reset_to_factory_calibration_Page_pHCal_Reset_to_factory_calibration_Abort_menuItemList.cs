@@ -3,11 +3,7 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ResponseCode;
-using BrinoLin.Extension.EDDDataTypes.EDDEnumerations;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Services.Services;
-using BrinoLin.Services.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

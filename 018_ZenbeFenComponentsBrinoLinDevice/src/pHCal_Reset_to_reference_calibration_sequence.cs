@@ -2,15 +2,11 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.ServiceLocator;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Components;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDInterfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDElements;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

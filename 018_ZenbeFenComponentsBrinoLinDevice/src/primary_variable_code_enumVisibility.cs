@@ -1,10 +1,6 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.EDDDataTypes.Bits;
-using BrinoLin.Extension.EDDDataTypes.Ints;
-using BrinoLin.Extension.EDDDataTypes.Misc;
-using BrinoLin.Extension.EDDDataTypes.Floats;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Services;

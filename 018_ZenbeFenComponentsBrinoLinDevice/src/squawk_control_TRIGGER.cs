@@ -1,37 +1,16 @@
 using System;
 using System.Resources;
-using ZenbeFen.Components.BrinoLin.FieldCommunications.Protocol;
-using ZenbeFen.Components.BrinoLin.Helpers;
-using ZenbeFen.Components.BrinoLin.ModelHelper;
-using BrinoLin.Extension.Frameworks.DataObjects.AttributeValues;
-using BrinoLin.Extension.Frameworks.DataObjects.Communications.TransactionLibrary;
-using BrinoLin.Extension.Frameworks.DataObjects.Error;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDBasedRules;
-using BrinoLin.Extension.Frameworks.EDDBasedRules.ElementDisplayModels;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Validities;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Error;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Helpers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuModels;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Parser;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataTypes.Validities;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Helpers.HelperClasses;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDD;
-using BrinoLin.Attachments.Interfaces.BinaryData;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.DataObjects.AttributeValues;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Error.RuleErrors;
-using BrinoLin.Extension.Frameworks.DataObjects.ErrorMapping;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     /// <summary>
     /// MenuItemList "squawk_off_sequence_Page_squawk_off_sequence_Abort_menuItemList"

@@ -1,20 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.BasicDataTypes;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual.HART;
-	using BrinoLin.Extension.Interfaces.HardwareFramework;
-	using BrinoLin.Extension.Interfaces.HostApplications.DataTypes;
-	using BrinoLin.Extension.Interfaces.Services;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Resources;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Infrastructure.Localization;
 	
 	
 	#pragma warning disable 1591
@@ -32,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// Every index from 0 to 11 gets filled. Changing the number of groups means changing the
 		/// array size in step with it.
 		/// </summary>
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] returnValue = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[12];
 			// The heading uses the bold or underlined font. The body and separator that follow are

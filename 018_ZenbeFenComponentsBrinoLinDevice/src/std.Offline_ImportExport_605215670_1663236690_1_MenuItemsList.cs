@@ -1,20 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.BasicDataTypes;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual.HART;
-	using BrinoLin.Extension.Interfaces.HardwareFramework;
-	using BrinoLin.Extension.Interfaces.HostApplications.DataTypes;
-	using BrinoLin.Extension.Interfaces.Services;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Resources;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Infrastructure.Localization;
 	
 	
 	#pragma warning disable 1591
@@ -27,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	internal class Offline_ImportExport_605215670_1663236690_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// The referenced menu name has different numeric parts from this class's own name. It
 			// is used exactly as written.

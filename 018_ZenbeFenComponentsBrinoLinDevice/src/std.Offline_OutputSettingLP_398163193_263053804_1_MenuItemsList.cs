@@ -1,20 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-	using BrinoLin.BasicDataTypes;
-	using BrinoLin.Extension.BasicDataTypes;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Virtual.HART;
-	using BrinoLin.Extension.Interfaces.HardwareFramework;
-	using BrinoLin.Extension.Interfaces.HostApplications.DataTypes;
-	using BrinoLin.Extension.Interfaces.Services;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Extension.Resources;
-	using BrinoLin.Infrastructure.Localization;
+	using global::BrinoLin.BasicDataTypes;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Infrastructure.Localization;
 	
 	
 	#pragma warning disable 1591
@@ -28,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	internal class Offline_OutputSettingLP_398163193_263053804_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		
-		public BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Only the first parameter is given a position and an attribute. HideLabel hides its
 			// label, while the other seven use the constructor with just the name.

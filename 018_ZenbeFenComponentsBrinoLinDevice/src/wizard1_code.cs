@@ -3,9 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules.Results;
-using BrinoLin.Services.Messaging;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -4,14 +4,8 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Extension.EDDDataTypes.FieldServerVariable;
-using BrinoLin.Extension.EDDDataTypes.FieldServerVariable.Derived;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.InfoCenterData;
-using BrinoLin.Extension.DataTypes.TSC4BinaryData;
-using BrinoLin.Extension.DataTypes.TSC4BinaryData.Fieldbus;
 
-using BrinoLin.Services.Server;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using EDDDataTypes = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
