@@ -1,29 +1,14 @@
-using BrinoLin.DataInterface.Infrastructure.DLLConfigurations;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Collections;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.MethodInterface.Methods;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.UIInteractions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.AddressSpaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIn;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Methods;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Methods.Attributes;
-using Protocol = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BuiltIn.Protocol;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.VariableGroups;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.GeneratedCode;
-using BrinoLin.Extension.Interfaces.MethodInterface.Methods;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

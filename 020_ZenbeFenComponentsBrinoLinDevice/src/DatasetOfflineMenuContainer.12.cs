@@ -2,27 +2,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.HistoryService;
-    using global::BrinoLin.DataTypes.Variants;
 
-    using global::BrinoLin.BasicDataTypes.DataObjects;
-    using global::BrinoLin.BasicDataTypes.ValueLists;
-    using global::BrinoLin.BasicDataTypes.Dictionaries;
 
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.DataTypes.AggregateDataTypes.ProtocolSpecific.EDD.Variable;
-    using global::BrinoLin.Extension.DataTypes.AggregateDataTypes.ProtocolSpecific.EDD;
-    using global::BrinoLin.Extension.DataTypes.DataTypeContainers.ProtocolSpecific.EDD;
-    using global::BrinoLin.Extension.DataTypes.AggregateDataTypes.Engineering;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Commands;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
     using global::BrinoLin.Extension.EDDDataTypes;
     
     public partial class DatasetOfflineMenuContainer : CDIOfflineSessionBase

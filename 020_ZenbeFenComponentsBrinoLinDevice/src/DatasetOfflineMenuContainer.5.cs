@@ -1,23 +1,12 @@
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ClassLibraries;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Factories;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Factories.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.UserDefinedDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Converters.Unit;
-using BrinoLin.Extension.Interfaces.Converters.Unit.Basic;
-using BrinoLin.Extension.Interfaces.Converters.DateTime;
-using BrinoLin.Extension.Interfaces.Converters.DateTime.Basic;
-using BrinoLin.Extension.Interfaces.Converters.Numeric;
-using BrinoLin.Extension.Interfaces.Converters.Numeric.Basic;
-using BrinoLin.Extension.Interfaces.Converters.Numeric.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -3,20 +3,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using System;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Common;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceCatalog;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using ZenbeFen.EH.DeviceModel.DataAccess;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ValueObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DatasetDevice;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ValueObjects;
-    using global::BrinoLin.Extension.Framework.Helper;
-    using global::BrinoLin.Extension.Infrastructure;
 	
 	/// <summary>
 	/// Basic module definition for DatasetOfflineMenuContainer

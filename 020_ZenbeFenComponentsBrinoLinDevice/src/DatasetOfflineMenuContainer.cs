@@ -1,17 +1,11 @@
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.Labeling;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.StaticSourceSelector;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.ParameterConstraints;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART7;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.CommDBDataObjects;
-using BrinoLin.Extension.Frameworks.System.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using System.ComponentModel.Design;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;

@@ -5,14 +5,11 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Conditions.Compare;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Derived;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseModules.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 /// <summary>
 /// Die Struktur DatasetOnlineMenuContainer stellt einen Eintrag im Bereich OnlineMenues dar.

@@ -4,7 +4,6 @@ using System;
 using global::BrinoLin.Extension.EDDDataTypes;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using global::BrinoLin.Extension.Frameworks.DataObjects.Containers;
 using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

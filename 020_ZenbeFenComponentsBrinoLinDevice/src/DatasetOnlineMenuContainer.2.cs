@@ -4,24 +4,14 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Aspects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDI_1_8;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Infrastructure.Diagnostic;
-using BrinoLin.Extension.Interfaces.CDI;
-using BrinoLin.Infrastructure.Diagnostic;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDI_1_6;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Infrastructure;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.CDI.ConditionalAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RequirementsAndProfiling;
-using BrinoLin.Extension.Frameworks.DataObjects.DomainSpecific.LMS.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     public partial class DatasetOnlineMenuContainer : CDIOnlineSessionBase {

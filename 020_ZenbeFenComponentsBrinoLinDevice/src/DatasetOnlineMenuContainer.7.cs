@@ -8,16 +8,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Dependency;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Functions;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.InvalidData;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.DataBit;  
 	
 	
 	public partial class DatasetOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	
 	
 	public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

@@ -9,14 +9,10 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Instances;
-using BrinoLin.Extension.Interfaces.Instances.Operation;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using System.Windows.Forms;
-using FormulaEditor;
 using BrinoLin.BasicDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,29 +1,14 @@
 using System.Windows.Forms;
-using BrinoLin.Domain.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ExtendedDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplication;
-using FormulaEditor.Library;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.SelfAdaption;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Events;
-using BrinoLin.Extension.Frameworks.DataObjects.CommandInterface;
-using BrinoLin.Extension.Frameworks.DataObjects.CommunicationPaths;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.Comparison;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.UserManagement;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,4 +1,3 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;

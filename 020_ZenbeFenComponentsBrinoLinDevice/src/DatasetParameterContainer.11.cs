@@ -1,6 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Mca;
-using BrinoLin.BasicDataTypes.MCA;
 using BrinoLin.Extension;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;

@@ -1,8 +1,4 @@
-using BrinoLin.Extension.Frameworks.CDIDataObjects.Containers;
-using BrinoLin.Extension.Frameworks.CDIDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.DataAccess;
-using BrinoLin.Extension.Frameworks.CDIDataObjects.ProtocolSpecific.CDI.Constraints;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -14,12 +10,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultLibrary;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultLibrary.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultLibrary.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultLibrary.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultLibrary.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

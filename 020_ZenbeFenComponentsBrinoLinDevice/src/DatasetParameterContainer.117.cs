@@ -3,24 +3,14 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Blocks;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDList;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DynamicLists;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ApplicationHandling;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Variables.DataObjects;
-using BrinoLin.Extension.Frameworks.CoreDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.TableDataObjects.RulesAndDependencies;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,17 +1,10 @@
 using System;
 using System.Drawing.Imaging;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Infrastructure.DataObjects.Constraints;
-using BrinoLin.Infrastructure.DataObjects.Rules;
-using BrinoLin.Infrastructure.DataObjects.Attributes;
-using BrinoLin.Infrastructure.DataObjects.Visibilities;
-using BrinoLin.Infrastructure.DataObjects.Dependencies;
 using BasicDataTypes = global::BrinoLin.BasicDataTypes;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using FE = global::FormulaEditor;
 using DSL = global::BrinoLin.Services.DeviceSpecificLogic;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

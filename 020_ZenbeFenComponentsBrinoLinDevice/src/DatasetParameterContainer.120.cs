@@ -1,22 +1,15 @@
 using System.Windows.Forms;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectDataModel.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Components.COTS.COTS_412_209_Hart_7.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectsRendering.Sections;
-using BrinoLin.Extension.Frameworks.DataObjects.AttributeTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DataObjectDataModel.ProcessVariables;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -2,18 +2,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Drawing.Design;
 	using global::BrinoLin.BasicDataTypes;
-	using global::BrinoLin.BasicDataTypes.DataObjects;
-	using global::BrinoLin.BasicDataTypes.DataObjects.Constraints;
-	using global::BrinoLin.BasicDataTypess;
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.RuleProviders;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ArrayProcessing;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ArrayProcessing.EnumerableTypeSupport;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -21,9 +14,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.TypeConverters;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UITypeEditors;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UITypeEditors.GraphicalParameterUIs;
 	using global::BrinoLin.Infrastructure;
 
 	public partial class DatasetParameterContainer

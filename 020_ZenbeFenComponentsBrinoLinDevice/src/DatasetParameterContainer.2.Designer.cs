@@ -1,18 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using global::BrinoLin.Extension.Frameworks.DataObjects.BaseClasses;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Placements;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Plugins;
-    using global::BrinoLin.Extension.Frameworks.ByteGenerator;
-    using global::BrinoLin.Extension.Frameworks.FormulaEngine;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Calculation;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
 

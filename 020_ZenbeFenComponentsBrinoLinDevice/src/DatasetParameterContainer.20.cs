@@ -12,15 +12,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using WDataObjects = global::BrinoLin.Extension.Frameworks.DataObjects;
 
-    using global::BrinoLin.BasicDataTypes.Validation;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using LANLAVAN.DeviceModel.DataAccess;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using LANLAVAN.DeviceModel.CustomExpressions;
-    using LANLAVAN.DeviceModel.CustomCalculationRules;
-    using global::BrinoLin.Frameworks.DataObjects;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

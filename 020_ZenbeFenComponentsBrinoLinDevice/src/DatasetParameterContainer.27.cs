@@ -4,8 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectInternalities;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Localization;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -13,10 +11,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Infrastructure.DataAccess;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.Microsoft.Windows.Forms.CustomControlHost;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase

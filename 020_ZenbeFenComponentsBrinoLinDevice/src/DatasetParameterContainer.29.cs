@@ -1,7 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.CORE;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -2,21 +2,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Protocols.CDI;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectFactories;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using AveDDAExtension;
 
 
-    using global::BrinoLin.Core.BasicDataTypes;
-    using global::BrinoLin.Core.Runtime.Managers;
-    using global::BrinoLin.Core.Runtime.Interfaces;
-    using global::BrinoLin.Core.Services;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

@@ -2,38 +2,22 @@ using System;
 using System.Windows.Forms;
 
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DeviceModel.ProtocolManager;
 
-using BrinoLin.Frameworks.EHFrameworks.EddModel;
 
-using BrinoLin.EHFramework.DataObjects;
-using BrinoLin.EHFramework.DataObjectBuilder;
 
-using BrinoLin.Extension.EDDDataTypes.Builtins;
-using BrinoLin.Extension.EDDDataTypes.EDDEnumeratedDataTypeDefinition;
-using BrinoLin.Extension.EDDDataTypes.EDDDataTypeDefinition;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ListsAndTables.Collections;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Collections;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 
-using BrinoLin.Extension.Frameworks.EDDModelToDataObjectFrameworkGlue;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ListsAndTables;
 
-using BrinoLin.Extension.Frameworks.EDD;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ResponseCodes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDD4Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

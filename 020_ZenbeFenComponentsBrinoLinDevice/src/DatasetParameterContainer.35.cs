@@ -1,13 +1,9 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.References;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Models;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CDI;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -23,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// EN_AppChannels_List and take their text from the channel names through
 		/// P_SA_DELCH_ChoiceText.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_DELCH_Attributes()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_DELCH_Attributes()
 		{
 			// The choice visibility rule takes every channel signal slot and P_SA_ALARM as inputs,
 			// spelled out one index at a time. That is 20 each of P_AV_SIGNL, P_AX_SIGNL and
@@ -61,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// setting: lock dependency, address, variable class, default, list, validation, texts,
 		/// user level, then rules.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_MODE1_Attributes()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_MODE1_Attributes()
 		{
 			// Mode 1 is at offset 0x0000 of block 0x002C and defaults to 0. Unlike modes 2 and 3,
 			// its choice visibility rule gets no sibling paths and it has no dedicated check, so
@@ -95,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// Same layout as mode 1, plus sibling inputs for choice visibility and a mode-specific
 		/// check. The default of 17 has to stay a value that EN_AnalysisMode_List offers.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_MODE2_Attributes()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_MODE2_Attributes()
 		{
 			// Mode 2 sits at offset 0x0001 of block 0x002C and defaults to 17, unlike mode 1 at 0.
 			// Its choice visibility takes P_SA_MODE1, P_SA_MODE3 and P_SA_MODE4 as inputs, so the
@@ -127,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// Same layout as mode 2. The default of 19 has to stay a value that EN_AnalysisMode_List
 		/// offers.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_MODE3_Attributes()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SA_MODE3_Attributes()
 		{
 			// Mode 3 mirrors mode 2: offset 0x0002, default 19, choice visibility fed by
 			// P_SA_MODE1, P_SA_MODE2 and P_SA_MODE4, and its own P_SA_MODE3_Check. Keep these

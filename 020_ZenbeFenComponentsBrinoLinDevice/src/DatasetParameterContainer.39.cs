@@ -19,7 +19,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using FormulaEditor;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -13,20 +13,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.DataObjects;
-    using global::BrinoLin.BasicDataTypes.DataObjects.Constraints;
-    using global::BrinoLin.Extension.EDDDataTypes.RuleProviders;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UITypeEditors.GraphicalParameterUIs;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UITypeEditors;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.TypeConverters;
 
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ArrayProcessing;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ArrayProcessing.EnumerableTypeSupport;
-    using global::BrinoLin.BasicDataTypess;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using DeviceApplicationModuleBuilder.DataObjects.Parameters;
 using BrinoLin.Extension.Interfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

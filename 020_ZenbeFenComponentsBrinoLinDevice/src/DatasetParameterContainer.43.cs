@@ -6,25 +6,16 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.QueryObject;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CodingStrategies;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Constraints;
 
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StateMachine.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

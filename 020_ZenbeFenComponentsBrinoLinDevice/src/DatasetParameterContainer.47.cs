@@ -1,24 +1,17 @@
 using System.Diagnostics.CodeAnalysis;
 
-using BrinoLin.BasicDataTypes.ValueMapping;
-using BrinoLin.Extension.DataObjectScriptExpressions;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.DependencyAttributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultValueHandler;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.SystemCommands;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -17,12 +17,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Base;
-using BrinoLin.Extension.EDDDataTypes.Base.Constraints;
-using BrinoLin.Extension.EDDDataTypes.ProtocolSpecific;
     
 
-using BrinoLin.Extension.EDDDataTypes.Base.Constraints.Rules;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -1,37 +1,23 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Constants;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjectsHelper;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Builtin;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Containers.Base;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ObErrors;
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjectsHelper;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Visibility;
 
 
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.UnitSystemss;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Base;
 
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjectsHelper.ParameterIcons;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjectsHelper.PreDefinedItems;
 
-    using ZenbeFen.Components.BrinoLin.DeviceModel.Resources.Language;
 
     using LANLAVAN.DeviceModel.DataAccess;
 
-    using global::BrinoLin.Infrastructure.Extensibility;
 
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {

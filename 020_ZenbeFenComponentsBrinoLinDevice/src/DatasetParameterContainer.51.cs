@@ -1,22 +1,17 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.ChangeEvent;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.IntegrationInterfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Protocol_Common;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using DataModelResources;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -8,19 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.Attributes.Operation;
-    using global::BrinoLin.Extension.EDDDataTypes.UserInterface;
-    using global::BrinoLin.DataTypes;
-    using global::DeviceModel.CDI_11_26_0300_EcoT;
-    using global::BrinoLin.Services.UserInterface;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.Attributes.CDI;
-    using global::BrinoLin.Extension.Frameworks.ConnectionFramework.Attributes;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.DataObjects;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.DataObjects.DeviceStatus;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.DataObjects.Physical_Outputs;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.DataObjects.ProtocolVariables.Burst;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.DataObjects.ProtocolVariables;
-    using global::DeviceModel.CDI_11_26_0300_EcoT.DataObjects.Queue;
     
     
     /// <summary>

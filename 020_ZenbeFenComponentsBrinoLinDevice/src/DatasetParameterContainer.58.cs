@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces;
-using ZenbeFen.Components.BrinoLin.DataAccess;
 using System;
 using System.Windows.Forms;
 

@@ -1,48 +1,19 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System;
-	using BrinoLin.Extension.DataTypes.DataTypes;
-	using BrinoLin.Extension.DataTypes.ModifierBaseTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.DataObjects.Datasets;
-	using BrinoLin.Extension.Frameworks.DataObjects.DeviceConfiguration;
-	using BrinoLin.Extension.Frameworks.DataObjects.EDD.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.IO.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.DataObjects.DynamicMetaData.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.VirtualData.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Communication;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BlockFramework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceManager;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DIE;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModificationProtocol;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Rules;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.UPDataClasses;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DeviceModelBuilding;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ParameterMetaData;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DeviceInformation;
-	using BrinoLin.Extension.Frameworks.DataObjects.Device;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Locals;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceCommunication;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DDService;
-	using BrinoLin.Services.EDDServices.Parameters.Rules;
-	using BrinoLin.Services.EDDServices.DeviceModel.Datasets;
-	using BrinoLin.Services.EDDServices.DeviceModel.DataHandler;
-	using BrinoLin.Services.EDDServices.ModificationProtocol.DeviceModel;
-	using BrinoLin.Services.EDDServices.DataObjects;
-	using BrinoLin.Services.EDDServices.UtilityFunctions.Rules;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.EDDDataTypes;
 
 	/// <summary>Dataset -- Containing Device Parameters of an Abstract Device</summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -1,13 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.Messaging;
 
 
     using global::BrinoLin.Extension.EDDDataTypes;
 
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using BrinoLinBasicDataTypes = BrinoLin.BasicDataTypes;
 using BrinoLinExtDataTypes = BrinoLin.Extension.DataTypes;
 
-using ZenbeFen.Components.BrinoLin.FormulaEditor;
 
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -18,7 +17,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ViewData;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

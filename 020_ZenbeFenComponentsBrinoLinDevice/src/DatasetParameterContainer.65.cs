@@ -8,7 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MetadataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -2,7 +2,6 @@ using System;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -11,9 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using ZenbeFen.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyFunctions;
-using ZenbeFen.Frameworks.DataObjects.RulesAndDependencies.DependencyFunctions;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase

@@ -2,29 +2,19 @@ using System;
 using System.Linq;
 using BrinoLin;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Configuration;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Base.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ModuleSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ValidationRules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.ValidationRules;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.WindowsApplications.UserControls.CustomControls;
-using BrinoLin.Extension.WindowsApplications.UserControls.CustomControls.ValueAdapters;
-using EH.Components.BrinoLin.DeviceModel;
-using BrinoLin.Frameworks.Services;
 using BrinoLin.Services;
 using TalkType = BrinoLin.Services.TalkType;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Communication;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
  /// <summary>Description for Parameter Container</summary>

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 
-    using global::BrinoLin.Extension.Interfaces.Devices.EDD;
 
 
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;

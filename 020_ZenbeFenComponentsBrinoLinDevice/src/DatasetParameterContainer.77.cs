@@ -9,13 +9,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using ZenbeFen.Components.BrinoLin.Common.Classes.Units;
-using ZenbeFen.Components.BrinoLin.Common.Classes.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ZenbeFen.Components.BrinoLin.Common.Classes.Enums;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.AccessProtocol;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Dependency;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Dependency;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

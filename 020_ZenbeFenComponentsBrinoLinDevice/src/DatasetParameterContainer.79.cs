@@ -17,13 +17,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Endpoints;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     

@@ -1,21 +1,13 @@
-using BrinoLin.Components.DeviceApplicationModules.Contracts.Formula;
-using BrinoLin.Components.DeviceApplicationModules.Contracts.Validation;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Presentation;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.DataAccess.Projects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.TypeConversion;
-using LANLAVAN.DeviceModel.DataAccess.Projects;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Transformation;
-using BrinoLin.Extension.Interfaces.Services.DataStore;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

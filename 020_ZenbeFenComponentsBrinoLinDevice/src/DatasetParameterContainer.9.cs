@@ -1,31 +1,17 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Windows.Forms;
-	using BrinoLin.Extension.Frameworks.Component.Stereotypes;
-	using BrinoLin.Extension.DataTypes.DataTypes.KnownSymbols;
-	using BrinoLin.Extension.DataTypes.DataTypes.Framework;
-	using BrinoLin.Extension.DataTypes;
-	using BrinoLin.Extension.DataTypes.Framework.PerformanceMonitor;
-	using BrinoLin.Extension.Interfaces;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using BrinoLin.Extension.Frameworks.Services.StructureCoercion;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.Services.Framework.Internals;
-	using BrinoLin.Framework.Composite.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.Services.Framework.Internals.ServicesControlSQL;
-	using BrinoLin.Extension.Frameworks.Services.Framework.Internals.ServicesControlODBC;
-	using BrinoLin.Extension.Frameworks.RevisionControl.FileBasedModuleImplementations.DataDictionary;
-	using BrinoLin.Framework.BasicDDTypes;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Configuration;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DefaultImplementations.DevicePages;
+	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.Interfaces;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
 

@@ -1,10 +1,6 @@
 using System.Xml.Serialization;
-using FormulaEditor.Operations;
-using BrinoLin.Extension.Frameworks.ApplicationStartup;
-using BrinoLin.Extension.Frameworks.DataObjects.BaseObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
@@ -12,15 +8,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Types;
-using BrinoLin.Infrastructure.DeviceModel;
-using BrinoLin.Extension.Topology;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Actions;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Commands;
 using BrinoLin.Extension.EDDDataTypes;
 
 

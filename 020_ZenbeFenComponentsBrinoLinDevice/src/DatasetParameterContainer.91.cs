@@ -6,20 +6,10 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDData.Languages;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDData.Constants;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDData.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.BasicDataTypes.ValueTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.DataTypeAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.BasicDataTypeAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Representations;
-using BrinoLin.Extension.Frameworks.DataObjects.EDDData.Dictionary;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.DataTypes.Codes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -10,12 +9,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Interfaces.EDD;
-    using global::BrinoLin.Extension.Interfaces.UIDataObjects;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;
     using global::BrinoLin.Services.Extension;
-    using global::BrinoLin.Services.Extension.Container;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -10,14 +10,8 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonParameterFilters;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.HelperClasses;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.HelperClasses.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ReturnCode;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Interfaces.DataObjects.DataTypes;
-using FormulaEditor;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

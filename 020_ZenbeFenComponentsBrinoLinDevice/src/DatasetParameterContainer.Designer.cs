@@ -13,7 +13,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
-using ZenbeFen.Components.BrinoLin.DeviceApplicationModule.Interfaces;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 

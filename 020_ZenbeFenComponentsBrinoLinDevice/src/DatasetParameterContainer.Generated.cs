@@ -12,7 +12,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Extensions;
 
 
 

@@ -1,22 +1,15 @@
 using BrinoLin.Infrastructure;
-using BrinoLin.Framework;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDD.Utilities;
-using BrinoLin.Extension.OfflineApi;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enums;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Enums;
 using Device=BrinoLin.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueDescriptions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -4,11 +4,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.EDDDataTypes.BasicEDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UnitStores;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     public partial class DatasetParameterContainer
         : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

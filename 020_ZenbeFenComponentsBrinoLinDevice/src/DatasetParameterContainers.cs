@@ -1,13 +1,7 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataDiagnosticAndRepair;
-using BrinoLin.Extension.Frameworks.DataObjects.DataEntry;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DataSet;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTransfer;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DeviceModel;
-using BrinoLin.Extension.Frameworks.DataObjects.Implementations.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Helpers;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CDI = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;

@@ -1,19 +1,15 @@
 using System.Resources;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Interfaces.UserInterfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using LANLAVAN.DeviceModel;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Instances;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.UserInterfaces;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using ZenbeFen.Components.BrinoLin.DeviceModel.Builder;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     public partial class DatasetOfflineMenuContainer : CDIOfflineSessionBase

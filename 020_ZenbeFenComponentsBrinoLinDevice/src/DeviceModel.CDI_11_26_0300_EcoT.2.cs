@@ -1,11 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.ObjectDictionaryBase;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.CDI;
     
     
     /// <summary>

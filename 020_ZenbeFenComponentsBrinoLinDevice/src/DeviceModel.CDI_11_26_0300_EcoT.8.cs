@@ -1,12 +1,6 @@
 using System.Linq.Expressions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.CommunicationMappings;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EnergyManagement;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Blob.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Blob.Layouts;
-using BrinoLin.Extension.Frameworks.DataObjects.QuantitiesUnitsScaling;
-using BrinoLin.Extension.Frameworks.DataTypes.DataTypesFramework.Visitors;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

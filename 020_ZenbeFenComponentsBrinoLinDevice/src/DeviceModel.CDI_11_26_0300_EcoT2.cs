@@ -4,19 +4,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using System;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataAccess;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Programming;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataAccess;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ValidValuesDiscovery;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.MarshallingObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase

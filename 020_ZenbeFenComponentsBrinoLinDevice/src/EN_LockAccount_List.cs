@@ -6,7 +6,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 using BrinoLin.Infrastructure.Localization;
 
-using BrinoLin.Extension.Interfaces.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

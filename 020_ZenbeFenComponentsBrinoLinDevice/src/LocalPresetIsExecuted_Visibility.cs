@@ -3,18 +3,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Menu;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Parameters;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Visitors;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Surrogates;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Parameters.Framework;
-    using Mfg.RCPB.PATXML;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Expressions;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
     /// <summary>

@@ -1,46 +1,22 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using BrinoLin.Basic;
-using BrinoLin.Basic.ApplicationContext;
-using BrinoLin.Basic.FileSystem;
-using BrinoLin.Backend.Scripting.Maths;
-using BrinoLin.Backend.Scripting.Maths.Query;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.StandardDialogs;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Model;
-using BrinoLin.Extension.Frameworks.DataObjects.Query;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Scripting.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.EDDCommunication;
-using BrinoLin.Extension.Frameworks.EDDCommunication.DeviceRequest;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataModel;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Function;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods.DDSForMethods;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods.Model;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Methods.Scripting;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Model;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Query;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Scripting.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StandardDialogs;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Caching;
 using BrinoLin.Services;
-using BrinoLin.Services.Communication.ResponseCode;
-using FormulaParserEngine;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

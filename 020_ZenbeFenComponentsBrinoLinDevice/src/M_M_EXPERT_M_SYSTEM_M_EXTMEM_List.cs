@@ -5,12 +5,6 @@ using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.EvalSystem;
-using BrinoLin.Infrastructure.CommunicationLayerInterface;
-using BrinoLin.Infrastructure.DataTypes;
-using BrinoLin.Infrastructure.Localization.Resources;
-using BrinoLin.Infrastructure.Localization.SampleImplementation;
-using BrinoLin.Infrastructure.Localization.Interfaces;
 
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -1,27 +1,13 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Persistence;
-using BrinoLin.Support;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Modules.Framework.View;
-using BrinoLin.DeviceModel;
 using System.Windows.Forms;
-using BrinoLin.Modules.Framework.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccess;
-using LANLAVAN.DeviceModel.Communication.DataAccess;
-using LANLAVAN.DeviceModel.Communication.DataAccess.EDD;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceApplications;
-using LANLAVAN.DeviceModel.Communication.DataAccess.Runtime_HART;
-using BrinoLin.Support.OPC.DataAccess;
 using LANLAVAN.DeviceModel.DataAccess;
 using System.Windows.Forms.Design;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.EventManagement;
 using System.ComponentModel;
-using BrinoLin.DeviceApplication.DCM;
 
 
     namespace ZenbeFen.Components.BrinoLin.DeviceModel {

@@ -1,15 +1,9 @@
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccess;
-using BrinoLin.Extension.Frameworks.DataObjects.DataAccess.ObjectValidity;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.IO;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.IO.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ServiceExecution;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Loader;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;

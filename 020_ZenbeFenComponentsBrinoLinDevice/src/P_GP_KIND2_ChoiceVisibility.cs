@@ -1,21 +1,10 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleInterface;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.EDDDataTypes.Enum;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.List;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects.DataObjectsInterfaces;
-using LANLAVAN.DeviceModel.DataAccess.FolderDataAccess;
-using ZenbeFen.Components.EDD.Utility;
-using ZenbeFen.Components.EDD.Utility.Data.Folder;
-using ZenbeFen.Components.EDD.Utility.Data.VariableList;
-using ZenbeFen.Components.EDD.Utility.Data.Variable;
-using ZenbeFen.Components.EDD.Utility.Data.Family;
-using ZenbeFen.Components.EDD.Utility.Data.DDO;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

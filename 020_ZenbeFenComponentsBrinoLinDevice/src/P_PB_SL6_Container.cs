@@ -1,10 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using System;
-    using global::BrinoLin.Extension.EDDDataObjects;
-    using global::BrinoLin.Extension.EDDDataObjects.UrlDataObjects;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.Evvavex;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,17 +1,13 @@
 using System.Windows.Forms;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.OperationsOLD;
-using BrinoLin.Extension.Frameworks.UIHandlers;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.UIHandlers;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Services;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ArrayDataObjects;
 using BrinoLin.Extension.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

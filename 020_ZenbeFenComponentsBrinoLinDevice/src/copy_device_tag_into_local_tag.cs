@@ -1,11 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Expressions;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using D60GLOBAL;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using Mfg.RCPB.PATXML;
     using global::BrinoLin.Infrastructure.Logging;
 
 	/// <summary>

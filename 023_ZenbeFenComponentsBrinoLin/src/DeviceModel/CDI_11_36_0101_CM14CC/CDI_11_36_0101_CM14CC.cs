@@ -1,5 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC {
-    [global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes.DatasetAttribute()]
+    [global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.DatasetAttribute()]
     public class Dataset : global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectContainerDatasetBase {
         
         /// <summary>

@@ -11,8 +11,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC {
   using global::BrinoLin.Extension.DataTypes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
   using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-  using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-  using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+  using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+  using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
   using global::BrinoLin.Extension.Frameworks.DataObjects;
   using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
