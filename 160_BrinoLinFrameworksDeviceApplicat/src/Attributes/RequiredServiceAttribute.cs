@@ -149,14 +149,6 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		#endregion
 
 		#endregion
-
-		/// <summary>
-		/// Without a supposed provider, as RequiredServiceAttribute(portAliasName, requiredService).
-		/// </summary>
-		public DynamicRequiredServiceAttribute(string PortAliasName, Type RequiredService)
-			: this(string.Empty, string.Empty, PortAliasName, RequiredService)
-		{
-		}
 	}
 
 	/// <summary>
