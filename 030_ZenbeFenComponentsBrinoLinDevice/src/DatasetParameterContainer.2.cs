@@ -26,8 +26,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// for item 4 with the item 3 category below, so both fields take the same set of category
 		/// values.
 		/// </summary>
-		[EDDEnumeratedListAttribute(typeof(SPV_DiagItem4EventCategory_1_Enumerations))]
-		[ResourceTranslationAttribute("8ec2d2d3-773b-00dd-0222-ead2bab3e3e1","8ec2d2d3-773b-00dd-0322-ead2bab3e3e1")]
 		[DeviceReadableWritableAttribute()]
 		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject();
 
@@ -37,9 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// which is why the per-category builders below attach different enumerations to the same
 		/// value.
 		/// </summary>
-		[EDDEnumeratedListAttribute(typeof(SPV_DiagListItem4Union_1_1_Enumerations))]
 		[ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html")]
-		[ResourceTranslationAttribute("36cbd1c0-173b-7281-f1f1-363138323631","36cbd1c0-173b-7281-f2f1-363138323631")]
 		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject();
 
 		/// <summary>
@@ -47,7 +43,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// field named in every item 3 dependency, so renaming it breaks those dependencies by
 		/// name.
 		/// </summary>
-		[ResourceTranslationAttribute("36a1d1de-773b-00d2-0222-ead2bab3e3e1","36a1d1de-773b-00d2-0322-ead2bab3e3e1")]
 		[DeviceReadableWritableAttribute()]
 		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1 = new EDDStringASCIIDataObject();
 
@@ -55,8 +50,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Event category of the third diagnostic list entry. Item 3 dependencies name this field
 		/// by string, so the name must stay in step with them.
 		/// </summary>
-		[EDDEnumeratedListAttribute(typeof(SPV_DiagItem4EventCategory_1_Enumerations))]
-		[ResourceTranslationAttribute("8ec2cbce-0e3b-7e99-0122-ead2bab3e3e1","8ec2cbce-0e3b-7e99-0222-ead2bab3e3e1")]
 		[DeviceReadableWritableAttribute()]
 		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1 = new EDDEnumerated8DataObject();
 
@@ -64,16 +57,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// Diagnostic union value for list entry 3. The Out_Of_Specification and NotCategorized
 		/// builders for item 3 reference it by name and reuse its help page.
 		/// </summary>
-		[EDDEnumeratedListAttribute(typeof(SPV_DiagListItem3Union_1_1_Enumerations))]
 		[ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html")]
-		[ResourceTranslationAttribute("8ec1d0bf-173b-1d84-f3b0-82530b430d3c","8ec1d0bf-173b-1d84-f4b0-82530b430d3c")]
 		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1 = new EDDEnumerated32DataObject();
 
 		/// <summary>
 		/// Timestamp of the fourth diagnostic list entry. Every item 4 dependency lists it first,
 		/// ahead of the category and the union value.
 		/// </summary>
-		[ResourceTranslationAttribute("8ec2d39f-773b-0004-0122-ead2bab3e3e1","8ec2d39f-773b-0004-0222-ead2bab3e3e1")]
 		[DeviceReadableWritableAttribute()]
 		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1 = new EDDStringASCIIDataObject();
 
@@ -96,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_3","8ec18f45-173b-1d3f-f220-82530b430d3c","Diagnostics 3","Diagnostics 3")
 			};
             return attribs;
@@ -117,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","b1e1d788-a74b-3cfd-1846-383237303517","Remedy information","Remedy information")
 			};
             return attribs;
@@ -137,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_3","255a5f36-1a48-2f38-172d-543eea2912ea","Diagnostics 3","Diagnostics 3")
 			};
             return attribs;
@@ -157,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","b1e1d788-a74b-3cfd-1846-383237303517","Remedy information","Remedy information")
 			};
             return attribs;
@@ -176,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_4","515a5f22-2c33-1905-cf8c-dadaceaccbe7","Diagnostics 4","Diagnostics 4")
 			};
             return attribs;
@@ -196,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","b1e1d788-a74b-3cfe-1846-383237303517","Remedy information","Remedy information")
 			};
             return attribs;
@@ -215,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_4","453c4541-4147-2e20-16fe-4e15e2b8b3e1","Diagnostics 4","Diagnostics 4")
 			};
             return attribs;
@@ -233,7 +223,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","b1e1d788-a74b-3cfe-1846-383237303517","Remedy information","Remedy information")
 			};
             return attribs;
@@ -251,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_4","56564512-3128-cda4-a7af-f7a3bae4d1cc","Diagnostics 4","Diagnostics 4")
 			};
             return attribs;
@@ -269,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","b1e1d788-a74b-3cfe-1846-383237303517","Remedy information","Remedy information")
 			};
             return attribs;
@@ -289,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_4","8ec19045-173b-1d3f-f320-82530b430d3c","Diagnostics 4","Diagnostics 4")
 			};
             return attribs;
@@ -307,7 +297,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","RemedyInformation","b1e1d788-a74b-3cfe-1846-383237303517","Remedy information","Remedy information")
 			};
             return attribs;
@@ -326,7 +316,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new ConstantU32DefaultAttribute(0U),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new UserLevelValidityAttribute((UInt32)1),
+				new UserLevelValidityAttribute(1),
 				new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_4","255a5f36-1b48-2f38-172d-543eea2913ea","Diagnostics 4","Diagnostics 4")
 			};
             return attribs;

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         ///  Access Code
         /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
+        public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject(STD_AccessCode_1_Attrs);
 
         /// <summary>
         ///  EventCategory

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// Module 5's revision and name parameters depend on this value together with
         /// ModuleInfo_ActInstance.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_5;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_5 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_5_Attrs);
         /// <summary>
         /// Only the string parameters (name, hardware revision, serial number) list this as a
         /// dependency. The numeric revision and build-number parameters do not react to it.

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// <summary>
         /// Refresh targets of the current and previous timestamp parameters.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
+        public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_CurrentSysConditionUnion_1_Attrs);
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_PreviousSysConditionUnion_1_Attrs);
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         /// silently detaches the dependency.
         /// </summary>
         public EDDEnumerated16DataObject       TIC_Channel_3 = new EDDEnumerated16DataObject(TIC_Channel_3_Attrs);
-        public EDDEnumerated16DataObject       HB_LoggingMode_1;
+        public EDDEnumerated16DataObject       HB_LoggingMode_1 = new EDDEnumerated16DataObject(HB_LoggingMode_1_Attrs);
 
         /// <summary>
         /// Defines a constraint for the data object <see cref="DatasetParameterContainer.TIC_Value_3"/>

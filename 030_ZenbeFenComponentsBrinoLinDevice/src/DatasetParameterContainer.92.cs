@@ -23,9 +23,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// this class are 1 and 2 (or 2 alone for data logging control), so only those levels gain
 		/// access.
 		/// </summary>
-		public EDDEnumerated16DataObject HB_TrendClear_1;
-		public EDDEnumerated16DataObject HB_Status_1;
-		public EDDEnumerated16DataObject WLAN_Mode_1;
+		public EDDEnumerated16DataObject HB_TrendClear_1 = new EDDEnumerated16DataObject(HB_TrendClear_1_Attrs);
+		public EDDEnumerated16DataObject HB_Status_1 = new EDDEnumerated16DataObject(HB_Status_1_Attrs);
+		public EDDEnumerated16DataObject WLAN_Mode_1 = new EDDEnumerated16DataObject(WLAN_Mode_1_Attrs);
 		public EDDEnumerated16DataObject WLAN_SecurityMode_1 = new EDDEnumerated16DataObject(WLAN_SecurityMode_1_Attrs);
 		public EDDEnumerated16DataObject WLAN_EnableWLAN_1 = new EDDEnumerated16DataObject(WLAN_EnableWLAN_1_Attrs);
 

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
+		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem2Timestamp_1_Attrs);
 
 		/// <summary>
 		/// Attribute set for the remedy-information view of diagnostic list item 2 when the entry

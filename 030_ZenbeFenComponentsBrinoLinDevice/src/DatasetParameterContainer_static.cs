@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	        /// <summary>
 	        /// Data object <see cref="Dev_DateTimeFormat_1">DataObject: Dev_DateTimeFormat_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_DateTimeFormat_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_DateTimeFormat_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(Dev_DateTimeFormat_1_Attrs);
         #endregion
         #region Attribute definition site and access macro--------------------------------
 	        /// <summary>
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	        /// <summary>
 	        /// Data object <see cref="Dev_CalTimeHour_1">DataObject: Dev_CalTimeHour_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalTimeHour_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalTimeHour_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(Dev_CalTimeHour_1_Attrs);
         #endregion
         #region Attribute definition site and access macro--------------------------------
 	        /// <summary>
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	        /// <summary>
 	        /// Data object <see cref="Dev_CalHiLimitDays_1">DataObject: Dev_CalHiLimitDays_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitDays_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitDays_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(Dev_CalHiLimitDays_1_Attrs);
         #endregion
         #region Attribute definition site and access macro--------------------------------
 	        /// <summary>
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	        /// <summary>
 	        /// Data object <see cref="Dev_CalFactorSelectedEntry_1">DataObject: Dev_CalFactorSelectedEntry_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Dev_CalFactorSelectedEntry_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Dev_CalFactorSelectedEntry_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(Dev_CalFactorSelectedEntry_1_Attrs);
         #endregion
         #region Attribute definition site and access macro--------------------------------
 	        /// <summary>
@@ -244,13 +244,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	        /// <summary>
 	        /// Data object <see cref="Dev_CalTimeDay_1">DataObject: Dev_CalTimeDay_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalTimeDay_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalTimeDay_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(Dev_CalTimeDay_1_Attrs);
         #endregion
         #region Attribute definition site and access macro--------------------------------
 	        /// <summary>
 	        /// Data object <see cref="Dev_CalTimeSelectedEntry_1">DataObject: Dev_CalTimeSelectedEntry_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(Dev_CalTimeSelectedEntry_1_Attrs);
         #endregion
         #region Attribute definition site and access macro--------------------------------
 	        /// <summary>
@@ -276,12 +276,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 	        /// <summary>
 	        /// Data object <see cref="Dev_CalLoLimitHours_1">DataObject: Dev_CalLoLimitHours_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalLoLimitHours_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalLoLimitHours_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(Dev_CalLoLimitHours_1_Attrs);
 	
 	        /// <summary>
 	        /// Data object <see cref="Dev_CalHiLimitHours_1">DataObject: Dev_CalHiLimitHours_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).
 	        /// </summary>
-	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitHours_1 = null;
+	        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitHours_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(Dev_CalHiLimitHours_1_Attrs);
 	
 	        /// <summary>
 	        /// Data object <see cref="STD_LockingState_1">DataObject: STD_LockingState_1</see> is located in Dataset (<see cref="DatasetParameterContainer">DatasetParameterContainer</see>).

@@ -17,12 +17,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 		/// through the name strings in the dependency lists, so those strings must match these
 		/// names exactly.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem1EventCategory_1_Attrs);
 		/// <summary>
 		/// Each Union field is listed in its own dependency set next to its timestamp and event
 		/// category, so the union value and those two values stay linked.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
+		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem1Union_1_Attrs);
 		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem1Timestamp_1_Attrs);
 
 		/// <summary>
