@@ -349,7 +349,7 @@ namespace PelnoLor.CommAdapter.Base
         private void Sequence_DelayLockConnection_Impl(SequenceContext context, uint delayInMilliseconds)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             TimeSpan delayTimespan = new TimeSpan();
 
@@ -371,7 +371,7 @@ namespace PelnoLor.CommAdapter.Base
                 {
                     this.result = CaResult.Error;
                     this.ChangeStatus(CaStatus.Finished);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.BatchEnd;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 }
 
@@ -395,7 +395,7 @@ namespace PelnoLor.CommAdapter.Base
             // Here we try to establish the connection
             this.LockConnection();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.BatchEnd;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
@@ -778,7 +778,7 @@ namespace PelnoLor.CommAdapter.Base
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -805,7 +805,7 @@ namespace PelnoLor.CommAdapter.Base
 
                     this.result = CaResult.Error;
                     this.ChangeStatus(CaStatus.Finished);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.BatchEnd;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 }
 
@@ -893,7 +893,7 @@ namespace PelnoLor.CommAdapter.Base
                 this.ExecuteNextTask();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.BatchEnd;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.Atomic)]
@@ -926,7 +926,7 @@ namespace PelnoLor.CommAdapter.Base
             String errMessage = null;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -992,7 +992,7 @@ namespace PelnoLor.CommAdapter.Base
 
             this.ChangeStatus(CaStatus.Finished);
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.BatchEnd;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.Atomic)]

@@ -3,7 +3,6 @@ namespace PelnoLor.CommAdapter.Base
   using System;
   using BrinoLin.Infrastructure.DesignByContract;
   using BrinoLin.Infrastructure.Logging;
-  using BrinoLin.Infrastructure.Requestable.Interfaces;
 
   using PelnoLor.CommAdapter.Base.Decorators;
   using PelnoLor.CommAdapter.Base.Enumerations;
@@ -91,10 +90,10 @@ namespace PelnoLor.CommAdapter.Base
                (requestData.RequestData[1] is Implementations.CaBinaryTransferPropertySetErrorDoc))
       {
         // Tank trace and error doc likewise differ in type. Their end-of-transfer task is always
-        // registered with the ReadSMorRefData type and the BoTankTrace tag.
+        // registered with the ReadSMorRefData type and the ReadTankTraces tag.
         this.AddTanktraceTask(tmpJob, requestData.RequestData[0]);
         this.AddErrorDocTask(tmpJob, requestData.RequestData[1]);
-        this.SetReleatedEndOfTransferTask(typeof(Implementations.CaBinaryTransferPropertySetReadSMorRefData), ref tmpJob, DataEnumerations.CaTransactionIdTag.BoTankTrace);
+        this.SetReleatedEndOfTransferTask(typeof(Implementations.CaBinaryTransferPropertySetReadSMorRefData), ref tmpJob, DataEnumerations.CaTransactionIdTag.ReadTankTraces);
         return tmpJob;
       }
       else
@@ -135,11 +134,11 @@ namespace PelnoLor.CommAdapter.Base
       {
         if (propSet is Implementations.CaBinaryTransferPropertySetReadSMorRefData)
         {
-          if (propSet.TransactionIdTag == DataEnumerations.CaTransactionIdTag.BoSmCurve)
+          if (propSet.TransactionIdTag == DataEnumerations.CaTransactionIdTag.ReadSMData)
           {
             this.AddReadSmCurveTask(tmpJob, propSet, ref readParameterTaskWasSet);
           }
-          else if (propSet.TransactionIdTag == DataEnumerations.CaTransactionIdTag.BoRefCurve)
+          else if (propSet.TransactionIdTag == DataEnumerations.CaTransactionIdTag.ReadRefCurve)
           {
             this.AddReadRefCurveTask(tmpJob, propSet, ref readParameterTaskWasSet);
             // After a ref curve the flag is always forced to true, but an SM curve relies on the

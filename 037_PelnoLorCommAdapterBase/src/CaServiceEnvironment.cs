@@ -240,7 +240,7 @@ namespace PelnoLor.CommAdapter.Base
             // after the response; anything else is invalid.
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Interrupted;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 1)
                 throw new ExecutionFinishedException();
@@ -321,7 +321,7 @@ namespace PelnoLor.CommAdapter.Base
             string msg = null;
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Interrupted;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On resume the locals come back from the context stack in reverse of the order they
             // were pushed.

@@ -25,7 +25,12 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		/// The sequence runs on the application thread that calls it; its next block needs no
 		/// synchronization.
 		/// </summary>
-		ApplicationThreadInvoke = 4
+		ApplicationThreadInvoke = 4,
+		Atomic,
+		Full,
+		None,
+		Sequential,
+		SynchronousAndAsynchronousContinuation
 	}
 
 	namespace Implementation

@@ -205,10 +205,10 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
                 }
                 else
                 {
-                    int trendEntriesbyChannels = FilterOptionRequest == (byte)FilterOption.AbsoluteErrorFilter 
+                    int trendEntriesbyChannels = FilterOptionRequest == (byte)PelnoLor.DataTypes.Implementations.CaHistoRomFilterOption.AbsoluteErrorFilter 
                                                     ? MaxTrendEntries_req * channelCount 
                                                     : MaxTrendEntries_req;
-                    int additionalTrendDataEntries = FilterOptionRequest == (byte)FilterOption.AbsoluteErrorFilter ? MaxTrendEntries_req : 0;
+                    int additionalTrendDataEntries = FilterOptionRequest == (byte)PelnoLor.DataTypes.Implementations.CaHistoRomFilterOption.AbsoluteErrorFilter ? MaxTrendEntries_req : 0;
                     int trendEntries = trendEntriesbyChannels + additionalTrendDataEntries;                    
                     int dataSize = trendEntries * sizeof (float);
                     RawDataStream = new byte[dataSize];

@@ -1,6 +1,5 @@
 namespace PelnoLor.CommAdapter.Base.DataTypes
 {
-    using PelnoLor.CommAdapter.Base.DataTypes.Tanktraces;
     using PelnoLor.CommAdapter.Base.Enumerations;
     using PelnoLor.CommAdapter.Base.Helper;
 

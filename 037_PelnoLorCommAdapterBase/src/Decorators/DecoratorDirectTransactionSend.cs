@@ -1,13 +1,7 @@
 using System;
-using BrinoLin.BasicDataTypes.Enumerations;
-using BrinoLin.Interfaces.EDD.DIO.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.Base.Helper;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Interfaces.DataBusTasks;
 using PelnoLor.CommAdapter.Base.Enumerations;
-using PelnoLor.CommAdapter.Base.SettingsManager;
-using PelnoLor.Functions.Entity;
 using Convert = System.Convert;
 
 namespace PelnoLor.CommAdapter.Base.Decorators

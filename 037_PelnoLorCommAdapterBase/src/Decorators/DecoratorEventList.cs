@@ -1,17 +1,11 @@
 using System;
 using System.Collections;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.DataTypes;
-using BrinoLin.Infrastructure.DataTypes.ProtocolSpecific;
-using BrinoLin.Infrastructure.Enumeration;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Exceptions.Loader;
 using BrinoLin.Services;
 using PelnoLor.CommAdapter.Base.DataTypes;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Interface;
-using PelnoLor.CommAdapter.Base.Servicer;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.CommAdapter.Base.Environment;
@@ -45,11 +39,11 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
     #region public properties
 
-    public new CaBinaryTransferPropertySetEventList RequestData
+    public new CaBinaryTransferPropertySetRead RequestData
     {
       get
       {
-        return (CaBinaryTransferPropertySetEventList)base.RequestData;
+        return (CaBinaryTransferPropertySetRead)base.RequestData;
       }
     }
 

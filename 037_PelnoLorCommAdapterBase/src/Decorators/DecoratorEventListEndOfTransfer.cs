@@ -1,13 +1,10 @@
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Interface;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.CommAdapter.Base.DataTypes;
 using BrinoLin.Services;
-using BrinoLin.Infrastructure.DataTypes;
 using PelnoLor.DataTypes.Implementations;
-using BrinoLin.Infrastructure.Enumeration;
 using BrinoLinServices = PelnoLor.Services;
 
 namespace PelnoLor.CommAdapter.Base.Decorators

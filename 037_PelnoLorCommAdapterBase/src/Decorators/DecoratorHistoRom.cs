@@ -9,15 +9,10 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     using BrinoLin.Extension.EDDDataTypes.List;
     using BrinoLin.Infrastructure.DesignByContract;
     using BrinoLin.Infrastructure.Logging;
-    using CommunicationAdapterEventArgs;
-    using CommunicationAdapterEventArgs.Prepare.SensorUpload;
-    using CommunicationAdapterEventArgs.RemovableMemory;
     using DataTypes;
     using PelnoLor.DataTypes.Implementations;
     using Enumerations;
     using Helper;
-    using Marshalling;
-    using SensorUpload;
 
     public class DecoratorHistoRom : TransactionDecorator
     {

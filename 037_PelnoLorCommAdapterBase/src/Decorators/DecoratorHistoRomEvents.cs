@@ -96,7 +96,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators {
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Restore the state stored before waiting for the response
             if (context.ExecutionPosition != 0) {

@@ -9,7 +9,7 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.DataTypes.EC.Interfaces;
 using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.Qualification;
+using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Helper;
 

@@ -3,7 +3,6 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     using global::BrinoLin.Infrastructure.AsynchronousExecution;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Infrastructure.Logging;
-    using PelnoLor.Base.BO.Tank;
     using PelnoLor.CommAdapter.Base.Enumerations;
     using PelnoLor.CommAdapter.Base.Helper;
     using PelnoLor.DataTypes.Implementations;

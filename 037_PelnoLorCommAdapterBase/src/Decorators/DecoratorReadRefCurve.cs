@@ -20,7 +20,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
@@ -111,7 +111,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // ResponseData must exist before the argument reads below, because each CaArguments
             // call receives it.
             ResponseData =
-                new CaBinaryTransferResultDataReadRefData(RequestData.ItemId, new CaCurve());
+                new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(), PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadRefCurve);
             pingSaveTimeInSec = CaArguments.GetCommand(ResponseData,
                 BinaryTransferRequestDataRead.Arguments, "pingAtFollowUpTransferSec");
             // Retry delay and retry count only apply to the sequential read path
@@ -145,19 +145,19 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
         /// <summary>
         /// Hides the base property with a typed cast. The base value must really be a
-        /// CaBinaryTransferPropertySetReadRefData, or every access throws.
+        /// CaBinaryTransferPropertySetReadSMorRefData, or every access throws.
         /// </summary>
-        public new CaBinaryTransferPropertySetReadRefData RequestData
+        public new CaBinaryTransferPropertySetReadSMorRefData RequestData
         {
-            get { return (CaBinaryTransferPropertySetReadRefData) base.RequestData; }
+            get { return (CaBinaryTransferPropertySetReadSMorRefData) base.RequestData; }
         }
 
         /// <summary>
         /// Typed view of the base ResponseData. The setter writes straight through to the base.
         /// </summary>
-        public new CaBinaryTransferResultDataReadRefData ResponseData
+        public new CaBinaryTransferResultDataReadSMorRefData ResponseData
         {
-            get { return (CaBinaryTransferResultDataReadRefData) base.ResponseData; }
+            get { return (CaBinaryTransferResultDataReadSMorRefData) base.ResponseData; }
             set { base.ResponseData = value; }
         }
 
@@ -737,7 +737,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             String curParameter = null;
             bool isSnapped = false;
             DataReference[] dataToWrite = null;
@@ -867,7 +867,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             ArrayList toWrite = null;
             DataReference[] dataToWrite = null;
             // The pop order must be the exact reverse of the pushes at 776-782.
@@ -1016,7 +1016,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // The pop order must be the exact reverse of the pushes at 896-901.
             if (context.ExecutionPosition != 0)
             {
@@ -1172,7 +1172,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             ArrayList toWrite = null; int i = 0, count = 0;
             CaParameter[] requiredParams = null;
@@ -1533,7 +1533,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             TimeSpan timeout;
             // Only the timeout is kept across the yield.
             if (context.ExecutionPosition != 0)

@@ -1,8 +1,5 @@
-using BrinoLin.Interfaces.DataBusTasks;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.SettingsManager;
-using PelnoLor.Functions.Entity;
 
 namespace PelnoLor.CommAdapter.Base.Decorators
 {

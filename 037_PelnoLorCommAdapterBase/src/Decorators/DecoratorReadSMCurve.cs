@@ -77,7 +77,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             AttachOnPrepareAndGetStatusFinishedEvent();
 
             Status = CaStatus.Initialized;
-            ResponseData = new CaBinaryTransferResultDataReadSMData(RequestData.ItemId, new CaCurve());
+            ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(), PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadSMData);
 
             // Step specific variables with configuration access
             _pingSaveTimeInSec = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "pingAtFollowUpTransferSec");
@@ -102,22 +102,22 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// <summary>
         /// Gets RequestData.
         /// </summary>
-        public new CaBinaryTransferPropertySetReadSMData RequestData
+        public new CaBinaryTransferPropertySetReadSMorRefData RequestData
         {
             get
             {
-                return (CaBinaryTransferPropertySetReadSMData)base.RequestData;
+                return (CaBinaryTransferPropertySetReadSMorRefData)base.RequestData;
             }
         }
 
         /// <summary>
         /// Gets or sets ResponseData.
         /// </summary>
-        public new CaBinaryTransferResultDataReadSMData ResponseData
+        public new CaBinaryTransferResultDataReadSMorRefData ResponseData
         {
             get
             {
-                return (CaBinaryTransferResultDataReadSMData)base.ResponseData;
+                return (CaBinaryTransferResultDataReadSMorRefData)base.ResponseData;
             }
 
             set
@@ -655,7 +655,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             string infoPath;
             DataReference[] dataRef;
             object[] validationMembers;
@@ -832,7 +832,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             ArrayList dataReferencs;
             DataReference[] dataRef;
             object[] validationMembers;
@@ -1006,7 +1006,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             IDictionaryEnumerator parameternameEnumerator;
             IDisposable disposableEnumerator;
 
@@ -1224,7 +1224,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             ArrayList dataReferencs;
             DataReference[] dataRef;
             object[] validationMembers;
@@ -1603,7 +1603,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             TimeSpan span;
 
             if (context.ExecutionPosition > 0)

@@ -50,7 +50,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             var unitCode = UnitCalculationHelper.UnitCodeFromEnumValue(xUnit);
             for (var index = 0; index < curve.Count; index++)
             {
-                curve.GetPoint(index, out var x, out var y);
+                curve.GetPoint(index, out float x, out float y);
                 var pWXX = UnitCalculationHelper.ConvertDistanceFromMeter(x, unitCode);
                 // A converted value that is float.MaxValue or larger is not stored, so that point
                 // keeps its original meter value instead of being overwritten.
@@ -487,7 +487,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     // logged but no state result is fed back, so the state machine receives no
                     // further Execute call from this response.
                     if ((RequestData.Curve.XUnit != xUnit) &&
-                        !ConvertXValuesFromMeter(xUnit, RequestData.Curve))
+                        !ConvertXValuesFromMeter(xUnit, (CaCurveXY)RequestData.Curve))
                     {
                         Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART convert error");
                         break;

@@ -6,11 +6,12 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using PelnoLor.DataTypes.Helper;
-using PelnoLor.Interfaces.Services;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Implementations;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 
 namespace PelnoLor.CommAdapter.Base.Decorators
 {
@@ -639,6 +640,63 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // The first sequence parameter must be a string array and the second a Hashtable, in
             // the order set in Sequence_ReadParameter.
             this.Sequence_ReadParameter_Impl(context, (string[])sequenceParameters[0], (Hashtable)sequenceParameters[1]);
+        }
+
+        /// <summary>
+        /// Reads the parameters named by their alias (an argument of the description holding the
+        /// parameter path) or by their path, and puts each value as text into resultParameters
+        /// under the name it was asked for; then resumes the state machine with the result.
+        /// </summary>
+        [SynchronousExecutionAllowed]
+        private void Sequence_ReadParameter_Impl(SequenceContext context, string[] requiredParameterNameAlias, Hashtable resultParameters)
+        {
+            if (context.ExecutionPosition < 0)
+            {
+                throw new ExecutionNotStartedException();
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition != 1)
+            {
+                if (context.ExecutionPosition > 1)
+                {
+                    throw new ExecutionFinishedException();
+                }
+                DataReference[] dataReferences = new DataReference[requiredParameterNameAlias.Length];
+                for (int i = 0; i < requiredParameterNameAlias.Length; i++)
+                {
+                    string parameterPath = requiredParameterNameAlias[i];
+                    if (!IsItAnParameterPath(parameterPath) && !GetParameterPathByAlias(out parameterPath, requiredParameterNameAlias[i]))
+                    {
+                        Logger.WriteError(this, ResponseData, "Sequence_ReadParameter: parameter alias doesn't exist at the description: " + requiredParameterNameAlias[i]);
+                        Execute(SMCurveStateResult.ERROR);
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                        return;
+                    }
+                    dataReferences[i] = new DataReference(new DataObjectReferenceValue(parameterPath), i);
+                }
+                ParentCaJob.RequestData.ServiceEnvironment.CmDataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, dataReferences);
+                context.Yield();
+                if (context.WaitForResponse(1))
+                {
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+            DataAccessClientData.ReadDataObjectsResponse response = (DataAccessClientData.ReadDataObjectsResponse)context.ExecutionResult.Result;
+            if (response.IsSuccessful())
+            {
+                for (int i = 0; i < requiredParameterNameAlias.Length; i++)
+                {
+                    resultParameters[requiredParameterNameAlias[i]] = response.DataObjects[i].Value.ToString();
+                }
+                Execute(SMCurveStateResult.SUCCESS);
+            }
+            else
+            {
+                Logger.WriteError(this, ResponseData, "Sequence_ReadParameter error: " + response.ResponseCode);
+                Execute(SMCurveStateResult.ERROR);
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

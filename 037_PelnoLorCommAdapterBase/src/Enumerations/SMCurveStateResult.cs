@@ -9,6 +9,7 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         SUCCESS,
         NOTREADY,
         ERROR,
-        NONE        
+        NONE,
+        TIMEOUT
     }
 }

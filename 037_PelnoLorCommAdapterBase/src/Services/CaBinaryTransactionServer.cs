@@ -252,7 +252,7 @@ namespace PelnoLor.CommAdapter.Base.Services
             DbC.Ensure(this, (requestData != null && requestData.Value != null), "StartBinaryTransactionRequest data error");
 
             // Create the new session.
-            Guid sessionID = businessLogic.ServiceSessionManager.CreateNewSession(this, "jobwork", invokeId);
+            Guid sessionID = businessLogic.ServiceSessionManager.CreateNewSession(this, "jobwork", invokeId, null);
 
 
             // The session id, not the client's invokeId, identifies the job from here on; the

@@ -12,6 +12,10 @@ namespace PelnoLor.DataTypes.Enumerations
         Interference2 = 4,
         Interference3 = 5,
         Interference4 = 6,
-        Interference5 = 7
+        Interference5 = 7,
+        Mf1,
+        Nutz,
+        TbEop,
+        Dist
     }
 }

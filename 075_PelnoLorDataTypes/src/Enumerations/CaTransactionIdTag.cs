@@ -24,6 +24,9 @@ namespace PelnoLor.DataTypes.Enumerations
         DEHDownload,
         EndOfTransfer,
 
-        DirectTranscation
+        DirectTranscation,
+        BoUnknown,
+        EventLength,
+        HistoROM
     }
 }

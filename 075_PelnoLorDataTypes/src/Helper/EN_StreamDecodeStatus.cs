@@ -25,6 +25,7 @@ namespace PelnoLor.DataTypes.Helper
         ProcGetDecodeNotFound,
         ProcDestroyDecodeNotFound,
         DecodeException,
-        Error
+        Error,
+        OK
     }
 }

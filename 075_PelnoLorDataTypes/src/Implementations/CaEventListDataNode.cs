@@ -22,5 +22,14 @@ namespace PelnoLor.DataTypes.Implementations
         public string OldValueAsString { get; set; } = string.Empty;
         public string NewValueAsString { get; set; } = string.Empty;
         public ushort UnitId { get; set; }
+
+        /// <summary>
+        /// True for the device event "parameter changed" (id 0x5B), the one that carries the
+        /// parameter id and the old and new value.
+        /// </summary>
+        public bool IsParameterChanged()
+        {
+            return EventId == 0x5B;
+        }
     }
 }

@@ -35,5 +35,22 @@ namespace PelnoLor.DataTypes.Implementations
         {
             return EventListData == null ? 0 : EventListData.GetHashCode();
         }
+
+        public uint DeviceSWOption { get; set; }
+        public uint OperationHourInSeconds { get; set; }
+        public DateTime OperationHourEqualDateTime { get; set; }
+        public CaHistoRomFilterOption OptionFilter { get; set; }
+        public float TrendIntervall { get; set; }
+        public uint TrendStorageTimeInSeconds { get; set; }
+        public ushort InputSelectorOff { get; set; }
+        public ushort Channel1InputSelector { get; set; }
+        public ushort Channel2InputSelector { get; set; }
+        public ushort Channel3InputSelector { get; set; }
+        public ushort Channel4InputSelector { get; set; }
+        public DateTime[] ChannelDateTimes { get; set; }
+        public float[] Channel1Data { get; set; }
+        public float[] Channel2Data { get; set; }
+        public float[] Channel3Data { get; set; }
+        public float[] Channel4Data { get; set; }
     }
 }

@@ -9,6 +9,7 @@ namespace PelnoLor.DataTypes.Implementations
         ReadTrendCH1 = 1,
         ReadTrendCH2,
         ReadTrendCH3,
-        ReadTrendCH4
+        ReadTrendCH4,
+        AbsoluteErrorFilter = 6
     }
 }

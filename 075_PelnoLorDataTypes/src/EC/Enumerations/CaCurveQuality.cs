@@ -8,6 +8,10 @@ namespace PelnoLor.DataTypes.EC.Enumerations
 	    /// <The curve is valid>
 	    Valid,
 	    /// <The curve contains errors>
-	    Error
+	    Error,
+	    Default,
+	    Good,
+	    GOOD,
+	    GoodNonCascade
     }
 }

@@ -36,6 +36,12 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         /// The parameter has a value. The value could have been successfully
         /// read, but is - according to the description - invalid becuse value is incomplete
         /// </summary>
-        Incomplete
+        Incomplete,
+        Valid,
+        None,
+        Unknown,
+        Good,
+        Help_Is_Not_Available,
+        Help_Is_Available
     }
 }
