@@ -30,7 +30,12 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		Full,
 		None,
 		Sequential,
-		SynchronousAndAsynchronousContinuation
+		SynchronousAndAsynchronousContinuation,
+		Default,
+		QueuedAsynchronous,
+		FunctionGenerator,
+		Interleaved,
+		Asynchronous
 	}
 
 	namespace Implementation

@@ -177,7 +177,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             /***********************************/
@@ -334,7 +334,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             /***********************************/

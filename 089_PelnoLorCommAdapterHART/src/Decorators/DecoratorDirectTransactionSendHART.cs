@@ -200,7 +200,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             { /* The sequence was not started with "new SequenceContext" instead of a null pointer */
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {

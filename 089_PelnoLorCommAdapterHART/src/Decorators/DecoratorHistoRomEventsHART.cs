@@ -6,7 +6,6 @@ using PelnoLor.CommAdapter.Base.Environment;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Events;
 namespace PelnoLor.CommAdapter.HART.Decorators
 {
     /// <summary>
@@ -20,6 +19,15 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         public DecoratorHistoRomEventsHART(ICaTaskBus task)
             : base(task)
         {
+        }
+
+        /// <summary>
+        /// The end of the transfer: the read events are handed on as the task's result.
+        /// </summary>
+        protected override void FinishSequence()
+        {
+            state = SMCurveState.END;
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         /// <summary>
@@ -328,7 +336,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On resume the locals are popped in the exact reverse of the push order below.
             // Changing one without the other swaps the values or fails the casts.
@@ -444,7 +452,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Pops mirror the three pushes below in reverse order.
             if (context.ExecutionPosition != 0)
@@ -567,7 +575,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Pops are the reverse of the nine pushes below, from length back to readCommand.
             if (context.ExecutionPosition != 0)

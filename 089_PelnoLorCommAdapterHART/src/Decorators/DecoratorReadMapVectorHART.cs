@@ -78,7 +78,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				// Pops in reverse order of the pushes below; the push and pop order must stay
@@ -200,7 +200,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				commStatus = (CaDeviceStatusCode)(object)context.PopObject();
@@ -337,7 +337,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				data = (byte[])(object)context.PopObject();

@@ -332,7 +332,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 statusCode = (CaDeviceStatusCode)context.PopObject();
@@ -452,7 +452,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Sequence body resumed by the coroutine runner: position 0 sends the open request and
             // suspends, position 1 handles the reply. Any other position means the sequence
             // already ran and is rejected.
@@ -583,7 +583,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 eMsg = (string)context.PopObject();
@@ -676,7 +676,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             ParameterBlockDataTransferConfiguration pbdtConfiguration = default(ParameterBlockDataTransferConfiguration);
             if (context.ExecutionPosition != 0)
             {
@@ -794,7 +794,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Pops mirror the pushes below in reverse; the offset itself is carried in
@@ -970,7 +970,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 eMsg = (string)context.PopObject();
@@ -1136,7 +1136,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 1)
             {

@@ -7,7 +7,6 @@ using PelnoLor.CommAdapter.Base.Helper;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.Common;
 using BrinoLin.Infrastructure.Logging;
 using System;
 
@@ -462,7 +461,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Requesting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			byte[] requestData;
 			if (context.ExecutionPosition != 0)
 			{
@@ -547,7 +546,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				this.Execute(SMCurveStateResult.OK);
 				break;
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Processing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		}
 
         [SequenceImplementationFound(SequenceSynchronizationType.Asynchronous)]
@@ -584,7 +583,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Requesting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			byte[] requestData;
 			if (context.ExecutionPosition != 0)
 			{
@@ -662,7 +661,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 					break;
 				}
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Processing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		}
 
 		[SynchronousExecutionAllowed]
@@ -699,7 +698,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Requesting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			byte[] requestData;
 			if (context.ExecutionPosition != 0)
 			{
@@ -765,7 +764,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				this.Execute(SMCurveStateResult.NOK);
 				break;
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Processing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		}
 
 		[SynchronousExecutionAllowed]
@@ -804,7 +803,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Requesting;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			byte[] requestData;
 			if (context.ExecutionPosition != 0)
 			{
@@ -893,7 +892,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				this.Execute(SMCurveStateResult.NOK);
 				break;
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Processing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		}
 
         [SynchronousExecutionAllowed]

@@ -5,18 +5,13 @@ using System.Text;
 using System.Runtime.InteropServices;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Application.DataManagement.DataService;
-using BrinoLin.Services.Application.Export.ExportService;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Attributes;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Interfaces;
-using PelnoLor.CommAdapter.Base.Jobs;
 using PelnoLor.CommAdapter.Base.Helper;
 
 using PelnoLor.DataTypes.Enumerations;
@@ -71,7 +66,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
             // In case of an error this is called first to finish sequence execution and release memory
-            context.ExecutionState = SequenceContext.SequenceExecutionState.DuringRecovering;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // the sequence was not just started, therefore local variables must be obtained from the context
             // - the objects are read and written in LIFO style / stack principle
             if (context.ExecutionPosition > 0)
@@ -143,7 +138,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
             }
             // set the context state when all was executed
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -162,7 +157,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
             // In case of an error this is called first to finish sequence execution and release memory
-            context.ExecutionState = SequenceContext.SequenceExecutionState.DuringRecovering;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // the sequence was not just started, therefore local variables must be obtained from the context
             // - the objects are read and written in LIFO style / stack principle
             if (context.ExecutionPosition > 0)
@@ -223,7 +218,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     else
                     {
                         Execute(SMCurveStateResult.Ready);
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -231,13 +226,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 case CaDeviceStatusCode.Busy:
                     Execute(SMCurveStateResult.Busy);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
             }
             Logger.WriteError(this, this.ResponseData, "DecoratorWriteMapVectorHART open port response status: " + status);
             Execute(SMCurveStateResult.Exception);
             // set the context state when all was executed
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -260,7 +255,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 throw new ExecutionNotStartedException();
             }
             // In case of an error this is called first to finish sequence execution and release memory
-            context.ExecutionState = SequenceContext.SequenceExecutionState.DuringRecovering;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // the sequence was not just started, therefore local variables must be obtained from the context
             // - the objects are read and written in LIFO style / stack principle
             if (context.ExecutionPosition > 0)
@@ -359,7 +354,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
             }
             // set the context state when all was executed
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         protected override void PingCall()

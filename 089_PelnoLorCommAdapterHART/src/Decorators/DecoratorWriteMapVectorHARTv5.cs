@@ -1,13 +1,8 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Application.DataManagement.DataService;
-using BrinoLin.Services.Application.Export.ExportService;
 
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Attributes;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Interfaces;
-using PelnoLor.CommAdapter.Base.Jobs;
 using PelnoLor.CommAdapter.Base.Helper;
 
 using PelnoLor.DataTypes.Enumerations;

@@ -533,7 +533,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // After a resume, locals are popped in the reverse of the push order at
@@ -679,7 +679,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 {
                     // After a resume, locals are popped in the reverse of the push order at lines
                     // 647-649. The push and pop lists must be kept in step.
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         status = (CaDeviceStatusCode)context.PopObject();
@@ -822,7 +822,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 if (!IsDiagThreadContext(context))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         block = (byte[])context.PopObject();

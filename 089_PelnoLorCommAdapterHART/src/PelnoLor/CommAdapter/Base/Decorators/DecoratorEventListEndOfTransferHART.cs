@@ -70,7 +70,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             { /* The sequence was not started with "new SequenceContext" instead of a null pointer */
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On resume the locals come back from the context stack in reverse push order: status
             // first, then response, then request.
