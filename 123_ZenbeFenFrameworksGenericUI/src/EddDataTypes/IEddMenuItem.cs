@@ -7,5 +7,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 	/// </summary>
 	public interface IEddMenuItem : IComparable
 	{
+		EddMenuItemType MenuItemType { get; }
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation
 {

@@ -317,6 +317,22 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         }
 
         /// <summary>
+        /// Takes a property object under one of its value interfaces (IEddLabelProperty ...).
+        /// </summary>
+        protected void InitializeObservableProperty(object property)
+        {
+            InitializeObservableProperty((IObservableProperty)property);
+        }
+
+        /// <summary>
+        /// Takes a property object under one of its value interfaces (IEddLabelProperty ...).
+        /// </summary>
+        protected void DeinitializeObservableProperty(object property)
+        {
+            DeinitializeObservableProperty((IObservableProperty)property);
+        }
+
+        /// <summary>
         /// Detaches the property's observer, handing it back to the manager while the bridge is
         /// alive and disposing it otherwise.
         /// </summary>

@@ -3,7 +3,6 @@ using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Observers;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;
-using ZenbeFen.Frameworks.GenericUI.PropertyConversion.ValueConversion;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
+namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 {
 	/// <summary>
 	/// The status of an EDD entity as shown by the user interface.

@@ -1,0 +1,17 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
+{
+	/// <summary>
+	/// The qualifiers of an item of an EDD menu.
+	/// </summary>
+	[Flags]
+	public enum EddMenuItemQualifiers
+	{
+		None = 0,
+		NONE = None,
+		Readonly = 1,
+		Hidden = 2,
+		CONTINUATION = 4,
+	}
+}

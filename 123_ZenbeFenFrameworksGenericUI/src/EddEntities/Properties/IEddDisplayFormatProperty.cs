@@ -1,0 +1,24 @@
+using System;
+using System.Drawing;
+using ZenbeFen.Frameworks.GenericUI.Core;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
+using ZenbeFen.Frameworks.GenericUI.Observers;
+
+namespace ZenbeFen.Frameworks.GenericUI.EddEntities.Properties
+{
+	/// <summary>
+	/// The display format of an EDD entity, fed by its observer.
+	/// </summary>
+	public interface IEddDisplayFormatProperty
+	{
+		string DisplayFormat { get; set; }
+
+		event EventHandler DisplayFormatChanged;
+
+		bool EnsureDisplayFormatStartsWithPercent { get; set; }
+
+		IEddDisplayFormatObserver DisplayFormatObserver { get; set; }
+	}
+}

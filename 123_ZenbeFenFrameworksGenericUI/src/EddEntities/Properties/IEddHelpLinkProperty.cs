@@ -1,0 +1,22 @@
+using System;
+using System.Drawing;
+using ZenbeFen.Frameworks.GenericUI.Core;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
+using ZenbeFen.Frameworks.GenericUI.Observers;
+
+namespace ZenbeFen.Frameworks.GenericUI.EddEntities.Properties
+{
+	/// <summary>
+	/// The help link of an EDD entity, fed by its observer.
+	/// </summary>
+	public interface IEddHelpLinkProperty
+	{
+		string HelpLink { get; set; }
+
+		event EventHandler HelpLinkChanged;
+
+		IEddHelpLinkObserver HelpLinkObserver { get; set; }
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Drawing;
+using ZenbeFen.Frameworks.GenericUI.Core;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
+using ZenbeFen.Frameworks.GenericUI.Observers;
+
+namespace ZenbeFen.Frameworks.GenericUI.EddEntities.Properties
+{
+	/// <summary>
+	/// The label of an EDD entity, fed by its observer.
+	/// </summary>
+	public interface IEddLabelProperty
+	{
+		string Label { get; set; }
+
+		event EventHandler LabelChanged;
+
+		bool EnsureLabelEndsWithColon { get; set; }
+
+		IEddLabelObserver LabelObserver { get; set; }
+	}
+}
