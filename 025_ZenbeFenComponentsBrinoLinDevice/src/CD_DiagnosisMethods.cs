@@ -4,10 +4,8 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes;
-using EnumValue = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumeratedEnumValue;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Global = BrinoLin.Extension.Frameworks.DataObjects.Variables.Categories.Global;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 { 

@@ -2,19 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
 	using System.Runtime.CompilerServices;
 	using System.ComponentModel;
-	using MenuObjectTypeCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.MenuObjectTypeHelper.EnumMenuObjectType;
-	using VariableTypeCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.VariableTypeHelper.EnumVariableType;
-	using EnumVariableKindCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.EnumVariableKind;
-	using EnumVariableClassCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.EnumVariableClass;
-	using EnumStorageModeCA = global::BrinoLin.Extension.DataTypes.Protocol.FOUNDATION.FieldBus.EnumStorageMode;
-	using EnumAccessFlagsCA = global::BrinoLin.Extension.DataTypes.Protocol.FOUNDATION.FieldBus.EnumAccessFlags;
-	using EnumMenuStyleCA = global::BrinoLin.Extension.DataTypes.Protocol.FOUNDATION.FieldBus.EnumMenuStyle;
-	using EnumMethodStyleCA = global::BrinoLin.Extension.DataTypes.Protocol.FOUNDATION.FieldBus.EnumMethodStyle;
-	using EnumMethodLanguageCA = global::BrinoLin.Extension.DataTypes.Protocol.FOUNDATION.FieldBus.EnumMethodLanguage;
-	using EnumMethodClassCA = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EnumMethodClass;
-	using EnumMethodTypeCA = global::BrinoLin.Extension.DataTypes.Protocol.FOUNDATION.FieldBus.EnumMethodType;
-	using EnumChecksumCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.EnumChecksum;
-	using EnumCommandTransactionTypeCA = global::BrinoLin.Extension.DataTypes.Protocol.HART.EnumCommandTransactionType;
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;

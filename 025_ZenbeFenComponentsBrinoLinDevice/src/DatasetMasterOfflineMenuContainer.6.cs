@@ -12,12 +12,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Services;
-using UnitRelations = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.UnitRelations;
-using InfoSource = BrinoLin.Extension.Interfaces.EDDDataObjects.InfoSource;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using System.ComponentModel.Design;
 using BrinoLin.Infrastructure;
-using InstantiationAttribute = BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.InstantiationAttribute;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

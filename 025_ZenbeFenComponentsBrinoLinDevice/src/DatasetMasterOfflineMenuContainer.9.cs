@@ -8,7 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using ElementInformation=BrinoLin.Extension.Frameworks.DataObjects.Types.BasicTypes.ElementInformation;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;

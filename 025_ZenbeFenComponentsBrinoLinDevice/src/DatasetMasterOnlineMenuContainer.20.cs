@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Infrastructure = BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModule.Infrastructure;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 

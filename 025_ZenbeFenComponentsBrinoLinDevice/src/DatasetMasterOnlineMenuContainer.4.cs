@@ -6,13 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
 	{
         /// <summary>
-        /// Every user-level check in this class points at this one expression string, so all pages
-        /// are gated against the same LocalUserLevel parameter. Changing the text here moves the
-        /// gate for every page at once. The string is passed as it stands and nothing in this class
-        /// evaluates it.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "al($Parameters.LocalUserLevel)";
-        /// <summary>
         /// Builds the attributes for the SIL/WHG confirmation page. Each *_Attrs method returns a
         /// new array on every call, so callers never share or mutate one another's attribute sets.
         /// The array length must equal the number of slots filled. A longer array leaves trailing

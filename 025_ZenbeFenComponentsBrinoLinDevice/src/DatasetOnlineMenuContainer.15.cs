@@ -2,14 +2,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
     using global::BrinoLin.BasicDataTypes; 
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using HARTElementBinding=global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTElementBinding; 
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using EDDUtilities = global::BrinoLin.Extension.Frameworks.EDDDataObjects.DDUtility.EDDUtilities;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies; 
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase
     {

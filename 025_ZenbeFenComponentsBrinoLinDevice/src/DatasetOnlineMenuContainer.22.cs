@@ -2,12 +2,10 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using LODS =BrinoLin.Extension.Frameworks.ListOfDeviceServices;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 
-using HARTCommand =BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTCommand;
 
 
 

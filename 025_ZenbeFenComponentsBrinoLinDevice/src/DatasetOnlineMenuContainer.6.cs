@@ -1,4 +1,3 @@
-using CC = BrinoLin.Components.BasicDataTypes;
 using System;
 
 using BrinoLin.Extension.DataTypes;

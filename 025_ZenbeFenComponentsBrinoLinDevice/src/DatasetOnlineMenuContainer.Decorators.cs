@@ -1,7 +1,3 @@
-using Cd = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.oDataObjects;
-using ACD = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.oDataObjects.AreaContainer.DataContainer;
-using SCD = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.oDataObjects.SequenceContainer.DataContainer;
-using PCD = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.oDataObjects.PostureContainer.DataContainer;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;

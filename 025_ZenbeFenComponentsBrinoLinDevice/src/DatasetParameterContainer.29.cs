@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
    /// decorators the framework applies to one data object. The fields are the objects that
    /// dependency and refresh lists name as strings.
    /// </summary>
-   public class DatasetParameterContainer : DataObjectContainerBase
+   public partial class DatasetParameterContainer : DataObjectContainerBase
    {
       /// <summary>
       /// These fields are looked up by the names in the dependency and refresh arrays, so a rename
@@ -46,7 +46,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
       /// The dataset name shared by every DatasetAffinityAttribute here. Datasets 3 and 7 both use
       /// this one name and differ only by number, so change the name here rather than at each use.
       /// </summary>
-      private static readonly String _String_UpDownloadDatasetParameter = @"UpDownloadDatasetParameter";
 
       /// <summary>
       /// Hidden, and offered only at user levels 1 to 2. The global dependency reacts to the medium

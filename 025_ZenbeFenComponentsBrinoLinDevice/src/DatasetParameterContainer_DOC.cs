@@ -38,10 +38,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		///  locking state of the device.
 		/// </summary>
 
-		/// <summary>
-		/// Represents the UpDownloadDatasetParameter dataset name.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
 
 		/// <summary>
 		/// Attribute Initialization for Data Object HB_InputSelector3_1

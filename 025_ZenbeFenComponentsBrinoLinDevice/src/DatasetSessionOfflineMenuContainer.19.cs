@@ -1,22 +1,11 @@
-using ApplicationModuleBaseDataObjects = BrinoLin.Extension.Frameworks.DataObjects.ApplicationModule;
-using ApplicationModuleBase = BrinoLin.Extension.Frameworks.DataObjects.ApplicationModule;
-using DataObjectBaseFrameworkApplicationModules = BrinoLin.Extension.Frameworks.DataObjects.Framework.ApplicationModules;
 using DataObjectBaseFramework = BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using ProtocolSpecificDataObjectBase = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.COMMON;
 using ProtocolSpecificDataObjectBaseHART = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using CommonDataObjects = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.COMMON;
 using HARTdataObjects = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using EDDDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects;
-using ApplicationModuleAttributes = BrinoLin.Extension.Frameworks.DataObjects.ApplicationModule.Attributes;
-using DataObjectAttributesFramework = BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
-using DataObjectRulesAndDependenciesFramework = BrinoLin.Extension.Frameworks.DataObjects.Framework.RulesAndDependencies;
 using DataObjectAttributesGeneralUse = BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using EDDDataObjectAttributes = BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using EDDDataObjectAttributesDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using DataObjectRulesAndDependencies = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using DataObjectBaseFrameworkBasic = BrinoLin.Extension.Frameworks.DataObjects.Framework.Basic;
-using DataObjectBaseFrameworkDTM = BrinoLin.Extension.Frameworks.DataObjects.Framework.DTM;
-using DataObjectBaseFrameworkLogger = BrinoLin.Extension.Frameworks.DataObjects.Framework.Logger;
 using EnumExtension = BrinoLin.Extension.EDDDataTypes;
 
 

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 
 	using global::BrinoLin.Extension.Interfaces;
 
-	using FrameworkResources = global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Resources.FrameworkResources;
 
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Services;

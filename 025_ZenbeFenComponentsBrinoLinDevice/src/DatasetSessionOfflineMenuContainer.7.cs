@@ -4,33 +4,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 
     using Float = System.Single;
     
-	using ValueType = global::BrinoLin.Extension.EDDDataTypes.EnumVariableType;
-    using VIS = global::BrinoLin.Extension.EDDDataTypes.EnumVisibility;
-    using DDSType = global::BrinoLin.Extension.EDDDataTypes.EnumDDSType;
-    using DisplayFormatType = global::BrinoLin.Extension.EDDDataTypes.EnumDisplayFormatType;
-    using DataRefResolveStage = global::BrinoLin.Extension.EDDDataTypes.EnumDataObjectReferenceResolveStage;
-    using EditFormatType = global::BrinoLin.Extension.EDDDataTypes.EnumEditFormatType;
-    using VariableClass = global::BrinoLin.Extension.EDDDataTypes.EnumVariableClass;
-    using ConditionalValueOperator = global::BrinoLin.Extension.EDDDataTypes.EnumConditionalValueOperator;
-    using ConditionalValueRelationOperator = global::BrinoLin.Extension.EDDDataTypes.EnumConditionalValueRelationOperator;
-    using DeviceAlarmLevelClassification = global::BrinoLin.Extension.EDDDataTypes.EnumDeviceAlarmLevelClassification;
-    using DeviceAlarmLevelCondition = global::BrinoLin.Extension.EDDDataTypes.EnumDeviceAlarmLevelCondition;
-    using DeviceAlarmLevelPriority = global::BrinoLin.Extension.EDDDataTypes.EnumDeviceAlarmLevelPriority;
-    using ComapreCondition = global::BrinoLin.Extension.EDDDataTypes.EnumComapreCondition;
-    using EnumLimitType = global::BrinoLin.Extension.EDDDataTypes.EnumLimitType;
     using MenuStyle = global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle;
     using MenuAccess = global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess;
-    using MenuLayoutTarget = global::BrinoLin.Extension.EDDDataTypes.EnumMenuLayoutTarget;
     using MethodType = global::BrinoLin.Extension.EDDDataTypes.EnumMethodType;
-    using ValidationValueFilter = global::BrinoLin.Extension.EDDDataTypes.EnumValidationValueFilter;
-    using ValidationValueFilterOperator = global::BrinoLin.Extension.EDDDataTypes.EnumValidationValueFilterOperator;
-   	using UsageCompassView = global::BrinoLin.Extension.EDDDataTypes.EnumUsageCompassView;
-	using UsageCompassLifeStage = global::BrinoLin.Extension.EDDDataTypes.EnumUsageCompassLifeStage;	
-    using UsageEventHistoryType = global::BrinoLin.Extension.EDDDataTypes.EnumUsageEventHistoryType;
-	using DisplayMode = global::BrinoLin.Extension.EDDDataTypes.EnumDisplayMode;
 	
-    using WRI = global::BrinoLin.Extension.Frameworks.DataObjects.Framework.WeakReferenceInfo;
-    using WRIAttribute = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.WeakReferenceInfoAttribute;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

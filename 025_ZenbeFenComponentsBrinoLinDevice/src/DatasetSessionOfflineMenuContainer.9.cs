@@ -10,8 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using ContextMenus = BrinoLin.Extension.Frameworks.DataObjects.Attributes.ContextMenuAttributes;
-using HartResources = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x.Properties.HART.Resources;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x   {
     /// <summary>

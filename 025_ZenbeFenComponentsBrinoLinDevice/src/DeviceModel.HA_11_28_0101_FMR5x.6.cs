@@ -14,7 +14,6 @@ using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 using BrinoLin.Infrastructure.Localization;
-using ColorDefinition=BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ColorDefinition;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

@@ -6,7 +6,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
 using BooleanValue = BrinoLin.BasicDataTypes.BooleanValue;
-using EnumValue = BrinoLin.BasicDataTypes.UnsignedIntegerValue;
 using C = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 

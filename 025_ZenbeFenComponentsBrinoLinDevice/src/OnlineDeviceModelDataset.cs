@@ -5,13 +5,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLin.Extension.DataTypes;
 
 using ContainerAttrGui = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
-using ParamDataSpec = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonParamDataAttrProviders;
-using CommonRecFlds = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonFIELDS;
 
-using VariableTypes = BrinoLin.Extension.DataTypes.VariableTypes;
-using enumClass = BrinoLin.Extension.DataTypes.VariableTypes.enumClass;
-using enumNameValue = BrinoLin.Extension.DataTypes.VariableTypes.enumNameValue;
-using DisplayFormat = BrinoLin.Extension.DataTypes.VariableSpecifications.DisplayFormat;
 
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
 

@@ -12,7 +12,6 @@ using EDDDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Interfaces;
 using ExtentionDataObjects = BrinoLin.Extension.Frameworks.DataObjects;
-using BasicDataObjects = BrinoLin.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

@@ -6,10 +6,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using _enumItem = BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDMenuValueListAttributeBase._enumItem;
-using _bitItem = BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDMenuValueListAttributeBase._bitItem;
 
-using DACI = BrinoLin.Extension.Frameworks.DataObjects.Constraints.DataAccessConstraintInformation;
 using BasicDataTypes = BrinoLin.BasicDataTypes;
 using EDD = BrinoLin.Extension.EDDDataTypes;
 

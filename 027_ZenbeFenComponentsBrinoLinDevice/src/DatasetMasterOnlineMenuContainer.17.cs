@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using COE = BrinoLin.Extension.EDDDataTypes.EDD.CommunicationCommon.Header.EDDSharedPresentationEnum;
 using BrinoLin.BasicDataTypes;
 
 

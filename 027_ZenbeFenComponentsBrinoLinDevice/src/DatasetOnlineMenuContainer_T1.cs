@@ -34,7 +34,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// keep it as a static initializer. A value assigned later would not be ready for those
 		/// methods.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = ((global::BrinoLin.Extension.Frameworks.DataObjects.Framework.IDataObject)(new global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.Online_Parameters_12_1152676366_558588096_1())).Name;
 		/// <summary>
 		/// Attributes for the "System values" page: a read-only table visible from OPERATOR level
 		/// up. Each attribute method returns a fresh array on every call, so callers can't share or

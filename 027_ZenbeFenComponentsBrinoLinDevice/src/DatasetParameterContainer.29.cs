@@ -8,7 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using MethodParameterClasses = BrinoLin.DeviceModel.HA_11_38_0301_7x2B.MethodParameterClasses;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;

@@ -34,7 +34,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// up/download dataset should use this one field so the name stays the same for all of
         /// them.
         /// </summary>
-        private readonly static string _String_UpDownloadDatasetParameter = "Parameter";
         
         /// <summary>
         /// The three CO confirmations, for operating mode, failsafe mode and 20 mA input, are built

@@ -1,5 +1,4 @@
 using ZenbeFen.Components.BrinoLin.DeviceModel;
-using DataType = BrinoLin.BasicDataTypes.DataTypes.DataType;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;

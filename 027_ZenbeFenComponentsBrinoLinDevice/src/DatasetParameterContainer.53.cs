@@ -1,6 +1,5 @@
 using System;
 using System.Resources;
-using System.Resources.Tools;
 
 using BrinoLin.Extension;
 using BrinoLin.Extension.Frameworks;

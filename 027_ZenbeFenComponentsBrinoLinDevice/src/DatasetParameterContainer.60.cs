@@ -11,18 +11,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     using p = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using c = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using r = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using u = global::BrinoLin.Extension.Frameworks.DataObjects.Units.UnitsCatalog;
     using x = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using di = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using dl = global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
-	using eh = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EditDisplay;
 
-    using brc = global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Functions.Static.BooleanRelationalConditions;
-    using acc = global::BrinoLin.Extension.Frameworks.DataObjects.Framework.FunctionsImpl.Static.BooleanRelationalConditions;
-    using g_steps = global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Functions.Static.GroupSteps;
-    using gsfic = global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Functions.Static.GroupStepIndexCollectors.FlagCollectByCategory;
 
-	using pro = global::BrinoLin.Extension.DataTypes.ProtocolSpecific.HART;
 	using ds = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System.Resources;
 
 /// BrinoLin Libraries
 using BrinoLin.Infrastructure;
-using TypeDescription = BrinoLin.Contracts.BasicDataTypes.Enumerations.TypeDescription;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

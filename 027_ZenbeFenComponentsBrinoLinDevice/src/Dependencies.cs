@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
-using R = BrinoLin.Infrastructure.Services.BrinolinRuntime;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

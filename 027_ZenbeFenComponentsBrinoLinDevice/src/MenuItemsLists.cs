@@ -1,11 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using EDDResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<string>;
-using EDDStringResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<string>;
-using EDDIntResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<int>;
-using EDDLongResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<long>;
-using EDDBooleanResult = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDResult<bool>;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {

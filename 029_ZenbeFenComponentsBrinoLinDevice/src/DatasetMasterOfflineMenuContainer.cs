@@ -1,6 +1,5 @@
 using System;
 
-using LI = BrinoLin.Frameworks.Resources.LabelCollectionAccess;
 
 using BrinoLin.Services;
 using BrinoLin.Extension.Interfaces;

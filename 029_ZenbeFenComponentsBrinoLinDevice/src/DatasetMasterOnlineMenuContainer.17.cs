@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
     using global::BrinoLin.Infrastructure;
 
-    using IBrinoLinObject = global::BrinoLin.Infrastructure.IBrinoLinObject;
 
     using System.ComponentModel.Design.Serialization;
 
@@ -35,14 +34,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
-    using EDDExtensionMethods = global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.EDDDataObjects.DataObjects.Framework.EDDExtensionMethods;
 
 
     using global::BrinoLin.Extension.EDDDataTypes;
 
 
 
-    using  ReadValueHandlerDelegate = System.Func<global::BrinoLin.Infrastructure.IBrinoLinObject, global::BrinoLin.Extension.EDDDataTypes.EResponseCode, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework.ECommunicationErrors, global::BrinoLin.Extension.EDDDataTypes.EComplexDataClassification>;
 
 
     

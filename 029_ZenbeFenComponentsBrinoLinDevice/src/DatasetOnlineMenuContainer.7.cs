@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     /// </summary>
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase
     {
-        private static readonly String _String_Parameters_LocalUserLevel = "Guid=e799b4ec-983f-fb98-850e-302c08e19d92;Namespace=DeviceModelResources;ID=LocalUserLevel;$T0=System.String;Text=LocalUserLevel;LongDescription=no description available";
         private static DataObjectDecoratorAttributeBase[] Online_PageDiagnosticList_840982329_1748125528_1_Attrs ()
         {
             return

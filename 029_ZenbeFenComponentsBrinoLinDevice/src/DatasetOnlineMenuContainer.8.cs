@@ -7,10 +7,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
-using FD = BrinoLin.Extension.Frameworks.DataObjects.FrameworkDataTypes.FrameworkDataTypes;
 
 using M1 = global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B;
-using RD1 = global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.DeviceRoot;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
 	#region Classes

@@ -15,7 +15,6 @@ public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase
     /// logging pages, each of which passes level 1 with it, so changing this reference affects all
     /// three pages at once.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
 
     /// <summary>
     /// Each factory here builds a new array on every call, so a caller that alters the returned

@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// The dataset name is shared by every DatasetAffinityAttribute in this class. Changing it
         /// moves all of these settings into a different upload/download dataset at once.
         /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "Dataset Parameter";
         
         /// <summary>
         /// Builds the attributes for the first burst device variable slot. The code is 1 and the

@@ -13,7 +13,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using StructureType=BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStructureDataObject;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
@@ -116,7 +115,6 @@ public class DatasetParameterContainer : DataObjectContainerBase
     /// One shared key, so every parameter that passes it to DatasetAffinityAttribute lands in the
     /// same upload/download dataset; renaming it splits that dataset.
     /// </summary>
-    private static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
 
     private static DataObjectDecoratorAttributeBase[] CFM_ZeroPointAdjustState_1_Attrs()
     {

@@ -1,16 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
     using System;
-    using Utility = global::BrinoLin.Utility;
-    using DBC = global::BrinoLin.Infrastructure.BrinoLinDbC;
-    using DDBasicTypes = global::BrinoLin.Extension.EDDDataTypes.DDBasicTypes;
-    using DDBasicItems = global::BrinoLin.Extension.EDDDataTypes.DDBasicItems;
     using DataObjects = global::BrinoLin.Extension.Frameworks.DataObjects;
     using DataObjectsFramework = global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using DataObjectsSpecific = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
     using HART = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using PROFIBUS = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-    using BrinoLinSpecific = global::BrinoLin.Extension.Frameworks.DataObjects.EDDParameterDataObject.Rules;
     using EDDDataObjects = global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 
 

@@ -5,26 +5,20 @@ using BrinoLinDOFrameworkDI=BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLinDOAttributesDI=BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLinDOAttributesFrameworkDI=BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLinDOEDDAttributesDI=BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLinEDDHelperInterfacesDI=BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
-using BrinoLinDataTypesFrameworkDI= BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLinDODataTypesDI=BrinoLin.Extension.DataTypes;
-using BrinoLinByteArrayContainerDI=BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLinBaseModulesConstResDI=BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLinBaseModulesDI=BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLinBaseModulesFrameworkDI=BrinoLin.Extension.EDDDataTypes;
 using BrinoLinEDDHelperDI=BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLinFrameworkDI=BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLinBaseModulesDynResDI=BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DynamicResources;
 using BrinoLinDOBasicSubClassDI=BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLinDORulesDependenciesAttributesDI=BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLinDOLabel1AttributeDI=BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin=BrinoLin.Extension.Interfaces;
 using BrinoLinBaseModulesRulesDependenciesDI=BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLinBaseModulesDerivedConstDI=BrinoLin.Extension.Frameworks.DataObjects.Derived;
 using BrinoLinDOConstResSubClassDI=BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLinBaseModulesRulesDI=BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLinBaseModulesConstResStaticContainerDI=BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLinDataObjectModels=ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.DataModel;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -2,21 +2,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using Container = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Container;
-    using SupportValue = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.SupportValue;
-    using MenuContainerCollection = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.MenuContainerCollection;
-    using ParameterContainer = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ParameterContainer;
-    using State = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.State;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-    using DSC = global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Datasets;
-    using DatasetResultItems = DSC.ResultItems;
-    using DatasetResultItem = DSC.ResultItem;
-    using DatasetResultItemPath = DSC.ResultItemPath;
-    using DatasetMasterMenu = DSC.DatasetMasterMenu;
-    using DatasetMasterOnlineMenuContainer = DSC.DatasetMasterOnlineMenuContainer;
-    using DatasetMasterOfflineMenuContainer = DSC.DatasetMasterOfflineMenuContainer;
-    using DatasetParameterContainer = DSC.DatasetParameterContainer;
-    using DatasetSection = DSC.DatasetSection;
     /// <summary>
     /// This is the offline data set of one device model, kept for settings edited while no device
     /// is connected. Its only state is the Parameters container.

@@ -2,7 +2,6 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using DataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using DataTypes = BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {

@@ -1,0 +1,11 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    using System;
+
+    /// <summary>
+    /// Marks, in a data object's <see cref="DataObjectAttributesAttribute"/>, that the data object carries the user level evaluated as equal to the local user level.
+    /// </summary>
+    public sealed class EvalDirectEqualUserLevelAttribute : Attribute
+    {
+    }
+}
