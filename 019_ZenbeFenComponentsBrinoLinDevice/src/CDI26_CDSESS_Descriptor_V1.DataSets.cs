@@ -1,16 +1,12 @@
 using global::System;
 using global::System.Collections.Generic;
-using global::BrinoLin.Extension.Interfaces.Resources.Services;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using global::BrinoLin.Extension.Frameworks.DataDecoration.Framework;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using global::BrinoLin.Extension.Frameworks.DataObjects.Constants;
 using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolToBaseMapping;
 using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 

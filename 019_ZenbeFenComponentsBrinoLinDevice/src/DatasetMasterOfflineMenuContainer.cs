@@ -15,13 +15,9 @@ using System;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Collections;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Tags;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Infrastructure.Data.BinaryData;
-using BrinoLin.Infrastructure.DataTypes;
 
 
 #endregion

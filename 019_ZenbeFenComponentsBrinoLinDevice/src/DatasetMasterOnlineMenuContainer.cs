@@ -7,15 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.Types.BaseTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH.DataDictionary.CustomConstraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.BaseStructure.BaseClasses;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Commands;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.TypeRestrictions.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Structures;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Collections;
     public partial class DatasetMasterOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase
     {
         #region Menu Attribute Methods

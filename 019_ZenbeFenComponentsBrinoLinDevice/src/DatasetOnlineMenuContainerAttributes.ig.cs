@@ -1,12 +1,6 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.BasicDataTypes.DataAbstractions;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common;
-using BrinoLin.Extension.Frameworks.DataObjects.Procedure;
-using BrinoLin.Extension.Frameworks.DataObjects.IOParameter;
-using BrinoLin.BasicDataTypes.Memory;
-using BrinoLin.Extension.Frameworks.DataObjects.Parameter;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {

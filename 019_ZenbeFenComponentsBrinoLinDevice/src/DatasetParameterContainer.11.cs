@@ -1,6 +1,3 @@
-using ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH.DataObjects.Parameters;
-using ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH.DataObjects.Parameters.Commands;
-using ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH.DataObjects.Parameters.ParameterList;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -8,7 +5,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using IDDDataSetAffinity = ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH.EDD.IDD.Parameters.DataSetAffinity;
 using System;
 using System.Linq;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
@@ -39,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstantHelpLinkAttribute("MB_FailSafeSensitivity_1_1.html"),
                 new ConstantU16DefaultAttribute(0xF8),
                 new ConstantEDDEnumeratedListAttribute(typeof(MBFailSafeSensitivity_ENUM16)),
-                new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(MB_FailSafeSensitivity_1_GlobalDep), new String[] {"$.Parameters.Modbus_ActInstance", "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","AssignDiagnosticClass","1a3b6d6b-1bcd-e2cd-dfb2-e0ebe4b2e399","Assign diagnostic behavior","no description available"),
@@ -59,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstantHelpLinkAttribute("MB_InterpreterMode_1_1.html"),
                 new ConstantU16DefaultAttribute(0x8152),
                 new ConstantEDDEnumeratedListAttribute(typeof(InterpreterMode_ENUM16)),
-                new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(MB_InterpreterMode_1_GlobalDep), new String[] {"$.Parameters.Modbus_ActInstance", "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","InterpreterMode","aaf9f509-eb02-b6d7-c574-695378ab9593","Interpreter mode","no description available"),
@@ -211,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x026B),
                 new DynamicEDDEnumeratedListAttribute(typeof(StringByteOrder_ENUM16)),
-                new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(MB_StringByteOrder_1_GlobalDep), new String[] {"$.Parameters.Modbus_ActInstance", "LocalUserLevel", "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","StringByteOrder","b5c90ae5-11d3-dcd9-c68b-6f5b82a5905f","String byte order","no description available"),
@@ -273,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x03E1),
                 new ConstantEDDEnumeratedListAttribute(typeof(ByteOrder_ENUM16)),
-                new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(MB_IntByteOrder_1_GlobalDep), new String[] {"$.Parameters.Modbus_ActInstance", "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","IntegerByteOrder","9df9f4d6-1ee3-9bd4-4b4c-7e6f4ea3a656","Integer byte order","no description available"),

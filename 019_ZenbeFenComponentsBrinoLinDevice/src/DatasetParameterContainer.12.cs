@@ -5,7 +5,6 @@ using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using global::BrinoLin.Extension.EDDDataTypes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using global::BrinoLin.Extension.Frameworks.DataObjects.PropertyDefinitions;
 using global::BrinoLin.BasicDataTypes;
 using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;

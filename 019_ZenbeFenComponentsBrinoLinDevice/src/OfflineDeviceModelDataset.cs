@@ -3,12 +3,7 @@ using System.Security.Permissions;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Infrastructure.DataObjects.Framework;
 
-using ZenbeFen.Components.BrinoLin.DeviceModelFramework;
-using ZenbeFen.Components.BrinoLin.EddDataModel;
-using ZenbeFen.Components.BrinoLin.DataObjects.Framework;
-using ZenbeFen.Components.BrinoLin.EDDDataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {

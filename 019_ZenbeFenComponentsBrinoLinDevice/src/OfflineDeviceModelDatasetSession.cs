@@ -1,8 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ParameterGroups;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Superposition;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Superposition.superpositionGroups;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.Superposition.superpositions;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH {
     /// <summary>

@@ -1,11 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Domain;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDFactory;
-    using global::Modules.Frameworks.DeviceApplicationModules.ModelCreationModuleBaseFiles;
 
-    using ZenbeFen.Components.BrinoLin.Infrastructure;
 
     /// <summary>
     /// Starting point of current device model.

@@ -1,14 +1,10 @@
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.DataTypes.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueSpaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItems;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using DeviceApplicationModule.M1.ReferenceIndexFramework;
 using System;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR

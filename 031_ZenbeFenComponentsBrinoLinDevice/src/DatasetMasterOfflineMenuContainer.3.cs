@@ -1,11 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
-    using BrinoLin.Infrastructure;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-    using BrinoLin.Services;
-    using BrinoLin.BasicDataTypes;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.OffLine;
+    using global::BrinoLin.Infrastructure;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
+    using global::BrinoLin.Services;
+    using global::BrinoLin.BasicDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes;
 
     /// <summary>
     /// this class "contains" the device depenedent menu structure, it is the parent composite for all menus, groups of items, items of the local display
@@ -24,15 +23,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         {
             // Six slots: constraint, style, access, item list, label and user-level rule. If a
             // slot is added, the length must grow with it.
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // The menu constraint comes first in every node built in this file.
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             // The Setup page uses the dialog style. Compare the batch output, sensor adjustment
             // expert, input, diagnostics and batch-profile pages, which use Template4.
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             // Every page in this file uses maintenance access. Only the style, item list, label
             // and user level vary between pages.
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             // The item list type is nested in this class and named after the page with the suffix
             // _MenuItemsList. Renaming a page means renaming its list type together with it.
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_SetupPageNoFieldbus_691753715_1121424190_1_MenuItemsList));
@@ -54,10 +53,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_ManagementPage_693853669_1978406533_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ManagementPage_693853669_1978406533_1_MenuItemsList));
             // This is the only page here whose description is not "no description available",
             // "Page for Totalizer setup menu" or "Record".
@@ -72,10 +71,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_BatchOutput_697021231_1121424190_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchOutput_697021231_1121424190_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BatchOutput", "76fbdedd-1dfe-eaaf-abab-988a9d672f56", "Batch output", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -90,10 +89,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_TotalInventoryCounterPage_697036366_902103066_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalInventoryCounterPage_697036366_902103066_1_MenuItemsList));
             // The key suffix _1 matches the trailing _1 in the method name and the text "Totalizer
             // 1".
@@ -105,10 +104,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_TotalInventoryCounterPage_697036366_902103066_2_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalInventoryCounterPage_697036366_902103066_2_MenuItemsList));
             // The identifier differs from the first totalizer's only inside its fourth group. Each
             // page keeps its own identifier.
@@ -120,10 +119,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_TotalInventoryCounterPage_697036366_902103066_3_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalInventoryCounterPage_697036366_902103066_3_MenuItemsList));
             // The third totalizer, with the key suffix _3 and its own identifier.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "006b6743-6a4f-2846-08d7-cc98a9ddc0e7", "Totalizer 3", "Page for Totalizer setup menu");
@@ -138,10 +137,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_CalibrationHistoryPage_702886861_690891200_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CalibrationHistoryPage_702886861_690891200_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Logbook", "3e573eae-d2cd-a4c9-aaa9-96b3bceacce0", "Logbook", "no description available");
             // The Logbook is the only page here whose user-level rule takes 3 instead of 1. The
@@ -158,10 +157,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_SensorAdjustmentExpert_732696324_1828870972_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_SensorAdjustmentExpert_732696324_1828870972_1_MenuItemsList));
             // The key "SensorAdjustment" is shared with the sensor adjustment page below, but each
             // carries a different identifier, so both show the same resource text.
@@ -176,10 +175,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_SensorAdjustmentPage_753900842_176192172_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_SensorAdjustmentPage_753900842_176192172_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "db042d1d-5541-3639-0b47-bea7ca08e2f5", "Sensor adjustment", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -194,10 +193,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_DiagnosticsExpertPage_775692139_2062307054_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_DiagnosticsExpertPage_775692139_2062307054_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "343c4020-3231-0c37-a59f-9db693eacaef", "Diagnostics", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -213,10 +212,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // Only five slots. Record-style pages add no UserLevelValidityAttribute, so, unlike
             // the dialog and template pages here, they carry no local user-level rule of their
             // own.
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Record);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Record);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_CurrentSysCondition_2126000976_775692139_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ActualDiagnostics", "fdc9190b-ddfb-bdde-c3cf-b6e9f80bbfdf", "Actual diagnostics", "Record");
             return ____tmp;
@@ -230,10 +229,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         {
             // Same five-slot layout as the current-condition record. Both diagnostics records use
             // the record style and the "Record" description, and neither adds a user-level rule.
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Record);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Record);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_PreviousSysCondition_478932341_775692139_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PreviousDiagnostics", "1e405474-23cc-e9f4-d0a1-c9d2e018f7c2", "Previous diagnostics", "Record");
             return ____tmp;
@@ -250,10 +249,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // a dependency. The label and the user-level rule move down to indexes 5 and 6. The
             // array length must match the highest index written plus one, or the last assignment
             // throws IndexOutOfRangeException.
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             // Only this page uses a dynamic item list. Every other page uses a constant one. The
             // two single-entry bool arrays each hold one flag per entry of the item list type, so
             // both arrays must stay the same length as that list. Adding an item to the Input list
@@ -278,10 +277,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_StateInputExpertPage_842275860_1761517460_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_StateInputExpertPage_842275860_1761517460_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "StatusInput", "e4163d23-5212-d2d3-a0a7-ca95dfe8e8ee", "Status input", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -295,10 +294,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_Diagnostics_862378087_0_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Diagnostics_862378087_0_1_MenuItemsList));
             // This reuses the "DiagnosticsX" key from the diagnostics expert page, with a separate
             // identifier.
@@ -315,10 +314,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_BatchingProfileXExpert_870742792_1619173272_1_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchingProfileXExpert_870742792_1619173272_1_MenuItemsList));
             // The key suffix _1 and the text "Settings batch profile 1" match the trailing _1 in
             // the method name.
@@ -333,10 +332,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_BatchingProfileXExpert_870742792_1619173272_2_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchingProfileXExpert_870742792_1619173272_2_MenuItemsList));
             // The identifier differs from profile 1's only in its first group. Keep each profile's
             // identifier distinct.
@@ -348,10 +347,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             Offline_BatchingProfileXExpert_870742792_1619173272_3_Attrs()
         {
-            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ____tmp = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
-            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
+            ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
+            ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchingProfileXExpert_870742792_1619173272_3_MenuItemsList));
             // Profile 3 follows the same pattern, with the suffix _3.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SettingsBatchProfileX_3", "aeb68e2d-4a12-1c44-0805-d6ca3e5d3270", "Settings batch profile 3", "no description available");

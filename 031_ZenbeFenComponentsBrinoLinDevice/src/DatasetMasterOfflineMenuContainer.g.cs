@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DeviceModel;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     

@@ -1,14 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.ProtocolSpecific.Modbus;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 	public partial class DatasetMasterOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.ModbusOnlineMasterBase
 	{

@@ -4,9 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Implicit;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Datasets.Implicit;
-using BrinoLin.Extension.Interfaces.BrinoLin.Frameworks.DataObjects.Remote;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

@@ -1,27 +1,11 @@
-using BrinoLin.DataTypes.Core;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Bulding;
-using BrinoLin.Extension.Frameworks.DataObjects.Deployment;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.HART.Types;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Types;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItemsLists;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables.BasicVariables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProfileVersions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProfileVersions.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.VariableRules;
-using BrinoLin.Extension.ProtocolSpecific.Modbus.Types;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         /// Key under which the local user level parameter is looked up; no method in this part of
         /// the class reads it.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         /// <summary>
         /// Each *_Attrs method builds a fresh four-element decorator array for one menu instance,

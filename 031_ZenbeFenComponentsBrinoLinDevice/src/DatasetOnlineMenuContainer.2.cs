@@ -4,15 +4,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
   using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
   using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using global::BrinoLin.DataTypes;
-  using global::BrinoLin.DataTypes.Formatting;
   using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
   using global::BrinoLin.Extension.EDDDataTypes;
   using global::BrinoLin.Infrastructure;
   using global::BrinoLin.Services;
-  using global::BrinoLin.Extension.Frameworks.DataObjects.Utilities.Mapping.Printing;
   public partial class DatasetOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.ModbusOnlineSessionBase
   {
     #region Source Menu Instance  -  Online.PFSOutputSelection_479315506_312763988_1

@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.RequiredField;
 using EDDataTypes = BrinoLin.Extension.EDDDataTypes; 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {

@@ -1,10 +1,8 @@
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ModbusRTU;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-using BrinoLin.Extension.Frameworks.DataObjects.Binding;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 

@@ -3,29 +3,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
 	using global::BrinoLin.Extension.DataTypes;
-	using global::BrinoLin.Extension.DataTypes.BasicDataTypes;
-	using global::BrinoLin.Extension.DataTypes.DeviceModelEnumerations;
-	using global::BrinoLin.Extension.DataTypes.EDD;
-	using global::BrinoLin.Extension.DataTypes.EDD.Standard;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObject.SupportedMenuDefinitions;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObject;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObject.DataObjectElements;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObject.DataObjectElements.MenuItems.Derived.ShortMenuLabels;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.GenericDataTypes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDBaseObject;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.MenuLabelInterface;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataDictionaryRoots;
-	using global::BrinoLin.Frameworks.Interfaces;
-	using global::BrinoLin.Frameworks.ServiceInterface;
-	using E = global::BrinoLin.Extension.DataTypes.EDD.Standard.EDDMenuEnums;
-	using EDDEnumeratedUI32 = global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.EnumerationCommon.EDDEnumeratedUI32.EDDEnumeratedUI32;
-	using EDDMenu = global::BrinoLin.Extension.Frameworks.EDDDataObjects.CommonObjects.EDDMenu;
 
 	public partial class DatasetOnlineMenuContainer : ModbusOnlineSessionBase
 	{

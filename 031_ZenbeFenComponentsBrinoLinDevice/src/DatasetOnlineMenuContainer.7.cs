@@ -1,22 +1,11 @@
-using BrinoLin.Extension.DataTypes.ProxyModel.MenuItems.Constraints;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.ProxyModel.MenuItems.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.ProxyModel.MenuItems.Constraints.Validations;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Interfaces.DeviceModel.DataAccess.EDD;
-using BrinoLin.Extension.Interfaces.ProxyModel;
-using BrinoLin.Extension.Interfaces.ProxyModel.DataObjects.Constraints.Validations;
-using BrinoLin.Extension.Interfaces.ProxyModel.MenuItems;
-using BrinoLin.Extension.Interfaces.ProxyModel.MenuItems.Constraints;
-using BrinoLin.Extension.Interfaces.ProxyModel.Resources;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR

@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -6,8 +5,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.DynamicDataObjects;
-using BrinoLin.Core.DeviceModel;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;

@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     

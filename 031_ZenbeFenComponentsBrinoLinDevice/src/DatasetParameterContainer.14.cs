@@ -6,8 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.CompoundDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DDS.DDSStandardDictionary;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase

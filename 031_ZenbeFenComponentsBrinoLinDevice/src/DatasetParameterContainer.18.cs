@@ -1,19 +1,6 @@
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.DataTypes.ComplexDataTypes;
-using BrinoLin.Extension.Interfaces.Devices;
-using BrinoLin.Extension.Interfaces.Devices.Instance;
-using BrinoLin.Extension.Interfaces.Devices.Definition;
-using BrinoLin.Extension.Interfaces.Devices.Definition.Parameter;
-using BrinoLin.Extension.Interfaces.Devices.Definition.Parameter.DataObjects;
-using BrinoLin.Extension.Interfaces.Devices.Definition.Method;
-using BrinoLin.Extension.Interfaces.Devices.Definition.Menu;
-using BrinoLin.Extension.Interfaces.Communication.Response;
-using BrinoLin.Extension.Interfaces.Communication.Request;
 using BrinoLin.Services;
-using BrinoLin.Services.Resources;
-using BrinoLin.Services.Logging;
 using BrinoLin.BasicDataTypes;
-using DeviceApplicationModuleBuilder;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -23,7 +10,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attribut
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;

@@ -8,7 +8,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.ProprietaryDevices.EDD;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR

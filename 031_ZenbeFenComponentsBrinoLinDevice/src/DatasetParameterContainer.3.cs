@@ -18,45 +18,35 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         /// <summary>
         /// The tag is the string configured in Tag_Attrs, limited to 36 characters.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
         /// <summary>
         /// This is the only input CountDownloadParameterRule watches for CountDownloadParameter.
         /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         /// <summary>
         /// The access code is one of the inputs UserLevelRule uses to derive LocalUserLevel.
         /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
         /// <summary>
         /// The device-side user level is also read by UserLevelRule when deriving LocalUserLevel.
         /// </summary>
-        public EDDEnumerated16DataObject STD_UserLevel_1;
         /// <summary>
         /// Every item 5 diagnostic entry depends on this timestamp, together with the item 5
         /// category and union fields.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         /// <summary>
         /// This category feeds only the item 4 diagnostic entry.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         /// <summary>
         /// This union value feeds every item 5 diagnostic entry, both the plain and the _MI
         /// variants.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
         /// <summary>
         /// This union value feeds only the item 4 diagnostic entry.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         /// <summary>
         /// This category feeds every item 5 diagnostic entry.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         /// <summary>
         /// This timestamp feeds only the item 4 diagnostic entry.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         //begin_custom_code_global
 

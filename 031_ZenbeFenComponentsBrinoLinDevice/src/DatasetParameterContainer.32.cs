@@ -6,17 +6,12 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Factories;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

@@ -1,24 +1,16 @@
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.DataTypes.Framework;
-using BrinoLin.Extension.DataTypes.EDD.SimpleDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Enumerations;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.DependenciesAndRules;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.DependenciesAndRules.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
@@ -27,27 +19,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 	using global::System.Collections.Generic;
 	using global::System.Text;
 
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.DataTypes.Framework;
-	using global::BrinoLin.Extension.DataTypes.EDD.SimpleDataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.Enumerations;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DependenciesAndRules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.DependenciesAndRules.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -1,6 +1,3 @@
-using BrinoLin.Extension.Interfaces.Framework;
-using BrinoLin.Extension.Interfaces.ProtocolSpecific.Modbus;
-using BrinoLin.Extension.Interfaces.Framework.DataObjects.Acyclic;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;

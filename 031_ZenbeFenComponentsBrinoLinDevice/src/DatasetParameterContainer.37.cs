@@ -11,7 +11,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectGroup;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;

@@ -2,31 +2,15 @@ using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommOverlayFramework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.OverlayObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Supporting;
-using DeviceApplicationModuleBuilder.Common.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.IoTCommunicationProtocolDataObjects.VariableParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Abstractions;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AsciiString;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.OverlayObjects.Frame;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.OverlayObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Simulation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Structure;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Supporting;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Supporting.Types;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Framework.DataObjectsOverall;
-using BrinoLin.Frameworks.Infrastructure.DataObjects.Type;
-using BrinoLin.Frameworks.Infrastructure.DataObjects.Type.Core.CommOverlay;
-using BrinoLin.Frameworks.Infrastructure.DataObjects.Type.Core.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR 
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         /// <summary>
         /// Element: Select diagnosis information
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
             
 
         /// <summary>
@@ -330,31 +329,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
         /// <summary>
         /// Element: Event Timestamp
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
             
 
         /// <summary>
         /// Element: Event Category
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
             
 
         /// <summary>
         /// Element: Event Timestamp
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
             
 
         /// <summary>
         /// Element: Event Category
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
             
 
         /// <summary>
         /// Element: Select diagnosis information
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
             
     }
 }

@@ -1,27 +1,12 @@
 using System;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Constraints;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataModel;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataModel.Serialization;
-using BrinoLin.Frameworks.DeviceApplicationModules.DataModel.ValueComputing;
-using BrinoLin.Services.DataModel.Interfaces;
-using BrinoLin.Extension.DataTypes.Framework.Contracts;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects.Rules;
-using DataObjects = BrinoLin.Frameworks.DeviceApplicationModules.DataModel.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Values.DataObjects;
-using BrinoLin.Extension.DataTypes.Framework.Values;
-using BrinoLin.Extension.DataTypes.Framework.Contracts.Values;
-using BrinoLin.Extension.DataTypes.Framework.RulesAndDependencies;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Misc;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -15,22 +15,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
         /// <summary>The DataObject LocalParameterReference for the SPV_DiagItem1Timestamp_1 parameter.</summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
         /// <summary>The DataObject LocalParameterReference for the SPV_DiagListItem2Union_1 parameter.</summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
         /// <summary>The DataObject LocalParameterReference for the SPV_DiagItem1EventCategory_1 parameter.</summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
         /// <summary>The DataObject LocalParameterReference for the SPV_DiagItem2Timestamp_1 parameter.</summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
         /// <summary>The DataObject LocalParameterReference for the SPV_DiagListItem1Union_1 parameter.</summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
         /// <summary>The DataObject LocalParameterReference for the SPV_DiagItem2EventCategory_1 parameter.</summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         /// <summary>
         /// Failure diagnosis DataObject for the Failure_DiagListItem1Union_Local parameter.

@@ -2,11 +2,7 @@
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
     using System.Windows.Markup;
-    using System.Windows.Media.Animation;
 	
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     

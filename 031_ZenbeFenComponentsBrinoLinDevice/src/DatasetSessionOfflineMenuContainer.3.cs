@@ -1,17 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ApplicationInteraction.RestoreObjectState;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.DataTypeDescription;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-    using BrinoLin.Extension.Frameworks.DataObjects.VariableReferencing.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.VariableReferencing.Attributes;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using System.CodeDom.Compiler;
 
 

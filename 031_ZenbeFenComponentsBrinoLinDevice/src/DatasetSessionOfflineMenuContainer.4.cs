@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.BasicDataTypes.EngineeringUnit;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     
     

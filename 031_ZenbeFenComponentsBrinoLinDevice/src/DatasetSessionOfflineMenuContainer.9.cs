@@ -1,18 +1,13 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Annotations;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Validation;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueLists;
-    using BrinoLin.Extension.Interfaces.Modbus;
-    using BrinoLin.Extension.Interfaces.Modbus.Enums;
-    using BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::BrinoLin.Extension.EDDDataTypes;
     
     
     

@@ -1,20 +1,10 @@
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.ConfiguredElements;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.SlaveParameterElements;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Infrastructure.Attributes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects.Interface;
-using BrinoLin.Services.DataObjectModel;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

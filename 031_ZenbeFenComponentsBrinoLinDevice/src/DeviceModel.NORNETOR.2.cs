@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

@@ -1,21 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.Frameworks.CRDApplication;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks._2CG.Device;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Values.Constraints;
-	using BrinoLin.Extension.Frameworks.DataObjects.Literals;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Literals;
-	using BrinoLin.Infrastructure.Device;
-	using BrinoLin.Infrastructure.Device.Base;
-	using BrinoLin.Infrastructure.Device.Base.Enumerates;
-	using BrinoLin.Infrastructure.Device.Communication;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	
 	
 	public partial class DatasetMasterOnlineMenuContainer : ModbusOnlineMasterBase

@@ -5,26 +5,17 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Options;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Arrays;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Options;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Arrays.Options;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ApplicationProcess;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR.DeviceApplicationModules.BaseModules;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR

@@ -1,9 +1,6 @@
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.ParameterType;
-using BrinoLin.Extension.EDDDataTypes.ValueAndStatus;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.ParameterValueAccess;
 using ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR

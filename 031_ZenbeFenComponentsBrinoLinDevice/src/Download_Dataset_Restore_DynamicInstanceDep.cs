@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Properties;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {

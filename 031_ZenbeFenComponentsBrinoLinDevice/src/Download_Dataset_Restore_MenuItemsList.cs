@@ -1,8 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Orion;
-using BrinoLin.Extension.Orion.Attributes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR

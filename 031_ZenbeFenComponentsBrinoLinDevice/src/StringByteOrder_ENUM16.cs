@@ -1,10 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
     using System;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Builder;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.EDDDataTypes.List;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.EDDDataTypes.List;
+    using global::BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     
     
     /// <summary>

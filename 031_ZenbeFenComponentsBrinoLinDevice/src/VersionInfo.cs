@@ -1,6 +1,4 @@
-using BrinoLin.Extension.Interfaces.EDD.Validation;
 using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Interfaces.Frameworks.ProtocolSpecific.Modbus;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;

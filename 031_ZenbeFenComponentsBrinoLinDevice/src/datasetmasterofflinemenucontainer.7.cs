@@ -1,46 +1,22 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
     #region usings
-    using global::BrinoLin.Extension.ApplicationModuleViewModelFramework;
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ComponentModel;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.InstanceRegistration;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceDescriptions;
     using global::BrinoLin.Extension.Interfaces;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilderInterfaces;
     using global::BrinoLin.Infrastructure;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Constants;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.MetaInformation;
-    using global::BrinoLin.Infrastructure.ComponentModel;
     using global::BrinoLin.Services;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Functions;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.References;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.Task;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Results;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Collections;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Filter;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.InstanceRegistration.InstanceRegistries;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Transform;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Serialization;
     using System.ComponentModel;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Constants.DataAccess;
-    using ZenbeFen.Components.BrinoLin.BasicDeviceInformation;
     using ZenbeFen.Components.BrinoLin.DeviceModel;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.TypeDescription;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.TypeDescription.Scripts;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.TypeDescription;
     using ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR;
     #endregion
     public partial class DatasetMasterOfflineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.ModbusOfflineMasterBase
