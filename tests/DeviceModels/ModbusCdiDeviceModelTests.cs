@@ -1,0 +1,89 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Remoting;
+using BrinoLin.Services.Application.Communication;
+using BrinoLin.Services.Application.UserInteraction.MessagingService;
+using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
+using FieldDevices.Tests.ModuleBuilder;
+using Xunit;
+using BeldeVik = ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
+
+namespace FieldDevices.Tests.DeviceModels
+{
+    public class ModbusCdiDeviceModelTests
+    {
+        /// <summary>The module builder takes the model's assembly as the server hands it over; the model's dataset is then
+        /// created and its data object tree decorated under the module's name.</summary>
+        private static DataObjectContainerBase BuildModel(Type datasetType, string deviceType)
+        {
+            BrinolinResourceManager.RegisterDeviceType(deviceType, "1");
+            IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
+            builder.SetAssembly(datasetType.Assembly, null);
+            Assert.NotNull(builder.GetModule());
+
+            DataObjectContainerDatasetBase dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(datasetType);
+            ((IModuleDataset)dataset).Initialize(deviceType);
+            DataObjectContainerBase container = (DataObjectContainerBase)dataset.DataObjectContainer;
+            container.Decorate(deviceType + "-Dataset");
+            return container;
+        }
+
+        [Fact]
+        public void ModbusModelBeldeVikHoldsItsTagDefaultAndUploadMenu()
+        {
+            BeldeVik.OfflineDeviceModelDataset model = (BeldeVik.OfflineDeviceModelDataset)BuildModel(typeof(BeldeVik.Dataset), "BeldeVik");
+            Assert.Equal("DefaultTag", model.Parameters.Tag.Value);
+            Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
+        }
+
+        /// <summary>Counts the error messages the port shows.</summary>
+        private sealed class Messages : IMessagingServer
+        {
+            public int Shown;
+            public void ShowErrorMessageRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description) { Shown++; }
+            public void ShowInputDialogRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description,
+                InputDialogIcon icon, InputDialogButtons buttons, InputDialogButton defaultButton) { }
+        }
+
+        /// <summary>The model's main port, its messaging service handed in as the module's required services hand it.</summary>
+        private sealed class IdentifyingPort : BeldeVik.StaticMainPort
+        {
+            public readonly Messages Messages = new Messages();
+
+            public IdentifyingPort()
+            {
+                typeof(DeviceModelStaticMainPortBase).GetField("_messagingServer", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, Messages);
+            }
+
+            public ExecutionResult Identify(string vendor, string product, string revision)
+            {
+                SequenceContext context = new SequenceContext();
+                Sequence_DeviceIdentification(context, new ConnectionHandle("device", 1), vendor, product, revision);
+                return context.ExecutionResult;
+            }
+        }
+
+        [Fact]
+        public void BeldeVikRefusesADeviceReportingAnotherProductAndTellsTheUserOnce()
+        {
+            IdentifyingPort port = new IdentifyingPort();
+            Assert.True(port.Identify("0x0011", "0x6469", "0x0402").IsSuccessful());
+
+            port.Identify("0x0011", "0x6470", "0x0401");
+            Assert.Equal(1, port.Messages.Shown);
+            ExecutionResult refused = port.Identify("0x0011", "0x6470", "0x0401");
+            Assert.IsType<DeviceIdentificationFailedException>(refused.Result.ResponseCode);
+            Assert.Equal(1, port.Messages.Shown);
+        }
+    }
+}
