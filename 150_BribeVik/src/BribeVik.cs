@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
-using BrinoLin.Infrastructure.Extension;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;

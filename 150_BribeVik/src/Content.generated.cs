@@ -31,7 +31,7 @@ namespace BribeVik
 		// we use this as an encapsulated file
 		private BribeVik standardReducedFile = null;
 		private xBribeVik xDEH = null;
-		private FileError error = new FileError(FileError.Error.Unknown);
+		private FileError error = new FileError(FileError.Error.FileNotCompletelyInitialized);
 		
 		internal Content()
 		{
@@ -266,7 +266,7 @@ namespace BribeVik
 		{
 			FileError error = (this.xDEH != null) 
 				? xDEH.AddXMLDocument(name, xml)
-				: new FileError(FileError.Error.Unknown, new Exception(name + " Xml file can only be added to xDEH files"));
+				: new FileError(FileError.Error.FileNotCompletelyInitialized, new Exception(name + " Xml file can only be added to xDEH files"));
 			return error;
 		}
 		public string GetXMLDocument(string name)
@@ -409,7 +409,7 @@ namespace BribeVik
 			{
 				// With no backing, saving always fails with SaveFailed rather than writing an
 				// empty file.
-				error = new FileError(FileError.Error.SaveFailed, new Exception("No data"));
+				error = new FileError(FileError.Error.CannotSaveFile, new Exception("No data"));
 			}
 			return error;
 		}
@@ -430,7 +430,7 @@ namespace BribeVik
 			else
 			{
 				result = null;
-				error = new FileError(FileError.Error.Unknown);
+				error = new FileError(FileError.Error.FileNotCompletelyInitialized);
 			}
 			return result;
 		}

@@ -25,11 +25,11 @@ using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
 using BribeVik.Infrastructure;
 using BribeVik.Managers;
 using BribeVik.xDEH;
-using BribeVik.xDEH.Configuration;
 using BribeVik.xDEH.Helper;
 using BribeVik.xDEH.Schemas.Crossplatform_DEHSchema_V2;
 
 using Convert = BribeVik.xDEH.Helper.Convert;
+using ValueHelper = BrinoLin.Extension.EDDDataTypes.ValueHelper;
 using DEH_MenuStructure = BribeVik.xDEH.Schemas.DEH_MenuStructure;
 using DEH_WriteList = BribeVik.xDEH.Schemas.DEH_WriteList;
 
@@ -231,7 +231,7 @@ namespace BribeVik
                         fs.Write (content, 0, content.Length);
                     }
                 } catch (Exception ex) {
-                    fileError = new FileError (FileError.Error.Save, ex);
+                    fileError = new FileError (FileError.Error.CannotSaveFile, ex);
                 }
             }
 
@@ -720,12 +720,12 @@ namespace BribeVik
             var returnValue = FileError.CreateNoError ();
 
             if (binaryHeader == null) {
-                returnValue = new FileError (FileError.Error.BinaryHeaderNull);
+                returnValue = new FileError (FileError.Error.BinaryHeaderError);
             } else {
                 // Only DEH file types are accepted; any other header type is rejected with
-                // WrongFileType.
-                if (binaryHeader.FileType != FileType.BribeVik) {
-                    returnValue = new FileError (FileError.Error.WrongFileType, 
+                // BinaryHeaderError.
+                if (binaryHeader.FileType != FileType.xDEH) {
+                    returnValue = new FileError (FileError.Error.BinaryHeaderError, 
                         new Exception ("xDEH cannot load a file of type " + binaryHeader.FileType.ToString ()));
                 }
             }
@@ -1013,8 +1013,8 @@ namespace BribeVik
                     SetXMLData(xml, out fileError, 2);
                     // An unknown or missing UDLRevision (GetUDLRevision returns ulong.MaxValue) is
                     // still loaded as revision 2, but the error is then overwritten so callers see
-                    // UnknownOrNoUDLRevision even when loading succeeded.
-                    fileError = new FileError (FileError.Error.UnknownOrNoUDLRevision);   // to prevent migrate and validation
+                    // VersionTooHigh even when loading succeeded.
+                    fileError = new FileError (FileError.Error.VersionTooHigh);   // to prevent migrate and validation
                     break;
             }
 
@@ -1143,7 +1143,7 @@ namespace BribeVik
             // matches; the fixed "ft-in-8" and "ft-in-16" strings are used here instead of
             // localized resources.
             if (returnValue == null) {
-                returnValue = ValueHelper.GetDisplayValue (string.Empty, value, resourceManager: null, list: null, unit: string.Empty, inch8: "ft-in-8", inch16: "ft-in-16");
+                returnValue = ValueHelper.GetDisplayValue (string.Empty, value, resourceManager: null, enumList: null, unit: string.Empty, inch8: "ft-in-8", inch16: "ft-in-16");
             }
             return returnValue;
         }

@@ -161,5 +161,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         }
 
         #endregion
+
+        /// <summary>
+        /// The configuration's own text, as the read and write addresses of a menu structure give
+        /// it.
+        /// </summary>
+        public override string ToXmlString()
+        {
+            DbC.RequireParameterNotNull(this, _config);
+            return _config.ToXmlString();
+        }
     }
 }

@@ -7,5 +7,6 @@ namespace BribeVik.Infrastructure
     {
         public const string FtIn8 = "ft-in-8";
         public const string FtIn16 = "ft-in-16";
+        public const string Schema_MenuStructure = "/DEH_MenuStructure.xml";
     }
 }

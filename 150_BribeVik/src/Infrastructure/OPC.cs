@@ -19,9 +19,9 @@ namespace BribeVik.Infrastructure {
 				fileStream.Read(fileBytes, 0, fileBytes.Length);
 				fileStream.Close();
 			} catch (Exception ex) {
-				// Any failure, such as a missing file or denied access, is reported as OpenFailed
+				// Any failure, such as a missing file or denied access, is reported as CannotLoadFile
 				// and the method returns null.
-				error = new FileError(FileError.Error.OpenFailed, ex);
+				error = new FileError(FileError.Error.CannotLoadFile, ex);
 				fileBytes = null;
 			}
 			return fileBytes;
@@ -34,7 +34,7 @@ namespace BribeVik.Infrastructure {
 				try {
 					using (Package package = Package.Open(mem)) {
 						// The part name is a package-relative URI, for example "/x.xml"; a missing
-						// part throws and is reported as FileCorrupted.
+						// part throws and is reported as UnzipFailed.
 						PackagePart part = package.GetPart(new Uri(filename, UriKind.Relative));
 						using (Stream stream = part.GetStream()) {
 							using (StreamReader reader = new StreamReader(stream, Encoding.UTF8)) {
@@ -43,7 +43,7 @@ namespace BribeVik.Infrastructure {
 						}
 					}
 				} catch (Exception ex) {
-					error = new FileError(FileError.Error.FileCorrupted, ex);
+					error = new FileError(FileError.Error.UnzipFailed, ex);
 				}
 			}
 			return xmlContent;

@@ -11,7 +11,6 @@ using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using BribeVik.Managers;
-using BribeVik.StandardReduced;
 using LANLAVAN.DeviceModel.DataAccess.Common;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
@@ -82,7 +81,7 @@ namespace BribeVik.Managers
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // On re-entry, locals come back off the context stack in the reverse of the order they
             // were pushed below. The two lists must stay mirror images, or the casts fail or
             // values land in the wrong variables.
@@ -167,8 +166,8 @@ namespace BribeVik.Managers
                         // read above.
                         switch (fileType)
                         {
-                            case FileType.Kind_StandardFull:
-                            case FileType.Kind_StandardReduced:
+                            case FileType.StandardDEH:
+                            case FileType.ReducedDEH:
                                 {
                                     Sequence_ReadDeviceModel_StandardReduced(context.NewChild(), dataAccessDeviceModel, identDataManager, resourceManager, tag, dataset, fileFormat, blockDataFF, compareConfiguration, nameMapping, saveOldNames, unitForDisplayFtIn8, unitForDisplayFtIn16, headerOptions, deviceVersion, protocol, uploadMenuReference, progressConnector, offlineMenu, deviceRevision);
                                     context.Yield();
@@ -181,7 +180,7 @@ namespace BribeVik.Managers
                                         context.BreakAfterYield = true;
                                     break;
                                 }
-                            case FileType.Kind_xDEH:
+                            case FileType.xDEH:
                                 {
                                     Sequence_ReadDeviceModel_xDEH(context.NewChild(), identDataManager, deviceVersion, protocol, deviceTypeDataManager, tag, dataAccessDeviceModel, uploadMenuReference, resourceManager, unitForDisplayFtIn8, unitForDisplayFtIn16, deviceRevision);
                                     context.Yield();
@@ -372,7 +371,7 @@ namespace BribeVik.Managers
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Pop order is the exact reverse of the PushObject sequence at the end of the method.
             if (context.ExecutionPosition != 0)
             {
@@ -576,13 +575,13 @@ namespace BribeVik.Managers
                     structureMenu = null;
                     switch (fileFormat)
                     {
-                        case FileType.Kind_StandardFull:
+                        case FileType.StandardDEH:
                             {
                                 copyOldModel = true;
                                 break;
                             }
-                        case FileType.Kind_StandardReduced:
-                        case FileType.Kind_xDEH:
+                        case FileType.ReducedDEH:
+                        case FileType.xDEH:
                             {
                                 copyOldModel = false;
                                 break;
@@ -696,7 +695,7 @@ namespace BribeVik.Managers
                     {
                         // The menu block check applies only to the full layout, which is the only
                         // one that walks the offline menu.
-                        successfulOperation3 = fileFormat == FileType.Kind_StandardFull;
+                        successfulOperation3 = fileFormat == FileType.StandardDEH;
                         if (successfulOperation3)
                         {
                             DbC.Require(this, dataReader.MenuDataBlocks != string.Empty,
@@ -864,7 +863,7 @@ namespace BribeVik.Managers
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Pop order is the reverse of the PushObject calls after the switch.
             if (context.ExecutionPosition != 0)
             {
@@ -884,7 +883,7 @@ namespace BribeVik.Managers
                     result = BrinoLinException.Success;
                     // The header always declares the XML kind, whatever format the caller asked
                     // for.
-                    header = new BinaryHeader(FileType.Kind_xDEH,
+                    header = new BinaryHeader(FileType.xDEH,
                                               deviceVersion,
                                               protocol,
                                               new Manufacturer(identDataManager.Manufacturer),

@@ -28,6 +28,10 @@ using BribeVik.Infrastructure;
 using DataAccessClientData = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using FileType = LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader.FileType;
 using IDataAccessServer = BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+using FileHeader = LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.FileHeader;
+using FunctionExecutionService = BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+using Structure = BrinoLin.Extension.EDDDataTypes.Structure;
 
 namespace BribeVik.Managers
 {
@@ -76,7 +80,7 @@ namespace BribeVik.Managers
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // On resume only the file format is saved on the stack. The child sequence did the
@@ -96,8 +100,8 @@ namespace BribeVik.Managers
                     // StandardReduced and StandardOld both go through the DataReader path. POFX
                     // goes through the structure-menu path, and any other format ends the sequence
                     // with an error result.
-                    if ((bribeVikFormat == FileType.StandardReduced)
-                        || (bribeVikFormat == FileType.StandardOld))
+                    if ((bribeVikFormat == FileType.ReducedDEH)
+                        || (bribeVikFormat == FileType.StandardDEH))
                     {
                         // The child gets its own context from NewChild. Its result is what this
                         // sequence reports when it resumes at position 1.
@@ -116,7 +120,7 @@ namespace BribeVik.Managers
                         // BreakAfterYield is set instead of suspending.
                         context.BreakAfterYield = true;
                     }
-                    else if (bribeVikFormat == FileType.POFX)
+                    else if (bribeVikFormat == FileType.xDEH)
                     {
                         Sequence_WriteDeviceModel_xDEH(context.NewChild(), bribeVik, dataAccessDeviceModel, uploadMenu, nameMapping);
                         context.Yield();
@@ -248,7 +252,7 @@ namespace BribeVik.Managers
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // The pops run in the exact reverse of the push block inside the loop. A mismatch
@@ -455,7 +459,7 @@ namespace BribeVik.Managers
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (position != 0)
             {
                 // The pop order is the reverse of the push block at the end of the method.
@@ -760,7 +764,7 @@ namespace BribeVik.Managers
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (position != 0)
             {
                 // The pops run in the reverse of the push block at the end of the method.
@@ -1141,29 +1145,29 @@ namespace BribeVik.Managers
 
             switch (valType)
             {
-                case EDDType.I8:
+                case EDDType.ValI8Value:
                     // Convert.ToSByte and the other Convert calls parse decimal text and throw on
                     // out-of-range values. A null string gives 0.
                     result = new I8Value(Convert.ToSByte(rawValue));
                     break;
 
-                case EDDType.I16:
+                case EDDType.ValI16Value:
                     result = new I16Value(Convert.ToInt16(rawValue));
                     break;
 
-                case EDDType.I32:
+                case EDDType.ValI32Value:
                     result = new I32Value(Convert.ToInt32(rawValue));
                     break;
 
-                case EDDType.U8:
+                case EDDType.ValU8Value:
                     result = new U8Value(Convert.ToByte(rawValue));
                     break;
 
-                case EDDType.U16:
+                case EDDType.ValU16Value:
                     result = new U16Value(Convert.ToUInt16(rawValue));
                     break;
 
-                case EDDType.U32:
+                case EDDType.ValU32Value:
                     result = new U32Value(Convert.ToUInt32(rawValue));
                     break;
                 default:
@@ -1203,7 +1207,7 @@ namespace BribeVik.Managers
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (position != 0)
             {
                 // The pops run in the reverse of the push block at the end of the method.

@@ -159,7 +159,7 @@ namespace BribeVik.Managers
             // CoRoutine.ExecuteSequence.
             if ((context.ExecutionPosition < 0))
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             ArrayList dataReferencesTemp;
             String refString;
             Boolean manfRef;
@@ -352,7 +352,7 @@ namespace BribeVik.Managers
                 this.deviceID = new StringValue(this.deviceDeviceID);
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Ended;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
             // Saves the locals for resumption. Keep this order the exact mirror of the pops at the
             // top.

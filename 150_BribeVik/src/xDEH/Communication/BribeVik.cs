@@ -51,7 +51,7 @@ namespace BribeVik.xDEH.Communication
                 int stringLength = Helper.Convert.GetStringLength(variable, requestedLength);
 
                 //create filter
-                FilterChain filter = Filters.GetFilter(CommunicationType.COMMUNICATIONTYPE_CDI, valueType, stringLength);
+                FilterChain filter = Filters.GetFilter(CommunicationType.CDI, valueType, stringLength);
                 if (filter != null)
                 {
                     //convert the value
@@ -107,7 +107,7 @@ namespace BribeVik.xDEH.Communication
             if (longAddress != null)
             {
                 //determine the long address
-                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.CDI_DPISA_MAN_TRM_LONG_ADR, new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDILongAddress(
+                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.Write, new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDILongAddress(
                     System.Convert.ToUInt16(longAddress.PID0 + longAddress.PID1 * 256),
                     longAddress.PID2,
                     System.Convert.ToUInt16(longAddress.PID3 + longAddress.PID4 * 256),
@@ -116,7 +116,7 @@ namespace BribeVik.xDEH.Communication
             else if (shortAddress != null)
             {
                 //determine the short address
-                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.CDI_DPISA_MAN_TRM_SHORT_ADR,
+                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.Write,
                     new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDIShortAddress(
                     shortAddress.PID_L,
                     shortAddress.PID_H));
@@ -146,7 +146,7 @@ namespace BribeVik.xDEH.Communication
             if (longAddress != null)
             {
                 //determine the long address
-                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.CDI_DPISA_READ_TRM_LONG_ADR, new
+                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.Read, new
                     BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDILongAddress(
                     System.Convert.ToUInt16(longAddress.PID0 + longAddress.PID1 * 256),
                     longAddress.PID2,
@@ -156,7 +156,7 @@ namespace BribeVik.xDEH.Communication
             else if (shortAddress != null)
             {
                 //determine the short address
-                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.CDI_DPISA_READ_TRM_SHORT_ADR,
+                cdiCommand = new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDICommand.CommandType.Read,
                     new BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDIShortAddress(
                     shortAddress.PID_L,
                     shortAddress.PID_H));

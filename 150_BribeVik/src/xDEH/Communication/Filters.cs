@@ -9,6 +9,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific;
 using BribeVik.xDEH.Schemas.Crossplatform_DEHSchema_V2;
 using BrinoLin.Infrastructure.DesignByContract;
+using ProtocolSpecific = BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific;
 
 namespace BribeVik.xDEH.Communication
 {
@@ -34,7 +35,7 @@ namespace BribeVik.xDEH.Communication
             var communicationParent = new CommunicationParent(comType);
             switch (type)
             {
-                case eValueType.DATE:
+                case eValueType.Date:
                     var dateDataObject = new EDDDateDataObject();
                     // IsDeviceParameter and Parent are both set before GetFiltersFor, because the
                     // lookup is made with the object in this state.
@@ -42,49 +43,49 @@ namespace BribeVik.xDEH.Communication
                     dateDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(dateDataObject);
                     break;
-                case eValueType.DATE_AND_TIME:
+                case eValueType.DateAndTime:
                     var dateAndTimeDataObject = new EDDDateAndTimeDataObject();
                     dateAndTimeDataObject.IsDeviceParameter = true;
                     dateAndTimeDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(dateAndTimeDataObject);
                     break;
-                case eValueType.DOUBLE:
+                case eValueType.Double:
                     var doubleDataObject = new EDDDoubleDataObject();
                     doubleDataObject.IsDeviceParameter = true;
                     doubleDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(doubleDataObject);
                     break;
-                case eValueType.DURATION:
+                case eValueType.Duration:
                     var durationDataObject = new EDDDurationDataObject();
                     durationDataObject.IsDeviceParameter = true;
                     durationDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(durationDataObject);
                     break;
-                case eValueType.FLOAT:
+                case eValueType.Float:
                     var floatDataObject = new EDDFloatDataObject();
                     floatDataObject.IsDeviceParameter = true;
                     floatDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(floatDataObject);
                     break;
-                case eValueType.INTEGER_16:
+                case eValueType.I16:
                     var int16DataObject = new EDDI16DataObject();
                     int16DataObject.IsDeviceParameter = true;
                     int16DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(int16DataObject);
                     break;
-                case eValueType.INTEGER_32:
+                case eValueType.I32:
                     var int32DataObject = new EDDI32DataObject();
                     int32DataObject.IsDeviceParameter = true;
                     int32DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(int32DataObject);
                     break;
-                case eValueType.INTEGER_64:
+                case eValueType.I64:
                     var int64DataObject = new EDDI64DataObject();
                     int64DataObject.IsDeviceParameter = true;
                     int64DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(int64DataObject);
                     break;
-                case eValueType.INTEGER_8:
+                case eValueType.I8:
                     var int8DataObject = new EDDI8DataObject();
                     int8DataObject.IsDeviceParameter = true;
                     int8DataObject.Parent = communicationParent;
@@ -96,13 +97,13 @@ namespace BribeVik.xDEH.Communication
                     ip4DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(ip4DataObject);
                     break;
-                case eValueType.K_FLOAT_32:
+                case eValueType.KFloat32:
                     var kFloat32DataObject = new KFloat32DataObject();
                     kFloat32DataObject.IsDeviceParameter = true;
                     kFloat32DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(kFloat32DataObject);
                     break;
-                case eValueType.K_FLOAT_64:
+                case eValueType.KFloat64:
                     var kFloat64DataObject = new KFloat64DataObject();
                     kFloat64DataObject.IsDeviceParameter = true;
                     kFloat64DataObject.Parent = communicationParent;
@@ -110,87 +111,86 @@ namespace BribeVik.xDEH.Communication
                     break;
                 // A plain STRING is treated the same as STRING_ASCII.
                 case eValueType.STRING:
-                case eValueType.STRING_ASCII:
+                case eValueType.StringASCII:
                     var stringAsciiDataObject = new EDDStringASCIIDataObject();
                     stringAsciiDataObject.IsDeviceParameter = true;
                     stringAsciiDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(stringAsciiDataObject);
                     break;
-                case eValueType.STRING_BITSTRING:
+                case eValueType.StringBITSTRING:
                     var stringBitstringDataObject = new EDDStringBitstringDataObject();
                     stringBitstringDataObject.IsDeviceParameter = true;
                     stringBitstringDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(stringBitstringDataObject);
                     break;
-                case eValueType.STRING_EUC:
+                case eValueType.StringEUC:
                     var stringEUCDataObject = new EDDStringEUCDataObject();
                     stringEUCDataObject.IsDeviceParameter = true;
                     stringEUCDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(stringEUCDataObject);
                     break;
-                case eValueType.STRING_OCTET:
+                case eValueType.StringOCTET:
                     var stringOctetDataObject = new EDDStringOctetDataObject();
                     stringOctetDataObject.IsDeviceParameter = true;
                     stringOctetDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(stringOctetDataObject);
                     break;
-                case eValueType.STRING_PACKED_ASCII:
+                case eValueType.StringPACKED_ASCII:
                     var stringPackedAsciiDataObject = new EDDStringPackedASCIIDataObject();
                     stringPackedAsciiDataObject.IsDeviceParameter = true;
                     stringPackedAsciiDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(stringPackedAsciiDataObject);
                     break;
-                case eValueType.STRING_PASSWORD:
+                case eValueType.StringPASSWORD:
                     var stringPasswordDataObject = new EDDStringPasswordDataObject();
                     stringPasswordDataObject.IsDeviceParameter = true;
                     stringPasswordDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(stringPasswordDataObject);
                     break;
-                case eValueType.STRING_VISIBLE:
+                case eValueType.StringVISIBLE:
                     var stringVisibleDataObject = new EDDStringVisibleDataObject();
                     stringVisibleDataObject.IsDeviceParameter = true;
                     stringVisibleDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(stringVisibleDataObject);
                     break;
-                case eValueType.TIME:
+                case eValueType.Time:
                     var timeDataObject = new EDDTimeDataObject();
                     timeDataObject.IsDeviceParameter = true;
                     timeDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(timeDataObject);
                     break;
-                case eValueType.TIME_VALUE:
+                case eValueType.TimeValue:
                     var timeValueDataObject = new EDDTimeValueDataObject();
                     timeValueDataObject.IsDeviceParameter = true;
                     timeValueDataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(timeValueDataObject);
                     break;
-                case eValueType.UNSIGNED_16:
+                case eValueType.U16:
                     var uint16DataObject = new EDDU16DataObject();
                     uint16DataObject.IsDeviceParameter = true;
                     uint16DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(uint16DataObject);
                     break;
-                case eValueType.UNSIGNED_32:
+                case eValueType.U32:
                     var uint32DataObject = new EDDU32DataObject();
                     uint32DataObject.IsDeviceParameter = true;
                     uint32DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(uint32DataObject);
                     break;
-                case eValueType.UNSIGNED_64:
+                case eValueType.U64:
                     var uint64DataObject = new EDDU64DataObject();
                     uint64DataObject.IsDeviceParameter = true;
                     uint64DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(uint64DataObject);
                     break;
-                case eValueType.UNSIGNED_8:
+                case eValueType.U8:
                     var uint8DataObject = new EDDU8DataObject();
                     uint8DataObject.IsDeviceParameter = true;
                     uint8DataObject.Parent = communicationParent;
                     communicationFilter = ProtocolSpecific.Communication.GetFiltersFor(uint8DataObject);
                     break;
-                // OCTET and KOCTETS both map to a byte array data object.
-                case eValueType.OCTET:
-                case eValueType.KOCTETS:
+                // A byte array maps to a byte array data object.
+                case eValueType.ByteArray:
                     var byteArrayDataObject = new EDDByteArrayDataObject();
                     byteArrayDataObject.IsDeviceParameter = true;
                     byteArrayDataObject.Parent = communicationParent;
@@ -242,25 +242,25 @@ namespace BribeVik.xDEH.Communication
             switch (stringType)
             {
                 case stringType.ASCII:
-                    returnValue = eValueType.STRING_ASCII;
+                    returnValue = eValueType.StringASCII;
                     break;
                 case stringType.BITSTRING:
-                    returnValue = eValueType.STRING_BITSTRING;
+                    returnValue = eValueType.StringBITSTRING;
                     break;
                 case stringType.EUC:
-                    returnValue = eValueType.STRING_EUC;
+                    returnValue = eValueType.StringEUC;
                     break;
                 case stringType.OCTET:
-                    returnValue = eValueType.STRING_OCTET;
+                    returnValue = eValueType.StringOCTET;
                     break;
                 case stringType.PACKED_ASCII:
-                    returnValue = eValueType.STRING_PACKED_ASCII;
+                    returnValue = eValueType.StringPACKED_ASCII;
                     break;
                 case stringType.PASSWORD:
-                    returnValue = eValueType.STRING_PASSWORD;
+                    returnValue = eValueType.StringPASSWORD;
                     break;
                 case stringType.VISIBLE:
-                    returnValue = eValueType.STRING_VISIBLE;
+                    returnValue = eValueType.StringVISIBLE;
                     break;
             }
             return returnValue;

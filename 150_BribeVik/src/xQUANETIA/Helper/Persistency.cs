@@ -1,4 +1,4 @@
-namespace BribeVik.xQUANETIA.Helper
+namespace BribeVik.xDEH.Helper
 {
   using System;
   using System.Collections.Generic;
@@ -10,14 +10,12 @@ namespace BribeVik.xQUANETIA.Helper
   using BrinoLin.Extension.DataTypes;
   using BrinoLin.Extension.EDDDataTypes;
   using BrinoLin.Extension.Services;
-  using BrinoLin.Extension.Services.Interfaces;
   using BrinoLin.Services.Application.DataAccess;
   using BrinoLin.Infrastructure.DesignByContract;
-  using BrinoLin.Infrastructure.Log;
+  using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+  using ValueHelper = BrinoLin.Extension.EDDDataTypes.ValueHelper;
 
   using LANLAVAN.DeviceModel.DataAccess;
-  using DevCom = LANLAVAN.DeviceModel.DataAccess.EDDDataObjects.Communication;
-  using EDDDAtaObjects = LANLAVAN.DeviceModel.DataAccess.EDDDataObjects;
   using DODAObjects = BrinoLin.Extension.Frameworks.DataObjects;
 
   /// <summary>
@@ -28,7 +26,7 @@ namespace BribeVik.xQUANETIA.Helper
     /// <summary>
     /// For logging.
     /// </summary>
-    private const string Logger = "BribeVik.xQUANETIA.Helper.Persistency";
+    private const string Logger = "BribeVik.xDEH.Helper.Persistency";
 
     /// <summary>
 		/// Gets the persistency out of the <paramref name="data"/>.
@@ -36,7 +34,7 @@ namespace BribeVik.xQUANETIA.Helper
 		/// <param name="data">Data read from the device.</param>
 		/// <param name="order">Order of the parameter within the write list.</param>
 		/// <returns>Serialized <paramref name="data"/>.</returns>
-    public static BribeVik.xQUANETIA.Schemas.QUANETIA_WriteList.ParameterType GetPersistency(
+    public static BribeVik.xDEH.Schemas.DEH_WriteList.ParameterType GetPersistency(
       DataAccessService.WriteRequestData data,
       int order)
 		{
@@ -44,11 +42,11 @@ namespace BribeVik.xQUANETIA.Helper
 			// order number is stored as text so entries can be replayed in their saved sequence.
 			// The element choice and the item are both taken from the same value type, so they
 			// always agree.
-			BribeVik.xQUANETIA.Schemas.QUANETIA_WriteList.ParameterType ret = new Schemas.QUANETIA_WriteList.ParameterType()
+			BribeVik.xDEH.Schemas.DEH_WriteList.ParameterType ret = new Schemas.DEH_WriteList.ParameterType()
 			{
 				Name = data.DataObjectReference.ToString(),
 				Order = order.ToString(),
-				ItemElementName = Convert.ToItemChoiceTypeOfWriteList(data.Value.GetValueType()),
+				ItemElementName = Convert.ToItemChoiceTypeOfWriteList(ValueHelper.GetValueType(data.Value)),
 				Item = Persistency.GetPersistency_WriteList(data.Value)
 			};
 
@@ -86,22 +84,22 @@ namespace BribeVik.xQUANETIA.Helper
 			// Which branch runs depends on the value type reported by the value itself, not on its
 			// runtime class. The scaled-float branches below still cast to the concrete class and
 			// then read from it.
-			eValueType type = value.GetValueType();
+			eValueType type = ValueHelper.GetValueType(value);
 			switch (type)
 			{
-				case eValueType.Int8:
-				case eValueType.Int16:
-				case eValueType.S32:
-				case eValueType.S64:
-				case eValueType.Unsigned8:
-				case eValueType.Unsigned16:
+				case eValueType.I8:
+				case eValueType.I16:
+				case eValueType.I32:
+				case eValueType.I64:
+				case eValueType.U8:
+				case eValueType.U16:
 				case eValueType.U32:
 				case eValueType.U64:
-				case eValueType.Single:
+				case eValueType.Float:
 				case eValueType.ByteArray:
 				case eValueType.IP4:
 				case eValueType.Duration:
-				case eValueType.OpaqueType:
+				case eValueType.Double:
 					{
 						// For these scalar types the serializer's text content is already the
 						// persisted form. It is stored as a plain string and read back the same
@@ -110,12 +108,12 @@ namespace BribeVik.xQUANETIA.Helper
 						break;
 					}
 
-				case eValueType.String:
-				case eValueType.Iso_8859_1:
+				case eValueType.STRING:
+				case eValueType.StringASCII:
 					{
 						// Length and Type are marked as not specified, so only the text is
 						// written. Any length limit is not kept in the file.
-						Schemas.Crossplatform_QUANETIASchema_V2.EDDStringType persistancy = new Schemas.Crossplatform_QUANETIASchema_V2.EDDStringType();
+						Schemas.Crossplatform_DEHSchema_V2.EDDStringType persistancy = new Schemas.Crossplatform_DEHSchema_V2.EDDStringType();
 						persistancy.LengthSpecified = false;
 						persistancy.TypeSpecified = false;
 						persistancy.Value = xmlElement.InnerText;
@@ -158,7 +156,7 @@ namespace BribeVik.xQUANETIA.Helper
 
 				case eValueType.Date:
 					{
-						Schemas.Crossplatform_QUANETIASchema_V2.EDDDateType persistancy = new Schemas.Crossplatform_QUANETIASchema_V2.EDDDateType();
+						Schemas.Crossplatform_DEHSchema_V2.EDDDateType persistancy = new Schemas.Crossplatform_DEHSchema_V2.EDDDateType();
 						// Each child element must exist in the serialized XML. If one is missing,
 						// Item(0) returns null and reading InnerText throws.
 						persistancy.Year = xmlElement.GetElementsByTagName("Year").Item(0).InnerText;
@@ -171,7 +169,7 @@ namespace BribeVik.xQUANETIA.Helper
 					}
 				case eValueType.Time:
 					{
-						Schemas.Crossplatform_QUANETIASchema_V2.EDDTimeType persistancy = new Schemas.Crossplatform_QUANETIASchema_V2.EDDTimeType();
+						Schemas.Crossplatform_DEHSchema_V2.EDDTimeType persistancy = new Schemas.Crossplatform_DEHSchema_V2.EDDTimeType();
 						persistancy.Value = xmlElement.InnerText;
 						// The serializer must write a HideDate attribute that holds a parsable
 						// boolean, or Boolean.Parse throws. HideDateSpecified is then always set,
@@ -185,7 +183,7 @@ namespace BribeVik.xQUANETIA.Helper
 					}
 				case eValueType.DateAndTime:
 					{
-						Schemas.Crossplatform_QUANETIASchema_V2.EDDDateAndTimeType persistancy = new Schemas.Crossplatform_QUANETIASchema_V2.EDDDateAndTimeType();
+						Schemas.Crossplatform_DEHSchema_V2.EDDDateAndTimeType persistancy = new Schemas.Crossplatform_DEHSchema_V2.EDDDateAndTimeType();
 						persistancy.Year = xmlElement.GetElementsByTagName("Year").Item(0).InnerText;
 						persistancy.BaseYear = xmlElement.GetElementsByTagName("BaseYear").Item(0).InnerText;
 						persistancy.Month = xmlElement.GetElementsByTagName("Month").Item(0).InnerText;
@@ -202,7 +200,7 @@ namespace BribeVik.xQUANETIA.Helper
 					}
 				case eValueType.TimeValue:
 					{
-						Schemas.Crossplatform_QUANETIASchema_V2.TimeValueType persistancy = new Schemas.Crossplatform_QUANETIASchema_V2.TimeValueType();
+						Schemas.Crossplatform_DEHSchema_V2.TimeValueType persistancy = new Schemas.Crossplatform_DEHSchema_V2.TimeValueType();
 						persistancy.BaseDate = xmlElement.GetElementsByTagName("BaseDate").Item(0).InnerText;
 						persistancy.TimeValue = xmlElement.GetElementsByTagName("TimeValue").Item(0).InnerText;
 
@@ -212,11 +210,11 @@ namespace BribeVik.xQUANETIA.Helper
 					}
 
 				// Get all non IPersistenceSerializer types.
-				case eValueType.Undefined:
-				// Enumerations have no persisted form here. They fall through with a null result,
-				// as does any unknown type.
-				case eValueType.Enumeration:
-				case eValueType.BitEnumeration:
+				case eValueType.NoValue:
+				// Menus and methods have no persisted form here. They fall through with a null
+				// result, as does any unknown type.
+				case eValueType.Menu:
+				case eValueType.Method:
 					{
 						DbC.Fail("BribeVik.Infrastructure.GetPersistency", "There is no persistency defined for this type: " + type);
 						break;
@@ -237,7 +235,7 @@ namespace BribeVik.xQUANETIA.Helper
 		/// </summary>
 		/// <param name="value">VariableType indended to deserialize.</param>
 		/// <returns>Deserialized <paramref name="value"/>.</returns>
-    public static BrinoLinValue GetPersistency(Schemas.Crossplatform_QUANETIASchema_V2.VariableType value)
+    public static BrinoLinValue GetPersistency(Schemas.Crossplatform_DEHSchema_V2.VariableType value)
 		{
 			// Reverses GetPersistency(BrinoLinValue) for entries of the exchange file. The choice
 			// element name decides which value class rebuilds the value from a scratch XML
@@ -248,7 +246,7 @@ namespace BribeVik.xQUANETIA.Helper
 
 			switch (value.ItemElementName)
 			{
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_ByteArrayValue:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_ByteArrayValue:
 	        {
             // If Item is not a string, "as" yields null. The deserializer then receives an element
             // with no text.
@@ -259,11 +257,11 @@ namespace BribeVik.xQUANETIA.Helper
             break;
           }
 
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_Date:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_Date:
           {
             // The child elements recreate the XML shape that the serializer wrote, so that the
             // value's own Deserialize can read it back.
-            Schemas.Crossplatform_QUANETIASchema_V2.EDDDateType date = value.Item as Schemas.Crossplatform_QUANETIASchema_V2.EDDDateType;
+            Schemas.Crossplatform_DEHSchema_V2.EDDDateType date = value.Item as Schemas.Crossplatform_DEHSchema_V2.EDDDateType;
             XmlElement node;
 
             node = xmlElement.OwnerDocument.CreateElement("Year");
@@ -283,9 +281,9 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_DateTime:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_DateTime:
           {
-            Schemas.Crossplatform_QUANETIASchema_V2.EDDDateAndTimeType dateAndTime = value.Item as Schemas.Crossplatform_QUANETIASchema_V2.EDDDateAndTimeType;
+            Schemas.Crossplatform_DEHSchema_V2.EDDDateAndTimeType dateAndTime = value.Item as Schemas.Crossplatform_DEHSchema_V2.EDDDateAndTimeType;
             XmlElement node;
 
             // Every field written by the serializing side is rebuilt here. A field added on one
@@ -331,7 +329,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_Duration:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_Duration:
           {
             xmlElement.InnerText = value.Item as string;
             EDDDuration persistancy = new EDDDuration();
@@ -339,7 +337,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_F32:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_F32:
           {
             xmlElement.InnerText = value.Item as string;
             FloatValue persistancy = new FloatValue();
@@ -347,7 +345,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_F64:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_F64:
           {
             xmlElement.InnerText = value.Item as string;
             DoubleValue persistancy = new DoubleValue();
@@ -355,7 +353,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_IP4:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_IP4:
           {
             xmlElement.InnerText = value.Item as string;
             IP4Value persistancy = new IP4Value();
@@ -363,7 +361,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_KF32:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_KF32:
           {
             // Expects the layout written by GetPersistency: at least 5 bytes, with the float in
             // bytes 0 to 3 and the decimal places in byte 4. A shorter array throws. BitConverter
@@ -375,7 +373,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_KF64:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_KF64:
           {
             byte[] valueByte = System.Convert.FromBase64String(value.Item as string);
             // Expects at least 9 bytes: the double in bytes 0 to 7 and the decimal places in byte
@@ -386,7 +384,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_S16:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_S16:
           {
             xmlElement.InnerText = value.Item as string;
             I16Value persistancy = new I16Value();
@@ -394,7 +392,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_S32:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_S32:
           {
             xmlElement.InnerText = value.Item as string;
             I32Value persistancy = new I32Value();
@@ -402,7 +400,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_S64:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_S64:
           {
             xmlElement.InnerText = value.Item as string;
             I64Value persistancy = new I64Value();
@@ -410,7 +408,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_S8:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_S8:
           {
             xmlElement.InnerText = value.Item as string;
             I8Value persistancy = new I8Value();
@@ -418,11 +416,11 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_String:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_String:
           {
             // In this schema a string is wrapped in an EDDStringType, and only its Value is used.
             // In the write-list schema the same value is a bare string.
-            Schemas.Crossplatform_QUANETIASchema_V2.EDDStringType str = value.Item as Schemas.Crossplatform_QUANETIASchema_V2.EDDStringType;
+            Schemas.Crossplatform_DEHSchema_V2.EDDStringType str = value.Item as Schemas.Crossplatform_DEHSchema_V2.EDDStringType;
 
             xmlElement.InnerText = str.Value;
             StringValue persistancy = new StringValue();
@@ -430,9 +428,9 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_Time:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_Time:
           {
-            Schemas.Crossplatform_QUANETIASchema_V2.EDDTimeType time = value.Item as Schemas.Crossplatform_QUANETIASchema_V2.EDDTimeType;
+            Schemas.Crossplatform_DEHSchema_V2.EDDTimeType time = value.Item as Schemas.Crossplatform_DEHSchema_V2.EDDTimeType;
 
             // A separate "Time" element is passed to Deserialize instead of the container, because
             // the serialized time keeps its value as text and HideDate as an attribute on that
@@ -454,9 +452,9 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_TimeValue:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_TimeValue:
           {
-            Schemas.Crossplatform_QUANETIASchema_V2.TimeValueType timeValue = value.Item as Schemas.Crossplatform_QUANETIASchema_V2.TimeValueType;
+            Schemas.Crossplatform_DEHSchema_V2.TimeValueType timeValue = value.Item as Schemas.Crossplatform_DEHSchema_V2.TimeValueType;
             XmlElement node;
             node = xmlElement.OwnerDocument.CreateElement("BaseDate");
             node.InnerText = timeValue.BaseDate;
@@ -471,7 +469,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_U16:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_U16:
           {
             xmlElement.InnerText = value.Item as string;
             U16Value persistancy = new U16Value();
@@ -479,7 +477,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_U32:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_U32:
           {
             xmlElement.InnerText = value.Item as string;
             U32Value persistancy = new U32Value();
@@ -487,7 +485,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_U64:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_U64:
           {
             xmlElement.InnerText = value.Item as string;
             U64Value persistancy = new U64Value();
@@ -495,7 +493,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.Crossplatform_QUANETIASchema_V2.ItemChoiceType.val_U8:
+        case Schemas.Crossplatform_DEHSchema_V2.ItemChoiceType.val_U8:
           {
             xmlElement.InnerText = value.Item as string;
             U8Value persistancy = new U8Value();
@@ -518,7 +516,7 @@ namespace BribeVik.xQUANETIA.Helper
 		/// </summary>
 		/// <param name="value">VariableType indended to deserialize.</param>
 		/// <returns>Deserialized <paramref name="value"/>.</returns>
-    public static BrinoLinValue GetPersistency(Schemas.QUANETIA_WriteList.ParameterType value)
+    public static BrinoLinValue GetPersistency(Schemas.DEH_WriteList.ParameterType value)
 		{
 			// Same mapping as the overload above, but for write-list entries, whose types sit in
 			// the write-list schema namespace. Changes to one switch usually need the same change
@@ -529,7 +527,7 @@ namespace BribeVik.xQUANETIA.Helper
 
 			switch (value.ItemElementName)
 			{
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_ByteArrayValue:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_ByteArrayValue:
 	        {
             xmlElement.InnerText = value.Item as string;
             ByteArrayValue persistancy = new ByteArrayValue();
@@ -538,9 +536,9 @@ namespace BribeVik.xQUANETIA.Helper
             break;
           }
 
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_Date:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_Date:
           {
-            Schemas.QUANETIA_WriteList.EDDDateType date = value.Item as Schemas.QUANETIA_WriteList.EDDDateType;
+            Schemas.DEH_WriteList.EDDDateType date = value.Item as Schemas.DEH_WriteList.EDDDateType;
             XmlElement node;
 
             node = xmlElement.OwnerDocument.CreateElement("Year");
@@ -560,9 +558,9 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_DateTime:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_DateTime:
           {
-            Schemas.QUANETIA_WriteList.EDDDateAndTimeType dateAndTime = value.Item as Schemas.QUANETIA_WriteList.EDDDateAndTimeType;
+            Schemas.DEH_WriteList.EDDDateAndTimeType dateAndTime = value.Item as Schemas.DEH_WriteList.EDDDateAndTimeType;
             XmlElement node;
 
             node = xmlElement.OwnerDocument.CreateElement("BaseYear");
@@ -606,7 +604,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_Duration:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_Duration:
           {
             xmlElement.InnerText = value.Item as string;
             EDDDuration persistancy = new EDDDuration();
@@ -614,7 +612,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_F32:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_F32:
           {
             xmlElement.InnerText = value.Item as string;
             FloatValue persistancy = new FloatValue();
@@ -622,7 +620,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_F64:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_F64:
           {
             xmlElement.InnerText = value.Item as string;
             DoubleValue persistancy = new DoubleValue();
@@ -630,7 +628,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_IP4:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_IP4:
           {
             xmlElement.InnerText = value.Item as string;
             IP4Value persistancy = new IP4Value();
@@ -638,7 +636,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_KF32:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_KF32:
           {
             byte[] valueByte = System.Convert.FromBase64String(value.Item as string);
             float valueSingle = BitConverter.ToSingle(valueByte, 0);
@@ -647,7 +645,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_KF64:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_KF64:
           {
             byte[] valueByte = System.Convert.FromBase64String(value.Item as string);
             double valueDouble = BitConverter.ToDouble(valueByte, 0);
@@ -656,7 +654,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_S16:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_S16:
           {
             xmlElement.InnerText = value.Item as string;
             I16Value persistancy = new I16Value();
@@ -664,7 +662,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_S32:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_S32:
           {
             xmlElement.InnerText = value.Item as string;
             I32Value persistancy = new I32Value();
@@ -672,7 +670,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_S64:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_S64:
           {
             xmlElement.InnerText = value.Item as string;
             I64Value persistancy = new I64Value();
@@ -680,7 +678,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_S8:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_S8:
           {
             xmlElement.InnerText = value.Item as string;
             I8Value persistancy = new I8Value();
@@ -688,7 +686,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_String:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_String:
           {
             // Unlike the exchange-file schema, write-list strings are stored as plain text.
             // GetPersistency_WriteList unwraps EDDStringType to produce exactly this form.
@@ -698,9 +696,9 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_Time:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_Time:
           {
-            Schemas.QUANETIA_WriteList.EDDTimeType time = value.Item as Schemas.QUANETIA_WriteList.EDDTimeType;
+            Schemas.DEH_WriteList.EDDTimeType time = value.Item as Schemas.DEH_WriteList.EDDTimeType;
 
             // As in the exchange-file case, the time is rebuilt on its own "Time" element, which
             // is what EDDTime deserializes from.
@@ -719,9 +717,9 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_TimeValue:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_TimeValue:
           {
-            Schemas.QUANETIA_WriteList.TimeValueType timeValue = value.Item as Schemas.QUANETIA_WriteList.TimeValueType;
+            Schemas.DEH_WriteList.TimeValueType timeValue = value.Item as Schemas.DEH_WriteList.TimeValueType;
             XmlElement node;
             node = xmlElement.OwnerDocument.CreateElement("BaseDate");
             node.InnerText = timeValue.BaseDate;
@@ -736,7 +734,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_U16:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_U16:
           {
             xmlElement.InnerText = value.Item as string;
             U16Value persistancy = new U16Value();
@@ -744,7 +742,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_U32:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_U32:
           {
             xmlElement.InnerText = value.Item as string;
             U32Value persistancy = new U32Value();
@@ -752,7 +750,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_U64:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_U64:
           {
             xmlElement.InnerText = value.Item as string;
             U64Value persistancy = new U64Value();
@@ -760,7 +758,7 @@ namespace BribeVik.xQUANETIA.Helper
 
             break;
           }
-        case Schemas.QUANETIA_WriteList.ItemChoiceType.val_U8:
+        case Schemas.DEH_WriteList.ItemChoiceType.val_U8:
           {
             xmlElement.InnerText = value.Item as string;
             U8Value persistancy = new U8Value();
@@ -795,12 +793,12 @@ namespace BribeVik.xQUANETIA.Helper
 			if (ret is string)
 			{
 			}
-			else if (ret is Schemas.Crossplatform_QUANETIASchema_V2.EDDDateAndTimeType)
+			else if (ret is Schemas.Crossplatform_DEHSchema_V2.EDDDateAndTimeType)
 			{
 				// All nine fields are copied one by one. A field added to either schema type has
 				// to be added here as well, or it is silently dropped from the write list.
-				Schemas.Crossplatform_QUANETIASchema_V2.EDDDateAndTimeType value2 = ret as Schemas.Crossplatform_QUANETIASchema_V2.EDDDateAndTimeType;
-				Schemas.QUANETIA_WriteList.EDDDateAndTimeType retNew = new Schemas.QUANETIA_WriteList.EDDDateAndTimeType();
+				Schemas.Crossplatform_DEHSchema_V2.EDDDateAndTimeType value2 = ret as Schemas.Crossplatform_DEHSchema_V2.EDDDateAndTimeType;
+				Schemas.DEH_WriteList.EDDDateAndTimeType retNew = new Schemas.DEH_WriteList.EDDDateAndTimeType();
 				retNew.BaseYear = value2.BaseYear;
 				retNew.DayOfMonth = value2.DayOfMonth;
 				retNew.DayOfWeek = value2.DayOfWeek;
@@ -813,38 +811,38 @@ namespace BribeVik.xQUANETIA.Helper
 
 				ret = retNew;
 			}
-			else if (ret is Schemas.Crossplatform_QUANETIASchema_V2.EDDDateType)
+			else if (ret is Schemas.Crossplatform_DEHSchema_V2.EDDDateType)
 			{
-				Schemas.Crossplatform_QUANETIASchema_V2.EDDDateType value2 = ret as Schemas.Crossplatform_QUANETIASchema_V2.EDDDateType;
-				Schemas.QUANETIA_WriteList.EDDDateType retNew = new Schemas.QUANETIA_WriteList.EDDDateType();
+				Schemas.Crossplatform_DEHSchema_V2.EDDDateType value2 = ret as Schemas.Crossplatform_DEHSchema_V2.EDDDateType;
+				Schemas.DEH_WriteList.EDDDateType retNew = new Schemas.DEH_WriteList.EDDDateType();
 				retNew.Day = value2.Day;
 				retNew.Month = value2.Month;
 				retNew.Year = value2.Year;
 
 				ret = retNew;
 			}
-			else if (ret is Schemas.Crossplatform_QUANETIASchema_V2.TimeValueType)
+			else if (ret is Schemas.Crossplatform_DEHSchema_V2.TimeValueType)
 			{
-				Schemas.Crossplatform_QUANETIASchema_V2.TimeValueType value2 = ret as Schemas.Crossplatform_QUANETIASchema_V2.TimeValueType;
-				Schemas.QUANETIA_WriteList.TimeValueType retNew = new Schemas.QUANETIA_WriteList.TimeValueType();
+				Schemas.Crossplatform_DEHSchema_V2.TimeValueType value2 = ret as Schemas.Crossplatform_DEHSchema_V2.TimeValueType;
+				Schemas.DEH_WriteList.TimeValueType retNew = new Schemas.DEH_WriteList.TimeValueType();
 				retNew.BaseDate = value2.BaseDate;
 				retNew.TimeValue = value2.TimeValue;
 
 				ret = retNew;
 			}
-			else if (ret is Schemas.Crossplatform_QUANETIASchema_V2.EDDTimeType)
+			else if (ret is Schemas.Crossplatform_DEHSchema_V2.EDDTimeType)
 			{
-				Schemas.Crossplatform_QUANETIASchema_V2.EDDTimeType value2 = ret as Schemas.Crossplatform_QUANETIASchema_V2.EDDTimeType;
-				Schemas.QUANETIA_WriteList.EDDTimeType retNew = new Schemas.QUANETIA_WriteList.EDDTimeType();
+				Schemas.Crossplatform_DEHSchema_V2.EDDTimeType value2 = ret as Schemas.Crossplatform_DEHSchema_V2.EDDTimeType;
+				Schemas.DEH_WriteList.EDDTimeType retNew = new Schemas.DEH_WriteList.EDDTimeType();
 				retNew.HideDate = value2.HideDate;
 				retNew.HideDateSpecified = value2.HideDateSpecified;
 				retNew.Value = value2.Value;
 
 				ret = retNew;
 			}
-			else if (ret is Schemas.Crossplatform_QUANETIASchema_V2.EDDStringType)
+			else if (ret is Schemas.Crossplatform_DEHSchema_V2.EDDStringType)
 			{
-				Schemas.Crossplatform_QUANETIASchema_V2.EDDStringType value2 = ret as Schemas.Crossplatform_QUANETIASchema_V2.EDDStringType;
+				Schemas.Crossplatform_DEHSchema_V2.EDDStringType value2 = ret as Schemas.Crossplatform_DEHSchema_V2.EDDStringType;
 				// The write list stores strings without the wrapper. The Length and Type settings
 				// of the wrapper are not carried over.
 				ret = value2.Value;

@@ -7,6 +7,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
     {
         Unknown,
         StandardDEH,
-        ReducedDEH
+        ReducedDEH,
+        xDEH
     }
 }
