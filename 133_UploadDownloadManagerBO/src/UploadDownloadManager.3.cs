@@ -1,4 +1,7 @@
 using UploadDownloadManagerBO.Data;
+using LANLAVAN.DeviceModel.DataAccess.Common;
+using DataAccessService = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using FunctionExecutionService = BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using UploadDownloadManagerBO.Manager;
 using System;
 using BrinoLin.Infrastructure.DesignByContract;

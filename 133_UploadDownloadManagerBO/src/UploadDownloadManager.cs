@@ -130,7 +130,7 @@ namespace UploadDownloadManagerBO
         private BrinoLin.Services.Application.Communication.UploadDownloadService.IUploadDownloadServer currentUploadDownloadServer;
 
         /// <summary>The ident data of the device</summary>
-        private BribeVik.Managers.IdentDataManager identData;
+        private global::BribeVik.Managers.IdentDataManager identData;
 
         /// <summary>The data object holding the UDL status</summary>
         private BrinoLin.Frameworks.BasicDataObjects.U16DataObject udlStatus;
@@ -829,13 +829,13 @@ namespace UploadDownloadManagerBO
         /// <param name="filename">file name as string holding path</param>
         /// <param name="directoryname">file directory name as string</param>
         /// <returns>Content of file</returns>
-        internal BribeVik.Content Check_File(string filename, string directoryname)
+        internal global::BribeVik.Content Check_File(string filename, string directoryname)
         {
             // The directory and file name are joined with Path.Combine before loading. For
             // example, "dir" and "a.deh" give "dir\a.deh" on Windows.
             string fileIn = System.IO.Path.Combine(directoryname, filename);
 
-            BribeVik.Content ffContent = BribeVik.LoadFrom.File(fileIn) as BribeVik.Content;
+            global::BribeVik.Content ffContent = global::BribeVik.LoadFrom.File(fileIn) as global::BribeVik.Content;
 
             return this.Check_File(ffContent, fileIn);
         }
@@ -843,9 +843,9 @@ namespace UploadDownloadManagerBO
         /// <summary>Check file for version and manufatcurer ID</summary>
         /// <param name="bribeVik">bribeVik as byte array</param>
         /// <returns>Content of file</returns>
-        internal BribeVik.Content Check_File(byte[] bribeVik)
+        internal global::BribeVik.Content Check_File(byte[] bribeVik)
         {
-            BribeVik.Content ffContent = BribeVik.LoadFrom.ByteArray(bribeVik) as BribeVik.Content;
+            global::BribeVik.Content ffContent = global::BribeVik.LoadFrom.ByteArray(bribeVik) as global::BribeVik.Content;
 
             // A byte array has no path, so this fixed text stands in for the file name in any
             // later messages.

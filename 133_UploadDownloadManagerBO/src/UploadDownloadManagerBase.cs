@@ -91,10 +91,10 @@ namespace UploadDownloadManagerBO
             currentState = State.NotInitialized;
         }
  
-        [CoRoutine]
+        [Sequence]
         protected abstract void Sequence_Initialize(SequenceContext context);
 
-        [CoRoutine]
+        [Sequence]
         protected abstract void Sequence_ShutDown(SequenceContext context);
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace UploadDownloadManagerBO
             return waitStill;
         }
  
-        [CoRoutine]
+        [Sequence]
         private void Sequence_InitializeBase(SequenceContext context) 
         {
             this.Sequence_Initialize(context.NewChild());
@@ -241,7 +241,7 @@ namespace UploadDownloadManagerBO
             waitingTasksRequestIds.Clear();
         }
 
-        [CoRoutine]
+        [Sequence]
         private void Sequence_ShutDownBase(SequenceContext context) 
         {
             this.Sequence_ShutDown(context.NewChild());
