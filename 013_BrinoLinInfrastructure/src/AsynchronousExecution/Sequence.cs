@@ -25,7 +25,17 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		/// The sequence runs on the application thread that calls it; its next block needs no
 		/// synchronization.
 		/// </summary>
-		ApplicationThreadInvoke = 4
+		ApplicationThreadInvoke = 4,
+		Atomic,
+		Full,
+		None,
+		Sequential,
+		SynchronousAndAsynchronousContinuation,
+		Default,
+		QueuedAsynchronous,
+		FunctionGenerator,
+		Interleaved,
+		Asynchronous
 	}
 
 	namespace Implementation
