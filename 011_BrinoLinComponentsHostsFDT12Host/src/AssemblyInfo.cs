@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using BrinoLin.Components.Hosts.FDT12Host.BaseFilter;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
@@ -14,3 +15,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 [assembly: ModuleConfig("FrameApplications.DRAVEVIO_800xA")]
 [assembly: ModuleConfig("FrameApplications.DRAVEVIO_CBF")]
 [assembly: ModuleConfig("FrameApplications.Honeywell_FDM")]
+
+// The DTM transparent proxy runs the host's direct execution for peer DTMs (DtmProxy).
+[assembly: InternalsVisibleTo("BrinoLin.Components.DTMTransparentProxy")]

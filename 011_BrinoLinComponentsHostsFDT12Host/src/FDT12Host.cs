@@ -48,7 +48,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
     #endregion
     [ComVisible(false)]
     [Host]
-    public sealed class FDT12Host : IDisposable, IDtmCalls, IDtm, IDtmInformation, IDtmParameter,
+    public sealed class FDT12Host : MarshalByRefObject, IDisposable, IDtmCalls, IDtm, IDtmInformation, IDtmParameter,
                                     IDtmActiveXInformation, IDtmDirectExecution,
                                     IFdtEvents, IFdtCommunicationEvents,
                                     IDtmDocumentation, IDtmOnlineParameter, IDtmApplication, IFDTXmlValidator, IDefaultPersistentValue

@@ -31,7 +31,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
     /// This class it the entry point to reach an dtm interface which is located in another appdomain
     /// and has an diffrent thread identifier, what's not a good idea :(
     /// </summary>
-    public class FDTChannel : IFdtChannel, IFdtChannelActiveXInformation
+    public class FDTChannel : MarshalByRefObject, IFdtChannel, IFdtChannelActiveXInformation
     {
         /// <summary>
         /// Service container that contains the service interfaces of the DTM

@@ -1,85 +1,138 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BrinoLin.Components.Hosts.FDT12Host;
-using BrinoLin.Infrastructure.Threading;
+using Jigfdt.COMInterop;
+using Jigfdt.Fdt100;
+using Microsoft.Deployment.WindowsInstaller;
+using Microsoft.Win32;
 
 namespace StandInFrame
 {
     /// <summary>
     /// Example: does the part of the FDT 1.2 frame application, which is not part of this program, in
-    /// the start of one DTM and no more: it creates FDT12Host on its STA thread with a Control as the
-    /// host's ISynchronizeInvoke, hands it the frame callbacks (Environment), starts a new instance of
-    /// a device application (InitNew) and releases it again (PrepareToRelease).
+    /// the start of one DTM and no more. A setup first registers the DTM (122's WriteFDTHOSTToRegistry); the frame
+    /// then creates it as COM does, through the class factory of its registered ProgID, and calls it only through
+    /// the FDT interfaces: IPersistPropertyBag.InitNew, Environment, InitNew, GetParameters, Save and
+    /// PrepareToRelease up to OnPreparedToRelease; a second DTM loads the saved data, saves and is released.
     /// Usage: StandInFrame [device application folder, default Device.Example]
     /// </summary>
     internal static class Program
     {
         private const string ProgId = "StandInFrame.Example";
+        private const string ClassId = "{5D1C0E52-7A0C-4D43-9B0E-2C3F1D6A8E11}";
         private const string SystemTag = "TAG1";
 
         [STAThread]
         private static int Main(string[] args)
         {
             string deviceApplication = args.Length > 0 ? args[0] : "Device.Example";
-            string hostPath = typeof(FDT12Host).Assembly.Location;
+            Register(ClassId, ProgId);
 
-            using (Control invoker = new Control())
-            {
-                // The handle binds the control to this thread, where BeginInvoke calls then run.
-                invoker.CreateControl();
-                IntPtr handle = invoker.Handle;
-
-                // A new instance is saved; a second DTM loads what the first saved.
-                byte[] data;
-                bool released = Run(invoker, hostPath, deviceApplication, null, out data);
-                Console.WriteLine("Saved: {0} bytes", data == null ? 0 : data.Length);
-                byte[] reloaded;
-                released &= data != null && Run(invoker, hostPath, deviceApplication, data, out reloaded);
-                return released ? 0 : 1;
-            }
+            // A new instance is saved; a second DTM loads what the first saved.
+            PropertyBag bag = new PropertyBag();
+            bool released = Run(deviceApplication, null, bag);
+            released &= Run(deviceApplication, bag, new PropertyBag());
+            return released ? 0 : 1;
         }
 
         /// <summary>
-        /// One DTM from its creation to its release: Environment, then InitNew (a new instance) or Load (the
-        /// given data, handed over before Environment as IPersistXXX.Load does), Save and PrepareToRelease.
+        /// What the DTM's setup does: its installer action registers the DTM for the class factory of the proxy.
         /// </summary>
-        private static bool Run(Control invoker, string hostPath, string deviceApplication, byte[] load, out byte[] data)
+        internal static void Register(string classId, string progId)
         {
-            Frame frame = new Frame(Path.Combine(Path.GetDirectoryName(hostPath), "FDTSchemas"));
-            FDT12Host host = new FDT12Host(hostPath, ProgId, invoker, (int)Win32Threading.GetCurrentThreadId(), "1.0", DateTime.Now.ToString("s"));
-            try
+            string hostPath = typeof(FDT12Host).Assembly.Location;
+            Type factory = typeof(BrinoLin.Components.Hosts.FDT12Host.DTMClassFactory);
+            Session session = new Session(new Dictionary<string, string>
             {
-                if (load != null)
-                {
-                    host.SetPersistentData(new object[] { load }, deviceApplication);
-                    Console.WriteLine("Load({0} bytes)", load.Length);
-                }
-                Console.WriteLine("Environment: {0}", host.Environment(SystemTag, frame));
-                if (load == null)
-                {
-                    Console.WriteLine("InitNew({0}): {1}", deviceApplication, host.InitNew(deviceApplication));
-                }
-                string parameters = host.GetParameters("");
-                Console.WriteLine("GetParameters: {0}", parameters == null ? "null" : parameters.Length + " characters");
-                data = host.Save();
-                Console.WriteLine("Save: {0} bytes", data == null ? 0 : data.Length);
-                Console.WriteLine("PrepareToRelease: {0}", host.PrepareToRelease());
+                { "ProgId", progId }, { "ClassId", classId }, { "Name", "Example DTM" }, { "Vendor", "Example" },
+                { "Version", "1.0" }, { "Date", "2026-01-01" }, { "AssemblyPath", hostPath },
+                { "ProxyClass", factory.FullName }, { "ProxyAssembly", factory.Assembly.FullName }, { "ProxyCodeBase", factory.Assembly.Location },
+                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmActiveXInformation;IDtmChannel;IFdtCommunicationEvents;IDtmDocumentation;IDtmOnlineParameter;IDtmApplication" }
+            });
+            Console.WriteLine("WriteFDTHOSTToRegistry: {0}", WelraDor.CustomActions.WriteFDTHOSTToRegistry(session));
+        }
 
-                // The release ends asynchronously with OnPreparedToRelease; calls for this thread
-                // arrive as window messages.
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
-                {
-                    Application.DoEvents();
-                }
-                Console.WriteLine("Prepared to release: {0}", frame.PreparedToRelease.WaitOne(0));
-            }
-            finally
+        /// <summary>
+        /// What COM does for CoCreateInstance(ProgID): the CLSID of the ProgID, the class factory that its
+        /// InprocServer32 names (created for that CLSID), its CreateInstance.
+        /// </summary>
+        internal static object CreateDtm(string progId)
+        {
+            string classId = (string)Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null);
+            string server = @"HKEY_CLASSES_ROOT\CLSID\" + classId + @"\InprocServer32";
+            Assembly assembly = Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null));
+            IClassFactory factory = (IClassFactory)assembly.CreateInstance((string)Registry.GetValue(server, "Class", null), false,
+                BindingFlags.Default, null, new object[] { classId }, null, null);
+            Guid iidIUnknown = new Guid("00000000-0000-0000-C000-000000000046");
+            IntPtr unknown = IntPtr.Zero;
+            Marshal.ThrowExceptionForHR(factory.CreateInstance(IntPtr.Zero, ref iidIUnknown, ref unknown));
+            object dtm = Marshal.GetObjectForIUnknown(unknown);
+            Marshal.Release(unknown);
+            return dtm;
+        }
+
+        /// <summary>
+        /// One DTM from its creation to its release: a new instance (InitNew) or the data of the given bag (Load),
+        /// Environment, the DTM's data, Save into the other bag and PrepareToRelease.
+        /// </summary>
+        private static bool Run(string deviceApplication, PropertyBag load, PropertyBag save)
+        {
+            string schemaPath = Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas");
+            Frame frame = new Frame(schemaPath);
+            object dtm = CreateDtm(ProgId);
+            Console.WriteLine("CoCreateInstance({0}): {1}", ProgId, dtm.GetType().Name);
+            if (load == null)
             {
-                host.Dispose();
+                ((IPersistPropertyBag)dtm).InitNew();
+                Console.WriteLine("IPersistPropertyBag.InitNew()");
             }
+            else
+            {
+                ((IPersistPropertyBag)dtm).Load(load, null);
+                Console.WriteLine("IPersistPropertyBag.Load()");
+            }
+            IDtm idtm = (IDtm)dtm;
+            Console.WriteLine("Environment: {0}", idtm.Environment(SystemTag, frame));
+            if (load == null)
+            {
+                Console.WriteLine("InitNew({0}): {1}", deviceApplication, idtm.InitNew(deviceApplication));
+            }
+            string parameters = ((IDtmParameter)dtm).GetParameters("");
+            Console.WriteLine("GetParameters: {0}", parameters == null ? "null" : parameters.Length + " characters");
+            ((IPersistPropertyBag)dtm).Save(save, true, true);
+            Console.WriteLine("IPersistPropertyBag.Save: {0} bytes", save.Size);
+            Console.WriteLine("PrepareToRelease: {0}", idtm.PrepareToRelease());
+
+            // The release ends asynchronously with OnPreparedToRelease; calls for this thread
+            // arrive as window messages.
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
+            {
+                Application.DoEvents();
+            }
+            Console.WriteLine("Prepared to release: {0}", frame.PreparedToRelease.WaitOne(0));
             return frame.PreparedToRelease.WaitOne(0);
+        }
+
+        /// <summary>
+        /// The frame's property bag, where a DTM's data lie in the project.
+        /// </summary>
+        internal sealed class PropertyBag : UCOMIPropertyBag
+        {
+            private readonly Hashtable _Values = new Hashtable();
+
+            public int Size
+            {
+                get { int size = 0; foreach (object value in _Values.Values) size += ((byte[])value).Length; return size; }
+            }
+
+            public void Read(string propertyName, out object value, UCOMIErrorLog errorLog) { value = _Values[propertyName]; }
+            public void Write(string propertyName, ref object value) { _Values[propertyName] = value; }
         }
     }
 }

@@ -1,17 +1,23 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using BrinoLin.Components.Hosts.FDT12Host;
-using BrinoLin.Infrastructure.Threading;
+using Jigfdt.COMInterop;
 using Jigfdt.Fdt100;
+using Microsoft.Deployment.WindowsInstaller;
+using Microsoft.Win32;
+using WelraDor;
 using Xunit;
 
 namespace FieldDevices.Tests.Host
 {
     /// <summary>
-    /// The DTM's lifecycle as a frame drives it, on the device application Device.Example that the build
-    /// puts beside the host (DeviceApplications/).
+    /// The DTM's lifecycle as a frame drives it, through the class factory of the DTM transparent proxy and the FDT
+    /// interfaces, on the device application Device.Example that the build puts beside the host (DeviceApplications/).
     /// </summary>
     public class LifecycleTests
     {
@@ -42,68 +48,122 @@ namespace FieldDevices.Tests.Host
             public void OnDownloadFinished(string invokeId, bool success) { }
         }
 
-        /// <summary>Creates the host beside the test assembly, runs the frame's calls and releases the DTM.</summary>
-        private static bool RunDtm(Func<FDT12Host, Frame, bool> calls)
+        /// <summary>
+        /// Registers a DTM as its setup does (122's installer action) and creates it as COM does for its ProgID:
+        /// the class factory that the registration names, for its CLSID.
+        /// </summary>
+        private static object CreateDtm(string progId)
         {
-            using (Control invoker = new Control())
+            string classId = Guid.NewGuid().ToString("B").ToUpperInvariant();
+            Type factoryType = typeof(DTMClassFactory);
+            Session session = new Session(new Dictionary<string, string>
             {
-                invoker.CreateControl();
-                Frame frame = new Frame();
                 // The code base, not the shadow copy, lies beside DeviceApplications/.
-                FDT12Host host = new FDT12Host(new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath, "Test.Lifecycle", invoker,
-                    (int)Win32Threading.GetCurrentThreadId(), "1.0", "2026-01-01");
-                try
-                {
-                    bool result = calls(host, frame);
-                    Assert.True(host.PrepareToRelease());
-                    DateTime end = DateTime.Now.AddSeconds(30);
-                    while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
-                    {
-                        Application.DoEvents();
-                    }
-                    Assert.True(frame.PreparedToRelease.WaitOne(0), "OnPreparedToRelease");
-                    return result;
-                }
-                finally
-                {
-                    host.Dispose();
-                }
+                { "ProgId", progId }, { "ClassId", classId }, { "Version", "1.0" }, { "Date", "2026-01-01" },
+                { "AssemblyPath", new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath },
+                { "ProxyClass", factoryType.FullName }, { "ProxyCodeBase", new Uri(factoryType.Assembly.CodeBase).LocalPath },
+                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmChannel;IFdtCommunicationEvents" }
+            });
+            Assert.Equal(ActionResult.Success, CustomActions.WriteFDTHOSTToRegistry(session));
+            try
+            {
+                string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
+                IClassFactory factory = (IClassFactory)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance(
+                    (string)Registry.GetValue(server, "Class", null), false, BindingFlags.Default, null, new object[] { classId }, null, null);
+                Guid iidIUnknown = new Guid("00000000-0000-0000-C000-000000000046");
+                IntPtr unknown = IntPtr.Zero;
+                Assert.Equal(0, factory.CreateInstance(IntPtr.Zero, ref iidIUnknown, ref unknown));
+                object dtm = Marshal.GetObjectForIUnknown(unknown);
+                Marshal.Release(unknown);
+                return dtm;
             }
+            finally
+            {
+                Registry.ClassesRoot.DeleteSubKeyTree(progId, false);
+                Registry.ClassesRoot.DeleteSubKeyTree(@"CLSID\" + classId, false);
+            }
+        }
+
+        /// <summary>
+        /// Creates the DTM through its class factory, loads it from the bag (or starts it new), runs the frame's
+        /// calls through the FDT interfaces and releases it.
+        /// </summary>
+        private static bool RunDtm(PropertyBag load, Func<object, Frame, bool> calls)
+        {
+            Frame frame = new Frame();
+            object dtm = CreateDtm("Test.Lifecycle." + Guid.NewGuid().ToString("N"));
+            if (load == null)
+            {
+                ((IPersistPropertyBag)dtm).InitNew();
+            }
+            else
+            {
+                ((IPersistPropertyBag)dtm).Load(load, null);
+            }
+            bool result = calls(dtm, frame);
+            Assert.True(((IDtm)dtm).PrepareToRelease());
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
+            {
+                Application.DoEvents();
+            }
+            Assert.True(frame.PreparedToRelease.WaitOne(0), "OnPreparedToRelease");
+            return result;
+        }
+
+        /// <summary>The frame's property bag.</summary>
+        private sealed class PropertyBag : UCOMIPropertyBag
+        {
+            public object Data;
+            public void Read(string propertyName, out object value, UCOMIErrorLog errorLog) { value = Data; }
+            public void Write(string propertyName, ref object value) { Data = value; }
         }
 
         [Fact]
         public void NewInstanceRunsToOnPreparedToReleaseAndALoadedOneSavesWhatWasLoaded()
         {
-            byte[] saved = null;
-            Assert.True(RunDtm((host, frame) =>
+            PropertyBag saved = new PropertyBag();
+            Assert.True(RunDtm(null, (dtm, frame) =>
             {
-                Assert.True(host.Environment("TAG1", frame));
-                Assert.True(host.InitNew(DeviceApplication));
-                saved = host.Save();
-                return saved != null && saved.Length > 0;
+                Assert.True(((IDtm)dtm).Environment("TAG1", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                ((IPersistPropertyBag)dtm).Save(saved, true, true);
+                return saved.Data is byte[];
             }));
 
-            byte[] resaved = null;
-            Assert.True(RunDtm((host, frame) =>
+            PropertyBag resaved = new PropertyBag();
+            Assert.True(RunDtm(saved, (dtm, frame) =>
             {
-                host.SetPersistentData(new object[] { saved }, DeviceApplication);
-                Assert.True(host.Environment("TAG2", frame));
-                resaved = host.Save();
+                Assert.True(((IDtm)dtm).Environment("TAG2", frame));
+                ((IPersistPropertyBag)dtm).Save(resaved, true, true);
                 return true;
             }));
-            Assert.Equal(saved, resaved);
+            Assert.Equal(saved.Data, resaved.Data);
         }
 
         [Fact]
         public void ReleaseCommunicationWithoutCommunicationIsRefusedByTheStateMachine()
         {
-            Assert.False(RunDtm((host, frame) =>
+            Assert.False(RunDtm(null, (dtm, frame) =>
             {
-                Assert.True(host.Environment("TAG3", frame));
-                Assert.True(host.InitNew(DeviceApplication));
+                Assert.True(((IDtm)dtm).Environment("TAG3", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
                 // A configured instance, whose communication was never set, has no ReleaseCommunication
                 // transition: the call gets its default answer.
-                return host.ReleaseCommunication();
+                return ((IDtm)dtm).ReleaseCommunication();
+            }));
+        }
+
+        [Fact]
+        public void InitNewBeforeEnvironmentAndASecondInitNewAreRefusedByTheProxy()
+        {
+            Assert.False(RunDtm(null, (dtm, frame) =>
+            {
+                // new-created: IDtm.InitNew comes only after Environment (new-enabled), and only once.
+                Assert.False(((IDtm)dtm).InitNew(DeviceApplication));
+                Assert.True(((IDtm)dtm).Environment("TAG4", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                return ((IDtm)dtm).InitNew(DeviceApplication);
             }));
         }
     }

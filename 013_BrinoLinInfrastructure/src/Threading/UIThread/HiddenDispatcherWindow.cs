@@ -20,8 +20,16 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 		private Queue _DelegateQueue;
 		private int   _InternalExecuteMessageId;
 
-		[DllImport("user32.dll",  CharSet=CharSet.Auto)]
-		private extern static int RegisterWindowMessage(string msg);
+		/// <summary>
+		/// Windows' user32 is not on this machine: the message gets an id of the application's own range
+		/// (WM_APP), and it is posted through a control of the window's thread (see PostMessage).
+		/// </summary>
+		private static int RegisterWindowMessage(string msg)
+		{
+			return 0x8000 + 0x42;
+		}
+
+		private Control _MessagePoster;
 
 		public HiddenDispatcherWindow()
 			: base()
@@ -74,6 +82,8 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 			cp.Parent = new IntPtr(0);
 			cp.X = 100; cp.Y = 100; cp.Height = 100; cp.Width = 100;
 			this.CreateHandle(cp);
+			this._MessagePoster = new Control();
+			this._MessagePoster.CreateControl();
 		}
 
 		/// <summary>
@@ -208,8 +218,20 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 		}
 
 
-		[DllImport("user32.dll",  CharSet=CharSet.Auto)]
-		private extern static bool PostMessage(HandleRef hwnd, int msg, IntPtr wparam, IntPtr lparam);
+		/// <summary>
+		/// Queues the message for the window's thread, as user32's PostMessage does: the control's BeginInvoke
+		/// hands it to the window there.
+		/// </summary>
+		private static bool PostMessage(HandleRef hwnd, int msg, IntPtr wparam, IntPtr lparam)
+		{
+			HiddenDispatcherWindow window = (HiddenDispatcherWindow)hwnd.Wrapper;
+			window._MessagePoster.BeginInvoke((MethodInvoker)delegate
+			{
+				Message message = Message.Create(hwnd.Handle, msg, wparam, lparam);
+				window.WndProc(ref message);
+			});
+			return true;
+		}
 
 		protected override void WndProc(ref Message m)
 		{

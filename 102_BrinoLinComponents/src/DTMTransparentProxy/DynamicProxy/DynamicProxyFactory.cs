@@ -51,7 +51,7 @@ namespace BrinoLin.Components.DTMTransparentProxy.DynamicProxy
             parameters.ReferencedAssemblies.Add(typeof(BrinoLin.Infrastructure.Exceptions.BrinoLinException).Assembly.Location);
 			parameters.ReferencedAssemblies.Add(typeof(BrinoLin.PersistencyConversion.IPersistentDataConverter).Assembly.Location);
 			parameters.ReferencedAssemblies.Add(typeof(Jigfdt.Fdt100.IDtm).Assembly.Location);
-			parameters.ReferencedAssemblies.Add(typeof(log4net.AssemblyInfo).Assembly.Location);
+			parameters.ReferencedAssemblies.Add(typeof(log4net.LogManager).Assembly.Location);
 			parameters.ReferencedAssemblies.Add(typeof(BrinoLin.Infrastructure.Threading.UIThread.GUIThreadExecutionManager).Assembly.Location);
 
 			// add all the necessary .NET libraries to the compiler service
@@ -60,7 +60,7 @@ namespace BrinoLin.Components.DTMTransparentProxy.DynamicProxy
             parameters.ReferencedAssemblies.Add("System.Drawing.dll");
             parameters.ReferencedAssemblies.Add("System.Runtime.Remoting.dll");
             parameters.ReferencedAssemblies.Add("System.Windows.Forms.dll");
-			parameters.ReferencedAssemblies.Add("System.XML.dll");
+			parameters.ReferencedAssemblies.Add("System.Xml.dll");
 
 			// add this BrinoLin assembly as referenced
 			parameters.ReferencedAssemblies.Add(typeof(BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy.DTMTransparentProxy).Assembly.Location);
@@ -228,7 +228,7 @@ namespace BrinoLin.Components.DTMTransparentProxy.DynamicProxy
             if (args.Name == result.FullName)
                 return result;
 
-            result = typeof(log4net.AssemblyInfo).Assembly;
+            result = typeof(log4net.LogManager).Assembly;
             if (args.Name == result.FullName)
                 return result;
 

@@ -2,6 +2,7 @@ using System.Runtime.InteropServices;
 
 using Jigfdt.Fdt100;
 using BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy;
+using RuntimeInformation = BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy.RuntimeInformation;
 
 namespace BrinoLin.Components.DTMTransparentProxy.DynamicProxy
 {

@@ -4,7 +4,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
     /// <summary>
     /// Records the thread that owns the user interface.
     /// </summary>
-    struct GUIThreadDescriptor {
+    public struct GUIThreadDescriptor {
         public int ThreadId;
     }
 }

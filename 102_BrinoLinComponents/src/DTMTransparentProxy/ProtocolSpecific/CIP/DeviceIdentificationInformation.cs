@@ -128,7 +128,7 @@ namespace BrinoLin.Components.DTMTransparentProxy.ProtocolSpecific.CIP
 																					idRevision);
 
             // protocolId itself is written as the busCategory attribute.
-            FDT fdt = new FDT(new DeviceIdentifications(protocolId, new DeviceIdentification[]{deviceIdentification}));
+            Elements.FDT fdt = new Elements.FDT(new DeviceIdentifications(protocolId, new DeviceIdentification[]{deviceIdentification}));
 
             // An empty schema string means no default namespace; element namespaces come from the
             // attributes on each type.

@@ -50,7 +50,7 @@ namespace BrinoLin.Components.DTMTransparentProxy.ProtocolSpecific.FLEX
 			// attribute.
 			Elements.FDT fdt = new Elements.FDT(new DeviceIdentifications(protocolId, new DeviceIdentification[1]{ did}));
 			
-			string serializedObj = Infrastructure.Serialization.XMLSerializer.Serialize(fdt,"");
+			string serializedObj = XMLSerializer.Serialize(fdt,"");
 			
 			return serializedObj;
 		}

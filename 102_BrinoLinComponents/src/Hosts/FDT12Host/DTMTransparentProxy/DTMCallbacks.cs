@@ -20,7 +20,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
     /// </summary>
     [ComVisible(false)]
     internal sealed class DTMCallbacks 
-        : IDtmCallbacks
+        : MarshalByRefObject, IDtmCallbacks
     {
         #region private fields
 

@@ -11,7 +11,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
     /// </summary>
     [ComVisible(true)]
     public class DTMCommunicationCallbacks
-        : IFdtCommunication
+        : System.MarshalByRefObject, IFdtCommunication
     {
         #region feld
 
