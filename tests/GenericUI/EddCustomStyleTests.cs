@@ -1,0 +1,42 @@
+using System.IO;
+using Xunit;
+using ZenbeFen.EddCustomStyle;
+
+namespace FieldDevices.Tests.GenericUI
+{
+    public class EddCustomStyleTests
+    {
+        private const string Styles =
+            "<CustomStyles xmlns='http://schemas.stylevendor.example/EddCustomStyle'>" +
+            "<Manufacturer ID='17'><DeviceType ID='5'>" +
+            "<TopLevelObject Name='root_menu' Kind='Menu'><CW_PLUGIN_STYLE BaseStyle='PAGE' /></TopLevelObject>" +
+            "</DeviceType></Manufacturer>" +
+            "<Manufacturer ID='99'><DeviceType ID='5'>" +
+            "<TopLevelObject Name='root_menu' Kind='Menu'><CW_PLUGIN_STYLE BaseStyle='TABLE' /></TopLevelObject>" +
+            "</DeviceType></Manufacturer></CustomStyles>";
+
+        private static DeviceTypePlugins Read()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(path, Styles);
+                return DeviceTypePlugins.FromXml(path, 17, 5, 1, 1);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void TheStylesOfTheMatchingDeviceOverrideTheBaseStyle()
+        {
+            DeviceTypePlugins plugins = Read();
+
+            Assert.Contains("BaseStyle=\"PAGE\"", plugins.OverrideMenuStyle("root_menu", null, "MENU"));
+            Assert.Equal("WINDOW", plugins.OverrideMenuStyle("other", null, "WINDOW"));
+            Assert.Equal("PAGE", TopLevelObjectStyle.FromXml(plugins.OverrideMenuStyle("root_menu", null, "MENU")).BaseStyle);
+        }
+    }
+}

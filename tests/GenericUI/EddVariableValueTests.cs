@@ -1,0 +1,22 @@
+using Xunit;
+using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+
+namespace FieldDevices.Tests.GenericUI
+{
+    public class EddVariableValueTests
+    {
+        [Fact]
+        public void AScaledValueIsShownScaledAndAnEditIsScaledBack()
+        {
+            IEddVariableValue value = new EddVariableValue(2.5f, new EddVariableType(EddVariableTypeCode.Float, true, 2f));
+
+            string shown = value.Convert.ToString("%.2f");
+            IEddVariableValue edited = value.Convert.ToNativeValue(shown.Replace("5", "6"), "%.2f");
+
+            Assert.Equal("5.00", shown.Replace(',', '.'));
+            Assert.Equal(3f, edited.NativeValue);
+            Assert.Equal(EddVariableTypeCode.Float, edited.VariableTypeCode);
+        }
+    }
+}
