@@ -3,18 +3,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using BrinoLin.Infrastructure.Collections;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl;
-using BrinoLin.Extension.EDDDataTypes.EDD.Runtime;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.EDDDataTypes.EDD;
 
 namespace NE107Diagnostic
 {
     /// <summary>
     /// UI for NE107Diagnostic plugin
     /// </summary> 
-    public class NE107DiagnosticControl : DevExpress.XtraEditors.PanelControl, IPluginConnector
+    public class NE107DiagnosticControl : IXRORO.DevXPress.XtraEditors.PanelControl, IPluginConnector
     {
         #region Fields
         /// <summary>

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using BrinoLin.Infrastructure.DesignByContract;
-using NE107Diagnostic.GUI.NE107Control;
+using static NE107Diagnostic.GUI.NE107Control;
 
 namespace NE107Diagnostic.DataModel
 {

@@ -4,7 +4,7 @@ using IXRORO.DevXPress.Utils;
 
 namespace NE107Diagnostic.GUI
 {
-    public class GuiComboBox: DevExpress.XtraEditors.ComboBoxEdit
+    public class GuiComboBox: IXRORO.DevXPress.XtraEditors.ComboBoxEdit
     {
         private System.ComponentModel.Container components;
 

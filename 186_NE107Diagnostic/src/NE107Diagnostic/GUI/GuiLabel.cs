@@ -8,7 +8,7 @@ namespace NE107Diagnostic.GUI
     /// <summary>
     /// Label for the generic user interface
     /// </summary>
-    public class GuiLabel : DevExpress.XtraEditors.LabelControl
+    public class GuiLabel : IXRORO.DevXPress.XtraEditors.LabelControl
     {
         private System.ComponentModel.Container components;
 

@@ -32,12 +32,12 @@ namespace NE107Diagnostic.GUI
         private GuiCheckBox[] checkBoxes;
         internal ArrayList _allCheckBoxes;
 
-        private DevExpress.XtraTab.XtraTabControl mainTabControl;
-        private DevExpress.XtraEditors.PanelControl panelActionArea;
-        internal DevExpress.XtraEditors.SimpleButton applyButton;
-        internal DevExpress.XtraEditors.SimpleButton cancelButton;
-        private DevExpress.Utils.ToolTipController toolTipControllerNE107;
-        private DevExpress.XtraTab.XtraTabPage SimulationTabPage;
+        private IXRORO.DevXPress.XtraTab.XtraTabControl mainTabControl;
+        private IXRORO.DevXPress.XtraEditors.PanelControl panelActionArea;
+        internal IXRORO.DevXPress.XtraEditors.SimpleButton applyButton;
+        internal IXRORO.DevXPress.XtraEditors.SimpleButton cancelButton;
+        private IXRORO.DevXPress.Utils.ToolTipController toolTipControllerNE107;
+        private IXRORO.DevXPress.XtraTab.XtraTabPage SimulationTabPage;
         
 
         public struct GridColors
@@ -261,7 +261,7 @@ namespace NE107Diagnostic.GUI
 							// one (see CalculateNextTab).
 							if (m.Msg == 0x100) 
                             {
-                                DevExpress.XtraTab.XtraTabPage focused = (DevExpress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused,false);
                             }
                             flag = true;
@@ -270,7 +270,7 @@ namespace NE107Diagnostic.GUI
                         {
 							if (m.Msg == 0x100) 
                             {
-                                DevExpress.XtraTab.XtraTabPage focused = (DevExpress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused, true);
                             }
                             flag = true;
@@ -312,7 +312,7 @@ namespace NE107Diagnostic.GUI
                         {
                             if (m.Msg == 0x100)
 							{
-                                DevExpress.XtraTab.XtraTabPage focused = (DevExpress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused,false);
 							}
 							flag = true;
@@ -321,7 +321,7 @@ namespace NE107Diagnostic.GUI
                         {
                             if (m.Msg == 0x100) 
                             {
-                                DevExpress.XtraTab.XtraTabPage focused = (DevExpress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused, true);
                             }
                             flag = true;
@@ -566,14 +566,14 @@ namespace NE107Diagnostic.GUI
         /// </summary>
         /// <param name="page">Currently selected tab</param>
         /// <param name="upOdown">Direction of tab navigation </param>
-        private void CalculateNextTab(DevExpress.XtraTab.XtraTabPage page, bool upOdown)
+        private void CalculateNextTab(IXRORO.DevXPress.XtraTab.XtraTabPage page, bool upOdown)
         {
             // Only visible pages take part, in the order they were created, with the simulation
             // page last. A page listed twice is counted once.
             bool upDirection = upOdown;
-            DevExpress.XtraTab.XtraTabPage currentPage = page;
+            IXRORO.DevXPress.XtraTab.XtraTabPage currentPage = page;
             ArrayList auxiliaryArray = new ArrayList();
-            foreach(DevExpress.XtraTab.XtraTabPage auxPage in this._TabPagesControls)
+            foreach(IXRORO.DevXPress.XtraTab.XtraTabPage auxPage in this._TabPagesControls)
             {
                 if (auxPage.PageVisible == true && auxiliaryArray.Contains(auxPage) == false)
                 {
@@ -590,11 +590,11 @@ namespace NE107Diagnostic.GUI
                 {
                     if (auxiliaryArray[i] == currentPage && i != 0)
                     {
-                        this.mainTabControl.SelectedTabPage = auxiliaryArray[i - 1] as DevExpress.XtraTab.XtraTabPage;
+                        this.mainTabControl.SelectedTabPage = auxiliaryArray[i - 1] as IXRORO.DevXPress.XtraTab.XtraTabPage;
                     }
                     else if (auxiliaryArray[i] == currentPage && i == 0)
                     {
-                        this.mainTabControl.SelectedTabPage = auxiliaryArray[auxiliaryArray.Count - 1] as DevExpress.XtraTab.XtraTabPage;
+                        this.mainTabControl.SelectedTabPage = auxiliaryArray[auxiliaryArray.Count - 1] as IXRORO.DevXPress.XtraTab.XtraTabPage;
                     }
                 }
             }
@@ -604,11 +604,11 @@ namespace NE107Diagnostic.GUI
                 {
                     if (auxiliaryArray[i] == currentPage && i != auxiliaryArray.Count - 1)
                     {
-                        this.mainTabControl.SelectedTabPage = auxiliaryArray[i + 1] as DevExpress.XtraTab.XtraTabPage;
+                        this.mainTabControl.SelectedTabPage = auxiliaryArray[i + 1] as IXRORO.DevXPress.XtraTab.XtraTabPage;
                     }
                     else if (auxiliaryArray[i] == currentPage && i == auxiliaryArray.Count - 1)
                     {
-                        this.mainTabControl.SelectedTabPage = auxiliaryArray[0] as DevExpress.XtraTab.XtraTabPage;
+                        this.mainTabControl.SelectedTabPage = auxiliaryArray[0] as IXRORO.DevXPress.XtraTab.XtraTabPage;
                     }
                 }
 
@@ -787,11 +787,11 @@ namespace NE107Diagnostic.GUI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.mainTabControl = new DevExpress.XtraTab.XtraTabControl();
-            this.panelActionArea = new DevExpress.XtraEditors.PanelControl();
-            this.applyButton = new DevExpress.XtraEditors.SimpleButton();
-            this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
-            this.toolTipControllerNE107 = new DevExpress.Utils.ToolTipController(this.components);
+            this.mainTabControl = new IXRORO.DevXPress.XtraTab.XtraTabControl();
+            this.panelActionArea = new IXRORO.DevXPress.XtraEditors.PanelControl();
+            this.applyButton = new IXRORO.DevXPress.XtraEditors.SimpleButton();
+            this.cancelButton = new IXRORO.DevXPress.XtraEditors.SimpleButton();
+            this.toolTipControllerNE107 = new IXRORO.DevXPress.Utils.ToolTipController(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.mainTabControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelActionArea)).BeginInit();
             this.panelActionArea.SuspendLayout();
@@ -821,7 +821,7 @@ namespace NE107Diagnostic.GUI
             this.toolTipControllerNE107.AutoPopDelay = 500000;
             this.toolTipControllerNE107.InitialDelay = 300;
             this.toolTipControllerNE107.ShowBeak = true;
-            this.toolTipControllerNE107.ToolTipType = DevExpress.Utils.ToolTipType.Standard;
+            this.toolTipControllerNE107.ToolTipType = IXRORO.DevXPress.Utils.ToolTipType.Standard;
             // 
             // NE107Control
             // 
@@ -921,7 +921,7 @@ namespace NE107Diagnostic.GUI
 			{
 				
 				ArrayList EventPageArray = new ArrayList();
-				DevExpress.XtraTab.XtraTabPage tabPage = new DevExpress.XtraTab.XtraTabPage();
+				IXRORO.DevXPress.XtraTab.XtraTabPage tabPage = new IXRORO.DevXPress.XtraTab.XtraTabPage();
 				tabPage.SuspendLayout();
                 tabPage.Size = new System.Drawing.Size(894, 424);
                 tabPage.Location = new System.Drawing.Point(0, 0);
@@ -947,7 +947,7 @@ namespace NE107Diagnostic.GUI
                 categoryPanel.Controls.AddRange(CategoryLabelsLayout());
 
 				// Diagnostic event title
-                    DevExpress.XtraEditors.LabelControl labelControl1 = new DevExpress.XtraEditors.LabelControl();
+                    IXRORO.DevXPress.XtraEditors.LabelControl labelControl1 = new IXRORO.DevXPress.XtraEditors.LabelControl();
                     labelControl1.Location = new System.Drawing.Point(12, 93);
                     labelControl1.Size = new System.Drawing.Size(195, 14);
                     string auxTextEvent = GetTranslatedText("DiagnosticEvent");
@@ -998,7 +998,7 @@ namespace NE107Diagnostic.GUI
 				this._AllEvents.AddRange(EventPageArray);
 			}
 
-            this.SimulationTabPage=new DevExpress.XtraTab.XtraTabPage();
+            this.SimulationTabPage=new IXRORO.DevXPress.XtraTab.XtraTabPage();
             this.SimulationTabPage.SuspendLayout();
 
             this.SimulationTabPage.Size=new System.Drawing.Size(894,424);
@@ -1060,9 +1060,9 @@ namespace NE107Diagnostic.GUI
         private void CalculateTabVisability(DiagnosticGridPanel senderPanel)
         {
             //Go back to the initial error tab
-            DevExpress.XtraTab.XtraTabPage selectedInitial = this.mainTabControl.SelectedTabPage;
+            IXRORO.DevXPress.XtraTab.XtraTabPage selectedInitial = this.mainTabControl.SelectedTabPage;
              this.mainTabControl.BeginUpdate();
-             DevExpress.XtraTab.XtraTabPage currentTab = senderPanel.ParentTab;
+             IXRORO.DevXPress.XtraTab.XtraTabPage currentTab = senderPanel.ParentTab;
              currentTab.PageVisible = senderPanel._Visability;
              this.mainTabControl.EndUpdate();
              if(selectedInitial != null)
@@ -1087,7 +1087,7 @@ namespace NE107Diagnostic.GUI
 				GuiLabel modusLabel = new GuiLabel();
 			
 				modusLabel.Appearance.Options.UseTextOptions=true;
-				modusLabel.Appearance.TextOptions.HAlignment=DevExpress.Utils.HorzAlignment.Far;
+				modusLabel.Appearance.TextOptions.HAlignment=IXRORO.DevXPress.Utils.HorzAlignment.Far;
 				modusLabel.Location=new Point(20,50);
 				modusLabel.Size=new Size(200,10);
 				modusLabel.Text="Simulation events label is not valid!";
@@ -1100,10 +1100,10 @@ namespace NE107Diagnostic.GUI
 					comboBox7.Location = new Point(280, 45);
 					comboBox7.Name=panelNameForID +".";
 					
-                    comboBox7.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-															  new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+                    comboBox7.Properties.Buttons.AddRange(new IXRORO.DevXPress.XtraEditors.Controls.EditorButton[] {
+															  new IXRORO.DevXPress.XtraEditors.Controls.EditorButton(IXRORO.DevXPress.XtraEditors.Controls.ButtonPredefines.Combo)});
 					comboBox7.Size = new System.Drawing.Size(220, 20);
-					comboBox7.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+					comboBox7.Properties.TextEditStyle = IXRORO.DevXPress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 					comboBox7.SelectedText.Trim();
                    comboBox7.ToolTipController=this.toolTipControllerNE107;
                 #endregion
@@ -1158,9 +1158,9 @@ namespace NE107Diagnostic.GUI
 
                 GuiLabel label = new GuiLabel();
                 label.Appearance.Options.UseTextOptions = true;
-                label.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-                label.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisCharacter;
-                label.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+                label.Appearance.TextOptions.HAlignment = IXRORO.DevXPress.Utils.HorzAlignment.Near;
+                label.Appearance.TextOptions.Trimming = IXRORO.DevXPress.Utils.Trimming.EllipsisCharacter;
+                label.Appearance.TextOptions.WordWrap = IXRORO.DevXPress.Utils.WordWrap.NoWrap;
                 label.AutoEllipsis = true;
 
                 label.AutoSizeMode = LabelAutoSizeMode.None;
@@ -1204,7 +1204,7 @@ namespace NE107Diagnostic.GUI
 
                     checkBox1.Properties.Caption = "";
                     checkBox1.Size = new System.Drawing.Size(20, 20);
-                    checkBox1.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
+                    checkBox1.Properties.CheckStyle = IXRORO.DevXPress.XtraEditors.Controls.CheckStyles.Radio;
 
 
                     // The group index is the row number, so the five radio boxes of one event
@@ -1387,7 +1387,7 @@ namespace NE107Diagnostic.GUI
         /// Layout the category operating mode labels
         /// </summary>
         /// <returns></returns>
-        private DevExpress.XtraEditors.LabelControl[] CategoryLabelsLayout()
+        private IXRORO.DevXPress.XtraEditors.LabelControl[] CategoryLabelsLayout()
         {
 
             ArrayList auxArray = new ArrayList();
@@ -1431,7 +1431,7 @@ namespace NE107Diagnostic.GUI
                      int[] separatorPosition = (int[])separators.ToArray(typeof(int));
                      string[] labels = this.SeparateCategoryLabels(labelCharArray, separatorPosition);
 
-                    DevExpress.XtraEditors.LabelControl labelControlCat1 = new DevExpress.XtraEditors.LabelControl();
+                    IXRORO.DevXPress.XtraEditors.LabelControl labelControlCat1 = new IXRORO.DevXPress.XtraEditors.LabelControl();
                     labelControlCat1.Location = new System.Drawing.Point(_offsetCategoryLabel[titleIndex], 15);
                     labelControlCat1.Size = new System.Drawing.Size(118, 14);
                    
@@ -1439,28 +1439,28 @@ namespace NE107Diagnostic.GUI
                     
 
                     labelControlCat1.Font = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
-                    labelControlCat1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    labelControlCat1.Appearance.TextOptions.HAlignment = IXRORO.DevXPress.Utils.HorzAlignment.Center;
                    auxArray.Add(labelControlCat1);
 
-                    DevExpress.XtraEditors.LabelControl labelControl2 = new DevExpress.XtraEditors.LabelControl();
+                    IXRORO.DevXPress.XtraEditors.LabelControl labelControl2 = new IXRORO.DevXPress.XtraEditors.LabelControl();
 
                     labelControl2.Location = new System.Drawing.Point(_offsetCategoryLabel[titleIndex], 35);
                     labelControl2.Size = new System.Drawing.Size(118, 14);
                         labelControl2.Text = labels[1];
                  
                     labelControl2.Font = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
-                    labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    labelControl2.Appearance.TextOptions.HAlignment = IXRORO.DevXPress.Utils.HorzAlignment.Center;
                    
                     auxArray.Add(labelControl2);
 
-                    DevExpress.XtraEditors.LabelControl labelControl3 = new DevExpress.XtraEditors.LabelControl();
+                    IXRORO.DevXPress.XtraEditors.LabelControl labelControl3 = new IXRORO.DevXPress.XtraEditors.LabelControl();
 
                     labelControl3.Location = new System.Drawing.Point(_offsetCategoryLabel[titleIndex], 55);
                     labelControl3.Size = new System.Drawing.Size(118, 14);
                        labelControl3.Text = labels[2];
                    
                     labelControl3.Font = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
-                    labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    labelControl3.Appearance.TextOptions.HAlignment = IXRORO.DevXPress.Utils.HorzAlignment.Center;
                    
                     auxArray.Add(labelControl3);
                 }
@@ -1469,7 +1469,7 @@ namespace NE107Diagnostic.GUI
                      int[] separatorPosition = (int[])separators.ToArray(typeof(int));
                      string[] labels = this.SeparateCategoryLabels(labelCharArray, separatorPosition);
 
-                    DevExpress.XtraEditors.LabelControl labelControlCat1 = new DevExpress.XtraEditors.LabelControl();
+                    IXRORO.DevXPress.XtraEditors.LabelControl labelControlCat1 = new IXRORO.DevXPress.XtraEditors.LabelControl();
                     labelControlCat1.Location = new System.Drawing.Point(_offsetCategoryLabel[titleIndex], 25);
                     labelControlCat1.Size = new System.Drawing.Size(118, 14);
                     
@@ -1477,35 +1477,35 @@ namespace NE107Diagnostic.GUI
                   
 
                     labelControlCat1.Font = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
-                    labelControlCat1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    labelControlCat1.Appearance.TextOptions.HAlignment = IXRORO.DevXPress.Utils.HorzAlignment.Center;
                     
                     auxArray.Add(labelControlCat1);
 
-                    DevExpress.XtraEditors.LabelControl labelControl2 = new DevExpress.XtraEditors.LabelControl();
+                    IXRORO.DevXPress.XtraEditors.LabelControl labelControl2 = new IXRORO.DevXPress.XtraEditors.LabelControl();
 
                     labelControl2.Location = new System.Drawing.Point(_offsetCategoryLabel[titleIndex], 45);
                     labelControl2.Size = new System.Drawing.Size(118, 14);
                         labelControl2.Text = labels[1];
                    
                     labelControl2.Font = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
-                    labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    labelControl2.Appearance.TextOptions.HAlignment = IXRORO.DevXPress.Utils.HorzAlignment.Center;
                    
                     auxArray.Add(labelControl2);
                 }
                 else if (separatorsCount == 0)
                 {
-                    DevExpress.XtraEditors.LabelControl labelControlCat1 = new DevExpress.XtraEditors.LabelControl();
+                    IXRORO.DevXPress.XtraEditors.LabelControl labelControlCat1 = new IXRORO.DevXPress.XtraEditors.LabelControl();
                     labelControlCat1.Location = new System.Drawing.Point(_offsetCategoryLabel[titleIndex], 35);
                     labelControlCat1.Size = new System.Drawing.Size(118, 14);
                         labelControlCat1.Text = categoryTitles[titleIndex];
 
                     labelControlCat1.Font = new System.Drawing.Font("Tahoma", 10.0F, System.Drawing.FontStyle.Bold);
-                    labelControlCat1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    labelControlCat1.Appearance.TextOptions.HAlignment = IXRORO.DevXPress.Utils.HorzAlignment.Center;
                    
                     auxArray.Add(labelControlCat1);
                 }
             }
-            DevExpress.XtraEditors.LabelControl[] returnValues = (DevExpress.XtraEditors.LabelControl[])auxArray.ToArray(typeof(DevExpress.XtraEditors.LabelControl));
+            IXRORO.DevXPress.XtraEditors.LabelControl[] returnValues = (IXRORO.DevXPress.XtraEditors.LabelControl[])auxArray.ToArray(typeof(IXRORO.DevXPress.XtraEditors.LabelControl));
             return returnValues;
 
         }
@@ -1742,9 +1742,9 @@ namespace NE107Diagnostic.GUI
         /// Stores parent tab for panel
         /// </summary>
 
-        private DevExpress.XtraTab.XtraTabPage _ParentTab;
+        private IXRORO.DevXPress.XtraTab.XtraTabPage _ParentTab;
       
-        public DevExpress.XtraTab.XtraTabPage ParentTab
+        public IXRORO.DevXPress.XtraTab.XtraTabPage ParentTab
         {
             get { return _ParentTab; }
             set { _ParentTab = value; }
@@ -1803,7 +1803,7 @@ namespace NE107Diagnostic.GUI
         private ArrayList _WriteFailedIconPoints;
         private ArrayList _ParametersBackground;
         
-        internal DevExpress.Utils.ImageCollection _ImageCollection;
+        internal IXRORO.DevXPress.Utils.ImageCollection _ImageCollection;
 
         public ArrayList ParametersBackground
         {
@@ -1845,7 +1845,7 @@ namespace NE107Diagnostic.GUI
             _ApplyFlag = 0;
             // Until ParentTab is assigned, it points to a detached placeholder page. Changing its
             // visibility then has no effect on the tab control.
-            _ParentTab = new DevExpress.XtraTab.XtraTabPage();
+            _ParentTab = new IXRORO.DevXPress.XtraTab.XtraTabPage();
             _Visability = false;
             _PresentationElements = new ArrayList();
 
@@ -1856,7 +1856,7 @@ namespace NE107Diagnostic.GUI
         internal void CreateImageList()
         {
                        
-            this._ImageCollection = new DevExpress.Utils.ImageCollection();
+            this._ImageCollection = new IXRORO.DevXPress.Utils.ImageCollection();
             this._ImageCollection.BeginInit();
 
             this._ImageCollection.ImageSize = new System.Drawing.Size(32, 32);
