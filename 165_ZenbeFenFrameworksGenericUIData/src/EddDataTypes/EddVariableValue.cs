@@ -43,10 +43,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                 return (0);
             if ((_NativeValue is IComparable) && (other.NativeValue != null) && (_NativeValue.GetType() == other.NativeValue.GetType()))
                 return ((_NativeValue as IComparable).CompareTo(other.NativeValue));
-            return (string.CompareOrdinal(Convert.ToString((string)null), other.Convert.ToString((string)null)));
+            return (string.CompareOrdinal(Convert.ToString(), other.Convert.ToString()));
         }
 
         public override string ToString()
-        { return (Convert.ToString((string)null)); }
+        { return (Convert.ToString()); }
     }
 }
