@@ -3,13 +3,6 @@ using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
-using Dev_DateTimeFormat_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Dev_DateTimeFormat_1.Dev_DateTimeFormat_1_GlobalDep;
-using Dev_CalTimeHour_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Dev_CalTimeHour_1.Dev_CalTimeHour_1_GlobalDep;
-using Dev_CalTimeMinute_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Dev_CalTimeMinute_1.Dev_CalTimeMinute_1_GlobalDep;
-using Dev_ResetAllTotalizers_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Dev_ResetAllTotalizers_1.Dev_ResetAllTotalizers_1_GlobalDep;
-using Dev_CustomerName_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Dev_CustomerName_1.Dev_CustomerName_1_GlobalDep;
-using Dev_MapMeasuringModeCO1_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Dev_MapMeasuringModeCO1_1.Dev_MapMeasuringModeCO1_1_GlobalDep;
-using Dev_CalTimeString_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.Dev_CalTimeString_1.Dev_CalTimeString_1_GlobalDep;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {    

@@ -19,12 +19,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// fields carry the same resource key and identifier and must keep them together to appear
         /// under one label.
         /// </summary>
-        [LabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
+        [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         /// <summary>
         /// This field shares its label key and identifier with SPV_DiagItem3Timestamp_1.
         /// </summary>
-        [LabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
+        [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
         /// <summary>
         /// Attribute sets for this field are supplied per diagnosis category by the
         /// *_DiagListItem4Union_Local methods. Each one names SPV_DiagItem4Timestamp_1 and
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// This field shares its "Diagnostics_2" label with SPV_DiagItem3EventCategory_1.
         /// </summary>
-        [LabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
+        [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
         /// <summary>
         /// Attribute sets for this field come from the *_DiagListItem3Union_Local methods, which
         /// refer to this field and to the item 3 timestamp and event category by name. A rename
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// This field shares its "Diagnostics_3" label with SPV_DiagItem4EventCategory_1.
         /// </summary>
-        [LabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
+        [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         #endregion
 

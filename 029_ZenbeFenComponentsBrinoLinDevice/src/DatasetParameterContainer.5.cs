@@ -16,7 +16,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
-public class DatasetParameterContainer : DataObjectContainerBase
+public partial class DatasetParameterContainer : DataObjectContainerBase
 {
     /// <summary>
     /// LocalUserLevel dataobject

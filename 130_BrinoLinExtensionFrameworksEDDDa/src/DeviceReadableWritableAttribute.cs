@@ -40,6 +40,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects
         }
 
         /// <summary>
+        /// Only the device's reading is named: the data object is read from the device, not written.
+        /// </summary>
+        public DeviceReadableWritableAttribute(bool readable) : this(readable, false) { }
+
+        /// <summary>
         /// Copies all three flags onto the data object, overwriting whatever it held before.
         /// </summary>
         public override void ApplyToDataObject(IDataObjectBase dataObject)
