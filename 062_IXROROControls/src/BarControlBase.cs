@@ -9,7 +9,6 @@ using System.Text.RegularExpressions;
 using System.Reflection;
 using BrinoLin.Infrastructure.Logging;
 using IXRORO.Interface;
-using PelnoLor.BaseLib.GUI.Helper;
 using IXRORO.Interface.Data.Presentation;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase;

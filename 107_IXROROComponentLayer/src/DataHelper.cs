@@ -125,6 +125,21 @@ namespace IXRORO.ComponentLayer
 			return control == null || control.Parent == null ? 0 : control.Parent.Controls.IndexOf(control) + 1;
 		}
 
+		/// <summary>True when the value is of an integer type.</summary>
+		public static bool IsInteger(object value)
+		{
+			return (value is sbyte) || (value is byte) || (value is short) || (value is ushort) || (value is int)
+				|| (value is uint) || (value is long) || (value is ulong);
+		}
+
+		/// <summary>Compares two numbers of any numeric type by their value.</summary>
+		public static int CompareNumerics(object value1, object value2)
+		{
+			if ((value1 is ulong) || (value2 is ulong))
+				return Convert.ToDecimal(value1).CompareTo(Convert.ToDecimal(value2));
+			return Convert.ToDouble(value1).CompareTo(Convert.ToDouble(value2));
+		}
+
 		[DllImport("user32.dll", EntryPoint = "SendMessage")]
 		private static extern IntPtr NativeSendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 	}

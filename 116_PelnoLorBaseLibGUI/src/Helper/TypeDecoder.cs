@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 
-namespace PelnoLor.BaseLib.GUI.Helper
+namespace IXRORO.ComponentLayer
 {
     /// <summary>
     /// This class provides the functionality to decode a string.
@@ -9,7 +9,7 @@ namespace PelnoLor.BaseLib.GUI.Helper
     public class TypeDecoder
     {
         //Field holding the text to translate
-        private readonly string value;
+        protected readonly string value;
 
         /// <summary>
         /// This constructor will not be used.
@@ -31,7 +31,7 @@ namespace PelnoLor.BaseLib.GUI.Helper
         /// <summary>
         ///  This function takes the string value and translates it to specific datatype
         /// </summary>
-        public object ToType(Type conversionType)
+        public virtual object ToType(Type conversionType)
         {
             // The whole conversion sits in one try, so a null value, a missing second part, bad
             // number text or an out-of-range number all end in a null result rather than an
@@ -138,6 +138,14 @@ namespace PelnoLor.BaseLib.GUI.Helper
                 // Returns null, if it fails to convert
                 return null;
             }
+        }
+    
+        /// <summary>
+        /// True when the text translates to the given datatype.
+        /// </summary>
+        public bool IsTypeOf(Type conversionType)
+        {
+            return ToType(conversionType) != null;
         }
     }
 }

@@ -38,6 +38,11 @@ namespace IXRORO.ComponentLayer.Data.Enumerations
 		/// <summary>
 		/// Connectio state when the connection could not be established.
 		/// </summary>
-		Disturbed
+		Disturbed,
+
+		/// <summary>
+		/// Connection state of a new data container, before any connection state is read.
+		/// </summary>
+		Ready
 	}
 }
