@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         [ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f)]
         [ConstantLabel("DeviceModelResources", "LinearityAndReferenceVoltageX_1", "8bc4aa7e-9734-1b29-2329-451719300c48", "Linearity and reference voltage 1", "gain linearity of operation point 1")]
         [UserLevelValidity(3)]
-        public FloatDataObject MIDHBTR_GainLinearityActual_1;
+        public EDDFloatDataObject MIDHBTR_GainLinearityActual_1;
 
         /// <summary>
         /// DeviceReadableWritable(true,false) is used on every field here together with Modbus read
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         [ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f)]
         [ConstantLabel("DeviceModelResources", "ElectrodeImpedanceX_E2", "32585132-3517-fe0a-270e-3015c57f8fbf", "E2 electrode impedance", "no description available")]
         [UserLevelValidity(3)]
-        public FloatDataObject MIDHBTR_CableDefectE2Actual_1;
+        public EDDFloatDataObject MIDHBTR_CableDefectE2Actual_1;
 
         [DeviceReadableWritable(true,false)]
         [NotPersistent]
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         [ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f)]
         [ConstantLabel("DeviceModelResources", "CoilCurrentLossDeviation", "225a6016-1c0b-4841-2f08-573dfda6cce0", "Coil current loss deviation", "CoilCurrentIn - CoilCurrentOut")]
         [UserLevelValidity(3)]
-        public FloatDataObject MIDHBTR_LossCurrentActual_1;
+        public EDDFloatDataObject MIDHBTR_LossCurrentActual_1;
 
         /// <summary>
         /// Only this member carries a DynamicUnit and a dependency, and it is the only NotVisible
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         [DependencyAttribute(typeof(MIDHBTR_ConductivityActual_1_GlobalDep),"SU_Conductivity_1","MID_ConductivityAvailable_1")]
         [ConstantLabel("DeviceModelResources", "ConductivityValueVerification", "c7bfbe2d-0769-f836-2c38-522533eb2549", "Conductivity value verification ", "no description available")]
         [UserLevelValidity(1)]
-        public FloatDataObject MIDHBTR_ConductivityActual_1;
+        public EDDFloatDataObject MIDHBTR_ConductivityActual_1;
 
         /// <summary>
         /// The verification mode register lies well away from the result registers. Its default 0x0
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         [ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f)]
         [ConstantLabel("DeviceModelResources", "HoldVoltageFeedbackValue", "50620e3f-3619-f40b-2727-27001b2b05bb", "Hold voltage feedback value", "no description available")]
         [UserLevelValidity(3)]
-        public FloatDataObject MIDHBTR_UHoldFeedbackActual_1;
+        public EDDFloatDataObject MIDHBTR_UHoldFeedbackActual_1;
 
         [DeviceReadableWritable(true,false)]
         [CommunicationConfigModbusReadInputRegisters(0x23F7)]
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         [ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f)]
         [ConstantLabel("DeviceModelResources", "ElectrodeSignalIntegrityDeviation", "c4fd21a9-9ad0-afbb-b06f-6a7d987e8798", "Electrode signal integrity deviation", "no description available")]
         [UserLevelValidity(3)]
-        public FloatDataObject MIDHBTR_ElectrodeSignalIntegrityActual_1;
+        public EDDFloatDataObject MIDHBTR_ElectrodeSignalIntegrityActual_1;
 
         /// <summary>
         /// The label key contains a space ("_Pipe GND"). It has to match the resource entry
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         [ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f)]
         [ConstantLabel("DeviceModelResources", "CurrentElectrodeXPotential_Pipe GND", "c0d2a7ac-bdb0-81b8-7e4f-5f2f37521512", "Current potential electrode Pipe GND", "no description available")]
         [UserLevelValidity(3)]
-        public FloatDataObject MIDHBTR_CurrentPipeGNDPotential_1;
+        public EDDFloatDataObject MIDHBTR_CurrentPipeGNDPotential_1;
 
     }
 }
