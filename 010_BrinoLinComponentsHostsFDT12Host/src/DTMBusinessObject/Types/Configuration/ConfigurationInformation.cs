@@ -56,7 +56,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
 			String fileName = getConfigAttribute(name, deviceAttributes);
 			String result = "";
 
-			if (fileName != "")
+			if (!string.IsNullOrEmpty(fileName))
 			{
 				StreamReader reader = null;
 				try
