@@ -1,8 +1,6 @@
 using LANLAVAN.DeviceModel.DataAccess.Data;
-using DataTableForSynchronization = BrinoLin.Services.Application.UserInteraction.DataSynchronizationService.DataTable;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PortItem = BrinoLin.Infrastructure.AsynchronousExecution.PortItem;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
 using UploadDownloadManagerBO.Common;
 using UploadDownloadManagerBO.Services;

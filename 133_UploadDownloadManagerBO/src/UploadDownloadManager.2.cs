@@ -24,7 +24,6 @@ using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure;
 using LANLAVAN.DeviceModel.DataAccess;
 using UploadDownloadManagerBO.Manager;
-using LocalizedStrings = UploadDownloadManagerBO.Resource.Strings;
 
 namespace UploadDownloadManagerBO
 {

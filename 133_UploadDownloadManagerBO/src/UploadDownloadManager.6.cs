@@ -19,7 +19,6 @@ using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using UploadDownloadManagerBO.Data;
 using UploadDownloadManagerBO.Services;
 
-using FileIndex = BrinoLin.Services.Application.Communication.LoginService.FileIndex;
 using LANLAVAN.DeviceModel.DataAccess.Manager;
 #endregion
 

@@ -1,6 +1,5 @@
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using BrinoLinInfrastructureDataTypes = BrinoLin.Infrastructure.DataTypes;
 
 namespace UploadDownloadManagerBO.Data
 {

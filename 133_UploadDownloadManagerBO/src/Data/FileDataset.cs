@@ -14,6 +14,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using UploadDownloadManagerBO.XML;
+using LANLAVAN.DeviceModel.DataAccess.Data;
 using VariableTypes = BrinoLin.Extension.EDDDataTypes.VariableType;
 
 namespace UploadDownloadManagerBO.Data

@@ -7,6 +7,7 @@ using BrinoLin.Infrastructure;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Services.Application;
+using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;

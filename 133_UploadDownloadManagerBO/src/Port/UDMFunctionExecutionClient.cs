@@ -52,7 +52,7 @@ namespace UploadDownloadManagerBO.Port
 		/// <summary>
 		/// Progress percentages are not forwarded anywhere.
 		/// </summary>
-		public void ProgressNotification(FunctionInstanceHandle functionHandle, uint percent)
+		public void ProgressNotification(FunctionInstanceHandle functionHandle, BrinoLin.BasicDataTypes.LocalizedStringValue text, uint percent)
 		{
 			// Do nothing! Ignore Notification.
 		}

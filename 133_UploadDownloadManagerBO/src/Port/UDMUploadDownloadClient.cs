@@ -256,7 +256,7 @@ namespace UploadDownloadManagerBO.Port {
 		/// <param name="handle">The handle.</param>
 		/// <param name="percent">The percent.</param>
 		//******************************************************************************
-		public void ProgressNotification(UploadDownloadHandle handle, uint percent) {
+		public void ProgressNotification(UploadDownloadHandle handle, BrinoLin.BasicDataTypes.LocalizedStringValue text, uint percent) {
 			// Progress is only logged and forwarded; values above 100 are not checked here.
 			Log.Debug(this, "progress: " + percent);
 			if (EventUploadDownloadProgressNotification != null) {
