@@ -20,7 +20,7 @@ namespace UploadDownloadManagerBO.Data
         public FileContainer ProposedFile;
         public FileContainer LoadFile;
         public FileContainer SaveFile;
-        public LANLAVAN.DeviceModel.DataAccess.Common.EnumItemListDataObject DatasetList;
+        public LANLAVAN.DeviceModel.DataAccess.UDMDataObjects.EnumItemListDataObject DatasetList;
         public U16DataObject DatasetDTM;
         public BooleanDataObject SaveAlwaysAllParameters;
         public U16DataObject DatasetFile;
@@ -48,12 +48,12 @@ namespace UploadDownloadManagerBO.Data
 
         public U16DataObject UDLStatus;
 
-        public LANLAVAN.DeviceModel.DataAccess.Common.EnumItemListDataObject UDLStatusItemList;
+        public LANLAVAN.DeviceModel.DataAccess.UDMDataObjects.EnumItemListDataObject UDLStatusItemList;
 
         [DAWritable]
         public U8DataObject DownloadMode;
 
-        public LANLAVAN.DeviceModel.DataAccess.Common.EnumItemListDataObject DownloadModeItemList;
+        public LANLAVAN.DeviceModel.DataAccess.UDMDataObjects.EnumItemListDataObject DownloadModeItemList;
 
         /// <summary>
         /// Starts at 0 until a dataset is chosen.
@@ -62,9 +62,9 @@ namespace UploadDownloadManagerBO.Data
         [U16Default(0)]
         public U16DataObject DTMDatasetR;
 
-        public LANLAVAN.DeviceModel.DataAccess.Common.EnumItemListDataObject DTMDatasetRList;
+        public LANLAVAN.DeviceModel.DataAccess.UDMDataObjects.EnumItemListDataObject DTMDatasetRList;
 
-        public LANLAVAN.DeviceModel.DataAccess.Common.ConnectionStateDataObject ConnectionState;
+        public UploadDownloadManagerBO.UDMDataObjects.ConnectionStateDataObject ConnectionState;
 
         public StringArrayDataObject FFBlocksMatchingFileDevice;
 

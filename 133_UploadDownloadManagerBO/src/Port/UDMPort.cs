@@ -349,6 +349,19 @@ using UploadDownloadManagerBO.Port.Interfaces;
                 _ExternalProvidedBaseSubscriptionClient.UnsubscribeResponse(requestId, result);
             }
 
+            /// <summary>
+            /// Publish and unsubscribe requests of an existing subscription go to the subscription
+            /// server on the dataset, which answers through the responses above.
+            /// </summary>
+            public void PublishRequest(int requestId, int subscriptionId)
+            {
+                _SubscriptionServer.PublishRequest(requestId, subscriptionId);
+            }
+
+            public void UnsubscribeRequest(int requestId, int subscriptionId)
+            {
+                _SubscriptionServer.UnsubscribeRequest(requestId, subscriptionId);
+            }
 	}
 
 	    /// <summary>
