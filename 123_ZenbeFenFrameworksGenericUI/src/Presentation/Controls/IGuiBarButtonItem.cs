@@ -6,15 +6,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// <summary>
 	/// A button item of a bar.
 	/// </summary>
-	public interface IGuiBarButtonItem
+	public interface IGuiBarButtonItem : IGuiBarItem
 	{
 		string Tooltip { get; set; }
 
 		bool Visible { get; set; }
 
 		bool Enabled { get; set; }
-
-		Image Glyph { get; set; }
 
 		event EventHandler Click;
 	}

@@ -7,5 +7,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Messages
 	/// </summary>
 	public interface IGuiMessage
 	{
+		/// <summary>
+		/// The client that sent the message, or null.
+		/// </summary>
+		IGuiInteractionClient Source { get; }
 	}
 }

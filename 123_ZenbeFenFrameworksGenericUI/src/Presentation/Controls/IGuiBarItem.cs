@@ -1,0 +1,14 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
+{
+	/// <summary>
+	/// An item of a tool bar or status bar.
+	/// </summary>
+	public interface IGuiBarItem
+	{
+		string Name { get; set; }
+
+		System.Drawing.Image Glyph { get; set; }
+	}
+}
