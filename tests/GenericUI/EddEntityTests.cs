@@ -24,6 +24,7 @@ namespace FieldDevices.Tests.GenericUI
             public bool Disposing { get { return false; } }
             public IObserverManager ObserverManager { get { return this; } }
             public IDtmCommandFactory DtmCommandFactory { get { return null; } }
+            public IEddCommandFactory EddCommandFactory { get { return null; } }
             public IObserver GetObserver(Type observerType, object owner) { return observerType == typeof(IEddLabelObserver) ? Label : null; }
             public void ReleaseObserver(IObserver observer, object owner) { }
         }

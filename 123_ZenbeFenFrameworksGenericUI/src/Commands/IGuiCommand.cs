@@ -8,6 +8,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Commands
 	/// </summary>
 	public interface IGuiCommand
 	{
+		bool IsExecuting { get; }
+
 		event GuiCommandFinishedEventHandler Finished;
 
 		void Execute();

@@ -12,5 +12,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 		Observers.IObserverManager ObserverManager { get; }
 
 		Commands.IDtmCommandFactory DtmCommandFactory { get; }
+
+		Commands.IEddCommandFactory EddCommandFactory { get; }
 	}
 }
