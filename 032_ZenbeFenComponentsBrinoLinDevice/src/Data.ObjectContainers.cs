@@ -5,65 +5,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.DataTypes;
-	using global::BrinoLin.Extension.DataTypes.EDDMethods;
-	using global::BrinoLin.Extension.DataTypes.EDDMethods.ByteCommunicationEnvironments;
-	using global::BrinoLin.Extension.DataTypes.EDDMethods.ByteMethodCommunicationReferences;
     
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.DataTypes.ValidityConditions;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.EDDMethods;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.EDDMethods.ByteCommunicationEnvironments;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.EDDMethods.ByteMethodCommunicationReferences;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.DataTypes;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.DataTypes.EDDMethods;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.DataTypes.Interfaces;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.DataTypes.Jobs;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.DataTypes.ModuleCapabilities;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.Interfaces;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.Models;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceModelBaseTypes.VirtualDataObjectSpace;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Frameworks.DataTypes;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Compiler.DataTypes;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Compiler.DataTypes.EDDMethods;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.EDDVirtualDataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces.ParameterObjectReferences;
-	using global::BrinoLin.Extension.EDDDataTypes.ModuleCapabilities.Attributes.Default;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ProtocolSpecific.CDI.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory.RecorderModule.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory.RecorderModule.RecorderMethods.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory.RecorderModule.ExtensionCommands.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RecorderModule.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RecorderModule.RecorderMethods.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RecorderModule.ExtensionCommands.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.CDI.Constraints;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory.RecorderModule;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RecorderModule;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RecorderModule.RecorderMethods;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RecorderModule.ExtensionCommands;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory.RecorderModule.RecorderMethods;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ModuleStructureManagementWithClassFactory.RecorderModule.ExtensionCommands;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Models.VirtualObjectStructureBuilding.LeanReductions;
 
-    using global::BrinoLin.Extension.DataTypes.ModuleCapabilities.Attributes.Default;
 
-	using global::BrinoLin.Extension.Interfaces.Devices.AssetManagement;
-	using global::BrinoLin.Extension.Interfaces.DeviceParameterManagement;
     
     using DataObjectErrorNumberType = System.UInt64;
     

@@ -2,35 +2,13 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Services.DataValidation;
-using BrinoLin.Extension.Frameworks.DataObjects.MemorySystem;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services.DataValidation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Extensions;
-using BrinoLin.Extension.Frameworks.DataObjects.Extensions;
-using BrinoLin.Extension.Frameworks.DataObjects.MemorySystem.ActionSystem;
-using BrinoLin.Extension.Frameworks.DataObjects.Services.DataAccess.Reader;
-using BrinoLin.Extension.Frameworks.DataObjects.References;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.HART.BasicTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.FF.BasicTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.PA.BasicTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.VersaBUS.BasicTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.MODBUS.BasicTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ExpressionEngine;
-using BrinoLin.Extension.Frameworks.DataObjects.Services.DataAccess.Communication.Polling;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.EDD.BasicTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Services.DataAccess.Communication.Write;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.ProfileInfo;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolTypes.ETHERNETIP.BasicTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Frameworks.EDDDataObjects.StandardSignals;
 
 #region Namespace: ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 

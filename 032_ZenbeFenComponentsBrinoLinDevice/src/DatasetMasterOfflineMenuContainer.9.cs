@@ -11,9 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	using global::System.Reflection;
 	using global::System.CodeDom.Compiler;
 	using global::System.Runtime.CompilerServices;
-	using global::BrinoLin.BaseDataTypes.Services;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.EDDDataTypes.Collections;
 	
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	

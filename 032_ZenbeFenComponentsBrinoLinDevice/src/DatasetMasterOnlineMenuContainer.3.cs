@@ -5,7 +5,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using ECP = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using DataObject = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObject;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 

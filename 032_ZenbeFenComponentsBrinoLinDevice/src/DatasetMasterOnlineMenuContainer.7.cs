@@ -1,23 +1,12 @@
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.DataTypes.HART;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.CDIFrameworks.BaseInterface;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.NameMapping;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Storage;
-using BrinoLin.Extension.Frameworks.DataObjects.Types;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Dependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DDDisplayItemExMapping;
-using BrinoLin.Extension.Frameworks.FDIBaseFramework.BaseCore;
-using BrinoLin.Extension.Frameworks.FDIDataObjects.Attributes;
-using BrinoLin.Extension.Interfaces.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 

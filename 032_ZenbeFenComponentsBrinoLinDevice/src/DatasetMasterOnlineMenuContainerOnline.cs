@@ -2,27 +2,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {    
 	using System.Diagnostics.CodeAnalysis;
 	using global::BrinoLin.Infrastructure.Interfaces;
-	using global::BrinoLin.Services.Interfaces;
-	using global::BrinoLin.BasicDataTypes.Interfaces;
-	using global::BrinoLin.BasicDataTypes.DataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Origin;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Structure;
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.Frameworks.BaseModules.PeripheralInfoImplementation;
-	using global::BrinoLin.Extension.Frameworks.ProtocolSpecific.Implementation;
-	using global::BrinoLin.Extension.Frameworks.BaseModules.DataSetsImplementation;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using global::BrinoLin.Extension.DataTypes.EDD;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI;
 	
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{

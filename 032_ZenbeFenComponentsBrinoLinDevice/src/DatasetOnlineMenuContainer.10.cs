@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
-	using global::BrinoLin.Infrastructure.Diagnostics;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -7,15 +7,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataRecordTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataRecordTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataRecordTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     
     

@@ -1,24 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
-    using Service.Common;
-    using CoDEngineering.BrinoLin.BasicDataTypes.ArchitecturalBlueprint.BasicDataBlueprints;
-    using CoDEngineering.BrinoLin.BasicDataTypes.ArchitecturalBlueprint.DataBlueprints;
-    using CoDEngineering.BrinoLin.BasicDataTypes.ArchitecturalBlueprint.DataInstance;
-    using CoDEngineering.BrinoLin.BasicDataTypes.ArchitecturalBlueprint.DataInstance.CommunicationsProcesses;
-    using global::BrinoLin.Extension.DataTypes.DataInstance.BasicDataInstance;
-    using global::BrinoLin.Extension.DataTypes.DataInstance.EDDDataInstance;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.CommunicationsControl;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Device;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Media;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.OTCPText;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Defaults;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Services;

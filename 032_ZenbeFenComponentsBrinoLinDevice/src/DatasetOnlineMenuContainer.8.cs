@@ -8,20 +8,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Operations;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.BasicOperations;
 	using global::BrinoLin.Extension.EDDDataTypes;
-	using global::BrinoLin.Extension.BasicDataTypes;
-	using global::BrinoLin.Extension.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Frameworks;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.CommunicationServices;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.Functions;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using global::BrinoLin.Extension.DataObjectTypes;
-	using global::BrinoLin.Extension.EDDDataObjecTypes;	
 
 	public partial class DatasetOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase
 	{

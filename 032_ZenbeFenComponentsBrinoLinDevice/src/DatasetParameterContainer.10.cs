@@ -11,19 +11,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyConstraintAdapters;
-using BrinoLin.Extension.Frameworks.DataObjects.Substitution;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshAttributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Availability;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StandardEnumerations;
-using BrinoLin.Extension.Frameworks.DataObjects.BackendConnection.BackendCommandHandling;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.GlobalDependency;
-using BrinoLin.Extension.Frameworks.DataObjects.Backend.ImplementationClasses;
-using BrinoLin.Extension.Frameworks.DataObjects.Backend;
-using BrinoLin.Extension.Frameworks.DataObjects.CRC.StandardCRCs;
-using BrinoLin.Extension.Frameworks.DataObjects.Tags;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.RestoreConstraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Tags.Combine;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {

@@ -1,20 +1,12 @@
-using BrinoLin.Extension.Interfaces.DataObjects;
 
-using EDDT = BrinoLin.Extension.EDDDataTypes.Framework;
 
 using EDDF = BrinoLin.Extension.Frameworks.EDDDataObjects;
 using DOF = BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using DOPSA = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Attributes;
 using DOPSCA = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using DOA = BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using DORT = BrinoLin.Extension.Frameworks.DataObjects.Rules.Framework;
-using DORPLT = BrinoLin.Extension.Frameworks.DataObjects.Rules.Plausibility.Framework;
-using DORIT = BrinoLin.Extension.Frameworks.DataObjects.Rules.Inconsistency.Framework;
-using DORRD = BrinoLin.Extension.Frameworks.DataObjects.Rules.RelationalDependency.Framework;
 using DORR = BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using DOCR = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using DODO = BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using CDM = BrinoLin.Extension.Frameworks.DataObjects.ComplexDataTypeManagement.FrameworkForComplexDataTypeHandling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {

@@ -1,5 +1,4 @@
 using System;
-using BrinoLin.BasicDataTypes.Values;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -19,10 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 		/// field means updating every array that names it, because the strings are not checked
 		/// against the fields when the code is built.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		public EDDEnumerated16DataObject DISP_InputSelector02_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// This is the only entry here whose user level runs from 1 to 4. All the others use 1 to

@@ -1,11 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.Primitive;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Categories.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DataTypes.Universal;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Enum;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -22,10 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         /// These fields are named by the dependency and refresh strings below. Their names form
         /// part of the contract.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// Each *_Attrs method builds the attribute set for one parameter. The array length must
         /// equal the number of slots filled: an unfilled slot stays null, and an extra index throws

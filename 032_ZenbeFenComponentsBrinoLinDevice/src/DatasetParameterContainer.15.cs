@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
-    using global::BrinoLin.Extension.EDDDataObjects.EDDCommon;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -14,20 +13,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// Dependency lists name this field by the string "LocalUserLevel", so renaming it means
         /// updating every DependencyAttribute that lists it.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// Listed by name in every dependency below. The names are strings, so the compiler will
         /// not catch a rename.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Only some slots list this one: input positions 11, 12 and 19 and all output positions.
         /// Input positions 4 to 7 and 10 do not, so their dependency classes do not get this value
         /// as an input.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Input position 7. Each *_Attrs method returns a new array on every call, so callers

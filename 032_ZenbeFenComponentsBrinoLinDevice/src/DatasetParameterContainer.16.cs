@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DataHandling;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;

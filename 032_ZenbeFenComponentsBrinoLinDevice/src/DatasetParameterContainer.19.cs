@@ -32,8 +32,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
         public EDDEnumerated16DataObject HBT_VerificationSensorResult_1;
         public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// This parameter is not persisted, is hidden and is never read back separately. The

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// <summary>
         /// HBT_VerificationOverallResult_1
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
 
         /// <summary>
         /// IC_Value_1
@@ -41,7 +40,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// <summary>
         /// STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// SU_UserVolumeText_1

@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// </summary>
         public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// The eight SU_UserMassFlow factor and offset fields cover the four time bases, second,
         /// minute, hour and day. All eight appear together in the dependency list of
@@ -40,7 +39,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         public EDDEnumerated16DataObject SU_MassFlow_1;
         public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
         public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
         public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
 

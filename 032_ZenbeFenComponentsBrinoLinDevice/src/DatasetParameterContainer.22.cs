@@ -9,13 +9,10 @@ using BrinoLin.Extension.EDDDataTypes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Persist;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Threshold;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Parser;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -30,10 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// These fields are referenced by name from the dependency lists in the attribute methods
 		/// below, so their names form part of the contract.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteOff_1;
 		public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondFact_1;
 		public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayFact_1;

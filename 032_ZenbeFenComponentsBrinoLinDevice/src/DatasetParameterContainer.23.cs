@@ -1,22 +1,9 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.AutomaticProperties;
-using BrinoLin.Infrastructure.DataTypes;
-using BrinoLin.Infrastructure.DataTypes.Dictionaries;
-using BrinoLin.Infrastructure.DataTypes.DictionariesDecorators;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.DataTypes.LogicModule;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.Dictionaries;
-using BrinoLin.Extension.DataTypes.Dictionaries.DictionariesBuilder;
-using BrinoLin.Extension.DataTypes.InstancePersistenceService.DataObjectsInstancePersistenceService;
-using BrinoLin.Extension.DataTypes.IoC;
-using BrinoLin.Extension.DataTypes.Validation;
-using BrinoLin.Extension.EDDDataTypes.ApplicationTransactions;
-using BrinoLin.Extension.EDDDataTypes.EDDDataObjectsFramework;
 using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -40,7 +27,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
 		
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
 		
 		public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
@@ -59,10 +45,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// Locking state is a bit-enumerated value. Almost every dependency in this container lists
 		/// it, so renaming it breaks those string references.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		
 		private static DataObjectDecoratorAttributeBase[] MID_MediumTemperatureMin_1_Attrs()

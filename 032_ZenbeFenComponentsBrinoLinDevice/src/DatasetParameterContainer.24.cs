@@ -21,10 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         public EDDEnumerated16DataObject MID_SystemFilterMode_1;
         public EDDEnumerated16DataObject MID_TemperatureMode_1;
         public EDDEnumerated16DataObject MID_DensityMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         public EDDEnumerated16DataObject SU_Density_1;
         
         private static DataObjectDecoratorAttributeBase[] MID_FixedDensity_1_Attrs()

@@ -3,10 +3,8 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Conditions;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectRobustness;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -15,9 +13,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.MethodRules;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Conditions;
-using BrinoLin.Extension.Interfaces.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
@@ -32,22 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// The fields below are named by the dependency and refresh attributes in this class by
 		/// their exact field name, so renaming one breaks those string references.
 		/// </summary>
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-		public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-		public EDDEnumerated16DataObject MID_EPDAdjustState_1;
 		/// <summary>
 		/// Referenced as a dependency by every lockable parameter below, so its value gates editing
 		/// across the dataset.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// Only dependency of the electronics temperature, whose unit is resolved at runtime rather
 		/// than fixed.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		#region DataObject
 		//Decoration for constructing the metadata for DataObject:BrinoLin.Extension.Frameworks.EDDDataObjects::MID_ECCDuration_1

@@ -30,7 +30,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// Availability flag for module slot 1; the serial number of slot 1 lists it as a
         /// dependency, so it has to keep this exact name.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1;
         
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
         
@@ -41,7 +40,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// revision, module name) depends on it, while the numeric revisions and build numbers do
         /// not.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Local Attribute Classes
         #region Local Attribute Sets for 'MDI_ModuleSerialNumber'

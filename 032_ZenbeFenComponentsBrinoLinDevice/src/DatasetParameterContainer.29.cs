@@ -4,14 +4,10 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Manager;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
@@ -25,16 +21,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			/// those lookups without a compile error. ModuleInfo_ActInstance is reached through the
 			/// "$.Parameters." path, while the others are named bare.
 			/// </summary>
-			public EDDU32DataObject ModuleInfo_ActInstance;
-			public EDDU8DataObject MDI_ModuleAvailable_3;
-			public EDDU8DataObject MDI_ModuleAvailable_4;
 			public EDDU8DataObject MDI_ModuleAvailable_5;
 			/// <summary>
 			/// Only the string-valued parameters (serial number, hardware revision, module name)
 			/// list this lock state as a dependency. The numeric revisions and build numbers do
 			/// not.
 			/// </summary>
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
 			
 			/// <summary>
 			/// The third argument of the read/write attribute follows the module suffix minus one:

@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectContainers;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -15,15 +14,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 		{
 		public EDDStringASCIIDataObject Tag;
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 		public EDDU16DataObject STD_AccessCode_1;
 		public EDDEnumerated16DataObject STD_UserLevel_1;
 		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
 		// attributes of NotCategorized_DiagListItem4Union_Local_MI_Attrs
 		private static DataObjectDecoratorAttributeBase[] NotCategorized_DiagListItem4Union_Local_MI_Attrs()

@@ -16,20 +16,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			/// This field is referenced by the path "$.Parameters.ModuleInfo_ActInstance" in the
 			/// module dependencies. A rename must also update that path.
 			/// </summary>
-			public EDDU32DataObject ModuleInfo_ActInstance;
 
 			/// <summary>
 			/// The module firmware and serial dependencies name this field by its plain name. A
 			/// rename must also update those strings.
 			/// </summary>
-			public EDDU8DataObject MDI_ModuleAvailable_5;
 
 			/// <summary>
 			/// This field is named as a dependency source in several attribute builders below.
 			/// Those builders refer to it by name only, so keep the field name and the strings in
 			/// step.
 			/// </summary>
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 			/// <summary>
 			/// This build counter only ever goes up across firmware builds and does not reset on a

@@ -2,15 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
-using BrinoLin.Services.Logging;
 using BrinoLin.Infrastructure;
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interfaces;
-using BrinoLin.Frameworks.Interfaces.DataObjects;
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Extension;
-using BrinoLin.Extension.Frameworks.DataObjects.Factories;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
@@ -18,7 +12,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.EDDDataTypes.Types;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -29,16 +22,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		public EDDI32DataObject LocalUserLevel;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDU16DataObject STD_ResetWriteProtection_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		public EDDU32DataObject STD_LicenseCode_1;
 		public EDDU16DataObject STD_SetWriteProtection_1;
-		public EDDU16DataObject STD_AccessCode_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDEnumerated16DataObject STD_UserLevel_1;
 
 		#region Attribute Creator
 

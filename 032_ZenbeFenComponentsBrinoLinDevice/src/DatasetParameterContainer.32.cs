@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyRules;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -39,18 +38,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// SPV_Diag834_SevStatusClass_1 and SPV_ClearEventList_1 both name this field by string as
         /// their dependency source.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject SPV_ClearEventList_1;
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         public EDDEnumerated8DataObject SPV_PreviousEventCategory_1;
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         /// <summary>
         /// Both temperature pointers name this field by string as their dependency source.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Operating time is carried as text, not as a number, under the same 14-character rules as

@@ -11,7 +11,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using System.Resources;
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Dependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {

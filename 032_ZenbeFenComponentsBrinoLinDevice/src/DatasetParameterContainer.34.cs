@@ -1,11 +1,6 @@
-using BrinoLin.Infrastructure.Core;
-using BrinoLin.Infrastructure.Proxies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Infrastructure.Services.Language.LanguageString;
-using BrinoLin.Infrastructure.Services.Language;
-using BrinoLin.Infrastructure.Services.Language.ResourceKeyTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -42,13 +37,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// Named by string in the DependencyAttribute of every writable setting below, so the field
 		/// name must stay exactly STD_LockingState_1 or those dependencies lose their source.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Referenced by name from RefreshParametersAttribute on SPV_DiagItem3Timestamp_1; it is
 		/// re-read together with the timestamp.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
 		/// <summary>
 		/// Event class assignment for diagnostic 862. The three SevStatusClass builders (531, 833,

@@ -1,27 +1,12 @@
-using BrinoLin.Extension.DataTypes.BasicEnum;
-using BrinoLin.Extension.DataTypes.CDIFieldEnum;
-using BrinoLin.Extension.Frameworks.CDIDeviceApplicationModules.Framework;
-using BrinoLin.Extension.Frameworks.CDIDeviceApplicationModules.Library;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataTypes.BasicDataTypeStructures;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataTypes.BasicMultiContainers;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataTypes.BasicNumbers;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicDataTypes.BasicStrings;
-using BrinoLin.Extension.Frameworks.DataObjects.ConstructionModels;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.COWClasses;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Basic;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.BasicMultiContainers;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypeStructures;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.EDDDataTypes;
-using BrinoLin.Extension.Interfaces.EDDDataTypes.BasicMultiContainers;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B;
 

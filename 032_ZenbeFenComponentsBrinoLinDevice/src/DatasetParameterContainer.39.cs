@@ -1,7 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.HandHeldDeviceAssignment;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.UIHints;
-using BrinoLin.Extension.Frameworks.DataObjects.BasicTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -27,7 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// The locking state is listed in the dependency of every writable dataset parameter here,
         /// so a change in lock state re-evaluates their access.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The six user factor and offset fields below feed the unit dependencies of the totalizer
@@ -39,11 +35,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 
         public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
 
         public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         /// <summary>
         /// Message Text: Density unit

@@ -19,24 +19,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// Locking state of the device. Every totalizer parameter below depends on it, so a change
 		/// reevaluates their dependency rules.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// User scaling offsets and factors for mass, volume and corrected volume. Each limit and
 		/// the preset value lists all six as dependencies, since they affect the dynamic unit of
 		/// those values.
 		/// </summary>
-		public EDDFloatDataObject SU_UserMassOffset_1;
 
-		public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
 
-		public EDDFloatDataObject SU_UserMassFactor_1;
 
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
 
-		public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 
 		public EDDEnumerated16DataObject TIC_Channel_2;
 

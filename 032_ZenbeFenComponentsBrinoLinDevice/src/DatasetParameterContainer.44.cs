@@ -7,7 +7,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.EDDDataTypes.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
@@ -17,19 +16,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// The _1 fields are shared with other totalizers. The dependencies of the third totalizer
 		/// reference them by name, not through the field itself.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDFloatDataObject SU_UserMassOffset_1;
 
-		public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
 
-		public EDDFloatDataObject SU_UserMassFactor_1;
 
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
 
-		public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 
 		/// <summary>
 		/// The TIC_*_3 fields belong to the third totalizer. All its parameters use block 0x001E,

@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
@@ -29,20 +28,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
       /// </summary>
       public EDDEnumerated16DataObject                     DISP_InputSelector03_1;
       public EDDFloatDataObject                            DISP_Value03_100Percent_1;
-      public EDDFloatDataObject                            DISP_Value01_0Percent_1;
-      public EDDFloatDataObject                            DISP_Value01_100Percent_1;
       public EDDFloatDataObject                            DISP_Value03_0Percent_1;
       public EDDEnumerated16DataObject                     DISP_InputSelector01_1;
-      public EDDBitEnumerated16DataObject                  STD_LockingState_1;
       public EDDStringASCIIDataObject                      SU_UserMassText_1;
-      public EDDFloatDataObject                            SU_UserMassOffset_1;
-      public EDDStringASCIIDataObject                      SU_UserVolumeText_1;
-      public EDDFloatDataObject                            SU_UserCorrVolumeOffset_1;
-      public EDDFloatDataObject                            SU_UserMassFactor_1;
-      public EDDFloatDataObject                            SU_UserVolumeOffset_1;
       public EDDStringASCIIDataObject                      SU_UserCorrVolumeText_1;
-      public EDDFloatDataObject                            SU_UserCorrVolumeFactor_1;
-      public EDDFloatDataObject                            SU_UserVolumeFactor_1;
       public EDDFloatDataObject                            TIC_LimitHysteresis_2;
       public EDDFloatDataObject                            TIC_Value_2;
       public EDDFloatDataObject                            TIC_HiLimit_2;
@@ -54,13 +43,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
       public EDDFloatDataObject                            TIC_Value_3;
       public EDDFloatDataObject                            TIC_HiLimit_3;
       public EDDFloatDataObject                            TIC_HiHiLimit_3;
-      public EDDEnumerated16DataObject                     TIC_Channel_3;
       public EDDFloatDataObject                            TIC_PresetQuantity_3;
-      public EDDEnumerated16DataObject                     TIC_MapSumMode_3;
       public EDDFloatDataObject                            TIC_LoLoLimit_3;
-      public EDDEnumerated16DataObject                     TIC_TotUnit_3;
       public EDDEnumerated16DataObject                     TIC_TotUnit_3_Local;
-      public EDDEnumerated16DataObject                     TIC_SumMode_3;
       public EDDEnumerated16DataObject                     TIC_Control_3;
       public EDDFloatDataObject                            TIC_LoLimit_3;
       #endregion

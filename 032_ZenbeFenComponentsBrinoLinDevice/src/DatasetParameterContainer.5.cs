@@ -1,21 +1,16 @@
 using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure.Interfaces;
-using BrinoLin.Infrastructure.Interfaces.Testcase;
-using BrinoLin.Infrastructure.Interfaces.Testcase.Decorators;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Context;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -33,10 +28,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// LocalUserLevel feeds the IP mode and PTP sync state entries; the other three feed the
 		/// address, gateway, subnet and locking-dependent entries.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
         public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// The dependency names "CDIIP_DHCPClientOnOff_1", "EIP_HWIPDipSwitch_1" and

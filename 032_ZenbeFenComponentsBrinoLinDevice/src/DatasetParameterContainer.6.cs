@@ -12,8 +12,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.BrinoLin3WrapperModelAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.BrinoLin3WrapperModelAttributes.Attributes;
 
 // TCP_11_103A_0201_5x1B_DatasetParameter
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
@@ -26,14 +24,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   /// The dependency attributes below name these fields by string, so renaming a field means
   /// changing every matching string, or the dependency no longer matches this field.
   /// </summary>
-  public EDDI32DataObject LocalUserLevel;
-  public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
   /// <summary>
   /// Month refreshes this day value by name through RefreshParametersAttribute.
   /// </summary>
   public EDDU8DataObject Dev_CalTimeDay_1;
-  public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-  public EDDBitEnumerated16DataObject STD_LockingState_1;
  #endregion
 
  #region dataobject attributes

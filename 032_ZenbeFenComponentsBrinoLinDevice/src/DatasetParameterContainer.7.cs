@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.StandardTypes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 	

@@ -1,15 +1,12 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B 
 {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DebugAndTrace;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Options;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DependencyResolver;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
@@ -17,7 +14,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDD;
     using global::BrinoLin.Infrastructure;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase 
@@ -63,7 +59,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         [DataObjectContainerArrayAttribute(15)]
         public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
         
-        public EDDU8DataObject Dev_CalTimeDay_1;
         
         public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
         
@@ -80,7 +75,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         
         public EDDFloatDataObject MID_CalibrationFactor_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] Dev_CalTimeAmPm_1_Attrs() 
         {

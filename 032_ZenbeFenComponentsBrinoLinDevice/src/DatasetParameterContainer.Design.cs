@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Dependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -24,7 +23,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// Named by string in the dependency list of MID_EPDFullAdjustValue_1, so renaming this
         /// field also means updating that string.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         /// <summary>
         /// Hardware adjust is a trigger parameter, as its label says. It carries NotPersistent and
         /// NotPrintable, so it stays out of stored and printed data, unlike most entries here. It
@@ -58,15 +56,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// MID_EPDFullAdjustValue_1. Their names there are strings and must match these fields
         /// exactly.
         /// </summary>
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         /// <summary>
         /// Locking state is the input named by most GlobalDep rules in this file. Renaming it
         /// breaks every DependencyAttribute that refers to "STD_LockingState_1".
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// This value is written only by the device, as DeviceReadableWritable(true, false) shows.
         /// So it has no default, range or dependency, and only a level validity is given.

@@ -2,25 +2,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
     using EDD_SF = global::BrinoLin.Extension.Frameworks.EDDDataObjects; 
     using EDDDO = global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using EDDDT = global::BrinoLin.Extension.Frameworks.EDDDataTypes;
-    using EDDAR = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Annotations;
-    using EDDCS = global::BrinoLin.Extension.Frameworks.EDDDataObjects.ConstantStores;
-    using EDDT = global::BrinoLin.EDD.EDDTokenizer;
-    using EDD_RD = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Representations.Decorators;
-    using EDD_RT = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Representations.Types;
     using SF = global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using DO = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
     using AT = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using Cnst = global::BrinoLin.Extension.Frameworks.DataObjects; 
-    using Svr = global::BrinoLin.Extension.Frameworks.DataObjects.ValueStorers;
-    using BA = global::BrinoLin.Extension.Frameworks.DataObjects.Annotations;
-    using AR = global::BrinoLin.Extension.Frameworks.DataObjects.Accessors;
     using Rules = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using RI = global::BrinoLin.Extension.Frameworks.DataObjects.Representables.Infos;
-    using RT = global::BrinoLin.Extension.Frameworks.DataObjects.Representables.Types;
-    using RD = global::BrinoLin.Extension.Frameworks.DataObjects.Representables.Decorators;
-    using DR = global::BrinoLin.Extension.Frameworks.DataObjects.Representables.References;
-    using ET = global::BrinoLin.EDD.EDDTokenizer;
     public partial class DatasetParameterContainer : SF.DataObjectContainerBase
     {
         /// <summary>
@@ -36,7 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// <summary>
         /// Item 1 event category. Every item 1 attribute set lists it as a dependency.
         /// </summary>
-        public EDDDO.EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         /// <summary>
         /// Item 2 timestamp, named as a dependency only by the DiagListItem2 attribute methods.
         /// </summary>
@@ -45,7 +30,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// Item 1 value parameter. It is also the last name in each item 1 dependency list, so the
         /// parameter is listed as one of its own dependencies.
         /// </summary>
-        public EDDDO.EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         /// <summary>
         /// Item 2 event category, named as a dependency only by the DiagListItem2 attribute
         /// methods.

@@ -1,18 +1,11 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Frameworks.DevAppMod.DataObjects.Framework.Interfaces;
-using BrinoLin.Frameworks.DevAppMod.DataObjects.DataObjects.Interfaces;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
@@ -24,17 +17,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// and an 8-bit event category. The attribute builders below link each union to its own
         /// item's timestamp and category.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
         /// <summary>
         /// Builds the decorator set for the item 2 union in its Maintenance remedy form. The _MI

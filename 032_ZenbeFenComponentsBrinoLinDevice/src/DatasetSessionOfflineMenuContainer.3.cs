@@ -4,11 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-using BrinoLin.Extension.Interfaces.DataObjects.Base;
-using BrinoLin.Extension.Interfaces.DataObjects.EDD;
-using BrinoLin.Extension.Interfaces.Exceptions;
-using BrinoLin.Extension.Interfaces.Variables;
 using System.CodeDom.Compiler;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B

@@ -8,50 +8,14 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
-    using System.ServiceModel;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Interfaces;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModule.Interfaces;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Base;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework.Collection;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.CollectionEnumeration;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Base;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Categories;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.CollectionItems;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DeviceTypeManager;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Document;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DynamicVariables;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.IdentificationData;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Item;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Methods;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Overrides;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Report;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.RuleEvaluation;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.VariableLists;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Variables.Enumeration;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.WatchRuleDefinition;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.UnitSystem;
-    using BrinoLin.Extension.Frameworks.DataObjects.General.DataType;
-    using BrinoLin.Extension.Frameworks.DataObjects.General.Common;
-    using BrinoLin.Extension.Frameworks.DataObjects.General.UnitSystem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.DataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.UnitSystem;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Enumeration;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Variables.Enumeration;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataType;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CollectionItems;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Methods;
-    using BrinoLin.Extension.Frameworks.DataObjects.General.Common;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.CollectionEnumeration;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DynamicVariables;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DynamicVariables;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Variables.Enumeration;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Interfaces;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.DataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     
     
     /// <summary>

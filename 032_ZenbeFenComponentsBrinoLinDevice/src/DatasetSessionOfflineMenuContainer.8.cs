@@ -1,14 +1,6 @@
-using BrinoLin.BasicDataTypes.Framework.BasicDataType;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.DataObjectInterfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Framework.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.CommunicationObjects;
-using BrinoLin.Extension.Framework.DataTypes;
-using BrinoLin.Extension.Framework.Attributes;
-using BrinoLin.Extension.Framework.BinaryData;
-using BrinoLin.Extension.Framework.BinaryData.Windows;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
 	public partial class DatasetSessionOfflineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase 

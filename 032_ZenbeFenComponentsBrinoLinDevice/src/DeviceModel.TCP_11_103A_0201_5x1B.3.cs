@@ -4,22 +4,12 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjectBase;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Factory;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constants;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables.Constants;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterValidators;
-using BrinoLin.Extension.Interfaces.OfflineParameterClasses;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Factory;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.DeviceAccess.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.DataTypes;
 

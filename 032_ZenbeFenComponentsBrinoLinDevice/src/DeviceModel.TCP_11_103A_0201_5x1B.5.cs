@@ -4,13 +4,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
     using System.Windows.Forms;
     using System.Xml.Serialization;
 
-    using global::BrinoLin.Infrastructure.DeviceCommunication;
-    using global::BrinoLin.Infrastructure.DeviceMethods;
-    using global::BrinoLin.Infrastructure.InformationModel;
     using global::BrinoLin.Services;
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.DataTypes;
-    using global::BrinoLin.Extension.DataTypes.Exceptions;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -20,22 +16,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.SessionManagement;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Framework;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.Framework.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Generic;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDFloatDataObject MID_MediumTemperatureMax_1;
         
@@ -47,9 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         
         public EDDFloatDataObject MID_ElecTempMin_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MID_GainHighDifference_1_Attrs()
         {

@@ -2,34 +2,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
 	#region Imports
 
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects;
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATIONFIELDBUS;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DPV2;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ModbusRTU;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
-	using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FF;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.PROFIBUS;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FOUNDATIONFIELDBUS;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.DPV2;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.ModbusRTU;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CIP;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.EDDDataTypes;
 
 	#endregion
 

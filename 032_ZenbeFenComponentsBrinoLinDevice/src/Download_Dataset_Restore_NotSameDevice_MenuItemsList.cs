@@ -2,18 +2,9 @@
 #pragma warning disable 169
 #pragma warning disable 219
 
-using BrinoLin.BasicDataTypes.BasicTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Both;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Interfaces.Main;
-using BrinoLin.Extension.Interfaces.Main.Manager;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.ParameterListItem;
-using BrinoLin.Extension.EDDDataTypes.ChannelListItem;
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Data_Structures.Enums;
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Ident.Enums;
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Data_Structures.Structs;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {

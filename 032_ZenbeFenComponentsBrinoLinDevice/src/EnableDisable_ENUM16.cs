@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.EDDDataTypes.List;
-	using BrinoLin.Extension.EDDDataTypes.ListItem;
-	using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.EDDDataTypes.List;
+	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+	using global::BrinoLin.Infrastructure.Localization;
 
 	// EnableDisable_ENUM16
 	public class EnableDisable_ENUM16 : IEDDEnumerationListProvider

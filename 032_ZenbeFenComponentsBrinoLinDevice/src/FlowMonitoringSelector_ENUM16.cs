@@ -4,7 +4,6 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.Registration;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.DataTypes;
 

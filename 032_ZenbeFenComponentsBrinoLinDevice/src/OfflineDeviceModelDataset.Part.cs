@@ -1,9 +1,6 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-    using global::BrinoLin.Extension.Interfaces.DeviceApplicationModules;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjectInterfaces;
     using global::BrinoLin.Infrastructure.Interfaces;
 
     /// <summary>

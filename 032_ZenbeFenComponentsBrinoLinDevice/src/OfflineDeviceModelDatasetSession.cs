@@ -1,11 +1,4 @@
-using BrinoLin.Infrastructure.Messaging;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.LoggingService;
-using BrinoLin.Services.EncodingService;
-using BrinoLin.Services.DigitalSignatureService;
-using BrinoLin.Services.CertificationGenerationService;
-using BrinoLin.Services.LocalizeService;
-using BrinoLin.Services.ContextService;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 using DataObjects = BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
@@ -16,12 +9,7 @@ using BrinoLinData = BrinoLin.BasicDataTypes;
 using EDDDataTypes=BrinoLin.Extension.EDDDataTypes;
 using DataemdTypes=BrinoLin.Extension.DataTypes;
 
-using ProcessDataSpecification = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ProcessDataSpecification;
 using DatasetParameterContainer = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.DatasetParameterContainer;
-using VariableContainer = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.VariableContainer;
-using ProcessDataContainer = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ProcessDataContainer;
-using BaseDatasetParameterContainer = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.BaseDatasetParameterContainer;
-using BaseProcessDataContainer = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.BaseProcessDataContainer;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B

@@ -1,6 +1,3 @@
-using Infrastructure.Interface.Application;
-using Infrastructure.Interface.Constants;
-using Services.Interface.Parameter;
 
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 

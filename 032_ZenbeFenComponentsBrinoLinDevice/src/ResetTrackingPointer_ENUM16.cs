@@ -44,9 +44,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // Positions 0 to 2 follow the enum order.
             return new EnumItemsList(new IEnumListItem[]
                 {
-                    new EnumListItem(0, 33004, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Off", "d6c40709-c8d3-d4e7-6a6a-7d6d634f769c", "Off", "no description available")),
-                    new EnumListItem(1, 165, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TerminalVoltageX_1", "7d97e2e6-acc1-afa7-8557-5f47411f3f6e", "Terminal voltage 1", "no description available")),
-                    new EnumListItem(2, 164, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Temperature", "3c3c6564-3f57-5148-5141-6433451ee411", "Temperature", "no description available")),
+                    new EnumListItem(0, 33004, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Off", "d6c40709-c8d3-d4e7-6a6a-7d6d634f769c", "Off", "no description available")),
+                    new EnumListItem(1, 165, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TerminalVoltageX_1", "7d97e2e6-acc1-afa7-8557-5f47411f3f6e", "Terminal voltage 1", "no description available")),
+                    new EnumListItem(2, 164, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Temperature", "3c3c6564-3f57-5148-5141-6433451ee411", "Temperature", "no description available")),
                 });
         }
 

@@ -38,8 +38,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // at position 0 with code 32823, the same code the other reset lists use for Cancel.
             return new EnumItemsList(new IEnumListItem[]
                 {
-                    new EnumListItem(0, 32823, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "778071a2-747c-6a7f-625d-6f7258407d2a", "Cancel", "no description available")),
-                    new EnumListItem(1, 198, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetAndTotalize", "5b6045f8-def1-dec8-b2ec-c6c7d8b0de00", "Reset + totalize", "Resets the totalizer and immediatly starts new totalization.")),
+                    new EnumListItem(0, 32823, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "778071a2-747c-6a7f-625d-6f7258407d2a", "Cancel", "no description available")),
+                    new EnumListItem(1, 198, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetAndTotalize", "5b6045f8-def1-dec8-b2ec-c6c7d8b0de00", "Reset + totalize", "Resets the totalizer and immediatly starts new totalization.")),
                 });
         }
 

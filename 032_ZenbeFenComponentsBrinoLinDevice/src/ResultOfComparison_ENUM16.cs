@@ -59,12 +59,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // codes in the 32xxx and 33xxx range. Positions 0 to 5 follow the enum order.
             return new EnumItemsList(new IEnumListItem[]
                 {
-                    new EnumListItem(0, 32934, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SettingsIdentical", "47445081-2160-3d53-254c-dcebd8b2deea", "Settings identical", "-")),
-                    new EnumListItem(1, 32994, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SettingsNotIdentical", "48782e7f-fc66-5b36-2c53-524b21124669", "Settings not identical", "-")),
-                    new EnumListItem(2, 32985, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoBackupAvailable", "403d5290-2a36-4a5e-325a-4d3b30fcdfca", "No backup available", "-")),
-                    new EnumListItem(3, 32854, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "BackupSettingsCorrupt", "a7bdc1ec-86eb-2738-3e62-304639164736", "Backup settings corrupt", "-")),
-                    new EnumListItem(4, 33161, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CheckNotDone", "43495087-db67-552d-d3fa-dcd6a7b1d5e0", "Check not done", "no description available")),
-                    new EnumListItem(5, 862, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DatasetIncompatible", "515e615e-284d-565a-375a-51400b174ae4", "Dataset incompatible", "no description available")),
+                    new EnumListItem(0, 32934, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SettingsIdentical", "47445081-2160-3d53-254c-dcebd8b2deea", "Settings identical", "-")),
+                    new EnumListItem(1, 32994, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SettingsNotIdentical", "48782e7f-fc66-5b36-2c53-524b21124669", "Settings not identical", "-")),
+                    new EnumListItem(2, 32985, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoBackupAvailable", "403d5290-2a36-4a5e-325a-4d3b30fcdfca", "No backup available", "-")),
+                    new EnumListItem(3, 32854, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "BackupSettingsCorrupt", "a7bdc1ec-86eb-2738-3e62-304639164736", "Backup settings corrupt", "-")),
+                    new EnumListItem(4, 33161, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CheckNotDone", "43495087-db67-552d-d3fa-dcd6a7b1d5e0", "Check not done", "no description available")),
+                    new EnumListItem(5, 862, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DatasetIncompatible", "515e615e-284d-565a-375a-51400b174ae4", "Dataset incompatible", "no description available")),
                 });
         }
 

@@ -69,14 +69,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // matched one-to-one with the enum members.
             return new EnumItemsList(new IEnumListItem[]
                 {
-                    new EnumListItem(0, 331, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "HardwareLocked", "1c587086-4d54-3039-2061-42481f718aa2", "Hardware locked", "no description available")),
-                    new EnumListItem(1, 332, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SILLocked", "31334af6-e3e3-c3ec-c8ed-c6c0a1599abd", "SIL locked", "no description available")),
-                    new EnumListItem(2, 333, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "UpDownloadActive", "1d392a5b-4f63-2e6d-2b3f-243e35db061f", "Up-/download active", "no description available")),
-                    new EnumListItem(3, 334, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CustodyTransferActive", "87e1dcfa-bb85-78c5-b3da-b64f35c610fc", "Custody transfer active", "no description available")),
-                    new EnumListItem(4, 335, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemporarilyLocked", "2b61708e-5e43-3d56-1d77-23521edcef13", "Temporarily locked", "no description available")),
-                    new EnumListItem(5, 32989, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "None", "c0f30810-d3ce-c7f5-c98e-7377550d2b5a", "None", "no description available")),
-                    new EnumListItem(6, 336, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WHGLocked", "353245f6-e3e3-c3ec-c8ed-cabf9c599abd", "WHG locked", "no description available")),
-                    new EnumListItem(7, 337, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FDALocked", "242e3ff6-e3e3-c3ec-c8ed-b9bb96599abd", "FDA locked", "no description available")),
+                    new EnumListItem(0, 331, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "HardwareLocked", "1c587086-4d54-3039-2061-42481f718aa2", "Hardware locked", "no description available")),
+                    new EnumListItem(1, 332, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SILLocked", "31334af6-e3e3-c3ec-c8ed-c6c0a1599abd", "SIL locked", "no description available")),
+                    new EnumListItem(2, 333, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "UpDownloadActive", "1d392a5b-4f63-2e6d-2b3f-243e35db061f", "Up-/download active", "no description available")),
+                    new EnumListItem(3, 334, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CustodyTransferActive", "87e1dcfa-bb85-78c5-b3da-b64f35c610fc", "Custody transfer active", "no description available")),
+                    new EnumListItem(4, 335, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemporarilyLocked", "2b61708e-5e43-3d56-1d77-23521edcef13", "Temporarily locked", "no description available")),
+                    new EnumListItem(5, 32989, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "None", "c0f30810-d3ce-c7f5-c98e-7377550d2b5a", "None", "no description available")),
+                    new EnumListItem(6, 336, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WHGLocked", "353245f6-e3e3-c3ec-c8ed-cabf9c599abd", "WHG locked", "no description available")),
+                    new EnumListItem(7, 337, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FDALocked", "242e3ff6-e3e3-c3ec-c8ed-b9bb96599abd", "FDA locked", "no description available")),
                 });
         }
 

@@ -1,56 +1,19 @@
 using Methods = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Variables;
-using BrinoLin.Extension.Frameworks.EDDDataTypes.Constants;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.SupportClasses;
-using SharedDataTypes = BrinoLin.Extension.Frameworks.EDDDataObjects.SupportClasses.SDT;
-using ExtensionSupport.Namespaces;
-using DataObjectsConstants = BrinoLin.Extension.Frameworks.DataObjects.Constants;
 using ExtensionDataTypes = BrinoLin.Extension.EDDDataTypes;
-using EDDDataObjectsConstants = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constants;
-using DataObjectsSupportClasses = BrinoLin.Extension.Frameworks.DataObjects.SupportClasses;
-using EDDSupportClasses = BrinoLin.Extension.Frameworks.EDDDataObjects.SupportClasses;
 using EDDDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using DataObjects = BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using EDDStructureSupporter = BrinoLin.Extension.Frameworks.EDDDataObjects.SupportClasses.EDDStructureSupporter;
-using MathSupportClasses = BrinoLin.Extension.Frameworks.DataObjects.SupportClasses;
 
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Validation;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.VariableConversion.VariableConverters;
 using BrinoLin.Extension.EDDDataTypes;
-using DataObjectsDataModel = BrinoLin.Extension.Frameworks.DataObjects.DataModel;
-using BrinoLin.Extension.Frameworks.DataObjects.DataModel;
-using EDDDataObjectConstants = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constants;
 using SupportClasses = BrinoLin.Extension.Frameworks.DataObjects.SupportClasses;
-using DataObjectConstants = BrinoLin.Extension.Frameworks.DataObjects.Constants;
-using BrinoLin.Extension.Frameworks.DataObjects.Bus;
-using BrinoLin.Extension.Frameworks.DataObjects.Methods;
 using System.ComponentModel;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.DataProvider;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDD;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Protocol;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Bus;
 using BrinoLin.Services;
-using BrinoLin.Services.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.ValueAccess.ForDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueAccess.ForVariable;
-using BrinoLin.Extension.Frameworks.DataObjects.VariableConversion;
-using BrinoLin.Extension.Frameworks.DataObjects.VariableConversion.VariableConverters.Conversion;
-using BrinoLin.Extension.Frameworks.DataObjects.Validation.ValidationRules;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Actions;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueProvider;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueAccess.ForDataObject;
-using BrinoLin.Extension.EDDDataTypes.ValueAccess.ForDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataGenerator;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
 	/// <summary>

@@ -38,8 +38,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // position 0 and Comma is at position 1, matching the enum order.
             return new EnumItemsList(new IEnumListItem[]
                 {
-                    new EnumListItem(0, 33025, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Point", "445d7c0e-e9f6-bada-b4fb-d8d5de9fd0e8", ".", "-")),
-                    new EnumListItem(1, 32832, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Comma", "485c690e-e9f6-bada-a7fb-dcd4cb9fc3e8", ",", "-")),
+                    new EnumListItem(0, 33025, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Point", "445d7c0e-e9f6-bada-b4fb-d8d5de9fd0e8", ".", "-")),
+                    new EnumListItem(1, 32832, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Comma", "485c690e-e9f6-bada-a7fb-dcd4cb9fc3e8", ",", "-")),
                 });
         }
 

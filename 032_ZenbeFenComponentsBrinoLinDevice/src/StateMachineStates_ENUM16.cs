@@ -42,9 +42,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // are not sorted: 33005, then 33242, then 32995.
             return new EnumItemsList(new IEnumListItem[]
                 {
-                    new EnumListItem(0, 33005, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Ok", "b3cdde10-6e82-7378-568e-6f785b5d5e88", "Ok", "-")),
-                    new EnumListItem(1, 33242, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Busy", "dde10904-b0f7-e6f1-568e-6f785b5d5e7b", "Busy", "no description available")),
-                    new EnumListItem(2, 32995, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NotOK", "d7e2deef-cdd0-e2ec-a5d9-6f785b5d5e87", "Not ok", "-")),
+                    new EnumListItem(0, 33005, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Ok", "b3cdde10-6e82-7378-568e-6f785b5d5e88", "Ok", "-")),
+                    new EnumListItem(1, 33242, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Busy", "dde10904-b0f7-e6f1-568e-6f785b5d5e7b", "Busy", "no description available")),
+                    new EnumListItem(2, 32995, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NotOK", "d7e2deef-cdd0-e2ec-a5d9-6f785b5d5e87", "Not ok", "-")),
                 });
         }
 

@@ -1,13 +1,5 @@
-using BrinoLin.Infrastructure.Trace;
-using BrinoLin.BasicDataTypes.Units;
-using BrinoLin.DataManagement.DatabaseManagement;
-using BrinoLin.DataManagement.DatabaseManagement.ODBC;
 
-using BrinoLin.Extension.Frameworks.BaseTypes;
-using BrinoLin.Extension.Frameworks.BaseTypes.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDClassMetaData;
-using BrinoLin.Extension.EDDDataTypes.Enum;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 

@@ -27,33 +27,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 				
 		public EDDFloatDataObject FLOW_SimulationValue_1;
 				
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 				
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 				
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
 				
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 				
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
 				
-		public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
 				
-		public EDDEnumerated16DataObject SU_Density_1;
 
 				
 		/// <summary><para>Generated method for constant DataObject FLOW_InstallationDirection_1 Attributes</para></summary>

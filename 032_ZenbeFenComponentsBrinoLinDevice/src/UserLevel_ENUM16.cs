@@ -2,7 +2,6 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Type;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B

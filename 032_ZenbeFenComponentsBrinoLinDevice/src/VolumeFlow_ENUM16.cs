@@ -1,14 +1,9 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ActionObjectTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataViews;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Utilities;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B

@@ -1,27 +1,13 @@
 using System.Collections.Generic;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.BaseDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDActions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDMethods;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDMethodParameters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DirectoryLists;
-using BrinoLin.Infrastructure.BaseInterfaces;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Services.ServiceRegister;
-using BrinoLin.Framework.Diagnostics;
-using BrinoLin.Framework.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Framework.DataObjects.DatabaseProjects;
 using BrinoLin.BasicDataTypes;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Resources;
 using System.Linq;
-using BrinoLin.Framework.DataObjects.DataObjectFabric;
-using BrinoLin.Framework.DataObjects.DataObjectFabric.ProductCatalitem;
-using BrinoLin.Framework.DataObjects.DataObjectFabric.Versioninformation;
-using BrinoLin.Extension.EDDDataTypes.DomainApplicationComposite;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

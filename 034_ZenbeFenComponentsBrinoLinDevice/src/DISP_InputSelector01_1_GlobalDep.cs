@@ -2,23 +2,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
 	using System;
 
-	using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.EDDDataObjects.RulesAndDependencies;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-	using BrinoLin.Extension.Frameworks.EDDDataObjects;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 
-	using BrinoLin.Extension.Interfaces.Frameworks;
+	using global::BrinoLin.Extension.Interfaces.Frameworks;
 
-	using BrinoLin.Infrastructure.Exceptions;
-	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Extension.Interfaces.AccessRights;
-	using BrinoLin.Extension.Interfaces.OperationResult;
-	using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Manu;
-	using BrinoLin.Extension.Frameworks.DataObjects.Manu;
+	using global::BrinoLin.Infrastructure.Exceptions;
+	using global::BrinoLin.Infrastructure.Logging;
 	
 	/// <summary>
 	/// Computes visibility, writability and per-item validity of the DISP_InputSelector01_1

@@ -1,15 +1,9 @@
 using System;
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.DeviceApplicationModulePart;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.DeviceApplicationModules.DeviceModelFramework;
-using BrinoLin.Extension.Frameworks.DataObjects.ClassesForVisualStudioCode;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using BrinoLin.Infrastructure.Attributes;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.MetaModel.ObjectModel;
-using BrinoLin.MetaModel.PathModel;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B

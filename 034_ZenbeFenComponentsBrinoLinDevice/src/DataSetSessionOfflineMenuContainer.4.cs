@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Plugability;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,18 +1,11 @@
 using System.Collections.Generic;
-using BrinoLin.Services.Interfaces;
 using BrinoLin.Infrastructure.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Parameter;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Menu;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Interfaces.Properties;
-using BrinoLin.Extension.Interfaces.EDDElementCommunication;
-using BrinoLin.Extension.Interfaces.Infrastructure.Properites;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

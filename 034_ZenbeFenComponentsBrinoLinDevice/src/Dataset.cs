@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-    using global::BrinoLin.Services.FrameworkBuilders;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
     [Dataset]

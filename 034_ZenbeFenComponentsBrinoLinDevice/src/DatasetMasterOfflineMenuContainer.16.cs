@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 	using global::BrinoLin.Extension.Interfaces;
 	using global::BrinoLin.Extension.EDDDataTypes;
 	using DevMlDataObjectsLib = global::BrinoLin.Extension.Frameworks.DataObjects;
-	using DevMlDataTypesLib = global::BrinoLin.DataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	
 	

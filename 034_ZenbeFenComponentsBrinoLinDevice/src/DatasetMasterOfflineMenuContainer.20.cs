@@ -1,21 +1,11 @@
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Implementation;
-using BrinoLin.Extension.Frameworks.DataObjects.LifecycleManagement;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleFramework;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Implementation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Implementation.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Implementation.Variable;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuActionFramework;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Services;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.FormsDesigner.CustomControls;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
 	public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase {

@@ -1,20 +1,12 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.BaseClasses;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Dependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Validations;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ActiveObjectsAndMessages;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDPackage;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Enums;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Validators;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
 

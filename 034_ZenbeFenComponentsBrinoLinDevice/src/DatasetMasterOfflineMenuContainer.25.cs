@@ -1,28 +1,15 @@
 using System;
 using System.ComponentModel;
-using BrinoLin.Extension.Frameworks.BAPIUtils;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DataObjects.Feedback;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.InstanceData;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AS_i;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Security;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDInteraction.DataTypes;
-using BrinoLin.Extension.Interfaces.Extension.Modules;
-using BrinoLin.Extension.Frameworks.EDDInteraction;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.BAPIUtils.DynamicAttributes;
-using BrinoLin.Extension.Frameworks.EngineeringModel.DataTypes;
-using BrinoLin.Extension.Frameworks.VersionControlProvider.Interfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

@@ -1,13 +1,8 @@
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.ValueObject;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDValueObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Types;
 //DataType Imports
 using CDT = BrinoLin.Extension.DataTypes;
-using BT = BrinoLin.Framework.BasicDataTypes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B

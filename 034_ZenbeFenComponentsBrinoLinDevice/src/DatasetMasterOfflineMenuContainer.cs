@@ -10,15 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceModels;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Containers;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.EquationBased;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.VariableLength;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.ParameterLists;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.IntermittentValues;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DependentFixedLength;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Components.BasicDataTypes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Decorators.BasicDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;

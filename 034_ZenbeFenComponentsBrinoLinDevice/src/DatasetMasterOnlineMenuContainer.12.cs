@@ -1,12 +1,11 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
-	using DD = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecorators;
-	using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	
-	using BrinoLin.Extension.EDDDataTypes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::BrinoLin.Extension.EDDDataTypes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	
 	public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase
 	{
@@ -17,9 +16,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// label arguments are the resource set, the key, a GUID, the fallback text and the
 		/// description. Keep the GUID unique per label.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HeartbeatMonitoring_2040000822_423926229_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HeartbeatMonitoring_2040000822_423926229_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -33,9 +32,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// This is a standard menu page at user level 1, the level shared by most pages in this
 		/// file.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasurementModePage_2049929912_1713029214_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasurementModePage_2049929912_1713029214_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -50,9 +49,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// label text and one digit of the GUID. When adding a fourth page, change all five
 		/// together. Reusing a GUID or a list type would make two pages share a label or items.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_TotalInventoryCounterPage_2050341965_172049989_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_TotalInventoryCounterPage_2050341965_172049989_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -65,9 +64,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// <summary>
 		/// This is the second of the three totalizer pages and is otherwise identical to the first.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_TotalInventoryCounterPage_2050341965_172049989_2_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_TotalInventoryCounterPage_2050341965_172049989_2_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -80,9 +79,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// <summary>
 		/// This is the third totalizer page and is otherwise identical to the first.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_TotalInventoryCounterPage_2050341965_172049989_3_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_TotalInventoryCounterPage_2050341965_172049989_3_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -96,9 +95,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// The label key is "DisplayX_2" and its description is "Tooling Page #28.2". It is the
 		/// only page here whose description differs from the generic text or the totalizer text.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Display_2_2075087496_705800689_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Display_2_2075087496_705800689_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -112,9 +111,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// Verification results also needs user level 2, matching heartbeat monitoring. Keep the
 		/// two aligned if either changes.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HeartbeatVerificationResultExpert_2082483531_123864685_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HeartbeatVerificationResultExpert_2082483531_123864685_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -128,9 +127,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// This is a standard menu page at user level 1, with the same attribute order as the other
 		/// menu pages.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorAdjustmentExpertPage_2085974822_906594023_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorAdjustmentExpertPage_2085974822_906594023_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -143,9 +142,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// <summary>
 		/// This is a standard menu page at user level 1.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CalibrationPage_2092235160_1559688803_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CalibrationPage_2092235160_1559688803_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -161,9 +160,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// either page to another level or making it printable changes both of those settings
 		/// together, so check each one on purpose.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensSupervisionPage_2092761944_443895940_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensSupervisionPage_2092761944_443895940_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new NotPrintableAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
@@ -178,9 +177,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// This is a standard menu page at user level 1. The label text is "Low flow cut off" while
 		/// the key is "LowFlowCutoff".
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_LowFlowCutoffPage_2097225594_164414924_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_LowFlowCutoffPage_2097225594_164414924_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -194,9 +193,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// The method name says event class configuration, but the label key is "EventLevel" and
 		/// the shown text is "Diagnostic behavior". Search by label key, not method name.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventClassConfigurationPage_2103231102_88989553_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventClassConfigurationPage_2103231102_88989553_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -211,9 +210,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// page above. The label key is "CalculatedValues", although the method name says plant
 		/// formula values, so search by label key when looking for this page's resources.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PlantFormulaValues_2116885943_1011189841_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PlantFormulaValues_2116885943_1011189841_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new NotPrintableAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
@@ -227,9 +226,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// <summary>
 		/// This is a standard menu page at user level 1.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ExternalCompensationPage_2122264506_674031161_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ExternalCompensationPage_2122264506_674031161_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -243,9 +242,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// System units as a page uses menu style at user level 1. The system unit tabsheet further
 		/// down is a separate entry with its own items list.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SystemUnitsExpertPage_2147081944_502244147_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SystemUnitsExpertPage_2147081944_502244147_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -260,9 +259,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// set. The file name must match an entry in that resource set exactly, including case and
 		/// extension.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Root_Image_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Root_Image_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new NoConstraintsAttribute(),
 				new ConstantEDDImagePathAttribute("ImageResources", "Promass100.gif"),
 			};
@@ -272,17 +271,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// The right area image and the left area image below it are separate entries. Swapping
 		/// their file names swaps what appears on each side.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AreaMenuImageRight_796014953_1123186231_1_Image_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AreaMenuImageRight_796014953_1123186231_1_Image_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new NoConstraintsAttribute(),
 				new ConstantEDDImagePathAttribute("ImageResources", "ehlogo.gif"),
 			};
 		}
 
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AreaMenuImageLeft_1908896312_1123186231_1_Image_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AreaMenuImageLeft_1908896312_1123186231_1_Image_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new NoConstraintsAttribute(),
 				new ConstantEDDImagePathAttribute("ImageResources", "promass100_small.gif"),
 			};
@@ -294,9 +293,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// level here would make it the only tabsheet filtered by level, so keep both tabsheets in
 		/// step.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SystemUnit_Menu_Instance_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SystemUnit_Menu_Instance_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Tabsheet),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),
@@ -308,9 +307,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// This is the same tabsheet shape as the system unit menu. Only the menu items list type
 		/// differs between the two.
 		/// </summary>
-		private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Flow_Menu_Instance_1_Attrs()
+		private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Flow_Menu_Instance_1_Attrs()
 		{
-			return new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+			return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Tabsheet),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unrestricted_Router),

@@ -1,4 +1,3 @@
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -3,29 +3,14 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.BasicDataTypes.Constraints;
-    using global::BrinoLin.BasicDataTypes.Constraints.LogicalOperators;
-    using global::BrinoLin.Extension.DataTypes.EnumeratedTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypeProviders;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Instantiation;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ReferenceWrappers;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Scaling;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Support;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Validators;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Devices;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Devices.Buttons;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.PROFINET;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Scaling;
     using global::BrinoLin.Extension.Interfaces;
 #pragma warning disable 169, 649
     /// <summary>

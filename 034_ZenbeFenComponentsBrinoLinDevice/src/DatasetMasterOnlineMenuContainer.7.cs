@@ -1,12 +1,8 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Editor.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ComplexTypes.PredefinedTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataPreparation.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Data;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-    using ZenbeFen.Components.BrinoLin.DeviceModelInternalLib.TCP_11_844A_0101_8x1B;
 
     /// <summary>
     /// This class describes the container and holds all master datasets of a TCP device. 

@@ -2,22 +2,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Connections;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataReferences;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataReferences;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Instantiation;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Parsing;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.PROFIBUS_PA_DPV0.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Template;
     using global::BrinoLin.Extension.Interfaces;
     using global::BrinoLin.Extension.EDDDataTypes;
     using Interfaces = global::BrinoLin.Extension.Interfaces;
     using DataTypes = global::BrinoLin.Extension.DataTypes;
-    using CDIBasicDataTypes = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataTypes;
     
     /// <summary>
     /// The class holds all the code for this specific generated DataObject from the corresponding specification file.

@@ -1,30 +1,15 @@
 using System.Resources;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.ElementaryDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.CollectionAttributeHandler;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.Reflection;
-using BrinoLin.Extension.Frameworks.DataObjects.Unit;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Interfaces.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Infrastructure.Common.GenericExceptions;
-using BrinoLin.Infrastructure.Common.Utilities.Extensions;
-using BrinoLin.Infrastructure.Common.Utilities.ReflectionHelper;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Persistence.ServiceConfiguration;
-using BrinoLin.Services.Common.ServiceConfiguration.Extensions;
-using AssertType=BrinoLin.Infrastructure.Common.GenericExceptions.Assert;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Builtin;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
    public partial class DatasetOnlineMenuContainer : CDIOnlineSessionBase

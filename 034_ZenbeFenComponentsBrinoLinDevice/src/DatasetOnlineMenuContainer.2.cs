@@ -1,14 +1,9 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.CDI;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using DCValidationEvents = global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataContainer.Events.ValidationEvents;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.DataTypes.ProtocolSpecificTypeExtensions;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectExtensions;
     using System;
 
     /// <summary>

@@ -3,23 +3,11 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.FrameworkDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.MethodInvocation;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.OnlineSessions;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.WireLevel;
 
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecorators;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectSecurity;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DDChannel;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DDChannel.HARTTransactions;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MethodInvocation;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.OnlineSessions;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.PhysicalLayer;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B

@@ -3,20 +3,15 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 
-using BrinoLin.Extension.DataTypes.Common;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.References;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services.EDDMethodInvokerService;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.BasicImplementations;
 
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;

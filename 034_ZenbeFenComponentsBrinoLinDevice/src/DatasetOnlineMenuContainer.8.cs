@@ -13,12 +13,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Online_SensSettings ends in 717085600, and Online_MeasuredValuesExpert ends in
         /// 145686474. Keep the names intact when renaming anything.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventLogBookExpertPage_1027390012_25848623_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventLogBookExpertPage_1027390012_25848623_1_Attrs()
         {
             // The Event logbook label is used here with the resource key "EventLogbook". It is
             // used again, under a different GUID, on Online_EventLogBook. Edit both if the text
             // should change on every page.
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -38,12 +38,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// has its own GUID, so the two labels can be told apart even though they show the same
         /// text.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1041478117_145686474_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1041478117_145686474_1_Attrs()
         {
             // Style 5 appears on the pages whose names end in 1_Attrs without "Page". Style 2
             // appears on most of the "...Page" variants. Any other style value only takes effect
             // if EnumMenuStyle defines it, because the cast does not check the value.
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -63,11 +63,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// number. The two pages share the label key "OscillationDamping" but differ in style (2
         /// here, 5 there).
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OscDampingPage_1042201276_1062959964_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OscDampingPage_1042201276_1062959964_1_Attrs()
         {
             // The access value 0 is the same on every page in this file. Change it on one page
             // only if that page should behave differently from the rest.
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -87,11 +87,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// _String_Parameters_LocalUserLevel, so whether the page shows depends on that parameter's
         /// current value, not only on the constant.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HeartbeatBaseSettings_1044562998_1940179103_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HeartbeatBaseSettings_1044562998_1940179103_1_Attrs()
         {
             // The item list is named by its type, not built here. Menu entries change in
             // Online_HeartbeatBaseSettings_..._MenuItemsList, not in this array.
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -110,9 +110,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// This method and Online_ArbitraryUnitsPage share the number 1049264214 and the key
         /// "UserSpecificUnits". This one uses style 5; the Page variant uses style 2.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ArbitraryUnits_1049264214_502244147_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ArbitraryUnits_1049264214_502244147_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -132,9 +132,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// here, even where the resource key repeats. Copying a page without giving it a new GUID
         /// would make two pages collide on it.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ProcessAdjustmentPage_1054599197_1273186504_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ProcessAdjustmentPage_1054599197_1273186504_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -154,9 +154,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// GUID and style 5. Its trailing number 1257793122 is shared with
         /// Online_MediumTemperature.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OscillationDamping_1062959964_1257793122_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OscillationDamping_1062959964_1257793122_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -175,9 +175,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// The style is 2 here, while the related Online_ArbitraryUnits uses 5. The item list type
         /// is the only other part that differs between them, apart from the GUID.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ArbitraryUnitsPage_1063717161_1049264214_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ArbitraryUnitsPage_1063717161_1049264214_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -197,9 +197,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Visibility comes only from the number passed to UserLevelValidityAttribute, not from the
         /// name.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasuredValuesExpert_1068925615_717085600_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasuredValuesExpert_1068925615_717085600_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -218,9 +218,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// This is the only label here whose fifth argument is not "no description available". The
         /// string given there is passed through as is.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SimulationExpertPage3_1072314342_214681273_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SimulationExpertPage3_1072314342_214681273_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -239,9 +239,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// This method shares its trailing number 145686474 with Online_MeasuredValues. It reuses
         /// the key "EventLogbook" from Online_EventLogBookExpertPage, with its own GUID.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventLogBook_1072867059_145686474_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventLogBook_1072867059_145686474_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -261,12 +261,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// also the only pages at user level 4. The attribute is a separate element in the array,
         /// so it can be removed without touching the level.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensSettings_1094496211_717085600_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensSettings_1094496211_717085600_1_Attrs()
         {
             // The attribute order here is constraint, not-printable, style, access, list, label,
             // level. Any code that reads by position, rather than by type, would see a shift of
             // one on this page compared with pages without NotPrintable.
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -287,9 +287,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// This page is at level 4 and not printable, like Online_PlantFormulas and
         /// Online_SensSettings. The style is 2, unlike Online_SensSettings, which uses 5.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PredefinedFormulas_1096786561_900064065_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PredefinedFormulas_1096786561_900064065_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -310,9 +310,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// This page shares 1257793122 with Online_OscillationDamping. It has style 5 and user
         /// level 1.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MediumTemperature_1108250104_1257793122_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MediumTemperature_1108250104_1257793122_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -331,9 +331,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// This is the calibration history page, but its label key is the generic "Logbook", not
         /// "EventLogbook". It sits at user level 3, alongside Online_HeartbeatBaseSettings.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CalibrationHistoryPage_1126305804_469114815_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CalibrationHistoryPage_1126305804_469114815_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -352,9 +352,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// This page is at level 4 and marked not printable, the same as Online_PredefinedFormulas.
         /// Its label key is "Formulas".
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PlantFormulas_1126844316_1011189841_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PlantFormulas_1126844316_1011189841_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -374,9 +374,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// <summary>
         /// This is the only page in this file at user level 2.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ViscosityTemperatureCompensationExpert_1132427380_1495472852_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ViscosityTemperatureCompensationExpert_1132427380_1495472852_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,
@@ -396,9 +396,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// key "WebServer". Searches for the visible text should use the label, not the method
         /// name.
         /// </summary>
-        private static  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CDIEthernetConfig_1134934897_92903216_1_Attrs()
+        private static  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CDIEthernetConfig_1134934897_92903216_1_Attrs()
         {
-            return ( new  BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+            return ( new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute()
                     ,

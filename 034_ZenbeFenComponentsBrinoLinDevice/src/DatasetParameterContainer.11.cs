@@ -1,40 +1,19 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Framework;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataTypeObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Settings.Values;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Factories;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Implementations;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EventSystem.EventArgs;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EventSystem;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Constraints;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.BuildingBlocks.AccessProtectionModule.Implementation;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Settings.Values;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Staging;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Commands;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Exceptions;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services;
-using BrinoLin.Services.Base;
-using BrinoLin.Services.Logic;
-using BrinoLin.Services.Logic.Base.ContextProviderInterfaces;
-using BrinoLin.Services.Logic.Hosting;
-using BrinoLin.Services.Logic.Hosting.StaticAccess;
-using BrinoLin.Services.Logic.InitializationSupport;
-using BrinoLin.Utilities.Tools;
 using System.Windows.Forms;
 
 
@@ -48,7 +27,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         //--------------------------------
         #region Class: EDDI32DataObject LocalUserLevel
 
-        public EDDI32DataObject LocalUserLevel;
 
         #endregion
 
@@ -69,21 +47,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// STD_LockingState_1 is a bit-enumerated value. It is listed as a dependency of the
         /// density setpoint and of the demo-mode and MaxZPCompStdDev entries.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// SU_Temperature_1 is a dependency of the carrier pipe temperature entry.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// SU_UserDensityFactor_1 and SU_UserDensityOffset_1 feed the dynamic values of
         /// C4W_DensityAdjustSetValue1_1.
         /// </summary>
-        public EDDFloatDataObject SU_UserDensityFactor_1;
         /// <summary>
         /// SU_Density_1 is also a dependency of the density setpoint.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
 
 
     

@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.DeviceModelDataObjectResources;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 
     /// Class container

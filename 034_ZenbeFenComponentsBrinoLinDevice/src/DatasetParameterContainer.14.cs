@@ -4,17 +4,13 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Base;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Frameworks.DeviceServiceGroupNode;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Enumeration;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
 	//================================================================================================
@@ -28,7 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// The dependency and refresh lists below name these fields by string, so renaming a field
 		/// means changing every list that names it.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		public EDDFloatDataObject C4W_DensityAdjustFactor_1;
 
@@ -40,19 +35,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 		public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
 
-		public EDDU8DataObject Dev_Progress_1;
 
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
-		public EDDFloatDataObject SU_UserDensityFactor_1;
 
-		public EDDEnumerated16DataObject SU_Density_1;
 
-		public EDDFloatDataObject SU_UserDensityOffset_1;
 
 		/// <summary>
 		/// This is the shared note for every DatasetAffinityAttribute(3, ...) in this file, so

@@ -1,28 +1,22 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
  using System;
-using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Frameworks.BaseModules.ApplicationPlugins.ColorManager;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.UserSpecific;
-using BrinoLin.Extension.Frameworks.DataObjects.UserSpecific.Validity;
-using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.UserSpecific.Validity;
-using BrinoLin.Extension.Interfaces;
-using BrinoLin.Infrastructure.Container;
+using global::BrinoLin.BasicDataTypes;
+using global::BrinoLin.Extension.DataTypes;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
+using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::BrinoLin.Extension.Interfaces;
 using C4W_MaxAsymmetry_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.C4W_MaxAsymmetry_1.C4W_MaxAsymmetry_1_GlobalDep;
 using C4W_OscDamping2Min_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.C4W_OscDamping2Min_1.C4W_OscDamping2Min_1_GlobalDep;
 using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.C4W_RigidityCorrectionCoefficient2_1.C4W_RigidityCorrectionCoefficient2_1_GlobalDep;
-using DataObject = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObject;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
@@ -198,13 +192,9 @@ using DataObject = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjec
     /// </summary>
     public EDDEnumerated16DataObject C4W_PressureMode_1;
         
-    public EDDU8DataObject C4W_Mode2OscillationControl_1;
         
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-    public EDDEnumerated16DataObject SU_Temperature_1;
     
     public EDDFloatDataObject SU_UserPressureOffset_1;
     

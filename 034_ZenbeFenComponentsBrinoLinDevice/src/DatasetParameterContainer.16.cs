@@ -3,10 +3,8 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Resources;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Interfaces;
-using BrinoLin.Extension.Resources.EDDDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -29,12 +27,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
         /// compiler does not check them, so a mismatch only shows up when the dependency is
         /// resolved.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// C4W_MinTemperature_1 names this field by string so that its unit and range can follow
         /// it. Keep the field name and that string identical.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Each *_Attrs method builds the full decorator set for one parameter. The array length

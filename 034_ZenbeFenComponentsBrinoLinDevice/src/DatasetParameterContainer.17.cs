@@ -18,17 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject C4W_PressureMode_1;
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
 		public EDDEnumerated16DataObject FLOW_RefDensityForcing_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_RefDensity_1;
-		public EDDFloatDataObject SU_UserPressureOffset_1;
-		public EDDFloatDataObject SU_UserPressureFactor_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
 		
 		/// <summary>
 		/// Range starts at 0, but FloatMinMaxRule applies a tolerance of 1E-05 at the bounds.

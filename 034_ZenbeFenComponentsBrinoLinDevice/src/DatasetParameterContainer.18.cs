@@ -18,19 +18,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Dependency attributes refer to this field by its name as a string, so renaming it breaks
         /// them silently.
         /// </summary>
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
 
         /// <summary>
         /// Several dependency declarations name this locking state, which decides whether the
         /// dependent parameters can be edited.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The minimum temperature parameters list this unit selection as a dependency, so their
         /// dynamic units depend on it.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// This is the shared key passed to every DatasetAffinityAttribute in this container. It is

@@ -39,7 +39,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Input to the dependency classes of the counter, month, reset and calibration-time
         /// settings.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// TIC_Value_1 to TIC_Value_3 are reread after a write to the totalizer reset.

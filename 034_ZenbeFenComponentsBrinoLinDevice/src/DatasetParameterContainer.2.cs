@@ -1,33 +1,12 @@
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Parameters;
-using BrinoLin.Extension.EDDDataTypes.Command;
-using BrinoLin.Extension.EDDDataTypes.Dictionaries;
-using BrinoLin.Extension.EDDDataTypes.StandardDictionary;
-using BrinoLin.Extension.EDDDataTypes.Units;
-using BrinoLin.Extension.EDDDataTypes.VariableConfigurations;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Base;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModule.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Initialization;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Command;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Variables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.Parameters;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Tokenizer;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Tokenizer.Commands;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Tokenizer.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
-using BrinoLin.Extension.Frameworks.Services;
-using BrinoLin.Extension.Frameworks.Services.Framework;
-using BrinoLin.Framework.DeviceApplicationModule.BuilderInterfaces;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

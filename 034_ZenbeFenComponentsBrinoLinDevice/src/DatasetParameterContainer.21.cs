@@ -19,8 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// "STD_LockingState_1" and "Dev_SelectedLogValue_1". A rename must update every matching
         /// string by hand, because the compiler will not catch a mismatch.
         /// </summary>
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
         public EDDU8DataObject Dev_CalLoLimitHours_1;
         public EDDU32DataObject Dev_SelectedLogTimestamp_1;
         public EDDEnumerated16DataObject Dev_FluctuationLevel_1;
@@ -31,9 +29,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         public EDDFloatDataObject DISP_Value03_0Percent_1;
         public EDDFloatDataObject DISP_Value03_100Percent_1;
         public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         public EDDEnumerated16DataObject SU_Concentration_1;
         /// <summary>
         /// The default "0-3 s " is exactly six characters, trailing space included, so it fits both

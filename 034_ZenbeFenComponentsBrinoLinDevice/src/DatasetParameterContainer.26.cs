@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using BrinoLin.Extension.EDDDataTypes.Datapackage.HART_7;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
@@ -13,12 +11,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Interfaces.Datapackage.HART_7.HART_7.DeviceApplicationModule;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.Enums;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
@@ -50,27 +44,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
 		//*********************************************************************************
-		[BitFieldAccessor(0, 34, @"7c9f80ca-a9c0-3fbc-b444-dde17b85678b" )]
-		[ParameterMemberIdentificationAttribute(1902.0)]
-		[BitEnumerated16DataObjectAttributes(typeof(STD_LockingState_1_ENUM16), false, 6, false, false, false, false)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 19, 6, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"STD_LockingState_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"STD_LockingState_1_1_ENUM16", @"DeviceModelResources", @"2feecf47-4f1a-787b-bc26-99126559869a", @"Locking state", @"Reflects the current locking state of the device")]
-		[UserLevelValidityAttribute(1)]
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		//*********************************************************************************
-		[BitFieldAccessor(2, 34, @"25f99044-396c-350c-d841-c19b898963f8" )]
-		[ParameterMemberIdentificationAttribute(890.0)]
-		[BitEnumerated32DataObjectAttributes(typeof(STD_SWOptionActiveOverview_1_ENUM32), false, 31, false, false, false, false, false)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"STD_SWOptionActiveOverview_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"STD_SWOptionActiveOverview_1_1_ENUM32", @"DeviceModelResources", @"3e82f020-4348-64a3-6110-6208aacd6cac", @"Active software option overview", @"Displays software options enabled for this device (e.g. Heartbeat Technology, SIL)")]
-		[UserLevelValidityAttribute(1)]
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		//*********************************************************************************
 		[EDDEnumeratedAccessor(36, @"7c8f57e2-c54e-f534-1febbc480aebfd1a", EDDDataObjectType.EDDDataObjectEnumerated16)]

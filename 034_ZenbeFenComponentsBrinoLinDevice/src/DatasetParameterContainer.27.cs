@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDFloatDataObject FLOW_LowFlowLimit_1;
 
@@ -34,13 +33,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// </summary>
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDEnumerated16DataObject SU_RefDensity_1;
 
         public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteOff_1;
 
@@ -58,7 +53,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
         public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourOff_1;
 
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
         public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourFact_1;
 

@@ -20,14 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// </summary>
 		public EDDStringASCIIDataObject Tag;
 		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
-		public EDDEnumerated16DataObject STD_UserLevel_1;
-		public EDDU16DataObject STD_AccessCode_1;
 		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
 		/// <summary>
 		/// Each diagnostic item has a pair of attribute sets: "_Attrs" and "_MI_Attrs". Both pairs

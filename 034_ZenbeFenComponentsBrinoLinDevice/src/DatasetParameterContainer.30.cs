@@ -2,12 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     using System.Diagnostics.CodeAnalysis;
     using global::BrinoLin.Frameworks.DeviceApplicationModules;
-    using global::BrinoLin.Extension.Interfaces.Framework.Enumerations;
-    using global::BrinoLin.Services.DeviceClientServices.DeviceIdentity;
-    using global::BrinoLin.Extension.BasicDataTypes;
-    using global::BrinoLin.Infrastructure.Services.LoggingService;
-    using global::BrinoLin.Services.DeviceClientServices.DeviceCommunication;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.Enumerations;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -28,33 +22,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// strings. Renaming any of them must be matched in those string arrays, because the
         /// compiler does not check them.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
 
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
 
         /// <summary>
         /// Builds the decorator set for FLOW_Out3Offset_1. The slot order only fixes where each

@@ -26,17 +26,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// further down. Renaming one without changing those strings leaves the reference pointing
 		/// at nothing.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
-		public EDDU8DataObject Dev_Progress_1;
 		public EDDEnumerated16DataObject HBT_RecordFactoryWater_1;
 		public EDDU32DataObject HBT_ApplicationOperationHours_1;
-		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
 		public EDDU32DataObject HBT_FactoryAirOperationHours_1;
 		public EDDEnumerated16DataObject HBT_ReferenceDataStatus_1;
 		public EDDU32DataObject HBT_FactoryWaterOperationHours_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		#endregion
 

@@ -14,11 +14,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
       #region Data Members
-      public EDDI32DataObject LocalUserLevel;
       public EDDEnumerated16DataObject IC_TotUnit_1;
       public EDDU8DataObject MDI_ModuleAvailable_1;
       public EDDU8DataObject MDI_ModuleAvailable_2;
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
       
       #endregion// Data Members
       

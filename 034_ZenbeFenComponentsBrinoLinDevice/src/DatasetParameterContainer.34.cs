@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// The dependency of MDI_ModuleName_2 names this field as "MDI_ModuleAvailable_2", so the
         /// field name and that string must stay identical.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
 
         #endregion
 
@@ -370,7 +369,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// <summary>
         /// This field is referenced by name from the instance 4 dependency lists.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
         #endregion
 
         #region TCP_11_844A_0101.DataTypes.Variable_STD_LockingState
@@ -379,7 +377,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Every string entry for module name, serial number and hardware revision lists this field
         /// as "STD_LockingState_1". The numeric revision and build entries do not.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
     }
 }

@@ -19,19 +19,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// These fields are the settings named as dependencies in the attribute lists below. Their
 		/// names must match those dependency strings exactly.
 		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 		/// <summary>
 		/// This is the locking state that most dependent settings here re-evaluate against.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		/// <summary>
 		/// Both the user pressure offset and the factor feed the dependency action of the external
 		/// pressure fail-safe value.
 		/// </summary>
-		public EDDFloatDataObject SU_UserPressureOffset_1;
-		public EDDFloatDataObject SU_UserPressureFactor_1;
-		public EDDEnumerated16DataObject SU_Pressure_1;
 		#endregion
 
 		#region Private Methods

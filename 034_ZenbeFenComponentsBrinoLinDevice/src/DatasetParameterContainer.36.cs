@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDU32DataObject STD_LicenseCode_1;
 
@@ -26,9 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// <summary>
         /// Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         #region Attributes
 

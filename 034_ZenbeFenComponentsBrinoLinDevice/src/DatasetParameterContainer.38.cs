@@ -3,36 +3,15 @@ using System;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
-using BrinoLin.Frameworks.DataObjects.ProtocolSpecificHelper;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Frameworks.DataObjects.DataObjectDecorators.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using KiServices.Infrastructure.Core.Persistence.Queries;
-using BrinoLin.Services.ResourceCodec;
-using BrinoLin.Infrastructure.EDDDataTypes;
 using BrinoLin.Frameworks;
-using BrinoLin.Infrastructure.ResourceDataModel;
-using BrinoLin.SharedTypes.IOFunctionalModel.IODataConversion.Interfaces;
-using BrinoLin.SharedTypes.ParameterFramework.PQD;
-using BrinoLin.SharedTypes.ParameterFramework.SQD;
-using BrinoLin.SharedTypes.ProtocolSpecificObjects.CDI;
-using BrinoLin.SharedTypes.IODataCompositionFramework;
-using BrinoLin.SharedTypes.SharedResourceModel.IOFunctionalModel.ParameterGroupObjects.MenuRelatedParameterObjects;
-using BrinoLin.SharedTypes.SharedResourceModel.IOFunctionalModel.ParameterGroupObjects.ElementRelatedParameterObjects;
-using BrinoLin.SharedTypes.ProtocolSpecificObjects.DataLinkLayer;
-using BrinoLin.SharedTypes.IOFunctionalModel.IOParameterFunctionalModel.ParameterObjects;
-using BrinoLin.SharedTypes.ParameterFramework;
-using BrinoLin.SharedTypes.SharedResourceModel.IOFunctionalModel.ProtocolSpecificDataTypes;
-using BrinoLin.SharedResourceModel.ProtocolSpecificDataTypes.HART.ParameterObjects;
-using BrinoLin.SharedTypes.ParameterFramework.PQD.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Frameworks.DataObjects.Rules;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         /// <summary>

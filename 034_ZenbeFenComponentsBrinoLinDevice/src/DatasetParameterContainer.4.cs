@@ -6,14 +6,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.TransitionAccess;
 
-using BrinoLin.Extension.EDDDataTypes.DataTypeList;
-using BrinoLin.Extension.EDDDataTypes.EnumObject;
-using BrinoLin.Extension.EDDDataTypes.EnumObject.Range;
-using BrinoLin.Extension.EDDDataTypes.EnumObject.FullRange;
-using BrinoLin.Extension.EDDDataTypes.EnumObject.PartRange;
-using BrinoLin.Extension.EDDDataTypes.EnumObject.Sorted;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B

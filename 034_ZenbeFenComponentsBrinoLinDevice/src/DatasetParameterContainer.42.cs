@@ -10,7 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataAccess;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
@@ -22,10 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Dependency and refresh lists below refer to these fields by string name. Renaming a
         /// field silently breaks those references, because the compiler does not check the strings.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 #endregion
 
         /// <summary>

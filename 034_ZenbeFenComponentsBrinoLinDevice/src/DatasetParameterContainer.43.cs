@@ -1,31 +1,23 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     #region Namespace implemented imports
-    using BrinoLin.BasicDataTypes.BasicDataTypes;
-    using BrinoLin.Extension.DataTypes.EDDBasicDataTypes;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.DataAccess;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-    using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using BrinoLin.Frameworks.DeviceModel;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using BrinoLin.Infrastructure.Frameworks.Exceptions;
-    using BrinoLin.Services.CDIUserMessageHandling;
-    using BrinoLin.Extension.Interfaces;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Interfaces;
 
-    using Resources;
 
     #endregion
 
@@ -37,11 +29,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Display range limits and input selectors. Changing the kinematic viscosity unit both
         /// refreshes these and recomputes them offline.
         /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
 
-        public EDDFloatDataObject DISP_Value03_0Percent_1;
 
-        public EDDFloatDataObject DISP_Value03_100Percent_1;
 
         public EDDFloatDataObject DISP_Value01_100Percent_1;
 
@@ -53,31 +42,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Flow simulation and output values that are recalculated when the kinematic viscosity
         /// unit changes.
         /// </summary>
-        public EDDFloatDataObject FLOW_SimulationValue_1;
 
         public EDDFloatDataObject FLOW_Out8Value_1;
 
         public EDDFloatDataObject FLOW_Out10Value_1;
 
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
 
         /// <summary>
         /// Locking state, used by several global dependencies to decide whether a parameter may be
         /// edited.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Overview of active software options, which feeds the kinematic viscosity unit's list
         /// dependency.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Diagnostic timestamps and event data that are re-read when the diagnostic list signals
         /// an update.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
@@ -87,11 +71,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
@@ -103,14 +85,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
         public EDDStringASCIIDataObject SU_UserKinematicViscosityText_1;
 
-        public EDDEnumerated16DataObject SU_DynamicViscosity_1;
 
         /// <summary>
         /// User kinematic viscosity factor and offset, which feed the offline unit conversion.
         /// </summary>
-        public EDDFloatDataObject SU_UserKinematicViscosityOffset_1;
 
-        public EDDFloatDataObject SU_UserKinematicViscosityFactor_1;
 
         #endregion
 

@@ -6,46 +6,21 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.PostProcessing;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AII.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AII;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCUA.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCUA;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ISA100.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ISA100;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PNIO.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PNIO;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PA;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.WSLL.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.WSLL;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.SNMP.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.SNMP;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.WIHART.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.WIHART;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.Services;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Services;
 using BrinoLin.Extension.EDDDataTypes;
 
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules.FunctionalityCheck;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

@@ -4,7 +4,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
 
-using BrinoLin.Extension.Frameworks.Master.DataExchanges;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 //This include is required for using frequently used attributes (like min., default
@@ -12,7 +11,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 //This include is required for using CUSTOM_DataTypes
-using BrinoLin.Extension.DataTypes.BasicDataTypes;
 //This include is required for using more complex attributes for rules or dependencies
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 //This include is required for using packed EDD attributes

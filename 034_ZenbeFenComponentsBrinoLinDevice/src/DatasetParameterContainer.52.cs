@@ -1,8 +1,6 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.EDDDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Extension.System.Collections.Generic;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

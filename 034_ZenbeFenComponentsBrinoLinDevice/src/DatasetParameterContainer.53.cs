@@ -11,15 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDFloatDataObject SU_UserMassOffset_1;
-        public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
-        public EDDEnumerated16DataObject SU_Concentration_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
         public EDDEnumerated16DataObject TIC_TotUnit_2;
         public EDDEnumerated16DataObject TIC_Channel_2;
 

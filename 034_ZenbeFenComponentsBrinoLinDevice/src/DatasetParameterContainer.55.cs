@@ -15,34 +15,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
         /// Every parameter in this file depends on this field, so a change re-evaluates all of
         /// them.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Only TIC_Channel_3 depends on this field.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// The six SU_User* factors and offsets are listed by name as dependencies of every
         /// unit-bearing totalizer 3 value. The value's scaling is re-evaluated when any of them
         /// changes.
         /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
 
-        public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
 
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
 
         /// <summary>
         /// Only TIC_Channel_3 depends on this field.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         /// <summary>
         /// Read as a dependency by the limits and preset, and refreshed whenever TIC_Channel_3

@@ -13,9 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public EDDI32DataObject LocalUserLevel;
 
-    public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
     public DatasetParameterContainer(AttributesProvider myAttributes) : base(myAttributes)
     {

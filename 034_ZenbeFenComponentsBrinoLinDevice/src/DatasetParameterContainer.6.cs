@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         public EDDI32DataObject LocalUserLevel = null;
         public EDDU8DataObject CDIIP_WebserverAccess_1 = null;
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = null;
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
         /// <summary>
         /// The default 0 must be a value present in IPMode_ENUM8, or enum validation fails on the

@@ -1,15 +1,12 @@
 using System;
-using BrinoLin.Frameworks.DeviceApplicationModules.Interfaces;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Constants;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
@@ -29,7 +26,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// their names as strings. Renaming a field means updating every DependencyAttribute that
         /// lists it, or the dependency will point at nothing.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Attribute Constructions
         /// <summary>

@@ -4,31 +4,14 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Linq;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.UnitManagement;
-using BrinoLin.Extension.Infrastructure;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Services.DeviceAccessManagement.EDDCache;
-using BrinoLin.Services.DeviceAccessManagement.EDDCache.DeviceApplicationLevelCache;
-using BrinoLin.Services.DeviceAccessManagement.EDDCache.CommunicationPathLevelCache;
-using BrinoLin.Services.DeviceAccessManagement.EDDCache.DeviceLevelCache;
-using BrinoLin.Services.DataAccessManagement;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Communications;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.LifeCycle;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.LifeCycle.DeviceModelLifeCycle;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.LifeCycle.DeviceInstanceLifeCycle;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.LifeCycle.SessionLifeCycle;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.LifeCycle.Enums;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.LifeCycle.Events;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.LifeCycle.GlobalLifeCycle;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Methods;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.PredefinedEDDAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -44,11 +27,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     
     public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_TemperatureMode_1;
     
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject C4W_Mode2OscillationControl_1;
     
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
     #endregion
 
     #region declaration of attributes for DataObjects

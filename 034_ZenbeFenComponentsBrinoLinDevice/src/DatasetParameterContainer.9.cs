@@ -2,7 +2,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.EDDDataTypes.DataObjects;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -16,17 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
         
         private static DataObjectDecoratorAttributeBase[] C4W_TemperatureAssignable_1_Attrs()
         {

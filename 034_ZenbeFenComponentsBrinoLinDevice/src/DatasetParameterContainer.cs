@@ -14,20 +14,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Union objects hold a 32-bit enumeration, so their defaults come from
         /// ConstantU32DefaultAttribute; the event categories are 8-bit enumerations.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         /// <summary>
         /// Every item 3 entry names this member by the string "SPV_DiagItem3Timestamp_1" in its
         /// dependency, so a rename must also change those strings.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         /// <summary>
         /// Every item 2 entry names this member by the string "SPV_DiagItem2EventCategory_1" in its
         /// dependency, so a rename must also change those strings.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         /// <summary>
         /// Remedy entry for event category Maintenance on list item 2. The _MI variants list

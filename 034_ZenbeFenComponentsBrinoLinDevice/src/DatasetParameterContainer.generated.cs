@@ -16,19 +16,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
         
-        public EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1;
         
-        public EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1;
         
-        public EDDU8DataObject Dev_Progress_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDEnumerated16DataObject SU_RefDensity_1;
         
         private static DataObjectDecoratorAttributeBase[] C4W_RefDensityAssignable_1_Attrs()
         {

@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuInvocation;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.Extension.EDDDataTypes;

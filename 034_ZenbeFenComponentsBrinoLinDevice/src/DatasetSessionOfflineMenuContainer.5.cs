@@ -6,16 +6,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.EDD;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Collection;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Complex;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Lists;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Offline;
-    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.CDI;
 
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
     {

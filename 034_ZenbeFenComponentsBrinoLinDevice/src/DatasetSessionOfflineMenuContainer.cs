@@ -15,9 +15,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-using BrinoLin.Extension.Frameworks.DataObjects.BuilderSupportStructures;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.BasicDataTypes.ParameterSupportStructures.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
     //

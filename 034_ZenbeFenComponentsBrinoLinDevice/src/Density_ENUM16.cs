@@ -3,14 +3,7 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Properties;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Contexts;
-using BrinoLin.Infrastructure.Extension.Data;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Extensions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EventArguments;
-using BrinoLin.Extension.EDDDataTypes.Keys;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B

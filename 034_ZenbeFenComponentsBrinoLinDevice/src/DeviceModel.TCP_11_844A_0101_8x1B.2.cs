@@ -1,8 +1,6 @@
-using BrinoLin.Extension.Frameworks.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;

@@ -2,26 +2,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     #region Usings
 
-    using BrinoLin.Extension.EDDDataObjects;
     using System.CodeDom.Compiler;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.EDDDataTypes.List;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Bitenum.BinaryChecker;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.CommonTables;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceCatalog;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DisplayTables;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.MenuTables;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.VariableTables;
-    using BrinoLin.Extension.Frameworks.Transform;
-    using BrinoLin.Extension.Frameworks.Transform.Inbound;
-    using BrinoLin.Extension.Frameworks.Transform.Outbound;
-    using BrinoLin.Extension.Interfaces;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Extension.Frameworks.Extension.ExtensionDescriptor;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Base;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.EDDDataTypes.List;
+    using global::BrinoLin.Extension.Interfaces;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::BrinoLin.Infrastructure.Localization;
     
     
     #endregion

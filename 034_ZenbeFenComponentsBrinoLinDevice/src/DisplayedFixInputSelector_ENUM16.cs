@@ -2,14 +2,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using global::BrinoLin.Extension.EDDDataTypes.DDDataObjects.Attributes;
-    using global::BrinoLin.Extension.EDDDataTypes.DDDataObjects.Context;
-    using global::BrinoLin.Extension.EDDDataTypes.DDDataObjects.Relationships;
-    using global::BrinoLin.Extension.EDDDataTypes.HelperUIObjects;
     using global::BrinoLin.Extension.EDDDataTypes.List;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UIClasses.Enumeration;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;

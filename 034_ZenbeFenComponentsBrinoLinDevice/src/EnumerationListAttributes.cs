@@ -1,21 +1,10 @@
 using System;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.EDDDataTypes.EnumerationList;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Images;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
-using BrinoLin.Extension.EDDDataTypes.DeviceInformation;
-using BrinoLin.Extension.EDDDataTypes.Attributes.ValidationInfo;
-using BrinoLin.BasicDataTypes.Structure.UnitSpecification;
-using BrinoLin.Extension.Interfaces.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDD.Structural;
-using BrinoLin.Extension.Frameworks.Validation;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Validation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Validation.ValidationItemBuilders;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

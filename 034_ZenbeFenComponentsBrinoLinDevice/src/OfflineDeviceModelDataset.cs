@@ -2,15 +2,8 @@ using BrinoLin;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Datasets;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Datasets.ContainerField;
-using BrinoLin.Extension.Frameworks.DataObjects.Datasets.DatasetContainerValueStorage;
-using BrinoLin.DeviceApplicationModules.OfflineMode.DataObjects.Datasets;
-using BrinoLin.DeviceApplicationModules.OfflineMode.DataObjects.Datasets.Base;
-using BrinoLin.DeviceApplicationModules.OfflineMode.DataObjects.Datasets.ContainerField;
-using BrinoLin.DeviceApplicationModules.OfflineMode.DataObjects.Datasets.Base.DatasetContainerValueStorage;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

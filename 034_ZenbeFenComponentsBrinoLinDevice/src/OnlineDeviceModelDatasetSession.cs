@@ -1,8 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
-    using ZenbeFen.BrinoLin.DeviceModelFramework.DatasetSessionFramework;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Parameters;
     
     /// <summary>
     /// Online dataset session for this one device model; connected devices are read and configured

@@ -3,12 +3,8 @@ using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using BrinoLin.Infrastructure.Rule_39_9;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.DeviceManagement.Client.Guardian.DeviceVisuInterfaces;
-using BrinoLin.DeviceManagement.Client.Guardian.DeviceVariables;
-using BrinoLin.DevConfigManagement.EAI.UtilityFramework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

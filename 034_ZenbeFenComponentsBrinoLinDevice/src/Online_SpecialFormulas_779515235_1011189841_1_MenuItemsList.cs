@@ -2,12 +2,7 @@ using System.Collections.Generic;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.BaseModule;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.Enum;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ClassInterface;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.StandardValues;
 using BrinoLin.BasicDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B

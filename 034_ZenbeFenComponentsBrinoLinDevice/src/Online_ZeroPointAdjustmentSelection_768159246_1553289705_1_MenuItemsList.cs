@@ -3,8 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Extension.EDDDataTypes.Validation.Annotation.Parameter;
-using BrinoLin.Extension.EDDDataTypes.Validation.Annotation.DataItem;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

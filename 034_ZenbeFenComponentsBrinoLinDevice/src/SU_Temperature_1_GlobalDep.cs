@@ -1,20 +1,13 @@
-using BrinoLin.BasicDataTypes.BasicDataObjects;
-using BrinoLin.Extension.DataTypes.RulesAndDependenciesBase;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.UIBrowser;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.UIBrowser;
-using BrinoLin.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceSpecificModule;
-using BrinoLin.Extension.Interfaces.Frameworks.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilders;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
-using BrinoLin.Services.ThemeService;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {

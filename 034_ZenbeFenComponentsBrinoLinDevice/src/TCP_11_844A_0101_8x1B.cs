@@ -4,13 +4,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Interfaces.DataTypes;
     using global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Instances;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Types;
-    using global::BrinoLin.Constants;
-    using global::BrinoLin.Extension.Interfaces.Frameworks.Infrastructure.Registry.Base;
-    using global::BrinoLin.Extension.Interfaces.Infrastructure.Registry.Base;
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.Services;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

@@ -1,19 +1,6 @@
-using BrinoLin.BasicDataTypes.Interfaces;
-using BrinoLin.Extension.DataTypes.Enumerations;
-using BrinoLin.Extension.DataTypes.Vendor.Enumerations;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceModel.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.DeviceModel.Interfaces.Enumerations;
-using BrinoLin.Extension.Frameworks.DeviceApplicationBuilder.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDAppDataObjects.AppContents.Models;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DA.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DM.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDD;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDD.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDD.Attributes.Textnode;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDD.Contents;
 using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {

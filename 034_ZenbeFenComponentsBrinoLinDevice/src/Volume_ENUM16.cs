@@ -1,9 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Infrastructure.Diagnostic;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

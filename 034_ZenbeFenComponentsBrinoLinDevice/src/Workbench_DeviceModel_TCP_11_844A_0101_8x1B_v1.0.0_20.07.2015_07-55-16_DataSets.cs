@@ -5,14 +5,12 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProcessingUnit.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Families;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
@@ -23,23 +21,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
         /// DependencyAttribute lists in the Attrs methods. Those strings are not checked by the
         /// compiler, so renaming a field means updating every list that mentions it.
         /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
         
-        public EDDEnumerated16DataObject C4W_GasType_1;
         
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDFloatDataObject SU_UserDynamicViscosityOffset_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDFloatDataObject SU_UserDynamicViscosityFactor_1;
         
-        public EDDEnumerated16DataObject SU_DynamicViscosity_1;
         
         private static DataObjectDecoratorAttributeBase[] C4W_RefSoundVelocity_1_Attrs() {
             // Each Attrs method sizes its array to exactly the number of slots it fills. When

@@ -1,19 +1,11 @@
 using System;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Converters;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.ValueContainers;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.TypedDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Converters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValueContainers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.InterfaceObject;
-using BrinoLin.Extension.Frameworks.DataObjects.InterfaceObject;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -23,7 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
         /// <summary>
         /// Each event category has a pair of builders for the same list item: the plain one labels
@@ -199,7 +190,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// and labels all refer to item 2, and its identifiers differ from item 1 only in single
         /// characters.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
         private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem2Union_Local_Attrs()
         {
@@ -252,17 +242,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// with the union itself. They are declared as public fields so that the string names in
         /// the dependency attributes can resolve to them.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
         /// <summary>
         /// The event category holds an 8-bit enumeration, while the list items hold 32-bit
         /// enumerations.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
     }
     #endregion
 }

@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -21,14 +20,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// the "$.Parameters." prefix. Renaming it means updating every path string that refers to
 		/// it.
 		/// </summary>
-		public EDDU32DataObject ModuleInfo_ActInstance;
 
 		/// <summary>
 		/// The module 4 identity objects depend on this flag. The firmware revision and build
 		/// number depend only on it and the active instance. The name also depends on the locking
 		/// state.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 
 		/// <summary>
 		/// This is the module 5 counterpart of the flag above. Its label text requires that it stay
@@ -41,13 +38,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// The editable identity strings and the network settings list this in their dependencies.
 		/// Read-only revisions and build numbers do not.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The fail-safe reference density value depends on this, along with the locking state. The
 		/// dependency is declared next to the DynamicUnitAttribute on that value.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_RefDensity_1;
 
 		/// <summary>
 		/// The module 4 and module 5 variants of each item share the second CDI number and differ
