@@ -813,6 +813,15 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             return result;
         }
 
+        protected void WriteDataLogFromReadData(byte[] data)
+        {
+            if (data == null)
+            {
+                // Possible error state: The device does not support this command! Will not repair atm, as the error handling can be considered to be buggy.
+                Logger.WriteError(this, null, "WriteDataLogFromReadData data is null. This should not happen.");
+            }
+        }
+
         /// <summary>
         /// Writes the data log from read data.
         /// </summary>

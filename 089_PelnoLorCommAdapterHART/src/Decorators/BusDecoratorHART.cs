@@ -165,7 +165,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             /* declare variables on sequence level in order to save them in the sequence context after yields.
              */
             byte[] statusData = null;
-            Enumerations.CaDeviceStatusCode status = Enumerations.CaDeviceStatusCode.None;
+            Enumerations.CaDeviceStatusCode status = Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS;
             PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySetReadSMorRefData parameterToTransfer = null;
             byte containerId = 0;
             byte[] comData = null;
@@ -262,13 +262,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             status = (Enumerations.CaDeviceStatusCode)GetValidateResponse(context.ExecutionResult, "statusCommand", out statusData);
             switch (status)
             {
-                case Enumerations.CaDeviceStatusCode.None:
+                case Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The device must echo the transaction id sent in comData[0] as the first byte
                     // of its answer; an empty answer or another id counts as a failure even though
                     // the bus status was None.
                     if ((statusData.Length < 1) || (comData[0] != statusData[0]))
                     {
-                        GetStatusFinishedTrigger(null, Enumerations.CaResult.Failed);
+                        GetStatusFinishedTrigger(null, Enumerations.CaResult.Error);
                     }
                     else
                     {
@@ -284,7 +284,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "get Status - response status: " + status);
-                    GetStatusFinishedTrigger(null, Enumerations.CaResult.Failed);
+                    GetStatusFinishedTrigger(null, Enumerations.CaResult.Error);
                     break;
             }
 
@@ -325,7 +325,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             /* declare variables on sequence level in order to save them in the sequence context after yields.
              */
             byte[] statusData = null;
-            Enumerations.CaDeviceStatusCode status = Enumerations.CaDeviceStatusCode.None;
+            Enumerations.CaDeviceStatusCode status = Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS;
 
             /***********************************/
             /* code that needs to be executed before going into yields
@@ -384,14 +384,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             status = (Enumerations.CaDeviceStatusCode)GetValidateResponse(context.ExecutionResult, "prepareCommand", out statusData);
             switch (status)
             {
-                case Enumerations.CaDeviceStatusCode.None:
+                case Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A prepare answer needs at least 4 bytes and must echo the first two request
                     // bytes (transaction id and the next byte). transactionData is indexed at 0
                     // and 1, so Prepare() with no data reaches this with null; Prepare(id, null)
                     // builds a single byte, so index 1 is out of range.
                     if ((statusData.Length < 4) || (transactionData[0] != statusData[0]) || (transactionData[1] != statusData[1]))
                     {
-                        PrepareFinishedTrigger(null, Enumerations.CaResult.Failed);
+                        PrepareFinishedTrigger(null, Enumerations.CaResult.Error);
                     }
                     else
                     {
@@ -406,7 +406,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "Prepare - response status: " + status);
-                    PrepareFinishedTrigger(null, Enumerations.CaResult.Failed);
+                    PrepareFinishedTrigger(null, Enumerations.CaResult.Error);
                     break;
             }
 

@@ -20,7 +20,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         public DecoratorBaseMapVectorEndOfTransferHART(ICaTaskBus task)
             : base(task)
         {
-            Status = CaStatus.Prepare;
+            Status = CaStatus.Initialized;
 
             // The handler stays subscribed until Dispose, which detaches it again.
             AttachOnPrepareAndGetStatusFinishedEvent();
@@ -48,7 +48,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void Actions()
         {
             // A cancelled decorator sends nothing and goes straight to Finished.
-            if (Status != CaStatus.Cancelled)
+            if (Status != CaStatus.Cancelling)
             {
                 // 19-byte payload: block instance, TransferBmv id, 1, resolution, two zero bytes,
                 // three big-endian zero floats at 6, 10 and 14, then compression type.
@@ -100,13 +100,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // that index.
                 CaDevicePrepareCmdStatus status = (CaDevicePrepareCmdStatus)responseData[CMDStatusIndex];
 
-                if (Status == CaStatus.Cancel)
+                if (Status == CaStatus.Cancelling)
                 {
-                    Result = CaResult.Cancelled;
+                    Result = CaResult.Canceled;
                 }
                 else
                 {
-                    Result = (status == CaDevicePrepareCmdStatus.Ok) ? CaResult.Ok : CaResult.Error;
+                    Result = (status == CaDevicePrepareCmdStatus.Success) ? CaResult.Success : CaResult.Error;
                 }
             }
 

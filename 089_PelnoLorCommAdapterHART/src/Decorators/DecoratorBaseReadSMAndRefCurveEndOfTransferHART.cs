@@ -19,7 +19,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             DbC.Assert(this, transactionType == CaTransactionIdTag.ReadSMData || transactionType == CaTransactionIdTag.ReadRefCurve,
                 "Only ReadSMData or ReadRefCurve supported");
 
-            Status = CaStatus.qRUNNING;
+            Status = CaStatus.Running;
             AttachOnPrepareAndGetStatusFinishedEvent();
             // This is the byte of the device reply that is read as the prepare command status.
             // Replies with a different layout need a different index.
@@ -46,7 +46,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             byte[] requestData = new byte[10];
             // Actions runs twice. The first pass sends the end-of-transfer request. The pass after
             // the status becomes prepared only marks the step succeeded.
-            if (Status != CaStatus.qPREPARED)
+            if (Status != CaStatus.Initialized)
             {
                 ProgressChange(50, "EndOfTransfer BC1");
 
@@ -64,7 +64,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 return;
             }
 
-            Status = CaStatus.qSUCCEEDED;
+            Status = CaStatus.Finished;
 
         }
 
@@ -90,9 +90,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(80, "EndOfTransfer finished");
-            if (commResult == CaResult.CALLFAILURE)
+            if (commResult == CaResult.Error)
             {
-                Result = CaResult.CALLFAILURE;
+                Result = CaResult.Error;
             }
             else
             {
@@ -100,19 +100,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 // An interrupted step is reported as not supported, whatever status the device
                 // returned.
-                if (Status == CaStatus.qINTERRUPTED)
+                if (Status == CaStatus.Cancelling)
                 {
-                    Result = CaResult.CALLNOTSUPPORTED;
+                    Result = CaResult.Error;
                 }
                 else
                 {
-                    Result = cmdStatus == CaDevicePrepareCmdStatus.SUCCESS ? CaResult.SUCCEEDED : CaResult.CALLFAILURE;
+                    Result = cmdStatus == CaDevicePrepareCmdStatus.Success ? CaResult.Success : CaResult.Error;
                 }
             }
             ProgressChange(90, "EndOfTransfer BC2");
             // Status always ends as succeeded, even on failure; the outcome is carried only by
             // Result.
-            Status = CaStatus.qSUCCEEDED;
+            Status = CaStatus.Finished;
             ProgressChange(99, "EndOfTransfer BC3");
         }
     }

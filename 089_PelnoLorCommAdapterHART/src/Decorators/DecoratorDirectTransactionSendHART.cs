@@ -67,7 +67,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 // result is error for first ChanceEnd of early rejection return changes result also for second chance end
 
-                Result = CaResult.Failure;
+                Result = CaResult.Error;
                 Logger.WriteInfo(this, "\nExecute first chance end result {0}\n", Result);
                 //Task is finish is error is occured
                 Status = CaStatus.Finished;
@@ -127,7 +127,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.RequestWaitingForResponse:
                     // A cancel during the wait resets the state to Init and re-enters with
                     // CancelSend; that re-entry then runs the Init branch.
-                    if (Status == CaStatus.Canceled)
+                    if (Status == CaStatus.Cancelling)
                     {
                         //go to normal cancel step
                         state = SMCurveState.Init;
@@ -149,7 +149,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // error check at the top.
                         default:
                             state = SMCurveState.Exception;
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
                             break;
                     }
                     break;
@@ -159,19 +159,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                     // A cancel or an earlier exception status wins over the device result and
                     // gives Abort.
-                    if (Status == CaStatus.Canceled || Status == CaStatus.Exception)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Exception)
                     {
-                        Result = CaResult.Abort;
+                        Result = CaResult.Canceled;
                     }
                     else
                     {
                         switch (sensorModuleResult)
                         {
-                            case SMCurveStateResult.Success:
+                            case SMCurveStateResult.SUCCESS:
                                 Result = CaResult.Success;
                                 break;
                             case SMCurveStateResult.SendingCommandError:
-                                Result = CaResult.Failure;
+                                Result = CaResult.Error;
                                 break;
                             default:
                                 break;
@@ -237,10 +237,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status_1)
             {
-                case Base.Enumerations.CaDeviceStatusCode.Success:
+                case Base.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // normal response inform SequencePositionChanged
                     ResponseData.data = txt_1;
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case Base.Enumerations.CaDeviceStatusCode.Busy:

@@ -37,7 +37,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
             // A communication timeout skips any remaining requests and goes straight to
-            // FinishedOk, which maps the timeout to CaResult.CommTimeOut.
+            // FinishedOk, which maps the timeout to CaResult.Error.
             if (Status == CaStatus.CommTimeOut)
             {
                 state = SMCurveState.FinishedOk;
@@ -53,7 +53,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 {
                     if (!responseData.Error.IsSuccess())
                     {
-                        Result = CaResult.ResponseError;
+                        Result = CaResult.Error;
                        
                         if (state != SMCurveState.FinishedDone && state != SMCurveState.FinishedOk
                             && ResponseData != null)
@@ -83,10 +83,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     if (Status == CaStatus.InvokeError)
                     {
                         state = SMCurveState.FinishedOk;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.FinishedFailed;
                         Execute(SMCurveStateResult.Failed);
@@ -111,17 +111,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     if (Status == CaStatus.InvokeError)
                     {
                         state = SMCurveState.FinishedFailed;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.FinishedFailed;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // Success restarts the prepare from the beginning.
-                    if (sensorModuleResult == SMCurveStateResult.Success)
+                    if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                     {
                         state = SMCurveState.Started;
                         Execute(sensorModuleResult);
@@ -132,7 +132,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     if (sensorModuleResult == SMCurveStateResult.Failed)
                     {
                         state = SMCurveState.DoWork;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
 
@@ -157,7 +157,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Execute(SMCurveStateResult.Failed);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.FinishedFailed;
                         Execute(SMCurveStateResult.Failed);
@@ -171,11 +171,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         break;
                     }
 
-                    state = SMCurveState.ReadData;
+                    state = SMCurveState.READDATA;
                     // The first packet is always read at device offset 0.
                     ReadData(0);
                     break;
-                case SMCurveState.ReadData:
+                case SMCurveState.READDATA:
 
                     if (Status == CaStatus.InvokeError)
                     {
@@ -187,20 +187,20 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // the transfer as an error.
                     switch (sensorModuleResult)
                     {
-                        case SMCurveStateResult.Error:
+                        case SMCurveStateResult.ERROR:
                             state = SMCurveState.FinishedFailed;
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
-                        case SMCurveStateResult.Success:
+                        case SMCurveStateResult.SUCCESS:
                             state = SMCurveState.FinishedFailed;
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         default:
                             // Failed (data lost) re-requests from the stored offset, which has not
                             // advanced. Done continues from the new offset until all data is read.
                             if (false == internalCommData.IsDataReadComplete())
                             {
-                                state = SMCurveState.ReadData;
+                                state = SMCurveState.READDATA;
                                 ReadData(internalCommData.ReadDataDeviceOffset);
                             }
                             else
@@ -224,11 +224,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                     if (Status == CaStatus.CommTimeOut || Status == CaStatus.InvokeError)
                     {
-                        Result = CaResult.CommTimeOut;
+                        Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        Result = CaResult.ResponseError;
+                        Result = CaResult.Error;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Done)
                     {
@@ -241,7 +241,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
                     }
 
-                    Status = CaStatus.ExecutionSuccessfullyFinished;
+                    Status = CaStatus.Finished;
                     return;
                 default:
                     throw new System.Exception("Task execution error");
@@ -263,12 +263,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ResponseError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this,
                                   (CaBinaryTransferResultData)ResponseData,
                                   String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             // Byte 3 of the response is the device's command status. 1 and 100 both count as
@@ -309,7 +309,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         break;
                     }
                     //critical errors
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -317,7 +317,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void Prepare()
         {
             ProgressChange(2, "Prepare");
-            Execute(SMCurveStateResult.Success);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected void PrepareCall()
@@ -353,7 +353,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             ProgressChange(7, "Prepare received");
 
             // this failure results from the DTM BUs task
-            if (commResult == CaResult.ResponseError)
+            if (commResult == CaResult.Error)
             {
                 // Only this exact message text is replaced by a readable one, so a change in the
                 // text no longer matches.
@@ -364,7 +364,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 Logger.WriteError(this,
                                   (CaBinaryTransferResultData)ResponseData,
                                   String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -388,7 +388,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                       String.Format(
                                           "{0}.Prepare response values inconsistent related to request",
                                           GetType()));
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             return;
                         }
 
@@ -420,7 +420,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Logger.WriteError(this,
                               (CaBinaryTransferResultData)ResponseData,
                               "Prepare result: " + commResult);
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
 
@@ -536,7 +536,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (response_status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     //check data constitency
                     if ((responseData.Length != 7)
                         || (responseData[0] != requestData[0])    //check channel
@@ -571,7 +571,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                    (CaBinaryTransferResultData)ResponseData,
                                    "ClosePort response status: {0}.", response_status);
                     // Any other close status marks the result invalid but still finishes the step.
-                    Result = CaResult.InvalidResponse;
+                    Result = CaResult.Error;
                     state = SMCurveState.FinishedOk;
                     Execute(SMCurveStateResult.Done);
                     break;
@@ -651,7 +651,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (response_status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 case CaDeviceStatusCode.Warning:
                     //check data constitency
                     if ((responseData.Length != 7)
@@ -681,7 +681,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteError(this,
                                    (CaBinaryTransferResultData)ResponseData,
                                    "OpenPort response status: " + response_status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
                 // DataLost reports Failed, which makes the OpenChannel state resend the open.
                 case CaDeviceStatusCode.DataLost:
@@ -691,7 +691,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteError(this,
                                    (CaBinaryTransferResultData)ResponseData,
                                    "OpenPort response status: " + response_status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -825,7 +825,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (response_status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The payload starts at byte 7 and its length is in byte 2. The reply must
                     // hold at least that many bytes after the header and must echo bytes 0, 3 and
                     // 4.
@@ -836,7 +836,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         || (requestData[4] != responseData[4]))
                     {
                         Log.Error(this, "readdata response values inconsistent related to request");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         ProgressChange(79, "ReadData");
                     }
                     else
@@ -862,7 +862,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteError(this,
                                    (CaBinaryTransferResultData)ResponseData,
                                    "ReadData status: " + response_status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 

@@ -107,7 +107,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Logger.WriteInfo(this, "DecoratorReadSMCurve ReadData status: " + commResult.ToString());
             switch (commResult)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // Byte 2 of the response is the payload length, and the payload starts at byte
                     // 7, so the response needs at least 7 + n bytes; e.g. n = 20 needs 27.
                     if (responseData.Length < 6
@@ -117,7 +117,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         || request[3] != responseData[3]
                         || request[4] != responseData[4])
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         this.ProgressChange(87, "ReadData");
                     }
                     else
@@ -132,7 +132,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // The next segment starts right after this one, e.g. offset 40 + 20 bytes
                         // gives 60; the cast wraps past 65535.
                         _readDataDeviceOffset = (ushort)(readDataDeviceOffset + nBytes);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -145,7 +145,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 default:
                     this.ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorEventList ReadData status: " + commResult.ToString());
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -52,16 +52,16 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 
                 case SMCurveState.ReadParameter:
-                    if (Status == CaStatus.Stopped)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.CleanUp; //next state
                         Execute(SMCurveStateResult.Stopped);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error) //not all parameters could be read
+                    if (sensorModuleResult == SMCurveStateResult.ERROR) //not all parameters could be read
                     {
                         state = SMCurveState.CleanUp; //next state
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     state = SMCurveState.Prepare2; //next state
@@ -69,13 +69,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 
                 case SMCurveState.Prepare2:
-                    if (Status == CaStatus.Stopped)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.CleanUp; //next state
                         Execute(SMCurveStateResult.Stopped);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.CleanUp; //next state
                         Execute(SMCurveStateResult.PingError);
@@ -90,21 +90,21 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         break;
                     }
 
-                    state = SMCurveState.GetStatus; //next state
+                    state = SMCurveState.GETSTATUS; //next state
                     GetStatus();
                     break;
 
-                case SMCurveState.GetStatus:
-                    if (Status == CaStatus.Stopped)
+                case SMCurveState.GETSTATUS:
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.CleanUp; //next state
                         Execute(SMCurveStateResult.Stopped);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.CleanUp; //next state
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // Stopped here comes from Prepare(), which restarts the sequence from
@@ -127,16 +127,16 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     if (EventListData.Count == 0)
                     {
                         state = SMCurveState.CleanUp; //next state
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
 
-                    state = SMCurveState.OpenPort; //next state
+                    state = SMCurveState.OPENPORT; //next state
                     Actions();
                     break;
 
-                case SMCurveState.OpenPort:
-                    if (Status == CaStatus.Stopped)
+                case SMCurveState.OPENPORT:
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.CleanUp; //next state
                         Execute(SMCurveStateResult.PingError);
@@ -145,60 +145,60 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // Busy on open retries the open directly.
                     if (sensorModuleResult == SMCurveStateResult.PingError)
                     {
-                        state = SMCurveState.OpenPort; //next state
+                        state = SMCurveState.OPENPORT; //next state
                         Sequence_OpenPort(null);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.CleanUp; //next state
                         Execute(SMCurveStateResult.PingError);
                         break;
                     }
 
-                    state = SMCurveState.ReadData; //next state
+                    state = SMCurveState.READDATA; //next state
                     // The first segment always starts at offset 0.
                     ReadData(0);
                     break;
 
-                case SMCurveState.ReadData:
-                    if (Status == CaStatus.Stopped)
+                case SMCurveState.READDATA:
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.CleanUp; //next state
                         Execute(SMCurveStateResult.PingError);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.CleanUp; //next state
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     if (sensorModuleResult == SMCurveStateResult.Stopped)
                     {
                         state = SMCurveState.CleanUp; //next state
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // Segments are read until the accumulated offset covers the raw data length.
                     if (IsDataReadComplete() == false)
                     {
-                        state = SMCurveState.ReadData; //next state
+                        state = SMCurveState.READDATA; //next state
                         ReadData(_readDataDeviceOffset);
                         break;
                     }
                     state = SMCurveState.CleanUp; //next state
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case SMCurveState.CleanUp:
 
                     // Stopped or bus error gives Fault, even if the last step succeeded.
-                    if (Status == CaStatus.Error || Status == CaStatus.Stopped)
-                        Result = CaResult.Fault;
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (Status == CaStatus.Error || Status == CaStatus.Cancelling)
                         Result = CaResult.Error;
-                    else if (sensorModuleResult == SMCurveStateResult.Success)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
+                        Result = CaResult.Error;
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                     {
                         // The event list is converted into the result only on success.
                         ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(EventListData);
@@ -232,7 +232,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             // Byte 1 of the status response holds the device state: 1 and 100 mean proceed, 2..99
@@ -243,7 +243,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case 1:
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case 100:
@@ -253,7 +253,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     CreateInternalEventListData(responseData);
                     ProgressChange(27, "get Status finished");
                     
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 default:
@@ -270,7 +270,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     else
                     {
                         Logger.WriteError(this, ResponseData, "get status: " + currentStatus.ToString());
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -302,7 +302,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -323,7 +323,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     case CaDevicePrepareCmdStatus.Wait4FUT:
                         UInt16 possibleEntries = BigBitConverter.ToUInt16(responseData, 4);
                         Logger.WriteInfo(this, "get possible Entries:   {0}", possibleEntries);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
 
                     case CaDevicePrepareCmdStatus.Busy:
@@ -336,7 +336,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 }
             }
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult.ToString());
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         /// <summary>

@@ -121,7 +121,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 // A checksum mismatch is handled like success, with the payload still validated by
                 // length and echoed fields.
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 case CaDeviceStatusCode.ChecksumMismatch:
                     // The response must be exactly 7 bytes and echo the transaction id and the
                     // open response function code; otherwise bytes 2..6 are not parsed.
@@ -129,7 +129,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         Logger.WriteError(this, ResponseData, "Sequence_OpenPort response data are inconsistent");
                         Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve open port response status: " + commResult.ToString());
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -141,7 +141,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Logger.WriteInfo(this, "get MasterOffset:  " + masterOffset.ToString());
                         Logger.WriteInfo(this, "get DeviceOffset:  " + deviceOffset.ToString());
                         this.ProgressChange(37, "OpenPort finished");
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -153,7 +153,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve open port response status: " + commResult.ToString());
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             // Marked finished on every path, so the context cannot be resumed again.

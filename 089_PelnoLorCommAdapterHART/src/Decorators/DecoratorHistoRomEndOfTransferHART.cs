@@ -21,7 +21,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             : base(task)
         {
             // Status stays Performed until EndOfTransfer sets it to Completed.
-            Status = CaStatus.Performed;
+            Status = CaStatus.Finished;
             // The parent job's request data must be a CaBinaryTransferRequestDataRead; any other
             // type makes this cast throw during construction.
             binaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
@@ -77,7 +77,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteInfo(this, "Sequence_ClosePort response status: " + deviceStatus);
                     switch (deviceStatus)
                     {
-                        case CaDeviceStatusCode.OK:
+                        case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                             if (response.Length == 6 || response[0] != request[0])
                             {
                                 Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
@@ -92,7 +92,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             }
 
                             ProgressChange(62, "ClosePort finished");
-                            Result = CaResult.OK;
+                            Result = CaResult.Success;
                             EndOfTransfer();
                             break;
 
@@ -116,8 +116,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // Reported progress runs 30 when the close is sent, 62 on success and 95 here.
             ProgressChange(95, "EndOfTransfer finished");
-            Result = CaResult.OK;
-            Status = CaStatus.Completed;
+            Result = CaResult.Success;
+            Status = CaStatus.Finished;
         }
     }
 }

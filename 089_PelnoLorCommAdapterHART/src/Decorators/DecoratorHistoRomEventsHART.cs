@@ -47,7 +47,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // An abort wins over any frame result, so no further read is sent once Status is
             // Abort.
-            if (Status == CaStatus.Abort)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.StatusState;
                 Execute(SMCurveStateResult.Busy);
@@ -74,7 +74,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             else
             {
                 state = SMCurveState.StatusState;
-                Execute(SMCurveStateResult.Success);
+                Execute(SMCurveStateResult.SUCCESS);
             }
         }
 
@@ -85,7 +85,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void DoGetStatusState(SMCurveStateResult sensorModuleResult)
         {
-            if (Status == CaStatus.Abort)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.StatusState;
                 Execute(SMCurveStateResult.NotYetFinished);
@@ -122,7 +122,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void DoPrepareState(SMCurveStateResult sensorModuleResult)
         {
-            if (Status == CaStatus.Abort)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.StatusState;
                 Execute(SMCurveStateResult.NotYetFinished);
@@ -155,7 +155,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void DoOpenPortState(SMCurveStateResult sensorModuleResult)
         {
-            if (Status == CaStatus.Abort)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.StatusState;
                 Execute(SMCurveStateResult.Busy);
@@ -186,7 +186,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             this.ProgressChange(20u, "GetStatus");
             // The transaction id comes from the request's TransactionIdTag, the same way as in
             // prepare and read.
-            busTask.GetStatus(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag));
+            busTask.GetStatus(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), null);
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.CommLost)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 base.Execute(SMCurveStateResult.Failure);
@@ -210,7 +210,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // DoGetStatusState then sees EventListData.Count as it already stood.
                 case 1:
                     // no error
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     return;
                 // Code 100 is the only path that fills EventListData from the response, before
                 // Success is reported.
@@ -218,7 +218,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // new data available
                     CreateInternalEventListData(responseData);
                     this.ProgressChange(27u, "get Status finished");
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     return;
                 default:
                     // Codes 2 to 99 are treated as busy, not as errors, so polling continues.
@@ -275,7 +275,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.CommLost)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 base.Execute(SMCurveStateResult.Failure);
@@ -296,7 +296,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     case CaDevicePrepareCmdStatus.Success:
                     case CaDevicePrepareCmdStatus.NoEvent:
                     case CaDevicePrepareCmdStatus.EventEndBeforeStart:
-                        this.Execute(SMCurveStateResult.Success);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                         return;
        
                     case CaDevicePrepareCmdStatus.Busy:
@@ -382,7 +382,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             deviceStatus = (CaDeviceStatusCode) busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out validateCloseCommandResponse_FirstCommand_Acc1);
             switch (deviceStatus)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A short or mismatching close response is only logged. The close still counts
                     // as done, so the step can finish.
                     if (validateCloseCommandResponse_FirstCommand_Acc1.Length < 6 ||
@@ -390,7 +390,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     validateCloseCommandResponse_FirstCommand_Acc1[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")) && validateCloseCommandResponse_FirstCommand_Acc1[1] != 0)
                         Logger.WriteError(this, base.ResponseData, "Sequence_ClosePort response data are inconsistent");
                     state = SMCurveState.ClosePortState;
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 // A busy device gets the close command again in a new sequence.
@@ -403,8 +403,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 default:
                     Logger.WriteError(this, base.ResponseData, "DecoratorHistoRomEventsHART ClosePort response status: {0}.", deviceStatus);
                     state = SMCurveState.ClosePortState;
-                    Result = CaResult.Failure;
-                    Execute(SMCurveStateResult.Success);
+                    Result = CaResult.Error;
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -494,7 +494,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             deviceStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out validateOpenCommandResponse_FirstCommand_Acc1);
             switch (deviceStatus)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 // InformationAvailable counts as a successful open, the same as Success.
                 case CaDeviceStatusCode.InformationAvailable:
                     // The reply must be exactly 7 bytes and echo the transaction id and the open
@@ -510,7 +510,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     else
                     {
                         this.ProgressChange(37u, "OpenPort finished");
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -645,7 +645,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 switch (deviceStatus)
                 {
                     // WORKAROUND HART Header is just transfered...
-                    case CaDeviceStatusCode.Success:
+                    case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                         // The reply must be at least 6 bytes and echo bytes 0, 1, 3 and 4 of the
                         // request.
                         var validOpenCommand = ((validateResponse_FirstCommand_Acc1.Length >= 6) &&
@@ -688,7 +688,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                                 // WORKAROUND (sometimes still doesn't use the extension data of event list)
                                 _readDataDeviceOffsetRawExtension = (ushort)(EventListData.RawDataExtensionFinalLength + EventListData.RawDataLength);
-                                Execute(SMCurveStateResult.Success);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
                             break;
                         }
@@ -717,7 +717,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             _readDataDeviceOffsetRawExtension = (ushort)(readDataDeviceOffset - EventListData.RawDataLength);
                         else
                             _readDataDeviceOffsetRaw = readDataDeviceOffset;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Busy is passed up, and DoReadDataState requests the same combined offset
@@ -783,7 +783,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (deviceStatus)
             {
                 // WORKAROUND HART Header is just transfered...
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The reply must be at least 6 bytes and echo bytes 0, 3 and 4 of the request.
                     var validOpenCommand = ((responseData.Length >= 6) &&
                                            ( (communicationData[0] == responseData[0]) &&
@@ -820,7 +820,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                             // WORKAROUND (sometimes still doesn't use the extension data of event list)
                             _readDataDeviceOffsetRawExtension = (ushort)(EventListData.RawDataExtensionFinalLength + EventListData.RawDataLength);
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         return;
                     }
@@ -846,7 +846,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         _readDataDeviceOffsetRawExtension = (ushort)(readDataDeviceOffset - EventListData.RawDataLength);
                     else
                         _readDataDeviceOffsetRawExtension += readDataDeviceOffset;
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case CaDeviceStatusCode.Busy:

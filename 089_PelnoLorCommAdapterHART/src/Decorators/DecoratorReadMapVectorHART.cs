@@ -123,7 +123,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			commStatus = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out receivedData);
 			switch (commStatus)
 			{
-			case CaDeviceStatusCode.Ok:
+			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 				// A valid reply is at least 6 bytes, echoes the transaction id and carries the
 				// close response code.
 				if ((receivedData.Length < 6) ||
@@ -131,7 +131,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 					(receivedData[1] != CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")))
 				{
 					Logger.WriteError(this, this.ResponseData, "Sequence_ClosePort response data are inconsistent");
-					this.Execute(SMCurveStateResult.Error);
+					this.Execute(SMCurveStateResult.ERROR);
 				}
 				else
 				{
@@ -141,11 +141,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				break;
 			// Busy is reported as NotReady so the caller can retry instead of failing.
 			case CaDeviceStatusCode.Busy:
-				this.Execute(SMCurveStateResult.NotReady);
+				this.Execute(SMCurveStateResult.NOTREADY);
 				break;
 			default:
 				Logger.WriteError(this, this.ResponseData, "DecoratorReadMapVector ClosePort response status: {0}.", commStatus);
-				this.Execute(SMCurveStateResult.Error);
+				this.Execute(SMCurveStateResult.ERROR);
 				break;
 			}
 
@@ -245,7 +245,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			bool handled = false;
 			switch (commStatus)
 			{
-			case CaDeviceStatusCode.Ok:
+			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 			case CaDeviceStatusCode.QueuedCommand:
 				// The curve must already exist and be non-empty, because ReadData writes segments
 				// into its raw data.
@@ -271,7 +271,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
 				break;
 			case CaDeviceStatusCode.Busy:
-				this.Execute(SMCurveStateResult.NotReady);
+				this.Execute(SMCurveStateResult.NOTREADY);
 				handled = true;
 				break;
 			}
@@ -279,7 +279,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			if (!handled)
 			{
 				Logger.WriteError(this, this.ResponseData, "DecoratorReadMapVector open port response status: " + commStatus);
-				this.Execute(SMCurveStateResult.Error);
+				this.Execute(SMCurveStateResult.ERROR);
 			}
 
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -387,7 +387,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			commStatus = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out receivedData);
 			switch (commStatus)
 			{
-			case CaDeviceStatusCode.Ok:
+			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 				// The reply must echo bytes 0, 1, 3 and 4 of the request; byte 2 is the data
 				// length, so it is not compared.
 				if ((receivedData.Length < 7) ||
@@ -396,7 +396,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 					(sendData[3] != receivedData[3]) ||
 					(sendData[4] != receivedData[4]))
 				{
-					this.Execute(SMCurveStateResult.Error);
+					this.Execute(SMCurveStateResult.ERROR);
 					this.ProgressChange(77, "ReadData");
 				}
 				else
@@ -419,12 +419,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
 				break;
 			case CaDeviceStatusCode.Busy:
-				this.Execute(SMCurveStateResult.NotReady);
+				this.Execute(SMCurveStateResult.NOTREADY);
 				break;
 			default:
 				this.ProgressChange(77, "ReadData");
 				Logger.WriteError(this, this.ResponseData, "DecoratorReadMapVector ReadData status: " + commStatus);
-				this.Execute(SMCurveStateResult.Error);
+				this.Execute(SMCurveStateResult.ERROR);
 				break;
 			}
 

@@ -12,7 +12,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // the rest of the end-of-transfer handling comes from the shared base class.
             CMDStatusIndex = 3;
             // Tags this transfer as a reference-curve read.
-            currentTransactionId = CaTransactionIdTag.ReadReferenceCurve;
+            currentTransactionId = CaTransactionIdTag.ReadRefCurve;
         }
     }
 }

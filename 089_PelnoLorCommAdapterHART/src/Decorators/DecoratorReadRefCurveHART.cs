@@ -6,6 +6,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
     using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Services.Application.DataAccess;
+    using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+    using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
     using PelnoLor.CommAdapter.Base;
     using PelnoLor.CommAdapter.Base.Decorators;
     using PelnoLor.CommAdapter.Base.Environment;
@@ -91,10 +93,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// <param name="commResult">The result of the bustask communication.</param>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.Timeout || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -104,7 +106,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (businessCmdStatus)
             {
                 case (byte)CaDeviceGetStatusCmdStatus.Success:
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     return;
                 // Status 100 is the only one that goes on to parse the curve metadata; Success
                 // finishes without reading it.
@@ -142,7 +144,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
 
                         this.ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(errorMessage);
-                        this.Execute(SMCurveStateResult.Error);
+                        this.Execute(SMCurveStateResult.ERROR);
                         return;
                     }
             }
@@ -191,12 +193,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 {
                     string msg = String.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", smCurve_BitResolution);
                     this.ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(msg);
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     return;
                 }
             }
 
-            this.Execute(SMCurveStateResult.Success);
+            this.Execute(SMCurveStateResult.SUCCESS);
         }
 
         /// <summary>
@@ -264,10 +266,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             this.ProgressChange((uint)ProgressStatus.ELEMENT3_VALUE3, "Prepare finished SMCH2");
 
             // Errorhandling
-            if (commResult == CaResult.Timeout)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -279,14 +281,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case CaDevicePrepareCmdStatus.Success:
                 case CaDevicePrepareCmdStatus.Queued:
                     this.SetResponseForSuccessOrQueuedStatus(responseData);
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     return;
                 case CaDevicePrepareCmdStatus.CommandNotImplemented:
                     this.Execute(SMCurveStateResult.CommandNotImplemented);
                     return;
                 default:
                     Logger.WriteError(this, this.ResponseData, "Prepare Response unexpected CmdStatus: " + ((CaDevicePrepareCmdStatus)businessCmdStatus).ToString());
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     return;
             }
         }
@@ -383,11 +385,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     if (responseData.Length < 6 || responseData[0] != requestData[0] || responseData[1] != CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse"))
                     {
                         Logger.WriteError(this, this.ResponseData, "Sequence_ClosePort response data are inconsistent");
-                        this.Execute(SMCurveStateResult.Error);
+                        this.Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
-                        this.Execute(SMCurveStateResult.Success);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                     }
 
                     break;
@@ -396,7 +398,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 default:
                     Logger.WriteError(this, this.ResponseData, "DecoratorReadRefCurve ClosePort response status: {0}.", statusCode);
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -501,7 +503,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (statusCode)
             {
                 case CaDeviceStatusCode.Processing:
-                case CaDeviceStatusCode.ServiceBusy:
+                case CaDeviceStatusCode.Busy:
                     // A reply counts only with at least 6 bytes, an echoed transaction id, and a
                     // curve that already has points. With no curve or an empty one, the open is
                     // logged and falls through to the error result.
@@ -515,7 +517,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else
                     {
-                        this.Execute(SMCurveStateResult.Success);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
@@ -531,7 +533,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Reached by every status not handled above, and by a Processing or ServiceBusy reply
             // that failed the checks, so each path still reports exactly one result.
             Logger.WriteError(this, this.ResponseData, "DecoratorReadRefCurve open port response status: " + statusCode.ToString());
-            this.Execute(SMCurveStateResult.Error);
+            this.Execute(SMCurveStateResult.ERROR);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
@@ -612,7 +614,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             if (context.ExecutionResult.IsSuccessful())
             {
-                this.Execute(SMCurveStateResult.Success);
+                this.Execute(SMCurveStateResult.SUCCESS);
             }
             else
             {
@@ -620,7 +622,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // stands.
                 eMsg = string.Format("OpenBlockDataPortRequest was not successful - " + context.ExecutionResult?.ToString());
                 Logger.WriteError(this, this.ResponseData, eMsg);
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -718,7 +720,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 // if the decorator is ready, close the opened port again
                 // otherwise read the block data
-                if (this.Status == CaStatus.Ready)
+                if (this.Status == CaStatus.Initialized)
                 {
                     // close port
                     Sequence_PBDTClosePort(null, handle);
@@ -736,7 +738,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 resultString = context.ExecutionResult.Result != null ? context.ExecutionResult.Result.ResponseCode.ToString() : string.Empty;
                 eMsg = string.Format("OpenBlockDataPortRequest on configId: '{0}' is required but was not successful - {1} - {2}", "PBDT_HART_Read", context.ExecutionResult, resultString);
                 Logger.WriteError(this, this.ResponseData, eMsg);
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -856,7 +858,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         || responseData.Length < 7 + responseData[2]
                         || this.BigBitConverter.ToUInt16(responseData, 5) + responseData[2] > this.ResponseData.Curve.RawData.Length)
                     {
-                        this.Execute(SMCurveStateResult.Error);
+                        this.Execute(SMCurveStateResult.ERROR);
                         this.ProgressChange((uint)ProgressStatus.ELEMENT_VALUE77, "ReadData");
                     }
                     else
@@ -880,7 +882,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // length check above keeps out only when the buffer is smaller than that.
                         this.InternalReadDataOffset = (ushort)(readDataDeviceOffset + dataLength);
 
-                        this.Execute(SMCurveStateResult.Success);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                     }
 
                     break;
@@ -890,7 +892,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 default:
                     this.ProgressChange((uint)ProgressStatus.ELEMENT_VALUE77, "ReadData");
                     Logger.WriteError(this, this.ResponseData, "ReadData status: " + statusCode.ToString());
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -942,7 +944,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // A cancel is sent on Aborting, or on Ready only while a block read still holds a
             // handle; once the read completes, the handle is null and Ready does nothing.
-            if (status == CaStatus.Aborting || ((status == CaStatus.Ready) && (this.blockDataTemporaryTransferHandle != null)))
+            if (status == CaStatus.Aborting || ((status == CaStatus.Initialized) && (this.blockDataTemporaryTransferHandle != null)))
             {
                 this.Sequence_PBDTReadBlockDataCancel(null);
             }

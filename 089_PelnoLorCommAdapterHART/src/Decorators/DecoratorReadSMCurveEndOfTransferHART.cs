@@ -11,7 +11,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // below differs.
             CMDStatusIndex = 3;
             // Tags this transfer as a measurement-curve read.
-            currentTransactionId = CaTransactionIdTag.ReadSMCurve;
+            currentTransactionId = CaTransactionIdTag.ReadSMData;
         }
     }
 }

@@ -15,6 +15,8 @@ using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Helper;
 using PelnoLor.DataTypes.Implementations;
 using BrinoLin.Services.Application.DataAccess;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
 using BrinoLin.BasicDataTypes;
 
 namespace PelnoLor.CommAdapter.HART.Decorators
@@ -44,7 +46,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         #region constructor
 
         public DecoratorReadSMCurveHART(ICaTaskBus task)
-            : base(task, CaTransactionIdTag.READSMCURVE)
+            : base(task, CaTransactionIdTag.ReadSMData)
         {
         }
 
@@ -80,14 +82,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult != CaResult.ERROR && responseData != null && responseData.Length > 3)
+            if (commResult != CaResult.Error && responseData != null && responseData.Length > 3)
             {
                 var cmdStatus = responseData[3];
 
                 switch (cmdStatus)
                 {
                     case (byte)CaDeviceGetStatusCmdStatus.SUCCESSFUL:
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // When GetStatusAsTimeOutDelayBool is set, the curve header is not parsed and
@@ -103,7 +105,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             {
                                 var lengthError = String.Format("BDT GetStatus response length = {0} is too short.", responseData.Length);
                                 ResponseData.Error = new BrinoLinException(lengthError);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
 
@@ -132,12 +134,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             {
                                 var curveError = String.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", bitResolution);
                                 ResponseData.Error = new BrinoLinException(curveError);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                         }
 
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case (byte)CaDeviceGetStatusCmdStatus.BUSY_DATA_NOT_AVAILABLE:
@@ -176,14 +178,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
 
                         ResponseData.Error = new BrinoLinException(msg);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
             else
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -233,7 +235,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             ProgressChange(3, "Prepare finished SMCH2");
 
-            if (commResult != CaResult.ERROR && responseData != null && responseData.Length > _CMDStatusIndex)
+            if (commResult != CaResult.Error && responseData != null && responseData.Length > _CMDStatusIndex)
             {
                 var cmdStatus = (CaDevicePrepareCmdStatus)responseData[_CMDStatusIndex];
 
@@ -242,7 +244,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     case CaDevicePrepareCmdStatus.SUCCESSFUL:
                     case CaDevicePrepareCmdStatus.QUEUD:
                         SetResponseForSuccessOrQueuedStatus(responseData);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case CaDevicePrepareCmdStatus.BUSY_DATA_NOT_AVAILABLE:
@@ -251,14 +253,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                     default:
                         Logger.WriteError(this, ResponseData, String.Concat("Prepare Response unexpected CmdStatus: ", cmdStatus.ToString()));
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
             else
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -311,27 +313,27 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.SUCCESSFUL:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A SUCCESSFUL status alone is not enough: the response needs at least 6
                     // bytes, the same transaction id, and the configured close response code.
                     if (responseData.Length < 6 || responseData[0] != sendData[0] || responseData[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse"))
                     {
                         Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
-                case CaDeviceStatusCode.BUSY:
+                case CaDeviceStatusCode.Busy:
                     Execute(SMCurveStateResult.Retry);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve ClosePort response status: {0}.", status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -362,7 +364,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.SUCCESSFUL:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 case CaDeviceStatusCode.WARNING:
                     // ResponseData.Curve is null when the prepare step did not create a result,
                     // and a later read would then fail.
@@ -376,20 +378,20 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
                     }
                     break;
 
                 // INVALID_SELECTION is retried in the same way as BUSY.
                 case CaDeviceStatusCode.INVALID_SELECTION:
-                case CaDeviceStatusCode.BUSY:
+                case CaDeviceStatusCode.Busy:
                     Execute(SMCurveStateResult.Retry);
                     return;
             }
 
             Logger.WriteError(this, ResponseData, String.Concat("DecoratorReadSMCurve open port response status: ", status.ToString()));
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         [SynchronousExecutionAllowed]
@@ -400,13 +402,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             if (context.ExecutionResult.IsSuccessful())
             {
-                Execute(SMCurveStateResult.Success);
+                Execute(SMCurveStateResult.SUCCESS);
             }
             else
             {
                 var msg = string.Format("OpenBlockDataPortRequest was not successful - " + context.ExecutionResult);
                 Logger.WriteError(this, ResponseData, msg);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -425,7 +427,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 var handle = (BlockDataTransferHandle)context.ExecutionResult.Result.ResponseParameters[0];
 
-                if (Status == CaStatus.ABORTED)
+                if (Status == CaStatus.Aborting)
                 {
                     Sequence_PBDTClosePort(null, handle);
                 }
@@ -439,7 +441,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 var responseCode = context.ExecutionResult.Result != null ? context.ExecutionResult.Result.ResponseCode.ToString() : string.Empty;
                 var msg = string.Format("OpenBlockDataPortRequest on configId: '{0}' is required but was not successful - {1} - {2}", "PBDT_HART_Read", context.ExecutionResult, responseCode);
                 Logger.WriteError(this, ResponseData, msg);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -470,12 +472,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.SUCCESSFUL:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // Byte 2 is the payload length, and the payload starts at index 7. For
                     // example, a length of 20 needs at least 27 bytes.
                     if (responseData.Length < 7 || responseData.Length < 7 + responseData[2] || sendData[0] != responseData[0] || sendData[1] != responseData[1] || sendData[3] != responseData[3] || sendData[4] != responseData[4])
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         ProgressChange(77, "ReadData");
                     }
                     else
@@ -491,18 +493,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // The next read starts right after this block, for example offset 40 plus
                         // 20 bytes gives 60. The addition wraps above 65535.
                         InternalReadDataOffset = (UInt16)(readDataDeviceOffset + dataLength);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
-                case CaDeviceStatusCode.BUSY:
+                case CaDeviceStatusCode.Busy:
                     Execute(SMCurveStateResult.Retry);
                     break;
 
                 default:
                     ProgressChange(77, "ReadData");
                     Logger.WriteError(this, ResponseData, String.Concat("DecoratorReadSMCurve ReadData status: ", status.ToString()));
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -517,7 +519,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         private void PBDTReadBlockData_StatusChanged(CaServiceEnvironment jobEnvironment, CaStatus status)
         {
-            if (status == CaStatus.EXCEPTION || (status == CaStatus.ABORTED && blockDataTemporaryTransferHandle != null))
+            if (status == CaStatus.EXCEPTION || (status == CaStatus.Aborting && blockDataTemporaryTransferHandle != null))
             {
                 Sequence_PBDTReadBlockDataCancel(null);
             }

@@ -78,7 +78,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.StateReadParameter:
                     // A stop request before the port is open only needs the final result, so no
                     // close is sent.
-                    if (Status == CaStatus.CaStatus_OK)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.StateCheck;
                         Execute(SMCurveStateResult.Undefined);
@@ -99,7 +99,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     PrepareCall();
                     break;
                 case SMCurveState.StateBusTask_PrepareCall:
-                    if (Status == CaStatus.CaStatus_OK)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.StateBusTask_PrepareCall_WithMeasurementRunning;
                         Execute(SMCurveStateResult.Undefined);
@@ -126,7 +126,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.StateBusTask_GetStatus:
                     // A stop request here closes the port, because the curve is already being
                     // prepared.
-                    if (Status == CaStatus.CaStatus_OK)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.StateClosePortNOK;
                         Execute(SMCurveStateResult.Undefined);
@@ -158,7 +158,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     break;
                 case SMCurveState.StateOpenPort:
-                    if (Status == CaStatus.CaStatus_OK)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.StateClosePortOK;
                         Execute(SMCurveStateResult.Aborting);
@@ -182,7 +182,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     ReadData(0);
                     break;
                 case SMCurveState.StateBusTask_ReadData:
-                    if (Status == CaStatus.CaStatus_OK)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.StateClosePortOK;
                         Execute(SMCurveStateResult.Aborting);
@@ -229,27 +229,27 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 				case SMCurveState.StateCheck:
 					// Checking response
-					if (Status == CaStatus.CaStatus_ERROR || Status == CaStatus.CaStatus_OK)
+					if (Status == CaStatus.CaStatus_ERROR || Status == CaStatus.Cancelling)
 					{
-						this.Result = CaResult.Aborted;
+						this.Result = CaResult.Canceled;
 					}
 					else if(sensorModuleResult == SMCurveStateResult.NOK)
 					{
-						this.Result = CaResult.InternalError;
+						this.Result = CaResult.Error;
 					}
 					else if(sensorModuleResult == SMCurveStateResult.OK)
 					{
 						// DataCaptured is the result unless the response carries a non-success
 						// error. Without such an error, ConcentrateData replaces it with its own
 						// result.
-						this.Result = CaResult.DataCaptured;
+						this.Result = CaResult.Success;
 						if (((CaBinaryTransferResultData)this.ResponseData).Error == null || ((CaBinaryTransferResultData)this.ResponseData).Error.IsSuccess())
 						{
                             this.Result = ConcentrateData(this.internalCommData, this.ResponseData);
 						}
 					}
                     //Task execution finished
-                    this.Status = CaStatus.CaStatus_FINISHED;
+                    this.Status = CaStatus.Finished;
                     break;
                 default:
                     throw new Exception("Task execution error");
@@ -268,7 +268,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             // A null reply is checked before any indexing of responseData.
-            if (commResult == CaResult.InternalError || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, string.Format("{0}.GetStatus result: {1}", base.GetType(), commResult));
                 this.Execute(SMCurveStateResult.NOK);
@@ -382,7 +382,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             // InternalError is checked first. A null responseData with any other result drops to
             // the generic error at the end of the method.
-            if (commResult == CaResult.InternalError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, string.Format("{0}.Prepare result: {1}", base.GetType(), commResult));
                 this.Execute(SMCurveStateResult.NOK);
@@ -507,7 +507,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			statusCode = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out responseData);
 			switch (statusCode)
 			{
-			case CaDeviceStatusCode.OK:
+			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 			{
 				message = string.Empty;
 				// The reply must echo the frame size and carry all offsets zero. A short reply
@@ -741,7 +741,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			statusCode = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out responseData);
 			switch (statusCode)
 			{
-			case CaDeviceStatusCode.OK:
+			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 			// FunctionUnknown is accepted like OK, provided the echoed frame fields all match.
 			case CaDeviceStatusCode.FunctionUnknown:
 				message = string.Empty;
@@ -853,7 +853,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			message = string.Empty;
 			switch (statusCode)
 			{
-			case CaDeviceStatusCode.OK:
+			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 				// The length check comes first, so no echo byte is read from a reply shorter than
 				// 7 bytes. The echoed device offset must equal the requested one.
 				if (responseData.Length < 7 || !base.Validate(responseData[0], this.internalCommData.TransactionID, ref message, "ReadData TransactionID were wrong.") || !base.Validate(responseData[1], 0, ref message, "FunctionCode were wrong.") || !base.Validate(responseData[3], 0, ref message, "ReadData MasterOffset1/2 were wrong.") || !base.Validate(responseData[4], 0, ref message, "ReadData MasterOffset2/2 were wrong.") || !base.Validate(base.BigBitConverter.ToUInt16(responseData, 5), readDataDeviceOffset, ref message, "ReadData DeviceOffset were wrong."))

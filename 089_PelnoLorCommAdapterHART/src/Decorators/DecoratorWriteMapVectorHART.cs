@@ -116,7 +116,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             status = this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out receivedData);
             switch (status)
             {
-                case CaDeviceStatusCode.Successful:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A valid close needs at least 6 bytes, the same transaction ID as the
                     // request, and the configured close response code.
                     if (receivedData.Length < 6 || receivedData[0] != commData[0] || receivedData[1] != CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestData.Arguments, "closeFunctionCodeResponse"))
@@ -126,7 +126,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         break;
                     }
                     // Only a consistent close reply marks the whole job as successful.
-                    this.Result = CaResult.Successful;
+                    this.Result = CaResult.Success;
                     Execute(SMCurveStateResult.Ready);
                     break;
                 case CaDeviceStatusCode.Busy:
@@ -203,7 +203,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             this.ProgressChange((uint)CommAdapterProgressCodes.OpenPortEnd, "OpenPort");
             switch (status)
             {
-                case CaDeviceStatusCode.Successful:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 // A command response error is checked like success; the reply is accepted if its
                 // function code is valid.
                 case CaDeviceStatusCode.CmdRspError:
@@ -327,7 +327,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // by splitting the response processing into cases in addition to evaluating the states the progress can be updated robustly
             switch (status)
             {
-                case CaDeviceStatusCode.Successful:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The reply must have at least 7 bytes and echo the transaction ID and byte 1
                     // of the request.
                     if (receivedData.Length >= 7 && commData[0] == receivedData[0] && commData[1] == receivedData[1])

@@ -62,21 +62,21 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else
                     {
-                        state = SMCurveState.AfterPrepareReadParam;
+                        state = SMCurveState.AFTERPREPAREREADPARAM;
                         Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, respondedInternalRequestParameters);
                     }
                     break;
 
-                case SMCurveState.AfterPrepareReadParam:     // 10
-                    if (Status == CaStatus.Canceled)
+                case SMCurveState.AFTERPREPAREREADPARAM:     // 10
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.EndState1;
                         Execute(SMCurveStateResult.Cancel);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorState;   // 13
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -88,14 +88,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         {
                             ResponseData.Error = new BrinoLinException("Software option Extended HistoRom is not active.");
                             state = SMCurveState.ErrorState;
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else if (!internalCommData.AreInputSelectorsAreExpliciteDefined)
                         {
                             ResponseData.Error =
                                 new BrinoLinException("Missing inputselectors at the configuration - reinstall DeviceDTM please.");
                             state = SMCurveState.ErrorState;
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else if (!AreChannelsActive())
                         {
@@ -109,12 +109,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 
                 case SMCurveState.InitialCheck:   // 1
-                    if (Status == CaStatus.Canceled)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.EndState1;
                         Execute(SMCurveStateResult.Cancel);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         // The error state ignores the result passed in and always closes the port,
                         // so passing Wait4FUT here has no effect on the outcome.
@@ -126,7 +126,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // While the device is still busy after prepare, the machine goes back to
                         // AfterPrepareReadParam. That path calls PrepareCall again, so the prepare
                         // command works as the busy poll.
-                        state = SMCurveState.AfterPrepareReadParam;
+                        state = SMCurveState.AFTERPREPAREREADPARAM;
                         Execute(sensorModuleResult);                // ping on wait4fut operation successful, lasy switch to operation param read
                     }
                     else
@@ -137,12 +137,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 
                 case SMCurveState.AfterPrepareReadParamGSF2:     // 14
-                    if (Status == CaStatus.Canceled)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.EndState1;
                         Execute(SMCurveStateResult.Cancel);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorState;
                         Execute(SMCurveStateResult.Wait4FUT);
@@ -163,15 +163,15 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 
                 case SMCurveState.MakeCall:   // 2
-                    if (Status == CaStatus.Canceled)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.ErrorState;
                         Execute(SMCurveStateResult.Cancel);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorState;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Cancel)
                     {
@@ -202,12 +202,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.OpenClosePort:   // 3
                     // After a cancel, the state goes to EndState so the port already opened is
                     // closed. EndState1 is only reached after the close.
-                    if (Status == CaStatus.Canceled)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.EndState;
                         Execute(SMCurveStateResult.Wait4FUT);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorState;
                         Execute(SMCurveStateResult.Wait4FUT);
@@ -221,30 +221,30 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else  
                     {
-                        state = SMCurveState.ReadData;
+                        state = SMCurveState.READDATA;
                         ReadData(0);
                     }
                     break;
 
-                case SMCurveState.ReadData:   // 4
-                    if (Status == CaStatus.Canceled)
+                case SMCurveState.READDATA:   // 4
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.EndState;
                         Execute(SMCurveStateResult.Wait4FUT);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorState;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Cancel)
                     {
                         state = SMCurveState.ErrorState;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (!IsDataReadComplete())
                     {
-                        state = SMCurveState.ReadData;
+                        state = SMCurveState.READDATA;
                         ReadData(internalReadDataOffset);
                     }
                     else
@@ -265,18 +265,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.EndState1:    // 12
                     // Cancel or error status always gives Error, whatever result is passed in.
                     // Data is only merged on DialOk and when any stored error counts as success.
-                    if (Status == CaStatus.Canceled || Status == CaStatus.Error)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Error)
                         Result = CaResult.Error;
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
-                        Result = CaResult.IOError;
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
+                        Result = CaResult.Error;
                     else if (sensorModuleResult == SMCurveStateResult.DialOk)
                     {
-                        Result = CaResult.Ok;
+                        Result = CaResult.Success;
                         if (ResponseData.Error == null || ResponseData.Error.IsSuccess())
                             ConcentrateData(internalCommData, ResponseData.HistoRomData);
                     }
                     Logger.WriteInfo(this,"End result {0}", Result);
-                    Status = CaStatus.Complete;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -303,10 +303,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// <param name="commResult">Result of communication attempt</param>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.IOError)
+            if (commResult == CaResult.Error)
             {
                Logger.WriteError(this,ResponseData,"GetStatusFinished_BusTask.GetStatus result: {0}", commResult);
-               Execute(SMCurveStateResult.Error);
+               Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -345,7 +345,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         {
                             Logger.WriteInfo(this,"errorcode " + status);
                             Logger.WriteInfo(this,"DecoratorHistoRom GSF2 , status {0} end", status);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
                 }
@@ -397,12 +397,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// <param name="commResult">Result of communication attempt</param>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.IOError)
+            if (commResult == CaResult.Error)
             {
                 if (ResponseData.Error == null) ResponseData.Error = new BrinoLinException("unknown error during trend data transfer - prepare.");
                 else if (ResponseData.Error.Message == "Prepare - response status: ACCESS_RESTRICTED") ResponseData.Error = new BrinoLinException("access isn't allowed or not available.");
                 Logger.WriteError(this, ResponseData, "PrepareCallFinished_BusTask.Prepare result: {0}", commResult);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -419,7 +419,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             Execute(SMCurveStateResult.Wait4FUT);     // ping on prepare command successful, observe busy time
                             break;
 
-                        case CaDevicePrepareCmdStatus.NoError:
+                        case CaDevicePrepareCmdStatus.Success:
                         case CaDevicePrepareCmdStatus.Warning:
                         case CaDevicePrepareCmdStatus.Ready:
                             // The version and filter option must match what PrepareCall sent in
@@ -428,12 +428,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             if (internalCommData.Version != responseData[1])
                             {
                                 Log.Error(this, "prepare response version: " + internalCommData.Version + " is equal to device version: " + responseData[1]);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else if (internalCommData.FilterOptionRequest != responseData[4])
                             {
                                 Log.Error(this, "prepare response filter option request: " + internalCommData.FilterOptionRequest + " is not similar to response: " + responseData[4]);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else
                             {
@@ -443,7 +443,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 if (0 == internalCommData.InitialRawDataStream(true))
                                 {
                                     Logger.WriteError(this, ResponseData, "There are no active channels currently available.");
-                                    Execute(SMCurveStateResult.Error);
+                                    Execute(SMCurveStateResult.ERROR);
                                 }
                                 else
                                     Execute(SMCurveStateResult.DialOk);
@@ -453,14 +453,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         default:
                             Log.Error(this, "HistoRomPrepare Response unexpected status: " + internalCommData.PrepareStatus_res);
                             Logger.WriteError(this, ResponseData, "The device was busy. Please repeat reading again.");
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                     }
                 }
                 else
                 {
                     Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
             }
         }
@@ -560,7 +560,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                     Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
                     request = new byte[5];
-                    request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.HistoRom);
+                    request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.HistoROM);
                     request[1] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
                     ExecuteTransactionsRequest(context, request, "openCloseCommand");
                     context.Yield();
@@ -595,7 +595,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // This check only logs. Whatever the result, processing goes on to inspect
                     // response[1].
                     if (response.Length == 6 || response[0] != request[0])
@@ -622,7 +622,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // Canceled or Error.
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadHistoRom ClosePort response status: {0}.", status);
-                    Result = CaResult.DeviceError;
+                    Result = CaResult.Error;
                     state = SMCurveState.EndState1;
                     Execute(SMCurveStateResult.DialOk);
                     break;
@@ -738,7 +738,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             var handled = false;
             switch (status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 case CaDeviceStatusCode.Warning:
                     // The port only counts as open on a 7-byte reply. That reply must echo the
                     // transaction ID and function code, match the zeroed bytes 3-4 of the request,
@@ -769,7 +769,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (!handled)
             {
                 Logger.WriteError(this, ResponseData, "OpenPort response status: " + status);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -888,7 +888,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The check runs in this order so that response[2] is only read once the
                     // length is known to be at least 6. A payload count of N needs 7 + N bytes.
                     // For example, count 20 needs at least 27 bytes, and the payload is copied
@@ -898,7 +898,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         response.Length < 7 + response[2])
                     {
                         Log.Error(this, "readdata response values inconsistent related to request");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         ProgressChange(87, "ReadData");
                     }
                     else
@@ -931,7 +931,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 default:
                     ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorHistoRom ReadData status: " + status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 

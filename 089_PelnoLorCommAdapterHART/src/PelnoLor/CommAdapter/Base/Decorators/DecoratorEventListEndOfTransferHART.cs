@@ -29,7 +29,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         public DecoratorEventListEndOfTransferHART(ICaTaskBus task)
             : base(task)
         {
-            Status = CaStatus.Init;
+            Status = CaStatus.Initialized;
             BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;      
         }
 
@@ -125,7 +125,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             switch (caDeviceResponse_2)
             {
                 //test if response data ok else change state to exception
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The inconsistency check is only logged; the close is still reported as
                     // successful afterwards. A reply shorter than 6 bytes always trips it.
                     if (arrayResponseData_2.Length < 6 

@@ -2,7 +2,7 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
 using PelnoLor.DataTypes.EC.Enumerations;
 
-namespace PelnoLor.CommAdapter.Base
+namespace PelnoLor.DataTypes.Implementations
 {
     /// <summary>
     /// A device parameter that a decorator reads along with a curve: its value, its EDD type
