@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CalculationResult = BrinoLin.Extension.Frameworks.DataObjects.Framework.CalculationResult;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Services;

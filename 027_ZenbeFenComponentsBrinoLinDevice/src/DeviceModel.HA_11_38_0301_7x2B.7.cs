@@ -13,7 +13,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using SM_WM_FD_ER = ValidationService.SimulationInput.SM_WM_FD_ER;
 // GENIXFILECOMMENT START Generic framework code file
 // GENIXFILECOMMENT END
 

@@ -11,7 +11,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
     
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
-    using OnlineMenuItem = INumberedPluggableElement;
     
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {

@@ -42,7 +42,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// Shared name for the dataset affinity of the density setpoint. Keep it as one constant so
 		/// every entry that uses it refers to the same group.
 		/// </summary>
-		static readonly String _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
 
 
 		#region 

@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         /// <summary>
-        /// The event category of entry 3. The item-3 dependencies list it by name, so it must stay
-        /// in step with the string "SPV_DiagItem3EventCategory_1".
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        /// <summary>
         /// The event category of entry 2. The item-2 dependencies list it by name, so a rename must
         /// also change the string "SPV_DiagItem2EventCategory_1".
         /// </summary>

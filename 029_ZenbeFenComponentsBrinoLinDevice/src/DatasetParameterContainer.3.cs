@@ -25,6 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// This field shares its label key and identifier with SPV_DiagItem3Timestamp_1.
         /// </summary>
         [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         /// <summary>
         /// Attribute sets for this field are supplied per diagnosis category by the
         /// *_DiagListItem4Union_Local methods. Each one names SPV_DiagItem4Timestamp_1 and
@@ -36,6 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// This field shares its "Diagnostics_2" label with SPV_DiagItem3EventCategory_1.
         /// </summary>
         [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         /// <summary>
         /// Attribute sets for this field come from the *_DiagListItem3Union_Local methods, which
         /// refer to this field and to the item 3 timestamp and event category by name. A rename
