@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Application.DataModel.DataModelFacility;
 using PelnoLor.Base.BO.DataModel;
-using PelnoLor.Base.BO.DataModel.DataModelController;
 using PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer;
 using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.Helper;

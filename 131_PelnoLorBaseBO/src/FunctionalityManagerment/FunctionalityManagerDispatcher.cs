@@ -6,7 +6,7 @@ using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using OneClickPrint.Services;
+using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;

@@ -1,18 +1,9 @@
 using System;
-using BrinoLin.DataTypes;
-using BrinoLin.DataTypes.DependentInformation;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.BasicEntities;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.BasicEntities.Arguments;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.BasicEntities.DependentInformation;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.BasicEntities.EHINotifications;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.Base.Interface;
 using PelnoLor.Base.OCPBase;
 using PelnoLor.Base.Common;
 using PelnoLor.Base.Common.Port;
-using IXRORO.Common.PCSWReply;
 using PelnoLor.Base.BO.SessionHandling;
 using PelnoLor.Base.BO.Interfaces;
 

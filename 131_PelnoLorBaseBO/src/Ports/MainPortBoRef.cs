@@ -5,7 +5,6 @@ using System.Collections;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Enumerations;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.RequestIdentifiers;
 using BrinoLin.Infrastructure.Exceptions;

@@ -5,13 +5,11 @@ namespace PelnoLor.Base.BO.Ports
     using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
     using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintService;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::BrinoLin.Infrastructure.Dactx;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using PelnoLor.Base.BO.Services.Manager.Ocp;
     using PelnoLor.Base.BO.SessionHandling;
     using PelnoLor.Base.Common.Port;
     using PelnoLor.OCPBase.Server;
-    using OneClickPrint.Services.DataAccessResponse;
 
     /// <summary>
     /// Fully dynamic port providing the one click print services.

@@ -3,7 +3,6 @@ using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 
-using BrinoLin.Infrastructure.Util;
 
 using BrinoLin.BasicDataTypes;
 

@@ -1,7 +1,6 @@
 namespace PelnoLor.Base.BO.ServiceObjects
 {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Infrastructure.Configuration;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Infrastructure.Exceptions;
 

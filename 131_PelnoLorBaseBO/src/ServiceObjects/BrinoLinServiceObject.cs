@@ -2,18 +2,14 @@ using System;
 
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Resources;
-using BrinoLin.Infrastructure.Util;
 
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Services.Base.Communication.Bridge.Protocols.InApplicationMessageService;
-using BrinoLin.Services.Base.Translation.Resource;
 
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Application.UserInteraction.ScreenService;
 
 using PelnoLor.Base.Common;
+using PelnoLor.Base.BO.ServiceObjects.States;
 
 namespace PelnoLor.Base.BO.ServiceObjects
 {

@@ -3,7 +3,6 @@ namespace PelnoLor.Base.BO.ServiceObjects
     using System;
 
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Infrastructure.Configuration;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Infrastructure.Exceptions;
 

@@ -2,7 +2,6 @@ namespace PelnoLor.Base.BO.Services
 {
     using global::BrinoLin.Services.Implementation;
 
-    using global::BrinoLin.Infrastructure.Configuration;
 
     using PelnoLor.Base.BO.Interfaces;
     using PelnoLor.Base.BO.SessionHandling;

@@ -3,7 +3,6 @@ namespace PelnoLor.Base.BO.SessionHandling
     using System;
     using System.Collections;
 
-    using global::BrinoLin.Infrastructure.Configuration;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Infrastructure.Logging;
 

@@ -7,7 +7,6 @@ using global::BrinoLin.Infrastructure.DesignByContract;
 using global::BrinoLin.Infrastructure.Exceptions;
 
 using PelnoLor.Base.BO.Interfaces;
-using PelnoLor.Base.BO.Mapping;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 

@@ -8,9 +8,7 @@ namespace PelnoLor.Base.BO.Converter.Server
     using global::BrinoLin.Services.Application.DataAccess;
     using global::BrinoLin.Services.Application.DataAccess.DataAccessService;
 
-    using PelnoLor.Base.BO.Enum.Logging;
     using PelnoLor.Base.BO.Interfaces;
-    using PelnoLor.Base.BO.Mapping;
     using PelnoLor.Base.BO.Services;
     using PelnoLor.Base.BO.ServiceObjects;
     using PelnoLor.Base.BO.ServiceObjects.Enumeration;

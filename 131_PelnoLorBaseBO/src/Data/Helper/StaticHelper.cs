@@ -8,7 +8,6 @@ using PelnoLor.Base.Common.Data.Types.Enumeration;
 using System.Collections.Generic;
 using BrinoLin.Extension.DataTypes;
 using PelnoLor.Base.Common.Data.Types;
-using PelnoLor.Base.Common.Data.Types.Composite;
 
 namespace PelnoLor.Base.BO.Data.Helper
 {

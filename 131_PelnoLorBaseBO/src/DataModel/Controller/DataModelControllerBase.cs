@@ -3,12 +3,10 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.DataModel.Facilities.Queue;
-using PelnoLor.Base.BO.FunctionalityManagement.CommunicationAdapters.UnderlyingCommunicationAdapter;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
-using PelnoLor.Base.Common.Exceptions;
 using System;
 
 

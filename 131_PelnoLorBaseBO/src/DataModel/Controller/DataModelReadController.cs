@@ -311,7 +311,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 		/// Proxy call, that validates input parameters.
 		/// </summary>
 		/// <param name="context">Sequence context that holds all information about current sequence execution state.</param>
-		[SequenceImplementationFound(SequenceSynchronizationType.SequenceNG)]
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_DelayReadResponse_Proxy_b4b6060b(SequenceContext context)
 		{
 			object[] parameters = (object[])context.SequenceParameters;

@@ -712,7 +712,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 		/// This is the sequence proxy for Sequence_DelayNotification.
 		/// </summary>
 		/// <param name="context">Sequence context object.</param>
-		[SequenceImplementationFound(SequenceSynchronizationType.TaskThread)]
+		[SequenceImplementationFound(SequenceSynchronizationType.Async)]
 		[SynchronousExecutionAllowed]
 		private void Sequence_DelayNotification_Proxy_b7f305cb(SequenceContext context)
 		{

@@ -5,11 +5,9 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Enums;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.RequestIdentifiers;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Services.ImplementationFramework.TimerService;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer;
 using PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer.Interface;
@@ -306,7 +304,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 			parameters[0] = parameter;
 		}
 
-		[SequenceImplementationFound(Synchronization=SequenceSynchronizationType.TimerService)]
+		[SequenceImplementationFound(SequenceSynchronizationType.Async)]
 		private void Sequence_DelayAddWriteResponse_Proxy_57949a05(SequenceContext context)
 		{
 			object[] parameters = context.SequenceParameters;

@@ -6,7 +6,6 @@ using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer.Interface;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Interface.Port;
-using IXRORO.Common.Logging.BasePrinciples;
 using System;
 
 

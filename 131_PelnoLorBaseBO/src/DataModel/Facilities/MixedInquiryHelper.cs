@@ -5,6 +5,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.Helper;
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace PelnoLor.Base.BO.DataModel.Facilities
 {

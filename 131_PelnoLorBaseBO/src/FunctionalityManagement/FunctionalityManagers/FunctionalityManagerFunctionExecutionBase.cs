@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.RequestIdentifiers;
-using BrinoLin.Infrastructure.Timer;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.DataModel.Facilities;
@@ -15,7 +14,6 @@ using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
-using PelnoLor.Base.BO.ServiceObjects.Helper;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.Common.UnitConverters;
 using System.Collections.Generic;
@@ -160,7 +158,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
         /// This procedure is to execute a service object
         /// </summary>
         /// <param name="context">The sequence context.</param>
-        [SequenceImplementationFound(SequenceSynchronizationType.OnlyOne)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_SynchronizeRequest_Proxy(SequenceContext context)
         {
             // This is the object array built in Sequence_SynchronizeRequest; index 0 is the

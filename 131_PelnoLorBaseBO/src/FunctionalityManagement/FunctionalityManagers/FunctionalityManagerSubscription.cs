@@ -15,7 +15,6 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
     using PelnoLor.Base.BO.DataModel.Facilities;
     using PelnoLor.Base.BO.Helper;
     using PelnoLor.Base.BO.Interfaces;
-    using PelnoLor.Base.BO.Interfaces.BaseOperation;
     using PelnoLor.Base.BO.Interfaces.DataModel;
     using PelnoLor.Base.BO.ServiceObjects;
     using PelnoLor.Base.BO.ServiceObjects.Enumeration;

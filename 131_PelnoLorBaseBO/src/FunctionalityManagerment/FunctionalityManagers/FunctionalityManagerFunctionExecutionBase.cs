@@ -4,7 +4,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Services.Core.Timers;
 
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.ServiceObjects;

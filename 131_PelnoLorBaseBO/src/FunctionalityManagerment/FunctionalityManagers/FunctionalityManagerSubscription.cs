@@ -9,7 +9,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Common.Data.Types.Interfaces;
 
 using PelnoLor.Base.Common.Helper;
 
@@ -26,7 +25,6 @@ using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 
-using PelnoLor.Base.BO.EHExceptions;
 
 namespace PelnoLor.Base.BO.FunctionalityManagerment.FunctionalityManagers
 {

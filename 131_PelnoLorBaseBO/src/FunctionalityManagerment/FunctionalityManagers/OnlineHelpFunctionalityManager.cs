@@ -12,10 +12,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 
-using BrinoLin.Common.Data.Types.Interfaces;
 
-using BrinoLin.Exceptions;
-using BrinoLin.Extension.DataTypes.ExceptionTypes;
 
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
@@ -27,13 +24,12 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 
 using PelnoLor.Base.BO.DataModel.Callback;
 
-using PelnoLor.Base.BO.EHExceptions;
 
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 
-using PelnoLor.Common.Data.Types.Implementation;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.UserInteraction;

@@ -4,7 +4,6 @@ namespace PelnoLor.Base.BO.Services.Manager
 
     using global::BrinoLin.Services.AbstractService;
 
-    using global::BrinoLin.Infrastructure.Configuration;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Infrastructure.Logging;
 

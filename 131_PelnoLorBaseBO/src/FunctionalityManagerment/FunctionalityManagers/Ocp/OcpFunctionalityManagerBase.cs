@@ -9,7 +9,6 @@ using BrinoLin.Infrastructure.Logging;
 
 using PelnoLor.OCPBase.Interface.Printing;
 using PelnoLor.OCPBase.Interface.PrintItems;
-using PelnoLor.Base.Common.Ocp;
 
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Ocp;
