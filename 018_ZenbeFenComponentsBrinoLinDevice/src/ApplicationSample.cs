@@ -7,6 +7,7 @@ using Color = System.Drawing.Color;
 // User references start 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 // User references end
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -16,8 +16,6 @@ using BrinoLin.Extension.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 
-using DV = BrinoLin.BasicDataTypes.DataValue;
-using RC = BrinoLin.BasicDataTypes.ResponseCode;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 

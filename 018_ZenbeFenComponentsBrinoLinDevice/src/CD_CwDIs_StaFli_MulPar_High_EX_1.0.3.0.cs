@@ -4,6 +4,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
+using ListItem = BrinoLin.Extension.EDDDataTypes.ListItem;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	/// <summary>

@@ -180,14 +180,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// devReset - Sensor requires a device reset
 			// skip on error
 
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject doedd0 =
-			_arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject doedd0 =
+			_arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			// If the argument has the wrong type, the cast gives null and this check marks
 			// calcInfo as unavailable. The second argument is not checked here.
 			calcInfo.CheckArgument(doedd0);
 			
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject doedd1 =
-			_arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject doedd1 =
+			_arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
 
 			// Validity checks for parameters
 			if (!calcInfo.available)

@@ -172,8 +172,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Get references to all our input and output parameters
 			// skip on error
 
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject doedd0 =
-			_arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject doedd0 =
+			_arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
 			// A null from the failed cast makes calcInfo unavailable, and the method returns
 			// without doing anything.
 			calcInfo.CheckArgument(doedd0);

@@ -21,29 +21,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // only after these checks.
             calcInfo.CheckArgument(_app_type);
 			calcInfo.CheckArgument(_medium_type);
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeFlow started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Empty_Instance_1");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeFlow started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Empty_Instance_1");
 
 			// If the app type is neither 32909 nor 32949, none of the three blocks runs and Path
 			// keeps whatever value it had before this call.
 			if((_app_type.Value==32909)
            ) 
 			{
-				_dataObject.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "Empty_Flumes_Weirs.svg");
+				_dataObject.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "Empty_Flumes_Weirs.svg");
 			}
 
 
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeNotSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Empty_Instance_1");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeNotSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Empty_Instance_1");
 
 			if((_app_type.Value==32949)
 			   && ((_medium_type.Value<33080)
 			   || (_medium_type.Value>33080))
            ) 
 			{
-				_dataObject.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Liq_Empty.svg");
+				_dataObject.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Liq_Empty.svg");
 			}
 
 
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Empty_Instance_1");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Empty_Instance_1");
 
 			// This block and the one above share app type 32949 and split on medium 33080 alone,
 			// so exactly one of them sets the path whenever the app type is 32949.
@@ -51,13 +51,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			   && (_medium_type.Value==33080)
            ) 
 			{
-				_dataObject.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Sol_Empty.svg");
+				_dataObject.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Sol_Empty.svg");
 			}
 
 			// Reports the Path attribute once, after all three blocks, so only the final choice of
 			// picture counts.
 			calcInfo.CheckAttribute(_dataObject, "Path");
-BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies of menu " + "SensorFMRBasicSettings20" + " and parameter " + "Empty");
+global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies of menu " + "SensorFMRBasicSettings20" + " and parameter " + "Empty");
 
         }
     }
@@ -79,24 +79,24 @@ BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies o
 			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject _medium_type = (_arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
             calcInfo.CheckArgument(_app_type);
 			calcInfo.CheckArgument(_medium_type);
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeFlow started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Full_Instance_1");	
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeFlow started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Full_Instance_1");	
 			if((_app_type.Value==32909)
            ) 
 			{
-				_dataObject.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "Full_Flumes_Weirs.svg");
+				_dataObject.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "Full_Flumes_Weirs.svg");
 			}
 
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeNotSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Full_Instance_1");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeNotSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Full_Instance_1");
 
 			if((_app_type.Value==32949)
 			   && ((_medium_type.Value<33080)
 			   || (_medium_type.Value>33080))
            ) 
 			{
-				_dataObject.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Liq_Full.svg");
+				_dataObject.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Liq_Full.svg");
 			}
 
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Full_Instance_1");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsApplicationTypeLevelAndMediumTypeSolid started to change image path of page "+"SensorFMRBasicSettings20_1529937544_1293840370_1_Full_Instance_1");
 
 			// Exactly one of this block and the block above runs when the app type is 32949,
 			// because one requires medium 33080 and the other excludes it.
@@ -104,10 +104,10 @@ BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies o
 			   && (_medium_type.Value==33080)
            ) 
 			{
-				_dataObject.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Sol_Full.svg");
+				_dataObject.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources", "2_5_Sol_Full.svg");
 			}
 			calcInfo.CheckAttribute(_dataObject, "Path");
-BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies of menu " + "SensorFMRBasicSettings20" + " and parameter " + "Full");
+global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies of menu " + "SensorFMRBasicSettings20" + " and parameter " + "Full");
         }
     }
 
@@ -133,7 +133,7 @@ BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies o
 			calcInfo.CheckArgument(_buildup_pfs_indicator);
 			calcInfo.CheckArgument(_buildup_wizard_conf_current_out_2);
 			calcInfo.CheckArgument(_buildup_assign_hart_pv);
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildUpMonitoringOn started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildUpMonitoringOn started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
 			// Every rule has an else branch, so each item is explicitly hidden again when its
 			// condition stops holding; nothing is left visible from an earlier call.
 			if((_buildup_monitoring.Value==33006)
@@ -151,8 +151,8 @@ BrinoLin.Infrastructure.Logging.Log.Debug (this, "Parameter Image Dependencies o
 			// MenuItems is reported after each item's update, so each of the four rules takes
 			// effect on its own.
 			calcInfo.CheckAttribute(_dataObject, "MenuItems");
-BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildupOnAndLocalPFSTrue started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
+global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildupOnAndLocalPFSTrue started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
 			if((_buildup_monitoring.Value==33006)
 			   && ((_buildup_pfs_indicator.Value &   1) ==   1)
            ) 
@@ -165,8 +165,8 @@ BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependenc
 			_dataObject.SetItemPrintability ( 2, false);
 			}
 			calcInfo.CheckAttribute(_dataObject, "MenuItems");
-BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildupWizardConfCurrentOut2Yes started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
+global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildupWizardConfCurrentOut2Yes started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
 			// Unlike the other items, item 3 does not depend on build-up monitoring being on; only
 			// bit 0 of the wizard setting decides it.
 			if((_buildup_wizard_conf_current_out_2.Value &   1) ==   1
@@ -180,8 +180,8 @@ BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependenc
 			_dataObject.SetItemPrintability ( 3, false);
 			}
 			calcInfo.CheckAttribute(_dataObject, "MenuItems");
-BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
-    BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildUpMonitoringOnAndAssignHARTVariablesYes started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
+global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
+    global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Dependency:IsBuildUpMonitoringOnAndAssignHARTVariablesYes started to change menu item visibility from Online_BuildUpDetectionFMR6xB_1547880524_22535909_1");	
 			// Item 4 needs both the HART PV assignment equal to 33138 and monitoring equal to
 			// 33006; either one alone hides it.
 			if((_buildup_assign_hart_pv.Value==33138)
@@ -196,7 +196,7 @@ BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependenc
 			_dataObject.SetItemPrintability ( 4, false);
 			}
 			calcInfo.CheckAttribute(_dataObject, "MenuItems");
-BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
+global::BrinoLin.Infrastructure.Logging.Log.Debug (this, "Menu Item Visibility Dependencies of menu " + "BuildUpDetectionFMR6xB");
 	}
 	}
 }

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using ConfigurationServices = BrinoLin.Extension.Services.ConfigurationServices;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

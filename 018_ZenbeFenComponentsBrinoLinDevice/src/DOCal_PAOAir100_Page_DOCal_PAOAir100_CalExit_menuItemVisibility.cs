@@ -8,7 +8,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Resources;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
-using ConfigurationServices = BrinoLin.Extension.Services.ConfigurationServices;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

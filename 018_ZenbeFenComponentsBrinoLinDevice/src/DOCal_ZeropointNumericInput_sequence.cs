@@ -193,10 +193,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 								nextPage = Page.DOCal_ZeropointNumericInput_CheckData;
 								//Initiate the download: DOCal_ZeropointNumericInput_sequenceSwitch
 								numPendingCommands += 1;
-								WriteParameter(DOCal_ZeropointNumericInput_sequenceSwitch, new BrinoLin.BasicDataTypes.U16Value(7), EButtonType.BUTTON_CONTINUE);
+								WriteParameter(DOCal_ZeropointNumericInput_sequenceSwitch, new global::BrinoLin.BasicDataTypes.U16Value(7), EButtonType.BUTTON_CONTINUE);
 								//Initiate the download: DOCal_ZeropointNumericInput_sequenceResult
 								numPendingCommands += 1;
-								WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new BrinoLin.BasicDataTypes.U16Value(1), EButtonType.BUTTON_CONTINUE);
+								WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new global::BrinoLin.BasicDataTypes.U16Value(1), EButtonType.BUTTON_CONTINUE);
 								break;
 							case PageState.Leave:
 								if (numPendingCommands == 0)
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 									nextPage = Page.DOCal_ZeropointNumericInput_StoreResult;
 									//Initiate the download
 									numPendingCommands += 1;
-									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new BrinoLin.BasicDataTypes.U16Value(7), EButtonType.BUTTON_CONTINUE);
+									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new global::BrinoLin.BasicDataTypes.U16Value(7), EButtonType.BUTTON_CONTINUE);
 								}
 								else
 								{
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 									nextPage = Page.DOCal_ZeropointNumericInput_EnterZeropoint;
 									//Initiate the download
 									numPendingCommands += 1;
-									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new BrinoLin.BasicDataTypes.U16Value(9), EButtonType.BUTTON_CONTINUE);
+									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new global::BrinoLin.BasicDataTypes.U16Value(9), EButtonType.BUTTON_CONTINUE);
 								}
 								else
 								{
@@ -444,7 +444,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 									nextPage = Page.DOCal_ZeropointNumericInput_EnterZeropoint;
 									//Initiate the download
 									numPendingCommands += 1;
-									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new BrinoLin.BasicDataTypes.U16Value(8), EButtonType.BUTTON_CONTINUE);
+									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new global::BrinoLin.BasicDataTypes.U16Value(8), EButtonType.BUTTON_CONTINUE);
 								}
 								break;
 							case PageState.Leave:
@@ -490,7 +490,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 									nextPage = Page.DOCal_ZeropointNumericInput_EnterZeropoint;
 									//Initiate the download
 									numPendingCommands += 1;
-									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new BrinoLin.BasicDataTypes.U16Value(9), EButtonType.BUTTON_CONTINUE);
+									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new global::BrinoLin.BasicDataTypes.U16Value(9), EButtonType.BUTTON_CONTINUE);
 								}
 								else
 								{
@@ -499,7 +499,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 									nextPage = Page.DOCal_ZeropointNumericInput_EnterZeropoint;
 									//Initiate the download
 									numPendingCommands += 1;
-									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new BrinoLin.BasicDataTypes.U16Value(8), EButtonType.BUTTON_CONTINUE);
+									WriteParameter(DOCal_ZeropointNumericInput_sequenceResult, new global::BrinoLin.BasicDataTypes.U16Value(8), EButtonType.BUTTON_CONTINUE);
 								}
 								break;
 							case PageState.Leave:

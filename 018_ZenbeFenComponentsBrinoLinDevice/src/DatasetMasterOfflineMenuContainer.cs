@@ -7,11 +7,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
-using ExtendedValueList = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDExtendedValueList;
-using ExtendedValueListChoice = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDExtendedValueListChoice;
-using ExtendedValueListChoices = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDExtendedValueListChoices;
-using ExtendedValueListItem = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDExtendedValueListItem;
-using ExtendedValueListItems = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDExtendedValueListItems;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     ///<summary>

@@ -19,17 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 
         #region //////////////////////////////////DataObject Declarations/////////////////////////////
 
-        /// <summary>
-        /// DataObject named: TRJ_DeviceTempUnit_1.
-        /// </summary>
-        public EDDEnumerated8DataObject
-            TRJ_DeviceTempUnit_1;
-
-        /// <summary>
-        /// DataObject named: MS_Unit_1.
-        /// </summary>
-        public EDDEnumerated8DataObject
-            MS_Unit_1;
         #endregion
 
         #region //////////////////////////////////Attribute Declarations//////////////////////////////

@@ -17,16 +17,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The dependency attributes below refer to these fields by name as plain strings, so
-        /// renaming a field without updating those string arrays silently detaches the rules that
-        /// lock or filter settings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject ST2_SensorType_1;
-        public EDDEnumerated8DataObject DISPLAY_ValSelector2_1;
-        public EDDEnumerated8DataObject DISPLAY_ValSelector3_1;
-
-        /// <summary>
         /// Damping reads with 0xaa and writes with 0xab to the same address, 14439. Both attributes
         /// must carry the same address, or a written value would be read back from a different
         /// place.

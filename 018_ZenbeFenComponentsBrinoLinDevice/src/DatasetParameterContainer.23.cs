@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Container for the dataset parameters edited offline; the opening paragraph says they are
     /// reached by device menus and scripts.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Constructor
         public DatasetParameterContainer(AttributesProvider myAttributes) : base(myAttributes) { }
@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         private static DataObjectDecoratorAttributeBase[] MaxCountPrintableMenuParameter_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NoConstraintsAttribute(), new ConstantU16DefaultAttribute((System.UInt16)(228)) }; }
         #endregion
         #region "Parameters"
-        public /*PARAMETERVISIBLE*/ EDDI32DataObject LocalUserLevel;
         #endregion
         #region "Parameter References"
         /// <summary>
@@ -29,8 +28,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// field name.
         /// </summary>
         private static readonly string _String_UpDownloadDatasetParameter = @"$.Parameters.UpDownloadDatasetParameter";
-
-        public /*PARAMETERVISIBLE*/ EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         /// <summary>
         /// Path string for LocalUserLevel; keep it matching the field name.

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using DataObjectFramework = global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using DataObjectRulesAndDependencies = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using DataObjectDataObjectsAttributes = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using EDDValueLists = global::BrinoLin.Extension.Frameworks.EDDValueLists;
 
 
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

@@ -5,6 +5,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using System.Collections.Generic;
 using ListItem = BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 #endregion
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -7,6 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     /// <summary>
     /// Provider of menu item list for the 'Measurement Adjustments Lin/Cylindrical' menu item.
     /// </summary>

@@ -11,6 +11,7 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 //enddd:include
 

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using System.Drawing;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     /// <summary>
     /// Builds the help area of the offline display page. Every setting takes three consecutive
     /// entries: a bold heading, its help text, and a separator line. Each of the three names the

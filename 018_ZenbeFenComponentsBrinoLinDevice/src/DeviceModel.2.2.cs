@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
   using global::BrinoLin.Infrastructure;
 
   using DAM = global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-  using DASPRM = global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ApplicationSpecificRelatedMethodology;
   using DOM = global::BrinoLin.Extension.Frameworks.DataObjects;
   using DTYPE = global::BrinoLin.Extension.DataTypes;
 

@@ -2,6 +2,7 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -8,8 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using DeviceApplicationModuleBuilderParameters_v1_0 = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DeviceApplicationModuleBuilderParameters_v1_0;
-	using ModuleParameter = global::BrinoLin.Extension.Frameworks.EDDDataObjects.ModuleParameter;
 
 /// <summary>
 /// Help area for the measuring-units menu. It holds three parameters, each as a heading, help and

@@ -5,6 +5,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 using System;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 

@@ -1,8 +1,6 @@
 using EDD = BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using EDDDataItem = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using DTO = BrinoLin.Extension.Frameworks.EDDDataObjects.DataTables;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Infrastructure.Localization;

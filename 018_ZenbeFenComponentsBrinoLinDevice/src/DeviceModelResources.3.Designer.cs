@@ -5,20 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     ///    A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
-    internal sealed partial class DeviceModelResources : ResourcesBase {
-        private static System.Resources.ResourceManager resourceManager;
-        /// <summary>
-        ///   Returns the cached ResourceManager instance used by this class.
-        /// </summary>
-        public override System.Resources.ResourceManager ResourceManager {
-            get {
-                if (ReferenceEquals(resourceManager, null)) {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources", typeof(DeviceModelResources).Assembly);
-                    resourceManager = temp;
-                }
-                return resourceManager;
-            }
-        }
+    internal sealed partial class DeviceModelResources {
         /// <summary>
         /// Look up a localized string similar to Element weighting.
         /// </summary>

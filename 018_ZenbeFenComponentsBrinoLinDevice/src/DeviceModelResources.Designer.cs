@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-    internal class DeviceModelResources {
+    internal partial class DeviceModelResources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

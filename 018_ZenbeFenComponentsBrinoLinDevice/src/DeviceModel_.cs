@@ -10,11 +10,6 @@ using BrinoLin.Extension.Services;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-using ParametersDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using VariablesDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-using CommandsDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Commands;
-using EventsDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Events;
-using TypesDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Types;
 using AttributesDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

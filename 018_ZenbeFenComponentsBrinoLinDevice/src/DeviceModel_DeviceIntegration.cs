@@ -10,6 +10,7 @@ using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure.Localization;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// <summary>

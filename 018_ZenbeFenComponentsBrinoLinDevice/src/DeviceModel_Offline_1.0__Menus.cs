@@ -2,7 +2,6 @@
 
 using System;
 using BrinoLin.Extension.DataTypes;
-using Attachment = BrinoLin.Extension.Frameworks.DataObjects.Attachment;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using LocalizedString = BrinoLin.Infrastructure.Localization.LocalizedString;
 using ZenbeFen.Components.BrinoLin.DeviceModel;

@@ -11,6 +11,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
 	{
+	    public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList() { return EnumListItems.FromEnum(typeof(DeviceStates_ENUM32_List)); }
+
 		#region IEDDEnumerationListProvider Members
 
 

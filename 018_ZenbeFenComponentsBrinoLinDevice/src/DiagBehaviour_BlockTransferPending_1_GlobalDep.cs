@@ -6,7 +6,6 @@ using System;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using EDDLSignAttributes = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.EDDLSignAttributes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 

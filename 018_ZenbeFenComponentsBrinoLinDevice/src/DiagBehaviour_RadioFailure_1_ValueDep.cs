@@ -7,7 +7,6 @@ using System.Text;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using EDDLSignAttributes = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.EDDLSignAttributes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -15,6 +15,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	public partial class Diagnostics_ENUM16 : IEDDEnumerationListProvider
 	{
+	    public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList() { return EnumListItems.FromEnum(typeof(Diagnostics_List)); }
+
 		/// <summary>
 		/// Holds the diagnostic codes with the same values as the header icon list, so keep the two
 		/// in step. Each code is the prefix offset plus the number in the name. For example, C411

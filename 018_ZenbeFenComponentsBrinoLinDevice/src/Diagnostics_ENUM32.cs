@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>
         /// Provider class for BrinoLin enumeration list 'Diagnostics_ENUM32'.
         /// </summary>
-        public class Diagnostics_ENUM32 : IEDDEnumerationListProvider
+        public partial class Diagnostics_ENUM32 : IEDDEnumerationListProvider
         {
             /// <summary>
             /// Builds the diagnostic event list for this device model. Each call returns a new

@@ -7,6 +7,7 @@ using BrinoLin.BasicDataTypes;
 using System.Runtime.CompilerServices;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 #endregion
 

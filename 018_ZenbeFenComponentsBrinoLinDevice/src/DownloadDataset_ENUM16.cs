@@ -8,6 +8,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
    public class DownloadDataset_ENUM16 : IEDDEnumerationListProvider
    {
+       public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList() { return EnumListItems.FromEnum(typeof(DownloadDataset_ENUM16_List)); }
+
       public enum DownloadDataset_ENUM16_List
       {
          DownloadDataset_Restore = 0,

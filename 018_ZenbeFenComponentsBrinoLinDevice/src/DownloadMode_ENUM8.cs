@@ -11,6 +11,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
    /// </summary>
    public class DownloadMode_ENUM8 : IEDDEnumerationListProvider
    {
+       public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList() { return EnumListItems.FromEnum(typeof(DownloadMode_ENUM8_List)); }
+
       public enum DownloadMode_ENUM8_List
       {
          Download_DLInitiateSmooth,

@@ -9,6 +9,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure;
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	/// <summary>

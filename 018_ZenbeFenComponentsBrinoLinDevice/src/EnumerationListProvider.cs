@@ -11,6 +11,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// </summary>
 	public class RemedyInformation_ENUM32 :  IEDDEnumerationListProvider 
 	{
+	    public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList() { return EnumListItems.FromEnum(typeof(RemedyInformation_ENUM32_List)); }
+
 		/// <summary>
 		/// Remedy information codes.
 		/// </summary>

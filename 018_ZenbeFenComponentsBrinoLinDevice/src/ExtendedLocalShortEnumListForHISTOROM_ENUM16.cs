@@ -14,6 +14,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// Implementation of <see cref="IEDDEnumerationListProvider"/>
     /// </summary>
     public partial class ExtendedLocalShortEnumListForHISTOROM_ENUM16 : IEDDEnumerationListProvider {
+        public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList() { return EnumListItems.FromEnum(typeof(ExtendedLocalShortEnumListForHISTOROM_ENUM16_List)); }
+
         /// <summary>
         /// This public constructor takes no arguments and does no work here, so the type can be
         /// created wherever a parameterless constructor is required.

@@ -13,6 +13,7 @@ using BrinoLin.Services;
 using BrinoLin.Extension.Services;
 using BrinoLin.Infrastructure.Localization;
 using Color = System.Drawing.Color;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     #region  Container Definitions

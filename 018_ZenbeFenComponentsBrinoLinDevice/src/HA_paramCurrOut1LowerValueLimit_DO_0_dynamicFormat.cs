@@ -1,8 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using IDeviceApplicationModuleBuilderServices = BrinoLin.Services.IDeviceApplicationModuleBuilderServices;
-using DeviceApplicationModuleTask = BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleTask;
-using DeviceApplicationModule = BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModule;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks;

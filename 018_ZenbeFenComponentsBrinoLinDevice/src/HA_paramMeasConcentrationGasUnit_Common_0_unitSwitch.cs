@@ -1,7 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using UTF8_String = BrinoLin.BasicDataTypes.UTF8_String;
 using IDataObject = BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

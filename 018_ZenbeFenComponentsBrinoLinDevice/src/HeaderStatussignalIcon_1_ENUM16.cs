@@ -15,6 +15,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	public partial class HeaderStatussignalIcon_1_ENUM16 : IEDDEnumerationListProvider
 	{
+	    public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList() { return EnumListItems.FromEnum(typeof(HeaderStatussignalIcon_1_List)); }
+
 		/// <summary>
 		/// Holds the status codes behind the header icon. The letter prefix sets an offset: F adds
 		/// 16384, M adds 12288, C adds 8192 and S adds 4096. For example, F261 is 16384 + 261 =

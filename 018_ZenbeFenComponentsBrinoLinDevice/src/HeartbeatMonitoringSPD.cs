@@ -11,7 +11,6 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using DeviceModelResources = ZenbeFen.Components.BrinoLin.DeviceModel.DeviceModelResources;
-using ImageResources = ZenbeFen.Components.BrinoLin.DeviceModel.ImageResources;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	/// <summary>

@@ -23,14 +23,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             EDDEnumerated16DataObject dependentMenuParameter = _arguments[0] as EDDEnumerated16DataObject;
             calcInfo.CheckArgument(((IDataObjectBase)(dependentMenuParameter)));
             // DEPENDENCY 1 if Min or Max Switch is on image shows the corresponding picture
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsMinMaxSwitch16Max started to change image path of page HeartbeatProcessWindow_2099964960_663062216_1_ProcessFrequencyLowAlertValue_Instance_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsMinMaxSwitch16Max started to change image path of page HeartbeatProcessWindow_2099964960_663062216_1_ProcessFrequencyLowAlertValue_Instance_1");
             // Here Max is tested before Min; since the two values differ, only one branch can
             // assign the path.
             if ((((U16DataObject)(dependentMenuParameter)).Value == ((uint)(MinMaxInfo_ENUM16.MinMaxInfo_ENUM16_List.MinMaxInfo_Max))))
             {
                 imgValue.Path = new LocalizedImageValue("ImageResources", "Prozess_Window_MAX.svg");
             }
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsMinMaxSwitch16Min started to change image path of page HeartbeatProcessWindow_2099964960_663062216_1_ProcessFrequencyLowAlertValue_Instance_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsMinMaxSwitch16Min started to change image path of page HeartbeatProcessWindow_2099964960_663062216_1_ProcessFrequencyLowAlertValue_Instance_1");
             // A value matching neither Min nor Max leaves the path as it was before this call.
             if ((((U16DataObject)(dependentMenuParameter)).Value == ((uint)(MinMaxInfo_ENUM16.MinMaxInfo_ENUM16_List.MinMaxInfo_Min))))
             {
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The Path attribute is checked after both branches, whether or not either one
             // assigned it.
             calcInfo.CheckAttribute(((IDataObjectBase)(imgValue)), "Path");
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter Image Dependencies of menu HeartbeatProcessWindow and parameter ProcessFrequencyLowAlertValue");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter Image Dependencies of menu HeartbeatProcessWindow and parameter ProcessFrequencyLowAlertValue");
         }
     }
 }

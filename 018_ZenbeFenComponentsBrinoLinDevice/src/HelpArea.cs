@@ -7,6 +7,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel{

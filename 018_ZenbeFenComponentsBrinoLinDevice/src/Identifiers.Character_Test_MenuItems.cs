@@ -30,8 +30,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			 // different string.
 			 return new MenuListItem[]{
 			 	/*Index == 0*/ new ImageMenuListItem( 0, MenuListItemAttribute._DONT_SHOW_ONLINE, new DataObjectReferenceValue( "CharacterTest_2007464773_1931351679_1_Image" ), false ),
-			/* Index == 1*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","PSSILSequenceCharCheck_OH", "d9950112-15cd-b935-1736-194948728c5c", "The following character string is displayed:\n0123456789+-,.\n\nSet the 'Confirm'\u00A0 parameter to 'Yes' if this string is rendered correctly.\nSet\u00A0 the 'Confirm'\u00A0 parameter to 'No' if this string is not rendered correctly. SIL\u00A0 locking is not possible in this case.","Wizard help text" ), new EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty )),
-			/* Index == 2*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","WizardEmptyLine", "e91a4844-5b09-2a11-fa8d-8799d9a9b3b6", " ", " " ), new EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ) )
+			/* Index == 1*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","PSSILSequenceCharCheck_OH", "d9950112-15cd-b935-1736-194948728c5c", "The following character string is displayed:\n0123456789+-,.\n\nSet the 'Confirm'\u00A0 parameter to 'Yes' if this string is rendered correctly.\nSet\u00A0 the 'Confirm'\u00A0 parameter to 'No' if this string is not rendered correctly. SIL\u00A0 locking is not possible in this case.","Wizard help text" ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty )),
+			/* Index == 2*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","WizardEmptyLine", "e91a4844-5b09-2a11-fa8d-8799d9a9b3b6", " ", " " ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ) )
 		};
 		}
 		#endregion

@@ -26,14 +26,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			 return new MenuListItem[]{
 			 	/*Index == 0*/ new ImageMenuListItem( 0, MenuListItemAttribute._DONT_SHOW_ONLINE, new DataObjectReferenceValue( "PSResult_2027376213_1939288220_1_Image" ), false ),
-			/* Index == 1*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","ShowHeartbeatVerificationResult_OH", "bfaecfdb-e8c7-edaf-b28c-819b986f97a5", "This page shows the overall verification result.\n","Wizard help text" ), new EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty )),
-			/* Index == 2*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","WizardEmptyLine", "e91a4844-5b09-2a11-fa8d-8799d9a9b3b6", " ", " " ), new EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ) ),
+			/* Index == 1*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","ShowHeartbeatVerificationResult_OH", "bfaecfdb-e8c7-edaf-b28c-819b986f97a5", "This page shows the overall verification result.\n","Wizard help text" ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty )),
+			/* Index == 2*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","WizardEmptyLine", "e91a4844-5b09-2a11-fa8d-8799d9a9b3b6", " ", " " ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ) ),
 			   
 				
 				 
-			  /*Index == 3*/  new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","PrintProtocol", "6d88a328-0b14-1110-0011-0af231041724", "Save protocol?","Wizard help text" ), new EDDDataTypes.Font( true,false,true,100.0,Color.Black,Color.Empty ), true, new string[]{"Parameters.Local_PrintProtocol_1"} ),
-			/* Index == 4*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","PrintControl_OH", "f1f600cf-f380-816f-5083-7354a25696a0", "The Report can be saved for archiving.","Wizard help text" ), new EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ), true, new string[]{"Parameters.Local_PrintProtocol_1"} ),
-			/* Index == 5*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","Save\u0020protocol?WizardEmptyLine", "", "\n*    *    *","Save\u0020protocol?Test\u0020" ), new EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ), true, new string[]{"Parameters.Local_PrintProtocol_1"} )
+			  /*Index == 3*/  new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","PrintProtocol", "6d88a328-0b14-1110-0011-0af231041724", "Save protocol?","Wizard help text" ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true,false,true,100.0,Color.Black,Color.Empty ), true, new string[]{"Parameters.Local_PrintProtocol_1"} ),
+			/* Index == 4*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","PrintControl_OH", "f1f600cf-f380-816f-5083-7354a25696a0", "The Report can be saved for archiving.","Wizard help text" ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ), true, new string[]{"Parameters.Local_PrintProtocol_1"} ),
+			/* Index == 5*/	 new StringMenuListItem( 0, new LocalizedString("DeviceModelResources","Save\u0020protocol?WizardEmptyLine", "", "\n*    *    *","Save\u0020protocol?Test\u0020" ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100.0,Color.Black,Color.Empty ), true, new string[]{"Parameters.Local_PrintProtocol_1"} )
 		};
 		}
 

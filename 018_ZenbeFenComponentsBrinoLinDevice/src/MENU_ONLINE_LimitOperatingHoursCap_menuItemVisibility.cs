@@ -5,7 +5,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
-using ErrorInformationClassException = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ErrorInformationClassException;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -9,9 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// <summary>
     /// List for selecting the mains-frequency filter, which offers only 50 Hz and 60 Hz.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "MainsFilter",
-        "MainsFilter_Enum"}, "44/192.168.42.97/device_type_submenu", typeof(MainsFilter_ENUM8.MainsFilter_List))]
     public class MainsFilter_ENUM8 : IEDDEnumerationListProvider
     {
         // The member names start with "x" because a C# identifier cannot begin with a digit. The

@@ -9,32 +9,32 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			var value = (DataObject as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject);
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamilyArgument	= _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			var value = (DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDImageDataObject);
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamilyArgument	= _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			
 			// Checks observed available / relevant arguments
 			calcInfo.CheckArgument(DeviceFamilyArgument);
 			
-			 BrinoLin.Infrastructure.Logging.Log.Debug(
+			 global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Dependency:Is2OCFNotSupported started to change image path of page MeasurementAdjustsLiquid_1065812241_1810685160_1");
 			// The two tests are exact complements, so exactly one image path is set on every run.
 			if ((DeviceFamilyArgument.Value != (ushort)33138))
 			{
-				value.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources","2_4_LiquiTankType_EDD_43.svg");
+				value.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources","2_4_LiquiTankType_EDD_43.svg");
 			}
-			 BrinoLin.Infrastructure.Logging.Log.Debug(
+			 global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Dependency:Is1OCFSupported started to change image path of page MeasurementAdjustsLiquid_1065812241_1810685160_1");
 			if ((DeviceFamilyArgument.Value == (ushort)33138))
 			{
-				value.Path = new BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources","2_4_LiquiTankType_EDD.svg");
+				value.Path = new global::BrinoLin.BasicDataTypes.LocalizedImageValue("ImageResources","2_4_LiquiTankType_EDD.svg");
 			}
 			
 			// This check runs after Path is assigned, so the attribute reflects the chosen image.
 			calcInfo.CheckAttribute(value, "Path");
 			
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Image Dependencies of menu MeasurementAdjustsLiquid");
 					

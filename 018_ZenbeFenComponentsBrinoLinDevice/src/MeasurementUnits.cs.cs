@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Unit list covering temperature, resistance and voltage readings. It extends TemperatureUnits
     /// with Ohm and mV.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "MeasurementUnits",
-        "MeasurementUnits_Enum"}, "44/192.168.42.97/device_type_submenu", typeof(MeasurementUnits_ENUM8.MeasurementUnits_List))]
     public class MeasurementUnits_ENUM8 : IEDDEnumerationListProvider
     {
         // The four temperature codes (32 to 35) must stay identical to TemperatureUnits, because

@@ -8,6 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
 
 	/// <summary> Class providing menu list for parameter 'Online_EHPasswordEnter_HelpArea_1830821293_1871778294_1'</summary>

@@ -3,7 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using D=BrinoLin.Extension.EDDDataTypes.DisplayLists;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	#region Class MenuItemsList_Online_Display20_1505229710_2104690051_1

@@ -3,7 +3,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using D=BrinoLin.Extension.EDDDataTypes.DisplayLists;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	#region Class MenuItemsList_Online_SILChecksumComparison_1467713809_1931351679_1

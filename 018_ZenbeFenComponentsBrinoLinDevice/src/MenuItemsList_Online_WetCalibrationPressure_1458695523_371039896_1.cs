@@ -4,7 +4,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using D=BrinoLin.Extension.EDDDataTypes.DisplayLists;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	#region Class MenuItemsList_Online_WetCalibrationPressure_1458695523_371039896_1

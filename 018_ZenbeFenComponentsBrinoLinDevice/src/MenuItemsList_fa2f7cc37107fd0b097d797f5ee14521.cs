@@ -2,6 +2,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     #region Online_MeasurementAdjustmentsEmptyFull_838205448_2051925533_1_MenuItemsList

@@ -12,6 +12,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// This type supports the BrinoLin infrastructure and is not intended to be used directly from your code

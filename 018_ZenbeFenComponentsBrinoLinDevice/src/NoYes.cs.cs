@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Yes/no list. Unlike the device-specific lists, it is registered with IANA semantics and the
     /// "1/?" path.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.IANA, new string[] {
-        "NoYes",
-        "NoYes_Enum"}, "1/?", typeof(NoYes_ENUM8.NoYes_List))]
     public class NoYes_ENUM8 : IEDDEnumerationListProvider
     {
         public enum NoYes_List : uint

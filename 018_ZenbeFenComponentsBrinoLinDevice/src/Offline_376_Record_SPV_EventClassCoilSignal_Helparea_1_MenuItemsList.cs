@@ -4,6 +4,7 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 /// <summary>
 /// Help area for event 376: a block of level text, behaviour text and separator, given twice. Each

@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using FormulaParsing = BrinoLin.Infrastructure.Localization.FormulaParsing;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;

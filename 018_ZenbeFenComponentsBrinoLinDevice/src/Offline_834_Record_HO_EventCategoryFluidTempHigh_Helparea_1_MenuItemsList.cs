@@ -25,37 +25,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new MenuListItem[] {			  
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_834" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassFluidTempHigh_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo834_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassFluidTempHigh_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassFluidTempHigh_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategoryX_834" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryFluidTempHigh_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategory834_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryFluidTempHigh_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryFluidTempHigh_1")
 		  
 

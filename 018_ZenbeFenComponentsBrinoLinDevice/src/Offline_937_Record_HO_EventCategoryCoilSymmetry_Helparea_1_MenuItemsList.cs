@@ -24,37 +24,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new MenuListItem[] {			  
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_937" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassCoilSymmetry_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticEventNo937_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassCoilSymmetry_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassCoilSymmetry_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategoryX_937" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryCoilSymmetry_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategory937_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryCoilSymmetry_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryCoilSymmetry_1")
 		  
 

@@ -23,37 +23,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new MenuListItem[] {			  
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_938" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassCoilNotStable_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo938_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassCoilNotStable_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassCoilNotStable_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategoryX_938" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryCoilNotStable_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategory938_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryCoilNotStable_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryCoilNotStable_1")
 		  
 

@@ -22,37 +22,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new MenuListItem[] {			  
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignLevelOfEventNoX_961" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassElectrodeVoltage_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "AssignBehaviorOfDiagnosticNo961_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassElectrodeVoltage_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.SPV_EventClassElectrodeVoltage_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategoryX_961" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryElectrodeVoltage_1"),
 		  
 
 			  new StringMenuListItem(0,
 			                          new LocalizedString("DeviceModelResources", "EventCategory961_OH" , null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryElectrodeVoltage_1"),
 		  
 
 			  new StringMenuListItem(0, 
 			                          new LocalizedString("DeviceModelResources", "WizardEmptyLine", null),
-			                          new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
+			                          new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, System.Drawing.Color.Black),
 			                          true, "Parameters.HO_EventCategoryElectrodeVoltage_1")
 		  
 

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.BasicDataTypes;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     /// <summary>
     /// Help area for the first analog input block. It lists one image followed by a three-entry

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.BasicDataTypes;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     /// <summary>
     /// Help area for the second analog input block. It mirrors the first block entry for entry,

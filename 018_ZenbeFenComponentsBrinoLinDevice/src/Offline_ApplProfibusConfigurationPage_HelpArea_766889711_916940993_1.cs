@@ -7,6 +7,7 @@
     using BrinoLin.Extension.EDDDataTypes.ListItem;
 
     using BrinoLin.BasicDataTypes;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     /// Builds the help area for the bus configuration page. The first entry is an image; after it

@@ -28,61 +28,61 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"AssignProcessVariableX", @"47828e87-ac93-6d53-7440-706b7a9186fe", @"Assign process variable", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_BatchInputSelector_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"AssignProcessVariable_BatchProfile_OH", @"56b3ba69-424d-4959-422d-550d40743a51", @"Select a process variable.", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_BatchInputSelector_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"Assign process variableWizardEmptyLine", @"", "\n*    *    *", @"Assign process variableTest "), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
                         true, 
                         "Parameters.BATCHP_BatchInputSelector_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"BatchUnit", @"3e872b22-3920-17f1-02d7-fc0a082d151d", @"Batch unit", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_BatchUnit_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"BatchUnit_OH", @"758e9e9a-9a68-619a-726e-50466fad8266", @"Select the unit.", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_BatchUnit_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"Batch unitWizardEmptyLine", @"", "\n*    *    *", @"Batch unitTest "), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
                         true, 
                         "Parameters.BATCHP_BatchUnit_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"FillQuantity", @"43879496-b220-17f1-02db-050211163510", @"Fill quantity", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_BatchQuantity_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"FillQuantity_OH", @"970a0009-29ee-c3e7-6e4c-6444728a9878", @"Enter the fill quantity.", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_BatchQuantity_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"Fill quantityWizardEmptyLine", @"", "\n*    *    *", @"Fill quantityTest "), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
                         true, 
                         "Parameters.BATCHP_BatchQuantity_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"DripMeasurementMode", @"48889d87-a685-8566-4f49-726415122510", @"Drip measurement mode", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_DripCorrectionMode_1"),
                     new StringMenuListItem(
@@ -90,13 +90,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                         new LocalizedString(@"DeviceModelResources", @"DripMeasurementMode_OH", @"16624439-000e-de08-e2c0-cfacf0dae3c8", @"Select the drip measurement mode. 
 
 Drip is measured at the end of each batch and applied to calculate the drip corrrection quantity for the next following batch. Depending on the setting for the ""Drip correction mode"" parameter, the drip correction quantity is used to determine the shut-off time of the valve.", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.BATCHP_DripCorrectionMode_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"Drip measurement modeWizardEmptyLine", @"", "\n*    *    *", @"Drip measurement modeTest "), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
                         true, 
                         "Parameters.BATCHP_DripCorrectionMode_1")};
         }

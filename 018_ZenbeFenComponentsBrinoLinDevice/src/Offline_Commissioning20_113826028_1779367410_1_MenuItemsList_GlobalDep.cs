@@ -8,7 +8,6 @@ using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    [global::BrinoLin.Extension.Frameworks.DataObjects.RegisterForPatching()]
     public class Offline_Commissioning20_113826028_1779367410_1_MenuItemsList_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)

@@ -10,7 +10,6 @@ using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    [global::BrinoLin.Extension.Frameworks.DataObjects.RegisterForPatching()]
     public class Offline_Commissioning20_113826028_1779367410_1_SequenceDep : SequenceRule
     {
         /// <summary>

@@ -78,19 +78,19 @@ public class Offline_Commissioning20_1947030361_980245669_1_SequenceDep : Sequen
 				
 			// Parameters from Datadictionary
 			
-			var InitialSelection = _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			var InitialSelection_Copy = _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			var InitialSelection = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			var InitialSelection_Copy = _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			
-			var InformationRewritten = _arguments[2] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-			var CMD_SetOperatingMode_OutValDeviceSpecificOutVal = _arguments[3] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+			var InformationRewritten = _arguments[2] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+			var CMD_SetOperatingMode_OutValDeviceSpecificOutVal = _arguments[3] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
 
-			var ChooseAssignPossibility_Copy = _arguments[4] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			var Sensor1MeasurementType_Copy = _arguments[5] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-			var ConversionTable_Mode_Copy = _arguments[6] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-			var ChoiceAssignVariablesPresets = _arguments[7] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			var InformationRewritten_Copy = _arguments[8] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
-			var InformationUnchanged = _arguments[9] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
-			var ChoiceTransFun_Copy = _arguments[10] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			var ChooseAssignPossibility_Copy = _arguments[4] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			var Sensor1MeasurementType_Copy = _arguments[5] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			var ConversionTable_Mode_Copy = _arguments[6] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			var ChoiceAssignVariablesPresets = _arguments[7] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			var InformationRewritten_Copy = _arguments[8] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
+			var InformationUnchanged = _arguments[9] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
+			var ChoiceTransFun_Copy = _arguments[10] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 

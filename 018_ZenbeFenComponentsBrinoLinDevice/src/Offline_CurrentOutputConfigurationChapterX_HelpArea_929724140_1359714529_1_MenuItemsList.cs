@@ -10,7 +10,6 @@ using BrinoLin.Frameworks;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services;
-using BrinoLin.Utilities;
 
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Interfaces;

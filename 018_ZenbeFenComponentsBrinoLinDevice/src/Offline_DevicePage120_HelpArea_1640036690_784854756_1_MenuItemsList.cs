@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::BrinoLin.Infrastructure.Localization;
 	using System.Drawing;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 	/// <summary>
 	/// Help text for the device identification page. After a heading and a blank line, each

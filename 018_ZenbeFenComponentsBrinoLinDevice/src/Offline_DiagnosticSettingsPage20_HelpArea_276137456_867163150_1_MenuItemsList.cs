@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"AlarmDelayX", @"4174a47a-3920-17f1-02d6-08f617320414", @"Alarm delay", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.SPV_AlarmDelay_1"),
                     new StringMenuListItem(
@@ -30,13 +30,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                         new LocalizedString(@"DeviceModelResources", @"AlarmDelay_Docu_OH", @"7bc911ea-2ae4-90da-7078-681b76929395", @"Enter a delay to suppress momentarily pending diagnostic messages.
 
 Only applies to diagnostic events that allow for a delay before the diagnostic message is generated.", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.SPV_AlarmDelay_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"Alarm delayWizardEmptyLine", @"", "\n*    *    *", @"Alarm delayTest "), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
                         true, 
                         "Parameters.SPV_AlarmDelay_1")};
         }

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Builds the diagnostics page as one flat list: six parameters, a column break, then four

@@ -13,7 +13,6 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using CSE = BrinoLin.Extension.Services.Extensions;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Empty-pipe detection page: five parameters in the first column, and texts for three of them

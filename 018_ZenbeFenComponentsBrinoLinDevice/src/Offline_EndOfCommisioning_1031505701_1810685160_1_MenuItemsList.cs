@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The help-area submenu with the image goes last, below the message. It has no
             // parameter reference, so it is always shown on this last page.
             return new MenuListItem[] {
-          	  new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "0025262f-e805-c0a2-9574-999fc8bba9a6", "Wizard has been completely and successfully executed.", "Textparameter", new object[0]), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)), 
+          	  new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "0025262f-e805-c0a2-9574-999fc8bba9a6", "Wizard has been completely and successfully executed.", "Textparameter", new object[0]), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)), 
           	  new MenuMenuListItem("Offline_EndOfCommisioning_HelpArea_1031505701_1810685160_1")
           	 };
         }

@@ -1,15 +1,8 @@
 using System;
 using Cwe=BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using CoE = BrinoLin.Extension.EDDDataTypes.Environment;
 using CoFW = BrinoLin.Extension.Frameworks.EDDDataObjects;
-using CC = BrinoLin.Extension.EDDDataTypes.ChannelArea;
-using CW = BrinoLin.Extension.EDDDataTypes.Widget;
 using CIL = BrinoLin.Infrastructure.Localization;
-using CD = BrinoLin.Extension.EDDDataTypes.DataType;
 using LI=BrinoLin.Extension.EDDDataTypes.ListItem;
-using CS=BrinoLin.Extension.EDDDataTypes.Style;
-using CO=BrinoLin.Extension.EDDDataTypes.Operation;
-using G=BrinoLin.Extension.EDDDataTypes.Graphics;
 using CoS = BrinoLin.Services;
 using  BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     /// <summary>

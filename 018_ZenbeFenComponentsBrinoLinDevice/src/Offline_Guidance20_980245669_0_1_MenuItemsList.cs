@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// <summary>
 	/// The GUID identifies this list.
 	/// </summary>
-	[EDDMenuItemsSource(null, "50282bfd-e040-49a7-9d19-ba9d74b6a4e0", false)]
 	internal class Offline_Guidance20_980245669_0_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()

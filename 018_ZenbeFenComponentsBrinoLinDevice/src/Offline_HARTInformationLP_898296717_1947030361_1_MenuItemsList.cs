@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// The second attribute argument is a fixed GUID for this list. Keep it unique and unchanged,
 	/// because other generated lists are keyed the same way.
 	/// </summary>
-	[EDDMenuItemsSource(null, "7fba6386-f899-4d37-86de-510c526e2bd0", false)]
 	internal class Offline_HARTInformationLP_898296717_1947030361_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()

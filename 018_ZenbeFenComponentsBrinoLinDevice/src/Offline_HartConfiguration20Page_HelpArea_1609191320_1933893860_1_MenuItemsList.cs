@@ -7,6 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     /// <summary>
     /// Help area for the HART configuration page. Each of the five parameters gets a heading, a
     /// help text and a separator, in that order, 15 entries in total.

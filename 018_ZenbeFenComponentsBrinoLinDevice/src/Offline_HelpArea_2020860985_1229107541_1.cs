@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Globalization;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Utilities;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;

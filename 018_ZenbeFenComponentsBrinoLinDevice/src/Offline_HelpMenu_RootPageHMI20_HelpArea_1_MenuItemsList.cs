@@ -6,6 +6,7 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 #endregion // Using directives
 

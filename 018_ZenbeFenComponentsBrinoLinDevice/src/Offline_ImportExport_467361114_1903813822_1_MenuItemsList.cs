@@ -1,4 +1,3 @@
-using Currents = BrinoLin.Extension.EDDDataTypes.ListItem.Currents;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;

@@ -7,6 +7,7 @@ using BrinoLin.Infrastructure.Localization;
 using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

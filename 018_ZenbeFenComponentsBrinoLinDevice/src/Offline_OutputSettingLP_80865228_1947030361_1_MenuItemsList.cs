@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using EDDFGTypes = global::BrinoLin.Extension.EDDDataTypes.EDDFGTypes;
     
     /// <summary>
     /// Menu list of Offline_OutputSettingLP_80865228_1947030361_1_MenuItemsList

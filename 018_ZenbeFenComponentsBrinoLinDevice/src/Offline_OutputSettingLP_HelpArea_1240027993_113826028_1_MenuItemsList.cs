@@ -4,6 +4,7 @@ using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 //Markers_EDDDeclaration_Begin: Don't remove or change this line!
 

@@ -7,6 +7,7 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

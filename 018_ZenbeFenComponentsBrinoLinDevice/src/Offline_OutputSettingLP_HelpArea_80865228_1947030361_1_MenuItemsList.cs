@@ -9,9 +9,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-    using EDDFGTypes = global::BrinoLin.Extension.EDDDataTypes.EDDFGTypes;
     using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     /// <summary>
     /// Menu list of Offline_OutputSettingLP_HelpArea_80865228_1947030361_1_MenuItemsList

@@ -20,19 +20,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
   		    // The heading is styled like the totalizer headings. Its key is not shared with any
   		    // other panel shown here.
   		    displayElements[0] =new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TimeFormat", "42749f22-3920-17f1-02e9-05030a0b2f21", "Time format", "Wizard help text"),             
-                                    new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000, System.Drawing.Color.Black, System.Drawing.Color.Empty),             
+                                    new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.000, System.Drawing.Color.Black, System.Drawing.Color.Empty),             
                                     true,             
                                     "Parameters.Dev_DateTimeFormat_1");
   		
   		    displayElements[1] =new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TimeFormat_OH", "b3fafbe0-0ae7-b587-8365-4f43739e6b72", "Select the time format.", "Wizard help text"),             
-                                    new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000, System.Drawing.Color.Black, System.Drawing.Color.Empty),             
+                                    new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000, System.Drawing.Color.Black, System.Drawing.Color.Empty),             
                                     true,             
                                     "Parameters.Dev_DateTimeFormat_1");
   		
   		    // This separator closes the only block on the panel, following the same pattern as the
   		    // totalizer panels.
   		    displayElements[2] =new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Time formatWizardEmptyLine", "", "\n*    *    *", "Time formatTest "),             
-                                    new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000, System.Drawing.Color.Black, System.Drawing.Color.Empty),             
+                                    new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.000, System.Drawing.Color.Black, System.Drawing.Color.Empty),             
                                     true,             
                                     "Parameters.Dev_DateTimeFormat_1");
     return displayElements; 

@@ -11,8 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     /// Class implementing the MenuItemsList
     /// </summary>
-    [MenuModelAttribute()]
-    [global::BrinoLin.Infrastructure.Services.DisplayTextAttribute("{813dcfe2-2626-ed8a-5bf0-5bb16b8921b5}Menu Items 1")]
     internal class Offline_Record_ActualSPDBaseline_847530406_1593021395_1_MenuItemsList : IEDDMenuItemsListProvider {
         
         /// <summary>

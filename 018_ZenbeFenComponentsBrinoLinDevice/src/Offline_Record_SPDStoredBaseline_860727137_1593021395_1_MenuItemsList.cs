@@ -11,8 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     /// Class implementing the MenuItemsList
     /// </summary>
-    [MenuModelAttribute()]
-    [global::BrinoLin.Infrastructure.Services.DisplayTextAttribute("{a2507f78-2123-2c9c-296d-2e752c315d74}Menu Items 1")]
     internal class Offline_Record_SPDStoredBaseline_860727137_1593021395_1_MenuItemsList : IEDDMenuItemsListProvider {
         
         /// <summary>

@@ -7,6 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     /// <summary>
     /// Help-area list for the loop diagnostics activation page. Each parameter gets a bold heading,
     /// a plain help text and a separator line, and all three carry the same "Parameters." path so

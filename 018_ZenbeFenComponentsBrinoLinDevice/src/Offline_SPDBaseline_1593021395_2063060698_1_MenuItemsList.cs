@@ -11,8 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     /// Class implementing the MenuItemsList
     /// </summary>
-    [MenuModelAttribute()]
-    [global::BrinoLin.Infrastructure.Services.DisplayTextAttribute("{fe528663-677d-9802-71b8-7b0e84f054cc}SPD Baseline")]
     internal class Offline_SPDBaseline_1593021395_2063060698_1_MenuItemsList : IEDDMenuItemsListProvider {
         
         /// <summary>

@@ -12,8 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     /// Class implementing the MenuItemsList
     /// </summary>
-    [MenuModelAttribute()]
-    [global::BrinoLin.Infrastructure.Services.DisplayTextAttribute("{1a58608f-82c9-3ec3-0305-5b291a5e277f}Menu Items 1")]
     internal class Offline_SPDBaseline_HelpArea_1593021395_2063060698_1_MenuItemsList : IEDDMenuItemsListProvider {
         
         /// <summary>

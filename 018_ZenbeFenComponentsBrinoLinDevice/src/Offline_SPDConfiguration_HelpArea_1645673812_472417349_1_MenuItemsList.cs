@@ -7,6 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     /// <summary>
     /// Help area for baseline configuration. The first two entries take no parameter argument, so
     /// they are general text for the whole page and not bound to any field.

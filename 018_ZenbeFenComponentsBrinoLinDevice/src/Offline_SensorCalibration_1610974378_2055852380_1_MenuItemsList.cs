@@ -11,8 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     /// Class implementing the MenuItemsList
     /// </summary>
-    [MenuModelAttribute()]
-    [global::BrinoLin.Infrastructure.Services.DisplayTextAttribute("{95a4772d-2518-ec9d-0ef1-21281dab51f7}Sensor Calibration")]
     internal class Offline_SensorCalibration_1610974378_2055852380_1_MenuItemsList : IEDDMenuItemsListProvider {
         
         /// <summary>

@@ -11,7 +11,6 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.EDDDataTypes;
-using DeviceModelResources = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Resources.Resources;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

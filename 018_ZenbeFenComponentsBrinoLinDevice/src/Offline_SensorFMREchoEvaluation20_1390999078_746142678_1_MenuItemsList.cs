@@ -10,7 +10,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLinConstants = BrinoLin.Frameworks.DeviceApplicationModules.BrinoLinConstants;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -3,8 +3,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using DD = BrinoLin.Extension.EDDDataTypes.ListItem;
-using PT = BrinoLin.Extension.EDDDataTypes.ParameterTypes;
-using WIN = BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttributes;
 using ED = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BDT = BrinoLin.BasicDataTypes;
 using DI = BrinoLin.Infrastructure.Localization;

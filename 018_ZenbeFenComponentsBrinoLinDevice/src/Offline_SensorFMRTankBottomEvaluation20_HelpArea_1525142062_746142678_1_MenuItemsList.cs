@@ -4,8 +4,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
 using DD = BrinoLin.Extension.EDDDataTypes.ListItem;
-using PT = BrinoLin.Extension.EDDDataTypes.ParameterTypes;
-using WIN = BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttributes;
 using ED = BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BDT = BrinoLin.BasicDataTypes;
 using DI = BrinoLin.Infrastructure.Localization;

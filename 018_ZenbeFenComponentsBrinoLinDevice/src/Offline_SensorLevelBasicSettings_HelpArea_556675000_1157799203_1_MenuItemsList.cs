@@ -5,6 +5,7 @@ using System.Linq;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// <summary>
 	/// The GUID identifies this list. The four entries are only submenu references.
 	/// </summary>
-	[EDDMenuItemsSource(null, "43f07e7c-cea9-43d5-bcc6-91ab6d75c878", false)]
 	internal class Offline_Sensor20_962210114_491677671_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()

@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// <summary>
 	/// The GUID identifies this list and must stay unique among the generated lists.
 	/// </summary>
-	[EDDMenuItemsSource(null, "f5011dab-34d8-49ae-bf4b-4f93070655c7", false)]
 	internal class Offline_SensorLimitsPressure20_939178045_1009906587_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()

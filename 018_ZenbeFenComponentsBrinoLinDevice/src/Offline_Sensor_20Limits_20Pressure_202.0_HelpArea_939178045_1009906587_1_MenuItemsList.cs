@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// The class name without "_MenuItemsList" is the menu name that the sensor-limits list
 	/// references, so renaming one breaks the other.
 	/// </summary>
-	[EDDMenuItemsSource(null, "d91ab5ea-ce77-42aa-ab19-6ce7ee88f6ec", false)]
 	internal class Offline_SensorLimitsPressure20_HelpArea_939178045_1009906587_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
 		public MenuListItem[] GetList()

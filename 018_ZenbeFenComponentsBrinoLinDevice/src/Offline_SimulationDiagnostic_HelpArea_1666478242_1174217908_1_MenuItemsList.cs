@@ -2,9 +2,7 @@ using System.Drawing;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Basics = BrinoLin.Infrastructure.Basics;
 using Localization = BrinoLin.Infrastructure.Localization;
-using Backend = BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Backend;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using BrinoLin.BasicDataTypes;
 

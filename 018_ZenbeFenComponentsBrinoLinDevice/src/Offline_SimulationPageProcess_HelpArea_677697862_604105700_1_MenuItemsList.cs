@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// argument.
 			return new MenuListItem [] {
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": Proc. var simulation
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessVariableSimulation_Page_OH", "276c5d0e-251d-6b0e-0104-f0cdf9dc02fe", "Use process variable simulation to test the device configuration and signal processing downstream. When simulation is activated, the simulated value is reported as the process value and processed throughout the system as configured.\n\nWhile simulation is in progress, a diagnostic message of the Function Check (C) category is displayed.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessVariableSimulation_Page_OH", "276c5d0e-251d-6b0e-0104-f0cdf9dc02fe", "Use process variable simulation to test the device configuration and signal processing downstream. When simulation is activated, the simulated value is reported as the process value and processed throughout the system as configured.\n\nWhile simulation is in progress, a diagnostic message of the Function Check (C) category is displayed.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}),
 
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": 
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f12b26f9-3a31-3342-f6fb-0ff98fb6b2c9", " ", " "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f12b26f9-3a31-3342-f6fb-0ff98fb6b2c9", " ", " "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}),
 
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": Simulation assign
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable", "9ce80cef-fbf6-ecc6-7024-817871919d75", "Assign simulation process variable", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable", "9ce80cef-fbf6-ecc6-7024-817871919d75", "Assign simulation process variable", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.FLOW_SIMULATIONSELECTOR_1.ContainerName}),
 
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": Simulation assign
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable_New_OH", "9bc7b3b7-7039-347a-4a29-462e555f1166", "Select a process variable to activate the simulation.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignSimulationProcessVariable_New_OH", "9bc7b3b7-7039-347a-4a29-462e555f1166", "Select a process variable to activate the simulation.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.FLOW_SIMULATIONSELECTOR_1.ContainerName}),
 
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign simulation process variableWizardEmptyLine", "", "\n*    *    *", "Assign simulation process variableTest "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign simulation process variableWizardEmptyLine", "", "\n*    *    *", "Assign simulation process variableTest "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.FLOW_SIMULATIONSELECTOR_1.ContainerName}),
 
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": Simulation value
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessValue", "337b908f-9e20-17f1-02e2-0e05082a2f22", "Process value", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessValue", "337b908f-9e20-17f1-02e2-0e05082a2f22", "Process value", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.FLOW_SIMULATIONVALUE_1.ContainerName}),
 
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": Simulation value
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessValue_Simulation_Docu_OH", "247d4d33-8555-3c51-271a-c7aeec0309e9", "Enter the process value to simulate.\n\nThe unit is set in the \"System units\" menu.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessValue_Simulation_Docu_OH", "247d4d33-8555-3c51-271a-c7aeec0309e9", "Enter the process value to simulate.\n\nThe unit is set in the \"System units\" menu.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.FLOW_SIMULATIONVALUE_1.ContainerName}),
 
 			//Originating Chapter LangItem "[SimulationPageProcess] >> [SimulationPageProcess] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Process valueWizardEmptyLine", "", "\n*    *    *", "Process valueTest "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Process valueWizardEmptyLine", "", "\n*    *    *", "Process valueTest "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,

@@ -1,9 +1,7 @@
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Basics = BrinoLin.Infrastructure.Basics;
 using Localization = BrinoLin.Infrastructure.Localization;
-using Backend = BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Backend;
 using BrinoLin.BasicDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -9,15 +9,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject value	= this.DataObject as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject value	= this.DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
 			// Only arguments 3 and 4 affect the result. The others are still checked, so their
 			// availability is part of this rule.
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamilyArgument	= _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TxCommandArgument	= _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SomeMagicNumberArgument	= _arguments[2] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject UiDeviceTypeArgument	= _arguments[3] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject VtSubtypeArgument	= _arguments[4] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamilyArgument	= _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TxCommandArgument	= _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SomeMagicNumberArgument	= _arguments[2] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject UiDeviceTypeArgument	= _arguments[3] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject VtSubtypeArgument	= _arguments[4] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			// Checks observed available / relevant arguments
 			calcInfo.CheckArgument(DeviceFamilyArgument);
@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			calcInfo.CheckArgument(UiDeviceTypeArgument);
 			calcInfo.CheckArgument(VtSubtypeArgument);
 			
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Dependency:IsDisplayTypeDotMatrix started to change menu item visibility from Offline_System20_978415995_0_1");
 			// This is the same display test as item 3 of the online System20 menu, but here it
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			calcInfo.CheckAttribute(value, "MenuItems");
 			
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Menu Item Visibility Dependencies of menu System20");
 					

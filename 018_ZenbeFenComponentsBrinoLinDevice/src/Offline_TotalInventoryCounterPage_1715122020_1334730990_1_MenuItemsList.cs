@@ -2,6 +2,7 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using Color = System.Drawing.Color;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

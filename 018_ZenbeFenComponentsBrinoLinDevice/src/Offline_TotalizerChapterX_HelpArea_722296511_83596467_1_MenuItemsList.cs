@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// from the _3 list needs every _3 name changed to _1.
 			return new MenuListItem [] {
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Assign process variable > 1
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableX_1", "8089877f-ac93-6d53-743d-706b7a91825e", "Assign process variable 1", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableX_1", "8089877f-ac93-6d53-743d-706b7a91825e", "Assign process variable 1", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Select a process variable to activate the totalizer. 
 			//
 			//If the process variable is changed or the totalizer deactivated, the totalizer is reset to "0".
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableTotalizer_Docu_OH", "0e544438-7371-3542-1ac2-e1a9dcf418f5", "Select a process variable to activate the totalizer. \n\nIf the process variable is changed or the totalizer deactivated, the totalizer is reset to \"0\".", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableTotalizer_Docu_OH", "0e544438-7371-3542-1ac2-e1a9dcf418f5", "Select a process variable to activate the totalizer. \n\nIf the process variable is changed or the totalizer deactivated, the totalizer is reset to \"0\".", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_CHANNEL_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign process variable 1WizardEmptyLine", "", "\n*    *    *", "Assign process variable 1Test "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign process variable 1WizardEmptyLine", "", "\n*    *    *", "Assign process variable 1Test "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_CHANNEL_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Process variable unit > 1
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessVariableUnitX_1", "337b9683-9a82-8357-5751-777960896022", "Process variable unit 1", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessVariableUnitX_1", "337b9683-9a82-8357-5751-777960896022", "Process variable unit 1", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_TOTUNIT_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Select the unit for the process variable of the totalizer.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerUnit_OH", "a8ead572-aa9a-6192-787d-605c69a77a91", "Select the unit for the process variable of the totalizer.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerUnit_OH", "a8ead572-aa9a-6192-787d-605c69a77a91", "Select the unit for the process variable of the totalizer.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_TOTUNIT_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Process variable unit 1WizardEmptyLine", "", "\n*    *    *", "Process variable unit 1Test "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Process variable unit 1WizardEmptyLine", "", "\n*    *    *", "Process variable unit 1Test "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_TOTUNIT_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Total 1 operation mode >
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXOperationMode_1", "a1bd7c69-a985-8953-7650-7a7853a0898e", "Totalizer 1 operation mode", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXOperationMode_1", "a1bd7c69-a985-8953-7650-7a7853a0898e", "Totalizer 1 operation mode", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_SUMMODE_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerOperatingMode_OH", "a501f6e0-12e7-d0f6-dddc-afa369a26e90", "Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerOperatingMode_OH", "a501f6e0-12e7-d0f6-dddc-afa369a26e90", "Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_SUMMODE_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 1 operation modeWizardEmptyLine", "", "\n*    *    *", "Totalizer 1 operation modeTest "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 1 operation modeWizardEmptyLine", "", "\n*    *    *", "Totalizer 1 operation modeTest "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_SUMMODE_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Totalizer 1 failure behavior
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXFailureBehavior_1", "b1fedb91-9a89-8367-744c-4d6f6e929b92", "Totalizer 1 failure behavior", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXFailureBehavior_1", "b1fedb91-9a89-8367-744c-4d6f6e929b92", "Totalizer 1 failure behavior", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_FAILSAFEMODE_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": Specify how the totalizer should behave in the event of a device alarm.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FailureModeTotalizer_OH", "b0f1f8bf-1afe-c6f1-bede-c9badaefd56f", "Specify how the totalizer should behave in the event of a device alarm.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FailureModeTotalizer_OH", "b0f1f8bf-1afe-c6f1-bede-c9badaefd56f", "Specify how the totalizer should behave in the event of a device alarm.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_FAILSAFEMODE_1.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizerChapterX] >> [Totalizer1]** : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 1 failure behaviorWizardEmptyLine", "", "\n*    *    *", "Totalizer 1 failure behaviorTest "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 1 failure behaviorWizardEmptyLine", "", "\n*    *    *", "Totalizer 1 failure behaviorTest "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     /// <summary>
     /// Supports the individual menu item list content for the menu  with path 'Offline.TotalizerChapterX.HelpArea' that is defined in the .EDD definition file 'Longdevice_EDD.xml'.

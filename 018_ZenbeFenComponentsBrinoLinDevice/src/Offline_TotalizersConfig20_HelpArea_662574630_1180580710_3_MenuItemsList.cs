@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// order from the fields it explains.
 			return new MenuListItem [] {
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Assign process variable > 3
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableX_3", "8289877f-ac93-6d55-743d-706b7a91825e", "Assign process variable 3", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableX_3", "8289877f-ac93-6d55-743d-706b7a91825e", "Assign process variable 3", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Select a process variable to activate the totalizer. 
 			//
 			//If the process variable is changed or the totalizer deactivated, the totalizer is reset to "0".
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableTotalizer_Docu_OH", "0e544438-7371-3542-1ac2-e1a9dcf418f5", "Select a process variable to activate the totalizer. \n\nIf the process variable is changed or the totalizer deactivated, the totalizer is reset to \"0\".", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AssignProcessVariableTotalizer_Docu_OH", "0e544438-7371-3542-1ac2-e1a9dcf418f5", "Select a process variable to activate the totalizer. \n\nIf the process variable is changed or the totalizer deactivated, the totalizer is reset to \"0\".", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_CHANNEL_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign process variable 3WizardEmptyLine", "", "\n*    *    *", "Assign process variable 3Test "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Assign process variable 3WizardEmptyLine", "", "\n*    *    *", "Assign process variable 3Test "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_CHANNEL_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Process variable unit > 3
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessVariableUnitX_3", "337b9683-9a82-8359-5751-777960896222", "Process variable unit 3", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ProcessVariableUnitX_3", "337b9683-9a82-8359-5751-777960896222", "Process variable unit 3", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_TOTUNIT_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Select the unit for the process variable of the totalizer.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerUnit_OH", "a8ead572-aa9a-6192-787d-605c69a77a91", "Select the unit for the process variable of the totalizer.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerUnit_OH", "a8ead572-aa9a-6192-787d-605c69a77a91", "Select the unit for the process variable of the totalizer.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_TOTUNIT_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Process variable unit 3WizardEmptyLine", "", "\n*    *    *", "Process variable unit 3Test "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Process variable unit 3WizardEmptyLine", "", "\n*    *    *", "Process variable unit 3Test "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_TOTUNIT_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Total 3 operation mode >
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXOperationMode_3", "a1bf7c69-a985-8955-7650-7a7853a0898e", "Totalizer 3 operation mode", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXOperationMode_3", "a1bf7c69-a985-8955-7650-7a7853a0898e", "Totalizer 3 operation mode", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_SUMMODE_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerOperatingMode_OH", "a501f6e0-12e7-d0f6-dddc-afa369a26e90", "Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerOperatingMode_OH", "a501f6e0-12e7-d0f6-dddc-afa369a26e90", "Select the totalizer operation mode, e.g. only totalize forward flow or only totalize reverse flow.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_SUMMODE_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 3 operation modeWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 operation modeTest "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 3 operation modeWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 operation modeTest "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_SUMMODE_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Totalizer 3 control >
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXControl_3", "428c7c5d-a88e-8b66-7153-6a3d06312529", "Totalizer 3 control", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXControl_3", "428c7c5d-a88e-8b66-7153-6a3d06312529", "Totalizer 3 control", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_CONTROL_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Operate the totalizer.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ControlTotalizer_OH", "c9f800c0-f9dc-7498-7e6f-4f4888949c8a", "Operate the totalizer.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ControlTotalizer_OH", "c9f800c0-f9dc-7498-7e6f-4f4888949c8a", "Operate the totalizer.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_CONTROL_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 3 controlWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 controlTest "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 3 controlWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 controlTest "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_CONTROL_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Preset value > 3
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "PresetValueX_3", "3e86997f-917f-4af3-02e2-0efa182a3005", "Preset value 3", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "PresetValueX_3", "3e86997f-917f-4af3-02e2-0efa182a3005", "Preset value 3", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_PRESETQUANTITY_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Specify a start value for the totalizer.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "PresetValue_OH", "aad910f4-0ff9-b8e2-8862-4b587c9d9488", "Specify a start value for the totalizer.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "PresetValue_OH", "aad910f4-0ff9-b8e2-8862-4b587c9d9488", "Specify a start value for the totalizer.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_PRESETQUANTITY_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Preset value 3WizardEmptyLine", "", "\n*    *    *", "Preset value 3Test "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Preset value 3WizardEmptyLine", "", "\n*    *    *", "Preset value 3Test "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_PRESETQUANTITY_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Totalizer 3 failure behavior
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXFailureBehavior_3", "b1fedb93-9a89-8369-744c-4d6f6e929b92", "Totalizer 3 failure behavior", "Wizard help text"), new EDDDataTypes.Font(true)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TotalizerXFailureBehavior_3", "b1fedb93-9a89-8369-744c-4d6f6e929b92", "Totalizer 3 failure behavior", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true)
                 {
 				Italic = false,
 				Bold = true,
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_FAILSAFEMODE_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": Specify how the totalizer should behave in the event of a device alarm.
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FailureModeTotalizer_OH", "b0f1f8bf-1afe-c6f1-bede-c9badaefd56f", "Specify how the totalizer should behave in the event of a device alarm.", "Wizard help text"), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FailureModeTotalizer_OH", "b0f1f8bf-1afe-c6f1-bede-c9badaefd56f", "Specify how the totalizer should behave in the event of a device alarm.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				BackColor = Color.Empty}, true, new string[]{Values.TIC_FAILSAFEMODE_3.ContainerName}),
 
 			//Originating Chapter LangItem "[TotalizersConfig2.0] : (Help area)": *    *    *
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 3 failure behaviorWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 failure behaviorTest "), new EDDDataTypes.Font(false)
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Totalizer 3 failure behaviorWizardEmptyLine", "", "\n*    *    *", "Totalizer 3 failure behaviorTest "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false)
                 {
 				Italic = false,
 				Bold = false,

@@ -22,19 +22,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"InputOutputX", @"4983a096-9120-17f1-02de-0a061a390f24", @"Input/output", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.UIO_ModeSelector_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"InputOutput_OH", @"ad020fe8-fedd-7285-5874-6b5888789a76", @"Set the universal input/output to the input/output type required.", @"Wizard help text"), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),
                         true, 
                         "Parameters.UIO_ModeSelector_1"),
                     new StringMenuListItem(
                         0, 
                         new LocalizedString(@"DeviceModelResources", @"Input/outputWizardEmptyLine", @"", "\n*    *    *", @"Input/outputTest "), 
-                        new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
+                        new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), 
                         true, 
                         "Parameters.UIO_ModeSelector_1")};
         }

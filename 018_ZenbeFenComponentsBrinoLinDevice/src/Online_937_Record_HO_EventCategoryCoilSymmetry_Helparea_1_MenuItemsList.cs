@@ -6,6 +6,7 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 using System.Drawing;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

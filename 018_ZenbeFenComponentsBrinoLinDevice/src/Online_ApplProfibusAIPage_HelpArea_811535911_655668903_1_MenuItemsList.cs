@@ -6,9 +6,10 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Color = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Color;
+using Color = System.Drawing.Color;
 
 using BrinoLin.BasicDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 

@@ -5,7 +5,6 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Color = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Color;
 
 using BrinoLin.BasicDataTypes;
 

@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"3000447e-1b3b-8b19-2411-f3d8c4cd73cf",
 			"In order for the linearization to be calculated for the selected tank type, values for the displayed parameters must be entered.",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty)
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty)
 	),
 		new StringMenuListItem(
 		0,
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"07f70732-110f-2ffb-14f4-fa1129afa9b8",
 			" ",
 			" "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty)
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty)
 	),
 		new StringMenuListItem(
 		0,
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"55506b9d-876f-8a55-2958-c9d62412193a",
 			"Maximum value (89)",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.LE_MaximumScale_1" }
 	),
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"acbed1f9-fdd0-df76-575a-63757b93a598",
 			"Linearized value corresponding to a level of 100 %.",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.LE_MaximumScale_1" }
 	),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Maximum value (89)Test "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.LE_MaximumScale_1" }
 	),
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"514f4299-9f73-7f52-2d7a-303324111d38",
 			"Level linearized (91)",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.LE_PrimCstOut_Val_1" }
 	),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"a2cdc6fe-1fe3-d773-5979-614d87a08e72",
 			"Displays the linearized level.",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.LE_PrimCstOut_Val_1" }
 	),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Level linearized (91)Test "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.LE_PrimCstOut_Val_1" }
 	)
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"6148f530-310e-1edf-c300-e013391b192e",
 			"Out value",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_OutValueDigital_1" }
 	),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"aebeed05-bdc2-db73-cbc2-c25c63afa06e",
 			"Shows the state of the device function, which is transmitted to the controller for further processing.",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_OutValueDigital_1" }
 	),
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Out valueTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_OutValueDigital_1" }
 	),
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"58e2f530-310e-1edf-c300-d40626332627",
 			"Channel",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_Channel_1" }
 	),
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"ae4b6f99-7878-8537-6672-6e5c4c767884",
 			"Select the device function",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_Channel_1" }
 	),
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"ChannelTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_Channel_1" }
 	),
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"60484c91-9d83-83df-c300-e407323a2423",
 			"Simulate value",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateValueDigital_1" }
 	),
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"009ae00d-01dd-f1b2-c2a7-ccd0f608e5f2",
 			"The simulation value is used to bypass the physical I/O channel. In this way, the block remains in\nthe normal mode and using the simulated value during operation.",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateValueDigital_1" }
 	),
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Simulate valueTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateValueDigital_1" }
 	),
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"604849a4-9282-9353-c300-e407323a2423",
 			"Simulate status",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateStatus_1" }
 	),
@@ -373,7 +373,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"b9bbdcf2-fce5-f9b2-e0df-b098819b9aa3",
 			"To simulate a process status for this block. Possible input values can be taken from the PA profile used, see there under the chapter \"Process variable status and diagnosis\".\n\nExamples for status values are:\n\n0x80 (decimal 128) for status \"GOOD\"\n0x24 (decimal 36) for status \"BAD",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateStatus_1" }
 	),
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Simulate statusTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateStatus_1" }
 	)
@@ -517,7 +517,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"6148f530-310e-1edf-c400-e013391b192e",
 			"Out value",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_OutValueDigital_2" }
 	),
@@ -529,7 +529,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"aebeed05-bdc2-db73-cbc2-c25c63afa06e",
 			"Shows the state of the device function, which is transmitted to the controller for further processing.",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_OutValueDigital_2" }
 	),
@@ -541,7 +541,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Out valueTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_OutValueDigital_2" }
 	),
@@ -553,7 +553,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"58e2f530-310e-1edf-c400-d40626332627",
 			"Channel",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_Channel_2" }
 	),
@@ -565,7 +565,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"ae4b6f99-7878-8537-6672-6e5c4c767884",
 			"Select the device function",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_Channel_2" }
 	),
@@ -577,7 +577,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"ChannelTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_Channel_2" }
 	),
@@ -589,7 +589,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"60484c91-9d83-83df-c400-e407323a2423",
 			"Simulate value",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateValueDigital_2" }
 	),
@@ -601,7 +601,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"009ae00d-01dd-f1b2-c2a7-ccd0f608e5f2",
 			"The simulation value is used to bypass the physical I/O channel. In this way, the block remains in\nthe normal mode and using the simulated value during operation.",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateValueDigital_2" }
 	),
@@ -613,7 +613,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Simulate valueTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateValueDigital_2" }
 	),
@@ -625,7 +625,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"604849a4-9282-9353-c400-e407323a2423",
 			"Simulate status",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateStatus_2" }
 	),
@@ -637,7 +637,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"b9bbdcf2-fce5-f9b2-e0df-b098819b9aa3",
 			"To simulate a process status for this block. Possible input values can be taken from the PA profile used, see there under the chapter \"Process variable status and diagnosis\".\n\nExamples for status values are:\n\n0x80 (decimal 128) for status \"GOOD\"\n0x24 (decimal 36) for status \"BAD",
 			"Wizard help text"),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateStatus_2" }
 	),
@@ -649,7 +649,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			"",
 			"\n*    *    *",
 			"Simulate statusTest "),
-		new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+		new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 		true,
 		new String[] { "Parameters.DIPA_SimulateStatus_2" }
 	)

@@ -4,6 +4,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 
 using System.Resources;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	#region << Online_ApplicationConditionsChapter_HelpArea_509446396_83596467_1_MenuItemsList class >>

@@ -12,18 +12,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// Gets the list of menu items.
         /// </summary>
         /// <returns>Menu item list.</returns>
-        public EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The 4 mA and 20 mA values come first, followed by the failure mode and then the
             // failure current. The final entry embeds the help area menu by name. That name must
             // match the menu served by Online_AssistentCurrentOutputPage_HelpArea_MenuItemsList.
-            return new EDDDataTypes.ListItem.MenuListItem[]
+            return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]
             {
-                new EDDDataTypes.ListItem.ParameterMenuListItem("CO_Input04mA_1"),
-                new EDDDataTypes.ListItem.ParameterMenuListItem("CO_Input20mA_1"),
-                new EDDDataTypes.ListItem.ParameterMenuListItem("CO_FailureMode_1"),
-                new EDDDataTypes.ListItem.ParameterMenuListItem("CO_HiAlarmOutCurrent_1"),
-                new EDDDataTypes.ListItem.MenuMenuListItem("Online_AssistentCurrentOutputPage_HelpArea")
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CO_Input04mA_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CO_Input20mA_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CO_FailureMode_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("CO_HiAlarmOutCurrent_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_AssistentCurrentOutputPage_HelpArea")
             };
         }
     }

@@ -12,18 +12,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// Gets the list of menu items.
         /// </summary>
         /// <returns>Menu item list.</returns>
-        public EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             // The new password is listed before its confirmation and the status feedback, so the
             // page reads in the order the user enters them. The last entry embeds the help area
             // menu by name, which must match Online_AssistentUserMgmtPage_HelpArea_MenuItemsList.
-            return new EDDDataTypes.ListItem.MenuListItem[]
+            return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]
             {
-                new EDDDataTypes.ListItem.ParameterMenuListItem("STD_UserLevel_1"),
-                new EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordDefine_1"),
-                new EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordConfirm_1"),
-                new EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordFeedback_1"),
-                new EDDDataTypes.ListItem.MenuMenuListItem("Online_AssistentUserMgmtPage_HelpArea")
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_UserLevel_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordDefine_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordConfirm_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordFeedback_1"),
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_AssistentUserMgmtPage_HelpArea")
             };
         }
     }

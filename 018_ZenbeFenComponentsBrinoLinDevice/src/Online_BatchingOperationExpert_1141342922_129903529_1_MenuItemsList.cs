@@ -4,7 +4,6 @@ using Infrastructure=BrinoLin.Infrastructure.Localization.LocalizedString;
 using EDD=BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using s2=System.Drawing.Color;
 using s3=BrinoLin.Extension.Services;
-using EDDDataTypesAssignmentListItemParameter=BrinoLin.Extension.EDDDataTypes.EDDDataTypes.AssignmentListItemParameter;
 using BrinoLin.Services;
 namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 {

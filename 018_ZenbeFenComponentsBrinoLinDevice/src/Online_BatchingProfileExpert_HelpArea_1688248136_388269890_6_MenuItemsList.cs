@@ -4,6 +4,7 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -31,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// start setting in this profile. The help text at index 38 explains this picture
 			// through its key of points 1 to 4 and x, so those two entries have to stay
 			// consistent.
-			list[0] = new BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.HalfWidth, new DataObjectReferenceValue("BatchingProfileExpert_1688248136_388269890_6_StartStage2_Instance_1_Image"), false);
+			list[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.HalfWidth, new DataObjectReferenceValue("BatchingProfileExpert_1688248136_388269890_6_StartStage2_Instance_1_Image"), false);
 			// Each setting takes three entries in a fixed order: a bold heading, a plain help text
 			// and a separator line. All three carry the same parameter path, so the group as a
 			// whole is linked to that setting. Groups start at index 1 + 3k, so the heading of the

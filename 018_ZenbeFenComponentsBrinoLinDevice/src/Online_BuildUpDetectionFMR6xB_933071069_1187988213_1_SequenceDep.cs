@@ -36,21 +36,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// icons before any calculation has run.
 			if(oldNumber == 0 && newNumber == 0 && !_IsInitializationOfButtonsDone)
 			{
-				Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
-				Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+				Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
+				Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 			       "DeviceModelResources",
 			       "Cancel", //"Key",
 			       "9aacb1c1-9da3-c695-9071-919fc2adad52",
 			       "Cancel",
 			       "-"));
-				Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString(
+				Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 			       "DeviceModelResources",
 			       "Cancel_TT", //"Key",
 			       "ee01b1c1-9da3-c695-9071-919fc2adadb1",
 			       "Cancel_TT",
 			       "-"));					
-				Previous.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Previous.gif"));
-				Previous.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+				Previous.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Previous.gif"));
+				Previous.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 			       "DeviceModelResources",
 			       "Previous", //"Key",
 			       "0eacb1c1-9da3-c695-907e-a296d5b1b0c7",
@@ -58,8 +58,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			       "-"));
 								
 				
-				Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
-				Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+				Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
+				Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 			       "DeviceModelResources",
 			       "Next", //"Key",
 			       "9aacb1c1-9da3-c695-907c-95a9d3484152",
@@ -82,11 +82,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		
 		public override void DoCalculate(object sender, global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ButtonControl button)
 		{
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject BmUiMeasuredThicknessArgument	= _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eBmUiModeArgument	= _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eBmUiQuickCalibCmdArgument	= _arguments[2] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject BmUiMeasuredThicknessArgument	= _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eBmUiModeArgument	= _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eBmUiQuickCalibCmdArgument	= _arguments[2] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Menu Item Visibility Dependencies of menu BuildUpDetectionFMR6xB");
 			
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Dependency:IsBuildUpMonitoringOn started to change menu item visibility from Online_BuildUpDetectionFMR6xB_933071069_1187988213_1");
 			// Item 1 is valid only while the mode is 33006.
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				SetItemValidity(1, false);
 			}
 			
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Dependency:IsBuildUpMonitoringOnAndAssignHARTVariablesYes started to change menu item visibility from Online_BuildUpDetectionFMR6xB_933071069_1187988213_1");
 			// Item 2 needs both the mode 33006 of item 1 and the command value 33138, so it can
@@ -142,22 +142,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 						Previous.Hide();
 						Previous.Disable();
 				
-						Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
-						Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
+						Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Cancel", //"Key",
 					       "9aacb1c1-9da3-c695-9071-919fc2adad52",
 					       "Cancel",
 					       "-"));
 				
-						Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Cancel_TT", //"Key",
 					       "ee01b1c1-9da3-c695-9071-919fc2adadb1",
 					       "Cancel_TT",
 					       "-"));					
-						Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
-						Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
+						Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Next", //"Key",
 					       "9aacb1c1-9da3-c695-907c-95a9d3484152",
@@ -212,22 +212,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 						Previous.Show();
 						Previous.Enable();
 				
-						Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
-						Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
+						Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Cancel", //"Key",
 					       "9aacb1c1-9da3-c695-9071-919fc2adad52",
 					       "Cancel",
 					       "-"));
 				
-						Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Cancel_TT", //"Key",
 					       "ee01b1c1-9da3-c695-9071-919fc2adadb1",
 					       "Cancel_TT",
 					       "-"));					
-						Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
-						Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
+						Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Next", //"Key",
 					       "9aacb1c1-9da3-c695-907c-95a9d3484152",
@@ -266,22 +266,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						Previous.Show();
 						Previous.Enable();
-						Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
-						Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","FMCS_failure.gif"));
+						Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Cancel", //"Key",
 					       "9aacb1c1-9da3-c695-9071-919fc2adad52",
 					       "Cancel",
 					       "-"));
 				
-						Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Cancel_TT", //"Key",
 					       "ee01b1c1-9da3-c695-9071-919fc2adadb1",
 					       "Cancel_TT",
 					       "-"));					
-						Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
-						Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
+						Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Next", //"Key",
 					       "9aacb1c1-9da3-c695-907c-95a9d3484152",
@@ -323,22 +323,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				
 						// On the last page the Abort button becomes Finish, with an empty tooltip,
 						// and it also ends by jumping to page 0.
-						Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Confirm.gif"));
-						Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Confirm.gif"));
+						Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Finish", //"Key",
 					       "9aacb1c1-9da3-c695-9074-999fc8bba952",
 					       "End of sequence",
 					       "-"));
 														
-						Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Empty text", //"Key",
 					       "456d7074-7920-7465-7874-000000000000",
 					       "",
 					       "-"));					
-						Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
-						Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString(
+						Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources","Next.gif"));
+						Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString(
 					       "DeviceModelResources",
 					       "Next", //"Key",
 					       "9aacb1c1-9da3-c695-907c-95a9d3484152",

@@ -7,7 +7,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-[assembly: ScriptResource("ZenbeFen.Components.BrinoLin.DeviceModel.Online_BuildUpDetectionFMR6xPage1_537713836_1547880524_1_MenuItemsList", "Wizard/BuildUpDetectionFMR6xPage1/Online_BuildUpDetectionFMR6xPage1_537713836_1547880524_1_MenuItemsList.cs")]
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
-[assembly: ScriptResource("ZenbeFen.Components.BrinoLin.DeviceModel.Online_BuildUpDetectionFMR6xPage1_HelpArea_537713836_1547880524_1_MenuItemsList", "Wizard/BuildUpDetectionFMR6xPage1/Online_BuildUpDetectionFMR6xPage1_HelpArea_537713836_1547880524_1_MenuItemsList.cs")]
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

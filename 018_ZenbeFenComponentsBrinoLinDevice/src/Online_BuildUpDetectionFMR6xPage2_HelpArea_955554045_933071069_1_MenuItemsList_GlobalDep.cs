@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			(DataObject as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject).SetItemPrintability(4,false);
+			(DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject).SetItemPrintability(4,false);
 		}
 	}
 }

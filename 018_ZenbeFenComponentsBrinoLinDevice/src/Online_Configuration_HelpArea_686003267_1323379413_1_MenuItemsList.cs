@@ -17,11 +17,11 @@ public MenuListItem[] GetList()
 MenuListItem[] retValue = new MenuListItem[ 3 ];
 // The title line uses the first font flags set to true, while the explanation lines below use all
 // three set to false. This same pattern is repeated in every help area.
-retValue[0] = new StringMenuListItem( 0, new LocalizedString( "DeviceModelResources", "ElementToOutput", "8e7c793f-4a06-0afb-10fa-1133e812042f", "Element to output", "Wizard help text" ), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, ((double)(100)), System.Drawing.Color.Black, System.Drawing.Color.Empty ), true , new string[]{"Parameters.SUP_SelectedElement_1"} 	);
-retValue[1] = new StringMenuListItem( 0, new LocalizedString( "DeviceModelResources", "SelectedElement_OH", "f4dcc7c9-341a-bb8c-b56e-6d85807a8748", "The element choosen here can be shown on the display and output as QV.", "Wizard help text" ), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, ((double)(100)), System.Drawing.Color.Black, System.Drawing.Color.Empty ), true , new string[]{"Parameters.SUP_SelectedElement_1"} 	);
+retValue[0] = new StringMenuListItem( 0, new LocalizedString( "DeviceModelResources", "ElementToOutput", "8e7c793f-4a06-0afb-10fa-1133e812042f", "Element to output", "Wizard help text" ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, ((double)(100)), System.Drawing.Color.Black, System.Drawing.Color.Empty ), true , new string[]{"Parameters.SUP_SelectedElement_1"} 	);
+retValue[1] = new StringMenuListItem( 0, new LocalizedString( "DeviceModelResources", "SelectedElement_OH", "f4dcc7c9-341a-bb8c-b56e-6d85807a8748", "The element choosen here can be shown on the display and output as QV.", "Wizard help text" ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, ((double)(100)), System.Drawing.Color.Black, System.Drawing.Color.Empty ), true , new string[]{"Parameters.SUP_SelectedElement_1"} 	);
 // The separator entry has an empty third argument where the other entries carry a GUID string. Its
 // text starts with a newline, which sets it off from the explanation above.
-retValue[2] = new StringMenuListItem( 0, new LocalizedString( "DeviceModelResources", "Element to outputWizardEmptyLine", "", "\n*    *    *", "Element to outputTest " ), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, ((double)(100)), System.Drawing.Color.Black, System.Drawing.Color.Empty ), true , new string[]{"Parameters.SUP_SelectedElement_1"} 	);
+retValue[2] = new StringMenuListItem( 0, new LocalizedString( "DeviceModelResources", "Element to outputWizardEmptyLine", "", "\n*    *    *", "Element to outputTest " ), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, ((double)(100)), System.Drawing.Color.Black, System.Drawing.Color.Empty ), true , new string[]{"Parameters.SUP_SelectedElement_1"} 	);
 return retValue;
 }
 }

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Infrastructure.Localization;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 	
 	/// <summary>
 	/// Help area for the current-output page. Its text groups follow the same parameter order as

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			base.OnParameterWritten(parameter, buttonType, success);
 			// This is a direct cast, not an "as" cast. A parameter that does not implement
 			// IDataObjectFlagsWritable throws InvalidCastException here instead of being skipped.
-			if (((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable)(parameter)).IsDeviceParameter)
+			if (((global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable)(parameter)).IsDeviceParameter)
 			{
 				// This blocks the calling thread for 2.5 seconds after every device parameter
 				// write. If that thread is the Windows Forms UI thread, the wizard stops
@@ -47,13 +47,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// 0 through Abort do not reset the buttons here.
 			if ((oldNumber == 0) && (newNumber == 0) && (!_IsInitializationOfButtonsDone))
 			{
-				this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-				this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-				this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-				this.Previous.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
-				this.Previous.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "26242035-29c6-9379-9dae-c695917ea296", "Previous", "-"));
-				this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-				this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+				this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+				this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+				this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+				this.Previous.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
+				this.Previous.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "26242035-29c6-9379-9dae-c695917ea296", "Previous", "-"));
+				this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+				this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 				this.Previous.Disable();
 				this.Next.Disable();
 				this.Abort.Disable();
@@ -76,14 +76,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// The argument order is fixed. Index 0 is the activation status, 1 is the bit mask, 2
 			// is the logon status, 3 is the LAN access command and 4 is the calendar format.
 			// Reordering the rule's arguments would break these casts.
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CACTIVATION_SEQUENCE_TRANSFER_CUSTODY_STATUS = _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject AMETHANE_ADDROTORS = _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AAIM_WSSLOGON_STATUS = _arguments[2] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject AAIM_WEBSERVER_LAN_ACCESS_CtrlCmds = _arguments[3] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject ACALENDAR_FORMAT_CURRENT_SELECTION = _arguments[4] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CACTIVATION_SEQUENCE_TRANSFER_CUSTODY_STATUS = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject AMETHANE_ADDROTORS = _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject AAIM_WSSLOGON_STATUS = _arguments[2] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject AAIM_WEBSERVER_LAN_ACCESS_CtrlCmds = _arguments[3] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject ACALENDAR_FORMAT_CURRENT_SELECTION = _arguments[4] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			
 
-			BrinoLin.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu CustodyTransferActivateSequence");
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Menu Item Visibility Dependencies of menu CustodyTransferActivateSequence");
 
             calcInfo.CheckArgument(CACTIVATION_SEQUENCE_TRANSFER_CUSTODY_STATUS);
             calcInfo.CheckArgument(AMETHANE_ADDROTORS);
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsSWCustodyAndCustodyTransferModeOff
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSWCustodyAndCustodyTransferModeOff started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSWCustodyAndCustodyTransferModeOff started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             // Page 0 is valid only when the status equals 33004 and bit 0x80 of the mask is set.
             // For example, a mask of 0x000000C0 passes, and 0x00000040 does not.
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsSWCustodyAndCustodyTransferModeOff
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSWCustodyAndCustodyTransferModeOff started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsSWCustodyAndCustodyTransferModeOff started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((CACTIVATION_SEQUENCE_TRANSFER_CUSTODY_STATUS.Value == 33004)
              && ((AMETHANE_ADDROTORS.Value & 0x00000080) == 0x00000080))
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedInAndNotWebsereverAccess
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedInAndNotWebsereverAccess started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedInAndNotWebsereverAccess started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             // Page 2 is valid only when the LAN access command is 0 and the logon status equals
             // 2509. Both must hold.
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             // Pages 3 to 5 and 7 to 11 all depend on one test: the logon status must equal 2509.
             // Changing this test for one page does not change it for the others.
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((AAIM_WSSLOGON_STATUS.Value) == 2509)
             {
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((AAIM_WSSLOGON_STATUS.Value) == 2509)
             {
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedInAnd12HourNotation
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedInAnd12HourNotation started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedInAnd12HourNotation started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             // Page 6 is valid when the calendar format is 226 or 268 and the logon status equals
             // 2509. With any other format, page 6 is invalid even when the logon status matches.
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((AAIM_WSSLOGON_STATUS.Value) == 2509)
             {
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((AAIM_WSSLOGON_STATUS.Value) == 2509)
             {
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((AAIM_WSSLOGON_STATUS.Value) == 2509)
             {
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((AAIM_WSSLOGON_STATUS.Value) == 2509)
             {
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             #region Dependency:IsPersonLoggedIn
 
-            BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
+            global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Dependency:IsPersonLoggedIn started to change menu item visibility from Online_CustodyTransferActivateSequence_1263636312_1904910005_1");
 
             if ((AAIM_WSSLOGON_STATUS.Value) == 2509)
             {
@@ -321,8 +321,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 					// The Next label is set again on every calculation of page 0, so it does not
 					// depend on the one-time setup in OnCurrentPageChanged.
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								// The jump happens only when button.Start is true. Calls for the
 								// same button where Start is false do not move the page.
 								if (button.Start)
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 // Abort on page 0 jumps to page 0, so the wizard stays on its
                                 // first page.
                                 JumpTo(0);
@@ -358,11 +358,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 					// The Cancel icon, label and tooltip are set again on every page. Every page
 					// then shows the same Cancel button, whatever the last page changed.
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 
                     // On page 1, Next starts disabled and is enabled only when the logon status
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     // This function prevents the na value from 
@@ -406,9 +406,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                                     
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0); break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 // Previous goes back through JumpToPrevious. Which page it lands
                                 // on depends on page validity, not always on this page number
                                 // minus one.
@@ -421,11 +421,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					// On pages 2 to 10, Next is always enabled, and a press with Start always
 					// advances with JumpToNext.
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
@@ -445,10 +445,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -458,11 +458,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -470,17 +470,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0); 
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -490,11 +490,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -502,17 +502,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -522,11 +522,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -534,17 +534,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -554,11 +554,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -566,17 +566,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -586,11 +586,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -598,17 +598,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -618,11 +618,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -630,17 +630,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -650,11 +650,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -662,17 +662,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -682,11 +682,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
 					this.Next.Show();
 					this.Next.Enable();
 
@@ -694,17 +694,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
 									JumpToNext();
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}
@@ -714,11 +714,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					this.Previous.Show();
 					this.Previous.Enable();
 
-					this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-					this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
-					this.Abort.SetHelp(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
-					this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
-					this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
+					this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+					this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "13201dbf-b5c6-9379-9dae-c6959171919f", "Cancel", "-"));
+					this.Abort.SetHelp(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "13201d1f-0a1b-9379-9dae-c6959171919f", "Cancel_TT", "-"));
+					this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+					this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next", "24bab0bf-b5c6-9379-9dae-c695917c95a9", "Next", "-"));
                     // Next is enabled and shown here and then disabled again below. The final
                     // enabled state depends only on the entry-condition check that follows.
                     this.Next.Enable();
@@ -741,7 +741,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					{
 						switch (button.Type)
 						{
-							case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
+							case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next):
 								if (button.Start)
 								{
                                     WriteParameterFlag = false;
@@ -766,12 +766,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                                     }
 								}
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Abort):
                                 // Abort on the last page also returns to page 0, the same as on
                                 // every other page.
                                 JumpTo(0);
                                 break;
-                            case (BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
+                            case (global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Previous):
                                 JumpToPrevious();
                                 break;
 						}

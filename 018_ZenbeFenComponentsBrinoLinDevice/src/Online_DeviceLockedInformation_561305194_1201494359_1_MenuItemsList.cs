@@ -7,7 +7,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-[assembly: ScriptResource("ZenbeFen.Components.BrinoLin.DeviceModel.Online_DeviceLockedInformation_561305194_1201494359_1_MenuItemsList", "Wizard/DeviceLockedInformation/Online_DeviceLockedInformation_561305194_1201494359_1_MenuItemsList.cs")]
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
-[assembly: ScriptResource("ZenbeFen.Components.BrinoLin.DeviceModel.Online_DeviceLockedInformation_HelpArea_561305194_1201494359_1_MenuItemsList", "Wizard/DeviceLockedInformation/Online_DeviceLockedInformation_HelpArea_561305194_1201494359_1_MenuItemsList.cs")]
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -13,12 +13,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// <summary>
 		/// Method for initializing the elements of the menu
 		/// </summary>
-        public EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
 			// This menu holds one nested menu and no parameters of its own, so its whole content
 			// comes from the referenced menu name, which must match exactly.
-			EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_DeviceManagement20_1394863203_859125477_1"),
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_DeviceManagement20_1394863203_859125477_1"),
 			};
 			// Returns a one-element array; an empty array here would leave the page blank.
 			return designTimeMenuList;

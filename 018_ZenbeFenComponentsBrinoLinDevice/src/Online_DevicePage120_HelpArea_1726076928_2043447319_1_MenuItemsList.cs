@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// <summary>Represents the menu list items</summary>
     // PROTECTED REGION ID(Online_DevicePage120_HelpArea_1726076928_2043447319_1_menulist_classlevel) ENABLED START
     // PROTECTED REGION END
-    [BrinoLinClassVersion("1.145.0.94")]
     internal class Online_DevicePage120_HelpArea_1726076928_2043447319_1_MenuItemsList : IEDDMenuItemsListProvider
     {
     

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			MenuListItem[] menuItems = new MenuListItem[22]{
 				new StringMenuListItem(0, 
 					new LocalizedString("DeviceModelResources", "Sensor_DiagBehaviourHeadline", "Diagnostic behavior sensor {1}", "no description available"), 
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
 				
 				new ParameterMenuListItem("DiagBehaviour_001_DeviceErrorSensor1_1", MenuListItemAttribute.BoldText),
 				new ParameterMenuListItem("DiagBehaviour_001_DeviceErrorSensor2_1", MenuListItemAttribute.BoldText),

@@ -15,9 +15,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // The method entry uses the same 150 by 20 size as the password-page methods. The
             // help-area name must match that provider class without the _MenuItemsList suffix.
-            return new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Local_DiagnosticList_1", 150, 20),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_DiagnoseListPage_HelpArea_1840925685_1679248633_1")};
+            return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Local_DiagnosticList_1", 150, 20),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_DiagnoseListPage_HelpArea_1840925685_1679248633_1")};
         }
     }
 }

@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
             // Fixed at two entries. Unlike the password help, neither entry carries a parameter
             // path, so both are shown as plain text.
-            BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] p = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
-            p[0] = new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagnoseList_OH", "4a99e193-71a2-803a-1720-435f527241dd", "Display of the currently pending diagnostic events.", "Wizard help text"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty));
+            global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] p = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+            p[0] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagnoseList_OH", "4a99e193-71a2-803a-1720-435f527241dd", "Display of the currently pending diagnostic events.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty));
             // Reuses the shared WizardEmptyLine key and id, so changing that resource also changes
             // the password help.
-            p[1] = new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "1d1d445b-f92a-11fa-8d87-99d9a9b3b699", " ", " "), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty));
+            p[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "1d1d445b-f92a-11fa-8d87-99d9a9b3b699", " ", " "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))), System.Drawing.Color.Empty));
             return p;
         }
     }

@@ -9,6 +9,7 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -30,8 +31,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
          // the same plain black font, with no fill color, at size 100.0.
          MenuListItem[] r = new MenuListItem[]
          {
-            new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","DiagnoseList_OH","80b793a4-3a5f-cd71-5569-706f505a4762","Display of the currently pending diagnostic events.","Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty)),
-            new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","WizardEmptyLine","07f70732-110f-2ffb-14f4-fa1129afa9b8"," ", " "), new Font(false, false, false, 100.0, Color.Black, Color.Empty))
+            new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","DiagnoseList_OH","80b793a4-3a5f-cd71-5569-706f505a4762","Display of the currently pending diagnostic events.","Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty)),
+            new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","WizardEmptyLine","07f70732-110f-2ffb-14f4-fa1129afa9b8"," ", " "), new Font(false, false, false, 100.0, Color.Black, Color.Empty))
          };
          return r;
       }

@@ -11,6 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	using System.Runtime.CompilerServices;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     // Menu Items
     internal class Online_DiagnosticSettingsPage20_HelpArea_2052596726_593001299_1_MenuItemsList : IEDDMenuItemsListProvider

@@ -13,6 +13,7 @@ using BrinoLin.Extension.Services;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     #region Assembly CoDIAEDD_Components_v4.xx,//Components//DeviceModel//Online_Display_1_1588490065_522732296_1_MenuItemsList.cs

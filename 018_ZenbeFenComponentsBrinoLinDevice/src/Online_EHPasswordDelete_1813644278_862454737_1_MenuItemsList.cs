@@ -17,12 +17,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             // The order here is the display order. The help-area name must match the help provider
             // class name without the _MenuItemsList suffix. Both methods use the same 150 by 20
             // size passed to MethodMenuListItem.
-            return new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordEnterOld_1"),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordFeedback_1"),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Local_BackResetPassword_1", 150, 20),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Local_CancelResetPassword_1", 150, 20),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordDelete_HelpArea_1813644278_862454737_1")};
+            return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordEnterOld_1"),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_PasswordFeedback_1"),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Local_BackResetPassword_1", 150, 20),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MethodMenuListItem("Parameters.Local_CancelResetPassword_1", 150, 20),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EHPasswordDelete_HelpArea_1813644278_862454737_1")};
         }
     }
 }

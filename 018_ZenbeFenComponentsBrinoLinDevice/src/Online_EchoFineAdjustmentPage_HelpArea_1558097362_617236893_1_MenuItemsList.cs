@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         public MenuListItem[] GetList()
         {
             return new MenuListItem[]{
-                new ImageMenuListItem(MenuListItemAttribute.HideWizardInformation, (MenuListItemAttribute)((int)MenuListItemAttribute.RenderImageGrip | (int)MenuListItemAttribute.DisableCaching), new BrinoLin.BasicDataTypes.DataObjectReferenceValue("EchoFineAdjustmentPage_1558097362_617236893_1_Image"), false)};
+                new ImageMenuListItem(MenuListItemAttribute.HideWizardInformation, (MenuListItemAttribute)((int)MenuListItemAttribute.RenderImageGrip | (int)MenuListItemAttribute.DisableCaching), new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("EchoFineAdjustmentPage_1558097362_617236893_1_Image"), false)};
         }
     }
 }

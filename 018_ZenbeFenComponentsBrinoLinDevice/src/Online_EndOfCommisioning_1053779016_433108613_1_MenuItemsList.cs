@@ -14,7 +14,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -35,16 +34,16 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardFinishText_OH", "000a2322-311a-33e6-e9f0-91a2c396bbbd",
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardFinishText_OH", "000a2322-311a-33e6-e9f0-91a2c396bbbd",
               "Wizard has been completely and successfully executed.", "Textparameter")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.FromArgb(0, 89, 122),System.Drawing.Color.Empty)
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.FromArgb(0, 89, 122),System.Drawing.Color.Empty)
 							),
 						
-						new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
 							"Online_EndOfCommisioning_HelpArea_1053779016_433108613_1") 
 			};
 

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Same bold colour as the settings page title, so the headings of both pages look
             // alike.
-            menuItems[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "0025262f-3105-c0a2-9574-999fc8bba9a6", "Wizard has been completely and successfully executed.", "Textparameter"), new EDDDataTypes.Font(true, false, false, 100, Color.FromArgb(0, 89, 122), Color.Empty));
+            menuItems[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "0025262f-3105-c0a2-9574-999fc8bba9a6", "Wizard has been completely and successfully executed.", "Textparameter"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100, Color.FromArgb(0, 89, 122), Color.Empty));
             menuItems[1] = new MenuMenuListItem("Online_EndOfCommisioning_HelpArea_1864496085_1201494359_1");
 
             return menuItems;

@@ -13,7 +13,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -33,12 +32,12 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(
 							0
 							,
-							(BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.MenuListItemAttribute_Fitting)
+							(global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.MenuListItemAttribute_Fitting)
 							,
-							new BrinoLin.BasicDataTypes.DataObjectReferenceValue("EndOfCommisioning_1053779016_433108613_1_Image")
+							new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("EndOfCommisioning_1053779016_433108613_1_Image")
 							,
 							false
                             )

@@ -17,11 +17,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
 		{			
 			// Two slots: the message and the help area reference.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[2];
 			// The message uses an explicit RGB colour (0, 89, 122) instead of black and is tied to
 			// no parameter, so it is shown for the page as a whole.
-			EDDMenuItemsList[0]=new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "0a25182f-3105-c0a2-9574-999fc8bba9a6", "Wizard has been completely and successfully executed.", "Textparameter"), new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, (double) 100.0, Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), Color.Empty));	
-			EDDMenuItemsList[1]=new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EndOfHeartbeat_HelpArea_1700145990_733475202_1");
+			EDDMenuItemsList[0]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "0a25182f-3105-c0a2-9574-999fc8bba9a6", "Wizard has been completely and successfully executed.", "Textparameter"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, (double) 100.0, Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), Color.Empty));	
+			EDDMenuItemsList[1]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_EndOfHeartbeat_HelpArea_1700145990_733475202_1");
 			return EDDMenuItemsList;
 		}
 	}

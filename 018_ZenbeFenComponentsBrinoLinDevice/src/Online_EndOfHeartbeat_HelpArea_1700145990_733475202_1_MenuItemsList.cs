@@ -17,9 +17,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{			
 			// The array initializer sizes itself, so adding an item here needs no separate count
 			// to be kept in step.
-			return new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]
+			return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			{
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, (BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute) 64, new BrinoLin.BasicDataTypes.DataObjectReferenceValue("EndOfHeartbeat_1700145990_733475202_1_Image"), false)
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, (global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute) 64, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("EndOfHeartbeat_1700145990_733475202_1_Image"), false)
 			}
 			;
 		}		

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Menu list for the last wizard step. It shows a single closing message.

@@ -4,6 +4,7 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 

@@ -17,7 +17,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
 
-using CommonDeviceModelResources = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommonDeviceModelResources;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -16,10 +16,10 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 
-using CommonDeviceModelResources = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.CommonDeviceModelResources;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

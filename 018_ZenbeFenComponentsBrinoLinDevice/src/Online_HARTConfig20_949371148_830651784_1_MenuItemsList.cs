@@ -13,12 +13,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// <summary>
 		/// Method for initializing the elements of the menu
 		/// </summary>
-        public EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
 			// Holds a single nested HART menu. The referenced name must match exactly, because it
 			// is the only content of the page.
-			EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_HARTConfig20_1714084359_949371148_1"),
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_HARTConfig20_1714084359_949371148_1"),
 			};
 			// Returns a one-element array, built anew on each call.
 			return designTimeMenuList;

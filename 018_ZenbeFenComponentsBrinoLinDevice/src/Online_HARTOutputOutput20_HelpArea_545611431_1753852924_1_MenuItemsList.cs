@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using System.Drawing;
     using global::BrinoLin.Infrastructure.Localization;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Wizard help texts for assigning measured variables to the four HART dynamic variables PV,

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Infrastructure.Localization;
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Help area for the buildup detection page, returned by the last entry of that page's list.

@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "HART short tag",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "HO_Tag_1" }
                               ),
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Defines the short tag for the measuring point.\n\n\nMaximum length: 8 characters\nAllowed characters: A-Z, 0-9, certain special characters",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "HO_Tag_1" }
                               ),
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "HART short tagTest "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "HO_Tag_1" }
                               ),
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Device tag",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "HO_LongTag_1" }
                               ),
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Enter a unique name for the measuring point to identify the device quickly within the plant.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "HO_LongTag_1" }
                               ),
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Device tagTest "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "HO_LongTag_1" }
                               ),
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Loop current mode",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "STDCO_LoopCurrentMode_1" }
                               ),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "If Loop current mode is disabled, Multi-drop communication mode is activated. Multi-drop is a HART digital communication mode where multiple devices may share the same pair of wires for power and communications.\nIn this mode the output current is fixed.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "STDCO_LoopCurrentMode_1" }
                               ),
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Loop current modeTest "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "STDCO_LoopCurrentMode_1" }
                               )

@@ -32,48 +32,48 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new ColumnbreakMenuListItem(0), // Forces a menu column break.
 				new StringMenuListItem(// Tip: Use the generator for localization and rename variable names.
 					0,
-					new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PlantOperator", "7f6c8483-8fa2-65df-c21f-110af8110af2", "Plant operator",
+					new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PlantOperator", "7f6c8483-8fa2-65df-c21f-110af8110af2", "Plant operator",
 						"Wizard help text"),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,// Boolean = False sets string item default to normal font size 
 					new[]{"Parameters.Dev_CustomerName_1"} // Builds a variable dependency and rebuilds the variable content during changes of parameters listed
 				),
 				new StringMenuListItem(// Tip: Use the generator for localization and rename variable names.
 					0,
-					new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PlantOperator_OH", "e3e9e513-dc09-c57d-9e7c-9d5e498c5888", "",
+					new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PlantOperator_OH", "e3e9e513-dc09-c57d-9e7c-9d5e498c5888", "",
 						"Wizard help text"),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,// Boolean = False sets string item default to normal font size 
 					new[]{"Parameters.Dev_CustomerName_1"} // Builds a variable dependency and rebuilds the variable content during changes of parameters listed
 				),
 				new StringMenuListItem(// Tip: Use the generator for localization and rename variable names.
 					0,
-					new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Plant operatorWizardEmptyLine", "", "\n*    *    *",
+					new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Plant operatorWizardEmptyLine", "", "\n*    *    *",
 						"Plant operatorTest "),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,// Boolean = False sets string item default to normal font size 
 					new[]{"Parameters.Dev_CustomerName_1"} // Builds a variable dependency and rebuilds the variable content during changes of parameters listed
 				),
 				new StringMenuListItem(// Tip: Use the generator for localization and rename variable names.
 					0,
-					new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Location", "7e751222-1b33-f2df-c21f-0d0dfa040a0d", "Location",
+					new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Location", "7e751222-1b33-f2df-c21f-0d0dfa040a0d", "Location",
 						"Wizard help text"),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty),
 					true,// Boolean = False sets string item default to normal font size 
 					new[]{"Parameters.Dev_PlantSection_1"} // Builds a variable dependency and rebuilds the variable content during changes of parameters listed
 				),
 				new StringMenuListItem(// Tip: Use the generator for localization and rename variable names.
 					0,
-					new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Location_OH", "f1bcd3d7-939e-6837-5678-a06049836081",
+					new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Location_OH", "f1bcd3d7-939e-6837-5678-a06049836081",
 						"Enter the location where the measuring device is mounted. Information appears in the verification report.", "Wizard help text"),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,// Boolean = False sets string item default to normal font size 
 					new[]{"Parameters.Dev_PlantSection_1"} // Builds a variable dependency and rebuilds the variable content during changes of parameters listed
 				),
 				new StringMenuListItem(// Tip: Use the generator for localization and rename variable names.
 					0,
-					new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LocationWizardEmptyLine", "", "\n*    *    *", "LocationTest "),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
+					new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LocationWizardEmptyLine", "", "\n*    *    *", "LocationTest "),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty),
 					true,// Boolean = False sets string item default to normal font size 
 					new[]{"Parameters.Dev_PlantSection_1"} // Builds a variable dependency and rebuilds the variable content during changes of parameters listed
 				),

@@ -17,13 +17,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             // The sub-menus are listed in order from status, through the baseline signal and
             // noise, diagnostic behaviour and activation, to finish. Moving an entry changes where
             // that step appears.
-            return new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDStatus_1842622695_1826547065_1"),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDBaselineSignal_539348868_1826547065_1"),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDBaselineSignalNoise_505651252_1826547065_1"),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDDiagnosticBehaviour_2126056681_1826547065_1"),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDActivateDeactivate_1213223329_1826547065_1"),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDFinish_884821335_1826547065_1")};
+            return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDStatus_1842622695_1826547065_1"),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDBaselineSignal_539348868_1826547065_1"),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDBaselineSignalNoise_505651252_1826547065_1"),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDDiagnosticBehaviour_2126056681_1826547065_1"),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDActivateDeactivate_1213223329_1826547065_1"),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SSDFinish_884821335_1826547065_1")};
         }
     }
 }

@@ -13,7 +13,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -32,13 +31,13 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SSD_SSDActive_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
 							"Online_Record_StatusDetails_1787986880_1062372958_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SSD_BaselineBuildCounter_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
 							"Online_HeartbeatSSD_HelpArea_1062372958_1450667891_1") 
 			};
 

@@ -14,7 +14,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -39,63 +38,63 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "HeartbeatMonitoringSSD","5b44907d-a07c-8754-3372-43718d8a7f68","SSD: Statistical Sensor Diagnostics","Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "HeartbeatMonitoringSSD","5b44907d-a07c-8754-3372-43718d8a7f68","SSD: Statistical Sensor Diagnostics","Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SSD_SSDActive_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSDActive_OH", "a8a292b0-9a6f-771c-3c4e-6571818e6162",
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSDActive_OH", "a8a292b0-9a6f-771c-3c4e-6571818e6162",
               "Enable or disable SSD.\n\nAfter selecting \"Disable\", no statistical sensor diagnosis takes place. No diagnostic messages are output.", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SSD_SSDActive_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSD: Statistical Sensor DiagnosticsWizardEmptyLine", "", "\n*    *    *","SSD: Statistical Sensor DiagnosticsTest ")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSD: Statistical Sensor DiagnosticsWizardEmptyLine", "", "\n*    *    *","SSD: Statistical Sensor DiagnosticsTest ")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SSD_SSDActive_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSDBaselineCounter","5b4f859e-9651-8d55-3274-4a6309071935","Counter Baseline creation SSD","Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSDBaselineCounter","5b4f859e-9651-8d55-3274-4a6309071935","Counter Baseline creation SSD","Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SSD_BaselineBuildCounter_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSDBaselineBuildCounter_OH","26e55a59-285b-660d-2809-28d7b710f906","Specifies how often the baseline has been rebuilt.","Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SSDBaselineBuildCounter_OH","26e55a59-285b-660d-2809-28d7b710f906","Specifies how often the baseline has been rebuilt.","Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SSD_BaselineBuildCounter_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Counter Baseline creation SSDWizardEmptyLine", "", "\n*    *    *","Counter Baseline creation SSDTest ")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Counter Baseline creation SSDWizardEmptyLine", "", "\n*    *    *","Counter Baseline creation SSDTest ")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SSD_BaselineBuildCounter_1"     }

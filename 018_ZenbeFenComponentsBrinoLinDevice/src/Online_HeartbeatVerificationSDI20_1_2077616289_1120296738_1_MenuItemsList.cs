@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     new MethodMenuListItem("Parameters.Local_StartHBVerification_1", 150, 20),
                     new ParameterMenuListItem("RENTARIX_UTCTimeString_1"),
                     new ParameterMenuListItem("RENTARIX_OperationHours_1"),
-                    new ParameterMenuListItem("RENTARIX_VerificationOverallResult_1", ((BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(128))),
+                    new ParameterMenuListItem("RENTARIX_VerificationOverallResult_1", ((global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(128))),
                     new ParameterMenuListItem("HBT_VerificationStatus_1"),
                     new MenuMenuListItem("Online_HeartbeatVerificationSDI20_1_HelpArea_2077616289_1120296738_1")};
         }

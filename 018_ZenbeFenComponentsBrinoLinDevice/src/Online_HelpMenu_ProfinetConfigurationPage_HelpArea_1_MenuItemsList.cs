@@ -25,56 +25,56 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_PROFINETDeviceName", "", "PROFINET device name", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PNIO_NameOfStation_1" }
 				) ,
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_NameOfStationLong_OH", "", "Up to 240 characters are allowed.\nThe following syntax must be used:\n- 1 or more identifiers, separated with [.]\n- Identifier length is 1 to 63 characters\n- Identifier consists of [a-z 0-9] only lowercase letters and numbers allowed.", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PNIO_NameOfStation_1" }
 				) ,
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_ParameterChangeAcknowledgeMode", "", "Parameter change acknowledge mode", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PHYPNI_UpdateEventMode_1" }
 				) ,
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_ParameterChangeAcknowledgeMode_OH", "", "Select how to acknowledge the displayed flag when changing the device configuration:\n- \"Auto acknowledge\": the flag disappears automatically after 20 seconds.\n- \"Manual acknowledge\": the flag must be acknowledged manually.\n", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PHYPNI_UpdateEventMode_1" }
 				) ,
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_AcknowledgeParameterChange", "", "Acknowledge parameter change", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PHYPNI_UpdateEventAcknowledge_1" }
 				) ,
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_AcknowledgeParameterChange_OH", "", "If the Option \"Manual acknowledge\" is selected as the acknowledgement type, then a parameter change must be acknowledged with the \"Reset update event flag\" option.", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PHYPNI_UpdateEventAcknowledge_1" }
 				) ,
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_Descriptor_PI", "", "Descriptor", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PHYPNI_IMDescriptor_1" }
 				) ,
 			new StringMenuListItem(
 				0,
 				new LocalizedString( "DeviceModelResources", "T_Text_Descriptor_PI_TT", "", "Enter a description for the measuring point", "Wizard help text", new object[0] ),
-				new EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
+				new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100, Color.Black, Color.Empty ),
 				true,
 				new string[] { "Parameters.PHYPNI_IMDescriptor_1" }
 				)

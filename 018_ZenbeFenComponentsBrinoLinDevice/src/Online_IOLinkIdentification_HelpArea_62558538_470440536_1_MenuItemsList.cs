@@ -2,6 +2,7 @@ using global::BrinoLin.Infrastructure.Localization;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

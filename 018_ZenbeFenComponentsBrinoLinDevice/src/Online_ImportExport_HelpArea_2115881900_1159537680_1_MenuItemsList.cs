@@ -4,6 +4,7 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -13,17 +14,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     public MenuListItem[] GetList()
     {
       MenuListItem[] menuListItems = new MenuListItem[5];
-      menuListItems[0] = new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ImportExport_Page_OH", "b2d734b5-94b7-8e9e-3e3e-4629336c4a7b", "Use the Import/Export functionality to import or export data, e.g. to generate a report.", "Wizard help text", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
-      menuListItems[1] = new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "f12b26f9-3a31-3342-f6fb-0ff98fb6b2c9", " ", " ", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
-      menuListItems[2] = new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CreateConfigurationReport", "befc8a83-a095-8953-763f-7d69589e9161", "Create configuration report ", "Wizard help text", new object[0]), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]
+      menuListItems[0] = new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ImportExport_Page_OH", "b2d734b5-94b7-8e9e-3e3e-4629336c4a7b", "Use the Import/Export functionality to import or export data, e.g. to generate a report.", "Wizard help text", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+      menuListItems[1] = new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "f12b26f9-3a31-3342-f6fb-0ff98fb6b2c9", " ", " ", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+      menuListItems[2] = new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CreateConfigurationReport", "befc8a83-a095-8953-763f-7d69589e9161", "Create configuration report ", "Wizard help text", new object[0]), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]
       {
         "Parameters.Local_DocumentationParameterReport_1"
       });
-      menuListItems[3] = new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CreateConfigurationReport_OH", "9aadc09f-9474-4568-0c46-41ee5b635863", "Generates the configuration report in the PDF format. This report documents the device configuration.", "Wizard help text", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]
+      menuListItems[3] = new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CreateConfigurationReport_OH", "9aadc09f-9474-4568-0c46-41ee5b635863", "Generates the configuration report in the PDF format. This report documents the device configuration.", "Wizard help text", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]
       {
         "Parameters.Local_DocumentationParameterReport_1"
       });
-      menuListItems[4] = new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Create configuration report WizardEmptyLine", "", "\n*    *    *", "Create configuration report Test ", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]
+      menuListItems[4] = new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Create configuration report WizardEmptyLine", "", "\n*    *    *", "Create configuration report Test ", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]
       {
         "Parameters.Local_DocumentationParameterReport_1"
       });

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	using global::BrinoLin.Infrastructure;
 	using global::BrinoLin.Infrastructure.Localization;
 	using System.Drawing;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 	/// <summary>

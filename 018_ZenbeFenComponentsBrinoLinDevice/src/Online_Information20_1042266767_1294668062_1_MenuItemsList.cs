@@ -13,7 +13,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -31,7 +30,7 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
 							"Online_Information20_1104457382_1042266767_1") 
 			};
 

@@ -11,6 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
    using global::BrinoLin.Infrastructure.Localization;
 
    using System.ComponentModel.Composition;
+   using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
    /// <summary>
    /// Builds the help area shown beside the device information menu. Each parameter gets a block of
    /// three entries: a bold title, a plain help text and a separator line.

@@ -6,6 +6,7 @@ using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Extension.Services;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	/// <summary>

@@ -13,7 +13,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -32,11 +31,11 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"PRES_AssignScaledVariable_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"PRES_PressureDamping_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
 							"Online_MeasAdjustsPV_HelpArea_1026310871_433108613_1") 
 			};
 

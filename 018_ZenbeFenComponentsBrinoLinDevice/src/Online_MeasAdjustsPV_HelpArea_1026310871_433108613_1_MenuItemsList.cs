@@ -14,7 +14,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -35,33 +34,33 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Damping","5de21c30-310e-1edf-c300-d5fe32352130","Damping","Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Damping","5de21c30-310e-1edf-c300-d5fe32352130","Damping","Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.PRES_PressureDamping_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DampingExtended_OH", "d2c903e4-f1e5-f6a7-c5e0-cdbba8e08aa5",
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DampingExtended_OH", "d2c903e4-f1e5-f6a7-c5e0-cdbba8e08aa5",
               "The damping is effective before the measured value is further processed, i.e., before the following processes:\n- Scaling\n- Limit value monitoring \n- Forwarding to display\n- Forwarding to Analog Input Block\n\nNote:\nThe Analog Input Block has its own \"Damping\" parameter. In the measurement chain, only one of the two attenuation parameters shall have a value other than 0.\nOtherwise, the signal will be attenuated several times.\n\n", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.PRES_PressureDamping_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DampingWizardEmptyLine", "", "\n*    *    *","DampingTest ")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DampingWizardEmptyLine", "", "\n*    *    *","DampingTest ")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.PRES_PressureDamping_1"     }

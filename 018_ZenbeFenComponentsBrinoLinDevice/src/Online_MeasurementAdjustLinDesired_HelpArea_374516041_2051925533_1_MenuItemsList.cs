@@ -10,6 +10,7 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Services;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -32,9 +33,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
          // to the same parameter.
          MenuListItem[] r = new MenuListItem[]
          {
-            new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","DoYouNeedALinearizedVariable","c3b1bbd3-e9dc-8c45-2572-3f8783988371","Is a linearization required?","Wizard help text"), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new String[] {"Parameters.Local_DoYouNeedALinearizedVariable_1"}),
-            new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","DoYouNeedALinearizedVariable_OH","865b7ec1-c981-9141-3820-4d2e467a266d","The linearization typically calculates the volume present in the container based on the container shape and the measured level.\n\n\"Yes\"\nIn the steps that follow, the linearization is configured in one of the following ways:\n- Selection of a predefined container shape\n- Import of an existing linearization table\n- Input of a new linearization table\n\n\n\"No\"\nNo linearization is configured.\n\"None\" is set as the \"Linearization type\".","Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] {"Parameters.Local_DoYouNeedALinearizedVariable_1"}),
-            new StringMenuListItem(0, new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Is a linearization required?WizardEmptyLine","","\n*    *    *","Is a linearization required?Test "), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] {"Parameters.Local_DoYouNeedALinearizedVariable_1"})
+            new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","DoYouNeedALinearizedVariable","c3b1bbd3-e9dc-8c45-2572-3f8783988371","Is a linearization required?","Wizard help text"), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new String[] {"Parameters.Local_DoYouNeedALinearizedVariable_1"}),
+            new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","DoYouNeedALinearizedVariable_OH","865b7ec1-c981-9141-3820-4d2e467a266d","The linearization typically calculates the volume present in the container based on the container shape and the measured level.\n\n\"Yes\"\nIn the steps that follow, the linearization is configured in one of the following ways:\n- Selection of a predefined container shape\n- Import of an existing linearization table\n- Input of a new linearization table\n\n\n\"No\"\nNo linearization is configured.\n\"None\" is set as the \"Linearization type\".","Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] {"Parameters.Local_DoYouNeedALinearizedVariable_1"}),
+            new StringMenuListItem(0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources","Is a linearization required?WizardEmptyLine","","\n*    *    *","Is a linearization required?Test "), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new String[] {"Parameters.Local_DoYouNeedALinearizedVariable_1"})
          };
          return r;
       }

@@ -21,13 +21,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The refresh action sits beside the level value so the user can search for signals
             // again before choosing.
             List[1] = new MethodMenuListItem("Parameters.Local_RecalculateEchoDistances_1", 150u, 20u);
-            List[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SelectCorrectLevelX", "fefbf742-1807-35e8-03f2-9593d393c1c1", "Select the correct level @1", "Textparameter", new object[0]), new EDDDataTypes.EDDDataTypes.Font(true, false, false, 100d, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+            List[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SelectCorrectLevelX", "fefbf742-1807-35e8-03f2-9593d393c1c1", "Select the correct level @1", "Textparameter", new object[0]), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100d, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
             List[3] = new ParameterMenuListItem("LE_EchoLevel1_1");
             List[4] = new ParameterMenuListItem("LE_EchoLevel2_1");
             List[5] = new ParameterMenuListItem("LE_EchoLevel3_1");
             List[6] = new ParameterMenuListItem("LE_EchoLevel4_1");
             List[7] = new ParameterMenuListItem("LE_EchoLevel5_1");
-            List[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SkipLevelUnknown", "e105003c-3b19-2d83-9c97-a07cc4c6b7bb", "Skip (Level unknown)", "Textparameter", new object[0]), new EDDDataTypes.EDDDataTypes.Font(true, false, false, 100d, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+            List[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SkipLevelUnknown", "e105003c-3b19-2d83-9c97-a07cc4c6b7bb", "Skip (Level unknown)", "Textparameter", new object[0]), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100d, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
             // Items after this line go into the second column. Both columns are aligned row by
             // row.
             List[9] = new ColumnbreakMenuListItem(0);

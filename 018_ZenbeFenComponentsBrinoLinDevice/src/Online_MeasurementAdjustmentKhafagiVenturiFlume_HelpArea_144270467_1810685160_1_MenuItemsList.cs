@@ -9,6 +9,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.BasicDataTypes;
 	using System.Drawing;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 	/// <summary>
 	/// Represents a Menu with Items, that combines parameters, images, text etc.

@@ -13,7 +13,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -32,19 +31,19 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SU_Pressure_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SU_DecimalPlacesPressure_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SU_Temperature_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SU_ScaledVariableUnit_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SU_ScaledVariableCustomUnitText_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SU_DecimalPlacesScaledVariable_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem(
 							"Online_MeasuringUnits_HelpArea_1072544140_1473917515_1") 
 			};
 

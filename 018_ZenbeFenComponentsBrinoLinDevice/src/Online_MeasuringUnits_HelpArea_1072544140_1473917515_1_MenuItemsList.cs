@@ -15,7 +15,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -40,126 +39,126 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlacesPressure", "62338891-9473-9130-3665-49769da08a23", "Decimal places pressure", "Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlacesPressure", "62338891-9473-9130-3665-49769da08a23", "Decimal places pressure", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_DecimalPlacesPressure_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "18eed9ef-05da-f48f-d7ad-e0c3df0304fc",
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "18eed9ef-05da-f48f-d7ad-e0c3df0304fc",
               "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_DecimalPlacesPressure_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Decimal places pressureWizardEmptyLine", "", "\n*    *    *","Decimal places pressureTest ")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Decimal places pressureWizardEmptyLine", "", "\n*    *    *","Decimal places pressureTest ")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_DecimalPlacesPressure_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemperatureUnit", "575791a2-9663-8c49-3800-e50332351d34", "Temperature unit", "Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemperatureUnit", "575791a2-9663-8c49-3800-e50332351d34", "Temperature unit", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_Temperature_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemperatureUnitNew_OH", "d0caef04-19eb-fd76-b1e9-cebcc69c86a6",
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemperatureUnitNew_OH", "d0caef04-19eb-fd76-b1e9-cebcc69c86a6",
               "Select the temperature unit.", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_Temperature_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Temperature unitWizardEmptyLine", "", "\n*    *    *","Temperature unitTest ")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Temperature unitWizardEmptyLine", "", "\n*    *    *","Temperature unitTest ")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_Temperature_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ScaledVariableUnit", "4c448e99-9270-8a45-196e-4e7526311d26", "Scaled variable unit", "Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ScaledVariableUnit", "4c448e99-9270-8a45-196e-4e7526311d26", "Scaled variable unit", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_ScaledVariableUnit_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ScaledVariableUnit_OH", "330b3b49-0ccf-e69d-cdd3-b9d7e6f1e6ea",
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ScaledVariableUnit_OH", "330b3b49-0ccf-e69d-cdd3-b9d7e6f1e6ea",
               "Use \"Free text\", first selection, if the desired unit is not available in the selection list. It is possible to define a customer specific unit with another parameter.", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_ScaledVariableUnit_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Scaled variable unitWizardEmptyLine", "", "\n*    *    *","Scaled variable unitTest ")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Scaled variable unitWizardEmptyLine", "", "\n*    *    *","Scaled variable unitTest ")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_ScaledVariableUnit_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlacesScaledVariable", "cb94eafd-f973-9133-2761-42688c848695", "Decimal places scaled variable", "Wizard help text")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlacesScaledVariable", "cb94eafd-f973-9133-2761-42688c848695", "Decimal places scaled variable", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)true,(bool)false,(bool)true,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_DecimalPlacesScaledVariable_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "311b6251-773d-3cd5-afc5-c8c7e2f0ebd1",
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "311b6251-773d-3cd5-afc5-c8c7e2f0ebd1",
               "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_DecimalPlacesScaledVariable_1"     }
 						),
-						new BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.StringMenuListItem(
 							0
 							,
-							new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Decimal places scaled variableWizardEmptyLine", "", "\n*    *    *","Decimal places scaled variableTest ")
+							new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Decimal places scaled variableWizardEmptyLine", "", "\n*    *    *","Decimal places scaled variableTest ")
 							,
-							new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
+							new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font((bool)false,(bool)false,(bool)false,(double)100.0,System.Drawing.Color.Black,System.Drawing.Color.Empty),
 							true,
 							new string[] {
                  				"Parameters.SU_DecimalPlacesScaledVariable_1"     }

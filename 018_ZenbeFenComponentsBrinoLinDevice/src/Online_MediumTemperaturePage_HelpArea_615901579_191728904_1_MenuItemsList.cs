@@ -4,6 +4,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 
 using System.Resources;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	#region << Online_MediumTemperaturePage_HelpArea_615901579_191728904_1_MenuItemsList class >>

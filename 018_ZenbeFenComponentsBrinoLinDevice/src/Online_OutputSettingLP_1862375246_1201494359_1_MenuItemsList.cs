@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // "@1" and "@2" are placeholders in the title, filled in wherever the string is
             // formatted, not here.
-            menuItems[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CurrentOutputXY_1", "f20611ec-edb4-d195-9fa2-7fa6d3b8b6c6", "Current output @1@2", "Textparameter"), new EDDDataTypes.Font(true, false, false, 100, Color.FromArgb(0, 89, 122), Color.Empty));
+            menuItems[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CurrentOutputXY_1", "f20611ec-edb4-d195-9fa2-7fa6d3b8b6c6", "Current output @1@2", "Textparameter"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 100, Color.FromArgb(0, 89, 122), Color.Empty));
             // Names here are bare parameter names, while the help entries bind to the same names
             // under a "Parameters." prefix.
             menuItems[1] = new ParameterMenuListItem("STDCO_ProcessVariableOutputCurrent_1");

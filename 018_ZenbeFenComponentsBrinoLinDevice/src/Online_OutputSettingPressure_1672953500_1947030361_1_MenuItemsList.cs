@@ -18,15 +18,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{			
 			// Six slots: five parameters plus the help area reference; the size must change with
 			// the entries.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[6];
-			EDDMenuItemsList[0]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_LowerRangeValueOutput_1");
-			EDDMenuItemsList[1]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_UpperRangeValueOutput_1");
-			EDDMenuItemsList[2]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SP_Pressure1LowerRangeLimit_1");
-			EDDMenuItemsList[3]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SP_Pressure1UpperRangeLimit_1");
-			EDDMenuItemsList[4]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SP_Pressure1MinSpan_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[6];
+			EDDMenuItemsList[0]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_LowerRangeValueOutput_1");
+			EDDMenuItemsList[1]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_UpperRangeValueOutput_1");
+			EDDMenuItemsList[2]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SP_Pressure1LowerRangeLimit_1");
+			EDDMenuItemsList[3]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SP_Pressure1UpperRangeLimit_1");
+			EDDMenuItemsList[4]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SP_Pressure1MinSpan_1");
 			// The help area is referenced by its menu name, which must match the name the help
 			// area class is registered under, including the numeric suffixes.
-			EDDMenuItemsList[5]=new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputSettingPressure_HelpArea_1672953500_1947030361_1");
+			EDDMenuItemsList[5]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_OutputSettingPressure_HelpArea_1672953500_1947030361_1");
 			return EDDMenuItemsList;
 		}
 	}

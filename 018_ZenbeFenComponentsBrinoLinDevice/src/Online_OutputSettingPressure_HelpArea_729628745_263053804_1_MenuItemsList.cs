@@ -8,6 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 			
 	/// <summary>
 	/// Help area for the current output range page: two images, then five parameter blocks, each

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		public override void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button)
 		{		
 			
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject HeartbeatVerification = _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject HeartbeatVerification = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject;
 			EDDEnumerated16DataObject Parameter = _arguments[1] as EDDEnumerated16DataObject;
 			EDDEnumerated16DataObject Unit = _arguments[2] as EDDEnumerated16DataObject;
 			EDDU64DataObject DateTime = _arguments[3] as EDDU64DataObject;

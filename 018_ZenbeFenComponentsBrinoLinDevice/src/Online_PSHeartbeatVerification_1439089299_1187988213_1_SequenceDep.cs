@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                         UInt64 RTDT_W_ExpValue = exp.HBTRUTCDateTime(RTDT_W_Value);
                                                 if(((HB2RealTimeDisplay_UTCDateTime.Max >= RTDT_W_ExpValue) && (HB2RealTimeDisplay_UTCDateTime.Min <= RTDT_W_ExpValue)))
                         {
-                                                               base.WriteParameter(HB2RealTimeDisplay_UTCDateTime, new BrinoLin.Extension.DataTypes.U64Value(RTDT_W_ExpValue), BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next);
+                                                               base.WriteParameter(HB2RealTimeDisplay_UTCDateTime, new global::BrinoLin.Extension.DataTypes.U64Value(RTDT_W_ExpValue), global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next);
                                                                WriteParameterFlag = true;
                         }
                         }
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                                                   // 1429 whenever it is writable.
                                                   if(((HeartbeatVerification_Mode.Value==(UInt16)(3817)) && (Is_HBResponseReceived.IsDeviceWritable)))
                        {
-                                                               base.WriteParameter(Is_HBResponseReceived, new BrinoLin.BasicDataTypes.U16Value((UInt16) 1429), BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next);
+                                                               base.WriteParameter(Is_HBResponseReceived, new global::BrinoLin.BasicDataTypes.U16Value((UInt16) 1429), global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType.Next);
                                                                WriteParameterFlag = true;
                         }
                                                   if ((! this._preventRecursion))

@@ -8,7 +8,6 @@ using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-    [global::BrinoLin.Extension.Frameworks.DataObjects.RegisterForPatching()]
     public class Online_PSResult_HelpArea_194749672_1353375631_1_MenuItemsList_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)

@@ -11,6 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
    using global::BrinoLin.Infrastructure.Localization;
 
    using System.ComponentModel.Composition;
+   using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
    /// <summary>
    /// Help area for the proof test step that simulates the alarm current. The guidance lines come
    /// first, then blocks of title, help text and separator for each prompt.

@@ -7,6 +7,7 @@ using global::BrinoLin.BasicDataTypes;
 using global::BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     ///     Menu items list class for object Online_PSSILProofVisualInspection_HelpArea_1100053707_537321620_1.

@@ -4,6 +4,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 
 using System.Resources;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	#region << Online_ReCalibration20_HelpArea_591551605_1526315365_1_MenuItemsList class >>

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// <summary>Represents the menu list items</summary>
     // PROTECTED REGION ID(Online_Record_ENPDeviceOrderCodeAPS_1688294657_1726076928_1_menulist_classlevel) ENABLED START
     // PROTECTED REGION END
-    [BrinoLinClassVersion("1.145.0.94")]
     internal class Online_Record_ENPDeviceOrderCodeAPS_1688294657_1726076928_1_MenuItemsList : IEDDMenuItemsListProvider
     {
     

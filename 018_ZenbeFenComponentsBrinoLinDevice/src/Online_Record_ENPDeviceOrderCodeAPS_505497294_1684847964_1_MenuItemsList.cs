@@ -17,10 +17,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() 
 		{			
 			// Three slots, one for each order code parameter.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[3];
-			EDDMenuItemsList[0]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS1_1");
-			EDDMenuItemsList[1]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS2_1");
-			EDDMenuItemsList[2]=new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS3_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] EDDMenuItemsList = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[3];
+			EDDMenuItemsList[0]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS1_1");
+			EDDMenuItemsList[1]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS2_1");
+			EDDMenuItemsList[2]=new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceOrderCodeAPS3_1");
 			return EDDMenuItemsList;
 		}
 	}

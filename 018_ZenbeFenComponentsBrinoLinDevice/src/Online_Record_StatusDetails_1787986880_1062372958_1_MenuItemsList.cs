@@ -13,7 +13,6 @@ using System.Xml.XPath;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 
 
 	/// <summary>
@@ -31,11 +30,11 @@ using DataType = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.DataType;
 			{
 				
 			
-						new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+						new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SSD_MonitoringSystemStatus_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SSD_MonitoringSignalStatus_1") ,
-  				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
+  				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(
 							"SSD_MonitoringSignalNoiseStatus_1") 
 			};
 

@@ -26,14 +26,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         // Only the 0 to 0 transition starts the wizard, since a single page is the only one there
         // is.
         if (oldNumber == 0 && newNumber == 0 && !_IsInitializationOfButtonsDone) {
-                this.Abort.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
-                this.Abort.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "Cancel", "-"));
-                this.Previous.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
-                this.Previous.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "Previous", "-"));
-                this.Next.SetIcon(new BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
+                this.Abort.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "FMCS_failure.gif"));
+                this.Abort.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "Cancel", "-"));
+                this.Previous.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Previous.gif"));
+                this.Previous.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Previous", "Previous", "-"));
+                this.Next.SetIcon(new global::BrinoLin.Infrastructure.Localization.LocalizedImage("ImageResources", "Next.gif"));
                 // Next is relabelled Restart device, so pressing it performs the restart instead
                 // of moving to another page.
-                this.Next.SetLabel(new BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RestartDevice", "Restart device", "no description available"));
+                this.Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RestartDevice", "Restart device", "no description available"));
 
                 // Previous and Cancel stay disabled, leaving Restart device as the only way on.
                 this.Previous.Disable();

@@ -7,6 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     /// <summary>
     /// Final page of the setup wizard. It shows a completion message and then the help area that
     /// holds the image.

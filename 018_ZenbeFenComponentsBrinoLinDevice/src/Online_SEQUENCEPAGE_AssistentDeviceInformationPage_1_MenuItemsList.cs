@@ -7,6 +7,7 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Services;
 using BrinoLin.Services;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel{
 	/// <summary>

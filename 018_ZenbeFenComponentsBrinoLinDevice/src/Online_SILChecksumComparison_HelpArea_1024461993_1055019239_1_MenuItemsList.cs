@@ -15,6 +15,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 using System.Drawing;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

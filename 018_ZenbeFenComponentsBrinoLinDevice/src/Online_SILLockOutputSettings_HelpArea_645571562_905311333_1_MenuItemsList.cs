@@ -5,6 +5,7 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -7,6 +7,7 @@ using global::BrinoLin.BasicDataTypes;
 using global::BrinoLin.Infrastructure.Localization;
 using System.Drawing;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     ///     Menu items list class for object Online_SSDBaselineSignal_HelpArea_1100336855_1540753638_1.

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Here the range is defined in which the average value of the raw signal is monitored.\n\nNote:\nIf the actual average value is outside this range, the configuration cannot be completed.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty )
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty )
                               ),
         new StringMenuListItem(
                                0,
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    " ",
                                                    " "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty )
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty )
                               ),
         new StringMenuListItem(
                                0,
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Current Baseline signal (52)",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalAct_1" }
                               ),
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Current average of the raw signal.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalAct_1" }
                               ),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Current Baseline signal (52)Test "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalAct_1" }
                               ),
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Baseline Signal Upper Control Line (53)",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalUcl_1" }
                               ),
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Upper limit for the average value of the raw signal. If the average value is above this limit, the SSD is inactive.\n\nNote:\nThis parameter should not be greater than 'Signal maximum value'.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalUcl_1" }
                               ),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Baseline Signal Upper Control Line (53)Test "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalUcl_1" }
                               ),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Baseline Signal Control Line (60)",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalCl_1" }
                               ),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Learned-in mean of the raw signal.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalCl_1" }
                               ),
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Baseline Signal Control Line (60)Test "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalCl_1" }
                               ),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Baseline Signal Lower Control Line (54)",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalLcl_1" }
                               ),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Lower limit for the average value of the raw signal. If the average value is below this limit, the SSD is inactive.\n\nNote:\nThis parameter should not be less than 'Signal minimum value'.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalLcl_1" }
                               ),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Baseline Signal Lower Control Line (54)Test "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalLcl_1" }
                               ),
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Signal minimum value",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalThresholdMin_1" }
                               ),
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Minimum mean of the raw signal during the learning phase.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalThresholdMin_1" }
                               ),
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Signal minimum valueTest "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalThresholdMin_1" }
                               ),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Signal maximum value",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalThresholdMax_1" }
                               ),
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "Maximum mean of the raw signalo during the learning phase.",
                                                    "Wizard help text"
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalThresholdMax_1" }
                               ),
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                                                    "\n*    *    *",
                                                    "Signal maximum valueTest "
                                                   ),
-                               new EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
+                               new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font ( false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty ),
                                true,
                                new [] { "Parameters." + "SSD_BaselineSignalThresholdMax_1" }
                               )

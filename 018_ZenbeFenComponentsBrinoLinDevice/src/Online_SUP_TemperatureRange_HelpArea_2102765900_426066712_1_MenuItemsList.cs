@@ -4,6 +4,7 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

@@ -7,7 +7,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-[assembly: ScriptResource("ZenbeFen.Components.BrinoLin.DeviceModel.Online_SWConfiguration_561452869_138777579_1_MenuItemsList", "Wizard/SWConfiguration/Online_SWConfiguration_561452869_138777579_1_MenuItemsList.cs")]
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

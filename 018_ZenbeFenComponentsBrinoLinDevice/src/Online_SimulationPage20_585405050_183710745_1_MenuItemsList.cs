@@ -27,15 +27,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The last item names the help area menu by its identifier. That identifier must match
             // the help area class name without the "_MenuItemsList" suffix, or the help panel will
             // not resolve.
-            return (new MenuListItem[] {new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_SimulationActivation_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_SimulationDistance_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_SimulationBuildUpIndex_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_SimulationFoamIndex_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_SimulatValue_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_SimulationValue_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_SimulateDiagCode_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_FlowSimulationValue_1"),
-				new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SimulationPage20_HelpArea_585405050_183710745_1")});}
+            return (new MenuListItem[] {new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_SimulationActivation_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_SimulationDistance_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_SimulationBuildUpIndex_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_SimulationFoamIndex_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_SimulatValue_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_SimulationValue_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_SimulateDiagCode_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_FlowSimulationValue_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SimulationPage20_HelpArea_585405050_183710745_1")});}
 
         #endregion
     }

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			MenuListItem[] menuItems = new MenuListItem[28]{
 				new StringMenuListItem(0, 
 					new LocalizedString("DeviceModelResources", "Configuration_StatussignalConfigGroup", "Configuration", "no description available"),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
 					
 				new ParameterMenuListItem("NE107CondStatus_401_FactoryReset_1", MenuListItemAttribute.BoldText),
 				new ParameterMenuListItem("NE107CondStatus_402_ConfigurationInitializationCSensor1_1", MenuListItemAttribute.BoldText),

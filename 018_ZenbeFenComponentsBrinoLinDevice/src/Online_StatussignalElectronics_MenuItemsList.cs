@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			MenuListItem[] menuItems = new MenuListItem[8]{
 				new StringMenuListItem(0, 
 					new LocalizedString("DeviceModelResources", "Electronics_StatussignalConfigGroup", "Configuration", "no description available"),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
 
 				new ParameterMenuListItem("NE107CondStatus_201_ElectronicError_1", MenuListItemAttribute.BoldText),
 				new ParameterMenuListItem("NE107CondStatus_221_ElectronicReferenceRJSensor_1"),

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			MenuListItem[] menuItems = new MenuListItem[4]{
 				new StringMenuListItem(0, 
 					new LocalizedString("DeviceModelResources", "Process_StatussignalConfigGroup", "Process", "no description available"),
-					new BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+					new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
 
 				new ParameterMenuListItem("NE107CondStatus_801_SupplyVoltage_1"),
 				new ParameterMenuListItem("NE107CondStatus_825_AmbientTemperature_1"),

@@ -9,6 +9,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 	/// <summary>
 	/// Das Menü bzw. die Liste von MenuItems ergibt sich aus den Zeilen des Wizard Textes

@@ -9,13 +9,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject value	= this.DataObject as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject value	= this.DataObject as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject;
 
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamilyArgument	= _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TxCommandArgument	= _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SomeMagicNumberArgument	= _arguments[2] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject UiDeviceTypeArgument	= _arguments[3] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
-			BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject VtSubtypeArgument	= _arguments[4] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DeviceFamilyArgument	= _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TxCommandArgument	= _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SomeMagicNumberArgument	= _arguments[2] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject UiDeviceTypeArgument	= _arguments[3] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
+			global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject VtSubtypeArgument	= _arguments[4] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			
 			// Checks observed available / relevant arguments
 			calcInfo.CheckArgument(DeviceFamilyArgument);
@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			calcInfo.CheckArgument(UiDeviceTypeArgument);
 			calcInfo.CheckArgument(VtSubtypeArgument);
 			
-				BrinoLin.Infrastructure.Logging.Log.Debug(
+				global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Dependency:IsBluetoothDisplayAvailableOrServiceOrProductionAndDeviceWithHartOut started to change menu item visibility from Online_System20_978415995_0_1");
 			// Item 2 needs command 33138 on UI device type 1, or either device family 33064 or
@@ -55,11 +55,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// per calculation.
 			calcInfo.CheckAttribute(value, "MenuItems");
 			
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Menu Item Visibility Dependencies of menu System20");
 					
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Dependency:IsDisplayTypeDotMatrix started to change menu item visibility from Online_System20_978415995_0_1");
 			// Item 3 is valid only when the subtype is 1 on UI device type 1; otherwise it is
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			calcInfo.CheckAttribute(value, "MenuItems");
 			
-			BrinoLin.Infrastructure.Logging.Log.Debug(
+			global::BrinoLin.Infrastructure.Logging.Log.Debug(
 				this,
 				"Menu Item Visibility Dependencies of menu System20");
 					

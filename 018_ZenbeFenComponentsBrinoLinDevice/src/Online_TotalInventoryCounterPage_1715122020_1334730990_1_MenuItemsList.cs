@@ -13,6 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	using global::BrinoLin.Infrastructure.Localization;
 
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 	/// <summary>
 	/// Contains Menu Items List for the Menu Total/Inventory counter 1
 	/// </summary>

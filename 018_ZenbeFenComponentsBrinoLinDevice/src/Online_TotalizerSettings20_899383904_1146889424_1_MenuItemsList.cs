@@ -13,18 +13,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// <summary>
 		/// Method for initializing the elements of the menu
 		/// </summary>
-        public EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
 			// Order sets how the pages are shown: handling first, then the three totalizer
 			// configurations numbered 1 to 3, then the inventory counter. The configuration names
 			// differ only in their trailing index, so each index has to point to its own XConfig
 			// menu.
-			EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizersHandling20_609310935_899383904_1"),
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizerXConfig20_909004438_899383904_1"),
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizerXConfig20_909004438_899383904_2"),
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizerXConfig20_909004438_899383904_3"),
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_InventoryCounter20_1866813746_899383904_1"),
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizersHandling20_609310935_899383904_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizerXConfig20_909004438_899383904_1"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizerXConfig20_909004438_899383904_2"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizerXConfig20_909004438_899383904_3"),
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_InventoryCounter20_1866813746_899383904_1"),
 			};
 			return designTimeMenuList;
 		}

@@ -13,13 +13,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// <summary>
 		/// Method for initializing the elements of the menu
 		/// </summary>
-        public EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
 			// This wrapper holds only the first totalizer configuration menu. The trailing index 1
 			// in the class name matches index 1 in the referenced name, and the pairing must be
 			// kept.
-			EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizersConfig20_660015446_909004438_1"),
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizersConfig20_660015446_909004438_1"),
 			};
 			return designTimeMenuList;
 		}

@@ -13,13 +13,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// <summary>
 		/// Method for initializing the elements of the menu
 		/// </summary>
-        public EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
 			// This wrapper holds only the third totalizer configuration menu. Index 3 in the class
 			// name matches index 3 in the referenced name, and swapping them would show the wrong
 			// totalizer.
-			EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
-				new EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizersConfig20_660015446_909004438_3"),
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] designTimeMenuList = {
+				new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_TotalizersConfig20_660015446_909004438_3"),
 			};
 			return designTimeMenuList;
 		}

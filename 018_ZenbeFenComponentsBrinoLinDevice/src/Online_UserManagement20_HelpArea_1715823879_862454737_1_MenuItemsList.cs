@@ -8,6 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	using global::BrinoLin.Extension.Interfaces;
 	using global::BrinoLin.Infrastructure.Localization;
 	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 	
 	/// <summary>
 	/// Help area for user management. It opens with an overview of the two roles and a spacer.

@@ -5,6 +5,7 @@ using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Interfaces;
 using BrinoLin.Infrastructure.Localization;
+using Font = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Enum8 option list for reference-junction compensation. The type is registered under both
     /// names in the string array, so either name resolves to this same list.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "RjCompensationType",
-        "RjCompensationType_Enum"}, "44/192.168.42.97/device_type_submenu", typeof(RjCompensationType_ENUM8.RjCompensationType_List))]
     public class RjCompensationType_ENUM8 : IEDDEnumerationListProvider
     {
         // Member values are the device codes, not list positions. Code 2 is not used, so the codes

@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// A reduced variant of the compensation list. It omits the "Sensor 2 value" option (code 4)
     /// that RjCompensationType offers.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "RjCompensationType2",
-        "RjCompensationType2_List"}, "44/192.168.42.97/device_type_submenu", typeof(RjCompensationType2_ENUM8.RjCompensationType2_List))]
     public class RjCompensationType2_ENUM8 : IEDDEnumerationListProvider
     {
         // The codes match RjCompensationType for the shared options, so 3 still means fixed value

@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SILStdCurrentMeasuringMode_ENUM16_List.SILStdCurrentMeasuringMode_SILStandard, new LocalizedString("DeviceModelResources","Standard","f8594263-374b-51f6-2cd6-cca3eecb04e7","Standard","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SILStdCurrentMeasuringMode_ENUM16_List.SILStdCurrentMeasuringMode_SILInvers, new LocalizedString("DeviceModelResources","Inverse","087c3374-3c4c-ef84-bdd0-e19afcddf0cc","Inverse","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)SILStdCurrentMeasuringMode_ENUM16_List.SILStdCurrentMeasuringMode_SILBiDirection, new LocalizedString("DeviceModelResources","BiDirectional","6f753c61-0b50-34ed-2931-1313663f6359","Bi-directional","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SILStdCurrentMeasuringMode_ENUM16_List.SILStdCurrentMeasuringMode_SILStandard, new LocalizedString("DeviceModelResources","Standard","f8594263-374b-51f6-2cd6-cca3eecb04e7","Standard","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SILStdCurrentMeasuringMode_ENUM16_List.SILStdCurrentMeasuringMode_SILInvers, new LocalizedString("DeviceModelResources","Inverse","087c3374-3c4c-ef84-bdd0-e19afcddf0cc","Inverse","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)SILStdCurrentMeasuringMode_ENUM16_List.SILStdCurrentMeasuringMode_SILBiDirection, new LocalizedString("DeviceModelResources","BiDirectional","6f753c61-0b50-34ed-2931-1313663f6359","Bi-directional","no description available"))
 
 
                 //]

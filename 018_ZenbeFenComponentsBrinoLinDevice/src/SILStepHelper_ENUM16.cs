@@ -20,8 +20,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SILStepHelper_ENUM16_List.SILStepHelper_None, new LocalizedString("DeviceModelResources","None","de695c96-748a-a44a-5d70-6625774f928b","None","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SILStepHelper_ENUM16_List.SILStepHelper_failed, new LocalizedString("DeviceModelResources","VerificFailed","dedbc5fc-dded-eaab-dece-c6907d658273","Failed","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SILStepHelper_ENUM16_List.SILStepHelper_None, new LocalizedString("DeviceModelResources","None","de695c96-748a-a44a-5d70-6625774f928b","None","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SILStepHelper_ENUM16_List.SILStepHelper_failed, new LocalizedString("DeviceModelResources","VerificFailed","dedbc5fc-dded-eaab-dece-c6907d658273","Failed","no description available"))
 
 
                 //]

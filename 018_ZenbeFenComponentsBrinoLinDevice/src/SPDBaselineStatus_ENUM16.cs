@@ -22,8 +22,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SPDBaselineStatus_ENUM16_List.SPDBaselineStatus_BaselineNotSuccessful, new LocalizedString("DeviceModelResources","Failed","4756155f-2154-8004-f8d9-ce8bc5c4e906","Failed","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SPDBaselineStatus_ENUM16_List.SPDBaselineStatus_BaselineSuccessful, new LocalizedString("DeviceModelResources","SuccessText","505a3263-3061-5e15-615e-de8cc7bde2e3","Success","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SPDBaselineStatus_ENUM16_List.SPDBaselineStatus_BaselineNotSuccessful, new LocalizedString("DeviceModelResources","Failed","4756155f-2154-8004-f8d9-ce8bc5c4e906","Failed","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SPDBaselineStatus_ENUM16_List.SPDBaselineStatus_BaselineSuccessful, new LocalizedString("DeviceModelResources","SuccessText","505a3263-3061-5e15-615e-de8cc7bde2e3","Success","no description available"))
 
 
                 //]

@@ -6,7 +6,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using LOGHELPER = BrinoLin.Infrastructure.Logging.Log;
 using BrinoLin.Infrastructure.Logging;
-using SimpleAttributeCalculationDependency = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.SettledAndAggregatedValueDependency;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

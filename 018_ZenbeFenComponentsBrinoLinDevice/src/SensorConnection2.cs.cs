@@ -9,9 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// <summary>
     /// Enum8 list of wiring options. The device codes equal the number of wires.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "SensorConnection2",
-        "SensorConnection2_Enum"}, "44/192.168.42.97/device_type_submenu", typeof(SensorConnection2_ENUM8.SensorConnection2_List))]
     public class SensorConnection2_ENUM8 : IEDDEnumerationListProvider
     {
         // The codes start at 2, and none of them is 0. A default or uninitialised value of 0

@@ -10,10 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Enum8 list for choosing the sensor trim method. It is registered under three names, and any
     /// of them maps to this type.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "SensorTrimMethod",
-        "SensorTrimMethod_Enum",
-        "SensorTrimMethod_List"}, "44/192.168.42.97/device_type", typeof(SensorTrimMethod_ENUM8.SensorTrimMethod_List))]
     public class SensorTrimMethod_ENUM8 : IEDDEnumerationListProvider
     {
         public enum SensorTrimMethod_List : uint

@@ -22,10 +22,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SmoothingMode_ENUM16_List.SmoothingMode_Off, new LocalizedString("DeviceModelResources","Off","728f5e77-7389-974a-5e67-5e438a838920","Off","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SmoothingMode_ENUM16_List.SmoothingMode_SGSmoothing, new LocalizedString("DeviceModelResources","SGSmoothing","dbfdc5d6-c6d0-eab7-d1b7-bfb914fafe88","SG smoothing","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)SmoothingMode_ENUM16_List.SmoothingMode_SymSmoothing, new LocalizedString("DeviceModelResources","SymmetricSmoothing","4a684147-3c4b-78b7-cfdf-d9a912efe502","Symmetric smoothing","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(3,(uint)SmoothingMode_ENUM16_List.SmoothingMode_AsymSmoothing, new LocalizedString("DeviceModelResources","AsymmetricSmoothing","3a653755-4f51-422c-31e1-deb603fcfbf2","Asymmetric smoothing","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)SmoothingMode_ENUM16_List.SmoothingMode_Off, new LocalizedString("DeviceModelResources","Off","728f5e77-7389-974a-5e67-5e438a838920","Off","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)SmoothingMode_ENUM16_List.SmoothingMode_SGSmoothing, new LocalizedString("DeviceModelResources","SGSmoothing","dbfdc5d6-c6d0-eab7-d1b7-bfb914fafe88","SG smoothing","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)SmoothingMode_ENUM16_List.SmoothingMode_SymSmoothing, new LocalizedString("DeviceModelResources","SymmetricSmoothing","4a684147-3c4b-78b7-cfdf-d9a912efe502","Symmetric smoothing","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(3,(uint)SmoothingMode_ENUM16_List.SmoothingMode_AsymSmoothing, new LocalizedString("DeviceModelResources","AsymmetricSmoothing","3a653755-4f51-422c-31e1-deb603fcfbf2","Asymmetric smoothing","no description available"))
 
 
                 //]

@@ -21,8 +21,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.BitEnumListItem((uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveProd,(uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveProd, new LocalizedString("DeviceModelResources","ProdRefCurveAvailable","4a3ded85-3c64-5432-4024-15b6d6dafbf2","Delivery reference curve available","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.BitEnumListItem((uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveCustomer,(uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveCustomer, new LocalizedString("DeviceModelResources","CustRefCurveAvailable","3a0e2585-6170-463a-421c-0d2846783ee5","Customer reference curve available","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.BitEnumListItem((uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveProd,(uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveProd, new LocalizedString("DeviceModelResources","ProdRefCurveAvailable","4a3ded85-3c64-5432-4024-15b6d6dafbf2","Delivery reference curve available","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.BitEnumListItem((uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveCustomer,(uint)StateRefCurves_BIT_ENUM16_List.StateRefCurves_RefCurveCustomer, new LocalizedString("DeviceModelResources","CustRefCurveAvailable","3a0e2585-6170-463a-421c-0d2846783ee5","Customer reference curve available","no description available"))
 
 
                 //]

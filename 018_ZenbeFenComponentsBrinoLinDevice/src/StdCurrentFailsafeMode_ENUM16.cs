@@ -20,8 +20,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)StdCurrentFailsafeMode_ENUM16_List.StdCurrentFailsafeMode_Min, new LocalizedString("DeviceModelResources","Min","dad3ce0d-a9d3-05c5-8262-5e507d60888f","Min.","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)StdCurrentFailsafeMode_ENUM16_List.StdCurrentFailsafeMode_Max, new LocalizedString("DeviceModelResources","Max","dad3c617-a9d3-fccf-8262-5e507d60888f","Max.","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)StdCurrentFailsafeMode_ENUM16_List.StdCurrentFailsafeMode_Min, new LocalizedString("DeviceModelResources","Min","dad3ce0d-a9d3-05c5-8262-5e507d60888f","Min.","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)StdCurrentFailsafeMode_ENUM16_List.StdCurrentFailsafeMode_Max, new LocalizedString("DeviceModelResources","Max","dad3c617-a9d3-fccf-8262-5e507d60888f","Max.","no description available"))
 
 
                 //]

@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)StdCurrentMeasuringMode_ENUM16_List.StdCurrentMeasuringMode_Standard, new LocalizedString("DeviceModelResources","Standard","42581d13-b2f8-f7bf-f6d7-c0ac0c9f02f2","Standard","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)StdCurrentMeasuringMode_ENUM16_List.StdCurrentMeasuringMode_Invers, new LocalizedString("DeviceModelResources","Inverse","e0e5ae0d-c7ef-06d1-e3bc-cfcffcb007f3","Inverse","no description available")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)StdCurrentMeasuringMode_ENUM16_List.StdCurrentMeasuringMode_BiDirection, new LocalizedString("DeviceModelResources","BiDirectional","254f1a6d-f868-6f33-5649-37c8069dd5f7","Bi-directional","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)StdCurrentMeasuringMode_ENUM16_List.StdCurrentMeasuringMode_Standard, new LocalizedString("DeviceModelResources","Standard","42581d13-b2f8-f7bf-f6d7-c0ac0c9f02f2","Standard","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)StdCurrentMeasuringMode_ENUM16_List.StdCurrentMeasuringMode_Invers, new LocalizedString("DeviceModelResources","Inverse","e0e5ae0d-c7ef-06d1-e3bc-cfcffcb007f3","Inverse","no description available")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)StdCurrentMeasuringMode_ENUM16_List.StdCurrentMeasuringMode_BiDirection, new LocalizedString("DeviceModelResources","BiDirectional","254f1a6d-f868-6f33-5649-37c8069dd5f7","Bi-directional","no description available"))
 
 
                 //]

@@ -23,10 +23,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //EnumList values
                 //[
                 //{ Name,Label}
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_4_20_mA, new LocalizedString("DeviceModelResources","4_20_mA","22e599fd-85c5-f6ca-b1d4-95b8c96ef2fb","4 ... 20 mA (4 ... 20.5 mA)","Current range from 4 to 20 mA")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_4_20_mA_NAMUR, new LocalizedString("DeviceModelResources","4_20_mA_NE","1545cb2e-e433-382a-001a-af9ae493e5ed","4 ... 20 mA NE (3.8 ... 20.5 mA)","Current range from 4 to 20 mA according to NAMUR specification")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_4_20_mA_US, new LocalizedString("DeviceModelResources","4_20_mA_US","1145073f-e41b-4aca-b1d4-b6acf672f2c0","4 ... 20 mA US (3.9 ... 20.8 mA)","Current range from 4 to 20 mA according to US specification")),
-                    new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(3,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_CustomSpecSaturation, new LocalizedString("DeviceModelResources","CustomerSpecific","c3ac80e6-9ce1-c90e-3959-3b2c58057a57","Customer specific","no description available"))
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_4_20_mA, new LocalizedString("DeviceModelResources","4_20_mA","22e599fd-85c5-f6ca-b1d4-95b8c96ef2fb","4 ... 20 mA (4 ... 20.5 mA)","Current range from 4 to 20 mA")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_4_20_mA_NAMUR, new LocalizedString("DeviceModelResources","4_20_mA_NE","1545cb2e-e433-382a-001a-af9ae493e5ed","4 ... 20 mA NE (3.8 ... 20.5 mA)","Current range from 4 to 20 mA according to NAMUR specification")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_4_20_mA_US, new LocalizedString("DeviceModelResources","4_20_mA_US","1145073f-e41b-4aca-b1d4-b6acf672f2c0","4 ... 20 mA US (3.9 ... 20.8 mA)","Current range from 4 to 20 mA according to US specification")),
+                    new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(3,(uint)StdCurrentOperatingMode_ENUM16_List.StdCurrentOperatingMode_CustomSpecSaturation, new LocalizedString("DeviceModelResources","CustomerSpecific","c3ac80e6-9ce1-c90e-3959-3b2c58057a57","Customer specific","no description available"))
 
 
                 //]

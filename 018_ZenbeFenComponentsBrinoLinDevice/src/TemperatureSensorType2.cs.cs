@@ -10,12 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Sensor-type list, registered under five names. That includes the older names without the
     /// trailing 2, so lookups by either the old or the new name resolve here.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "TemperatureSensorType2",
-        "TemperatureSensorType2_Enum",
-        "TemperatureSensorType",
-        "TemperatureSensorType_Enum",
-        "TemperatureSensorType_List"}, "44/192.168.42.97/device_type", typeof(TemperatureSensorType2_ENUM8.TemperatureSensorType2_List))]
     public class TemperatureSensorType2_ENUM8 : IEDDEnumerationListProvider
     {
         // The device codes are scattered between 1 and 251 and are unrelated to the declaration

@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// Temperature-unit list. Its codes are a subset of those in MeasurementUnits, so a value
     /// stored under one list reads the same under the other.
     /// </summary>
-    [EDDDataObject(EDDDataObjectType.Enum8, true, false, false, EDDAttributeSemantics.TaggedApplicationSpecific, new string[] {
-        "TemperatureUnits",
-        "TemperatureUnits_Enum"}, "44/192.168.42.97/device_type_submenu", typeof(TemperatureUnits_ENUM8.TemperatureUnits_List))]
     public class TemperatureUnits_ENUM8 : IEDDEnumerationListProvider
     {
         // Kelvin is 35 and Rankine is 34, but they are declared in the order Celsius, Fahrenheit,

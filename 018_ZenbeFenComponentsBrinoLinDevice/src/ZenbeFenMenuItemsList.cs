@@ -71,163 +71,163 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// for all three. The shared range explanation keeps one key but carries a different
 			// identifier in each block, so each copy can be translated on its own.
 			return	new ListItem.MenuListItem[] {
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "XProcessAlertPressure_500", "8e80787d-6a8c-617e-845e-67673814211f", "500 Process alert pressure", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "XProcessAlertPressure_500", "8e80787d-6a8c-617e-845e-67673814211f", "500 Process alert pressure", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "PressureProcessAlert_OH", "63462f0a-d517-adb6-dfe0-fdd2c9f9fbf5", "Define whether user-defined pressure limits should be set.\nIf \"Off\" is selected, no analysis will take place and no event message will be generated.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "PressureProcessAlert_OH", "63462f0a-d517-adb6-dfe0-fdd2c9f9fbf5", "Define whether user-defined pressure limits should be set.\nIf \"Off\" is selected, no analysis will take place and no event message will be generated.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "500 Process alert pressureWizardEmptyLine", "", "\n*    *    *", "500 Process alert pressureTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "500 Process alert pressureWizardEmptyLine", "", "\n*    *    *", "500 Process alert pressureTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "LowAlertValue", "9171280b-050d-0d0e-e302-083109f81626", "Low alert value", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "LowAlertValue", "9171280b-050d-0d0e-e302-083109f81626", "Low alert value", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "6a593759-4118-7fbf-dfdf-fecaeb11cbc7", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "6a593759-4118-7fbf-dfdf-fecaeb11cbc7", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Low alert valueWizardEmptyLine", "", "\n*    *    *", "Low alert valueTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Low alert valueWizardEmptyLine", "", "\n*    *    *", "Low alert valueTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "HighAlertValue", "88818d0b-0509-07fd-0bd6-0f2407170b1b", "High alert value", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "HighAlertValue", "88818d0b-0509-07fd-0bd6-0f2407170b1b", "High alert value", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "4a5b4c67-3a60-b194-e6d2-fceec2f804b5", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "4a5b4c67-3a60-b194-e6d2-fceec2f804b5", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "High alert valueWizardEmptyLine", "", "\n*    *    *", "High alert valueTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "High alert valueWizardEmptyLine", "", "\n*    *    *", "High alert valueTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_PressureProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "XProcessAlertScaledVariable_501", "edb5ab9f-6685-536d-685a-7a9b69468d84", "501 Process alert scaled variable", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "XProcessAlertScaledVariable_501", "edb5ab9f-6685-536d-685a-7a9b69468d84", "501 Process alert scaled variable", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "UserDefinedProcessAlert_OH", "5f383c92-1e60-1931-4425-4045a1c2f712", "Define whether user-defined limits should be set.\nIf \"Off\" is selected, no analysis will take place and no event message will be generated.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "UserDefinedProcessAlert_OH", "5f383c92-1e60-1931-4425-4045a1c2f712", "Define whether user-defined limits should be set.\nIf \"Off\" is selected, no analysis will take place and no event message will be generated.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "501 Process alert scaled variableWizardEmptyLine", "", "\n*    *    *", "501 Process alert scaled variableTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "501 Process alert scaled variableWizardEmptyLine", "", "\n*    *    *", "501 Process alert scaled variableTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "LowAlertValue", "9171280b-050d-0d0e-e302-083109f81626", "Low alert value", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "LowAlertValue", "9171280b-050d-0d0e-e302-083109f81626", "Low alert value", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "700c529a-1f3b-4931-2c11-3e0b7edeea15", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "700c529a-1f3b-4931-2c11-3e0b7edeea15", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Low alert valueWizardEmptyLine", "", "\n*    *    *", "Low alert valueTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Low alert valueWizardEmptyLine", "", "\n*    *    *", "Low alert valueTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "HighAlertValue", "88818d0b-0509-07fd-0bd6-0f2407170b1b", "High alert value", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "HighAlertValue", "88818d0b-0509-07fd-0bd6-0f2407170b1b", "High alert value", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "6e302982-5729-2933-411f-3753b0b3f108", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "6e302982-5729-2933-411f-3753b0b3f108", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "High alert valueWizardEmptyLine", "", "\n*    *    *", "High alert valueTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "High alert valueWizardEmptyLine", "", "\n*    *    *", "High alert valueTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.PRES_ScaledVariableProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "TemperatureProcessAlert", "6c7e976e-6a88-7645-7f60-87940918271f", "User temperature process alert", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "TemperatureProcessAlert", "6c7e976e-6a88-7645-7f60-87940918271f", "User temperature process alert", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "TemperatureProcessAlert_OH", "5850f06c-4f85-3624-4031-b9e0e1f20bf7", "Define whether the user-defined sensor temperature limits should be set. If \"Off\"\u00A0 no analysis and therefore no event message will take place.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "TemperatureProcessAlert_OH", "5850f06c-4f85-3624-4031-b9e0e1f20bf7", "Define whether the user-defined sensor temperature limits should be set. If \"Off\"\u00A0 no analysis and therefore no event message will take place.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "User temperature process alertWizardEmptyLine", "", "\n*    *    *", "User temperature process alertTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "User temperature process alertWizardEmptyLine", "", "\n*    *    *", "User temperature process alertTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlert_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "LowAlertValue", "9171280b-050d-0d0e-e302-083109f81626", "Low alert value", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "LowAlertValue", "9171280b-050d-0d0e-e302-083109f81626", "Low alert value", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "6f66e949-5e78-2305-37e9-95fcd4f51ccb", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "6f66e949-5e78-2305-37e9-95fcd4f51ccb", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Low alert valueWizardEmptyLine", "", "\n*    *    *", "Low alert valueTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "Low alert valueWizardEmptyLine", "", "\n*    *    *", "Low alert valueTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlertLow_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "HighAlertValue", "88818d0b-0509-07fd-0bd6-0f2407170b1b", "High alert value", "Wizard help text", new object[] {}),new EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "HighAlertValue", "88818d0b-0509-07fd-0bd6-0f2407170b1b", "High alert value", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "464e2237-3e7a-3813-3032-c7d1dbe81aef", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "ProcessAlertLowHigh_OH", "464e2237-3e7a-3813-3032-c7d1dbe81aef", "Set range.\nIf this limit value is exceeded or undercut, a diagnostic event is generated. There is no hysteresis.", "Wizard help text", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlertHigh_1", 
 
 				})
 				, 
-				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "High alert valueWizardEmptyLine", "", "\n*    *    *", "High alert valueTest ", new object[] {}),new EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
+				new ListItem.StringMenuListItem(0,new LocalizedString("DeviceModelResources", "High alert valueWizardEmptyLine", "", "\n*    *    *", "High alert valueTest ", new object[] {}),new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty),true,
 				new string[] { 
 				 "Parameters.SP_Temperature1ProcessAlertHigh_1", 
 

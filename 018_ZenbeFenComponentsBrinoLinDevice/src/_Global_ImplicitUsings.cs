@@ -1,10 +1,5 @@
 global using ZenbeFen.Components.BrinoLin.DeviceModel;
-global using BrinoLin.Base.Components;
-global using BrinoLin.Base.Components.DataTypes;
-global using BrinoLin.Base.Components.IF.Framework;
-global using BrinoLin.Base.Components.IF.Inv;
 global using BrinoLin.BasicDataTypes;
-global using BrinoLin.EDDDataTypes;
 global using BrinoLin.Extension.EDDDataTypes;
 global using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 global using BrinoLin.Extension.Frameworks.DataObjects.Framework;

@@ -25,13 +25,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			// The "Parameters." prefix in the help pane's filters combined with each name used
 			// here must match. Renaming a selector in one file means renaming it in the other.
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem0 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_PVSelector_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem1 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_SVSelector_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem2 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_TVSelector_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem3 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_QVSelector_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem0 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_PVSelector_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem1 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_SVSelector_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem2 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_TVSelector_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem3 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("HO_QVSelector_1");
 			// This name refers to the help area class above without the "_MenuItemsList" suffix.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem menuMenuListItem0 = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_HARTOutput20_HelpArea_534337741_1185371681_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem menuMenuListItem0 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_HARTOutput20_HelpArea_534337741_1185371681_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
 					parameterMenuListItem0,
 					parameterMenuListItem1,
 					parameterMenuListItem2,

@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			// The referenced menu name has different numeric parts from this class's own name. It
 			// is used exactly as written.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem menuMenuListItem0 = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_ImportExport_908869139_605215670_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem menuMenuListItem0 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_ImportExport_908869139_605215670_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
 					menuMenuListItem0};
 			return result;
 		}

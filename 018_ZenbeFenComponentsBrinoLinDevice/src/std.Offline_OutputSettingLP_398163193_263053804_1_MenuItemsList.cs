@@ -25,20 +25,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			// Only the first parameter is given a position and an attribute. HideLabel hides its
 			// label, while the other seven use the constructor with just the name.
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem0 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(0, MenuListItemAttribute.HideLabel, "STDCO_ProcessVariableOutputCurrent_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem1 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_CurrentRangeOutput_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem2 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_LowerRangeValueOutput_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem3 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_UpperRangeValueOutput_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem4 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_FailureBehaviorCurrentOut_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem5 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_FailureCurrent_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem6 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_LoopCurrentMode_1");
-			BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem7 = new BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_AssignHartVariables_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem0 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem(0, MenuListItemAttribute.HideLabel, "STDCO_ProcessVariableOutputCurrent_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem1 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_CurrentRangeOutput_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem2 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_LowerRangeValueOutput_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem3 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_UpperRangeValueOutput_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem4 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_FailureBehaviorCurrentOut_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem5 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STDCO_FailureCurrent_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem6 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_LoopCurrentMode_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem parameterMenuListItem7 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_AssignHartVariables_1");
 			// The help pane goes last so that it sits after the parameters. This name has to match
 			// the help area class name without the "_MenuItemsList" suffix.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem menuMenuListItem0 = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_OutputSettingLP_HelpArea_398163193_263053804_1");
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem menuMenuListItem0 = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_OutputSettingLP_HelpArea_398163193_263053804_1");
 			// The parameter order here matches the help pane's filter paths, except that loop
 			// current mode and HART assignment come last in both lists.
-			BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+			global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] result = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] {
 					parameterMenuListItem0,
 					parameterMenuListItem1,
 					parameterMenuListItem2,
