@@ -1,12 +1,10 @@
 using System;
 
-using BrinoLin.Basics;
 using BrinoLin.Services.Application.DataAccess;
 
 using PelnoLor.BaseLib.GBO.Interfaces;
 
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
-using BrinoLin.Frameworks.BaseUtilities;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
 using BrinoLin.Infrastructure.DesignByContract;

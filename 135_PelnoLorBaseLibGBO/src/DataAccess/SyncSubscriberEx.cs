@@ -1,5 +1,6 @@
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Services.Application.DataAccess;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace PelnoLor.BaseLib.GBO.DataAccess {

@@ -4,9 +4,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 
 // User usings:
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Services.ModuleManagement.ModuleHandlingService;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Application.Global;
 using PelnoLor.BaseLib.GBO.UserInteraction;
 // EndOfUserUsings.
 namespace PelnoLor.BaseLib.GBO.Ports {

@@ -3,42 +3,20 @@ using System.Collections;
 using System.Text;
 using BrinoLin.Infrastructure;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using BrinoLin.Services.Contributions.HmiDeviceConfigurationService;
 using BrinoLin.Infrastructure.Logging;
 
 // User usings:
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BrinoLin.Services.Infrastructure.Base.EventService;
 using BrinoLin.Services.Infrastructure.Base.TimerService;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.Infrastructure.Metadata;
-using BrinoLin.Services.Application.EngineeringData;
-using BrinoLin.Frameworks.BasicDataObjects.XmlSchema;
-using BrinoLin.Services.Consumer.DataRecord;
-using BrinoLin.Frameworks.BasicDataObjects.RecordType;
-using BrinoLin.Services.Monitoring.TraceService;
-using BrinoLin.Infrastructure.Math;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Implementation;
-using BrinoLin.Infrastructure.Processes;
-using BrinoLin.Services.Implementation.Process.ProcessExecutorService;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Basics.Cache;
-using BrinoLin.Services.Application.HMIPanel;
-using BrinoLin.Services.Application.Global.DisposeOnShutdownManagementService;
-using BrinoLin.Services.Application.EngineeringData.Implementation;
 using PelnoLor.BaseLib.GBO.UserInteraction;
 using IXRORO.Common;
-using PelnoLor.BaseLib.BO.Utilities;
 using PelnoLor.BaseLib.GBO.DiagramBase;
-using PelnoLor.BaseLib.GBO.Manager;
-using PelnoLor.BaseLib.GBO.Interfaces.Ports;
-using PelnoLor.BaseLib.GBO.Session;
-using OneClickPrint.Services.Contributions;
-using BrinoLin.BasicDataTypes.EngineeringObjects;
 
 // EndOfUserUsings.
 namespace PelnoLor.BaseLib.GBO.Ports {

@@ -2,10 +2,10 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Exceptions;
 
 using System.Collections;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Consumer.DataRecord;
 using BrinoLin.Services.Implementation;
 
 namespace PelnoLor.BaseLib.GBO.UserInteraction {

@@ -1,24 +1,12 @@
 using System.Collections;
-using BrinoLin.Basics.Cache;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.RecordType;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Math;
-using BrinoLin.Infrastructure.Processes;
-using BrinoLin.Infrastructure.Utilities;
-using BrinoLin.Services.Application.EngineeringData;
-using BrinoLin.Services.Application.HMIPanel;
-using BrinoLin.Services.Infrastructure.Base.EventService;
-using BrinoLin.Services.Infrastructure.Metadata;
-using BrinoLin.Services.Monitoring.TraceService;
 using BrinoLin.BasicDataTypes;
 
-using BrinoLin.Services.Implementation.Process.ProcessExecutorService;
-using BrinoLin.Services.Consumer.DataRecord;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation;
 // EndOfUserUsings.

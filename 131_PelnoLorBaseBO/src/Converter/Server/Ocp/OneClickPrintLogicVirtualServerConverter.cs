@@ -12,6 +12,8 @@ namespace PelnoLor.Base.BO.Converter.Server.Ocp
     using PelnoLor.Base.BO.ServiceObjects.Ocp;
     using PelnoLor.Base.BO.ServiceObjects.States.Ocp;
     using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
+    using OneClickPrintService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintService;
+    using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
     using PelnoLor.OCPBase.Interface.Printing;
     using IRequestQueue = PelnoLor.Interface.Port.IRequestQueue;
 
