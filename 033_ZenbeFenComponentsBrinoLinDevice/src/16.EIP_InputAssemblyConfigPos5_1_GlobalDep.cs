@@ -1,11 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Infrastructure.Naming;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
-using Tools = BrinoLin.Extension.Frameworks.EDDDataObjects.EDDObjectTreeTools;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {

@@ -4,7 +4,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Handling;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
@@ -26,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DensityAdjustMode_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DensityAdjustMode_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1_1051);
       // The parameter is writable only when it is online and neither bit 8 (0x0100) nor bit 9
       // (0x0200) of the device status is set. For example, status 0x0100 or 0x0300 locks it, and
@@ -62,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
       EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
       EDDI32DataObject DeviceStatus_1 = _arguments[0]  as EDDI32DataObject;
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_ZeroPointAdjustState_1 start IsDynamicEnum Dependency: ");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_ZeroPointAdjustState_1 start IsDynamicEnum Dependency: ");
       calcInfo.CheckArgument(DeviceStatus_1);
       // Item 2 is valid only from status 5 upward, so 4 disables it and 5 or 9 enables it. This
       // status is a 32-bit integer, not the bit field the write-protection rules test.
@@ -94,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_MaxZPComp_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_MaxZPComp_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -130,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_BoardZeroPoint_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_BoardZeroPoint_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -166,7 +165,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_BoardCalibrationFactor_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_BoardCalibrationFactor_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -218,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
       var DefaultUnit = _arguments[1];
       var MinMaxUnit = _arguments[2];
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
       calcInfo.CheckArgument(DisplayUnit);
       EnumListItem currentItem = DisplayUnit.GetCurrentItem();
       // With no current unit item, the unit stays as it was and only an error is logged.
@@ -230,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
       }
       else
       {
-        BrinoLin.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + DisplayUnit.Tag);
+        global::BrinoLin.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + DisplayUnit.Tag);
       }
       calcInfo.CheckAttribute(dataObject, "Unit");
       calcInfo.CheckAttribute(dataObject, "Default");
@@ -247,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
       EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
       EDDU8DataObject TorsionModeIsSupported = _arguments[0] as EDDU8DataObject;
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: TorsionModeIsSupported");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "IsVisible Dependency: TorsionModeIsSupported");
       calcInfo.CheckArgument(TorsionModeIsSupported);
       // Only the value 1 shows the parameter. Zero and every other value hide it from both the
       // screen and the printout.
@@ -280,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_C8_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_C8_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -316,7 +315,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_AxialForce_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_AxialForce_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -352,7 +351,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_ADCRRef_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_ADCRRef_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -388,7 +387,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DemoModeActive_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DemoModeActive_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -424,7 +423,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DemoModeNoiseLevel_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DemoModeNoiseLevel_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {
@@ -460,7 +459,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         dataObject.IsDeviceWritable = false;
       }
 
-      BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DemoModeResistanceValue_1 start WriteProtection Dependency");
+      global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: C4W_DemoModeResistanceValue_1 start WriteProtection Dependency");
       calcInfo.CheckArgument(DeviceStatus_1);
       if (((DeviceStatus_1.Value & 0x0100) != 0x0100) && ((DeviceStatus_1.Value & 0x0200) != 0x0200))
       {

@@ -7,45 +7,19 @@ using System;
 using System.Security.Permissions;
 using System.Security.Principal;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Extensions;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Meta;
-using BrinoLin.Extension.Frameworks.DataObjects.Annotations;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Attributes.Managed;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Annotations;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Containers;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.BinaryOperator;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.Container;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.Data;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.Managed;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces.Property;
-using BrinoLin.Extension.Frameworks.DataObjects.ManagedProperty;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ManagedCollection;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Utility;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Util.HelperClasses.EDD;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.BinaryOperatorCollection;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Infrastructure.Serializer;
 using BrinoLin.Services;
-using BrinoLin.Services.ClassFactory;
-using BrinoLin.Services.Formatter;
-using File = BrinoLin.Infrastructure.FileSystems.File;
-using Path = BrinoLin.Services.StringUtility.Path;
  
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
-	using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B.BOAndConditionals.Open;
-	using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B.BOAndConditionals.Offline;
 	
 	public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
 	{

@@ -1,12 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.BasicServices;
-using BrinoLin.Infrastructure.PluginInfrastructure.Device;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {

@@ -1,25 +1,12 @@
 using System;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using System.ComponentModel;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Foundation;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Enums;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonProtocol.Commands;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonProtocol.DataTypes;
 using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonProtocol.DataTypes.Serializers;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonProtocol.Commands.Serializers;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Commands;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Commands.Serializers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Utilities;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     /// <summary>

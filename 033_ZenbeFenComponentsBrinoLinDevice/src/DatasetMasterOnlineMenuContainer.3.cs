@@ -13,9 +13,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CDIEthernetConfig_399072945_1342548974_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_CDIEthernetConfig_399072945_1342548974_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_CDIEthernetConfig_399072945_1342548974
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -36,9 +36,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventHandling_414131171_1354255253_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventHandling_414131171_1354255253_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_EventHandling_414131171_1354255253
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -58,9 +58,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensSettingsPage_417711108_138479464_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensSettingsPage_417711108_138479464_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_SensSettingsPage_417711108_138479464
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -79,9 +79,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ADC_436049837_1064126728_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_ADC_436049837_1064126728_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_ADC_436049837_1064126728
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -100,9 +100,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_LowFlowCutoffPage_437986299_956782817_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_LowFlowCutoffPage_437986299_956782817_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_LowFlowCutoffPage_437986299_956782817
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -121,9 +121,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SimulationPage1_455046690_396879129_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SimulationPage1_455046690_396879129_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_SimulationPage1_455046690_396879129
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -142,9 +142,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OscillationFrequency_469481726_882679735_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OscillationFrequency_469481726_882679735_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_OscillationFrequency_469481726_882679735
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -163,9 +163,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasuredValuesExpert_470353988_1828870972_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasuredValuesExpert_470353988_1828870972_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_MeasuredValuesExpert_470353988_1828870972
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -184,9 +184,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PlantFormulas_474537245_324958438_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_PlantFormulas_474537245_324958438_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_PlantFormulas_474537245_324958438
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -206,9 +206,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasurementModePage_479783949_2014423839_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasurementModePage_479783949_2014423839_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_MeasurementModePage_479783949_2014423839
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -227,9 +227,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OutputSignals_490280226_1594876506_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OutputSignals_490280226_1594876506_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_OutputSignals_490280226_1594876506
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -249,9 +249,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SystemUnits_494523137_1121424190_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SystemUnits_494523137_1121424190_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_SystemUnits_494523137_1121424190
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -270,9 +270,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputSimulation_497340733_1594876506_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InputSimulation_497340733_1594876506_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_InputSimulation_497340733_1594876506
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -292,9 +292,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventLogBook_512968527_862378087_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EventLogBook_512968527_862378087_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_EventLogBook_512968527_862378087
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -313,9 +313,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Formulas_530754070_1635201968_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Formulas_530754070_1635201968_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_Formulas_530754070_1635201968
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -334,9 +334,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OutputSamplingRates_555074209_490280226_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_OutputSamplingRates_555074209_490280226_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_OutputSamplingRates_555074209_490280226
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -354,9 +354,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EmptyPipeDetectionSelection_563428578_1121424190_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_EmptyPipeDetectionSelection_563428578_1121424190_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_EmptyPipeDetectionSelection_563428578_1121424190
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 
@@ -376,9 +376,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         }
         
         // Object wrapping 'LocalUserLevel' UserLevelValidityAttribute
-        private static BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Calibration_588563044_1828870972_1_Attrs() {
+        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Calibration_588563044_1828870972_1_Attrs() {
             // Array to return local attributes collected by the MenuVisitor
-            BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] localAttribs = new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // MenuConstraint-Attribute for Object Online_Calibration_588563044_1828870972
             localAttribs[0] = new EDDMenuConstraintAttribute();
             // default Style Item Style defined in EDD: 

@@ -5,11 +5,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-   using global::BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterCache;
    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-   using global::BrinoLin.Extension.Frameworks.DataObjects.ParameterCache;
    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-   using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.XDD.CDI;
 
     public partial class DatasetMasterOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase  {
       /// <summary>

@@ -3,7 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -11,21 +10,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Infrastructure.Core;
 using BrinoLin.Services;
-using BrinoLin.Services.Linear;
-using BrinoLin.Services.Logging;
 using BrinoLin.Infrastructure;
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.Runtime;
-using BrinoLin.Frameworks.DeviceApplicationModules.Transaction;
-using BrinoLin.Frameworks.DeviceApplicationModules.Transaction.Variables;
-using BrinoLin.Frameworks.DeviceApplicationModules.UI;
-using BrinoLin.Frameworks.DeviceApplicationModules.UI.Editors;
-using BrinoLin.Frameworks.DeviceApplicationModules.Runtime.Validation;
-using BrinoLin.Frameworks.DeviceApplicationModules.Transaction.Variables.Validation;
-using BrinoLin.Infrastructure.Framework.Transaction.Variables;
-using BrinoLin.Frameworks.DeviceApplicationModules.Runtime.Variables;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {

@@ -1,28 +1,20 @@
 using System;
 
-using PHY = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PHY.DataObjects;
 using CDI = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using DataObjects           = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjects;
-using DataObjectAttributes  = BrinoLin.Extension.Frameworks.DataObjects.Framework.Attributes;
-using DataObjectBehavior    = BrinoLin.Extension.Frameworks.DataObjects.Behavior;
-using DataObjectConstraints = BrinoLin.Extension.Frameworks.DataObjects.Framework.Constraints;
 using Attributes            = BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
-using CommonDataObjects		= BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjects;
 using CommonDataObjectBase	= BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CommonDependencyAttribute		= BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 using DataObjectDecoratorAttributeBase = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;
 
-using ValidityAttribute			= BrinoLin.Extension.Frameworks.DataObjects.Attributes.ValidityAttribute;
-using EnumValidityContext		= BrinoLin.Extension.Frameworks.DataObjects.Framework.Contexts.ValidityContext;
 
 using EDDValidTransaction		= BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute;
 
 using EDDMenuConstraint			= BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute;
 using ConstantEDDMenuStyle		= BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute;
 using ConstantEDDMenuAccess		= BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute;
-using ConstantEDDMenuValueAttribute		= BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueAttribute;
 using ConstantEDDMenuValueListAttribute	= BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B

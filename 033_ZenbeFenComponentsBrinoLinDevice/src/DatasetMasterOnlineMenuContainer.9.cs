@@ -1,5 +1,4 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Credentials;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes;

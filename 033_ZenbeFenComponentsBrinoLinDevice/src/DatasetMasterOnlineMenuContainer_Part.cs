@@ -1,53 +1,19 @@
 using System;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.ResourceAccess;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ConstantDataDescripions;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using
     BrinoLin.Extension.Frameworks.DataObjects.DataObjectReaderWriter.DataObjectPMM.Framework.ProcessDataModel.Supporting;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.MiscellaneousTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EventAndNotification;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Database;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.CommonDataTypes;
 using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
-using BrinoLin.Extension.Frameworks.DataObjects.Writer;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Validation;
-using BrinoLin.Extension.Frameworks.DataObjects.Conversion;
-using BrinoLin.Extension.Frameworks.DataObjects.Optimization;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Database.Queries;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Conversion;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataDescriptions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuScopeData;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataDescriptions;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.TypedAPI;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.EventAndNotification.Attributes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Synchronization;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModels;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Commands;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.Dependencie;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Hook;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataDescriptions.Containers;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataDescriptions.DiagnoseListMenus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataDescriptions.DiagnosticMessageMenuSubMenus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataDescriptions.ReferenceMenus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataDescriptions.SubMenus;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataDescriptions.References;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataDescriptions.References2.BasicParameterReferences;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataDescriptions.ReferenceLists;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataDescriptions.ReferenceLists.VirtualReferenceLists;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataDescriptions.Variables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.TypedAPI.BasicDataTypes;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B

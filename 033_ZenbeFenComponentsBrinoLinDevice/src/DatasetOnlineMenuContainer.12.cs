@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     

@@ -1,19 +1,11 @@
 using System.Collections.Generic;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART;
-using BrinoLin.Extension.EDDDataTypes.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.FDI;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ExplicitRO;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataClientDrivers;
-using BrinoLin.Extension.Frameworks.DataObjects.Abstraction;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Infrastructure;
 

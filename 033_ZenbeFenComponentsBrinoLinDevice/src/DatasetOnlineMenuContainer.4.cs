@@ -1,29 +1,14 @@
-using BrinoLin.Extension.Frameworks.DataObjects.Core.Definitions.EffectiveDefinitions;
-using BrinoLin.Extension.Frameworks.DataObjects.Core.Definitions.DictionaryDefinitions;
-using BrinoLin.Extension.Frameworks.DataObjects.Core.Values.EffectiveValues;
-using BrinoLin.Extension.Frameworks.DataObjects.Core.Values.DictionaryValues;
 
 
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.Base;
 
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Core;
-using BrinoLin.Extension.Frameworks.DataObjects.Validities.Values;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Core.ProfileBodyDataObjects;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Core.ProfileBodyDataObjects.EffectiveDefinitions;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Core.ProfileBodyDataObjects.DictionaryDefinitions;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Core.ProfileBodyDataObjects.DictionaryValues;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Core.ProfileBodyDataObjects.EffectiveValues;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Core.CommonDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.ISO_15745_4.DataObjects.Core.CommunicationNetworkProfile;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B

@@ -3,31 +3,15 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     using System.CodeDom.Compiler;
-    using BrinoLin.BasicDataTypes.BasicTypes;
-    using BrinoLin.Extension.DataTypes.KnownTypes;
-    using BrinoLin.Extension.EDDDataTypes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects.Collections.MethodCallCollections;
-    using BrinoLin.Extension.Frameworks.DataObjects.CompositionController;
-    using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using BrinoLin.Extension.Frameworks.DataObjects.PlugIn;
-    using BrinoLin.Extension.Frameworks.DataObjects.PlugIn.CDI;
-    using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.HART.CDI;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.PROFIBUS.CDI;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.PROFIBUS.CDI.Attributes;
-    using BrinoLin.Frameworks.DeviceApplicationModules;
-    using BrinoLin.Infrastructure.Common.ExtendedExceptions;
-    using BrinoLin.Infrastructure.PlugInControlFramework;
-    using BrinoLin.Infrastructure.Reciprocity;
-    using BrinoLin.Infrastructure.StorageFramework;
-    using BrinoLin.Services.CommonServices;
-    using BrinoLin.Services.Settings;
-    using BrinoLin.Services.UserInterface;
+    using global::BrinoLin.Extension.EDDDataTypes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules;
     
     
     public partial class DatasetOnlineMenuContainer : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineSessionBase {

@@ -3,8 +3,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataRepresentations;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B{
 public partial class DatasetOnlineMenuContainer : CDIOnlineSessionBase

@@ -1,27 +1,15 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using BrinoLin.Extension.Frameworks.DataObjects.Precisions;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolMappings.Channel;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolMappings.Datasets;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolMappings.EndpointEntities;
-using BrinoLin.Extension.Frameworks.DataObjects.PhysicalTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolMappings.Iops;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.DeviceEDD;
 using BrinoLin.Infrastructure.Serialization;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes.Enumeration;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.Basic;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectSetters;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.Number;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
@@ -43,13 +31,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Both display parameters here depend on this module flag by name. A rename must be
         /// mirrored in their dependency strings.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         /// <summary>
         /// Almost every parameter in this file lists "STD_LockingState_1" as a dependency. Those
         /// string references only resolve while this field keeps its exact name.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Referenced by name only from input assembly positions 1 to 3.

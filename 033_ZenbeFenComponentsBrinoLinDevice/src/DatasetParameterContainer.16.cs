@@ -1,7 +1,5 @@
 using System.Diagnostics;
 using System.Resources;
-using BrinoLin.BasicDataTypes.VariableTypes;
-using BrinoLin.Extension.DataTypes.UserLevel;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -18,11 +16,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1;
         public EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1;
         public EDDU8DataObject Dev_Progress_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject SU_Temperature_1;
         public EDDFloatDataObject SU_UserPressureOffset_1;
         public EDDFloatDataObject SU_UserPressureFactor_1;

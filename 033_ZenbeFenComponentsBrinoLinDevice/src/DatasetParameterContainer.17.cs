@@ -14,20 +14,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Primitives;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Texts;
-using BrinoLin.Extension.DataTypes.Primitives;
-using BrinoLin.Base;
 using BrinoLin.Infrastructure;
 using BrinoLin.Services;
-using BrinoLin.Services.DataObjects;
-using BrinoLin.Services.DataTypes;
-using BrinoLin.Services.Internal;
-using BrinoLin.Configuration;
-using BrinoLin.Extension.Frameworks.Commands.DataObjects;
-using BrinoLin.Extension.Frameworks.Commands;
-using BrinoLin.Abstraction.DataObjects;
-using BrinoLin.Abstraction.EDD;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
@@ -39,7 +27,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         // =====
         // parameters
         // =====
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Each field here is referenced by name in the string arrays of the dependency and refresh
         /// attributes below. Renaming a field without updating those strings breaks the link
@@ -52,19 +39,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         public EDDFloatDataObject C4W_DensityAdjustFactor_1;
         public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
         public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
-        public EDDU8DataObject Dev_Progress_1;
         /// <summary>
         /// STD_LockingState_1 appears in the dependency lists of the demo CSI value, MaxCarrTemp,
         /// kt and DensityAdjustControl. A change in its value feeds into all four of their
         /// dependency classes.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// SU_Temperature_1 is listed as a dependency of both carrier temperature entries. Those
         /// two entries use DynamicUnitAttribute, so their shown unit can follow this selection, not
         /// a fixed text.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         // =====
         // attributes

@@ -11,17 +11,11 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.ObjectImplBaseFramework;
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.CommRuntimeFramework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.ErrorHandlingFramework;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Async;
-using BrinoLin.Infrastructure.Utils;
 using BrinoLin.Services;
 using BrinoLin.Extension;
-using BrinoLin.BasicDataTypes.Async;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B{
 public partial class DatasetParameterContainer: DataObjectContainerBase
 {

@@ -12,11 +12,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::BrinoLin.Infrastructure.Dataset;
-    using global::BrinoLin.Services.DataObjects;
 
     #region DatasetParameterContainer - class
     public partial class DatasetParameterContainer : DataObjectContainerBase
@@ -32,9 +28,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
         public EDDEnumerated16DataObject DISP_BackupAction_1;
         public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
         #region DISP_InputSelector03_1 - EDDEnumerated16DataObject
         /// <summary>

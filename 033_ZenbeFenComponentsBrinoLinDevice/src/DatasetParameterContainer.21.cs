@@ -20,12 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// DependencyAttribute and RefreshParametersAttribute. Renaming a field without updating
         /// those strings breaks the link without any compiler error.
         /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
-        public EDDEnumerated16DataObject DISP_InputSelector01_1;
         public EDDEnumerated16DataObject DISP_UserLevel_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDU16DataObject MDI_ModuleID_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject STD_FBusUserLevel_1;
         public EDDEnumerated16DataObject STD_CDIUserLevel_1;
         public EDDEnumerated16DataObject STD_UserLevel_1;

@@ -1,18 +1,5 @@
-using BrinoLin.Frameworks.BasicDataTypes;
-using BrinoLin.Frameworks.Infrastructure;
-using BrinoLin.Frameworks.Infrastructure.Modules;
-using BrinoLin.Frameworks.Services;
-using BrinoLin.Frameworks.Services.Stereotypes;
-using BrinoLin.Frameworks.Services.Traits;
 using BrinoLin.Extension.Frameworks.DataObjects.Filters;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Filters;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Framework;
-using BrinoLin.Extension.Frameworks.DiagnosisAndMessages.Stereotypes;
-using BrinoLin.Extension.Frameworks.PersistenceHandling.Stereotypes;
-using BrinoLin.Extension.Frameworks.ProtocolAdapterBase.ModuleBases;
-using BrinoLin.Extension.Frameworks.UserInterfaceFrameworks.Stereotypes;
-using BrinoLin.Extension.Frameworks.Services.Filters;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -35,15 +22,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		/// class. Renaming one without updating those strings breaks the link.
 		/// </summary>
 		public EDDFloatDataObject DISP_Value01_0Percent_1;
-		public EDDU8DataObject DISP_IsRestoreAvailable_1;
 		public EDDEnumerated16DataObject DISP_LockingState_1;
 		public EDDFloatDataObject DISP_Value01_100Percent_1;
-		public EDDU8DataObject DISP_IsCloneAvailable_1;
-		public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-		public EDDEnumerated16DataObject DISP_BackupAction_1;
-		public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Every entry in this class is read and written through CDI with the same first address

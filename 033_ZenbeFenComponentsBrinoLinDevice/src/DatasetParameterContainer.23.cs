@@ -19,9 +19,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Renaming any of the three still compiles but leaves those references pointing at
         /// nothing, so keep the strings in step with the field names.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// Positions 12 to 15 share one pattern: the same first address value (15), the Uint32
         /// selector enum, and a dependency on user level and locking state only. They differ only

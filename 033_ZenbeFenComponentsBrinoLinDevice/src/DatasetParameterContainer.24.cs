@@ -1,16 +1,9 @@
 using System;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.Utilities;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Extension.Frameworks.DataObjects.PrimitiveDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.PrimitiveDataObjects.ConstraintRules;
-using BrinoLin.Extension.Frameworks.DataFlowObjects.ComplexParameters;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.YieldRules;
-using BrinoLin.Extension.Frameworks.DataTypeHandling;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
-using BrinoLin.Extension.Frameworks.DeviceApplicationModules.AbstractModules;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -25,11 +18,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		public EDDFloatDataObject SU_UserKinematicViscosityOffset_1;
 

@@ -1,4 +1,3 @@
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjectsBuilder;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,11 +1,6 @@
 using System;
 
-using BrinoLin.Extension.EDDDataTypes.EDDBitEnumerated;
-using BrinoLin.Extension.EDDDataTypes.EDDEnumerated;
-using BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.StructureItem;
-using BrinoLin.Extension.EDDDataTypes.Structures;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -45,17 +40,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 
         public EDDU16DataObject STD_AccessCode_1;
 
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
         /// <summary>
         /// The 32-bit width matches the U32 default and the RemedyInformation_ENUM32 list used for
         /// the diagnosis union.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         #endregion Instance Variables
 
         #region Instance Decorators

@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         #endregion
         #region MDI_ModuleAvailable_2
 
-        public EDDU8DataObject MDI_ModuleAvailable_2;
 
         #endregion
         #region MDI_ModuleSerialNumber_2
@@ -313,7 +312,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// This field is referenced by its name string from the slot 3 dependencies, so keep the
         /// identifier unchanged.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         #endregion
         #region STD_LockingState_1
@@ -322,7 +320,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// This field is referenced by name as a dependency of the serial number, hardware revision
         /// and module name in every slot.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
     }

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Reflection;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 
-using BrinoLin.Extension.EDDDataTypes.StandardMetaObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -20,8 +19,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
-using BrinoLin.Extension.EDDDataTypes.StandardResources;
-using BrinoLin.Extension.EDDDataTypes.StandardVariables;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
@@ -34,7 +31,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// VariableDef ...
         ///
         /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
 
         /// <summary>
         /// VariableDef ...
@@ -70,15 +66,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// VariableDef ...
         ///
         /// </summary>
-        [DeviceReadableWritable(true, false)]
-        [CommunicationConfigCDIReadWrite(true, (ushort)(0), (ushort)(41), (byte)0)]
-        [ConstantU16Default((ushort)(LockingStates_BIT_ENUM16.NotLocked))]
-        [ConstantEDDBitEnumeratedList(typeof(LockingStates_BIT_ENUM16))]
-        [Constraint(typeof(EDDBitEnumValidationRule))]
-        [ConstantLabel("DeviceModelResources", "LockingStatus", "b6e0f0f8-170b-7618-463d-886874687a65", "Locking status", "Gibt den Zustand des von den Benutzer-rollen unabhängigen Schreibschutzes an.")]
-        [ConstantHelp("DeviceModelResources", "LockingStatus_TT", "bff2fa18-f8e4-9d8a-4e4d-9f647a6b784a", "Indicates the write protection with the highest priority that is currently active", "Gibt den Zustand des von den Benutzer-rollen unabhängigen Schreibschutzes an.")]
-        [UserLevelValidity((byte)(1))]
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// VariableDef ...

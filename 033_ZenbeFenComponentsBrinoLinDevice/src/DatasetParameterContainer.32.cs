@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			/// serial number, extended order code 3 and reset write protection parameters are bound
 			/// to by name, so renaming this field silently breaks those string references.
 			/// </summary>
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 			/// <summary>
 			/// Each attribute factory builds the decorator set for one parameter; the array size

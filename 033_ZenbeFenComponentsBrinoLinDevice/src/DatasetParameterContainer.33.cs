@@ -10,22 +10,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         /// <summary>
         /// Parameter, Datenobjekt: DISP_UserLevel
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_UserLevel_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_LockingState
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_FBusUserLevel
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_FBusUserLevel_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_CDIUserLevel
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_CDIUserLevel_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_CustomizedData
@@ -35,7 +31,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         /// <summary>
         /// Parameter, Datenobjekt: STD_ResetWriteProtection
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_ResetWriteProtection_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_SWOptionEnabledOverview
@@ -45,22 +40,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         /// <summary>
         /// Parameter, Datenobjekt: STD_SetWriteProtection
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_SetWriteProtection_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_AccessCode
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_AccessCode_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_SWOptionActiveOverview
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_UserLevel
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UserLevel_1;
         
         /// <summary>
         /// Attributes for the extended order code: a free-text string of at most 20 characters,

@@ -2,8 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
     using global::BrinoLin.Infrastructure;
     using global::BrinoLin.Services;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.CommMappings;
-    using global::BrinoLin.Extension.Frameworks.SourceEncapsulators.ProtocolStacks;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {

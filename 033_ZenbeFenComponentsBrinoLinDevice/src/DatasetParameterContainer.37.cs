@@ -3,13 +3,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 	using global::BrinoLin;
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Infrastructure;
-	using global::BrinoLin.ModelInterfaces.DatasetContainerInterface;
 
 	// Imports from Operations and Library Packages
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using global::BrinoLin.Extension.DataTypes.Framework;
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
@@ -24,7 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	
-	using global::BrinoLin.Extension.Frameworks.EDD;
 
 	/// <summary> Dataset parameter container </summary>
 	/// <remarks> this class specifies data container UpDownload Dataset parameter.</remarks>
@@ -74,7 +71,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
@@ -89,7 +85,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Dataset parameter container definition

@@ -2,29 +2,16 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ExtendedAttributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Interfaces;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.UserRoles;
-using BrinoLin.Extension.Frameworks.DataObjects.UserRoles.Interfaces;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PNIO.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PNIO.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET.ExtendedAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ModBus.ExtendedAttributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ModBus.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ModBus.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Array;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Array.Interfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
@@ -35,13 +22,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Holds the current user level; the clock accuracy setting lists it as the one input its
         /// dependency is recomputed from.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         [StatusInfoAffinity("CDIIP_DHCPClientOnOff_1", StatusAffinityFlags.StatusInfo)]
         public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
         [StatusInfoAffinity("EIP_HWIPDipSwitch_1", StatusAffinityFlags.StatusInfo)]
         public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-        [StatusInfoAffinity("STD_LockingState_1", StatusAffinityFlags.StatusInfo | StatusAffinityFlags.Local)]
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         [StatusInfoAffinity("STD_LanguagesSupported_1", StatusAffinityFlags.StatusInfo)]
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;  
 

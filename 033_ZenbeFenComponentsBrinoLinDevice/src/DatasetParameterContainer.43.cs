@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     using global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.DeviceManagerContainerSupport;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -1,8 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ObjectExplorer;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Dataset;
 
 #pragma warning disable 1591
 
@@ -27,21 +25,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             
                 new DeviceReadableWritableAttribute(true, false),
 
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 49, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 49, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"User vol./h"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"User vol./h"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(14),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(14),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 
 }
 
@@ -64,26 +62,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
             
             
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 94, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 94, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserCorrVolumeFactor_1_GlobalDep), @"STD_LockingState_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserCorrVolumeFactor_1_GlobalDep), @"STD_LockingState_1"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"SU_CorrVolume_1",  @"SU_CorrVolumeFlow_1",  @"SU_UserCorrVolumeFactor_1",  @"SU_UserCorrVolumeFlowPerDayFact_1",  @"SU_UserCorrVolumeFlowPerDayOff_1",  @"SU_UserCorrVolumeFlowPerDayText_1",  @"SU_UserCorrVolumeFlowPerHourFact_1",  @"SU_UserCorrVolumeFlowPerHourOff_1",  @"SU_UserCorrVolumeFlowPerHourText_1",  @"SU_UserCorrVolumeFlowPerMinuteFact_1",  @"SU_UserCorrVolumeFlowPerMinuteOff_1",  @"SU_UserCorrVolumeFlowPerMinuteText_1",  @"SU_UserCorrVolumeFlowPerSecondFact_1",  @"SU_UserCorrVolumeFlowPerSecondOff_1",  @"SU_UserCorrVolumeFlowPerSecondText_1",  @"SU_UserCorrVolumeOffset_1",  @"SU_UserCorrVolumeText_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"SU_CorrVolume_1",  @"SU_CorrVolumeFlow_1",  @"SU_UserCorrVolumeFactor_1",  @"SU_UserCorrVolumeFlowPerDayFact_1",  @"SU_UserCorrVolumeFlowPerDayOff_1",  @"SU_UserCorrVolumeFlowPerDayText_1",  @"SU_UserCorrVolumeFlowPerHourFact_1",  @"SU_UserCorrVolumeFlowPerHourOff_1",  @"SU_UserCorrVolumeFlowPerHourText_1",  @"SU_UserCorrVolumeFlowPerMinuteFact_1",  @"SU_UserCorrVolumeFlowPerMinuteOff_1",  @"SU_UserCorrVolumeFlowPerMinuteText_1",  @"SU_UserCorrVolumeFlowPerSecondFact_1",  @"SU_UserCorrVolumeFlowPerSecondOff_1",  @"SU_UserCorrVolumeFlowPerSecondText_1",  @"SU_UserCorrVolumeOffset_1",  @"SU_UserCorrVolumeText_1"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserCorrVolumeFactor",
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserCorrVolumeFactor",
                     @"27575f74-e50f-eea0-b9b9-21dff79b89c2", @"User corrected volume factor", @"This is the conversion factor the user must enter to have the mass values converted in the device used baseunit. Thus the unit of this parameter is the baseunit used by the device for that unit list"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
             };
 }
         
@@ -100,29 +98,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // reached through the dependency, not through a refresh.
             return new DataObjectDecoratorAttributeBase[] {
 			
-	                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)(29), (ushort)(35), 0x00),
+	                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)(29), (ushort)(35), 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1137),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1137),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Pressure_ENUM16)),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Pressure_ENUM16)),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_Pressure_1_GlobalDep), @"STD_LockingState_1", @"SU_UserPressureText_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_Pressure_1_GlobalDep), @"STD_LockingState_1", @"SU_UserPressureText_1"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"C4W_InputPressure_1",  @"C4W_FixPressure_1",  @"C4W_Pressure_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"C4W_InputPressure_1",  @"C4W_FixPressure_1",  @"C4W_Pressure_1"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_Pressure_1_OfflineUnitDep), @"SU_Pressure_1_Local",  @"C4W_InputPressure_1",  @"C4W_FixPressure_1",  @"C4W_Pressure_1",  @"SU_UserPressureFactor_1",  @"SU_UserPressureOffset_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_Pressure_1_OfflineUnitDep), @"SU_Pressure_1_Local",  @"C4W_InputPressure_1",  @"C4W_FixPressure_1",  @"C4W_Pressure_1",  @"SU_UserPressureFactor_1",  @"SU_UserPressureOffset_1"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","PressureUnit",
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","PressureUnit",
                     @"61784c82-7da4-7c5b-7557-b1606e758176", @"Pressure unit", @"no description available"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources","PressureUnit_TT",
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources","PressureUnit_TT",
                     @"aba2847e-928b-8c65-6876-975e87728954", @"Select process pressure unit", @"no description available"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
             };
 }
 
@@ -141,13 +139,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
             
 				
-	                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+	                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1137),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1137),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Pressure_ENUM16)),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Pressure_ENUM16)),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
             };
 }
 
@@ -165,26 +163,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // entries do not.
             return new DataObjectDecoratorAttributeBase[] {
                 
-	                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 96, 0x00),
+	                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 96, 0x00),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"UserKinVis"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"UserKinVis"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,10}$"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,10}$"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(10),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(10),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserKinematicViscosityText_1_GlobalDep), @"STD_LockingState_1", @"STD_SWOptionActiveOverview_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserKinematicViscosityText_1_GlobalDep), @"STD_LockingState_1", @"STD_SWOptionActiveOverview_1"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserKinematicViscosityText",
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserKinematicViscosityText",
                     @"3b68544d-3168-2634-4e26-6f51441e6b28", @"User kinematic viscosity text_XXX", @"Parameter that indicates the user specific unit"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
 }
 
 // Closes the array initializer.
@@ -204,26 +202,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
             
 				
-	                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)(29), (ushort)(41), 0x00),
+	                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)(29), (ushort)(41), 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserVolumeFactor_1_GlobalDep), @"STD_LockingState_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserVolumeFactor_1_GlobalDep), @"STD_LockingState_1"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"SU_UserVolumeFlowPerDayFactor_1",  @"SU_UserVolumeFlowPerDayOffset_1",  @"SU_UserVolumeFlowPerDayText_1",  @"SU_UserVolumeFlowPerHourFactor_1",  @"SU_UserVolumeFlowPerHourOffset_1",  @"SU_UserVolumeFlowPerHourText_1",  @"SU_UserVolumeFlowPerMinuteFactor_1",  @"SU_UserVolumeFlowPerMinuteOffset_1",  @"SU_UserVolumeFlowPerMinuteText_1",  @"SU_UserVolumeFlowPerSecondFactor_1",  @"SU_UserVolumeFlowPerSecondOffset_1",  @"SU_UserVolumeFlowPerSecondText_1",  @"SU_Volume_1",  @"SU_VolumeFlow_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"SU_UserVolumeFlowPerDayFactor_1",  @"SU_UserVolumeFlowPerDayOffset_1",  @"SU_UserVolumeFlowPerDayText_1",  @"SU_UserVolumeFlowPerHourFactor_1",  @"SU_UserVolumeFlowPerHourOffset_1",  @"SU_UserVolumeFlowPerHourText_1",  @"SU_UserVolumeFlowPerMinuteFactor_1",  @"SU_UserVolumeFlowPerMinuteOffset_1",  @"SU_UserVolumeFlowPerMinuteText_1",  @"SU_UserVolumeFlowPerSecondFactor_1",  @"SU_UserVolumeFlowPerSecondOffset_1",  @"SU_UserVolumeFlowPerSecondText_1",  @"SU_Volume_1",  @"SU_VolumeFlow_1"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserVolumeFactor",
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserVolumeFactor",
                     @"c7f5ecde-fbfa-d1b8-d7ba-e0cc6d5d776e", @"User volume factor", @"no description available"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
 }
 
 // Closes the array initializer.
@@ -245,18 +243,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             
                 new DeviceReadableWritableAttribute(true, false),
 
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 25, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 25, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
             
 				
-	                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+	                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			
 	            
             };
@@ -275,18 +273,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			
 	                new DeviceReadableWritableAttribute(true, false),
 
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 45, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 45, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
             
 				
-	                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+	                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			
 	            
             };
@@ -304,18 +302,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			
 	                new DeviceReadableWritableAttribute(true, false),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 28, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 28, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
             
 				
-	                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+	                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			
 	            
             };
@@ -333,21 +331,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			
 	                new DeviceReadableWritableAttribute(true, false),
 
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 102, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 102, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"User vol./s"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"User vol./s"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(14),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(14),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			
 	            
             };
@@ -365,18 +363,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			
 	                new DeviceReadableWritableAttribute(true, false),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 51, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 51, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
 
 				
-	                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+	                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			            
 	            
             };
@@ -392,26 +390,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // entries.
             return new DataObjectDecoratorAttributeBase[] {
 
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 56, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 56, 0x00),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserDensityFactor_1_GlobalDep), @"STD_LockingState_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserDensityFactor_1_GlobalDep), @"STD_LockingState_1"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"SU_Density_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(@"SU_Density_1"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserDensityFactor",
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserDensityFactor",
                     @"e1c6f40b-e6fc-eed5-b7ba-03a0e69f7b63", @"User density factor", @"no description available"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
 };
 
 ;
@@ -428,26 +426,26 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // of any other entry.
             return new DataObjectDecoratorAttributeBase[] {
 
-                new BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 100, 0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(29, 100, 0x00),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserDynamicViscosityFactor_1_GlobalDep), @"STD_LockingState_1", @"STD_SWOptionActiveOverview_1"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (SU_UserDynamicViscosityFactor_1_GlobalDep), @"STD_LockingState_1", @"STD_SWOptionActiveOverview_1"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((int)(3), _String_UpDownloadDatasetParameter),
             
-                new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserDynamicViscosityFactor",
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","UserDynamicViscosityFactor",
                     @"354c6059-186a-5328-4b46-344a63f35a3d", @"User dynamic viscosity factor_XXX", @"This is the conversion factor the user must enter to have the mass values converted in the device used baseunit. Thus the unit of this parameter is the baseunit used by the device for that unit list"),
             
-                new BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((int)(1), (int)(2))
 }
 
 // Closes the array initializer.

@@ -9,15 +9,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CapabilityAttributes;
-using BrinoLin.DataTypes.ProtocolSpecific.CDI;
 
-using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B.DeviceParameter;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
@@ -29,13 +23,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     /// Field declarations for this part of the container; the *_Attrs methods below refer to other
     /// parameters by these names as strings, so renaming a field silently breaks those references.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     public EDDFloatDataObject SU_UserMassOffset_1;
     public EDDFloatDataObject SU_UserMassFactor_1;
     public EDDFloatDataObject SU_UserVolumeOffset_1;
     public EDDFloatDataObject SU_UserVolumeFactor_1;
-    public EDDFloatDataObject TIC_Value_1;
     public EDDFloatDataObject TIC_HiLimit_1;
     public EDDEnumerated16DataObject TIC_Channel_1;
     public EDDFloatDataObject TIC_LoLoLimit_1;

@@ -14,26 +14,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
     /// which the compiler does not check. Renaming a field without editing those strings breaks the
     /// link without any error.
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     
     /// <summary>
     /// Only the channel selector depends on this overview. It is also why that selector uses a
     /// dynamic enumerated list while the control and failure-mode lists are constant.
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     
     /// <summary>
     /// The four user mass and volume offsets and factors appear in the dependency of every
     /// parameter that carries a unit: value, preset and the four limits. Changing any of them
     /// re-evaluates those parameters.
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassOffset_1;
     
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1;
     
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeOffset_1;
     
-    public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
     
     /// <summary>
     /// Hi limit depends on both Hi Hi and Lo, while Hi Hi and Lo Lo each depend only on their

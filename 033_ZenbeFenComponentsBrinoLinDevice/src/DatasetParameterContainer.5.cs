@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectTables.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
@@ -20,23 +19,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		/// the string "LocalUserLevel". Renaming the field breaks those lookups without any
 		/// compiler error.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		/// <summary>
 		/// This is listed by name as a locking source for the address, subnet mask and gateway
 		/// settings. The string entries in their DependencyAttribute lists must match this field
 		/// name exactly.
 		/// </summary>
-		public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 		
-		public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
 		
 		/// <summary>
 		/// This is the most widely shared dependency source: nearly every writable setting here
 		/// names "STD_LockingState_1" in its DependencyAttribute. Renaming the field means updating
 		/// every one of those strings.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		private static DataObjectDecoratorAttributeBase[] CDIIP_AutoIPOnOff_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{

@@ -1,23 +1,14 @@
 using System;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Validation;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.FillIn;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Dependencies;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDEnumeration;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ValidationDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Numeric;
-using BrinoLin.Extension.Frameworks.DataObjects.Rules.Logic;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Validation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Validation.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.Menu;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     /// <summary>
@@ -29,12 +20,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Looked up by path from each nested array class. The classes do not hold a direct
         /// reference to this field.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Reached through the "$.Parameters.UpDownloadDatasetParameter" path constant below. Keep
         /// the field name and the path in step.
         /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         /// <summary>
         /// Creates a new instance of the DatasetParameterContainer class.

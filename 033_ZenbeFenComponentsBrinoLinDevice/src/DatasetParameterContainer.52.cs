@@ -11,10 +11,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Frameworks.DeviceApplicationModules;
-using BrinoLin.Models.Commands;
-using BrinoLin.Models.DataElements;
-using BrinoLin.Models.HistoryRecords;
-using BrinoLin.Models.ProtocolData;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {

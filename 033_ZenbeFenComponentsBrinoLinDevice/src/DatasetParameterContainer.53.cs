@@ -3,8 +3,6 @@ using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.DataObjects.MembersCommon;
-using BrinoLin.DataObjects.BaseEDD;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -18,7 +16,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Ultrasonic.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Resources;
 

@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using BrinoLin.Device;
-using BrinoLin.EDDDataTypes;
-using BrinoLin.Extension.DataTypes.Enumerations;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
@@ -17,10 +14,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
 using BrinoLin.BasicDataTypes;
 
-using ZenbeFen.Components.BrinoLin.EDDSharedDependencies.Interfaces;
 
-using ZenbeFen.Components.BrinoLin.EDDSharedDependencies.Helper.Enumeration;
-using ZenbeFen.Components.BrinoLin.EDDSharedDependencies.Dependencies;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 

@@ -1,84 +1,20 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.BasicDataTypes.Concrete2;
-using BrinoLin.BasicDataTypes.Concrete2;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Serialization;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataObjectBehavior.Collections;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataObjectUtilities.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataObjectBehavior.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataObjectBehavior;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataObjectBehavior.Events;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataTypeBehaviors.Events;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Events;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.ComplexExtensions;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataObjectUtilities.Conversions;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonDataObjectUtilities.StateDefinitions;
-using BrinoLin.Extension.Frameworks.DataObjects.Screening;
-using BrinoLin.Extension.Frameworks.DataObjects.Screening.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Functional;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Collections;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Rules;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.SpecialState;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.TranslationSupport;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.TypicalAttributeDefinitions;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Diagnostics;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Helpers;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities;
-using BrinoLin.Extension.Frameworks.DataObjects.Utilities.Exceptions;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Serialization;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.EDDDataTypeDescriptions.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.DataObjectObservation;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.UserLevel;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Framework.BusinessRules;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using System.ComponentModel;
-using BrinoLin.Extension.Frameworks.DataObjects.Structured.Attributes;
-using BrinoLin.Extension.Strings;
-using BrinoLin.Extension.Services.EDDServices;
-using BrinoLin.Services.ApplicationConfigurationService;
-using BrinoLin.Infrastructure.SystemStructure;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.CDMItemConfigurationGroup;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.CommonItemProxies;
-using BrinoLin.Frameworks.DeviceApplicationModules.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Framework;
-using BrinoLin.Frameworks.DeviceApplicationModules.Framework.DataObjectChannel;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using BrinoLin.Infrastructure.Framework.Trace;
-using BrinoLin.Extension.Frameworks.DataObjects.Constraints.EDDStringRange;
-using BrinoLin.Extension.Services.CommunicationService.ProtocolSpecific.CDI.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.CDMItemDescriptionVersion;
-using EDDDataTypeDescriptions.ProtocolSpecific.CDI.V6400.V6400.NumericDataElement;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.AddOns.EDDStringSyntaxChecker;
-using BrinoLin.Infrastructure.Framework.Exceptions;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Informations;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.CDI;
-using BrinoLin.Infrastructure.Framework.Trace.Data;
-using BrinoLin.Infrastructure.Framework.Trace.Protocol;
-using BrinoLin.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific.CDI.Services;
-using BrinoLin.Infrastructure.Framework.Trace.TransactionService;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.Verification;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.CommApplication;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.Strings.Frameworks.DataObjects;
-using BrinoLin.Extension.DataTypes.EDD5;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
@@ -95,37 +31,30 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// Document Field parameter C4W_Mode2OscillationControl_1
         /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
 
         /// <summary>
         /// Document Field parameter C4W_FluidSelection_1
         /// </summary>
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
 
         /// <summary>
         /// Document Field parameter STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Document Field parameter SU_Temperature_1
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Document Field parameter SU_UserDensityOffset_1
         /// </summary>
-        public EDDFloatDataObject SU_UserDensityOffset_1;
 
         /// <summary>
         /// Document Field parameter SU_UserDensityFactor_1
         /// </summary>
-        public EDDFloatDataObject SU_UserDensityFactor_1;
 
         /// <summary>
         /// Document Field parameter SU_Density_1
         /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
 
         

@@ -17,23 +17,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Data object that C4W_OscDamping2Max_1 names as a dependency input; its dependency class
         /// is expected to read this object's current value.
         /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
         /// <summary>
         /// Read by the dependency class of C4W_CarrierPipeTemperature_1, together with
         /// SU_Temperature_1.
         /// </summary>
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
         /// <summary>
         /// Named as a dependency input by kp, ADCRRef, MaxTemperature and MaxZPComp, so a change
         /// here reevaluates all four.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Named as a dependency input by the carrier pipe temperature, MeasTempMin and
         /// MaxTemperature, which take their units through DynamicUnitAttribute instead of a fixed
         /// unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Decorators for the test signal asymmetry value. It is shown only from user level 4 and

@@ -3,23 +3,12 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.GlobalParameter;
-using BrinoLin.Extension.Frameworks.DataObjects.Extensions;
-using BrinoLin.Extension.Frameworks.DataObjects.Extensions.ExtensionParameters;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Dependency;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeConverter;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeConverter.EnumTypeConverter;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeConverter.IdentityConverter;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeConverter.PrimitiveConverter;
-using BrinoLin.Extension.Frameworks.DataObjects.TypeConverter.StringDataFormatConverter;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Converter;
-using BrinoLin.Framework;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {

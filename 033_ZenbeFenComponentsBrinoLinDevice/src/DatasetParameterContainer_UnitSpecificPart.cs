@@ -23,26 +23,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Declared here because the attribute lists below name it in their dependency arrays, so
         /// it must exist under exactly this name in the container.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Listed by C4W_OscDamping2Min_1 as a dependency, so a change here makes that setting's
         /// dependency re-evaluate.
         /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
         /// <summary>
         /// Listed by C4W_GasType_1 as a dependency, together with LocalUserLevel and
         /// STD_LockingState_1.
         /// </summary>
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
         /// <summary>
         /// Most settings in this file list this name in their dependency arrays, so renaming it
         /// breaks each of those string references with no compile error.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Listed by C4W_MinElectronicsTemp_1 as a dependency, alongside STD_LockingState_1.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Range of plus or minus 3e+038f keeps both bounds just inside the float limit of about

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     using global::BrinoLin.Extension.DataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using global::BrinoLin.Extension.Frameworks.Domains;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
@@ -21,27 +20,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// The constant EDD-enumerated data object lists the possible remedy information.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
         /// <summary>
         /// The constant EDD-enumerated data object lists event category.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
         /// <summary>
         /// The constant EDD-stringASCII data object lists the time stamp of the diagnostics message.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
         /// <summary>
         /// The constant EDD-enumerated data object lists event category.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
         /// <summary>
         /// The constant EDD-enumerated data object lists the possible remedy information.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
         /// <summary>
         /// The constant EDD-stringASCII data object lists the time stamp of the diagnostics message.
@@ -51,17 +45,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// The constant EDD-enumerated data object lists event category.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         /// <summary>
         /// The constant EDD-enumerated data object lists the possible remedy information.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
         /// <summary>
         /// The constant EDD-stringASCII data object lists the time stamp of the diagnostics message.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         #endregion // DataObject_Fields
 

@@ -1,7 +1,6 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjectInterfaces;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Resources;
 

@@ -1,9 +1,7 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using BrinoLin.Extension.Frameworks.DataObjects.Helper;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ZenbeFen.Components.BrinoLin.DeviceModel.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;

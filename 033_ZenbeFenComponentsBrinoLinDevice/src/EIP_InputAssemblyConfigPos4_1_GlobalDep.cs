@@ -1,16 +1,10 @@
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.DataClasses;
-using BrinoLin.Extension.Frameworks.StandardDataTypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Services.DeviceAccess;
-using BrinoLin.Services.DeviceParameterGroupMetadata;
-using BrinoLin.Infrastructure.Common;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 
 

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     /// </summary>
     public class EIP_OutputAssemblyConfigPos2_1_GlobalDep : AttributeDependency
     {
-        public override void DoCalculate(BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject dataObject0 = this.DataObject as EDDEnumerated16DataObject;
             EDDI32DataObject loopCounter = _arguments[0] as EDDI32DataObject;

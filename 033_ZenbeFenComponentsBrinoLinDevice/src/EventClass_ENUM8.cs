@@ -1,23 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     using System;
-    using global::BrinoLin.Frameworks.DataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.Base.Runtime;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceDataObjectCache;
-    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplication.Common;
-    using global::BrinoLin.DataTypes;
-    using global::BrinoLin.DataTypes.Builder;
-    using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypeBuilder;
     using global::BrinoLin.Extension.Frameworks;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Builder;
-    using global::BrinoLin.Extension.Frameworks.DataObjects.Runtime;
-    using global::BrinoLin.DeviceDataAccess.Runtime;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Runtime;
     using global::BrinoLin.Infrastructure.Localization;
-    using global::BrinoLin.Infrastructure.Storage;
-    using global::BrinoLin.Infrastructure.Utilities;
 
 	// class EventClass_ENUM8
 	public class EventClass_ENUM8 : IEDDEnumerationListProvider

@@ -1,23 +1,15 @@
 #region Using Directives
 
-using BrinoLin.Infrastructure.BrinoLinTime;
-using BrinoLin.Infrastructure.EventTiming;
-using BrinoLin.Infrastructure.PropertySystem.PropertyMetaInformations;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
-using BrinoLin.Frameworks.DataObjects;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.Communication.BaseConnectionService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
-using BrinoLin.Extension.Frameworks.DataObjects.DefaultDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Services.Application.DataAccess.ObservationObjectService;
 
 #endregion Using Directives
 

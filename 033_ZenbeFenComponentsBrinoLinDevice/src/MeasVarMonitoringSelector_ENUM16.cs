@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Infrastructure.Chainability;
-using BrinoLin.Infrastructure.DynamicTypes;
-using BrinoLin.BasicDataTypes.Primitives;
-using BrinoLin.Extension.DataTypes.Attributes;
-using BrinoLin.Extension.DataTypes.Primitives;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -1,10 +1,5 @@
 using System;
-using BrinoLin.Extension.DataTypes.EDD;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.DataTypes.EDD;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.DatasetMappingHelper;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.Profiles;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
@@ -19,9 +14,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 new Revision("ProfileBody/ProfileCharacteristic/ProfileExtension/EDDExtension", 1, 0, 1), })
         {
             // Same identification as the enumeration physical type, so both resolve to one model.
-            base.ModelIdentification = new BrinoLin.Types.AbsoluteIdentification("6b38c822-05d5-4699-9c4a-8ee4facbab35");
+            base.ModelIdentification = new global::BrinoLin.Types.AbsoluteIdentification("6b38c822-05d5-4699-9c4a-8ee4facbab35");
             // Hardware revision 1.0.1 matches the revision passed to the base constructor.
-            base.HardwareRevision = new BrinoLin.Types.Revision("ProfileBody/ProfileCharacteristic/ProfileExtension/EDDExtension", 1, 0, 1);
+            base.HardwareRevision = new global::BrinoLin.Types.Revision("ProfileBody/ProfileCharacteristic/ProfileExtension/EDDExtension", 1, 0, 1);
 			// No software revision is set for this model.
 			base.SoftwareRevision = null;
 		}
@@ -56,13 +51,13 @@ new Revision("ProfileBody/ProfileCharacteristic/ProfileExtension/EDDExtension", 
     public class enum_0101_Transaction_Counter_Enum : ReadWriteVariable
     {
         public enum_0101_Transaction_Counter_Enum()
-            : base (Enumerations.Variables, "EnumerationType._0101_Transaction_Counter_Enum.derived", 2, "0101 Transaction Counter", "%1", null, GenericValueType.Enum, null, new BrinoLin.Extension.DataTypes.Intervals.MeasurementUnit(new BrinoLin.Extension.DataTypes.Codings.WindowsCodePage1252("NonSiUnit")), null)
+            : base (Enumerations.Variables, "EnumerationType._0101_Transaction_Counter_Enum.derived", 2, "0101 Transaction Counter", "%1", null, GenericValueType.Enum, null, new global::BrinoLin.Extension.DataTypes.Intervals.MeasurementUnit(new global::BrinoLin.Extension.DataTypes.Codings.WindowsCodePage1252("NonSiUnit")), null)
         {
 
 
             // Write access here matches the accessWrite level declared on the enumeration item.
-            this.AttributeRule = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.AttributeRule(false, null, "0101 Transaction Counter", 1037, new BrinoLin.Types.AbsoluteIdentification("4f6b7b7a-57f7-47ba-83b0-d291fe94aed0"), null, BrinoLin.Extension.DataTypes.Security.AccessLevels.accessWrite);
-            var valueTypeRuleClassFactoryInstance = new BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.ValueTypeRuleClassFactory<EnumerationType._0101_Transaction_Counter_Enum>();
+            this.AttributeRule = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.AttributeRule(false, null, "0101 Transaction Counter", 1037, new global::BrinoLin.Types.AbsoluteIdentification("4f6b7b7a-57f7-47ba-83b0-d291fe94aed0"), null, global::BrinoLin.Extension.DataTypes.Security.AccessLevels.accessWrite);
+            var valueTypeRuleClassFactoryInstance = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.ValueTypeRuleClassFactory<EnumerationType._0101_Transaction_Counter_Enum>();
         }
     }
 #endregion ObjectType

@@ -2,11 +2,7 @@
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.BrinoLinTime;
-using BrinoLin.Infrastructure.EventTiming;
-using BrinoLin.Infrastructure.PropertySystem.PropertyMetaInformations;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;

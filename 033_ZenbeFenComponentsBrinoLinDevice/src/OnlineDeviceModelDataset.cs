@@ -6,10 +6,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 
   #region UserUsings
 
-  using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
-  using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
-  using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ComponentAttrProviders;
-  using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.ComponentAttrProviders.References;
+  using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+  using global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
   #endregion
 

@@ -8,13 +8,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 	using global::System.Diagnostics;
 	using global::System.Text;
  	using global::System.ComponentModel;
- 	using global::System.ComponentModel.Composition;  
  	using global::System.Collections.ObjectModel;
 
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 
  	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Frameworks;
 
 	using global::BrinoLin.Extension.EDDDataTypes;	
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
@@ -22,14 +20,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Services;
-	using global::BrinoLin.Services.DataObjects;
 	using global::BrinoLin.Infrastructure;
 	
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Frameworks;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Enum;
  	
- 	using global::BrinoLin.Frameworks.DeviceApplicationModules.Builder;
 	
                       
     /// <summary>

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     using System;
-    using BrinoLin.Extension.EDDDataTypes.List;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Extension.EDDDataTypes.List;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Infrastructure.Localization;
 
     /// <summary>
     /// Supplies the selectable time synchronisation port states, pairing each device code with a

@@ -9,12 +9,6 @@ using BrinoLin.Infrastructure;
 using BrinoLin.Services;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.CommonModules;
-using BrinoLin.Extension.Frameworks.DataObjects.ConnectionPoints;
-using BrinoLin.Extension.Frameworks.DataObjects.UITrees.Logistics;
-using BrinoLin.Extension.Frameworks.DataObjects.Display;
-using BrinoLin.Extension.Frameworks.DataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.DataObjects.History;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
@@ -23,19 +17,7 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataTypes.DDEnumeratedTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.CommonModuleInstances;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Classes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.ConnectionPointInstances;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.MethodBlockInstances;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Variables;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.SubmenuInstances;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Services;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.Commands;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.RecordInstances;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DataItems;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
@@ -43,7 +25,6 @@ using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Extension.Frameworks;
-using BrinoLin.Extension.Frameworks.RangeCheckDistribution;
 
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 

@@ -5,7 +5,6 @@ using BrinoLin.Extension;
 using BrinoLin.Extension.Frameworks;
 
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.DataObjects.General;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
@@ -14,7 +13,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.Data;
 
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;

@@ -1,10 +1,6 @@
-using BrinoLin.Extension.EDDDataTypes.Enums;
-using BrinoLin.Extension.Frameworks.Managers;
-using BrinoLin.Extension.EDDDataTypes.Accessors;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Common.GlobalResourceAccessors;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {

@@ -7,20 +7,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 	using global::BrinoLin.Extension.DataTypes;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DataObjects.ModelInterfaces;
 	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes;
-	using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.ModelInterfaces;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataHandling;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDIDs;
-	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.UnitCodeManagement;
 	using global::BrinoLin.Extension.EDDDataTypes.List;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
-	using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BuilderInterface.Model;
 	using global::BrinoLin.Infrastructure.Localization;
-	using global::BrinoLin.Services.CommunicationExecuter;
 	
 	#region Enumerations
 	

@@ -1,21 +1,21 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
-    using BrinoLin.Frameworks.DeviceApplicationModules;
-    using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.DataObjects;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using BrinoLin.Extension.Frameworks.EDDDataObjects;
-    using BrinoLin.Extension.EDDDataTypes.List;
-    using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Infrastructure.Localization;
+    using global::BrinoLin.Frameworks.DeviceApplicationModules;
+    using global::BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
+    using global::BrinoLin.Extension.EDDDataTypes.List;
+    using global::BrinoLin.Extension.EDDDataTypes.ListItem;
+using global::BrinoLin.Infrastructure.Localization;
 
 
 
 
-using BrinoLin.Infrastructure;
-using BrinoLin.Services;
-using BrinoLin.BasicDataTypes;
+using global::BrinoLin.Infrastructure;
+using global::BrinoLin.Services;
+using global::BrinoLin.BasicDataTypes;
 
 
     /// <summary>

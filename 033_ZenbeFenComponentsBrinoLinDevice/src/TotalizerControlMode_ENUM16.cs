@@ -1,9 +1,5 @@
 using BrinoLin;
-using BrinoLin.Extension.EDDDataTypes.BasicScripts;
-using BrinoLin.Extension.EDDDataTypes.Constants;
-using BrinoLin.Extension.EDDDataTypes.DataContainer;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Scripts;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using System;
 using System.Collections.Generic;

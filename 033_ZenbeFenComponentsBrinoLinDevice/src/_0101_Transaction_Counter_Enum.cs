@@ -1,12 +1,7 @@
 using System;
-using BrinoLin.Extension.DataTypes.EDD;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.StateMachine.Interfaces;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DatasetMapping.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceExtensions;
 
 
 
