@@ -20,5 +20,18 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         public const int SERVICEENGINEER = UserLevelAttributeUserLevelNames.Service;
         public const int Specialist = UserLevelAttributeUserLevelNames.Service;
         public const int Engineering = UserLevelAttributeUserLevelNames.Service;
+        public const int OPERATOR = UserLevelAttributeUserLevelNames.Operation;
+        public const int UserLevel_BasicConfiguration = UserLevelAttributeUserLevelNames.Operation;
+        public const int Expert = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int Advanced = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int UserLevel_AdvancedConfiguration = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int OperatorPlus = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int MaintenanceLocked = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int Installer = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int Engineer = UserLevelAttributeUserLevelNames.Service;
+        public const int SPECIALIST = UserLevelAttributeUserLevelNames.Service;
+        public const int ExpertPlus = UserLevelAttributeUserLevelNames.Service;
+        public const int ServiceLocked = UserLevelAttributeUserLevelNames.Service;
+        public const int Factory = UserLevelAttributeUserLevelNames.Service;
     }
 }
