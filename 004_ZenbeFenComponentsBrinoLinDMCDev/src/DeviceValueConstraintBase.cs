@@ -4,6 +4,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using System.Xml.Schema;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
@@ -13,5 +14,11 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// </summary>
     public abstract class DeviceValueConstraintBase : ValueConstraintBase
     {
+        /// <summary>
+        /// The rule item as the P_AO_*_Check rules ask for it: the data object the rule runs on.
+        /// </summary>
+        protected class BaseItemInfo { public IAttribute DataObject; }
+
+        protected BaseItemInfo GetItemInfo(IAttribute dataObject) { return new BaseItemInfo { DataObject = dataObject }; }
     }
 }

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// Rule run on the value entered for this parameter: it is accepted only if it differs from the
     /// parameter given as first rule argument.
     /// </summary>
-    public class P_AO_IU_Check : ValueConstraintBase
+    public class P_AO_IU_Check : DeviceValueConstraintBase
     {
         /// <summary>
         /// Returns an error text id for an equal pair, or an empty string when the value passes.

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 	/// Accepts off at any time. The current and pulse modes are accepted only when the module
 	/// argument is nonzero, and any other raw mode value is rejected.
 	/// </summary>
-	public class P_AO_MODE_Check : ValueConstraintBase
+	public class P_AO_MODE_Check : DeviceValueConstraintBase
 	{
         private String Check(EDDEnumerated8DataObject target, EDDEnumerated8DataObject BV_OPT_AO)
         {	 // Wenn AO-Modul installiert mus der Modus auch beschaltet sein!

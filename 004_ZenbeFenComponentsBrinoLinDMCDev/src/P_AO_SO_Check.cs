@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// Rejects this value when it equals the paired value in the first argument. The paired check
     /// rejects the same equality from its own side.
     /// </summary>
-    public class P_AO_SO_Check : ValueConstraintBase
+    public class P_AO_SO_Check : DeviceValueConstraintBase
     {
         /// <summary>
         /// Exact float equality: the pair 4.0 and 4.0 fails, but 4.0 and 4.0001 passes.

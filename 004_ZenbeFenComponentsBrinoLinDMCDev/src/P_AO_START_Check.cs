@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// The scaling start must differ from the end in the first argument. Equal ends would give a
     /// zero-width range, for example a start and end of 10 and 10.
     /// </summary>
-    public class P_AO_START_Check : ValueConstraintBase
+    public class P_AO_START_Check : DeviceValueConstraintBase
     {
 		private String Check( KFloat32DataObject target, KFloat32DataObject BV_AO_END)
         {	// Scaling: AO Start muss ungleich AO End sein! 

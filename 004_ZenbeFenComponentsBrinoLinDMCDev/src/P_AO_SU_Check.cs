@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     /// Mirror of the check on the paired value: this value must not equal the value in the first
     /// argument.
     /// </summary>
-    public class P_AO_SU_Check : ValueConstraintBase
+    public class P_AO_SU_Check : DeviceValueConstraintBase
     {
         private String Check( KFloat32DataObject target, KFloat32DataObject BV_AO_SO)
         {

@@ -87,23 +87,23 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 						}
 					}
 					// Six display groups, each with three kind slots. Any slot showing the
-					// due-date counter is switched to peak water flow so no slot stays on a
+					// due-date counter is switched to the kinds' default, the day counter, so no slot stays on a
 					// counter that is turned off.
 					for (ushort k = 0; k < 6; ++k)
 					{
-						if (localGetterSetter.GetValueEnum8("P_GP_KIND1", k) == (int)EN_GP_Kind1_List.Items.GP_StichtagCounter)
+						if (localGetterSetter.GetValueEnum8("P_GP_KIND1", k) == (int)EN_AppGroupCountertype_List.Items.gct_Stichtag)
 						{
-							localGetterSetter.SetValue("P_GP_KIND1", k, (byte)EN_GP_Kind1_List.Items.GP_PeakWaterFlow);
+							localGetterSetter.SetValue("P_GP_KIND1", k, (byte)EN_AppGroupCountertype_List.Items.gct_CounterDay);
 						}
 						// The second and third slots are compared with the first slot's list
 						// because one list is used for all three.
-						if (localGetterSetter.GetValueEnum8("P_GP_KIND2", k) == (int)EN_GP_Kind1_List.Items.GP_StichtagCounter)
+						if (localGetterSetter.GetValueEnum8("P_GP_KIND2", k) == (int)EN_AppGroupCountertype_List.Items.gct_Stichtag)
 						{
-							localGetterSetter.SetValue("P_GP_KIND2", k, (byte)EN_GP_Kind1_List.Items.GP_PeakWaterFlow);
+							localGetterSetter.SetValue("P_GP_KIND2", k, (byte)EN_AppGroupCountertype_List.Items.gct_CounterDay);
 						}
-						if (localGetterSetter.GetValueEnum8("P_GP_KIND3", k) == (int)EN_GP_Kind1_List.Items.GP_StichtagCounter)
+						if (localGetterSetter.GetValueEnum8("P_GP_KIND3", k) == (int)EN_AppGroupCountertype_List.Items.gct_Stichtag)
 						{
-							localGetterSetter.SetValue("P_GP_KIND3", k, (byte)EN_GP_Kind1_List.Items.GP_PeakWaterFlow);
+							localGetterSetter.SetValue("P_GP_KIND3", k, (byte)EN_AppGroupCountertype_List.Items.gct_CounterDay);
 						}
 					}
 					break;
