@@ -1,22 +1,6 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BrinoLin.Extension.EDDDataTypes.Types;
-using BrinoLin.Extension.EDDDataTypes.Types.ResponseCode;
-using BrinoLin.Extension.EDDDataTypes.Communication;
-using BrinoLin.Extension.EDDDataTypes.Query;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Extension.EDDDataTypes.Elements;
-using BrinoLin.Extension.EDDDataTypes.Expression;
-using BrinoLin.Extension.EDDDataTypes.Modifier;
-using BrinoLin.Extension.EDDDataTypes.ReferenceResolving;
-using BrinoLin.Extension.EDDDataTypes.Variable;
-using BrinoLin.Extension.EDDDataTypes.Capabilities;
-using BrinoLin.Extension.EDDDataTypes.ErrorHandling;
-using BrinoLin.Extension.Resources.ResourceService;
-using BrinoLin.Extension.EDDDataTypes.Constant;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.CommOM.BasicDataTypes;
-using BrinoLin.Extension.EDDDataTypes.DataNavigationDirectory;
-using BrinoLin.Extension.DataTypes.BasicTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 {

@@ -3,8 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC {
   using System;
 
   using global::BrinoLin.Infrastructure.AsynchronousExecution;
-  using global::BrinoLin.Infrastructure.Elements;
-  using global::BrinoLin.Infrastructure.Services;
   using global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
   using global::BrinoLin.Services.Application.DataAccess.DataAccessService;
   using global::BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
