@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		}
 
         /// <include file='PP_Docu.xml' path='PP_Docu/MainClassTemplate/OfflineDeviceModelDataset/Fields/Field[@name="Parameters"]/*'/> 
-        public DatasetParameterContainer Parameters = null;
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer();
 
         #endregion
     }

@@ -17,6 +17,7 @@ using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
 using BeldeVik = ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
+using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -44,6 +45,15 @@ namespace FieldDevices.Tests.DeviceModels
             BeldeVik.OfflineDeviceModelDataset model = (BeldeVik.OfflineDeviceModelDataset)BuildModel(typeof(BeldeVik.Dataset), "BeldeVik");
             Assert.Equal("DefaultTag", model.Parameters.Tag.Value);
             Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void CdiModelDmcHoldsItsGroupKindDefaultAndTheOptionsItsPortsRead()
+        {
+            DMC.OfflineDeviceModelDataset model = (DMC.OfflineDeviceModelDataset)BuildModel(typeof(DMC.Dataset), "DMC");
+            Assert.Equal((int)DMC.EN_AppGroupCountertype_List.Items.gct_CounterDay, (int)model.Parameters.P_GP_KIND1[0].Value.Value);
+            Assert.NotNull(model.Parameters.P_OPT_MID);
+            Assert.NotNull(model.Parameters.P_CDI41);
         }
 
         /// <summary>Counts the error messages the port shows.</summary>
