@@ -20,28 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// Data object CFM_MeasCarrTubeTemp_1
-		/// </summary>
-		[DoBuilderEdd("0.0.0.1.0.2.0.6.0.0.5.6.5.255.255",TypeReference = typeof(EDDEnumerated16DataObject))]
-		[AlternativeAttributeList(1008, typeof(CFM_MeasCarrTubeTemp_1_SIS_AL))]
-		[ConstantHelpLink("DO_CFM_MeasCarrTubeTemp_1.html")]
-		[ConstantUserLevel(0)]
-		[ConstantLockFirstEdit]
-		[SaveAttribute()]
-		[PrintAttribute()]
-
-		/// <summary>
-		/// Data object STD_LockingState_1
-		/// </summary>
-		[DoBuilderEdd("0.0.0.1.0.2.0.6.0.0.6.6.5.255.255",TypeReference = typeof(EDDBitEnumerated16DataObject))]
-		[AlternativeAttributeList(1008)]
-		[ConstantHelpLink("DO_STD_LockingState_1.html")]
-		[ConstantUserLevel(0)]
-		[ConstantLockFirstEdit]
-		[SaveAttribute()]
-		[PrintAttribute()]
-
-		/// <summary>
 		/// Code8 is the last burst variable slot and maps to label "BurstVariable_7". It defaults
 		/// to 250 like the other slots after the first.
 		/// </summary>
