@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			atts[1]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			// This shares its address with DS_ActualDiagnostics1_NE107_1 and P_DIAG_ACTUAL_DIAG,
 			// so one read feeds all three. Keep them in step when the address changes.
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 16, 230, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DYNAMIC );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 16, 230, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DYNAMIC );
 			// The default must be a member of HeaderNamurIcon_ENUM16. Otherwise
 			// EDDEnumValidationRule rejects the object's own starting value.
 			atts[4]=new ConstantU16DefaultAttribute(25335);
@@ -220,8 +220,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			// This uses the same address as HeaderNamurIcon and P_DIAG_ACTUAL_DIAG. Changing it
 			// here alone would split values that are read from one place on the device.
-			atts[1]=new CommunicationConfigCDIReadWriteAttribute( 16, 230, 0 );
-			atts[2]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DYNAMIC );
+			atts[1]=new CommunicationConfigCDIReadWriteAttribute( 16, 230, (byte)0 );
+			atts[2]=new ConstantEDDVariableClassAttribute( VariableClass.DYNAMIC );
 			atts[3]=new ConstantU16DefaultAttribute(0);
 			atts[4]=new ConstantEDDEnumeratedListAttribute(typeof(NE107DeviceStates_ENUM16));
 			atts[5]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -244,11 +244,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			atts[2]=new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 			atts[3]=new ConstantLabelAttribute("DeviceModelResources","Tag","e102ca3c-67c1-4442-bc5d-6ca03a5b64a0","Tag","DTM Tag");
 			atts[4]=new ConstantHelpAttribute("DeviceModelResources","TagHelp","60a9bc3b-2442-4278-8de9-2e6a1e2a66af","This is the device tag","Tag of business object");
-			atts[5]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[5]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[6]=new ConstantEDDVariableStyleAttribute("userspecific style");
 			// The tag is sent to the device, unlike the other local bookkeeping values in this
 			// class, which have no address.
-			atts[7]=new CommunicationConfigCDIReadWriteAttribute( 3, 20, 0 );
+			atts[7]=new CommunicationConfigCDIReadWriteAttribute( 3, 20, (byte)0 );
 			// The size here and the upper bound in the regex above must change together. Otherwise
 			// valid input could be truncated, or input that fits could be rejected.
 			atts[8]=new EDDStringSizeAttribute(36);
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		private static DataObjectDecoratorAttributeBase[] LocalUserLevel_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[4];
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, true );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_LOCAL );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.LOCAL );
 			// A local value with no address that never reaches the device. The default must be a
 			// value that the user-level logic elsewhere understands.
 			atts[2]=new ConstantI32DefaultAttribute(32959);
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		private static DataObjectDecoratorAttributeBase[] LocalPresetIsExecuted_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[5];
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, true );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_LOCAL );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.LOCAL );
 			atts[2]=new ConstantU8DefaultAttribute(0);
 			atts[3]=new NoConstraintsAttribute();
 			// This dependency lists no source paths, so its rule is evaluated without reacting to
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		private static DataObjectDecoratorAttributeBase[] CountDownloadParameter_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[3];
 			atts[0]=new NoConstraintsAttribute();
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_LOCAL );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.LOCAL );
 			// A fixed count used by the download bookkeeping. It has no constraint and is
 			// local-only, so a wrong value is not caught by validation. Keep it equal to the
 			// number of parameters actually downloaded.
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		private static DataObjectDecoratorAttributeBase[] CountUploadParameter_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[3];
 			atts[0]=new NoConstraintsAttribute();
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_LOCAL );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.LOCAL );
 			// Upload counterpart of CountDownloadParameter, also unchecked and local-only.
 			atts[2]=new ConstantU16DefaultAttribute(92);
 			return atts;
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				// P_DISP_DATA_DIRECTION is read and written at index n. All eight elements share
 				// the first two parts.
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 4, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ConstantU16DefaultAttribute(62588);
 				atts[3]=new DynamicEDDEnumeratedListAttribute(typeof(EN_DSP_DATA_DIRECT_List));
 				atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				// three digits, which covers 125 but not values above 999. The min/max rule still
 				// rejects 126 to 999.
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 2, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				// Three characters are enough for the largest allowed value, 125.
 				atts[2]=new ValueLengthConstraint(3);
 				atts[3]=new ConstantU8DefaultAttribute(0);
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_BGMAX_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 18, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				// Eight characters bound the typed text, while the numeric range is the whole
 				// float range. In practice the input length, not the min/max, limits what can be
 				// entered.
@@ -380,7 +380,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_BGMIN_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 17, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ValueLengthConstraint(8);
 				atts[3]=new ConstantFloatDefaultAttribute(0F);
 				atts[4]=new ConstantFloatMinAttribute(float.MinValue);
@@ -398,7 +398,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_DATA_POS_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 3, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ValueLengthConstraint(3);
 				atts[3]=new ConstantU8DefaultAttribute(0);
 				atts[4]=new ConstantU8MinAttribute(0);
@@ -418,7 +418,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_DESCRIPTION_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 14, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				// The size must match the {0,16} bound in the regex.
 				atts[2]=new EDDStringSizeAttribute(16);
 				// The "%%" in the default doubles the percent sign. Whatever formats this string
@@ -445,7 +445,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_FACTOR_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 12, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				// Enumerated defaults must belong to their dynamic list, here
 				// EN_DISP_VAL_FACTOR_List. If the list is rebuilt without this value, the default
 				// itself fails validation.
@@ -464,7 +464,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_FORMAT_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 19, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ConstantU16DefaultAttribute(61970);
 				atts[3]=new DynamicEDDEnumeratedListAttribute(typeof(DispValDecimalPoint_List));
 				atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -480,7 +480,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_OFFSET_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 13, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ValueLengthConstraint(8);
 				atts[3]=new ConstantFloatDefaultAttribute(0F);
 				// The offset is clamped to plus or minus 99999. Eight characters fit "-99999" with
@@ -500,7 +500,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_PERCENT_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 15, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ConstantU16DefaultAttribute(61440);
 				atts[3]=new DynamicEDDEnumeratedListAttribute(typeof(DispValOnOff_List));
 				atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -518,7 +518,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_SETUP_DIGI_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 20, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ConstantU16DefaultAttribute(62582);
 				atts[3]=new DynamicEDDEnumeratedListAttribute(typeof(DispValSetupDigital_List));
 				atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -537,7 +537,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			private static DataObjectDecoratorAttributeBase[] DISP_VAL_TYPE_Attributes() {
 				DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
 				atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 5, Placeholder.ArrayIndex );
-				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+				atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 				atts[2]=new ConstantU16DefaultAttribute(62586);
 				atts[3]=new DynamicEDDEnumeratedListAttribute(typeof(DispValueType_List));
 				atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -556,10 +556,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] ACCESS_CODE_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 37, 0 );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 37, (byte)0 );
 			// Marked both device and dynamic, so the value is read from the device rather than
 			// trusted from a stored copy.
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE | VariableClass.CLASS_DYNAMIC );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE | VariableClass.DYNAMIC );
 			atts[2]=new ValueLengthConstraint(5);
 			atts[3]=new ConstantU16DefaultAttribute(0);
 			atts[4]=new ConstantU16MinAttribute(0);
@@ -573,8 +573,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] DEVICE_NAME_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 100, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 100, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[2]=new EDDStringSizeAttribute(16);
 			atts[3]=new ConstantStringDefaultAttribute("RID1x");
 			atts[4]=new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,16}");
@@ -593,8 +593,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			// ReadOnlyParameter combined with device-readable-only access keeps this value
 			// display-only. The same pair is repeated on every value the device owns.
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 16, 224, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE | VariableClass.CLASS_DYNAMIC );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 16, 224, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE | VariableClass.DYNAMIC );
 			atts[4]=new ValueLengthConstraint(3);
 			atts[5]=new ConstantU8DefaultAttribute(0);
 			atts[6]=new ConstantU8MinAttribute(0);
@@ -614,8 +614,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 16, 230, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE | VariableClass.CLASS_DYNAMIC );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 16, 230, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE | VariableClass.DYNAMIC );
 			atts[4]=new ConstantU16DefaultAttribute(0);
 			atts[5]=new DynamicEDDEnumeratedListAttribute(typeof(DiagList_List));
 			atts[6]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -631,8 +631,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
 			// The last diagnosis sits at the address right after the actual diagnosis, in the same
 			// group.
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 16, 231, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE | VariableClass.CLASS_DYNAMIC );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 16, 231, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE | VariableClass.DYNAMIC );
 			atts[2]=new ConstantU16DefaultAttribute(0);
 			atts[3]=new DynamicEDDEnumeratedListAttribute(typeof(DiagList_List));
 			atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -644,8 +644,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] DISP_ALT_TIME_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[11];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 1, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 4, 1, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[2]=new ValueLengthConstraint(2);
 			// The alternating display time is 2 to 20 seconds, with a default of 4. The unit
 			// attribute labels the value in seconds, and two characters fit the maximum of 20.
@@ -664,8 +664,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] ELEC_SERIAL_NUMBER_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 27, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 27, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			// The serial number holds at most 11 characters. The default has exactly 11, and the
 			// regex bound {0,11} must match the size.
 			atts[2]=new EDDStringSizeAttribute(11);
@@ -682,8 +682,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
 			// This is a different address from P_DEVICE_NAME, which uses the same label, help text
 			// and default. The two are distinct device values.
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 20, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 20, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[2]=new EDDStringSizeAttribute(16);
 			atts[3]=new ConstantStringDefaultAttribute("RID1x");
 			atts[4]=new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,16}");
@@ -698,8 +698,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] ENP_DEVICE_TAG_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 212, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 212, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			// The tag holds up to 32 characters, matching {0,32}. An empty tag passes the regex
 			// here, unlike the local Tag, which requires at least one character.
 			atts[2]=new EDDStringSizeAttribute(32);
@@ -716,8 +716,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 24, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 24, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[4]=new EDDStringSizeAttribute(8);
 			// The "01.00.00" form fills exactly the eight-character size. A longer version string
 			// would not fit.
@@ -730,8 +730,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] ENP_ORDER_CODE_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 221, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 221, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[2]=new EDDStringSizeAttribute(20);
 			// The default contains an example order code. It is 17 characters, within the
 			// 20-character size.
@@ -748,8 +748,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[11];
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 32, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 32, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			// Excluded from printed output, even though it is otherwise shown.
 			atts[4]=new NotPrintableAttribute();
 			atts[5]=new EDDStringSizeAttribute(8);
@@ -764,8 +764,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] EXTENDED_ORDER_CODE_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 211, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 211, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			// The extended order code is the longest string here, at 60 characters. Its regex
 			// bound must move with it.
 			atts[2]=new EDDStringSizeAttribute(60);
@@ -780,8 +780,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] HARDWARE_VERSION_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 205, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 205, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[2]=new EDDStringSizeAttribute(16);
 			atts[3]=new ConstantStringDefaultAttribute("00.00.00");
 			atts[4]=new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,16}");
@@ -798,8 +798,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
 			// The lock state is read-only and online-only. Almost every editable parameter lists
 			// "$.Parameters.P_LOCKING_STATE" as a dependency, so this path name must not change.
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 12, 144, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE | VariableClass.CLASS_DYNAMIC );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 12, 144, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE | VariableClass.DYNAMIC );
 			// It defaults to 0 until read from the device. That value must belong to
 			// LockState_List, or validation flags it on a fresh dataset.
 			atts[4]=new ConstantU8DefaultAttribute(0);
@@ -842,8 +842,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[12];
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 22, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 22, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[4]=new ValueLengthConstraint(5);
 			// The manufacturer ID uses the full U16 range. The read-only dependency keeps the tool
 			// from writing it.
@@ -861,8 +861,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] MANUFACTURER_NAME_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[9];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 225, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 8, 225, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[2]=new EDDStringSizeAttribute(32);
 			atts[3]=new ConstantStringDefaultAttribute("Landezo+Dradalio");
 			atts[4]=new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,32}");
@@ -875,8 +875,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] MODULE_ID_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[10];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 9, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 0, 9, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[2]=new ValueLengthConstraint(5);
 			// Module ID and manufacturer ID share P_MODULE_ID_Visibility, so they show or hide
 			// together.
@@ -892,8 +892,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		}
 		private static DataObjectDecoratorAttributeBase[] RESET_LEVEL_Attributes() {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[8];
-			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 12, 113, 0 );
-			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE | VariableClass.CLASS_DYNAMIC );
+			atts[0]=new CommunicationConfigCDIReadWriteAttribute( 12, 113, (byte)0 );
+			atts[1]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE | VariableClass.DYNAMIC );
 			// Writing the reset level triggers a reset on the device. The dynamic class keeps it
 			// from being treated as a stored configuration value.
 			atts[2]=new ConstantU16DefaultAttribute(32989);
@@ -910,8 +910,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[12];
 			atts[0]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 8, 206, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 8, 206, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE );
 			atts[4]=new ValueLengthConstraint(3);
 			// A revision of 1 is the default until the device is read.
 			atts[5]=new ConstantU8DefaultAttribute(1);
@@ -941,8 +941,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			// The user level is read-only here. Other rules read it through
 			// "$.Parameters.P_USER_LEVEL", so keep the path name stable.
 			atts[1]=new DependencyAttribute(typeof(ReadOnlyParameter));
-			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 38, 0 );
-			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.CLASS_DEVICE | VariableClass.CLASS_DYNAMIC );
+			atts[2]=new CommunicationConfigCDIReadWriteAttribute( 0, 38, (byte)0 );
+			atts[3]=new ConstantEDDVariableClassAttribute( VariableClass.DEVICE | VariableClass.DYNAMIC );
 			// The default must be a member of AccessStatusTool_List.
 			atts[4]=new ConstantU16DefaultAttribute(33014);
 			atts[5]=new DynamicEDDEnumeratedListAttribute(typeof(AccessStatusTool_List));

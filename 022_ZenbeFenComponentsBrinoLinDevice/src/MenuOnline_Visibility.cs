@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		DataObjectBase target = DataObject as DataObjectBase;
 		// Expects the argument list to hold a BooleanDataObject at index 0. Any other type makes
 		// the cast yield null.
-		BrinoLin.Extension.Frameworks.DataObjects.BooleanDataObject currentLoop = _arguments[0] as BrinoLin.Extension.Frameworks.DataObjects.BooleanDataObject;
+		global::BrinoLin.Extension.Frameworks.DataObjects.BooleanDataObject currentLoop = _arguments[0] as global::BrinoLin.Extension.Frameworks.DataObjects.BooleanDataObject;
 		target.IsVisible = currentLoop.Value;
 	}
 }

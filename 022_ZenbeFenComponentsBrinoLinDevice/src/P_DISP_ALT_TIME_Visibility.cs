@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		base.DoCalculate(calcInfo);
 		DataObjectBase target = DataObject as DataObjectBase;
 		IEDDDataObject dependencyDataObject = this.DataObject;
-		BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+		global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			// An unavailable locking state ends the calculation, so visibility keeps whatever the
 			// base calculation set.
 			calcInfo.CheckArgument(BV_LOCKING_STATE);

@@ -45,8 +45,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		base.DoCalculate(calcInfo);
 		DataObjectBase target = DataObject as DataObjectBase;
 		IEDDDataObject dependencyDataObject = this.DataObject;
-		BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BV_DISP_VAL_TYPE = _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-		BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+		global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BV_DISP_VAL_TYPE = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 			// The type is checked before the locking state. If either one is unavailable, the
 			// method returns with the target left as it was.
 			calcInfo.CheckArgument(BV_DISP_VAL_TYPE);

@@ -62,8 +62,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		base.DoCalculate(calcInfo);
 		DataObjectBase target = DataObject as DataObjectBase;
 		IEDDDataObject dependencyDataObject = this.DataObject;
-		BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-		BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BV_USER_LEVEL = _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+		global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BV_USER_LEVEL = _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			// The locking state is checked first, then the user level. Either check failing leaves
 			// the target unchanged.
 			calcInfo.CheckArgument(BV_LOCKING_STATE);

@@ -41,8 +41,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		base.DoCalculate(calcInfo);
 		DataObjectBase target = DataObject as DataObjectBase;
 		IEDDDataObject dependencyDataObject = this.DataObject;
-		BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[0] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-		BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BV_USER_LEVEL = _arguments[1] as BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject BV_LOCKING_STATE = _arguments[0] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+		global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject BV_USER_LEVEL = _arguments[1] as global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			// Both arguments must be available before the online check runs. Otherwise the target
 			// is left as it was, even when the parameter is offline.
 			calcInfo.CheckArgument(BV_LOCKING_STATE);

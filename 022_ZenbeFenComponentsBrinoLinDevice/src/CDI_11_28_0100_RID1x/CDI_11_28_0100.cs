@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x
 	/// Initialisation and placeholder class for Device Model's configuration iteration dataset, consisting of a Offline Device Model.
 	/// Serves as initial set of data objects when a new configuration iteration is created or when no offline device model is present.
 	/// </summary>
-	[BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.DatasetAttribute()]
+	[global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.DatasetAttribute()]
 	public class Dataset : DataObjectContainerDatasetBase
 	{
 		/// <summary>

@@ -6,10 +6,6 @@ using BrinoLin.Extension.EDDDataTypes;
 
 
 
-using RuntimeDataObjects = BrinoLin.Frameworks.DataObjects;
-using DataTypeTags = BrinoLin.Extension.EDDDataTypes.DataTypeTags;
-using DataItemSize = BrinoLin.Extension.DataTypes.DataItemSize;
-using DataItemSizeType = BrinoLin.Extension.DataTypes.DataItemSizeType;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x
 {
