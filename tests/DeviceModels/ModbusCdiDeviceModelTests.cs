@@ -1,3 +1,4 @@
+extern alias Model022;
 using System;
 using System.Collections;
 using System.Reflection;
@@ -18,6 +19,7 @@ using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
 using BeldeVik = ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
 using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
+using RID1x = Model022::ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -54,6 +56,14 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal((int)DMC.EN_AppGroupCountertype_List.Items.gct_CounterDay, (int)model.Parameters.P_GP_KIND1[0].Value.Value);
             Assert.NotNull(model.Parameters.P_OPT_MID);
             Assert.NotNull(model.Parameters.P_CDI41);
+        }
+
+        [Fact]
+        public void CdiModelRid1xHoldsItsUpDownloadStatusDefaultAndOfflineMenu()
+        {
+            RID1x.OfflineDeviceModelDataset model = (RID1x.OfflineDeviceModelDataset)BuildModel(typeof(RID1x.Dataset), "CDI_11_28_0100_RID1x");
+            Assert.Equal(33111, (int)model.Parameters.STD_UDLStatus.Value);
+            Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
         }
 
         /// <summary>Counts the error messages the port shows.</summary>
