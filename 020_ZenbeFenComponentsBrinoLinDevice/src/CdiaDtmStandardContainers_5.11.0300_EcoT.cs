@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // ConstantLabelAttribute arguments are resource set, resource id, GUID, fallback text
             // and a final "-". ConstantHelpAttribute repeats the resource id in its last argument
             // instead of "-".
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "-1", "492f09a5-7e8f-4647-888f-61b2e363c070", "Ecograph T RSG35", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "-1", "492f09a5-7e8f-4647-888f-61b2e363c070", "Ecograph T RSG35", "-");
 
             return attr;
         }
@@ -195,8 +195,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 0] = new EDDMenuConstraintAttribute();
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2357", "70558152-2f52-44cf-9504-79f21bf9d0a7", "Starten Sie das Setup.Hinweis: In diesem Setup können nur die gängigsten/wichtigsten Bedienpositionen eingestellt werden.Über \"Experte\" können auch spezielle Einstellungen vorgenommen werden.", "2357");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1291", "d7a35bd3-3a10-4c99-9395-321ef1b8589b", "Setup", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2357", "70558152-2f52-44cf-9504-79f21bf9d0a7", "Starten Sie das Setup.Hinweis: In diesem Setup können nur die gängigsten/wichtigsten Bedienpositionen eingestellt werden.Über \"Experte\" können auch spezielle Einstellungen vorgenommen werden.", "2357");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1291", "d7a35bd3-3a10-4c99-9395-321ef1b8589b", "Setup", "-");
             // This dependency passes no path, unlike the SEQ_DATI dependencies, which name the
             // value they watch.
             attr[ 5] = new DependencyAttribute(typeof(M_M_SETUP_Visibility));
@@ -217,8 +217,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // These help and label resources (ids 4013 and 4785, with the same GUIDs) are shared
             // with the nested SEQ_DATI entry below. Editing a text here means editing it there
             // too.
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4013", "2756b972-7ec0-4a28-a9b3-92eba9f1f37b", "Hier ändern Sie Datum und Uhrzeit.", "4013");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4013", "2756b972-7ec0-4a28-a9b3-92eba9f1f37b", "Hier ändern Sie Datum und Uhrzeit.", "4013");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
             attr[ 5] = new DependencyAttribute(typeof(M_M_SETUP_SEQ_DATI_Visibility), "$.Parameters.P_CANCHGDT");
             attr[ 6] = new DependencyAttribute(typeof(MenuOnline_Visibility), "$.DatasetState.IsOnlineDataset");
 
@@ -234,8 +234,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 0] = new EDDMenuConstraintAttribute();
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3859", "a9d25f25-7ce4-4957-8e7c-77387de045b5", "Weitere Einstellungen, die nicht essenziell für den Grundbetrieb des Geräts sind.", "3859");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3840", "55d520f1-0a6f-4c05-a24e-c2336b44f380", "Erweitertes Setup", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3859", "a9d25f25-7ce4-4957-8e7c-77387de045b5", "Weitere Einstellungen, die nicht essenziell für den Grundbetrieb des Geräts sind.", "3859");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3840", "55d520f1-0a6f-4c05-a24e-c2336b44f380", "Erweitertes Setup", "-");
 
             return attr;
         }
@@ -245,8 +245,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 0] = new EDDMenuConstraintAttribute();
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4872", "ce688d7b-f24e-4649-986f-1e55a5df6268", "Grundeinstellungen, die für den Betrieb des Geräts notwendig sind (z.B. Datum, Zeit, etc.)", "4872");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1804", "420d02df-3159-4c66-a596-5e4471b92a2c", "System", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4872", "ce688d7b-f24e-4649-986f-1e55a5df6268", "Grundeinstellungen, die für den Betrieb des Geräts notwendig sind (z.B. Datum, Zeit, etc.)", "4872");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1804", "420d02df-3159-4c66-a596-5e4471b92a2c", "System", "-");
 
             return attr;
         }
@@ -256,10 +256,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 0] = new EDDMenuConstraintAttribute();
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1478", "8fbb2f3b-6d21-4673-86f7-2f931bbe0350", "Datum/Zeit Einstellungen", "1478");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1478", "8fbb2f3b-6d21-4673-86f7-2f931bbe0350", "Datum/Zeit Einstellungen", "1478");
             // Help and label share resource id 1478 but carry different GUIDs, so the GUIDs stay
             // distinct even though the text is the same.
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1478", "29591f21-bd2f-467a-a7a5-1f1eb5243a98", "Datum/Zeit Einstellungen", "-");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1478", "29591f21-bd2f-467a-a7a5-1f1eb5243a98", "Datum/Zeit Einstellungen", "-");
 
             return attr;
         }
@@ -269,8 +269,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 0] = new EDDMenuConstraintAttribute();
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3599", "414441b3-3c0a-4d65-b114-8f97ba91a6e2", "Datum/Zeit einstellen.", "3599");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1738", "961747ae-7da0-4e1d-8e6f-df99a9ee5938", "Datum/Zeit", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3599", "414441b3-3c0a-4d65-b114-8f97ba91a6e2", "Datum/Zeit einstellen.", "3599");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1738", "961747ae-7da0-4e1d-8e6f-df99a9ee5938", "Datum/Zeit", "-");
             // The plain date/time menu needs only an online dataset. Its SEQ_DATI child below also
             // requires P_CANCHGDT.
             attr[ 5] = new DependencyAttribute(typeof(MenuOnline_Visibility), "$.DatasetState.IsOnlineDataset");
@@ -287,8 +287,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 0] = new EDDMenuConstraintAttribute();
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4013", "2756b972-7ec0-4a28-a9b3-92eba9f1f37b", "Hier ändern Sie Datum und Uhrzeit.", "4013");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4013", "2756b972-7ec0-4a28-a9b3-92eba9f1f37b", "Hier ändern Sie Datum und Uhrzeit.", "4013");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
             // This visibility type differs from the top-level one but watches the same parameter.
             // Both must be updated if the gating parameter changes.
             attr[ 5] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_Visibility), "$.Parameters.P_CANCHGDT");
@@ -303,8 +303,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SZNZ_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
             // Help and label share resource id 2741, each with its own GUID.
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2741", "19701a81-7fe3-4e82-8874-7281ec4d2181", "Sommerzeitumschaltung", "2741");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "2741", "3f80d7ab-ff9d-4d46-9098-ea23b6f88a73", "Sommerzeitumschaltung", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2741", "19701a81-7fe3-4e82-8874-7281ec4d2181", "Sommerzeitumschaltung", "2741");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "2741", "3f80d7ab-ff9d-4d46-9098-ea23b6f88a73", "Sommerzeitumschaltung", "-");
 
             return attr;
         }
@@ -314,8 +314,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attr[ 0] = new EDDMenuConstraintAttribute();
             attr[ 1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SNTP_List));
             attr[ 2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Unknown);
-            attr[ 3] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4459", "5861bd9b-4d96-482a-b35e-20ebe477c6cc", "Einstellungen für die Uhrzeitsychronisation per SNTP.", "4459");
-            attr[ 4] = new BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4398", "bc44f08f-f675-4837-8b68-07fb523e85f6", "SNTP", "-");
+            attr[ 3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4459", "5861bd9b-4d96-482a-b35e-20ebe477c6cc", "Einstellungen für die Uhrzeitsychronisation per SNTP.", "4459");
+            attr[ 4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "4398", "bc44f08f-f675-4837-8b68-07fb523e85f6", "SNTP", "-");
             // Like M_SETUP, this dependency names no watched path.
             attr[ 5] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SNTP_Visibility));
 

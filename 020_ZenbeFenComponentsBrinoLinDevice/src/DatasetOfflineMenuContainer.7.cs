@@ -69,13 +69,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             };
         }
 
-        /// <summary>
-        /// The download and upload lists use a constant value list, list style and Undefined
-        /// access, unlike the View access of the other menus.
-        /// </summary>
-        public EDDMenuDataObject DownloadParameterItemsList;
-        public EDDMenuDataObject UploadParameterItemsList;
-
         private static DataObjectDecoratorAttributeBase[] DownloadParameterItemsList_Attributes()
         {
             return new DataObjectDecoratorAttributeBase[]

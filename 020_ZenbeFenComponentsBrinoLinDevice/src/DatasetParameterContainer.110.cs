@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			/// Built from M_EN_ISN_Attributes of the partial class. Its device address and rules
 			/// come from that provider, not from this file.
 			/// </summary>
-			public KFloat32DataObject Value = new KFloat32DataObject(new AttributesProvider(M_EN_ISN_Attributes));
+			public KFloat32DataObject Value = new KFloat32DataObject(new DataObjectBase.AttributesProvider(M_EN_ISN_Attributes));
 		}
 
 
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			/// A default of 0 must stay a member of EN_AppEnergy_List, or the enum validation rule
 			/// rejects the initial value.
 			/// </summary>
-			public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(new AttributesProvider(M_ENAPP_Attributes));
+			public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(M_ENAPP_Attributes));
 
 			#region Object attribute provider method
 
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			/// Float value with a unit. It is read and written at address 40/61 for the channel
 			/// placeholder.
 			/// </summary>
-			public KFloat32DataObject Value = new KFloat32DataObject(new AttributesProvider(M_ERRVL_Attributes));
+			public KFloat32DataObject Value = new KFloat32DataObject(new DataObjectBase.AttributesProvider(M_ERRVL_Attributes));
 
 			#region Object attribute provider method
 
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			/// rejects the initial value. Address 40/0 is the start of this block, with the other
 			/// math parameters at offsets such as 61 and 100.
 			/// </summary>
-			public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(new AttributesProvider(M_FCTN_Attributes));
+			public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(M_FCTN_Attributes));
 
 			#region Object attribute provider method
 

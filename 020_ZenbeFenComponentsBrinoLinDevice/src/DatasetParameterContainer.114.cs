@@ -1,4 +1,3 @@
-using BrinoLin.Tools;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects;
@@ -23,7 +22,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     {
         #region ------------------------------------------------ P_M_PRESS_Container  ------------------------------------------------
         
-        [DataObjectTraceBehavior(ProcessTraceBehavior.Verbouse, ThreadTraceBehavior.All)]
         public class P_M_PRESS_Container : DataObjectContainerBase
         {
             #region ??---------------------------------------------  Sub Container Members
@@ -72,7 +70,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         #endregion
         #region ------------------------------------------------ P_M_RELY_Container  ------------------------------------------------
         
-        [DataObjectTraceBehavior(ProcessTraceBehavior.Verbouse, ThreadTraceBehavior.All)]
         public class P_M_RELY_Container : DataObjectContainerBase
         {
             #region ??---------------------------------------------  Sub Container Members

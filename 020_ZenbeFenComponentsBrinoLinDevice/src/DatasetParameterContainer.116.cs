@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			/// <summary>
 			/// The container for value attribute 1
 			/// </summary>
-			public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((AttributesProvider)M_TEMP2_Attributes);
+			public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((DataObjectBase.AttributesProvider)M_TEMP2_Attributes);
 
 			/// <summary>
 			/// Builds the decorator list for the temperature input choice of one measured-value

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 /// <summary>
 /// Application specific class <see cref="DatasetParameterContainer"/>
 /// </summary>
-public class DatasetParameterContainer : DataObjectContainerBase
+public partial class DatasetParameterContainer : DataObjectContainerBase
 {
 	#region class P_M_ZOOM_L_Container
 	/// <summary>

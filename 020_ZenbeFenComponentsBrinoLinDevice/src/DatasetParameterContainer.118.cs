@@ -5,7 +5,6 @@ using BasicDataTypes = global::BrinoLin.BasicDataTypes;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Services;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
-using DSL = global::BrinoLin.Services.DeviceSpecificLogic;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -14,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// field, built from a static attribute factory that declares its address, default, validation,
     /// access, texts and rules.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region "Parameter"
         /// <summary>

@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// Holds the selected channel as an 8-bit enumerated value; the label is dynamic, so
             /// "IO 4" is only the initial text before P_PB_SL4_DynamicLabel is applied.
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(new AttributesProvider(PB_SL4_Attributes));
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(PB_SL4_Attributes));
             #endregion
         }
         #endregion
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// Holds the chosen data type as an 8-bit enumerated value for this slot.
             /// </summary>
             public EDDEnumerated8DataObject Value =
-                new EDDEnumerated8DataObject(new AttributesProvider(PB_SL4A_Attributes));
+                new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(PB_SL4A_Attributes));
             #endregion
         }
 		#endregion

@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute( 22,  2001,  0 ),
+					new CommunicationConfigCDIReadWriteAttribute( 22,  2001,  (byte)0 ),
 					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
 					new NotPrintableAttribute(),
 					new ConstantU8DefaultAttribute( 0 ),
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute( 52,  0,  0 ),
+					new CommunicationConfigCDIReadWriteAttribute( 52,  0,  (byte)0 ),
 					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
 					new ConstantU8DefaultAttribute( 0 ),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_Softkey_List)),
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute( 52,  1,  0 ),
+					new CommunicationConfigCDIReadWriteAttribute( 52,  1,  (byte)0 ),
 					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
 					new ConstantU8DefaultAttribute( 0 ),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_Softkey_List)),
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute( 52,  2,  0 ),
+					new CommunicationConfigCDIReadWriteAttribute( 52,  2,  (byte)0 ),
 					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
 					new ConstantU8DefaultAttribute( 0 ),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_Softkey_List)),

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0000, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0000, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new ConstantU8DefaultAttribute(0x00),  
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000D, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000D, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new ValueLengthConstraint(0x0003), 
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000A, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000A, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new EDDStringSizeAttribute (0x0016), 
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000B, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000B, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new EDDStringSizeAttribute (0x0016), 
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000C, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x000C, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new EDDStringSizeAttribute (0x0016), 
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0003, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0003, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new EDDStringSizeAttribute (0x0028), 
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0001, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0001, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new ConstantU8DefaultAttribute(0x00),  
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0004, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0004, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new ValueLengthConstraint(0x0004), 
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0009, 0x0),
+				new CommunicationConfigCDIReadWriteAttribute(0x31, 0x0009, (byte)0x0),
 
 				new ConstantEDDVariableClassAttribute(VariableClass.Setting),
 				new ConstantU8DefaultAttribute(0x00),  
@@ -240,41 +240,5 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return AttributesToConstructs;
         }
 
-        /// <summary>
-        /// Four slots per array, matching the BAT_CNT dependency paths [0]..[3]. Changing the count
-        /// here without updating those paths leaves entries unreachable or dangling.
-        /// </summary>
-        [DataObjectContainerArray(4)]
-        public P_BAT_DFDG_Container [] P_BAT_DFDG;
-
-        [DataObjectContainerArray(4)]
-        public P_BAT_DIG_Container [] P_BAT_DIG;
-
-        [DataObjectContainerArray(4)]
-        public P_BAT_DIGS_Container [] P_BAT_DIGS;
-
-        [DataObjectContainerArray(4)]
-        public P_BAT_RLY_Container [] P_BAT_RLY;
-
-        /// <summary>
-        /// Ten slots, matching the P_GP_BATCH[0]..[9] paths listed in the BAT_CNT post-edit
-        /// dependency.
-        /// </summary>
-        [DataObjectContainerArray(10)]
-        public P_GP_BATCH_Container [] P_GP_BATCH;
-
-        public EDDEnumerated8DataObject P_BAT_CNT;
-
-        public EDDEnumerated8DataObject P_BAT_PRNT;
-
-        public EDDEnumerated8DataObject P_BAT_READ;
-
-        /// <summary>
-        /// The user-level attributes compare the current access level against this value via
-        /// "$.Parameters.P_FCACTLEV".
-        /// </summary>
-        public EDDI32DataObject P_FCACTLEV;
-
-        public EDDEnumerated8DataObject P_OPT_APP;
     }
 }

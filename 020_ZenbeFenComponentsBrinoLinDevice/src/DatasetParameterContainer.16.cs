@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             // The CDI address here is 0x31 with index 2. The batch settings on 0x31 use indexes 2,
             // 5, 6, 7 and 8, so each address pair must remain unique.
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 2, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 2, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 5, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 5, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 6, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 6, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 7, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 7, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 8, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 8, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[9];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             // Barcode reader settings sit on 0x0a at indexes 0x15, 0x16 and 0x17.
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x16, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x16, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[9];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x15, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x15, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             // This reuses the enumeration-validation pattern of the yes/no settings, but with a
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[12];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
-            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x17, 0x00);
+            ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x17, (byte)0x00);
             ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             // ValueLengthConstraint(3) allows three digits, which is enough for the maximum of 180
             // seconds; raising the maximum to 1000 or more would also need a longer length here.
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             ret[0] = (DataObjectDecoratorAttributeBase)new DeviceReadableWritableAttribute(true, false);
             ret[1] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(ReadOnlyParameter));
             // Index 0x270f is outside the small indexes used by the other settings in this file.
-            ret[2] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0c, 0x270f, 0x00);
+            ret[2] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0c, 0x270f, (byte)0x00);
             // This is the only setting in this file classed as device data instead of a local
             // parameter, which matches its being read from the device rather than configured.
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassDeviceData);
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The user management fields have no IsLockedParameter and no user level check, and
             // they are shown only while online. They use address 0x00 with indexes 0x157c, 0x157f
             // and 0x1581.
-            ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x157f, 0x00);
+            ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x157f, (byte)0x00);
             ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[2] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
             ret[3] = (DataObjectDecoratorAttributeBase)new EDDStringSizeAttribute(12);
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         private static DataObjectDecoratorAttributeBase[] CDI_UMEX_Attributes()
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[11];
-            ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x1581, 0x00);
+            ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x1581, (byte)0x00);
             ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[2] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
             // Three digits cover the full U8 range 0 to 255 set by the min and max attributes
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         private static DataObjectDecoratorAttributeBase[] CDI_UMID_Attributes()
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
-            ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x157c, 0x00);
+            ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x157c, (byte)0x00);
             ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
             ret[2] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
             ret[3] = (DataObjectDecoratorAttributeBase)new EDDStringSizeAttribute(8);

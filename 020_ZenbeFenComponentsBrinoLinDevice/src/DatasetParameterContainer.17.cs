@@ -36,7 +36,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		#region Transparent Mapping Definition
 		// The new password is mapped to 5502 and the current password in CDI_UMPW to 5501; the two
 		// entries sit next to each other and must not be swapped.
-		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 5502, 0);
+		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 5502, (byte)0);
 		#endregion
 
 		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -74,7 +74,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes = new DataObjectDecoratorAttributeBase[10];
 
 		#region Transparent Mapping Definition
-		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 5501, 0);
+		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 5501, (byte)0);
 		#endregion
 
 		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -114,7 +114,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 
 		#region Transparent Mapping Definition
-		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 9, 0);
+		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 9, (byte)0);
 		#endregion
 
 		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -149,7 +149,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes = new DataObjectDecoratorAttributeBase[10];
 
 		#region Transparent Mapping Definition
-		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 38, 0);
+		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 38, (byte)0);
 		#endregion
 
 		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -184,7 +184,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 
 		#region Transparent Mapping Definition
-		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 41, 0);
+		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 41, (byte)0);
 		#endregion
 
 		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Service | VariableClass.StandardDynamicContained);
@@ -220,7 +220,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 
 		#region Transparent Mapping Definition
-		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 45, 0);
+		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 45, (byte)0);
 		#endregion
 
 		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -257,7 +257,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 
 		#region Transparent Mapping Definition
-		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 5000, 0);
+		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 5000, (byte)0);
 		#endregion
 
 		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -290,7 +290,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes = new DataObjectDecoratorAttributeBase[11];
 
 		#region Transparent Mapping Definition
-		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 54, 0);
+		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 54, (byte)0);
 		#endregion
 
 		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -328,7 +328,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		#region Transparent Mapping Definition
 		// The relay choice and the timeout share the first address value 15 and use 201 and 200;
 		// the help text ties the relay to the timeout set in COMTIMEO.
-		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(15, 201, 0);
+		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(15, 201, (byte)0);
 		#endregion
 
 		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -373,7 +373,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
 
 		#region Transparent Mapping Definition
-		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(15, 200, 0);
+		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(15, 200, (byte)0);
 		#endregion
 
 		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -411,7 +411,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
 
 		#region Transparent Mapping Definition
-		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(14, 3, 0);
+		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(14, 3, (byte)0);
 		#endregion
 
 		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
@@ -448,7 +448,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new DependencyAttribute(typeof(ReadOnlyParameter));
 
 		#region Transparent Mapping Definition
-		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(5, 0, 0);
+		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(5, 0, (byte)0);
 		#endregion
 
 		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Service | VariableClass.StandardDynamicContained);

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DeviceReadableWritableAttribute(true,false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(5, 10, 0),
+				new CommunicationConfigCDIReadWriteAttribute(5, 10, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Client),
 				new NotPrintableAttribute(),
 				new EDDStringSizeAttribute(22),
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DeviceReadableWritableAttribute(true,false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(5, 5, 0),
+				new CommunicationConfigCDIReadWriteAttribute(5, 5, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Service|VariableClass.Display),
 				new NotPrintableAttribute(),
 				new EDDStringSizeAttribute(120),
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(11, 0, 0),
+				new CommunicationConfigCDIReadWriteAttribute(11, 0, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Client),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_DateFormat_List)),
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(44, 7, 0),
+				new CommunicationConfigCDIReadWriteAttribute(44, 7, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Client),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(0),
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// each of them.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(8, 11, 0),
+				new CommunicationConfigCDIReadWriteAttribute(8, 11, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Client),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(0),
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// with those tables.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(8, 10, 0),
+				new CommunicationConfigCDIReadWriteAttribute(8, 10, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Client),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(0),
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(15, 2, 0),
+				new CommunicationConfigCDIReadWriteAttribute(15, 2, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Client),
 				new ConstantU8DefaultAttribute(1),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),

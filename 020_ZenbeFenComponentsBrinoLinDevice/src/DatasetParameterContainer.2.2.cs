@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// is also hidden when the dataset is offline.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(12, 13, 0),
+				new CommunicationConfigCDIReadWriteAttribute(12, 13, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new NotPrintableAttribute(),
 				new CommunicationSizeAttribute(6),

@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			/// <summary>
 			/// The container for value attribute 1
 			/// </summary>
-			public KFloat64DataObject Value = new KFloat64DataObject((AttributesProvider)M_TOTAL_Attributes);
+			public KFloat64DataObject Value = new KFloat64DataObject((DataObjectBase.AttributesProvider)M_TOTAL_Attributes);
 
 			/// <summary>
 			/// Builds the decorators for the totalizer preset of one row as a 64-bit KFloat, which

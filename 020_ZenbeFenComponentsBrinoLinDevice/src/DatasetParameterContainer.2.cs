@@ -18,34 +18,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         public EDDStringEUCDataObject Tag = new EDDStringEUCDataObject(Tag_Attributes);
         
         /// <summary>
-        /// An I32 object, like P_FCACTLEV. The level fields P_ACT_LEV and P_ADD_LEV are 8-bit
-        /// enumerated objects instead, so the two kinds do not share a type.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(LocalUserLevel_Attributes);
-        
-        public EDDU8DataObject LocalPresetIsExecuted = new EDDU8DataObject(LocalPresetIsExecuted_Attributes);
-        
-        /// <summary>
-        /// Download and upload are counted in separate objects, so each direction keeps its own
-        /// count.
-        /// </summary>
-        public EDDU16DataObject CountDownloadParameter = new EDDU16DataObject(CountDownloadParameter_Attributes);
-        
-        public EDDU16DataObject CountUploadParameter = new EDDU16DataObject(CountUploadParameter_Attributes);
-        
-        /// <summary>
-        /// The status and operation code are plain 16-bit enumerations and hold one value each.
-        /// STD_UDLFeature below is bit-enumerated and can carry several features at once.
-        /// </summary>
-        public EDDEnumerated16DataObject STD_UDLStatus = new EDDEnumerated16DataObject(STD_UDLStatus_Attributes);
-        
-        public EDDEnumerated16DataObject STD_UDLOperationCode = new EDDEnumerated16DataObject(STD_UDLOperationCode_Attributes);
-        
-        public EDDBitEnumerated16DataObject STD_UDLFeature = new EDDBitEnumerated16DataObject(STD_UDLFeature_Attributes);
-        
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(UpDownloadDatasetParameter_Attributes);
-        
-        /// <summary>
         /// From here on, every field name is P_ followed by its attributes name minus _Attributes:
         /// P_ABW_HN uses ABW_HN_Attributes. Keep that pairing when adding a parameter, because
         /// nothing else links a field to its attributes.

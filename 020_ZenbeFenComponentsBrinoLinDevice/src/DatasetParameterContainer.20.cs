@@ -14,17 +14,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.EDDDataTypes;
-    using LANLAVAN.DeviceModel.DataAccess;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The user-level attributes of every e-mail address parameter reference this field by the
-        /// string path "$.Parameters.P_FCACTLEV". Renaming it means updating each of those strings.
-        /// </summary>
-        public EDDI32DataObject P_FCACTLEV;
         /// <summary>
         /// Builds the decorator attributes for e-mail address 13. Each call returns a new array, so
         /// a caller that changes it does not affect later calls. The slot order here is the same in
@@ -36,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // throws IndexOutOfRangeException, and an unfilled slot stays null.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5C, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5C, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             // This is the device string length that the regex bound above has to match.
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
@@ -80,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5D, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5D, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
@@ -104,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5E, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5E, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
@@ -128,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5F, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5F, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
@@ -152,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x60, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x60, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
@@ -176,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x61, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x61, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
@@ -200,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x62, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x62, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
@@ -232,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // goes up by one per parameter number: slot = 0x51 + (n - 2). For EM_ADR2 that is
             // 0x51. For EM_ADR13 it is 0x51 + 11 = 0x5C, and for EM_ADR20 it is 0x51 + 18 = 0x63.
             // Two parameters given the same slot would read and write the same device value.
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x51, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x51, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
@@ -255,7 +249,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x63, 0x0);
+            attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x63, (byte)0x0);
             attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(51, 120, 0),
+                new CommunicationConfigCDIReadWriteAttribute(51, 120, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(51, 121, 0),
+                new CommunicationConfigCDIReadWriteAttribute(51, 121, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(51, 110, 0),
+                new CommunicationConfigCDIReadWriteAttribute(51, 110, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(51, 111, 0),
+                new CommunicationConfigCDIReadWriteAttribute(51, 111, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),

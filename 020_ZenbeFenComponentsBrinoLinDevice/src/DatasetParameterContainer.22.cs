@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// The address paths are in string order (ADR1, ADR10 … ADR19, ADR2, ADR20, ADR3 …),
 			// not numeric order. All twenty are listed, so a new path can go anywhere.
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
-	new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)130, (byte)0),
 	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
 	new ConstantU8DefaultAttribute((byte)0),
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// editing a phone number can change the choice texts without changing their
 			// visibility.
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
-	new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)131, (byte)0),
 	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
 	new ConstantU8DefaultAttribute((byte)0),
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// that EN_SendTo_List supplies. The "{0}" in the label text is the only variable part
 			// of the wording, and the DynamicLabel dependency belongs to this parameter alone.
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
-	new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)115, (byte)0),
 	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
 	new ConstantU8DefaultAttribute((byte)0),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// missing from a list means that dependency is not re-run when that address or phone
 			// number changes.
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
-	new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)116, (byte)0),
 	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
 	new ConstantU8DefaultAttribute((byte)0),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Letters are limited to A–Z and a–z, so umlauts such as "ä" are rejected. In the
 			// verbatim string, \x22 stands for the double quote and \\ for the backslash.
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
-	new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)67, (byte)0),
 	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
 	new EDDStringSizeAttribute(22),

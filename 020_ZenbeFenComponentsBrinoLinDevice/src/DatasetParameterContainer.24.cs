@@ -25,11 +25,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] list = new DataObjectDecoratorAttributeBase[12];
 			// Each setting first registers the IsLockedParameter dependency, the same one used in
 			// all three attribute sets.
-			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter));
+			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
 			// Bus address 55/300/0. The delete setting sits at 55/301/0 next to it, and the master
 			// type at 55/10/0. Changing a number here points the read/write at a different device
 			// parameter.
-			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,300,0);
+			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,300,(byte)0);
 			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Display);
 			list[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
 			// The default value 0 has to be a valid member of EN_YesNo_List, because
@@ -63,8 +63,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Fourteen slots, indices 0 through 13. Delete carries two more dependencies than add,
 			// for choice visibility and choice text.
 			DataObjectDecoratorAttributeBase[] list = new DataObjectDecoratorAttributeBase[14];
-			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter));
-			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,301,0);
+			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
+			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,301,(byte)0);
 			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Display);
 			list[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
 			// The default value 0 has to exist in EN_HartChannel_List for the enum validation in
@@ -100,8 +100,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// dependency and no NotPrintableAttribute, so unlike the add and delete settings it
 			// stays printable.
 			DataObjectDecoratorAttributeBase[] list = new DataObjectDecoratorAttributeBase[9];
-			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter));
-			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,10,0);
+			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
+			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,10,(byte)0);
 			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Display);
 			// The default value 0 has to exist in EN_HART_Master_List, because slot 5 validates
 			// against it.

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(45, 300, 0),
+				new CommunicationConfigCDIReadWriteAttribute(45, 300, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.VC_Local),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(0x00),
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(45, 100, 0),
+				new CommunicationConfigCDIReadWriteAttribute(45, 100, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.VC_Local),
 				new ConstantU8DefaultAttribute(0x00),
 				new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.EN_EditLimits_List)),

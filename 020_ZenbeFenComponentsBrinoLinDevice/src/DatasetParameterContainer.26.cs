@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //DependencyAttribute
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 //CommunicationConfigAttribute
-                new CommunicationConfigCDIReadWriteAttribute(45, 301, 0),
+                new CommunicationConfigCDIReadWriteAttribute(45, 301, (byte)0),
                 //EDDVariableClassConstantAttribute
                 new ConstantEDDVariableClassAttribute(VariableClass.Local),
                 //NotPrintableAttribute
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //DependencyAttribute
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 //CommunicationConfigAttribute
-                new CommunicationConfigCDIReadWriteAttribute(14, 0, 0),
+                new CommunicationConfigCDIReadWriteAttribute(14, 0, (byte)0),
                 //EDDVariableClassConstantAttribute
                 new ConstantEDDVariableClassAttribute(VariableClass.Local),
                 //DefaultValueAttribute

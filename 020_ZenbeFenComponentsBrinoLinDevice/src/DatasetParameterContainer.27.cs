@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // P_OPT_FRNT only, so a value hidden by P_MEM_FMT is not rejected by that check alone.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0xe, 1, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0xe, 1, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_ExtMode_List)),
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // second value (5 versus 1).
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0xe, 5, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0xe, 5, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ValueLengthConstraint(2),
                 new ConstantU8DefaultAttribute(90),
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // response timeout and command pause appear.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x39, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x39, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_MM_CommandDistribution_List)),
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // IsDevice2_Visibility takes no parameter paths.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x32, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x32, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_Modbus_List)),
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // P_MM_RATE_Visibility.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x37, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x37, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ValueLengthConstraint(3),
                 new ConstantU8DefaultAttribute(0x14),
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // maximum 10 has two digits; zero is rejected by U8MinMaxRule.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x38, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x38, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ValueLengthConstraint(2),
                 new ConstantU8DefaultAttribute(1),
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // P_MM_RATE_ChoiceVisibility.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x35, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x35, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ConstantU8DefaultAttribute(2),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_StorageCycle_List)),
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // both entries.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x36, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x36, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ConstantU8DefaultAttribute(2),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_StorageCycle_List)),
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // digits of 600000, so raising the maximum past 999999 needs a larger length as well.
             return new DataObjectDecoratorAttributeBase[] {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x3a, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x30, 0x3a, (byte)0),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Communication),
                 new ValueLengthConstraint(6),
                 new ConstantU32DefaultAttribute(10),

@@ -14,48 +14,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// The "$.Parameters.…" path strings in the attribute lists spell these field names. The
-        /// compiler does not check those strings, so a rename has to be carried into every path by
-        /// hand.
-        /// </summary>
-        public EDDStringEUCDataObject Tag;
-        
-        /// <summary>
-        /// Every setting in this file passes P_FCACTLEV to EvvavexUserLevelValidityAttribute with
-        /// the same mask, so this field feeds all of their user-level checks.
-        /// </summary>
-        public EDDI32DataObject P_FCACTLEV;
-        
-        public EDDEnumerated8DataObject P_MM_MODE;
-        
-        public EDDEnumerated8DataObject P_MODBUS;
-        
-        public EDDEnumerated8DataObject P_OPT_COMM;
-        
-        public EDDEnumerated8DataObject P_OPT_FB;
-        
-        public EDDEnumerated8DataObject P_OPT_SLT5;
-        
-        public EDDU16DataObject P_PORT;
-        
-        public EDDU16DataObject P_PORT_HIP;
-        
-        public EDDU16DataObject P_PORT_OPC;
-        
-        public EDDEnumerated8DataObject P_PRN_TYP;
-        
-        public EDDEnumerated8DataObject P_RS_PROT;
-        
-        public EDDEnumerated8DataObject P_RS_TYP;
-        
-        public EDDEnumerated8DataObject P_SC_GUARD;
-        
-        public EDDEnumerated8DataObject P_SZNZMODE;
-        
-        public EDDU16DataObject P_WEB_PORT;
-        
-        public EDDU16DataObject P_WEB_PRTS;
         
         /// <summary>
         /// ValueLengthConstraint(5) covers the full U16 range, 0 to 65535, whose top value has five
@@ -67,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(48, 4, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(48, 4, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(502),
@@ -90,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(48, 1, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(48, 1, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ValueLengthConstraint(3),
                     new ConstantU8DefaultAttribute(1),
@@ -113,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(48, 0, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(48, 0, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_Modbus_List)),
@@ -134,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(16, 0, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(16, 0, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ScreenSaverMode_List)),
@@ -154,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(10, 50, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(10, 50, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -171,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(10, 40, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(10, 40, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_MessageConfirm_List)),
@@ -191,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(10, 42, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(10, 42, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_DigitalOutput_List)),
@@ -215,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(11, 14, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(11, 14, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new NotPrintableAttribute(),
                     new CommunicationSizeAttribute(6),
@@ -238,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(11, 12, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(11, 12, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_DayOfWeek2_List)),
@@ -253,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(11, 13, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(11, 13, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_Month2_List)),

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             // stays null, so adding an attribute means raising this size too. The same holds in
             // every method here (10, 10, 10, 13, 13, 12, 13).
             DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[10];
-            tmp[0] = new CommunicationConfigCDIReadWriteAttribute(11, 15, 0);
+            tmp[0] = new CommunicationConfigCDIReadWriteAttribute(11, 15, (byte)0);
             tmp[1] = new ConstantEDDVariableClassAttribute(VariableClass.User);
             tmp[2] = new CommunicationSizeAttribute(4);
             tmp[3] = new ConstantDeviceFilterAttribute(0, typeof(ByteArrayToEvvavexDuration));
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] NZ_VORK_Attributes() {
             DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[10];
             tmp[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(11, 11, 0);
+            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(11, 11, (byte)0);
             tmp[2] = new ConstantEDDVariableClassAttribute(VariableClass.User);
             // Default for the switchback day. Like the lock default, it should stay among the
             // EN_C_VORKOM_List values.
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] OPLOCK_Attributes() {
             DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[10];
             tmp[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(10, 60, 0);
+            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(10, 60, (byte)0);
             tmp[2] = new ConstantEDDVariableClassAttribute(VariableClass.User);
             // The default is a value of EN_AutoLock_List. It is checked against that list by
             // EDDEnumValidationRule, so it should stay one of the list's values.
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] OPT_APP_Attributes() {
             DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[13];
             tmp[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(99, 7, 0);
+            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(99, 7, (byte)0);
             tmp[2] = new ConstantEDDVariableClassAttribute(VariableClass.User);
             tmp[3] = new NotPrintableAttribute();
             tmp[4] = new ConstantU8DefaultAttribute(0);
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] OPT_CODE_Attributes() {
             DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[13];
             tmp[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(0, 57, 0);
+            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(0, 57, (byte)0);
             tmp[2] = new ConstantEDDVariableClassAttribute(VariableClass.User);
             tmp[3] = new NotPrintableAttribute();
             // Kept equal to the {0,30} bound in the validation regex below.
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] OPT_COMM_Attributes() {
             DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[12];
             tmp[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(99, 6, 0);
+            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(99, 6, (byte)0);
             tmp[2] = new ConstantEDDVariableClassAttribute(VariableClass.User);
             tmp[3] = new NotPrintableAttribute();
             tmp[4] = new ConstantU8DefaultAttribute(0);
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] OPT_FB_Attributes() {
             DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[13];
             tmp[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(99, 5, 0);
+            tmp[1] = new CommunicationConfigCDIReadWriteAttribute(99, 5, (byte)0);
             tmp[2] = new ConstantEDDVariableClassAttribute(VariableClass.User);
             tmp[3] = new NotPrintableAttribute();
             tmp[4] = new ConstantU8DefaultAttribute(0);

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Moving either offset has to avoid overlap with the 6 date bytes.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(12, 10, 0),
+				new CommunicationConfigCDIReadWriteAttribute(12, 10, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(14),

@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			/// <summary>
 			/// The container for value attribute 1
 			/// </summary>
-			public KFloat32DataObject Value = new KFloat32DataObject((AttributesProvider)M_ZOOM_H_Attributes);
+			public KFloat32DataObject Value = new KFloat32DataObject((DataObjectBase.AttributesProvider)M_ZOOM_H_Attributes);
 
 			/// <summary>
 			/// Builds the decorators for the upper zoom limit of one row, stored as a 32-bit KFloat

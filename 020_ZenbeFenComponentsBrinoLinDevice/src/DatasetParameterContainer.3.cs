@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         [ConstantU8Default(0)]
         [Dependency(typeof(IsLockedParameter))]
         [ConstantEDDVariableClass(VariableClass.Device)]
-        [CommunicationConfigCDIReadWrite(50, 0, 0x00)]
+        [CommunicationConfigCDIReadWrite(50, 0, (byte)0x00)]
         [ConstantHelp("DeviceModelResources", "2568", "76ba6150-21da-4336-8ee2-92a86c41360c",
             "Die Ermittlung der Höchst- und Niedrigstwerte der Analogkanäle erfolgt aus den aktuellen Momentanwerten oder aus den ¼-stündlichen Mittelwerten." +
             "Hinweis: die Höchst- und Niedrigstwerte werden für alle aktiven Analogkanäle ermittelt.",            

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(15, 1, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(15, 1, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(8000),
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(15, 30, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(15, 30, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(5094),
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(15, 10, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(15, 10, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(8002),
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 44, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 44, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new NotPrintableAttribute(),
                     new ConstantU16DefaultAttribute(0),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(54, 7, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(54, 7, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ValueLengthConstraint(2),
                     new ConstantU8DefaultAttribute(40),
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(54, 3, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(54, 3, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(54, 6, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(54, 6, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_PrinterDir_List)),
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(54, 8, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(54, 8, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ValueLengthConstraint(2),
                     new ConstantU8DefaultAttribute(0),
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(54, 1, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(54, 1, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new EDDStringSizeAttribute(40),
                     new ConstantStringDefaultAttribute("0.0.0.0"),
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(54, 4, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(54, 4, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_Paper_List)),

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2227", "aca73c83-6b96-4782-beca-daa57d70433b", "Legen Sie fest, ob Passwörter Zahlen enthalten müssen.", "2227"),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "2226", "20c625d0-8f38-43dc-9b81-9f4498704a84", "Muss Zahlen enthalten", "2226"),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.Online_Visibility)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Visibility)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsDevice2_Visibility))
 		  };
 		}
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2225", "a3f58c7b-483e-4d57-9bba-44e2727a2a08", "Legen Sie fest, ob Passwörter Groß- und Kleinbuchstaben enthalten müssen.", "2225"),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "2224", "3652168f-ba56-4528-ad66-9a48eb467185", "Groß- und Kleinbuchstaben", "2224"),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.Online_Visibility)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Visibility)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsDevice2_Visibility))
 		  };
 		}
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "2229", "244b3944-a7d4-416a-abd9-1c761d6495bc", "Legen Sie fest, ob Passwörter Sonderzeichen (z.B. %%$@^!)  enthalten müssen.", "2229"),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "2228", "2855d84e-f645-4e97-b9d2-1fb98b66d9ee", "Muss Sonderzeichen enth.", "2228"),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.Online_Visibility)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Visibility)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsDevice2_Visibility))
 		  };
 		}
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[10] 
 		  {
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.ReadOnlyParameter)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ReadOnlyParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(0), (System.UInt16)(7000), (System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  // the visibility reacts to P_SC_GUARD.
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[13] 
 		  {
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(10), (System.UInt16)(0), (System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(4),
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  // constraint in addition to the regex rule, so a value must pass both to be accepted.
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[13] 
 		  {
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(10), (System.UInt16)(10), (System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(4),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  // P_PRN_TYP, so the port's visibility is re-evaluated whenever the printer type changes.
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[12] 
 		  {
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(54), (System.UInt16)(2), (System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(5),
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  // The size 13 must equal the initializer count.
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[13] 
 		  {
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(54), (System.UInt16)(0), (System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  // The size 13 must equal the initializer count.
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[13] 
 		  {
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(54), (System.UInt16)(5), (System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[11] 
 		  {
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.ReadOnlyParameter)),
+		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ReadOnlyParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(99), (System.UInt16)(107), (System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Harmonized | global::BrinoLin.Extension.EDDDataTypes.VariableClass.Infrequent)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),

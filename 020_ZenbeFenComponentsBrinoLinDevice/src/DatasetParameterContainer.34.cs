@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(15, 100, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(15, 100, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.Config),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_RSxxx_List)),
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(44, 6, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(44, 6, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.Config),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof (EN_YesNo_List)),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(44, 8, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(44, 8, (byte)0),
                     new ConstantEDDVariableClassAttribute(VariableClass.Config),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof (EN_YesNo_List)),

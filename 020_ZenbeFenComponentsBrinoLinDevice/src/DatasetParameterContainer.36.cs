@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SA_MODE4_Attributes() {
             #region Annotations
             // Mode of the fourth evaluation, at CDI 44/3/0, with default 20 taken from
@@ -81,7 +80,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SA_PRN1_Attributes() {
             #region Annotations
             // Automatic printout at the end of evaluation 1, at CDI 44/20/0, with default 0 from
@@ -132,7 +130,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SA_PRN2_Attributes() {
             #region Annotations
             // Automatic printout for evaluation 2 at CDI 44/21/0. It matches the first printout
@@ -177,7 +174,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SA_PRN3_Attributes() {
             #region Annotations
             // Automatic printout for evaluation 3 at CDI 44/22/0. It matches the other printout
@@ -222,7 +218,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SA_PRN4_Attributes() {
             #region Annotations
             // Automatic printout for evaluation 4 at CDI 44/23/0. It is the last of the
@@ -267,7 +262,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SA_SYTME_Attributes() {
             #region Annotations
             // Sync time for the signal evaluations, transferred as 4 bytes over CDI at 44/4/0 and
@@ -319,7 +313,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SA_WEEK_Attributes() {
             #region Annotations
             // Start day of the weekly evaluation at CDI 44/5/0. The default 1 is an entry of
@@ -366,7 +359,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SC_GUARD_Attributes() {
             #region Annotations
             // Protection mode of the device at CDI 10/6/0, with default 0 from EN_Security_List.
@@ -417,7 +409,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SCRMODE_Attributes() {
             #region Annotations
             // Screensaver behaviour on alarm at CDI 16/3/0, with default 0 from
@@ -462,7 +453,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>This method returns an array containing the decorator attributes to be applied to this parameter instance.</summary>
         /// <returns>An array containing the decorator attributes.</returns>
         /// <remarks>This method assumes that the user implements its attribute initialization as part of this partial class code file.</remarks>
-        [ExcludeDataObjectDecoratorAttributesMethod()]
         private static   DataObjectDecoratorAttributeBase[]   SEC_DISA_Attributes() {
             #region Annotations
             // Hardware disable flags at CDI 10/99/0. This is the only parameter here with a 16-bit

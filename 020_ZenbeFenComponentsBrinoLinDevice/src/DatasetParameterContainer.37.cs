@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(14, 2, 0),
+				new CommunicationConfigCDIReadWriteAttribute(14, 2, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new ConstantU8DefaultAttribute(1),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_CSVSeparator_List)),

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,20,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,20,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,21,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,21,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new EDDStringSizeAttribute(60),
                 new ConstantStringDefaultAttribute(""),
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,25,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,25,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup|VariableClass.Constant|VariableClass.Computed),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute(0,0,0,0),
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(15,4,0),
+                new CommunicationConfigCDIReadWriteAttribute(15,4,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new ConstantIP4DefaultAttribute(255,255,255,0),
                 new NoConstraintsAttribute(),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DeviceReadableWritableAttribute(true,false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,8,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,8,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new NotPrintableAttribute(),
                 new CommunicationSizeAttribute(6),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,6,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,6,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_DayOfWeek2_List)),
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,7,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,7,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_Month2_List)),
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // four manual switchover fields show and hide together.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(11,9,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,9,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new CommunicationSizeAttribute(4),
                 new ConstantDeviceFilterAttribute(0,typeof(ByteArrayToEvvavexDuration)),
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,5,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,5,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_C_VORKOM_List)),
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,2,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,2,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new ConstantU8DefaultAttribute(2),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SZNZ_Mode_List)),
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(11,3,0),
+                new CommunicationConfigCDIReadWriteAttribute(11,3,(byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Setup),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SZNZ_Region2_List)),

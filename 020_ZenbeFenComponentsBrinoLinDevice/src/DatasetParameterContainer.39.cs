@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// the value against P_OPT_APP.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x0000, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x0000, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// unlike the constant label on TA_AKTIV.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x0011, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x0011, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// dependency.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x0010, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x0010, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ValueLengthConstraint(5),
 					new ConstantU16DefaultAttribute(10),
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// decide whether the timeout at 0x0010 is shown.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x000F, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x000F, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// P_TA_VERNR, not from IsDevice2_Visibility.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x000B, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x000B, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ValueLengthConstraint(4),
 					new ConstantU16DefaultAttribute(60),
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// 0, shown as 0000, as turning the PIN query off.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x000D, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x000D, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ValueLengthConstraint(4),
 					new ConstantU16DefaultAttribute(0),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// EDDEnumValidationRule. The default is 0.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x000C, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x000C, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_TA_Priority_List)),
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// P_OPT_SLT5. P_FAIL_RLY_ChoiceText supplies the entry texts. The default is 0.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x0001, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x0001, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_DigitalOutput_List)),
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// repetitions. P_TA_SMS_Check runs as a further constraint after the pattern rule.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x000E, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x000E, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// This is a yes/no value at index 0x0012, defaulting to 0.
 			return new DataObjectDecoratorAttributeBase[] {
 					new DependencyAttribute(typeof(IsLockedParameter)),
-					new CommunicationConfigCDIReadWriteAttribute(51, 0x0012, 0),
+					new CommunicationConfigCDIReadWriteAttribute(51, 0x0012, (byte)0),
 					new ConstantEDDVariableClassAttribute(VariableClass.Corporate),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),

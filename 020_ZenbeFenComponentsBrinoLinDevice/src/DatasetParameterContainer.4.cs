@@ -27,10 +27,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(((ushort)(50)), ((ushort)(4)), ((byte)(0))),
-                new ConstantEDDVariableClassAttribute(((BrinoLin.Extension.EDDDataTypes.VariableClass)(64))),
+                new ConstantEDDVariableClassAttribute(((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(64))),
                 new ConstantU8DefaultAttribute(((byte)(0))),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
-                new ConstraintAttribute(typeof(BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new ConstantHelpAttribute("DeviceModelResources", "2573", "23c01bdc-735e-42f7-87b3-4e4c8a4ad3dd", "Zur Ermittlung des Fremdwassers berechnet das Gerät die Menge in einem einstellbaren Zeitraum.Frem" +
                     "dwasser ist ein zusammenfassender Begriff für Wasser, das nicht in einen Abwasserkanal gehö" +
                     "rt und auch nicht in einer Kläranlage behandelt werden muss.Wählen Sie aus, für w" +

@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// The user-level attribute of all nine phone-number entries refers to this field by the
-		/// path string "$.Parameters.P_FCACTLEV". Renaming the field means editing those nine
-		/// strings as well, because the compiler does not check the path.
-		/// </summary>
-		public EDDI32DataObject P_FCACTLEV;
-		/// <summary>
 		/// These are the attributes for the first phone-number entry. The nine TA_TELnn_Attributes
 		/// methods differ only in the second CDI address byte and in their post-edit and
 		/// dynamic-label dependency types. Any change to the shared parts (size, pattern, default,
@@ -37,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x1e,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x1e,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -64,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x1f,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x1f,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -90,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x20,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x20,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -115,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x21,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x21,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -138,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x22,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x22,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -161,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x23,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x23,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -184,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x24,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x24,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -207,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x25,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x25,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
@@ -233,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(0x33,0x26,0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x33,0x26,(byte)0x00),
 				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),

@@ -16,25 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	public partial class DatasetParameterContainer
 	   : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The array size must equal the count of P_AX_SIGNL paths in the TEMP_DIM dependency,
-		/// which currently lists indices 0..19.
-		/// </summary>
-		[DataObjectContainerArray(20)]
-		public DatasetParameterContainer.P_AX_SIGNL_Container[] P_AX_SIGNL;
 
-		/// <summary>
-		/// Every user-level attribute here reads this field through "$.Parameters.P_FCACTLEV". A
-		/// rename has to be carried into those path strings.
-		/// </summary>
-		public EDDI32DataObject P_FCACTLEV;
-
-		public EDDEnumerated8DataObject P_OPT_FB;
-
-		public EDDEnumerated8DataObject P_RS_PROT;
-
-		public EDDEnumerated8DataObject P_RS_TYP;
-
-		public EDDEnumerated8DataObject P_SC_GUARD;
 	}
 }

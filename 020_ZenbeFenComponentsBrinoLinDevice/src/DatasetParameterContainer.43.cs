@@ -21,31 +21,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase 
     {
-        /// <summary>
-        /// Every setting in this file except the setup lock refers to this field by the path
-        /// "$.Parameters.P_FCACTLEV", always with the mask 0x80DF. Renaming the field breaks those
-        /// paths silently, because they are plain strings.
-        /// </summary>
-        public EDDI32DataObject P_FCACTLEV;
-
-        /// <summary>
-        /// This is read by both the relay choice visibility and P_FAIL_RLY_Check in
-        /// UM_RLY_Attributes.
-        /// </summary>
-        public EDDEnumerated8DataObject P_OPT_SLT5;
-
-        /// <summary>
-        /// This is the input to the post-edit dependency of the setup-lock setting.
-        /// </summary>
-        public EDDEnumerated8DataObject P_R_SETUPL;
-
-        /// <summary>
-        /// P_SC_GUARD and P_UM_ADMIN are the two inputs, in this order, to the shared visibility of
-        /// the user-management address and port.
-        /// </summary>
-        public EDDEnumerated8DataObject P_SC_GUARD;
-
-        public EDDEnumerated8DataObject P_UM_ADMIN;
 
         /// <summary>
         /// Address and port share P_UM_IP_Visibility fed by P_SC_GUARD and P_UM_ADMIN, so they show
@@ -60,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute( 13,54,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 13,54,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new EDDStringSizeAttribute( 30 ),
                 new ConstantStringDefaultAttribute("0.0.0.0"),
@@ -80,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         private static DataObjectDecoratorAttributeBase[] UM_MSGQT_Attributes()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute( 13,58,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 13,58,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
@@ -102,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
 
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute( 13,55,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 13,55,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new ValueLengthConstraint(5),
                 new ConstantU16DefaultAttribute(8010),
@@ -122,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // that field is evaluated therefore affects both which relays are offered and which
             // are accepted.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute( 13,57,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 13,57,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
@@ -145,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // comes only from P_UM_RSET_Visibility, without the Online_Visibility and
             // IsDevice2_Visibility carried by the neighbouring user settings.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute( 13,99,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 13,99,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
@@ -165,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         private static DataObjectDecoratorAttributeBase[] USR_LCK_Attributes()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute( 14,17,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 14,17,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
@@ -186,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // inside 0 to 12, so U8MinMaxRule accepts a fresh dataset. Raising the maximum to 100
             // or more would also need a longer length constraint.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute( 14,15,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 14,15,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ValueLengthConstraint(2),
@@ -209,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] USR_VALD_Attributes() {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute( 14,16,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 14,16,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
@@ -232,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDDeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
-                new CommunicationConfigCDIReadWriteAttribute( 12,0,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 12,0,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(14),
@@ -252,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // P_R_SETUPL, so that field has to stay in the container. Help and label reuse the
             // same resource id and text.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute( 0,7001,0 ),
+                new CommunicationConfigCDIReadWriteAttribute( 0,7001,(byte)0 ),
                 new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),

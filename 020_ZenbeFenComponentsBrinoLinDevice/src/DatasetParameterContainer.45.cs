@@ -15,21 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Each user-level validity attribute reads this field by the path
-        /// "$.Parameters.P_FCACTLEV". The paths are plain strings, so renaming any of these fields
-        /// means updating every path that names it.
-        /// </summary>
-        public EDDI32DataObject P_FCACTLEV;
-        /// <summary>
-        /// These port fields are referenced by path from the HTTP and HTTPS conflict checks.
-        /// </summary>
-        public EDDU16DataObject P_MOD_PORT;
-        public EDDU16DataObject P_PORT;
-        public EDDU16DataObject P_PORT_HIP;
-        public EDDU16DataObject P_PORT_OPC;
-        public EDDU16DataObject P_WEB_PORT;
-        public EDDU16DataObject P_WEB_PRTS;
         
         /// <summary>
         /// Switch that turns the web server on or off, defaulting to 1. The help text notes that it
@@ -40,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 0, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 0, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new ConstantU8DefaultAttribute(1),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -61,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 0x03, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 0x03, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new ValueLengthConstraint(5),
                 new ConstantU16DefaultAttribute((ushort)80),
@@ -86,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 0x05, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 0x05, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new ValueLengthConstraint(5),
                 new ConstantU16DefaultAttribute((ushort)443),
@@ -109,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 102, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 102, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new EDDStringSizeAttribute(12),
                 new ConstantStringDefaultAttribute("admin"),
@@ -131,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 105, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 105, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new EDDStringSizeAttribute(12),
                 new ConstantStringDefaultAttribute("operator"),
@@ -153,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 108, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 108, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new EDDStringSizeAttribute(12),
                 new ConstantStringDefaultAttribute("service"),
@@ -174,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 4, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 4, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -193,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 1, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 1, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new ConstantU8DefaultAttribute(1),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -212,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(47, 2, 0),
+                new CommunicationConfigCDIReadWriteAttribute(47, 2, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),

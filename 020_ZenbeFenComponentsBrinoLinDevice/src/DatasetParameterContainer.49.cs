@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Enumerated(1)
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new AttributesProvider(AR_LIMIT_Attributes) );
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new DataObjectBase.AttributesProvider(AR_LIMIT_Attributes) );
 
             /// <summary>
             /// Creating the container also creates its Value, whose provider calls
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Enumerated(1)
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new AttributesProvider(AR_PROT_Attributes) );
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new DataObjectBase.AttributesProvider(AR_PROT_Attributes) );
 
             public P_AR_PROT_Container() :base()
             {
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Enumerated(1)
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new AttributesProvider(AR_RMTE_Attributes) );
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new DataObjectBase.AttributesProvider(AR_RMTE_Attributes) );
 
             public P_AR_RMTE_Container() :base()
             {
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Enumerated(1)
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new AttributesProvider(AR_SETUP_Attributes) );
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new DataObjectBase.AttributesProvider(AR_SETUP_Attributes) );
 
             public P_AR_SETUP_Container() :base()
             {
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Unsigned_Integer(8)
             /// </summary>
-            public EDDU8DataObject Value = new EDDU8DataObject( new AttributesProvider(AV_ACTV_Attributes) );
+            public EDDU8DataObject Value = new EDDU8DataObject( new DataObjectBase.AttributesProvider(AV_ACTV_Attributes) );
 
             /// <summary>
             /// Value is created with a provider bound to AV_ACTV_Attributes, so each container
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Enumerated(1)
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new AttributesProvider(AV_COMMA_Attributes) );
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new DataObjectBase.AttributesProvider(AV_COMMA_Attributes) );
 
             public P_AV_COMMA_Container() :base()
             {
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Visible_String(9)
             /// </summary>
-            public EDDStringEUCDataObject Value = new EDDStringEUCDataObject( new AttributesProvider(AV_DIM_Attributes) );
+            public EDDStringEUCDataObject Value = new EDDStringEUCDataObject( new DataObjectBase.AttributesProvider(AV_DIM_Attributes) );
 
             public P_AV_DIM_Container() :base()
             {
@@ -350,7 +350,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// EDD data object.
             /// EDD datatype: =StandardType=Enumerated(1)
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new AttributesProvider(AV_ERMSG_Attributes) );
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject( new DataObjectBase.AttributesProvider(AV_ERMSG_Attributes) );
 
             public P_AV_ERMSG_Container() :base()
             {

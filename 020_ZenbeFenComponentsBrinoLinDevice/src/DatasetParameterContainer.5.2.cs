@@ -1,6 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using LANLAVAN.DeviceModel.DataAccess;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -27,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(2, 413, 0),
+				new CommunicationConfigCDIReadWriteAttribute(2, 413, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local | VariableClass.Parameterization),
 				new NotPrintableAttribute(),
 				new ValueLengthConstraint(3),
@@ -52,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DeviceReadableWritableAttribute(true, false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(2, 414, 0),
+				new CommunicationConfigCDIReadWriteAttribute(2, 414, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local | VariableClass.Parameterization),
 				new NotPrintableAttribute(),
 				new ValueLengthConstraint(3),
@@ -75,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(2, 411, 0),
+				new CommunicationConfigCDIReadWriteAttribute(2, 411, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(0),
@@ -97,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(2, 412, 0),
+                new CommunicationConfigCDIReadWriteAttribute(2, 412, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local | VariableClass.Parameterization),
 				new NotPrintableAttribute(),
 				new ValueLengthConstraint(8),
@@ -120,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(2, 403, 0),
+                new CommunicationConfigCDIReadWriteAttribute(2, 403, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new NotPrintableAttribute(),
 				new ValueLengthConstraint(3),
@@ -144,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(2, 404, 0),
+                new CommunicationConfigCDIReadWriteAttribute(2, 404, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new NotPrintableAttribute(),
 				new ValueLengthConstraint(3),
@@ -168,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(2, 402, 0),
+                new CommunicationConfigCDIReadWriteAttribute(2, 402, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new NotPrintableAttribute(),
 				new ValueLengthConstraint(8),
@@ -192,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
-				new CommunicationConfigCDIReadWriteAttribute(1, 10, 0),
+				new CommunicationConfigCDIReadWriteAttribute(1, 10, (byte)0),
 				new ConstantEDDVariableClassAttribute(VariableClass.Local),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_OperationMode_List)),

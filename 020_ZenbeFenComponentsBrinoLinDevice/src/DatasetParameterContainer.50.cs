@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 
 
-    using LANLAVAN.DeviceModel.DataAccess;
 
 
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

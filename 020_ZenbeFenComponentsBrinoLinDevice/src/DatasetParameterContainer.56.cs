@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// whose type, device address, default, limits, texts, access level and visibility come from
     /// its attribute array.
     /// </summary>
-    public class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
         /// <summary>

@@ -10,7 +10,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Services;
-using LANLAVAN.DeviceModel.DataAccess;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {

@@ -5,10 +5,6 @@ using EDDDataObjects = BrinoLin.Extension.Frameworks.EDDDataObjects;
 using EDDDataObjectsEUC = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using DataObjects = BrinoLin.Extension.Frameworks.DataObjects;
 using Constraints = BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-using Constants = BrinoLin.Extension.Frameworks.DataObjects.Constants;
-using Dependencies = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
-using ParameterBuilders = BrinoLin.Extension.Frameworks.EDDDataObjects.ParameterBuilders;
-using Utilities = BrinoLin.Extension.Frameworks.Utilities;
 using Framework = BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using ProtocolSpecific = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 

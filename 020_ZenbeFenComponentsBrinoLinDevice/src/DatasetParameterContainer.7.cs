@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		private static DataObjectDecoratorAttributeBase[] ABWGMM02_Attributes() => new DataObjectDecoratorAttributeBase[14]
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)),
-			new CommunicationConfigCDIReadWriteAttribute(50, 2, 0),
+			new CommunicationConfigCDIReadWriteAttribute(50, 2, (byte)0),
 			new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
 			new ConstantU8DefaultAttribute(0),
 			new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),

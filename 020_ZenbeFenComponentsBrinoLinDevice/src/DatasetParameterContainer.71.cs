@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             /// The method is passed rather than its result, so the data object requests the
             /// attributes itself, and each call builds a fresh array.
             /// </summary>
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((AttributesProvider)GP_KIND2_Attributes);
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((DataObjectBase.AttributesProvider)GP_KIND2_Attributes);
         }
         /// <summary>
         /// Group 3 is the same as group 2 except for offset 8 (2·3 + 2) and visibility driven by
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     }),
                 };
             }
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((AttributesProvider)GP_KIND3_Attributes);
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((DataObjectBase.AttributesProvider)GP_KIND3_Attributes);
         }
         /// <summary>
         /// Group 4 is the same as group 2 except for offset 10 (2·4 + 2) and visibility driven by
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     }),
                 };
             }
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((AttributesProvider)GP_KIND4_Attributes);
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((DataObjectBase.AttributesProvider)GP_KIND4_Attributes);
         }
         /// <summary>
         /// Group 5 is the same as group 2 except for offset 12 (2·5 + 2) and visibility driven by
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     }),
                 };
             }
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((AttributesProvider)GP_KIND5_Attributes);
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((DataObjectBase.AttributesProvider)GP_KIND5_Attributes);
         }
         /// <summary>
         /// Group 6 is the same as group 2 except for offset 14 (2·6 + 2) and visibility driven by
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     }),
                 };
             }
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((AttributesProvider)GP_KIND6_Attributes);
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((DataObjectBase.AttributesProvider)GP_KIND6_Attributes);
         }
         /// <summary>
         /// Group 7 is the same as group 2 except for offset 16 (2·7 + 2) and visibility driven by
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     }),
                 };
             }
-            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((AttributesProvider)GP_KIND7_Attributes);
+            public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject((DataObjectBase.AttributesProvider)GP_KIND7_Attributes);
         }
     }
 }

@@ -14,7 +14,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces;
 using BrinoLin.Services;
-using TalkType = BrinoLin.Services.TalkType;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
  /// <summary>Description for Parameter Container</summary>

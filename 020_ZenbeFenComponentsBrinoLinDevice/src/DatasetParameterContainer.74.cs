@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
     using global::BrinoLin.BasicDataTypes;
 
-    using LANLAVAN.DeviceModel.DataAccess;
 
 
 

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// lists must cover every limit slot.
 			return new DataObjectDecoratorAttributeBase[]{
 				new DependencyAttribute( typeof( IsLockedParameter ) ),
-				new CommunicationConfigCDIReadWriteAttribute( 0x32, 9, 0x00 ),
+				new CommunicationConfigCDIReadWriteAttribute( 0x32, 9, (byte)0x00 ),
 				new ConstantEDDVariableClassAttribute( VariableClass.MIXED ),
 				new ConstantU8DefaultAttribute( 0 ),
 				new DynamicEDDEnumeratedListAttribute( typeof( EN_AppChannels_List ) ),

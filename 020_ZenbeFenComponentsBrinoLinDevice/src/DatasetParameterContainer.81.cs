@@ -12,7 +12,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
-public class DatasetParameterContainer  : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+public partial class DatasetParameterContainer  : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 {
 /// <summary>
 /// Holds the single enumerated Value for P_IV_WHAT; its attribute array is built lazily by the

@@ -19,7 +19,6 @@ using System.IO.Ports;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using ZenbeFen.Components;
-using DataObjectGroup = ZenbeFen.Components.BrinoLin.DeviceModel.DataObjectGroup;
 using static System.Collections.Specialized.BitVector32;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using Microsoft.Win32;
@@ -27,7 +26,6 @@ using BrinoLin.Extension.Frameworks.DeviceApplicationModules;
 using BrinoLin.Infrastructure;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using System.Xml.Schema;
-using DataObject = BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.DataObject;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     public partial class DatasetParameterContainer : DataObjectContainerBase {

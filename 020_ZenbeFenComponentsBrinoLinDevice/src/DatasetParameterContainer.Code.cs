@@ -19,7 +19,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerB
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HA_PREAM_Attributes() { return new DataObjectDecoratorAttributeBase[] {
 new DependencyAttribute( typeof(IsLockedParameter) )
-, new CommunicationConfigCDIReadWriteAttribute( 55, 12, 0 )
+, new CommunicationConfigCDIReadWriteAttribute( 55, 12, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new ValueLengthConstraint( (uint)3 )
 , new ConstantU8DefaultAttribute( 5 )
@@ -37,7 +37,7 @@ new DependencyAttribute( typeof(IsLockedParameter) )
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HA_RETRY_Attributes() { return new DataObjectDecoratorAttributeBase[] {
 new DependencyAttribute( typeof(IsLockedParameter) )
-, new CommunicationConfigCDIReadWriteAttribute( 55, 11, 0 )
+, new CommunicationConfigCDIReadWriteAttribute( 55, 11, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new ValueLengthConstraint( (uint)2 )
 , new ConstantU8DefaultAttribute( 3 )
@@ -54,7 +54,7 @@ new DependencyAttribute( typeof(IsLockedParameter) )
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] IP_Attributes() { return new DataObjectDecoratorAttributeBase[] {
 new DependencyAttribute( typeof(IsLockedParameter) )
-, new CommunicationConfigCDIReadWriteAttribute( 15, 3, 0 )
+, new CommunicationConfigCDIReadWriteAttribute( 15, 3, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new ConstantIP4DefaultAttribute( 0, 0, 0, 0 )
 , new NoConstraintsAttribute()
@@ -70,7 +70,7 @@ new DependencyAttribute( typeof(IsLockedParameter) )
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] KYBD_LYT_Attributes() { return new DataObjectDecoratorAttributeBase[] {
 new DependencyAttribute( typeof(IsLockedParameter) )
-, new CommunicationConfigCDIReadWriteAttribute( 10, 20, 0 )
+, new CommunicationConfigCDIReadWriteAttribute( 10, 20, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new ConstantU8DefaultAttribute( 0 )
 , new DynamicEDDEnumeratedListAttribute( typeof(EN_KeyboardLayout_List) )
@@ -87,7 +87,7 @@ new DependencyAttribute( typeof(IsLockedParameter) )
 /// default 5 must be a value in that list to pass EDDEnumValidationRule.
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] LAST_PW_Attributes() { return new DataObjectDecoratorAttributeBase[] {
-new CommunicationConfigCDIReadWriteAttribute( 19, 20, 0 )
+new CommunicationConfigCDIReadWriteAttribute( 19, 20, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new NotPrintableAttribute()
 , new ConstantU8DefaultAttribute( 5 )
@@ -107,7 +107,7 @@ new CommunicationConfigCDIReadWriteAttribute( 19, 20, 0 )
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] LCD_OFF_Attributes() { return new DataObjectDecoratorAttributeBase[] {
 new DependencyAttribute( typeof(IsLockedParameter) )
-, new CommunicationConfigCDIReadWriteAttribute( 16, 1, 0 )
+, new CommunicationConfigCDIReadWriteAttribute( 16, 1, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new CommunicationSizeAttribute( 4 )
 , new ConstantDeviceFilterAttribute( 0, typeof(ByteArrayToEvvavexDuration) )
@@ -125,7 +125,7 @@ new DependencyAttribute( typeof(IsLockedParameter) )
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] LCD_ON_Attributes() { return new DataObjectDecoratorAttributeBase[] {
 new DependencyAttribute( typeof(IsLockedParameter) )
-, new CommunicationConfigCDIReadWriteAttribute( 16, 2, 0 )
+, new CommunicationConfigCDIReadWriteAttribute( 16, 2, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new CommunicationSizeAttribute( 4 )
 , new ConstantDeviceFilterAttribute( 0, typeof(ByteArrayToEvvavexDuration) )
@@ -142,7 +142,7 @@ new DependencyAttribute( typeof(IsLockedParameter) )
 /// </summary>
 private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] LED_MODE_Attributes() { return new DataObjectDecoratorAttributeBase[] {
 new DependencyAttribute( typeof(IsLockedParameter) )
-, new CommunicationConfigCDIReadWriteAttribute( 10, 5, 0 )
+, new CommunicationConfigCDIReadWriteAttribute( 10, 5, (byte)0 )
 , new ConstantEDDVariableClassAttribute( VariableClass.Read | VariableClass.Write )
 , new ConstantU8DefaultAttribute( 0 )
 , new DynamicEDDEnumeratedListAttribute( typeof(EN_LedMode_List) )

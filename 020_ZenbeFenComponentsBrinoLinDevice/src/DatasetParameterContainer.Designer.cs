@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] EMANRV02_Attributes() {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(51, 145, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(51, 145, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 21, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 21, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(24),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 20, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 20, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(16),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 26, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 26, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(14),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 22, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 22, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new ValueLengthConstraint(5),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 23, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 23, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(32),
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] ENP_ORDR_Attributes() {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 29, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 29, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(20),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 9998, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 9998, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(7),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         private static DataObjectDecoratorAttributeBase[] ENP_SNO_Attributes() {
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 27, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 27, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(11),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
-                    new CommunicationConfigCDIReadWriteAttribute(0, 9997, 0x00),
+                    new CommunicationConfigCDIReadWriteAttribute(0, 9997, (byte)0x00),
                     new ConstantEDDVariableClassAttribute(VariableClass.Unspecified),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(11),

@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using Device=BrinoLin.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
@@ -31,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The second argument rises by one per recipient: address 3 uses 82, address 4 uses 83
             // and so on up to address 9 at 88, so address n maps to 79 + n. Reusing a value would
             // make two recipients read and write the same device slot.
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 82, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 82, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             // This 60 and the {0,60} quantifier in the regex below must stay equal. Otherwise the
             // editor accepts text that does not fit the field, or rejects text that does.
@@ -65,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[13];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 83, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 83, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
@@ -84,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[13];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 84, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 84, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
@@ -107,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // a smaller one throws IndexOutOfRangeException.
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 85, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 85, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
@@ -130,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 86, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 86, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
@@ -150,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 87, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 87, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
@@ -170,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 88, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 88, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
@@ -194,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // The SMTP host uses 62, well below the recipient block from 82 to 88, so adding
             // recipients there does not collide with it.
-            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 62, 0);
+            decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 62, (byte)0);
             decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
             // The host field is limited to 40 characters, not 60. The {0,40} quantifier below must
             // track this value.

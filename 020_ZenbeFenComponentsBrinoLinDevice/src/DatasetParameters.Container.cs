@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	/// object named Value, and everything about that object comes from the attribute list handed to
 	/// its constructor.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase {
+	public partial class DatasetParameterContainer : DataObjectContainerBase {
     
     /// <summary>
     /// This container holds all attributes of daeD_LIMIT parameter

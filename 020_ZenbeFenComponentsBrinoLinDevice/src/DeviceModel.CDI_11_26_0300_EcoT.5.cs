@@ -21,7 +21,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // methods, so any new attribute is better appended than inserted ahead of it.
         return new DataObjectDecoratorAttributeBase[] { 
             new DependencyAttribute(typeof(IsLockedParameter)), 
-            new CommunicationConfigCDIReadWriteAttribute(50, 6, 0), 
+            new CommunicationConfigCDIReadWriteAttribute(50, 6, (byte)0), 
             new ConstantEDDVariableClassAttribute((VariableClass)64), 
             new ConstantU8DefaultAttribute(0), 
             new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)), 
@@ -207,7 +207,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // after the start.
         return new DataObjectDecoratorAttributeBase[] { 
             new DependencyAttribute(typeof(IsLockedParameter)), 
-            new CommunicationConfigCDIReadWriteAttribute(50, 8, 0), 
+            new CommunicationConfigCDIReadWriteAttribute(50, 8, (byte)0), 
             new ConstantEDDVariableClassAttribute((VariableClass)64), 
             new CommunicationSizeAttribute(4), 
             new ConstantDeviceFilterAttribute(0, typeof(ByteArrayToEvvavexDuration)), 
@@ -242,7 +242,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // the channel.
         return new DataObjectDecoratorAttributeBase[] { 
             new DependencyAttribute(typeof(IsLockedParameter)), 
-            new CommunicationConfigCDIReadWriteAttribute(50, 7, 0), 
+            new CommunicationConfigCDIReadWriteAttribute(50, 7, (byte)0), 
             new ConstantEDDVariableClassAttribute((VariableClass)64), 
             new CommunicationSizeAttribute(4), 
             new ConstantDeviceFilterAttribute(0, typeof(ByteArrayToEvvavexDuration)), 

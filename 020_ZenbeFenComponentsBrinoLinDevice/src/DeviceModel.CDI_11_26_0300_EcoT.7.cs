@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 10, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 10, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 11, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 11, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 12, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 12, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 13, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 13, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 14, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 14, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 15, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 15, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 16, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 16, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 17, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 17, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 18, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 18, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
-                new CommunicationConfigCDIReadWriteAttribute(53, 19, 0),
+                new CommunicationConfigCDIReadWriteAttribute(53, 19, (byte)0),
                 new ConstantEDDVariableClassAttribute(VariableClass.UserSettingConstant),
                 new EDDStringSizeAttribute(22),
                 new ConstantStringDefaultAttribute(""),

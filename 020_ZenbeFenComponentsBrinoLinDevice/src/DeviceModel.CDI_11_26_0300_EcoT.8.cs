@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 /// Container for dataset parameters; each nested container wraps a single device parameter together
 /// with its attribute set.
 /// </summary>
-public class DatasetParameterContainer : DataObjectContainerBase
+public partial class DatasetParameterContainer : DataObjectContainerBase
 {
 /// <summary>
 /// Holds one enumerated 8-bit value that chooses which input or calculated value display group 4

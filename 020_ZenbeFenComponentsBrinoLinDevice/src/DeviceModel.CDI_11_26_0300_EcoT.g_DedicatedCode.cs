@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
   public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
   {
-/// <summary>
-/// The user-level check of all ten text parameters below names this field by the path string
-/// "$.Parameters.P_FCACTLEV", not by reference. A rename is not caught by the compiler, and each of
-/// those strings has to be edited by hand.
-/// </summary>
-public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject P_FCACTLEV;
          /// <summary>
          /// Builds the decorator list for text parameter APPTXT21. Every call creates a new array
          /// and new attribute instances, so no two callers share an instance. All ten APPTXT
@@ -44,7 +38,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
                 // label entry unique to this parameter.
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)20,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -68,7 +62,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)21,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -92,7 +86,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)22,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -116,7 +110,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)23,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -140,7 +134,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)24,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -164,7 +158,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)25,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -188,7 +182,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)26,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -212,7 +206,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)27,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -236,7 +230,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)28,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),
@@ -260,7 +254,7 @@ public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32Da
            {
                 DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[]
                 { 
-                   new DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                   new DependencyAttribute(typeof(IsLockedParameter)),
                    new CommunicationConfigCDIReadWriteAttribute((ushort)53,(ushort)29,(byte)0),
                    new ConstantEDDVariableClassAttribute((VariableClass)(64)),
                    new EDDStringSizeAttribute((ushort)22),

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::BrinoLin.Extension.Interfaces;
-    using LANLAVAN.DeviceModel.DataAccess;
 
     public partial class DatasetOnlineMenuContainer : CDIOnlineSessionBase
     {

@@ -4,7 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using System.Windows.Forms;
-using LANLAVAN.DeviceModel.DataAccess;
 using System.Windows.Forms.Design;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using System.ComponentModel;

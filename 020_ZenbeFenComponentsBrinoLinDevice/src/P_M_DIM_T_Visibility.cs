@@ -22,9 +22,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Math mode values below 2 hide the parameter whatever the application is; every value
             // from 2 upward goes on to the application check.
-            if (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_FCTN)).Value >= 2)
+            if (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_FCTN)).Value >= 2)
             {
-                switch  (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_ENAPP)).Value)
+                switch  (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_ENAPP)).Value)
                 {
                     case (int)EN_AppEnergy_List.Items.eapp_Water_HeatDiff:
                     case (int)EN_AppEnergy_List.Items.eapp_Steam_HeatDiff:
@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                         // Differential applications use two temperatures, so the parameter stays
                         // shown while either selector is non-zero and is hidden only when both are
                         // 0.
-                        if ((((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP1)).Value != 0) || (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP2)).Value != 0))
+                        if ((((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP1)).Value != 0) || (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP2)).Value != 0))
                         {
                             return EnVisibility.vs_Enabled;
                         }
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         // Single-temperature applications look at BV_M_TEMP1 alone; BV_M_TEMP2 has
                         // no effect here.
-                        if (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP1)).Value != 0)
+                        if (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP1)).Value != 0)
                         {
                             return EnVisibility.vs_Enabled;
                         }
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         // For liquid and gas differential-pressure flow, the model decides first,
                         // and only the listed primary elements then defer to BV_M_TEMP1.
-                        switch  (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_DP_MOD)).Value)
+                        switch  (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_DP_MOD)).Value)
                         {
                             case (int)EN_DPFlow_Model_List.Items.dfm_BlendeEck:
                             case (int)EN_DPFlow_Model_List.Items.dfm_BlendeDD2:
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                             case (int)EN_DPFlow_Model_List.Items.dfm_VenturirohrStahl:
                             case (int)EN_DPFlow_Model_List.Items.dfm_Staudrucksonde:
                             {
-                                if (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP1)).Value != 0)
+                                if (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_TEMP1)).Value != 0)
                                 {
                                     return EnVisibility.vs_Enabled;
                                 }

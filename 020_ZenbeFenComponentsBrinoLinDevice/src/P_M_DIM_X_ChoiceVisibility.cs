@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// </summary>
         protected EnVisibility GetItemVisibility(int value, DataObjectBase target,  EDDEnumerated8DataObject BV_M_FCTN)
         {
-            EN_MathMode_List.Items b = (EN_MathMode_List.Items)((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_FCTN)).Value;
+            EN_MathMode_List.Items b = (EN_MathMode_List.Items)((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_FCTN)).Value;
             switch (b)
             {
                

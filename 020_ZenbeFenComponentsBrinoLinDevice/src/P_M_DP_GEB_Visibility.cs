@@ -17,9 +17,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             FormatLabel L1 = new FormatLabel();
 
             // Any math mode other than 6 hides the parameter before the model is read.
-            if (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_FCTN)).Value == 6)
+            if (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_FCTN)).Value == 6)
             {
-                switch  (((BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_DP_MOD)).Value)
+                switch  (((global::BrinoLin.Extension.Frameworks.DataObjects.U8DataObject)(BV_M_DP_MOD)).Value)
                 {
                     case (int)EN_DPFlow_Model_List.Items.dfm_BlendeEck:
                     case (int)EN_DPFlow_Model_List.Items.dfm_BlendeDD2:

@@ -9,7 +9,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using LANLAVAN.DeviceModel.DataAccess;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 
@@ -47,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]
                 { 
                     new DependencyAttribute(
-                        typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.IsLockedParameter)),
+                        typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(0x30, 0x77, (Placeholder) 7),
                     new ConstantEDDVariableClassAttribute(VariableClass.Communication),
                     new ConstantU8DefaultAttribute(0x00),
