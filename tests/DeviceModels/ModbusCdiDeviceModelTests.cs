@@ -20,6 +20,7 @@ using Xunit;
 using BeldeVik = ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
 using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 using RID1x = Model022::ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x;
+using CM14CC = ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -64,6 +65,17 @@ namespace FieldDevices.Tests.DeviceModels
             RID1x.OfflineDeviceModelDataset model = (RID1x.OfflineDeviceModelDataset)BuildModel(typeof(RID1x.Dataset), "CDI_11_28_0100_RID1x");
             Assert.Equal(33111, (int)model.Parameters.STD_UDLStatus.Value);
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void CdiModelCm14ccOnTheDmcModelHoldsItsGroupKindDefaultAndOnlineMenu()
+        {
+            CM14CC.OfflineDeviceModelDataset model = (CM14CC.OfflineDeviceModelDataset)BuildModel(typeof(CM14CC.Dataset), "CDI_11_36_0101_CM14CC");
+            Assert.Equal((int)DMC.EN_AppGroupCountertype_List.Items.gct_CounterDay, (int)model.Parameters.P_GP_KIND1[0].Value.Value);
+
+            CM14CC.OnlineDeviceModelDatasetSession session = new CM14CC.OnlineDeviceModelDatasetSession();
+            session.Decorate("CDI_11_36_0101_CM14CC-Online");
+            Assert.NotEmpty(session.OnlineDeviceMenu.MenuItemsEntries);
         }
 
         /// <summary>Counts the error messages the port shows.</summary>

@@ -14,10 +14,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC {
     public class OfflineDeviceModelDataset : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase {
         
         /// <summary>
-        /// This field starts as null, not an empty container, so callers must assign it before
-        /// reading parameters.
+        /// The dataset creates its Parameters container, which the decoration fills (it creates
+        /// only data objects and container arrays itself).
         /// </summary>
-        public global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.DatasetParameterContainer Parameters = null;
+        public global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.DatasetParameterContainer Parameters = new global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.DatasetParameterContainer();
         
         public OfflineDeviceModelDataset() {
         }
@@ -26,9 +26,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC {
     public class OnlineDeviceModelDataset : global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase {
         
         /// <summary>
-        /// This also starts as null and needs an assignment before use.
+        /// Created here as well, as in the offline dataset.
         /// </summary>
-        public global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.DatasetParameterContainer Parameters = null;
+        public global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.DatasetParameterContainer Parameters = new global::ZenbeFen.Components.BrinoLin.DMC.DeviceModel.DatasetParameterContainer();
         
         public OnlineDeviceModelDataset() {
         }
