@@ -111,7 +111,12 @@ Standby,
 Disconnecting,
 Connecting,
 Identifying,
-Connected
+Connected,
+NotFound,
+Overrange,
+Underrange,
+Cleared,
+OtherError
 }
 /// <summary>
 /// Each member is one distinct bit so they combine with bitwise OR; new members need a free bit,

@@ -45,7 +45,11 @@ namespace FieldDevices.Tests.PelnoLorServices
             protected override IPrintItemBase OnCreatePrintItem(IPrintManagerBase printManager) { return Item; }
         }
 
-        private class Manager : IPrintManagerBase { }
+        private class Manager : IPrintManagerBase
+        {
+            public IPrintJobBase CreateJob(bool colored, bool landscape, params object[] parameter) { return null; }
+            public void RunJob(IPrintJobBase job) { }
+        }
 
         private class Clients : IOneClickPrintCatalogClient, IOneClickPrintClient
         {

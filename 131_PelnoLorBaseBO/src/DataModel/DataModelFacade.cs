@@ -16,6 +16,8 @@ using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 namespace PelnoLor.Base.BO.DataModel
 {
     /// <summary>
@@ -321,7 +323,7 @@ namespace PelnoLor.Base.BO.DataModel
 
             // Workaround: Because it is unknown whether the reconnect retry rule is part of the device, FL needs an decent default value to call
             // application activity logic.
-            this.connectionState.SetValue(new ConnectionStateValue(EConnectionState.UnknownErrorDuringCommunication));
+            this.connectionState.SetValue(new ConnectionStateValue(EConnectionState.Disturbed));
             this.GetUserRole = new U8Value();
 
             // The path list is created here. Locking and the DoOnlyUnsubscribe setter both depend
@@ -504,7 +506,7 @@ namespace PelnoLor.Base.BO.DataModel
         /// </summary>
         /// <param name="parameter">The parameter.</param>
         /// <param name="values">The values.</param>
-        public void Write(DataModelFacadeParameter parameter, object[] values)
+        public void Write(DataModelFacadeParameter parameter, params object[] values)
         {
             DbC.RequireParameterNotNull(this, parameter);
             DbC.RequireParameterNotNull(this, values);

@@ -1,7 +1,7 @@
 using System;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.Base.OCPBase;
+using PelnoLor.Base.BO.Common.Port;
 using PelnoLor.Base.Common;
 using PelnoLor.Base.Common.Port;
 using PelnoLor.Base.BO.SessionHandling;
@@ -13,7 +13,7 @@ namespace PelnoLor.Base.BO.Ports
     /// <summary>
     /// The base class for a port that wants to use backend passthrough, i.e. get references to back-end objects.
     /// </summary>
-    public abstract class DynamicPortBORef : DynamicPortNextGen
+    public abstract class DynamicPortBORef : DynamicPort
     {
         /// <summary>
         /// Set in InfrastructureEstablished and reset to null in Disposing.

@@ -9,13 +9,14 @@ namespace PelnoLor.Base.BO.Ports
     using PelnoLor.Base.BO.Services.Manager.Ocp;
     using PelnoLor.Base.BO.SessionHandling;
     using PelnoLor.Base.Common.Port;
+    using PelnoLor.Base.BO.Common.Port;
     using PelnoLor.OCPBase.Server;
 
     /// <summary>
     /// Fully dynamic port providing the one click print services.
     /// </summary>
     [ExcludeFromCodeCoverage]
-    public abstract class OCPServerPort : DynamicPortNextGen
+    public abstract class OCPServerPort : DynamicPort
     {
         #region Fields
 

@@ -15,6 +15,8 @@ using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.BasicDataTypes;
 using PelnoLor.BaseLib.GBO.UserInteraction;
+using PelnoLor.BaseLib.GBO.Interfaces.Ports;
+using FunctionExecutionManager = PelnoLor.Base.BO.Common.UserInteraction.FunctionExecutionManager;
 using IXRORO.Common;
 using PelnoLor.BaseLib.GBO.DiagramBase;
 
@@ -294,7 +296,7 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 	// Port interface methods
 
 	#region Sequence_DelayRequest
-	[SequenceImplementationFoundAttribute(SequenceSynchronizationType.SynchronousOptional)]
+	[SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous)]
 	[SynchronousExecutionAllowed]
 	private void Sequence_DelayRequest_Proxy_048d634e(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
 	{
@@ -310,7 +312,7 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 			throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 		}
 
-		context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+		context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 		int requestId;
 		if( context.ExecutionPosition != 0)
 		{
@@ -393,7 +395,7 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 			throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 		}
 
-		context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+		context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 		int requestId;
 		if( context.ExecutionPosition != 0)
 		{
@@ -468,7 +470,7 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 
 	#region Sequence_SyncWithBrinolinThread
 	[SynchronousExecutionAllowed]
-	[SequenceImplementationFound(SequenceSynchronizationType.SynchronousOptional)]
+	[SequenceImplementationFound(SequenceSynchronizationType.Synchronous)]
 	private void Sequence_SyncWithBrinolinThread_Proxy_780bc30a(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
 	{
 		object[] args = context.SequenceParameters;
@@ -483,7 +485,7 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 			throw new ExecutionNotStartedException();
 		}
 
-		context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+		context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 		int requestId;
 		if (context.ExecutionPosition != 0)
 		{

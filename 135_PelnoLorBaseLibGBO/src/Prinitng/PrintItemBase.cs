@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using OneClickPrintService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintService;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;

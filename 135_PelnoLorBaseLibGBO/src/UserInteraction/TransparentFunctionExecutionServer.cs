@@ -9,6 +9,7 @@ using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation;
+using FunctionExecutionManager = PelnoLor.Base.BO.Common.UserInteraction.FunctionExecutionManager;
 // EndOfUserUsings.
 namespace PelnoLor.BaseLib.GBO.UserInteraction 
 {

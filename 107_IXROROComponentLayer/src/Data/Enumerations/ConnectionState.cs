@@ -43,6 +43,18 @@ namespace IXRORO.ComponentLayer.Data.Enumerations
 		/// <summary>
 		/// Connection state of a new data container, before any connection state is read.
 		/// </summary>
-		Ready
+		Ready,
+
+		ConnectionStateEnvironmentError,
+
+		ConnectionStateOverrange,
+
+		ConnectionStateUnderrange,
+
+		ConnectionStateNotConnected,
+
+		ConnectionStateInvalidValue,
+
+		ConnectionStateUncertain
 	}
 }

@@ -16,6 +16,8 @@ using PelnoLor.Base.BO.DataModel.Facilities.Queue;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using BrinoLin.Infrastructure.DesignByContract;
 
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 namespace PelnoLor.Base.BO.DataModel.Controller
 {
 	/// <summary>
@@ -331,7 +333,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			#region Sequence implementation: Sequence_DelayReadResponse method (Action)
 

@@ -656,7 +656,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// The values are popped in the reverse order of the pushes further down.
 			if (context.ExecutionPosition != 0)

@@ -19,6 +19,8 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using IXRORO.Common;
 using SequenceContext = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext;
 
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 namespace PelnoLor.Base.BO.DataModel.Controller
 {
 	/// <summary>

@@ -16,7 +16,7 @@ namespace PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer
     /// subscription server, and tracks subscribe and unsubscribe requests in the port request queue
     /// while they are pending.
     /// </summary>
-    public class DeviceModelBaseSubscriptionConsumer : Consumer, IDeviceModelBaseSubscriptionConsumer
+    public class DeviceModelBaseSubscriptionConsumer : Consumer, IDeviceModelBaseSubscriptionConsumer, IBaseSubscriptionClient
     {
         
         public IBaseSubscriptionServer BaseSubscriptionServer

@@ -16,7 +16,7 @@ namespace PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer
     /// callbacks set by the owner, tracking each pending request by a "&lt;id&gt;
     /// &lt;operation&gt;" key.
     /// </summary>
-    public class DeviceModelDataAccessConsumer : Consumer, IDeviceModelDataAccessConsumer
+    public class DeviceModelDataAccessConsumer : Consumer, IDeviceModelDataAccessConsumer, IDataAccessClient
     {
         public IDataAccessServer DataAccessServer
         {

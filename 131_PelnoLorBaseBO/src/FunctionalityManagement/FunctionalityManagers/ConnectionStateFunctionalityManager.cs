@@ -112,7 +112,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
 			switch (this.ConnectionState)
 			{
 				case EConnectionState.Disconnected:
-						container.ConnectionStateContainer.SetValue(PcswConnectionState.ConnectionStateDisconnected);
+						container.ConnectionStateContainer.SetValue(PcswConnectionState.Disconnected);
 						break;
 				case EConnectionState.NotFound:
 						container.ConnectionStateContainer.SetValue(PcswConnectionState.ConnectionStateEnvironmentError);

@@ -1,3 +1,5 @@
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
 {
     using System;

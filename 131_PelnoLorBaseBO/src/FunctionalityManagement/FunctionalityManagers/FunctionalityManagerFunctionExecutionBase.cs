@@ -76,7 +76,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
         /// <summary>
         /// Indicates whether the data model is in normal online state.
         /// </summary>
-        protected bool IsOnline => EConnectionState.NORMAL_ONLINE == DataModelFacade.GetConnectionState;
+        protected bool IsOnline => EConnectionState.Connected == DataModelFacade.GetConnectionState;
 
         /// <summary>
         /// The current connection state of the data model.
@@ -180,7 +180,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Position 0 is the first entry. Position 1 is the re-entry after the timer server
             // answers SynchronizeRequest. Any other position means the sequence has already
@@ -230,7 +230,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
             // DoExecute only starts asynchronous requests. Their own invoke ids keep OpenResponses
             // non-empty after this id is removed.
             OpenResponses.Remove(context.RequestIdentifier);
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Terminated;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -473,7 +473,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
             // unchanged as the callback state.
             EHResponseCallback response = new EHResponseCallback(CreateAndMemorizedResponseId(), ReadContainerResponse, status, ContainerReferenceId);
             // Only the container element is read, without children. Online is true only in the
-            // NORMAL_ONLINE state.
+            // Connected state.
             DataModelFacadeParameter parameter = new DataModelFacadeParameter
             {
                 ElementPaths = new[] { "MegaDataContainer" },
@@ -668,10 +668,10 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
             var actualConnectionState = actualState.Value;
             var oldConnectionState = oldState.Value;
 
-            // Fires only when entering or leaving NORMAL_ONLINE. Changes between two other states
+            // Fires only when entering or leaving Connected. Changes between two other states
             // are ignored.
-            if (actualConnectionState == EConnectionState.NORMAL_ONLINE && oldConnectionState != EConnectionState.NORMAL_ONLINE ||
-                actualConnectionState != EConnectionState.NORMAL_ONLINE && oldConnectionState == EConnectionState.NORMAL_ONLINE)
+            if (actualConnectionState == EConnectionState.Connected && oldConnectionState != EConnectionState.Connected ||
+                actualConnectionState != EConnectionState.Connected && oldConnectionState == EConnectionState.Connected)
             {
                 ConnectionStateChanged();
             }

@@ -1,3 +1,5 @@
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
 {
     using System;
@@ -138,7 +140,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
                 // IsHelpFileExistent leaves the exception null when nothing was thrown, so the
                 // default FileNotFoundException message is used instead.
                 string message = exception != null ? (exception.Message + " : " + helpFileName) : (new FileNotFoundException().Message + " : " + helpFileName);
-                this.PelnoLorEnvironment.UserMessages.UserMessage(container, new LocalizedString(), BoIncidentSeverity.Alarm, message);
+                this.PelnoLorEnvironment.UserMessages.UserMessage(container, new LocalizedString(), BoIncidentSeverity.Error, message);
             }
 
             // The container is written back so that the Info or Alarm user message reaches the

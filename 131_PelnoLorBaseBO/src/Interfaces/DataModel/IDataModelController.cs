@@ -34,7 +34,7 @@ namespace PelnoLor.Base.BO.Interfaces.DataModel
         /// <summary>
         /// The values are written to the elements named by the parameter.
         /// </summary>
-        void Write(DataModelFacadeParameter parameter, object[] values);
+        void Write(DataModelFacadeParameter parameter, params object[] values);
         /// <summary>
         /// Adds the given data model elements at the location named by the parameter.
         /// </summary>

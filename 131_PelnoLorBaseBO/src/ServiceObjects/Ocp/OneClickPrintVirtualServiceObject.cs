@@ -191,8 +191,8 @@ namespace PelnoLor.Base.BO.ServiceObjects.Ocp
 						if( valid )
 						{
 							valid = data[ 0 ] is global::PelnoLor.OCPBase.Interface.Server.IOneClickPrintCommunicator;
-							valid = valid && data[ 1 ] is global::PelnoLor.OCPBase.Interface.Printing.IPrintCatalogBase;
-							valid = valid && data[ 2 ] is global::PelnoLor.OCPBase.Interface.Printing.IPrintItemBase;
+							valid = valid && data[ 1 ] is global::PelnoLor.BaseLib.GBO.Interfaces.Printing.IPrintCatalogBase;
+							valid = valid && data[ 2 ] is global::PelnoLor.BaseLib.GBO.Interfaces.Printing.IPrintItemBase;
 						}
 						
 						break;

@@ -7,6 +7,7 @@ using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation;
 using PelnoLor.BaseLib.GBO.Ports;
+using DynamicPort = PelnoLor.Base.BO.Common.Port.DynamicPort;
 using System;
 
 namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
@@ -162,7 +163,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
             // This is set on every entry, including the resume at position 1.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
                 response = (DataAccessClientData.SetAccessModeResponse)context.PopObject();
             // Position 0 is a fresh start and position 1 is the resume after the server result.
@@ -275,7 +276,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // On re-entry the saved locals are popped in reverse push order. requestIdentifier was
             // pushed last, so it must be popped first.
             if (context.ExecutionPosition != 0)
@@ -392,7 +393,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 clientRefIds = (int[])context.PopObject();
@@ -490,7 +491,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
                 response = (DataAccessClientData.CommitResponse)context.PopObject();
             if (context.ExecutionPosition != 1)
@@ -578,7 +579,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
                 response = (DataAccessClientData.RollbackResponse)context.PopObject();
             if (context.ExecutionPosition != 1)
@@ -660,7 +661,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
 
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
                 response = (DataAccessClientData.FreezeResponse)context.PopObject();
             if (context.ExecutionPosition != 1)

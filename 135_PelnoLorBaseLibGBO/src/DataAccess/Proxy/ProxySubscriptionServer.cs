@@ -33,7 +33,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
         /// Receives an add and a matching remove of a named entry in its request queue around every
         /// forwarded request.
         /// </summary>
-        protected PelnoLor.BaseLib.GBO.Ports.DynamicPort _owner = null;
+        protected PelnoLor.Base.BO.Common.Port.DynamicPort _owner = null;
 
         #region Constructor & destructor
 
@@ -41,7 +41,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
         /// The owning port is kept for queue bookkeeping only; the server and client are bound
         /// later through SetServer and SetClient.
         /// </summary>
-        public ProxySubscriptionServer(PelnoLor.BaseLib.GBO.Ports.DynamicPort parent)
+        public ProxySubscriptionServer(PelnoLor.Base.BO.Common.Port.DynamicPort parent)
         {
             _owner = parent;
         }
@@ -105,7 +105,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             // On resume the saved locals come back off the context stack, in the reverse of the
             // order they were pushed.
@@ -159,7 +159,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
         /// <summary>
         /// Runs as a parallel sequence, so several publish requests can be in flight at once.
         /// </summary>
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Parallel)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_PublishRequest_Proxy_76d66097(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -196,7 +196,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -251,7 +251,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Parallel)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_SubscribeRequest_Proxy_36931de0(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -279,7 +279,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -320,7 +320,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Parallel)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_UnsubscribeRequest_Proxy_fef483c0(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;

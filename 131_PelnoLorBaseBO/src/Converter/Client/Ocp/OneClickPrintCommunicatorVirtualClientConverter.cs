@@ -11,7 +11,7 @@ namespace PelnoLor.Base.BO.Converter.Client.Ocp
     using global::BrinoLin.Services.AbstractService;
     using global::BrinoLin.Infrastructure.Localization;
     using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
-    using PelnoLor.OCPBase.Interface.Printing;
+    using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 
     /// <summary>
     /// This class is responsible for converting incoming PelnoLor.Base.BO.ServiceObject from the FM to 

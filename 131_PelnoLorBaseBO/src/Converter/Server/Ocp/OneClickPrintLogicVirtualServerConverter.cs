@@ -1,6 +1,7 @@
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.OCPBase.Interface.Server;
 using PelnoLor.OCPBase.Printing;
+using PelnoLor.BaseLib.GBO.Prinitng;
 
 namespace PelnoLor.Base.BO.Converter.Server.Ocp
 {
@@ -14,7 +15,7 @@ namespace PelnoLor.Base.BO.Converter.Server.Ocp
     using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
     using OneClickPrintService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintService;
     using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
-    using PelnoLor.OCPBase.Interface.Printing;
+    using PelnoLor.BaseLib.GBO.Interfaces.Printing;
     using IRequestQueue = PelnoLor.Interface.Port.IRequestQueue;
 
     /// <summary>

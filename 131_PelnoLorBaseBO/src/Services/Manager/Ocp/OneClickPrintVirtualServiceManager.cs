@@ -10,8 +10,10 @@ namespace PelnoLor.Base.BO.Services.Manager.Ocp
     using PelnoLor.Base.BO.ServiceObjects;
     using PelnoLor.Base.BO.ServiceObjects.Ocp;
     using PelnoLor.OCPBase.Server;
-    using PelnoLor.OCPBase.Interface.Printing;
+    using PelnoLor.BaseLib.GBO.Interfaces.Printing;
     using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
+    using OneClickPrintService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintService;
+    using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
     using global::BrinoLin.Services.AbstractService;
     using global::BrinoLin.Infrastructure.Exceptions;
     using IRequestQueue = PelnoLor.Interface.Port.IRequestQueue;

@@ -23,7 +23,7 @@ namespace PelnoLor.Base.BO.Common.Port
     public abstract class DynamicPort : DynamicPortBase, IAccessInfrastructure, ILifeTimeManagementPortFunctions, ILifeTimeManagementPortTrigger, IRequestQueue, IDisposable
     {
         /// <summary> Class has functions to handle the principal lifetime management functions (above interfaces) </summary>
-        private IPortLifeTimeManagement lifeTimeManagement;        
+        protected IPortLifeTimeManagement lifeTimeManagement;        
 
         #region Abstract Port Interfaces
 

@@ -7,5 +7,14 @@ namespace PelnoLor.BaseLib.GBO.Interfaces.Printing
     /// </summary>
     public interface IPrintManagerBase
     {
+        /// <summary>
+        /// Creates the print job that the parameters select.
+        /// </summary>
+        IPrintJobBase CreateJob(bool colored, bool landscape, params object[] parameter);
+
+        /// <summary>
+        /// Starts a job created by this manager.
+        /// </summary>
+        void RunJob(IPrintJobBase job);
     }
 }
