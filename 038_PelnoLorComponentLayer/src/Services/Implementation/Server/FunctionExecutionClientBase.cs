@@ -2,6 +2,8 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Infrastructure.DesignByContract;
+using PelnoLor.BaseLib.GBO.UserInteraction;
+using PelnoLor.Base.Common.UserInteraction;
 
 namespace PelnoLor.ComponentLayer.Services.Implementation.Server
 {
@@ -9,9 +11,9 @@ namespace PelnoLor.ComponentLayer.Services.Implementation.Server
     /// Base client that logs each finished function call and forwards the result only when the call
     /// was started from the user interface.
     /// </summary>
-    public abstract class FunctionExecutionClientBase : PelnoLor.ComponentLayer.UserInteraction.TransparentFunctionExecutionClient
+    public abstract class FunctionExecutionClientBase : TransparentFunctionExecutionClient
     {
-        protected FunctionExecutionClientBase(PelnoLor.ComponentLayer.UserInteraction.FunctionExecutionManager manager) : base(manager)
+        protected FunctionExecutionClientBase(IFunctionExecutionManager manager) : base(manager)
         {
         }
 
@@ -19,7 +21,7 @@ namespace PelnoLor.ComponentLayer.Services.Implementation.Server
         {
             // The result must be a TransparentFunctionResult; the FromGui check below casts it and
             // would fail on any other type.
-            DbC.RequireMemberNotNull(this, functionResult as PelnoLor.ComponentLayer.UserInteraction.TransparentFunctionResult);
+            DbC.RequireMemberNotNull(this, functionResult as TransparentFunctionResult);
 
 			// Logging is skipped without a manager, but the GUI forwarding below still runs.
 			if (_Manager != null)
@@ -36,7 +38,7 @@ namespace PelnoLor.ComponentLayer.Services.Implementation.Server
 
             // Results not started from the GUI are logged only and not passed on to the base
             // notification.
-            if ((functionResult as PelnoLor.ComponentLayer.UserInteraction.TransparentFunctionResult).FromGui)
+            if ((functionResult as TransparentFunctionResult).FromGui)
                 base.FunctionFinishedNotification(error, functionHandle, functionResult);
         }
     }
