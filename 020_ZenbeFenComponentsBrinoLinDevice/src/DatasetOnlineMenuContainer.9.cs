@@ -1,4 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

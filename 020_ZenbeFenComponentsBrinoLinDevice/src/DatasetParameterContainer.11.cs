@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				(
 					50,
 					12,
-					0
+					(byte)0
 				),
 				/*DO NOT MODIFY*/
 				new ConstantEDDVariableClassAttribute
@@ -401,7 +401,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				(
 					12,
 					3,
-					0
+					(byte)0
 				),
 				/*DO NOT MODIFY*/
 				new ConstantEDDVariableClassAttribute
@@ -479,7 +479,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				(
 					99,
 					100,
-					0
+					(byte)0
 				),
 				/*DO NOT MODIFY*/
 				new ConstantEDDVariableClassAttribute
@@ -559,7 +559,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				(
 					99,
 					102,
-					0
+					(byte)0
 				),
 				/*DO NOT MODIFY*/
 				new ConstantEDDVariableClassAttribute

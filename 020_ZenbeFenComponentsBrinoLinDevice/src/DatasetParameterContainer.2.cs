@@ -7,24 +7,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     {
         
         /// <summary>
-        /// Holds each device parameter as a public data object built from its own attributes
-        /// object. Instance field initializers run in declaration order and before the
-        /// DataObjectContainerBase constructor is entered, so the base constructor already finds
-        /// every field assigned. An initializer may name only static members, so every attributes
-        /// value passed here is static: one attributes object is shared by all containers, while
-        /// each container creates its own data objects. The fields are not readonly, so any caller
-        /// can swap in a new object, and code holding the old reference keeps the old object.
-        /// </summary>
-        public EDDStringEUCDataObject Tag = new EDDStringEUCDataObject(Tag_Attributes);
-        
-        /// <summary>
-        /// From here on, every field name is P_ followed by its attributes name minus _Attributes:
-        /// P_ABW_HN uses ABW_HN_Attributes. Keep that pairing when adding a parameter, because
-        /// nothing else links a field to its attributes.
-        /// </summary>
-        public EDDEnumerated8DataObject P_ABW_HN = new EDDEnumerated8DataObject(ABW_HN_Attributes);
-        
-        /// <summary>
         /// Numbered members 01 to 03 are separate fields rather than an array. Adding a member
         /// means a new field and a new attributes object, and each one is reached only by its name.
         /// </summary>

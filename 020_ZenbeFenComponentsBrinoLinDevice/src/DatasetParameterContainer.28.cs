@@ -14,6 +14,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
+        /// <summary>
+        /// The "$.Parameters.…" path strings in the attribute lists spell these field names. The
+        /// compiler does not check those strings, so a rename has to be carried into every path by
+        /// hand.
+        /// </summary>
+        public EDDStringEUCDataObject Tag;
         
         /// <summary>
         /// ValueLengthConstraint(5) covers the full U16 range, 0 to 65535, whose top value has five

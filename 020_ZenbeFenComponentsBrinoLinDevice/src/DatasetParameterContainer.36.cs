@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    44, 3, 0),
+                    44, 3, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    44, 20, 0),
+                    44, 20, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    44, 21, 0),
+                    44, 21, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    44, 22, 0),
+                    44, 22, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    44, 23, 0),
+                    44, 23, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    44, 4, 0),
+                    44, 4, (byte)0),
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
                     VariableClass.Grouping),
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    44, 5, 0),
+                    44, 5, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    10, 6, 0),
+                    10, 6, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    16, 3, 0),
+                    16, 3, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 
@@ -467,7 +467,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 // A CDI Communication Config.
                 new CommunicationConfigCDIReadWriteAttribute(
-                    10, 99, 0),
+                    10, 99, (byte)0),
                       
                 // EDD Variable class
                 new ConstantEDDVariableClassAttribute( 

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 /* DataObject Specific Attributes */
                 new DependencyAttribute( typeof(IsLockedParameter) ),
-                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)11, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)11, (byte)0x00),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 /* DataObject Specific Attributes */
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
-                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)8, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)8, (byte)0x00),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 /* DataObject Specific Attributes */
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
-                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)6, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)6, (byte)0x00),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 /* DataObject Specific Attributes */
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
-                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)7, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)7, (byte)0x00),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 /* DataObject Specific Attributes */
                 new DependencyAttribute( typeof(IsLockedParameter) ),
-                new CommunicationConfigCDIReadWriteAttribute((ushort)(25), (ushort)2000, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute((ushort)(25), (ushort)2000, (byte)0x00),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute( (byte)(0)),
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 /* DataObject Specific Attributes */
                 new DependencyAttribute( typeof(IsLockedParameter) ),
-                new CommunicationConfigCDIReadWriteAttribute((ushort)(25), (ushort)2001, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute((ushort)(25), (ushort)2001, (byte)0x00),
                 new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute( (byte)(0)),

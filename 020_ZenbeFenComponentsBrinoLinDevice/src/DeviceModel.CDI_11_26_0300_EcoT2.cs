@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Every parameter in this group starts with the IsLockedParameter dependency in slot
 			// 0.
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 63, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 63, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			// Four characters cover the largest allowed value, 9999, so raising the maximum to
 			// five digits also needs this length raised.
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11]; // + EDDVariableClass.Dynamic 0.3.0
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 64, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 64, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			// The size 60 and the {0,60} quantifier in the regex below have to be changed
 			// together.
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// EN_EmailSSL_List.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10]; // + EDDVariableClass.Dynamic 0.3.0
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 61, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 61, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			// The default 0 has to be an entry of EN_EmailSSL_List for EDDEnumValidationRule to
 			// accept the initial setting.
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Ten slots: the sender's attributes without the P_EM_SENDR_Check constraint.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10]; // + EDDVariableClass.Dynamic 0.3.0
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 66, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 66, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			attributes[3] = new EDDStringSizeAttribute(60); // 60 //1.9.1
 			attributes[4] = new ConstantStringDefaultAttribute(""); // "" //1.1.1
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
 			// The four analysis switches use 140 to 143 as the second argument in block 51, and
 			// the recipient parameter follows at 144.
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 140, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 140, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			// The default 0 has to be an entry of EN_YesNo_List, because EDDEnumValidationRule
 			// checks it against that list.
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11]; // + EDDVariableClass.Dynamic 0.3.0
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 141, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 141, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			attributes[3] = new ConstantU8DefaultAttribute(0); // 0 //1.1.1
 			attributes[4] = new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)); // EN_YesNo_List
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11]; // + EDDVariableClass.Dynamic 0.3.0
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 142, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 142, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			attributes[3] = new ConstantU8DefaultAttribute(0); // 0 //1.1.1
 			attributes[4] = new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)); // EN_YesNo_List
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11]; // + EDDVariableClass.Dynamic 0.3.0
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 143, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 143, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			attributes[3] = new ConstantU8DefaultAttribute(0); // 0 //1.1.1
 			attributes[4] = new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)); // EN_YesNo_List
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// the two dependencies on the address and phone lists.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[13]; // + EDDVariableClass.Dynamic 0.3.0
 			attributes[0] = new DependencyAttribute(typeof(IsLockedParameter)); // IsLockedParameter //1.15.2
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 144, 0); //1.13.0
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute((UInt16)51, 144, (byte)0); //1.13.0
 			attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Dynamic); // Dynamic 0.3.0
 			attributes[3] = new ConstantU8DefaultAttribute(0); // 0 //1.1.1
 			// The recipient value is checked against EN_SendTo_List, and the default 0 has to be
