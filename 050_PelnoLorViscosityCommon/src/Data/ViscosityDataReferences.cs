@@ -1,13 +1,7 @@
 using System;
 using PelnoLor.Interface.Data;
-using PelnoLor.Interface.Element.Common;
-using BrinoLin.Infrastructure.DependencyResolver;
-using PelnoLor.Interface.ServiceAdapter;
-using PelnoLor.Interface.Function;
 using PelnoLor.Interface.Data.Types;
-using PelnoLor.Interface.Resource;
 using PelnoLor.Viscosity.Common.Data.Implementation;
-using IXRORO.ComponentLayer._ComponentResources;
 using PelnoLor.Base.Common.Data.References;
 
 namespace PelnoLor.Viscosity.Common.Data

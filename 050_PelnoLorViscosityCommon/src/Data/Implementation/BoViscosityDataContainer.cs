@@ -1,9 +1,7 @@
-using BrinoLin.Infrastructure.Cloning;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.Common.Data.Types;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Common.Data.Types.Implementation;
 using PelnoLor.Interface.Data.Types.Implementation;
 using System;
 using System.Collections;

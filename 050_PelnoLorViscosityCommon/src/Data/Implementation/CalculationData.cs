@@ -13,6 +13,8 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
+using DataTableData = PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData;
+using DoubleDataWithDefaultText = PelnoLor.Viscosity.Common.Data.Implementation.Datum.DoubleDataWithDefaultText;
 
 
 namespace PelnoLor.Viscosity.Common.Data.Implementation

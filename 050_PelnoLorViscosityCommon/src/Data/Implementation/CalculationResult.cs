@@ -3,12 +3,9 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Interface.Data.Types.Implementation;
 using System.Xml.Schema;
-using PelnoLor.Base.Common.DomainObjectModel.Contracts;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Interface.DomainObjectModel.Contracts;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common;
-using BrinoLin.Infrastructure.Event;
 using System.Xml;
 using System.Xml.Serialization;
 

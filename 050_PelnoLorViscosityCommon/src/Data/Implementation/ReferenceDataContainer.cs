@@ -7,6 +7,7 @@ using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
 using PelnoLor.Interface.Data.Types;
 using System.Xml.Serialization;
+using BaseData = PelnoLor.Viscosity.Common.Data.Implementation.Datum.BaseData;
 
 namespace PelnoLor.Viscosity.Common.Data.Implementation
 {
@@ -149,6 +150,27 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
                 writer.WriteEndElement();
             }
             writer.WriteEndElement();
+        }
+
+		/// <summary>
+		/// Reads the form WriteXml writes: the reference ID and, if present, the tuple.
+		/// </summary>
+		/// <param name="reader">The XML reader</param>
+		public override void ReadXml(XmlReader reader)
+        {
+            Log.Notice(this, "MethodEnter: ReadXml");
+            this.referenceID = reader.GetAttribute(this.refID);
+            bool isEmpty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (!isEmpty)
+            {
+                if (reader.IsStartElement("Entity"))
+                {
+                    boxedValue = new TupleData(double.Parse(reader.GetAttribute("Temperature")), double.Parse(reader.GetAttribute("Viscosity")));
+                    reader.Skip();
+                }
+                reader.ReadEndElement();
+            }
         }
 
 		/// <summary>

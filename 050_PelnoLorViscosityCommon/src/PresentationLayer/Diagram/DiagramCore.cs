@@ -1,4 +1,4 @@
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;

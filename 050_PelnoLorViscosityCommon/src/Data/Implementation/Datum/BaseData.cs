@@ -62,6 +62,11 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
             get { return referenceID; }
         }
 
+        string IDataReference.ReferenceId
+        {
+            get { return referenceID; }
+        }
+
         /// <summary>
         /// Constructor that support to clone type
         /// </summary>
@@ -70,7 +75,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
             Log.Notice(this, "MethodeEnter: BaseData");  
             // Only the reference ID is taken from the source; the subclass copies the value
             // itself. clone must not be null.
-            referenceID = clone.ReferenceID;
+            referenceID = clone.ReferenceId;
             parentControl = parent;            
         }
 
@@ -144,6 +149,11 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
         /// Performs a clone operation.
         /// </summary>
         public abstract object Clone();
+
+        IDataReference IDataReference.Clone()
+        {
+            return (IDataReference)Clone();
+        }
 
         #endregion
 

@@ -8,7 +8,6 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
 
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Logging;
-	using BrinoLin.Infrastructure.Configuration;
 
 	/// <summary>
 	/// Datatype class

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 
 namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.DataModel
 {

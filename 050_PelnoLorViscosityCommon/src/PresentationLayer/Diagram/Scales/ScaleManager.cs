@@ -1,5 +1,5 @@
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
 namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.Scales

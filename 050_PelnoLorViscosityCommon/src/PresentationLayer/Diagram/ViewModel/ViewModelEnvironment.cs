@@ -1,7 +1,7 @@
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
 
 namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.ViewModel
