@@ -2,7 +2,6 @@ namespace PelnoLor.Concentration.Common.Parameters
 {
   using System;
   using PelnoLor.Base.Common.UserInteraction.Parameters;
-  using PelnoLor.Interface.UserInteraction;
   using IXRORO.ComponentLayer.Data.Implementation;
   using IXRORO.Interface.Data.Presentation;
 

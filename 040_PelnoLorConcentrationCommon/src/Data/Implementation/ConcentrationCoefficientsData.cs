@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Reflection;
 using IXRORO.Common;
-using IXRORO.ComponentLayer.UIComponents.Utilities;
 using System.Resources;
 
 namespace PelnoLor.Concentration.Common.Data.Implementation

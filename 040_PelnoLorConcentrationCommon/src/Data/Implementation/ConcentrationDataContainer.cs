@@ -5,9 +5,7 @@ using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.Common.Data.Types;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum.Interface;
 using PelnoLor.Interface.Data.Types;
-using PelnoLor.Interface.Data.Types.Datum;
 using PelnoLor.Interface.Data.Types.Implementation;
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -15,7 +13,6 @@ using System.Globalization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using PelnoLor.Base.Common.Util.Implementation;
 
 #endregion ***** Using directives *****
 

@@ -1,6 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.ComponentLayer.Data.Arguments;
+using PelnoLor.Base.Common.Data.Arguments;
 
 namespace PelnoLor.Concentration.Common.Data.Implementation
 {

@@ -3,7 +3,7 @@ using PelnoLor.Concentration.Common.PresentationLayer.Diagram.ErrorPlot;
 using PelnoLor.Concentration.Common.PresentationLayer.Diagram.Scales;
 using PelnoLor.Concentration.Common.PresentationLayer.Diagram.View;
 using PelnoLor.Concentration.Common.PresentationLayer.Diagram.ViewModel;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;

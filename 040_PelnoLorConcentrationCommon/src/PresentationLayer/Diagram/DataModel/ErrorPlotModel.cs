@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Drawing;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 
 namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.DataModel
 {

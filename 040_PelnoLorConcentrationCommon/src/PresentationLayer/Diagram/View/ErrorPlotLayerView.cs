@@ -8,7 +8,6 @@ using PelnoLor.Concentration.Common.PresentationLayer.Diagram.ErrorPlot;
 using PelnoLor.Concentration.Common.PresentationLayer.Diagram.Scales;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
-using PelnoLor.Base.Common.PresentationLayer.Diagram.View;
 
 namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.View
 {

@@ -1,4 +1,4 @@
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.Concentration.Common.PresentationLayer.Diagram.ErrorPlot;
