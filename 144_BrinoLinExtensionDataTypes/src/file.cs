@@ -111,7 +111,8 @@ Standby,
 Disconnecting,
 Connecting,
 Identifying,
-Connected
+Connected,
+Scanning
 }
 /// <summary>
 /// Each member is one distinct bit so they combine with bitwise OR; new members need a free bit,
@@ -163,7 +164,10 @@ Valid,
 Modified,
 Dynamic1,
 Dynamic2,
-BitUnknown
+BitUnknown,
+ValidationPending,
+Critical,
+Corrupted
 }
 /// <summary>
 /// The DataObject interfaces allow setting Value, while the matching DataType interfaces are

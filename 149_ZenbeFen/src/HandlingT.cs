@@ -10,4 +10,6 @@ public enum HandlingT
     wo,
 
     ro,
+
+    inaccessible,
 }

@@ -32,4 +32,6 @@ public enum MenuStyleT
     WizardStartPage,
 
     Plugin,
+    Main,
+    List,
 }

@@ -10,6 +10,8 @@ namespace BrinoLin.Extension.EDDDataTypes
 	{
 		READ = 1,
 		WRITE = 2,
-		DYNAMIC = 4
+		DYNAMIC = 4,
+		DeviceWriteable = 8,
+		Invalid = 0
 	}
 }

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using FieldBusServer.USDM;
-using FieldBusServer.FDI.ClientServer;
 
 namespace FieldBusServer.FDI.Client
 {

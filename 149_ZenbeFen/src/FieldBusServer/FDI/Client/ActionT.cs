@@ -1,3 +1,4 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
 using System.Xml.Serialization;
 
 namespace FieldBusServer.FDI.Client

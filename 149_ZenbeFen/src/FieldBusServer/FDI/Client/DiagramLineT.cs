@@ -1,3 +1,4 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

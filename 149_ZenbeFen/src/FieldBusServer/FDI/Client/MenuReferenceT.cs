@@ -1,3 +1,4 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
 using System;
 using System.Xml.Serialization;
 

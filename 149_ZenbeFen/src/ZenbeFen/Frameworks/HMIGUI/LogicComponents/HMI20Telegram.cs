@@ -36,7 +36,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents {
         [System.Xml.Serialization.XmlElementAttribute("Help", typeof(HelpT))]
         [System.Xml.Serialization.XmlElementAttribute("Logo", typeof(FDIUidLayoutInformationT))]
         [System.Xml.Serialization.XmlElementAttribute("Measurement", typeof(FDIUidLayoutInformationT))]
-        [System.Xml.Serialization.XmlElementAttribute("Menu", typeof(MenuT))]
+        [System.Xml.Serialization.XmlElementAttribute("Menu", typeof(MenuT1))]
         [System.Xml.Serialization.XmlElementAttribute("Parameter", typeof(ParameterT))]
         [System.Xml.Serialization.XmlElementAttribute("WizardBreadCrumb", typeof(FDIUidLayoutInformationT))]
         [System.Xml.Serialization.XmlElementAttribute("WizardButtons", typeof(FDIUidLayoutInformationT))]

@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents {
     using System.Xml.Serialization;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor;

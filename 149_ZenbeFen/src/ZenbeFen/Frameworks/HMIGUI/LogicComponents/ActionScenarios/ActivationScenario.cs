@@ -360,7 +360,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
             AddHeaderConfiguration();
             AddPluginConfiguration();
 
-            if (this.DataModel.StatusObject.ParametrizationContext == ParametrizationContexts.Parametrization)
+            if (this.DataModel.StatusObject.ParametrizationContext != ParametrizationContextEnum.CONFIGURATION)
             {
                 AddHeaderUpdateMessages(deviceInformation);
             }

@@ -27,7 +27,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
         /// <param name="dataModel">The data model.</param>
         /// <param name="nodePath">The node path.</param>
         /// <param name="convertToTelegram">The convert to telegram.</param>
-        public ClickBaseScenario(DataModelAccess dataModel, string nodePath, ISomething2Fdi convertToTelegram)
+        public ClickBaseScenario(DataModelAccess dataModel, string nodePath, ISomething2Fdi convertToTelegram = null)
             : base(dataModel)
         {
             _ActionScenarios = new Dictionary<int, IActionScenario>();

@@ -1,19 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Adapter;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor.HtmlVisitor;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.PathItems;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.Common.PrintAndLogging.Logger;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramElements;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Telegrams;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.DescriptionModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
-using Monitor2HmiQueryDescriptionLib;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios;
 

@@ -134,15 +134,15 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
         {
             if (parameterItem != null)
             {
-                EnumVariableHandling eddHand = EnumVariableHandling.Read;
+                EnumVariableHandling eddHand = EnumVariableHandling.READ;
 
                 if (parameterItem.Handling == HandlingT.rw)
                 {
-                    eddHand = EnumVariableHandling.ReadWrite;
+                    eddHand = EnumVariableHandling.READ | EnumVariableHandling.WRITE;
                 }
                 if (parameterItem.Handling == HandlingT.wo)
                 {
-                    eddHand = EnumVariableHandling.Write;
+                    eddHand = EnumVariableHandling.WRITE;
                 }
 
                 if (parameterItem.DeviceWritable)
@@ -210,7 +210,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
             bool read = false;
 
             // Tests the ReadOnly flag bit, so other attribute bits do not matter.
-            if (menuItem != null && (menuItem.Attributes & MenuListAttributes.ReadOnly) > 0)
+            if (menuItem != null && (menuItem.Attributes & MenuListItemAttribute.READ_ONLY) > 0)
             {
                 read = true;
             }

@@ -13,12 +13,8 @@ using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVi
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.WizardItems;
-using BrinoLin.Infrastructure.Diagnostics;
-using BrinoLin.Extension.Services.Activities;
 using BrinoLin.Services;
 using BrinoLin.Services.Application;
-using BrinoLin.Services.Application.Devices;
-using ZenbeFen.Frameworks.HMIGUI.Common.Xml;
 using BrinoLin.Extension.DataTypes;
 using SubscriptionData = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.SubscriptionData;
 

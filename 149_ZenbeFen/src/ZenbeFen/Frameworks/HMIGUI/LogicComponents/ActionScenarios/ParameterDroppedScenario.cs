@@ -1,22 +1,15 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using System.Collections.Generic;
 using System.Linq;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces;
-using ZenbeFen.Frameworks.HMIGUI.Common.IOCManager;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.Common.SettingsPath;
 using System.Xml;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Adapter;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor;
-using ZenbeFen.Frameworks.HMIGUI.Common.PrintAndLogging.Logger;
-using ZenbeFen.Frameworks.HMIGUI.Common.PrintAndLogging;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.ExceptionHandling;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramElements;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Telegrams;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
 using System.Xml;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;

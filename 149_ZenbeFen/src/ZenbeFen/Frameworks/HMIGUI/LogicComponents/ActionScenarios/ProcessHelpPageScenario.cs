@@ -1,3 +1,4 @@
+using ListItem = BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.Structure;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -148,11 +149,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
         {
             if (getsHelp != null)
             {
-                if (singleHelpText.Position == ListItem.TextPosition.HelpText && !getsHelp.HelpText.Contains(singleHelpText.NodePath))
+                if (singleHelpText.Position == ListItem.TextPosition.text && !getsHelp.HelpText.Contains(singleHelpText.NodePath))
                 {
                     getsHelp.HelpText.Add(singleHelpText.NodePath);
                 }
-                if (singleHelpText.Position == ListItem.TextPosition.LegendText && !getsHelp.LegendText.Contains(singleHelpText.NodePath))
+                if (singleHelpText.Position == ListItem.TextPosition.legend && !getsHelp.LegendText.Contains(singleHelpText.NodePath))
                 {
                     getsHelp.LegendText.Add(singleHelpText.NodePath);
                 }

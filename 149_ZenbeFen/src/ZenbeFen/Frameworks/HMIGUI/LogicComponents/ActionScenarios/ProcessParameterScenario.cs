@@ -1,5 +1,6 @@
+using FieldBusServer.FDI.Client;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.Resource;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.AutoResponders;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscription;
@@ -13,8 +14,6 @@ using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Mappers;
-using BrinoLin.V2010;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,22 +1,14 @@
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces;
 using System.Collections.Generic;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Adapter;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.PathItems;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
-using ZenbeFen.Frameworks.HMIGUI.Common.PrintAndLogging.Logger;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.DescriptionModel;
 using BrinoLin.Infrastructure;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.OverviewModel;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor;
-using BrinoLin.Services.MinionsConfigurationGenerator;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Telegrams;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios;
-using BrinoLin.MessageInterfaces.Structure;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Setter;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
 {

@@ -1,3 +1,4 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZenbeFen.Frameworks.HMIGUI.Common.Constants;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscription;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;

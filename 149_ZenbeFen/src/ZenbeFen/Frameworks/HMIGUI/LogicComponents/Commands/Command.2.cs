@@ -1,4 +1,3 @@
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.UiModel;
 using System;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands

@@ -42,6 +42,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data
         ChartValue,
         IsLocked,
         IsPrimary,
+        RegexFormat,
 
         /// <summary>
         /// no action for the attribute of a parameter required

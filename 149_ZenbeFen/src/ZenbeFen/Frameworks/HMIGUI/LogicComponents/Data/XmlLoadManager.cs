@@ -4,7 +4,6 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data
     using ZenbeFen.Frameworks.HMIGUI.Common;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-    using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.CustomizingStructure;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.DescriptionModel;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.WizardItems;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;

@@ -6,21 +6,17 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
+    using MenuItem = ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.MenuItem;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel.Builder;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel.Subscriptions;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
-    using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Tools;
-    using ZenbeFen.Frameworks.HMIGUI.Tools.Independent;
-    using BrinoLin.Frameworks.DeviceApplicationModules.BAE.Interfaces;
-    using BrinoLin.Frameworks.DeviceApplicationModules.Commands;
     using BrinoLin.Infrastructure.DesignByContract;
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Infrastructure.RequestIdentifiers;
     using BrinoLin.Infrastructure.Localization;
-    using BrinoLin.Services.DeviceIntegration.DataTypes;
     using BrinoLin.BasicDataTypes;
 
     #endregion

@@ -1,12 +1,9 @@
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Services.DataServices;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Application.Framework.DeviceApplicationModules;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.AutoResponders
 {
@@ -25,6 +22,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.AutoRespond
 		~DoNothingWithResponse()
 		{
 			Dispose(false);
+		}
+
+		public override IActionScenario Clone(GenericCommandT data)
+		{
+			return new DoNothingWithResponse(DataModel);
 		}
 
 		public override ComplexScenarioReturnObject WhatToDo(RequestCommand finishedCommand)

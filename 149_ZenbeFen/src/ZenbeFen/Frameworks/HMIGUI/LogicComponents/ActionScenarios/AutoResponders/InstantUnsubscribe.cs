@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Services.DataServices;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Application.Framework.DeviceApplicationModules;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.AutoResponders
 {
@@ -24,6 +21,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.AutoRespond
 		~InstantUnsubscribe()
 		{
 			Dispose(false);
+		}
+
+		public override IActionScenario Clone(GenericCommandT data)
+		{
+			return new InstantUnsubscribe(DataModel);
 		}
 
 		public override ComplexScenarioReturnObject WhatToDo(RequestCommand finishedCommand)

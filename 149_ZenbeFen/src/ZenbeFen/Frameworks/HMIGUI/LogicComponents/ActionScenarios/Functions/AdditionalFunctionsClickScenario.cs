@@ -9,7 +9,6 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Functions
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
     using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using BrinoLin.Infrastructure.DesignByContract;
-    using Ctx;
 
     /// <summary>
     /// Shows the additional functions menu in three messages: menu, breadcrumb update, layout
@@ -69,7 +68,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Functions
                                 this.DataModel.Add(id, additionalMethodItem, true);
 
                                 // Open function does not initiate methods
-                                EDDMethodResult eddMethodResult = new EDDMethodResult(functionItem.FunctionName, EDDMethodResult.eEDDMethodResultPostAction.eEDDStartFunctionsModul);
+                                EDDMethodResult eddMethodResult = new EDDMethodResult(functionItem.FunctionName, EDDMethodResult.eEDDMethodResultPostAction.OpenModule);
                                 // The result makes a click open the function module named by
                                 // FunctionName instead of running a device method.
                                 additionalMethodItem.SetResult(eddMethodResult);

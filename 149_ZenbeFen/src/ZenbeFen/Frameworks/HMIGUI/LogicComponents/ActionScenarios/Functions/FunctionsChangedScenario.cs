@@ -11,7 +11,6 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Functions
     using BrinoLin.BasicDataTypes;
     using BrinoLin.Infrastructure.DesignByContract;
     using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-    using Ctx;
 
     /// <summary>
     /// This scenario subscribes the function counter and reloads the functions when it changes

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States.Functions;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands.FunctionManager;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;

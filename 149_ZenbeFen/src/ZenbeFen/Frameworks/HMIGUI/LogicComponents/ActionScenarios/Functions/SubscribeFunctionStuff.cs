@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscription;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands.FunctionParametrization;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;

@@ -10,7 +10,6 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Method
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
     using BrinoLin.Infrastructure.DesignByContract;
-    using Ctx;
 
     /// <summary>
     /// Decides what a clicked method does: first optionally writes its value, then picks one

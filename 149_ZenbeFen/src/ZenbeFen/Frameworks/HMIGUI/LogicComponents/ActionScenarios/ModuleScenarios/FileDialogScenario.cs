@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Linq;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States.ModuleStates;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands.FunctionManager;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
@@ -138,7 +137,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.ModuleScena
             {
                 FileName = result == DialogResult.OK ? ultraOriginalName : originalName,
                 Action = action,
-                Result = result == DialogResult.OK ? FileDialogMessage.ResultEnum.SubmitEnum : FileDialogMessage.ResultEnum.CancelEnum,
+                Result = result == DialogResult.OK ? FileDialogMessage.ResultEnum.OKEnum : FileDialogMessage.ResultEnum.CancelEnum,
                 MessageTypeDescription = FileDialogMessage.MessageTypeDescriptionEnum.FileDialogResponseEnum,
                 MessageTypeGuid = FileDialogMessage.MessageTypeGuidEnum._36fd6789A453407cB3a29db6011117ddEnum,
                 ProtocolVersion = FileDialogMessage.ProtocolVersionEnum._100Enum

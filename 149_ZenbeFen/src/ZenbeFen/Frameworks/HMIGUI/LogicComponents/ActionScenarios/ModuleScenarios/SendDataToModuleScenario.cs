@@ -1,16 +1,12 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
 using System.Collections.Generic;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States.ModuleStates;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Services.ReadService;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Application.Diagnosis.BasicDiagnosis;
-using BrinoLin.Services.Application.Framework.DeviceApplicationModules;
-using BrinoLin.Services.Application.Parameter;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.ModuleScenarios
 {

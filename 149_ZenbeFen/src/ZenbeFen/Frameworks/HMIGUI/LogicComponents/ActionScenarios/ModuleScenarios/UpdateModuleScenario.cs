@@ -5,19 +5,13 @@ using System.Xml.Linq;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States.ModuleStates;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataModel;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataModel.DataModelCommandValue;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Services.ReadService;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.Diagnosis.BasicDiagnosis;
-using BrinoLin.Services.Application.Framework.DeviceApplicationModules;
-using BrinoLin.Services.Application.Parameter;
 using Newtonsoft.Json;
 using Org.OpenAPITools.Models;
 
@@ -129,9 +123,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.ModuleScena
 		    _CurrentState = UpdateModuleScenariotates.SendWriteResponse;
 
 		    // Assumes finishedCommand carries WriteRequestData whose first entry holds a
-		    // DataContainer with a StringValue. Any other shape throws an exception here or at the
-		    // next line.
-		    var result = ((BrinoLin.Services.Application.DataAccess.DataContainer)((WriteRequestData[])finishedCommand.Data)[0].Value).Value as StringValue;
+		    // StringValue. Any other shape throws an exception here or at the next line.
+		    var result = ((WriteRequestData[])finishedCommand.Data)[0].Value as StringValue;
 		    var response = result.Value;
 
 		    _Response = finishedCommand as WriteCommand;

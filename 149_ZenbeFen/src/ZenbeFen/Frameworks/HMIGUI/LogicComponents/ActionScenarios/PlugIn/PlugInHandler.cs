@@ -5,7 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl.PluginEvents;
+using static ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl.PluginEvents;
 using ZenbeFen.Frameworks.HMIGUI.Common;
 using ZenbeFen.Frameworks.HMIGUI.GUIHoster;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
@@ -109,7 +109,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.PlugIn
         {
             // The result of GetString is used as a format string whenever arguments are given, so
             // any braces in the translated text must be valid format items.
-            string ToReturn = _ResourceManager.GetString(ns, id, uuid, defaultText);
+            string ToReturn = _ResourceManager.GetString(ns, id, uuid, defaultText, null);
             if (stringArgs != null && stringArgs.Length > 0)
             {
                 ToReturn = string.Format(ToReturn, stringArgs);

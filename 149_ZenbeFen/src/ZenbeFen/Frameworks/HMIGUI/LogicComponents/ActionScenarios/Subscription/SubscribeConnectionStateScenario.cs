@@ -1,3 +1,4 @@
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 #region Using Directives
 
 using System;
@@ -40,7 +41,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscriptio
 
 		public override void SetSubscriptionValue(BaseDataItem useThis, BaseSubscriptionService.SubscriptionData[] subscriptionData)
 		{
-			if (DataModel.StatusObject.ParametrizationContext == ParametrizationContext.centralized && useThis.NodePath == "CommunicationInformation.ConnectionState")
+			if (DataModel.StatusObject.ParametrizationContext == ParametrizationContextEnum.OfflineCPS && useThis.NodePath == "CommunicationInformation.ConnectionState")
 			{
 				// Every branch below reads the first subscription entry only. An empty array
 				// throws here.
@@ -76,7 +77,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscriptio
 						} while (!finished);
 					}
 				}
-				else if ((EConnectionState)subscriptionData[0].Value.BoxedValue != EConnectionState.Connected && DataModel.StatusObject.ParametrizationContext == ParametrizationContext.centralized)
+				else if ((EConnectionState)subscriptionData[0].Value.BoxedValue != EConnectionState.Connected && DataModel.StatusObject.ParametrizationContext == ParametrizationContextEnum.OfflineCPS)
 				{
 					UserInterfaceMessages.AddRange(CreateOfflineMessage());
 				}
@@ -98,7 +99,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscriptio
 		{
 			// Outside centralized mode, and when there is no data model, this falls back to plain
 			// subscription handling.
-			if (DataModel == null || DataModel.StatusObject.ParametrizationContext != ParametrizationContext.centralized)
+			if (DataModel == null || DataModel.StatusObject.ParametrizationContext != ParametrizationContextEnum.OfflineCPS)
 				return base.WhatToDo(finishedCommand);
 
 			string nodePath = string.Empty;

@@ -1,3 +1,5 @@
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using FieldBusServer.FDI.Client;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,3 +1,4 @@
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using System;
 using System.Collections.Generic;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common;

@@ -8,7 +8,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Commands;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.States.Write;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.ApplicationServices;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;

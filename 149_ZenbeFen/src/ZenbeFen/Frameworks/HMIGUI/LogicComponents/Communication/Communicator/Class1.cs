@@ -1,3 +1,6 @@
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+using FunctionExecutionService = BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Communication.ServiceHandler;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;

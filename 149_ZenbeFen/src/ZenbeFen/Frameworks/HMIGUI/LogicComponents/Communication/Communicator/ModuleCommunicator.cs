@@ -1,3 +1,5 @@
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Communication.ServiceHandler;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Ports.Lifesaving;

@@ -1,3 +1,4 @@
+using FunctionExecutionService = BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction;
 using BrinoLin.Services.Implementation;

@@ -1,3 +1,4 @@
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Implementation;
 

@@ -1,3 +1,4 @@
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Communication.Provider;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Ports.Lifesaving;

@@ -55,7 +55,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
     /// Starts with no parent menu, read-write handling, device-writable, locked by user level and
     /// no order index (-1).
     /// </summary>
-    protected BaseDataItem(List<string> parametersSelectedForVisibility)
+    protected BaseDataItem(List<string> parametersSelectedForVisibility = null)
       : base(parametersSelectedForVisibility)
     {
       this.MasterCollection = new UpdateCollection();

@@ -5,7 +5,6 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
     using System.Linq;
     using System.Xml.Linq;
 
-    using ZenbeFen.Frameworks.GenericUI.ExternalInterfaces;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Chart;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter;

@@ -8,7 +8,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
     public class FunctionCounterItem : BaseDataItem
     {
         public FunctionCounterItem()
-            : base(null)
+            : base((System.Collections.Generic.List<string>)null)
         {
             // A fixed path is used because this item is not bound to a device node.
             this.NodePath = "FunctionCounterItem";

@@ -205,7 +205,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         /// A string list if changes are needed
         /// </returns>
         public override IEnumerable<string> CreateUpdates(
-            ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.ParameterAttributes what,
+            ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.ParameterAttributes what,
             string identifier = null,
             string currentMenu = null) =>
             Method2Function.CreateUpdates(this, what);

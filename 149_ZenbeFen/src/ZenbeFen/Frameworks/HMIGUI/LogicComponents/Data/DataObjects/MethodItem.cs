@@ -192,15 +192,15 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
             bool showGuidanceModule;
             switch (eddMethodResult.PostAction)
             {
-                case EDDMethodResult.eEDDMethodResultPostAction.doNothing: // 2
+                case EDDMethodResult.eEDDMethodResultPostAction.Nothing: // 2
                     this.Nothing = true;
                     break;
-                case EDDMethodResult.eEDDMethodResultPostAction.openNextMenu: // 0
+                case EDDMethodResult.eEDDMethodResultPostAction.JumpToMenu: // 0
                     // Value is split on ';' into the menu path segments; an empty Value yields a
                     // one-element array holding an empty string.
                     this.JumpToMenu = eddMethodResult.Value.Split(';');
                     break;
-                case EDDMethodResult.eEDDMethodResultPostAction.openGuidanceSelector: // 1
+                case EDDMethodResult.eEDDMethodResultPostAction.OpenModule: // 1
                     split = eddMethodResult.Value.Split(';');
                     // The first segment is always the module name; the remaining segments are
                     // flags, matched exactly and in any order.

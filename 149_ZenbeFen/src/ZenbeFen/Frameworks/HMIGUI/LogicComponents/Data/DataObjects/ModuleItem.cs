@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Application.DataAccess.BaseDataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 

@@ -1,14 +1,12 @@
+using FieldBusServer.FDI.Client;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
-using ZenbeFen.Frameworks.HMIGUI.Common.Scripting;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Interface;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.Enums;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -54,7 +52,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
             if (EnumList != null) foreach (var enumItem in EnumList.EnumerationItem)
                 {
                     // Full enum list
-                    if (Handling == FieldHandling.Write)
+                    if (Handling == HandlingT.rw)
                     {
                         // Writable parameters list every option so the user can pick one;
                         // read-only ones show only the current option.

@@ -33,7 +33,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         public ParameterStatusT ParameterStatus { get; private set; }
         public ParameterAttributes LinkedParameterAttributeType { get; set; } = ParameterAttributes.None;
 
-        public ParameterItem(bool isHeaderParameter, string menuType, List<string> parametersSelectedForVisibility) :
+        public ParameterItem(bool isHeaderParameter, string menuType, List<string> parametersSelectedForVisibility = null) :
             base(parametersSelectedForVisibility)
         {
             CurrentValue = null;
@@ -493,8 +493,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
                     // Length limits are followed only for string parameters outside the dashboard.
                     if (ValueType == Type.StringValue)
                     {
-                        allSubscribeReferences.Add(new PathClientReference { Reference = string.Format("{0}.{1}", NodePath, "MinLength"), ClientRefence = (int)ParameterAttributes.MinLength });
-                        allSubscribeReferences.Add(new PathClientReference { Reference = string.Format("{0}.{1}", NodePath, "MaxLength"), ClientRefence = (int)ParameterAttributes.MaxLength });
+                        allSubscribeReferences.Add(new PathClientReference { Reference = string.Format("{0}.{1}", NodePath, "MinLength"), ClientRefence = (int)ParameterAttributes.MinStringLength });
+                        allSubscribeReferences.Add(new PathClientReference { Reference = string.Format("{0}.{1}", NodePath, "MaxLength"), ClientRefence = (int)ParameterAttributes.MaxStringLength });
                     }
                 }
             }
@@ -627,7 +627,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
 
             // Handling is not reset on entry. If neither bit 1 nor bit 2 is set, the earlier value
             // stays, and only a value of na takes ro or wo from the parent.
-            if (Handling == HandlingT.na)
+            if (Handling == HandlingT.inaccessible)
             {
                 if (handlingparent == HandlingT.ro)
                 {
@@ -1067,7 +1067,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
 
         #region Nested types
 
-        public enum Type { U16Value, U32Value, U64Value, U8Value, FloatValue, DoubleValue, StringValue, PASSWORD, Command, Image, BarGraph, Chart, Duration };
+        public enum Type { U16Value, U32Value, U64Value, U8Value, FloatValue, DoubleValue, StringValue, PASSWORD, Command, Image, BarGraph, Chart, Duration, S8Value };
 #endregion
     }
 }

@@ -1,10 +1,10 @@
+using FieldBusServer.FDI.Client;
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
 
-    using ZenbeFen.Frameworks.GenericUI.ExternalInterfaces;
     using ZenbeFen.Frameworks.HMIGUI.Common;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.DescriptionModel;
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor;

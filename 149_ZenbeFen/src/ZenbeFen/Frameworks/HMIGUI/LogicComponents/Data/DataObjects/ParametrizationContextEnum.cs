@@ -24,6 +24,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         /// <summary>
         /// HMIGUI runs gui on a standalone runner.
         /// </summary>
-        StandAloneRunner
+        StandAloneRunner,
+
+        /// <summary>
+        /// running on gui runner as configuration of the device
+        /// </summary>
+        CONFIGURATION
     }
 }

@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 
 using BrinoLin.Extension.EDDDataTypes;
+using ListItem = BrinoLin.Extension.EDDDataTypes.ListItem;
 
 #endregion
 
@@ -51,7 +52,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         /// <param name="isHeaderParameter">if set to <c>true</c> [is top item of string list parameters].</param>
         /// <param name="menuType">Type of the menu.</param>
         /// <param name="parametersSelectedForVisibility">The parameters selected for visibility.</param>
-        public StringMenuItem(bool isHeaderParameter, string menuType, List<string> parametersSelectedForVisibility)
+        public StringMenuItem(bool isHeaderParameter, string menuType, List<string> parametersSelectedForVisibility = null)
             : base(isHeaderParameter, menuType, parametersSelectedForVisibility)
         {
         }

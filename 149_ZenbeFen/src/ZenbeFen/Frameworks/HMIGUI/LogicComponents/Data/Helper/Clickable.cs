@@ -1,13 +1,9 @@
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Data.Xml;
-using ZenbeFen.Frameworks.HMIGUI.Common.Extensions;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.WizardItems;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.Header;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Commands;
-using BrinoLin.Infrastructure.Commands.WorkflowManager;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

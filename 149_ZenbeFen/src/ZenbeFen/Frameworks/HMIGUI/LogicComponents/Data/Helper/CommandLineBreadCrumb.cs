@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Serialization;
-using BrinoLin.Extension.ModelObjects;
 
 
 

@@ -22,7 +22,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper
         /// function to convert the current date time to unix timestamp
         /// </summary>
         /// <param name="dateTime">Current Date Time</param>
-        public static string DateTimeToUnixTimestamp(DateTime dateTime)
+        public static string DateTimeToUnixTimestamp(this DateTime dateTime)
         {
             return ToUnixTimeStamp(dateTime).ToString();
         }
@@ -32,7 +32,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper
         /// </summary>
         /// <param name="unxixDateTime">UnixTimestamp</param>
         ///  <param name="timeZoneInfo">Time Zone In fo</param>
-        public static DateTime UnixTimeStampToDateTime(string unxixDateTime, TimeZoneInfo timeZoneInfo)
+        public static DateTime UnixTimeStampToDateTime(this string unxixDateTime, TimeZoneInfo timeZoneInfo)
         {
             double unixTimeStampInSeconds = Convert.ToDouble(unxixDateTime);
             DateTime dateTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
@@ -47,7 +47,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper
         /// function to move the time of day of the given date time onto the current date
         /// </summary>
         /// <param name="dt">Date time</param>
-        public static DateTime DateToCurrentDate(DateTime dt)
+        public static DateTime DateToCurrentDate(this DateTime dt)
         {
             // Milliseconds of dt are dropped, and the date is taken from local time.
             DateTime now = DateTime.Now;

@@ -6,7 +6,6 @@ using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.Header;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services;
 using System;

@@ -1,7 +1,6 @@
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure;
 using System;
-using BrinoLin.Infrastructure.Diagnostics;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper
 {

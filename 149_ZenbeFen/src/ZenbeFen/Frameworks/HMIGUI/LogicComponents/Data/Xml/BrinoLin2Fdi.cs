@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,7 +17,6 @@ using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.DescriptionModel;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.Plugin;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Services;
 using Newtonsoft.Json;
 using Structure = BrinoLin.Extension.EDDDataTypes.Structure;
 
@@ -87,7 +87,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
             if (dataModel != null)
             {
                 resourceManager = dataModel.ResourceManager;
-                parametrizationModuleNode = dataModel.GetElementValue("Description", useDataProvider:false) as ParametrizationModuleNode;
+                parametrizationModuleNode = dataModel.GetElementValue("Description", valueRoot:false) as ParametrizationModuleNode;
                 if (dataModel.ResourceManager.CurrentCulture != null)
                 {
                     _CurrentCulture = dataModel.ResourceManager.CurrentCulture;
@@ -117,7 +117,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                 hmi20telegram.ItemsElementName = new ItemsChoiceType1[hmi20telegram.Items.Length];
                 for (int i = 0; i < hmi20telegram.ItemsElementName.Length; i++)
                 {
-                    hmi20telegram.ItemsElementName[i] = global::ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.ItemsChoiceType1.UidLayoutInformation;
+                    hmi20telegram.ItemsElementName[i] = global::ItemsChoiceType1.UidLayoutInformation;
                 }
             }
             return hmi20telegram;
@@ -386,11 +386,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
             {
                 return GetUITemplateT_Ulong(param, resourceManager);
             }
-            else if (param.ValueType == EDDValueTypeT.NfpTypeAsciiTime || param.ValueType == EDDValueTypeT.NfpTypeUint32 || param.ValueType == EDDValueTypeT.NfpTypeAsciiDate || param.ValueType == EDDValueTypeT.NfpTypeDateAndTime)
+            else if (param.ValueType == eValueType.Time || param.ValueType == eValueType.TimeValue || param.ValueType == eValueType.Date || param.ValueType == eValueType.DateAndTime)
             {
                 return GetUITemplateT_Ulong(param, resourceManager);
             }
-            else if (param.ValueType == EDDValueTypeT.Duration)
+            else if (param.ValueType == eValueType.Duration)
             {
                 return GetUITemplateT_String(param, resourceManager);
             }
@@ -415,7 +415,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
             EnumerationItemListT enumItem = new EnumerationItemListT();
             // More than two entries give a list box and two or fewer give horizontal radio
             // buttons. The older HMI device model always uses a combo box instead.
-            enumItem.Control = (completeLength > 2 ? EnumerationItemListTControl.ListBox : EnumerationItemListTControl.HorizRadio);
+            enumItem.Control = (completeLength > 2 ? EnumerationItemListTControl.Combo : EnumerationItemListTControl.Radio);
             enumItem.ControlSpecified = true;
             if (IsHMI1m2)
             {
@@ -556,7 +556,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                 // int, or the cast throws.
                 uiTempl.UiTemplateSize = (int)param.Range[0].Max.BoxedValue;
 
-                if (param.ValueType == EDDValueTypeT.NfpTypePacked)
+                if (param.ValueType == eValueType.StringPACKED_ASCII)
                 {
                     // A packed string stores 4 characters in every 3 bytes, so 12 bytes become 16
                     // characters. Integer division drops any remainder, so 10 bytes give 13.
@@ -738,7 +738,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                 if(IsTextForHealpArea(stringItem))
                 {
                     textItem.IsHelpStringItem = true;
-                    textItem.IsHelpStringLegend = stringItem?.Position == BrinoLin.Extension.EDDDataTypes.ListItem.TextPosition.Legend ;
+                    textItem.IsHelpStringLegend = stringItem?.Position == BrinoLin.Extension.EDDDataTypes.ListItem.TextPosition.legend ;
                     
                     textItem.NodePath = textItem.NodePath;
                     if(stringItem.Parent != null && !string.IsNullOrEmpty(stringItem.Parent.Reference))
@@ -830,7 +830,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         {
             // Primary methods become buttons, all others offline methods. Their label is fixed to
             // "default", and an integer template is reused as a placeholder.
-            ItemTypeT itemType = menuItem.IsPrimary ? ItemTypeT.ButtonMethod : ItemTypeT.MethodOffline;
+            ItemTypeT itemType = menuItem.IsPrimary ? ItemTypeT.Button : ItemTypeT.SecondaryButton;
             ParameterT1 textItem = new ParameterT1()
             {
                 ItemTypeSpecified = true,
@@ -1025,7 +1025,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
 
             menuItem.DisplayLabel = true;
             menuItem.DisplayValue = true;
-            menuItem.Handling = param.IsReadonly ? HandlingT.r : HandlingT.rw;
+            menuItem.Handling = param.IsReadonly ? HandlingT.ro : HandlingT.rw;
             menuItem.HeightSpecified = false;
             if (string.IsNullOrEmpty(param.Help?.ToString()) == false)
             {
@@ -1042,13 +1042,13 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                 menuItem.RangeList = GetRangeListT(param);
             }
 
-            if (param.ValueType == EDDValueTypeT.NfpTypeAsciiDate)
+            if (param.ValueType == eValueType.Date)
             {
                 menuItem.ItemType = ItemTypeT.Date;
                 menuItem.ItemTypeSpecified = true;
                 menuItem.Value = ConvertToUnixTimeStampString(param);
             }
-            else if (param.ValueType == EDDValueTypeT.NfpTypeAsciiTime)
+            else if (param.ValueType == eValueType.Time)
             {
                 var eddDateTime = param.Value as EDDTime;
                 if (eddDateTime != null && !eddDateTime.HideDate)
@@ -1064,7 +1064,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                     menuItem.Value = ConvertToUnixTimeStampString(param);
                 }
             }
-            else if (param.ValueType == EDDValueTypeT.NfpTypeUint32)
+            else if (param.ValueType == eValueType.TimeValue)
             {
                 // The value falls back to "0" when the parameter has no value.
                 menuItem.ItemType = ItemTypeT.TimeValue;
@@ -1075,7 +1075,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                     menuItem.Value = param.Value.BoxedValue.ToString();
                 }
             }
-            else if (param.ValueType == EDDValueTypeT.NfpTypeDateAndTime)
+            else if (param.ValueType == eValueType.DateAndTime)
             {
                 menuItem.ItemType = ItemTypeT.DateAndTime;
                 menuItem.ItemTypeSpecified = true;
@@ -1083,7 +1083,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                 EDDDateAndTime dateTime = (EDDDateAndTime)param.Value;
                 menuItem.Value = dateTime.Value.ToUnixTimeStamp().ToString();
             }
-            else if (param.ValueType == EDDValueTypeT.Duration)
+            else if (param.ValueType == eValueType.Duration)
             {
                 menuItem.ItemType = ItemTypeT.Duration;
                 menuItem.ItemTypeSpecified = true;
@@ -1162,7 +1162,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
 
                 // For packed strings the range maximum is replaced by the unpacked character
                 // count, and its type becomes Integer.
-                if (param.ValueType == EDDValueTypeT.NfpTypePacked && maxValue != null && maxValue.Item != null)
+                if (param.ValueType == eValueType.StringPACKED_ASCII && maxValue != null && maxValue.Item != null)
                 {
                     int intValue = HandlePacketASCIILength(maxValue);
                     VariantT newVariant = new VariantT() { Item = intValue.ToString(), ItemElementName = ItemChoiceType.Integer };
@@ -1458,6 +1458,41 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         private int HandlePacketASCIILength(int packedstrlen)
         {
             return (packedstrlen * 4) / 3;
+        }
+
+        /// <summary>
+        /// A range limit as the telegram carries it: its value in invariant text, typed as the
+        /// number it is (null for no limit).
+        /// </summary>
+        public VariantT GetVariantT(NumericType limit)
+        {
+            if (limit == null || limit.BoxedValue == null)
+            {
+                return null;
+            }
+            object value = limit.BoxedValue;
+            ItemChoiceType kind;
+            switch (value)
+            {
+                case float _:
+                    kind = ItemChoiceType.Float;
+                    break;
+                case double _:
+                    kind = ItemChoiceType.Double;
+                    break;
+                case ulong _:
+                    kind = ItemChoiceType.UnsignedLong;
+                    break;
+                case byte _:
+                case ushort _:
+                case uint _:
+                    kind = ItemChoiceType.UnsignedInteger;
+                    break;
+                default:
+                    kind = ItemChoiceType.Integer;
+                    break;
+            }
+            return new VariantT() { Item = Convert.ToString(value, CultureInfo.InvariantCulture), ItemElementName = kind };
         }
 
         private int HandlePacketASCIILength(VariantT packedstrlen)

@@ -1,3 +1,5 @@
+using ListItem = BrinoLin.Extension.EDDDataTypes.ListItem;
+using FieldBusServer.FDI.Client;
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
 {
     #region usings Section
@@ -16,13 +18,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
     using System.Linq;
     using System.Xml.Linq;
     using System.Resources;
-    using BrinoLin.DeviceApplicationModules.BasicBaseModules.Generated;
     using BrinoLin.Extension.DataTypes;
     using BrinoLin.Extension.EDDDataTypes;
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Infrastructure.Localization;
     using Newtonsoft.Json;
-    using Logic;
 
     #endregion
 
@@ -1918,7 +1918,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
             // rows.
             foreach (var legendItem in clickedParameter.LegendText)
             {
-                XElement rowelement = this.CreateRowElement(rowindex, ListItem.TextPosition.Footnote.ToString(), false, legendItem);
+                XElement rowelement = this.CreateRowElement(rowindex, ListItem.TextPosition.legend.ToString(), false, legendItem);
                 parameterLegendNode.Add(rowelement);
                 rowindex++;
             }

@@ -34,6 +34,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Descriptio
             WizardsNodeName = "{urn:landezo+dradalio/tofes/Parametrization}Wizards";
             ParametrizationNodeName = "{urn:landezo+dradalio/tofes/Parametrization}Parametrization";
             TextNodeName = "{urn:landezo+dradalio/tofes/Parametrization}Text";
+            LocalizationNodeName = "{urn:landezo+dradalio/tofes/Parametrization}Localization";
             ButtonsNodeName = "{urn:landezo+dradalio/tofes/Parametrization}Buttons";
             PagePointerNodeName = "{urn:landezo+dradalio/tofes/Parametrization}PagePointer";
             AttributeFileNameName = "FileName";
@@ -186,6 +187,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Descriptio
         /// The name of the text node.
         /// </value>
         protected string TextNodeName { get; private set; }
+
+        protected string LocalizationNodeName { get; private set; }
         /// <summary>
         /// Gets or sets the name of the buttons node.
         /// </summary>

@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 using System;
 using System.Collections.Generic;
 

@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor
 {
     using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
@@ -94,7 +95,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
 
                 parameterItem.AddHelpStringParentMenu(parameter.HelpStringParentReference);
                 // Legend help strings go to the bottom, all others to the top.
-                parameterItem.Position = parameter.IsHelpStringLegend ? TextPosition.Bottom : TextPosition.Top;
+                parameterItem.Position = parameter.IsHelpStringLegend ? TextPosition.legend : TextPosition.text;
 
                 if (this.DescriptionPaths != null && string.IsNullOrEmpty(parameter.FileName) == false)
                 {

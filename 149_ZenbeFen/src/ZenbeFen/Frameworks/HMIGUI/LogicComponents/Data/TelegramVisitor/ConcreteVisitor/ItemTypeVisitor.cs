@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor
 {
     using BrinoLin.Infrastructure.DesignByContract;
@@ -22,7 +23,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
         public ItemTypeVisitor(bool isPrimary, string nodePath)
         {
             // True gives Primary, false gives Secondary.
-            this.itemType = isPrimary ? ItemTypeT.Primary : ItemTypeT.Secondary;
+            this.itemType = isPrimary ? ItemTypeT.Button : ItemTypeT.SecondaryButton;
             this.nodePath = nodePath;
         }
         #endregion

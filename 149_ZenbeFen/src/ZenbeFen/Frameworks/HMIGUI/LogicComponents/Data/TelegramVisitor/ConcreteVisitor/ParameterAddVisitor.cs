@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor
 {
     using System.Collections.Generic;
@@ -5,7 +6,6 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
     using System.Reflection;
     using System;
 
-    using BrinoLin.Services.Services.Core.Diagnostics;
 
     /// <summary>
     /// Adds one item to every item list of every menu. Standard headers are capped per header field

@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 using System.Collections.Generic;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;

@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Localization;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.DescriptionModel;

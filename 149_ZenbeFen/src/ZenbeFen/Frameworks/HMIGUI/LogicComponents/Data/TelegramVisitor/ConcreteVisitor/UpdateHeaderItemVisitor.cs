@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 using System.Collections.Generic;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.ConcreteVisitor

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using BrinoLin.Services.DataTypes;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Menu
 {

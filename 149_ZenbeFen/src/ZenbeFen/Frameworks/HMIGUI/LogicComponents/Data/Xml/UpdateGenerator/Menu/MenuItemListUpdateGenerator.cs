@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using BrinoLin.Services.DataTypes;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Menu
 {
@@ -26,6 +25,20 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Me
         public override UpdateGeneratorBase Clone(string containingMenu)
         {
             return new MenuItemListUpdateGenerator(_UseThis) { ParentMenu = containingMenu };
+        }
+
+        /// <summary>
+        ///     Generates the visibility update of the list item, for the menu that shows it only.
+        /// </summary>
+        public override string Generate(bool header, string currentMenu)
+        {
+            MenuItem mi = _UseThis as MenuItem;
+            string parentMenu = _UseThis.Style == MenuStyleT.Table ? mi.NodePath : mi.GetParentMenu();
+            if (!parentMenu.Equals(currentMenu))
+            {
+                return string.Empty;
+            }
+            return _UseThis.UiMessageGenerator.CreateMenuVisibilityUpdateMessage(_UseThis.NodePath, ParentMenu, _UseThis.Visibility, TelegramTypeT.MenuUpdate);
         }
 
         /// <summary>

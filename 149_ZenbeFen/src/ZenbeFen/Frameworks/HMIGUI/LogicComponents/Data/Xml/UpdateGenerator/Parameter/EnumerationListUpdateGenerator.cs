@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
@@ -5,7 +6,6 @@ using System.Xml.Linq;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
-using BrinoLin.Services.DataTypes;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter
 {

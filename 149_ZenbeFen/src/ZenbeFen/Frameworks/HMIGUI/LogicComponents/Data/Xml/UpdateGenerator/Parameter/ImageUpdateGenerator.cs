@@ -3,9 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
-using ZenbeFen.Frameworks.HMIGUI.GuiCommon.Interfaces;
 using System.Drawing;
-using ZenbeFen.Frameworks.HMIGUI.GuiCommon.Models;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter

@@ -3,9 +3,6 @@ using System.Xml.Linq;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Helper;
-using BrinoLin.Extension.GenericUI.Services;
-using BrinoLin.Services.DataTypes;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter
 {

@@ -3,9 +3,6 @@ using System.Xml.Linq;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.GuiCommon.Models;
-using ZenbeFen.Frameworks.HMIGUI.GuiCommon.Interfaces;
-using BrinoLin.Extension.GenericUI.Services;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter
 {

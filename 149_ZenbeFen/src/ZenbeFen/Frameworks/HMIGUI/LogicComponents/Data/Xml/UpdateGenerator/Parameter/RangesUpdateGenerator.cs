@@ -3,8 +3,6 @@ using System.Xml.Linq;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.GuiCommon.Models;
-using BrinoLin.Services.DataTypes;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter
 {

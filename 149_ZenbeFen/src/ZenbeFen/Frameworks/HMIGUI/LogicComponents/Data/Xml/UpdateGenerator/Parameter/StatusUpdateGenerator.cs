@@ -3,10 +3,6 @@ using System.Xml.Linq;
 
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.Helper;
-using ZenbeFen.Frameworks.HMIGUI.GuiCommon.Models;
-using BrinoLin.Extension.GenericUI.Services;
-using ZenbeFen.Frameworks.HMIGUI.GuiCommon.Interfaces;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter
 {

@@ -4,16 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 using ZenbeFen.Frameworks.HMIGUI.GUIHoster;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Device;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Device.DataTypes.Menu;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Device.DataTypes.toDevice.Common;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Device.DataTypes.toDevice.Elements;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Device.DataTypes.toGui;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Device.DataTypes.toGui.Common;
-using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Device.DataTypes.toGui.Elements;
-using BrinoLin.DataTypevalue;
-using BrinoLin.Extension.Standard.AttributeTypes;
-using BrinoLin.Extension.Standard.DataTypeExtensions;
 
 namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Parameter
 {

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
+public class BitEnumerationItemListT
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("BitEnumerationItem")]
+    public BitEnumerationItemT[] BitEnumerationItem { get; set; }
+}

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
+public class ImageTemplateT
+{
+    /// <remarks/>
+    public string ImageType { get; set; }
+}

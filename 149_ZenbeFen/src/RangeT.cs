@@ -1,0 +1,15 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
+using System.Xml.Serialization;
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
+public class RangeT
+{
+    /// <remarks/>
+    public RangeValueT MinimumValue { get; set; }
+
+    /// <remarks/>
+    public RangeValueT MaximumValue { get; set; }
+}

@@ -1,0 +1,10 @@
+using FieldBusServer.FDI.Client;
+using System.Xml.Serialization;
+
+/// <remarks/>
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
+public class SourceT : DiagramLineT
+{
+}
