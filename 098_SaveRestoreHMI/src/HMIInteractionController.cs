@@ -8,7 +8,7 @@ namespace SaveRestoreHMI
     using BrinoLin.Services;
     using BrinoLin.Services.Application;
     using BrinoLin.Infrastructure.Localization;
-    using SaveRestoreController;
+    using static SaveRestoreHMI.SaveRestoreController;
     using SaveRestoreHMI;
     using System.Xml;
     using System.Xml.Linq;
@@ -113,7 +113,7 @@ namespace SaveRestoreHMI
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Local variables
             String hmiTelegram;
@@ -188,7 +188,7 @@ namespace SaveRestoreHMI
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Local variables
             String hmiTelegram;
@@ -219,7 +219,7 @@ namespace SaveRestoreHMI
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Local variables
             String hmiTelegram;
@@ -343,7 +343,7 @@ namespace SaveRestoreHMI
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Local variables
             String hmiTelegram;
@@ -376,7 +376,7 @@ namespace SaveRestoreHMI
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Local variables
             string saveInitFileNameSave;
@@ -439,7 +439,7 @@ namespace SaveRestoreHMI
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Local variables
             string saveInitDirNameSave;
@@ -495,7 +495,7 @@ namespace SaveRestoreHMI
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Local variables
             WriteRequestData request;
             bool serverAvailable;

@@ -1,8 +1,5 @@
 using System;
-using BrinoLin.DataTypes.EDDDataTypes;
-using BrinoLin.Infrastructure.EventArguments;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Infrastructure.DataTypesPrimitive;
 
 namespace SaveRestoreHMI
 {

@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Services;
 using System;
 using System.Xml.Linq;
 

@@ -1,9 +1,7 @@
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Application.UserInteraction.HostInformationService;
 using SaveRestoreHMI.Port;
 
 namespace SaveRestoreHMI.Managers

@@ -210,7 +210,7 @@ namespace SaveRestoreHMI.Port
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             var portSuccessful = false;
             var portActivated = false;
@@ -488,7 +488,7 @@ namespace SaveRestoreHMI.Port
             // because the mutex is held across all the steps.
             _portBusyMutex.ReleaseMutex();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -591,7 +591,7 @@ namespace SaveRestoreHMI.Port
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             bool portSuccessful = false;
 
@@ -664,7 +664,7 @@ namespace SaveRestoreHMI.Port
             }
 
             _portBusyMutex.ReleaseMutex();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound]
@@ -720,7 +720,7 @@ namespace SaveRestoreHMI.Port
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             var portSuccessful = false;
             IDictionaryEnumerator enumerator = null;
@@ -887,7 +887,7 @@ namespace SaveRestoreHMI.Port
                 return;
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound]
@@ -927,7 +927,7 @@ namespace SaveRestoreHMI.Port
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             var aquired = false;
 
@@ -968,7 +968,7 @@ namespace SaveRestoreHMI.Port
             PortConnectClient.PortDeactivateResponse(requestId, BrinoLinException.Success);
             _isPortActivated = false;
             _portBusyMutex.ReleaseMutex();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound]
@@ -1009,7 +1009,7 @@ namespace SaveRestoreHMI.Port
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             
             SubscriptionIdentifierFactory subscriptionIdentifierFactory = null;
             DataReference[] subscribes = null;
@@ -1092,7 +1092,7 @@ namespace SaveRestoreHMI.Port
                 }
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound]
@@ -1130,7 +1130,7 @@ namespace SaveRestoreHMI.Port
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             var noSubscription = false;
 
@@ -1178,7 +1178,7 @@ namespace SaveRestoreHMI.Port
                 _lockSubscriptionId = -1;
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound]
@@ -1228,7 +1228,7 @@ namespace SaveRestoreHMI.Port
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             var successful = false;
             bool functionHandleExists = default(bool);
@@ -1311,7 +1311,7 @@ namespace SaveRestoreHMI.Port
 
             _portBusyMutex.ReleaseMutex();
             
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Stopped;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]

@@ -1,9 +1,7 @@
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Services;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.AbstractService.Errors;
 using BrinoLin.Services.Implementation;
 
 namespace SaveRestoreHMI.Port

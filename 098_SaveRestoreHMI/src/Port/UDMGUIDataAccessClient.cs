@@ -5,9 +5,7 @@ using BrinoLin.Services;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Services.AbstractService.Errors;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Infrastructure.Diagnostics;
 
 namespace SaveRestoreHMI.Port
 {

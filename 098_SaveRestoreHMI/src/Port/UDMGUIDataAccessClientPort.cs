@@ -6,7 +6,6 @@ using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccess
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Diagnostics;
 
 namespace SaveRestoreHMI.Port
 {

@@ -1,18 +1,10 @@
 using System;
 using System.Linq;
-using BrinoLin.Infrastructure.ComponentGeneration;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Infrastructure.Utils.Settings;
-using BrinoLin.Infrastructure.Utils.Logging;
-using BrinoLin.DataTypes;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Infrastructure.Messages;
-using SaveRestoreHMI.Implementation;
-using BrinoLin.DataTypes.ServicePrimitives;
 using SaveRestoreHMI.Port;
-using BrinoLin.Infrastructure.ComponentModel.Variables.Implementation;
 
 
 namespace SaveRestoreHMI.Services

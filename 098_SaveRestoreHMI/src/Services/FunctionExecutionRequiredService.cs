@@ -1,4 +1,3 @@
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;

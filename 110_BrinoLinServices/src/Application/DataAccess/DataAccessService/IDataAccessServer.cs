@@ -20,7 +20,12 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService
 		/// <summary>
 		/// Block mode.
 		/// </summary>
-		BlockMode = 2
+		BlockMode = 2,
+
+		/// <summary>
+		/// The data set differs from the device and has to be downloaded.
+		/// </summary>
+		DownloadRequired = 3
 	}
 
 	/// <summary>
