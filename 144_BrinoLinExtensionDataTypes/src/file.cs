@@ -116,7 +116,8 @@ NotFound,
 Overrange,
 Underrange,
 Cleared,
-OtherError
+OtherError,
+Scanning
 }
 /// <summary>
 /// Each member is one distinct bit so they combine with bitwise OR; new members need a free bit,
@@ -168,7 +169,10 @@ Valid,
 Modified,
 Dynamic1,
 Dynamic2,
-BitUnknown
+BitUnknown,
+ValidationPending,
+Critical,
+Corrupted
 }
 /// <summary>
 /// The DataObject interfaces allow setting Value, while the matching DataType interfaces are
