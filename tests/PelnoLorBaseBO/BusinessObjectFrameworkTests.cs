@@ -7,6 +7,11 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Implementation.Clients.Infrastructure.ApplicationService;
 using BrinoLin.Services.Infrastructure.Base.TimerService;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using PelnoLor.Base.BO.DataModel;
+using PelnoLor.Base.BO.DataModel.Callback;
+using PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer;
 using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.FunctionalityManagement;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
@@ -112,6 +117,24 @@ namespace FieldDevices.Tests.PelnoLorBaseBO
             public void ProgressNotification(FunctionInstanceHandle functionHandle, LocalizedStringValue text, uint percent) { }
         }
 
+        /// <summary>The device model's data access server (a module of its own): answers a read from its own thread.</summary>
+        private class DeviceModel : IDataAccessServer
+        {
+            public DeviceModelDataAccessConsumer Client;
+            public readonly List<string> Read = new List<string>();
+            public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+            {
+                Read.Add(dataReferences[0].DataObjectReference.ToString());
+                ReadResponseData value = new ReadResponseData(null, dataReferences[0].ClientReference, new DoubleValue(3.5));
+                ThreadPool.QueueUserWorkItem(_ => Client.ReadDataObjectsResponse(requestId, BrinoLinException.Success, new[] { value }));
+            }
+            public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { }
+            public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { }
+            public void CommitRequest(int requestId) { }
+            public void RollbackRequest(int requestId) { }
+            public void FreezeRequest(int requestId) { }
+        }
+
         private readonly ModuleBuilder builder = new ModuleBuilder();
         private readonly RequestQueue queue = new RequestQueue();
         private readonly GuiClient client = new GuiClient();
@@ -143,7 +166,8 @@ namespace FieldDevices.Tests.PelnoLorBaseBO
             Assert.Equal(new[] { "invoke 7", "finished True" }, client.Calls);
             Assert.True(client.InvokeResult.IsSuccess());
             Assert.Equal("Calculate", ((FunctionResultNextGen)client.Result).FuncID.FunctionName);
-            Assert.Empty(queue.Entries);
+            // The manager takes the request off the port's queue right after notifying the client.
+            Assert.True(SpinWait.SpinUntil(() => { lock (queue.Entries) return queue.Entries.Count == 0; }, 5000));
         }
 
         [Fact]
@@ -152,6 +176,33 @@ namespace FieldDevices.Tests.PelnoLorBaseBO
             guiManager.ServerServiceServerConverter.InvokeFunctionRequest(8, new FunctionIdentifier("NoSuchFunction"));
 
             Assert.IsType<FunctionNotFoundException>(client.InvokeResult);
+            Assert.Empty(queue.Entries);
+        }
+    
+        [Fact]
+        public void ReadOfADeviceModelValueGoesThroughTheFacadeToTheDeviceModelAndBack()
+        {
+            DeviceModel deviceModel = new DeviceModel();
+            DeviceModelDataAccessConsumer online = new DeviceModelDataAccessConsumer(queue) { DataAccessServer = deviceModel };
+            DeviceModelDataAccessConsumer offline = new DeviceModelDataAccessConsumer(queue) { DataAccessServer = deviceModel };
+            deviceModel.Client = online;
+            builder.SetDeviceModelServiceConsumer(new DeviceModelBaseSubscriptionConsumer(queue), new DeviceModelBaseSubscriptionConsumer(queue), online, offline);
+
+            object[] values = null;
+            ManualResetEvent answered = new ManualResetEvent(false);
+            EHAsyncResponse response = (invokeId, v, result, state) => { values = v; answered.Set(); };
+            builder.DataModelController.Read(new DataModelFacadeParameter
+            {
+                ElementPaths = new[] { "Device.Density" },
+                Online = true,
+                Response = new EHResponseCallback(5, response, null, new[] { 17 })
+            }, false);
+
+            Assert.True(answered.WaitOne(5000));
+            Assert.Equal(new[] { "Device.Density" }, deviceModel.Read);
+            ReadResponseData read = (ReadResponseData)Assert.Single(values);
+            Assert.Equal(17, read.ClientReference);
+            Assert.Equal(3.5, ((DoubleValue)read.Value).Value);
             Assert.Empty(queue.Entries);
         }
     }
