@@ -19,23 +19,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// These fields are the targets named in the dependency and refresh string lists below.
         /// Renaming one of them breaks those string references without any compiler error.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
-        public EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
-        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
-        public EDDEnumerated16DataObject CFM_FluidSelection_1;
-        public EDDFloatDataObject CFM_ZeroPoint_1;
-        public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
+        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LocalUserLevel_Attrs));
+        public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_ZeroPointAdjustState_1_Attrs));
+        public EDDU8DataObject CFM_ZeroPointAdjustProgress_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_ZeroPointAdjustProgress_1_Attrs));
+        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_MeasCarrTubeTemp_1_Attrs));
+        public EDDEnumerated16DataObject CFM_FluidSelection_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_FluidSelection_1_Attrs));
+        public EDDFloatDataObject CFM_ZeroPoint_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_ZeroPoint_1_Attrs));
+        public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_ZeroPointAdjustControl_1_Attrs));
         /// <summary>
         /// Most dependencies in this container read this locking state, so a change to it
         /// re-evaluates nearly every editable parameter.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_LockingState_1_Attrs));
         /// <summary>
         /// The temperature unit selector read by the dynamic unit and range of the temperature
         /// parameters.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
+        public EDDEnumerated16DataObject SU_Temperature_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Temperature_1_Attrs));
 
         /// <summary>
         /// A read-only, hidden progress value with a default of 100. It is polled every 1000 ms

@@ -22,27 +22,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// Dataset parameter 
         /// </summary>
-        public EDDFloatDataObject CFM_DensityFactor_1;
+        public EDDFloatDataObject CFM_DensityFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_DensityFactor_1_Attrs));
 
         /// <summary>
         /// Gas type 
         /// </summary>
-        public EDDEnumerated16DataObject CFM_GasType_1;
+        public EDDEnumerated16DataObject CFM_GasType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_GasType_1_Attrs));
 
         /// <summary>
         /// Adjust progress 
         /// </summary>
-        public EDDFloatDataObject CFM_DensityAdjustProgress_1;
+        public EDDFloatDataObject CFM_DensityAdjustProgress_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_DensityAdjustProgress_1_Attrs));
 
         /// <summary>
         /// Dataset parameter 
         /// </summary>
-        public EDDFloatDataObject CFM_DensityOffset_1;
+        public EDDFloatDataObject CFM_DensityOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_DensityOffset_1_Attrs));
 
         /// <summary>
         /// Adjust control 
         /// </summary>
-        public EDDEnumerated16DataObject CFM_DensityAdjustControl_1;
+        public EDDEnumerated16DataObject CFM_DensityAdjustControl_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_DensityAdjustControl_1_Attrs));
 
         /// <summary>
         /// Fluid selection 
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// Adjust state 
         /// </summary>
-        public EDDEnumerated16DataObject CFM_DensityAdjustState_1;
+        public EDDEnumerated16DataObject CFM_DensityAdjustState_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_DensityAdjustState_1_Attrs));
 
         /// <summary>
         /// Local write protection 

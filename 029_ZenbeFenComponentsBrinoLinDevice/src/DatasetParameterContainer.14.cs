@@ -29,14 +29,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// Referenced by name from the density setpoint dependency, so keep the field name and the
 		/// string in step.
 		/// </summary>
-		public EDDFloatDataObject SU_UserDensityOffset_1;
-		public EDDFloatDataObject SU_UserDensityFactor_1;
+		public EDDFloatDataObject SU_UserDensityOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserDensityOffset_1_Attrs));
+		public EDDFloatDataObject SU_UserDensityFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserDensityFactor_1_Attrs));
 
 		/// <summary>
 		/// The density setpoint dependency names this field first among its sources. A rename has
 		/// to be applied to that string as well.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1;
+		public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Density_1_Attrs));
 
 		/// <summary>
 		/// Shared name for the dataset affinity of the density setpoint. Keep it as one constant so

@@ -18,9 +18,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 /// </summary>
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-	public EDDU32DataObject CurrentInput_ActInstance;
-	public EDDEnumerated16DataObject CI_FailsafeMode_1;
-	public EDDEnumerated16DataObject SU_Pressure_1;
+	public EDDU32DataObject CurrentInput_ActInstance = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CurrentInput_ActInstance_Attrs));
+	public EDDEnumerated16DataObject CI_FailsafeMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CI_FailsafeMode_1_Attrs));
+	public EDDEnumerated16DataObject SU_Pressure_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Pressure_1_Attrs));
 
 	/// <summary>
 	/// The array length must equal the number of slots filled below. A larger size leaves a null

@@ -13,23 +13,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject CI_SimulationMode_1;
-		public EDDEnumerated16DataObject CO_MeasuringMode_1;
-		public EDDEnumerated16DataObject CO_AdjustMode_1;
-		public EDDEnumerated16DataObject CO_InputSelector_1;
-		public EDDU16DataObject CO_PulsatingFlowTimeoutMemory_1;
-		public EDDFloatDataObject CO_Input20mA_1;
-		public EDDFloatDataObject CO_SimulationValue_1;
-		public EDDFloatDataObject CO_PulsatingFlowMemory_1;
-		public EDDU16DataObject CO_PulsatingFlowTimeoutZeroFlow_1;
-		public EDDFloatDataObject CO_TrimValueHi_1;
-		public EDDFloatDataObject CO_Input04mA_1;
-		public EDDEnumerated16DataObject CO_SimulationMode_1;
-		public EDDEnumerated16DataObject CO_OperatingMode_1;
-		public EDDFloatDataObject CO_TrimValueLo_1;
-		public EDDEnumerated16DataObject CO_MeasuringMode_2;
-		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO2_1;
-		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO1_1;
+		public EDDEnumerated16DataObject CI_SimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CI_SimulationMode_1_Attrs));
+		public EDDEnumerated16DataObject CO_MeasuringMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_MeasuringMode_1_Attrs));
+		public EDDEnumerated16DataObject CO_AdjustMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_AdjustMode_1_Attrs));
+		public EDDEnumerated16DataObject CO_InputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_InputSelector_1_Attrs));
+		public EDDU16DataObject CO_PulsatingFlowTimeoutMemory_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_PulsatingFlowTimeoutMemory_1_Attrs));
+		public EDDFloatDataObject CO_Input20mA_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input20mA_1_Attrs));
+		public EDDFloatDataObject CO_SimulationValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_SimulationValue_1_Attrs));
+		public EDDFloatDataObject CO_PulsatingFlowMemory_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_PulsatingFlowMemory_1_Attrs));
+		public EDDU16DataObject CO_PulsatingFlowTimeoutZeroFlow_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_PulsatingFlowTimeoutZeroFlow_1_Attrs));
+		public EDDFloatDataObject CO_TrimValueHi_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TrimValueHi_1_Attrs));
+		public EDDFloatDataObject CO_Input04mA_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input04mA_1_Attrs));
+		public EDDEnumerated16DataObject CO_SimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_SimulationMode_1_Attrs));
+		public EDDEnumerated16DataObject CO_OperatingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_OperatingMode_1_Attrs));
+		public EDDFloatDataObject CO_TrimValueLo_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TrimValueLo_1_Attrs));
+		public EDDEnumerated16DataObject CO_MeasuringMode_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_MeasuringMode_2_Attrs));
+		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO2_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapMeasuringModeCO2_1_Attrs));
+		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO1_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapMeasuringModeCO1_1_Attrs));
 
 		/// <summary>
 		/// Builds the attribute set for the current-input operating mode. Each call returns a new

@@ -19,18 +19,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// Instance selector for the current output. Parameters ending in _1 and _2 refer to output
         /// 1 and output 2.
         /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
-        public EDDFloatDataObject CO_OverallSignalDamping_1;
-        public EDDEnumerated16DataObject CO_PowerOnMode_1;
-        public EDDFloatDataObject CO_TauDamping_1;
-        public EDDEnumerated16DataObject CO_FailsafeMode_1;
-        public EDDEnumerated16DataObject CO_InputSelector_2;
-        public EDDFloatDataObject CO_Input20mA_2;
-        public EDDFloatDataObject CO_Input04mA_2;
-        public EDDEnumerated16DataObject CO_OperatingMode_2;
-        public EDDFloatDataObject CO_TauDamping_2;
-        public EDDFloatDataObject Dev_MapDampingCO1_1;
-        public EDDFloatDataObject Dev_MapDampingCO2_1;
+        public EDDU32DataObject CurrentOutput_ActInstance = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CurrentOutput_ActInstance_Attrs));
+        public EDDFloatDataObject CO_OverallSignalDamping_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_OverallSignalDamping_1_Attrs));
+        public EDDEnumerated16DataObject CO_PowerOnMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_PowerOnMode_1_Attrs));
+        public EDDFloatDataObject CO_TauDamping_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TauDamping_1_Attrs));
+        public EDDEnumerated16DataObject CO_FailsafeMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_FailsafeMode_1_Attrs));
+        public EDDEnumerated16DataObject CO_InputSelector_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_InputSelector_2_Attrs));
+        public EDDFloatDataObject CO_Input20mA_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input20mA_2_Attrs));
+        public EDDFloatDataObject CO_Input04mA_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input04mA_2_Attrs));
+        public EDDEnumerated16DataObject CO_OperatingMode_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_OperatingMode_2_Attrs));
+        public EDDFloatDataObject CO_TauDamping_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TauDamping_2_Attrs));
+        public EDDFloatDataObject Dev_MapDampingCO1_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapDampingCO1_1_Attrs));
+        public EDDFloatDataObject Dev_MapDampingCO2_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapDampingCO2_1_Attrs));
 
 
         /// <summary>

@@ -16,23 +16,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// Holds the value of diagnostic list entry 2. Which decorator set applies depends on the
         /// event category, so the same field can be described by any of the item-2 factories below.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem2Union_1_Attrs));
         /// <summary>
         /// This is one of the dependency sources named by every item-2 factory. Renaming it means
         /// updating each DependencyAttribute string that refers to it.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem2Timestamp_1_Attrs));
         /// <summary>
         /// The event category of entry 2. The item-2 dependencies list it by name, so a rename must
         /// also change the string "SPV_DiagItem2EventCategory_1".
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem2EventCategory_1_Attrs));
         /// <summary>
         /// Holds the value of diagnostic list entry 3. It is decorated by the item-3 factories,
         /// which differ from the item-2 ones only in the names they refer to, the help page and the
         /// label.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem3Union_1_Attrs));
 
         /// <summary>
         /// Builds the remedy-hint view of entry 2 for the Maintenance category. All _MI_ factories

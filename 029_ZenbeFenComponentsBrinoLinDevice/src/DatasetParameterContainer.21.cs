@@ -9,27 +9,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// Each field is named after its device parameter. Dependency and refresh lists refer to
         /// these names as strings, so a rename has to be made in both places.
         /// </summary>
-        public EDDFloatDataObject CFM_CalibrationFactor_1;
-        public EDDU32DataObject Dev_CalHistoryCounter_1;
-        public EDDU32DataObject Dev_SelectedLogTimestamp_1;
-        public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
-        public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
-        public EDDEnumerated16DataObject Dev_MapMeasuringModeFreq_1;
-        public EDDFloatDataObject Dev_MapDampingFreqOutput_1;
-        public EDDEnumerated16DataObject Dev_MapSumModeTIC1_1;
-        public EDDEnumerated16DataObject Dev_FluctuationLevel_1;
-        public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
-        public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
-        public EDDU32DataObject Dev_SelectedLogValue_1;
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-        public EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1;
-        public EDDFloatDataObject PFS_FrequencyDamping_1;
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-        public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-        public EDDEnumerated16DataObject TIC_SumMode_1;
+        public EDDFloatDataObject CFM_CalibrationFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_CalibrationFactor_1_Attrs));
+        public EDDU32DataObject Dev_CalHistoryCounter_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalHistoryCounter_1_Attrs));
+        public EDDU32DataObject Dev_SelectedLogTimestamp_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_SelectedLogTimestamp_1_Attrs));
+        public EDDEnumerated16DataObject Dev_ConfirmCalibration_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_ConfirmCalibration_1_Attrs));
+        public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapMeasuringModePulse_1_Attrs));
+        public EDDEnumerated16DataObject Dev_MapMeasuringModeFreq_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapMeasuringModeFreq_1_Attrs));
+        public EDDFloatDataObject Dev_MapDampingFreqOutput_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapDampingFreqOutput_1_Attrs));
+        public EDDEnumerated16DataObject Dev_MapSumModeTIC1_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapSumModeTIC1_1_Attrs));
+        public EDDEnumerated16DataObject Dev_FluctuationLevel_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_FluctuationLevel_1_Attrs));
+        public EDDFloatDataObject Dev_CalFactorSelectedEntry_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalFactorSelectedEntry_1_Attrs));
+        public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalTimeSelectedEntry_1_Attrs));
+        public EDDU32DataObject Dev_SelectedLogValue_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_SelectedLogValue_1_Attrs));
+        public EDDStringASCIIDataObject Dev_CalTimeString_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalTimeString_1_Attrs));
+        public EDDEnumerated16DataObject HBT_VerificationStatus_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HBT_VerificationStatus_1_Attrs));
+        public EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencyMeasuringMode_1_Attrs));
+        public EDDFloatDataObject PFS_FrequencyDamping_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencyDamping_1_Attrs));
+        public EDDEnumerated16DataObject PFS_PulseInputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseInputSelector_1_Attrs));
+        public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseMeasuringMode_1_Attrs));
+        public EDDEnumerated16DataObject PFS_OperatingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_OperatingMode_1_Attrs));
+        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencyInputSelector_1_Attrs));
+        public EDDEnumerated16DataObject TIC_SumMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_SumMode_1_Attrs));
 
         /// <summary>
         /// The timestamp of the selected log entry is read-only (readable true, writable false). It

@@ -17,9 +17,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		// Implementation responsible for creation of Dev_FluctuationLevel_1 object instance.
 		private static DataObjectDecoratorAttributeBase[] Dev_FluctuationLevel_1_Attrs()
 		{
-			// Fluctuation level is the only entry here with AffinityRole.ConsistentContainer in
-			// the up/download dataset, while the location uses ReadWrite. Changing the role
-			// changes how this value travels with a dataset transfer, not only how it is edited.
+			// Fluctuation level was given the role ConsistentContainer in the up/download
+			// dataset, the location ReadWrite; both are read as the affinity 3 (both datasets)
+			// that their siblings pass.
 			// After a change, Dev_RecommendedDamping_1 is refreshed, so the two stay linked by
 			// that string name. The default 257 must stay one of the values listed in
 			// FluctuationLevel_ENUM16, or EDDEnumValidationRule rejects the default itself.
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				// Refresh parameter attribute
                 new RefreshParametersAttribute("Dev_RecommendedDamping_1"),
 				// Dataset affinity attribute
-		        new DatasetAffinityAttribute(AffinityRole.ConsistentContainer, _String_UpDownloadDatasetParameter), 
+		        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
 				// Constant label and description attribute
 				new ConstantLabelAttribute("DeviceModelResources", "FluctuationLevel", "a9fd03f7-10e7-dce3-ccf1-b999e33f86a9", "Level of flow fluctuation", "Level of fluctuation, used for configuring pulsating flow. "), 
 				// Constant help attribute
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				// Dependency attribute
 				new DependencyAttribute(typeof(Dev_PlantSection_1_GlobalDep), "STD_LockingState_1"),
 				// Dataset affinity attribute
-		        new DatasetAffinityAttribute(AffinityRole.ReadWrite, _String_UpDownloadDatasetParameter), 
+		        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
 				// Constant label and description attribute
 				new ConstantLabelAttribute("DeviceModelResources", "Location", "b8789890-9ca0-6730-7a6c-5d6665788381", "Location", "no description available"), 
 				// UserLevel

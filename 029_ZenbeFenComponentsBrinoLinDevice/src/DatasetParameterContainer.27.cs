@@ -18,13 +18,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// name. Each DependencyAttribute names them as plain strings, which the compiler does not
         /// check, so renaming a field here means updating every string that names it.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_RefDensityForcing_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-        public EDDFloatDataObject FLOW_SimulationValue_1;
-        public EDDFloatDataObject FLOW_MinDensityValue_1;
-        public EDDEnumerated16DataObject SU_RefDensity_1;
+        public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_DensityMonitoringSelector_1_Attrs));
+        public EDDEnumerated16DataObject FLOW_RefDensityForcing_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_RefDensityForcing_1_Attrs));
+        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_FlowMonitoringSelector_1_Attrs));
+        public EDDEnumerated16DataObject FLOW_SimulationSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_SimulationSelector_1_Attrs));
+        public EDDFloatDataObject FLOW_SimulationValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_SimulationValue_1_Attrs));
+        public EDDFloatDataObject FLOW_MinDensityValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_MinDensityValue_1_Attrs));
+        public EDDEnumerated16DataObject SU_RefDensity_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_RefDensity_1_Attrs));
 
         /// <summary>
         /// This is the only method here with UserLevelAttribute(2, 5) where the others use (1, 2).

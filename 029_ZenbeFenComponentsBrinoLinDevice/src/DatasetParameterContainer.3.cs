@@ -20,24 +20,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// under one label.
         /// </summary>
         [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem4EventCategory_1_Attrs));
         /// <summary>
         /// This field shares its label key and identifier with SPV_DiagItem3Timestamp_1.
         /// </summary>
         [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem3EventCategory_1_Attrs));
         /// <summary>
         /// Attribute sets for this field are supplied per diagnosis category by the
         /// *_DiagListItem4Union_Local methods. Each one names SPV_DiagItem4Timestamp_1 and
         /// SPV_DiagItem4EventCategory_1 by string as dependencies, so those three field names must
         /// stay in step with those arrays.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem4Union_1_Attrs));
         /// <summary>
         /// This field shares its "Diagnostics_2" label with SPV_DiagItem3EventCategory_1.
         /// </summary>
         [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_2", "2c274057-7036-465b-b739-050570002911", "Diagnostics_2", "Diagnostics 2")]
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem3Timestamp_1_Attrs));
         /// <summary>
         /// Attribute sets for this field come from the *_DiagListItem3Union_Local methods, which
         /// refer to this field and to the item 3 timestamp and event category by name. A rename
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// This field shares its "Diagnostics_3" label with SPV_DiagItem4EventCategory_1.
         /// </summary>
         [ConstantLabelAttribute("DeviceModelResources", "Diagnostics_3", "2c274057-7036-465b-7039-050570016c01", "Diagnostics_3", "Diagnostics 3")]
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem4Timestamp_1_Attrs));
         #endregion
 
     }

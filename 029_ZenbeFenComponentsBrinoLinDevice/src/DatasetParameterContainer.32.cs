@@ -21,14 +21,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// be an entry of HartInputFailsafeMode_ENUM16, or EDDEnumValidationRule will reject the
         /// value the parameter starts with.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HI_FailsafeMode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HI_FailsafeMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HI_FailsafeMode_1_Attrs));
         
         /// <summary>
         /// Capture mode that most of the settings in this class depend on. It is wired as a
         /// dependency source of every HI_ attribute set here except the two read-only input values,
         /// so a change to it triggers a new evaluation of all those settings.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HI_CaptureMode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HI_CaptureMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HI_CaptureMode_1_Attrs));
         
         /// <summary>
         /// Locking state that every configurable HI_ setting lists as a dependency. Renaming this

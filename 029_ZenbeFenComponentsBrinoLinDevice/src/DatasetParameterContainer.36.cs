@@ -19,13 +19,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// These fields are the names listed in the dependency and refresh string arrays below.
         /// Renaming a field without updating those strings breaks the link by name.
         /// </summary>
-        public EDDU8DataObject CO_InputSelOffVisible_1;
-        public EDDU8DataObject HO_QvAssign_1;
-        public EDDFloatDataObject HO_QvValue_1;
-        public EDDFloatDataObject HO_PvValue_1;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDEnumerated16DataObject HO_QVSelector_1;
-        public EDDU8DataObject HO_PVassign_1;
+        public EDDU8DataObject CO_InputSelOffVisible_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_InputSelOffVisible_1_Attrs));
+        public EDDU8DataObject HO_QvAssign_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_QvAssign_1_Attrs));
+        public EDDFloatDataObject HO_QvValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_QvValue_1_Attrs));
+        public EDDFloatDataObject HO_PvValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_PvValue_1_Attrs));
+        public EDDEnumerated16DataObject HO_PVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_PVSelector_1_Attrs));
+        public EDDEnumerated16DataObject HO_QVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_QVSelector_1_Attrs));
+        public EDDU8DataObject HO_PVassign_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_PVassign_1_Attrs));
         
         /// <summary>
         /// Each event-category parameter follows the same pattern. The default is 192, the value

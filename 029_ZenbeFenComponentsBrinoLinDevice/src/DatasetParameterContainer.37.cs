@@ -22,24 +22,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
   {
     
     
-    public EDDU8DataObject HO_TvAssign_1;
+    public EDDU8DataObject HO_TvAssign_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_TvAssign_1_Attrs));
     
-    public EDDFloatDataObject HO_TvValue_1;
+    public EDDFloatDataObject HO_TvValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_TvValue_1_Attrs));
     
-    public EDDU8DataObject HO_SvAssign_1;
+    public EDDU8DataObject HO_SvAssign_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_SvAssign_1_Attrs));
     
-    public EDDFloatDataObject HO_SvValue_1;
+    public EDDFloatDataObject HO_SvValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_SvValue_1_Attrs));
     
-    public EDDEnumerated16DataObject HO_SVSelector_1;
+    public EDDEnumerated16DataObject HO_SVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_SVSelector_1_Attrs));
     
-    public EDDEnumerated16DataObject HO_TVSelector_1;
+    public EDDEnumerated16DataObject HO_TVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_TVSelector_1_Attrs));
     
-    public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_1;
+    public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(RENTARIX_InputOutputSlot2Type_1_Attrs));
     
-    public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_2;
+    public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(RENTARIX_InputOutputSlot2Type_2_Attrs));
     
     
-    public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
+    public EDDStringASCIIDataObject STD_ENPDeviceTag_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_ENPDeviceTag_1_Attrs));
     
     #region Attribute Builder Methods
     #region HO_VendorID_1 

@@ -20,27 +20,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// Tag
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
+        public EDDStringASCIIDataObject Tag = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Tag_Attrs));
         
         /// <summary>
         /// UpDownloadDatasetParameter
         /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
+        public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(UpDownloadDatasetParameter_Attrs));
         
         /// <summary>
         /// STD_AccessCode_1
         /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
+        public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_AccessCode_1_Attrs));
         
         /// <summary>
         /// STD_UserLevel_1
         /// </summary>
-        public EDDEnumerated16DataObject STD_UserLevel_1;
+        public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_UserLevel_1_Attrs));
         
         /// <summary>
         /// SPV_DiagItem5Timestamp_1
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem5Timestamp_1_Attrs));
         
         /// <summary>
         /// SPV_DiagItem4EventCategory_1
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// SPV_DiagListItem5Union_1
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem5Union_1_Attrs));
         
         /// <summary>
         /// SPV_DiagListItem4Union_1
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// <summary>
         /// SPV_DiagItem5EventCategory_1
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem5EventCategory_1_Attrs));
         
         /// <summary>
         /// SPV_DiagItem4Timestamp_1

@@ -24,27 +24,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// IC_Channel_1's dependency reads this field, so renaming it means changing the name
 		/// string in IC_Channel_1_Attrs as well.
 		/// </summary>
-		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-		public EDDFloatDataObject IC_Value_1;
-		public EDDEnumerated16DataObject IC_TotUnit_1;
+		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HBT_VerificationOverallResult_1_Attrs));
+		public EDDFloatDataObject IC_Value_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(IC_Value_1_Attrs));
+		public EDDEnumerated16DataObject IC_TotUnit_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(IC_TotUnit_1_Attrs));
 		/// <summary>
 		/// IC_TotUnit_1's offline dependency reads this copy of the unit, which has no HART command
 		/// of its own. Keep this field name in step with that dependency's name list.
 		/// </summary>
-		public EDDEnumerated16DataObject IC_TotUnit_1_Local;
+		public EDDEnumerated16DataObject IC_TotUnit_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(IC_TotUnit_1_Local_Attrs));
 		/// <summary>
 		/// MDI_ModuleBootloaderRevision_1, MDI_ModuleHardwareRevision_1 and MDI_ModuleName_1 all
 		/// name this field in their dependencies, so a rename breaks all three.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+		public EDDU8DataObject MDI_ModuleAvailable_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_1_Attrs));
+		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SWOptionActiveOverview_1_Attrs));
 		/// <summary>
 		/// IC_TotUnit_1's dependencies read this text, and the user-mass factor and offset below
 		/// are read by IC_Value_1 and by the offline unit dependency.
 		/// </summary>
-		public EDDStringASCIIDataObject SU_UserMassText_1;
-		public EDDFloatDataObject SU_UserMassOffset_1;
-		public EDDFloatDataObject SU_UserMassFactor_1;
+		public EDDStringASCIIDataObject SU_UserMassText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassText_1_Attrs));
+		public EDDFloatDataObject SU_UserMassOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassOffset_1_Attrs));
+		public EDDFloatDataObject SU_UserMassFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFactor_1_Attrs));
 
 		//Operating time
 		private static DataObjectDecoratorAttributeBase[] HBT_OperationHours_1_Attrs()

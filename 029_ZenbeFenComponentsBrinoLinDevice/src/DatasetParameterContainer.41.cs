@@ -20,8 +20,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// "MDI_ModuleAvailable_N" literal, because those are plain strings and will not fail to
         /// compile.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_2;
-        public EDDU8DataObject MDI_ModuleAvailable_3;
+        public EDDU8DataObject MDI_ModuleAvailable_2 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_2_Attrs));
+        public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_3_Attrs));
         /// <summary>
         /// The string parameters of every module (serial number, hardware revision, module name)
         /// also depend on this one shared locking state, not on a per-module value.

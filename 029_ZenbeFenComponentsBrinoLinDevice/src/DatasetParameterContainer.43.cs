@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
                     new ConstantEDDEnumeratedListAttribute(typeof(StateMode_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(PFS_StateMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_LockingState_1"),
-                    new DatasetAffinityAttribute(DatasetGroupSuperSetTypes.DatasetGroup03, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "SwitchOutputFunction", "c9edcffb-ccf4-dbc0-d003-5473537f7f7c", "Switch output function", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "SwitchOutputFunction_TT", "b9c403d1-e2ea-eac5-e6d6-ce9b8c6f63a3", "Select function for switch output", "no description available"),
                     new UserLevelAttribute(UserLevel.Operator, UserLevel.Specialist)
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
                     new ConstantEDDEnumeratedListAttribute(typeof(PFailsafeMode_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(PFS_PulseFailsafeMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1"),
-                    new DatasetAffinityAttribute(DatasetGroupSuperSetTypes.DatasetGroup03, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "afea060d-f3e5-e891-cc84-536b40685166", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
                     new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "0b4f14f8-d3f7-bbc1-b7eb-e6a4eab5c0e8", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
                     new UserLevelAttribute(UserLevel.Operator, UserLevel.Specialist)
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
                     new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "7c98acc2-957e-9530-75ab-716e7a2f1348", "unit", "UNIT"),
                     new DependencyAttribute(typeof(PFS_FrequencyMinValue_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "SU_CorrVolumeFlow_1", "SU_Density_1", "PFS_FrequencyInputSelector_1", "SU_MassFlow_1", "PFS_OperatingMode_1", "SU_RefDensity_1", "STD_LockingState_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerDayOffset_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerHourOffset_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerMinuteOffset_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerSecondOffset_1", "SU_Temperature_1", "SU_VolumeFlow_1"),
-                    new DatasetAffinityAttribute(DatasetGroupSuperSetTypes.DatasetGroup03, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "MinimumValueMeasuringRange", "2b50723c-6565-3313-d9fa-96cd9ad9dd00", "Measuring value at minimum frequency", "Previous: Wert_fmin, Der Wert-fmin stellt den Wert der Führungsgröße dar, bei dem die minimale Frequenz (Anfangsfrequenz) ausgegeben wird."),
                     new ConstantHelpAttribute("DeviceModelResources", "MeasuringValueAtMinimumFrequency_TT", "21756372-4353-272c-5b47-43d161052e51", "Enter measured value for minmum frequency", "Previous: Wert_fmin, Der Wert-fmin stellt den Wert der Führungsgröße dar, bei dem die minimale Frequenz (Anfangsfrequenz) ausgegeben wird."),
                     new UserLevelAttribute(UserLevel.Operator, UserLevel.Specialist)
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
                     new ConstantUnitAttribute("DeviceModelResources", "Second_s", "57968e9e-6f89-7031-6980-7371762c58a9", "s", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
                     new DependencyAttribute(typeof(PFS_StateSwitchOffDelay_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1"),
-                    new DatasetAffinityAttribute(DatasetGroupSuperSetTypes.DatasetGroup03, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "SwitchOffDelay", "aff502fe-f8e9-c9ac-a2c9-c2d8dee23c71", "Switch-off delay", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
                     new ConstantHelpAttribute("DeviceModelResources", "SwitchOffDelay_TT", "c1f606fd-d7d8-d697-ade5-dfd2ef8bacdd", "Define delay for the switch-off of status output", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
                     new UserLevelAttribute(UserLevel.Operator, UserLevel.Specialist)
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
                     new ConstantEDDEnumeratedListAttribute(typeof(FFailsafeMode_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(PFS_FrequencyFailsafeMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1"),
-                    new DatasetAffinityAttribute(DatasetGroupSuperSetTypes.DatasetGroup03, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "84d7e3ce-f708-f5c5-bed3-b8badc6b8083", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
                     new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "194d495c-4a59-efb3-b7db-c1d0c7e5dece", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
                     new UserLevelAttribute(UserLevel.Operator, UserLevel.Specialist)
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(PFS_LimitCheckSelector_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1"),
                     new RefreshParametersAttribute("PFS_StateSwitchOffValue_1", "PFS_StateSwitchOnValue_1"),
-                    new DatasetAffinityAttribute(DatasetGroupSuperSetTypes.DatasetGroup03, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLimit", "c0edf0f9-eee3-e9b2-c409-59726f307943", "Assign limit ", "PFS-State: Selector for mode limit check."),
                     new ConstantHelpAttribute("DeviceModelResources", "AssignLimit_TT", "b9e501f3-d1f8-dcb9-ecdb-cdb73d692a9a", "Select process variable for limit function", "PFS-State: Selector for mode limit check."),
                     new UserLevelAttribute(UserLevel.Operator, UserLevel.Specialist)

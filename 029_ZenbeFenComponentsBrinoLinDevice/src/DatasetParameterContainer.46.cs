@@ -15,8 +15,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Container Member Generation 
-        public EDDEnumerated16DataObject SIL_Prepare_1;
-        public EDDEnumerated8DataObject SIL_SILState_1;
+        public EDDEnumerated16DataObject SIL_Prepare_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_Prepare_1_Attrs));
+        public EDDEnumerated8DataObject SIL_SILState_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_SILState_1_Attrs));
         #endregion
 
         #region Parameter Attribute Constructor Programming

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// nameof. Renaming a field therefore needs the same change in every string list that
         /// spells it, or that dependency no longer points at the field.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_PressureMode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_PressureMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_PressureMode_1_Attrs));
         /// <summary>
         /// SIL_Prepare_1 and SIL_SILState_1 are the two sources named in every dependency list in
         /// this container, so changing either of them touches the state of every confirmation and

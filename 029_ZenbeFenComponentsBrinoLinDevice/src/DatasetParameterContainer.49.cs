@@ -20,16 +20,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// RefreshParametersAttribute and DependencyAttribute strings below, because those
         /// attributes look them up by string.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
+        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1 = new EDDBitEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SWOptionEnabledOverview_1_Attrs));
         #endregion
         #region [Parameter STD_CustomizedData_1]
-        public EDDU8DataObject STD_CustomizedData_1;
+        public EDDU8DataObject STD_CustomizedData_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_CustomizedData_1_Attrs));
         #endregion
         #region [Parameter STD_ResetWriteProtection_1]
-        public EDDU16DataObject STD_ResetWriteProtection_1;
+        public EDDU16DataObject STD_ResetWriteProtection_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_ResetWriteProtection_1_Attrs));
         #endregion
         #region [Parameter STD_LicenseCode_1]
-        public EDDU32DataObject STD_LicenseCode_1;
+        public EDDU32DataObject STD_LicenseCode_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_LicenseCode_1_Attrs));
         #endregion
         #region [Parameter LocalUserLevel]
         /// <summary>
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// </summary>
         #endregion
         #region [Parameter STD_SetWriteProtection_1]
-        public EDDU16DataObject STD_SetWriteProtection_1;
+        public EDDU16DataObject STD_SetWriteProtection_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SetWriteProtection_1_Attrs));
         #endregion
         #region [Parameter STD_AccessCode_1]
         #endregion
@@ -53,60 +53,60 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         #region [Parameter STD_UserLevel_1]
         #endregion
         #region [Parameter SIL_ReadBackCOInput04mA_1]
-        public EDDStringASCIIDataObject SIL_ReadBackCOInput04mA_1;
+        public EDDStringASCIIDataObject SIL_ReadBackCOInput04mA_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOInput04mA_1_Attrs));
         #endregion
         #region [Parameter SIL_WrongSafetyCode_1]
-        public EDDEnumerated8DataObject SIL_WrongSafetyCode_1;
+        public EDDEnumerated8DataObject SIL_WrongSafetyCode_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_WrongSafetyCode_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackMinMeasVarValue_1]
-        public EDDStringASCIIDataObject SIL_ReadBackMinMeasVarValue_1;
+        public EDDStringASCIIDataObject SIL_ReadBackMinMeasVarValue_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackMinMeasVarValue_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackCOOperatingMode_1]
-        public EDDEnumerated16DataObject SIL_ReadBackCOOperatingMode_1;
+        public EDDEnumerated16DataObject SIL_ReadBackCOOperatingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOOperatingMode_1_Attrs));
         #endregion
         #region [Parameter SIL_SilParameterChanged_1]
-        public EDDEnumerated16DataObject SIL_SilParameterChanged_1;
+        public EDDEnumerated16DataObject SIL_SilParameterChanged_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_SilParameterChanged_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackCOFailsafeMode_1]
-        public EDDEnumerated16DataObject SIL_ReadBackCOFailsafeMode_1;
+        public EDDEnumerated16DataObject SIL_ReadBackCOFailsafeMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOFailsafeMode_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackCOTauDamping_1]
-        public EDDStringASCIIDataObject SIL_ReadBackCOTauDamping_1;
+        public EDDStringASCIIDataObject SIL_ReadBackCOTauDamping_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOTauDamping_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackFixPressure_1]
-        public EDDStringASCIIDataObject SIL_ReadBackFixPressure_1;
+        public EDDStringASCIIDataObject SIL_ReadBackFixPressure_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackFixPressure_1_Attrs));
         #endregion
         #region [Parameter SIL_ConfirmCharacterTest_1]
-        public EDDEnumerated16DataObject SIL_ConfirmCharacterTest_1;
+        public EDDEnumerated16DataObject SIL_ConfirmCharacterTest_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ConfirmCharacterTest_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackCOInput20mA_1]
-        public EDDStringASCIIDataObject SIL_ReadBackCOInput20mA_1;
+        public EDDStringASCIIDataObject SIL_ReadBackCOInput20mA_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOInput20mA_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackFluidSelection_1]
-        public EDDEnumerated16DataObject SIL_ReadBackFluidSelection_1;
+        public EDDEnumerated16DataObject SIL_ReadBackFluidSelection_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackFluidSelection_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackZeroPoint_1]
-        public EDDStringASCIIDataObject SIL_ReadBackZeroPoint_1;
+        public EDDStringASCIIDataObject SIL_ReadBackZeroPoint_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackZeroPoint_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackCOInputSelector_1]
-        public EDDEnumerated16DataObject SIL_ReadBackCOInputSelector_1;
+        public EDDEnumerated16DataObject SIL_ReadBackCOInputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOInputSelector_1_Attrs));
         #endregion
         #region [Parameter SIL_Prepare_1]
         #endregion
         #region [Parameter SIL_ReadBackMaxMeasVarValue_1]
-        public EDDStringASCIIDataObject SIL_ReadBackMaxMeasVarValue_1;
+        public EDDStringASCIIDataObject SIL_ReadBackMaxMeasVarValue_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackMaxMeasVarValue_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackTempCoeffSVel_1]
-        public EDDStringASCIIDataObject SIL_ReadBackTempCoeffSVel_1;
+        public EDDStringASCIIDataObject SIL_ReadBackTempCoeffSVel_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackTempCoeffSVel_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackDampingMax_1]
-        public EDDStringASCIIDataObject SIL_ReadBackDampingMax_1;
+        public EDDStringASCIIDataObject SIL_ReadBackDampingMax_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackDampingMax_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackMeasVarMonSelector_1]
-        public EDDEnumerated16DataObject SIL_ReadBackMeasVarMonSelector_1;
+        public EDDEnumerated16DataObject SIL_ReadBackMeasVarMonSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackMeasVarMonSelector_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackRefSoundVelocity_1]
-        public EDDStringASCIIDataObject SIL_ReadBackRefSoundVelocity_1;
+        public EDDStringASCIIDataObject SIL_ReadBackRefSoundVelocity_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackRefSoundVelocity_1_Attrs));
         #endregion
         #region [Parameter SIL_SILState_1]
         /// <summary>
@@ -115,13 +115,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// </summary>
         #endregion
         #region [Parameter SIL_ReadBackGasType_1]
-        public EDDEnumerated16DataObject SIL_ReadBackGasType_1;
+        public EDDEnumerated16DataObject SIL_ReadBackGasType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackGasType_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackPressureMode_1]
-        public EDDEnumerated16DataObject SIL_ReadBackPressureMode_1;
+        public EDDEnumerated16DataObject SIL_ReadBackPressureMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackPressureMode_1_Attrs));
         #endregion
         #region [Parameter SIL_ReadBackInstallationDirection_1]
-        public EDDEnumerated16DataObject SIL_ReadBackInstallationDirection_1;
+        public EDDEnumerated16DataObject SIL_ReadBackInstallationDirection_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackInstallationDirection_1_Attrs));
         #endregion
 
         /// <summary>

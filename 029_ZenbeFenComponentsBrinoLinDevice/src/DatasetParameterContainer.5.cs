@@ -29,22 +29,22 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// <summary>
     /// CFM_ResetMinMaxRecords_1 dataobject
     /// </summary>
-    public EDDEnumerated16DataObject CFM_ResetMinMaxRecords_1;
+    public EDDEnumerated16DataObject CFM_ResetMinMaxRecords_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_ResetMinMaxRecords_1_Attrs));
 
     /// <summary>
     /// CFM_CarrTempMin_1 dataobject
     /// </summary>
-    public EDDFloatDataObject CFM_CarrTempMin_1;
+    public EDDFloatDataObject CFM_CarrTempMin_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_CarrTempMin_1_Attrs));
 
     /// <summary>
     /// CFM_ElecTempMin_1 dataobject
     /// </summary>
-    public EDDFloatDataObject CFM_ElecTempMin_1;
+    public EDDFloatDataObject CFM_ElecTempMin_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_ElecTempMin_1_Attrs));
 
     /// <summary>
     /// CFM_MeasTempMin_1 dataobject
     /// </summary>
-    public EDDFloatDataObject CFM_MeasTempMin_1;
+    public EDDFloatDataObject CFM_MeasTempMin_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_MeasTempMin_1_Attrs));
 
     /// <summary>
     /// CFM_ZeroPointAdjustProgress_1 dataobject
@@ -53,17 +53,17 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// <summary>
     /// CFM_CarrTempMax_1 dataobject
     /// </summary>
-    public EDDFloatDataObject CFM_CarrTempMax_1;
+    public EDDFloatDataObject CFM_CarrTempMax_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_CarrTempMax_1_Attrs));
 
     /// <summary>
     /// CFM_ElecTempMax_1 dataobject
     /// </summary>
-    public EDDFloatDataObject CFM_ElecTempMax_1;
+    public EDDFloatDataObject CFM_ElecTempMax_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_ElecTempMax_1_Attrs));
 
     /// <summary>
     /// CFM_MeasTempMax_1 dataobject
     /// </summary>
-    public EDDFloatDataObject CFM_MeasTempMax_1;
+    public EDDFloatDataObject CFM_MeasTempMax_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_MeasTempMax_1_Attrs));
 
     /// <summary>
     /// CFM_ZeroPoint_1 dataobject
@@ -84,32 +84,32 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// <summary>
     /// SPV_TemperaturePointerMax_1 dataobject
     /// </summary>
-    public EDDFloatDataObject SPV_TemperaturePointerMax_1;
+    public EDDFloatDataObject SPV_TemperaturePointerMax_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_TemperaturePointerMax_1_Attrs));
 
     /// <summary>
     /// SPV_TemperaturePointerMin_1 dataobject
     /// </summary>
-    public EDDFloatDataObject SPV_TemperaturePointerMin_1;
+    public EDDFloatDataObject SPV_TemperaturePointerMin_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_TemperaturePointerMin_1_Attrs));
 
     /// <summary>
     /// SPV_ClampingVoltagePointerMax_1 dataobject
     /// </summary>
-    public EDDFloatDataObject SPV_ClampingVoltagePointerMax_1;
+    public EDDFloatDataObject SPV_ClampingVoltagePointerMax_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_ClampingVoltagePointerMax_1_Attrs));
 
     /// <summary>
     /// SPV_ClampingVoltagePointerMin_1 dataobject
     /// </summary>
-    public EDDFloatDataObject SPV_ClampingVoltagePointerMin_1;
+    public EDDFloatDataObject SPV_ClampingVoltagePointerMin_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_ClampingVoltagePointerMin_1_Attrs));
 
     /// <summary>
     /// SPV_TemperaturPointerAverage_1 dataobject
     /// </summary>
-    public EDDFloatDataObject SPV_TemperaturPointerAverage_1;
+    public EDDFloatDataObject SPV_TemperaturPointerAverage_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_TemperaturPointerAverage_1_Attrs));
 
     /// <summary>
     /// SPV_ClampingVoltagePointerAverage_1 dataobject
     /// </summary>
-    public EDDFloatDataObject SPV_ClampingVoltagePointerAverage_1;
+    public EDDFloatDataObject SPV_ClampingVoltagePointerAverage_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_ClampingVoltagePointerAverage_1_Attrs));
 
     /// <summary>
     /// One shared key, so every parameter that passes it to DatasetAffinityAttribute lands in the

@@ -11,16 +11,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
 		/// and an _MI variant, and the string names in that dependency must keep matching these
 		/// field names.
 		/// </summary>
-		public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local;
-		public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local_MI;
-		public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local;
-		public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local_MI;
-		public EDDEnumerated32DataObject Check_DiagListItem2Union_Local;
-		public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI;
-		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local;
-		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
-		public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local;
-		public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local_MI;
+		public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem2Union_Local_Attrs));
+		public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem2Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem2Union_Local_Attrs));
+		public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem2Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject Check_DiagListItem2Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem2Union_Local_Attrs));
+		public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem2Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem2Union_Local_Attrs));
+		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem2Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(NotCategorized_DiagListItem2Union_Local_Attrs));
+		public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(NotCategorized_DiagListItem2Union_Local_MI_Attrs));
 		
 		/// <summary>
 		/// Named in the dependency of SPV_EventClassRangeCurrentIn_1.
@@ -38,18 +38,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B {
 		/// The attributes for this field come from SPV_ClearEventList_1_Attrs, which also names the
 		/// field in its own refresh list.
 		/// </summary>
-		public EDDEnumerated16DataObject SPV_ClearEventList_1;
+		public EDDEnumerated16DataObject SPV_ClearEventList_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_ClearEventList_1_Attrs));
 
 		/// <summary>
 		/// Refreshed by name when SPV_DiagItem1Timestamp_1 is read.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem1EventCategory_1_Attrs));
 		/// <summary>
 		/// Refreshed by name when SPV_PreviousTimestamp_1 is read.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-		public EDDEnumerated8DataObject SPV_PreviousEventCategory_1;
+		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_PreviousSysConditionUnion_1_Attrs));
+		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem1Union_1_Attrs));
+		public EDDEnumerated8DataObject SPV_PreviousEventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_PreviousEventCategory_1_Attrs));
 		/// <summary>
 		/// Source of the dynamic unit and dependency for the temperature minimum and maximum
 		/// values.

@@ -22,21 +22,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		// Class-wide Access to Data Objects
 		#region DataObject Variables
 		
-		public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local;
+		public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem5Union_Local_Attrs));
 		/// <summary>
 		/// Each category has a plain field and an _MI field; SPV_DiagListItem5Union_1 lists all ten
 		/// of them as dependency sources, so renaming or removing any of them means updating that
 		/// dependency list too.
 		/// </summary>
-		public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI;
-		public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local;
-		public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local_MI;
-		public EDDEnumerated32DataObject Check_DiagListItem5Union_Local;
-		public EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI;
-		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local;
-		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
-		public EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local;
-		public EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local_MI;
+		public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem5Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem5Union_Local_Attrs));
+		public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem5Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject Check_DiagListItem5Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem5Union_Local_Attrs));
+		public EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem5Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem5Union_Local_Attrs));
+		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem5Union_Local_MI_Attrs));
+		public EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(NotCategorized_DiagListItem5Union_Local_Attrs));
+		public EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(NotCategorized_DiagListItem5Union_Local_MI_Attrs));
 		/// <summary>
 		/// Several event-class parameters and the alarm delay name "STD_LockingState_1" as a
 		/// dependency source by string, so this field name must stay in step with those string
@@ -67,9 +67,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SPV_EventClassZPCorrection_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
-					new DatasetAffinityAttribute(((uint)(3)), _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute((3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_274", "f51e5c4a-6f44-3319-3b11-e41be1d9d8d6", "Assign behavior of diagnostic no. 274", "no description available"),
-					new UserLevelAttribute(((uint)(1)), ((uint)(2)))};
+					new UserLevelAttribute((1), (2))};
 		}
 		
 		/// <summary>
@@ -87,9 +87,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SPV_EventClassElecTempLow_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
-					new DatasetAffinityAttribute(((uint)(3)), _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute((3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_833", "f83b4782-3477-3c1b-d31e-f9e2c0c2f7a6", "Assign behavior of diagnostic no. 833", "no description available"),
-					new UserLevelAttribute(((uint)(1)), ((uint)(2)))};
+					new UserLevelAttribute((1), (2))};
 		}
 		
 		/// <summary>
@@ -109,12 +109,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstantStringDefaultAttribute("              "),
 					new ConstantStringValidationRegexAttribute("^.{0,14}$"),
 					new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-					new EDDStringSizeAttribute(((uint)(14))),
+					new EDDStringSizeAttribute((14)),
 					new RefreshParametersAttribute(new string[] {
 								"SPV_DiagItem5EventCategory_1",
 								"SPV_DiagListItem5Union_1"}),
 					new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "b3efbeee-0b01-e9cd-c781-4f70632e4e87", "Timestamp", "no description available"),
-					new UserLevelValidityAttribute(((uint)(1)))};
+					new UserLevelValidityAttribute((1))};
 		}
 		
 		/// <summary>
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_4", "0213ebb1-1afc-f3d2-81e2-cacad2dbd326", "Event category 4", "no description available"),
-					new UserLevelValidityAttribute(((uint)(1)))};
+					new UserLevelValidityAttribute((1))};
 		}
 		
 		/// <summary>
@@ -147,11 +147,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new DeviceReadableWritableAttribute(true, false),
 					new CommunicationConfigHARTAttribute((short)807),
 					new ConstantHelpLinkAttribute("SPV_PreviousSysConditionUnion_1_1.html"),
-					new ConstantU32DefaultAttribute(((uint)(0))),
+					new ConstantU32DefaultAttribute((0)),
 					new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "PreviousDiagnostics", "255f546f-4549-402e-3800-cbe1eceda806", "Previous diagnostics", "no description available"),
-					new UserLevelValidityAttribute(((uint)(1)))};
+					new UserLevelValidityAttribute((1))};
 		}
 		
 		/// <summary>
@@ -172,9 +172,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 					new DependencyAttribute(typeof(SPV_AlarmDelay_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
-					new DatasetAffinityAttribute(((uint)(3)), _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute((3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "AlarmDelayX", "c3d985a0-8c63-762b-6781-5170486d7f64", "Alarm delay", "Alarmverzögerung"),
-					new UserLevelAttribute(((uint)(1)), ((uint)(2)))};
+					new UserLevelAttribute((1), (2))};
 		}
 		
 		/// <summary>
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new DeviceReadableWritableAttribute(true, false),
 					new CommunicationConfigHARTAttribute((short)812),
 					new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
-					new ConstantU32DefaultAttribute(((uint)(0))),
+					new ConstantU32DefaultAttribute((0)),
 					new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SPV_DiagListItem5Union_1_DiagnosisDep), new string[] {
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 								"NotCategorized_DiagListItem5Union_Local",
 								"NotCategorized_DiagListItem5Union_Local_MI"}),
 					new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "c1ead40a-0213-c0a8-ccfc-a9cd982e516c", "Diagnostics 5", "no description available"),
-					new UserLevelValidityAttribute(((uint)(1)))};
+					new UserLevelValidityAttribute((1))};
 		}
 		
 		/// <summary>
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 					new DependencyAttribute(typeof(SPV_ClampingVoltagePointerMax_1_GlobalDep)),
 					new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "16434bf5-ca06-c5b2-d8d9-bde1dfcddc07", "Maximum value", "Schleppzeiger der Klemmenspannung"),
-					new UserLevelAttribute(((uint)(1)), ((uint)(5)))};
+					new UserLevelAttribute((1), (5))};
 		}
 		
 		/// <summary>
@@ -244,9 +244,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstantStringDefaultAttribute("              "),
 					new ConstantStringValidationRegexAttribute("^.{0,14}$"),
 					new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-					new EDDStringSizeAttribute(((uint)(14))),
+					new EDDStringSizeAttribute((14)),
 					new ConstantLabelAttribute("DeviceModelResources", "OperatingTimeFromRestart", "215e3813-6b64-4c28-345f-314650c1c010", "Operating time from restart", "Betriebsstundenzähler seit dem letzten Aufstarten"),
-					new UserLevelValidityAttribute(((uint)(1)))};
+					new UserLevelValidityAttribute((1))};
 		}
 		
 		/// <summary>
@@ -264,9 +264,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SPV_EventClassElecTempHigh_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
-					new DatasetAffinityAttribute(((uint)(3)), _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute((3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_832", "f51e5c4a-5a60-550d-1d0a-e826b5d9d0d0", "Assign behavior of diagnostic no. 832", "no description available"),
-					new UserLevelAttribute(((uint)(1)), ((uint)(2)))};
+					new UserLevelAttribute((1), (2))};
 		}
 		
 		/// <summary>
@@ -284,12 +284,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstantStringDefaultAttribute("              "),
 					new ConstantStringValidationRegexAttribute("^.{0,14}$"),
 					new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-					new EDDStringSizeAttribute(((uint)(14))),
+					new EDDStringSizeAttribute((14)),
 					new RefreshParametersAttribute(new string[] {
 								"SPV_DiagItem2EventCategory_1",
 								"SPV_DiagListItem2Union_1"}),
 					new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "b3efbbee-0b01-e9cd-c781-4f70632e4e87", "Timestamp", "no description available"),
-					new UserLevelValidityAttribute(((uint)(1)))};
+					new UserLevelValidityAttribute((1))};
 		}
 		
 		/// <summary>
@@ -307,9 +307,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SPV_EventClassTerminalVoltageLow_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
-					new DatasetAffinityAttribute(((uint)(3)), _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute((3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_801", "48856253-4075-2efe-293e-2c3b373354fa", "Assign behavior of diagnostic no. 801", "no description available"),
-					new UserLevelAttribute(((uint)(1)), ((uint)(2)))};
+					new UserLevelAttribute((1), (2))};
 		}
 		
 		/// <summary>
@@ -327,9 +327,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SPV_EventClassFrequencyLimit_1_GlobalDep), new string[] {
 								"STD_LockingState_1"}),
-					new DatasetAffinityAttribute(((uint)(3)), _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute((3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_046", "0a513c42-3854-641d-4945-1fec1bfce8db", "Assign behavior of diagnostic no. 046", "no description available"),
-					new UserLevelAttribute(((uint)(1)), ((uint)(2)))};
+					new UserLevelAttribute((1), (2))};
 		}
 	}
 	#endregion

@@ -17,21 +17,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// Local category fields named in the dependency of SPV_DiagListItem1Union_1_Attrs; each
         /// name there must match a field here exactly, since the reference is by string.
         /// </summary>
-        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local_MI;
+        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem1Union_Local_Attrs));
+        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem1Union_Local_MI_Attrs));
+        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem1Union_Local_Attrs));
+        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem1Union_Local_MI_Attrs));
+        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem1Union_Local_Attrs));
+        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem1Union_Local_MI_Attrs));
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem1Union_Local_Attrs));
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem1Union_Local_MI_Attrs));
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(NotCategorized_DiagListItem1Union_Local_Attrs));
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(NotCategorized_DiagListItem1Union_Local_MI_Attrs));
         /// <summary>
         /// Named as a dependency input by the range event-class parameters for pulse and frequency
         /// output, so renaming it means updating those string lists.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
+        public EDDU32DataObject PulseFrequencyState_ActInstance = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PulseFrequencyState_ActInstance_Attrs));
         /// <summary>
         /// Listed as a dependency input by most writable parameters here; the dependency string
         /// must keep matching this field name.
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
             attrCache[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // Reevaluated when STD_LockingState_1 changes; the string must match the field name.
             attrCache[5] = new DependencyAttribute(typeof(SPV_EventClassOscAmpLimit_1_GlobalDep), new string[] { "STD_LockingState_1" });
-            attrCache[6] = new DatasetAffinityAttribute(DatasetID.UpDownload, _String_UpDownloadDatasetParameter);
+            attrCache[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrCache[7] = new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_913", "f83b4782-3e7e-3af8-ed27-d8dbe1bcf4a6", "Assign behavior of diagnostic no. 913", "no description available");
             attrCache[8] = new UserLevelAttribute(1, 2);
             return attrCache;
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
             attrCache[4] = new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16));
             attrCache[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             attrCache[6] = new DependencyAttribute(typeof(SPV_EventClassRangePulseOut_1_GlobalDep), new string[] { "PulseFrequencyState_ActInstance", "STD_LockingState_1" });
-            attrCache[7] = new DatasetAffinityAttribute(DatasetID.UpDownload, _String_UpDownloadDatasetParameter);
+            attrCache[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrCache[8] = new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_443", "2c1b3f5f-2f7b-472a-203e-d81325ced5c6", "Assign behavior of diagnostic no. 443", "no description available");
             attrCache[9] = new UserLevelAttribute(1, 2);
             return attrCache;
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
             attrCache[3] = new ConstantEDDEnumeratedListAttribute(typeof(FilterOptions_ENUM8));
             attrCache[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             attrCache[5] = new DependencyAttribute(typeof(SPV_DispFilterOption_1_GlobalDep), new string[] { "STD_LockingState_1" });
-            attrCache[6] = new DatasetAffinityAttribute(DatasetID.UpDownload, _String_UpDownloadDatasetParameter);
+            attrCache[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrCache[7] = new ConstantLabelAttribute("DeviceModelResources", "FilterOptions", "c5eefbe8-ec17-f4c2-d802-4131754c5594", "Filter options", "no description available");
             attrCache[8] = new UserLevelAttribute(1, 2);
             return attrCache;
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
             attrCache[4] = new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16));
             attrCache[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             attrCache[6] = new DependencyAttribute(typeof(SPV_EventClassRangeFrequencyOut_1_GlobalDep), new string[] { "PulseFrequencyState_ActInstance", "STD_LockingState_1" });
-            attrCache[7] = new DatasetAffinityAttribute(DatasetID.UpDownload, _String_UpDownloadDatasetParameter);
+            attrCache[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrCache[8] = new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_442", "5d55535f-5a38-2d16-104e-174b3947000a", "Assign behavior of diagnostic no. 442", "no description available");
             attrCache[9] = new UserLevelAttribute(1, 2);
             return attrCache;

@@ -24,11 +24,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     /// dependency and refresh attributes refer to them by these exact strings, so renaming a field
     /// breaks those links without a compile error.
     /// </summary>
-    public EDDFloatDataObject SU_UserVolumeOffset_1;
-    public EDDFloatDataObject SU_UserVolumeFactor_1;
-    public EDDEnumerated16DataObject TIC_TotUnit_1;
-    public EDDEnumerated16DataObject TIC_Channel_2;
-    public EDDEnumerated16DataObject TIC_TotUnit_2;
+    public EDDFloatDataObject SU_UserVolumeOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeOffset_1_Attrs));
+    public EDDFloatDataObject SU_UserVolumeFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFactor_1_Attrs));
+    public EDDEnumerated16DataObject TIC_TotUnit_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_TotUnit_1_Attrs));
+    public EDDEnumerated16DataObject TIC_Channel_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_Channel_2_Attrs));
+    public EDDEnumerated16DataObject TIC_TotUnit_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_TotUnit_2_Attrs));
 
     #endregion
 

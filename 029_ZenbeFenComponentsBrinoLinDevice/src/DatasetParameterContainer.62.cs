@@ -17,9 +17,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         
         
         
-        public EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Channel_3;
+        public EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Channel_3 = new EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_Channel_3_Attrs));
         
-        public EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_TotUnit_3;
+        public EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_TotUnit_3 = new EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_TotUnit_3_Attrs));
 
         /// <summary>
         /// The four alarm limits share one layout and differ only in HART command, default sign,

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
       return new  DataObjectDecoratorAttributeBase[]
       { 
         new NoConstraintsAttribute(), 
-        new ConstantU16DefaultAttribute(0x01E8u)
+        new ConstantU16DefaultAttribute(0x01E8)
       };
     }
     
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         return new  DataObjectDecoratorAttributeBase[]
         { 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x00FAu, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x00FA, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantRangeAttribute((ushort)0, (ushort)65535), 
           new ConstraintAttribute(typeof(U16MinMaxRule)), 
@@ -60,14 +60,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         return new  DataObjectDecoratorAttributeBase[]
         { 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x0166u, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x0166, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantFloatDefaultAttribute(7.2432297468185425E-06f), 
           new ConstantRangeAttribute(0.0f, 3.4E+38f), 
           new ConstantEDDEditDisplayFormatAttribute("6.15f"), 
           new ConstraintAttribute(typeof(FloatMinMaxRule),1E-05f), 
           new DependencyAttribute(typeof(CFM_TSOutputGain_1_GlobalDep), "$.Parameters.STD_LockingState_1"), 
-          new DynamicLabelAttribute("DeviceModelResources", "TSOutputGainX_Array", "ced0ccf1-05f8-c552-c3e6-a6b2677f8aa4", "Testsignal output gain {0}", "Correction factor of output segment (filter after DAC)", new Placeholder(7u)), 
+          new DynamicLabelAttribute("DeviceModelResources", "TSOutputGainX_Array", "ced0ccf1-05f8-c552-c3e6-a6b2677f8aa4", "Testsignal output gain {0}", "Correction factor of output segment (filter after DAC)", (Placeholder)7), 
           new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)
         };
       }
@@ -85,12 +85,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         return new  DataObjectDecoratorAttributeBase[]
         { 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x012Du, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x012D, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantRangeAttribute(0x00000000u, 0xFFFFFFFFu), 
           new ConstraintAttribute(typeof(U32MinMaxRule)), 
           new DependencyAttribute(typeof(CFM_TestSimTestSigComp_1_GlobalDep), "$.Parameters.STD_LockingState_1"), 
-          new DynamicLabelAttribute("DeviceModelResources", "TestSimTestSignalComponentsX_Array", "744c6b5e-7a61-2a1b-1d77-0b351e1c2c4a", "TestSim testsignal components {0}", "no description available", new Placeholder(7u)), 
+          new DynamicLabelAttribute("DeviceModelResources", "TestSimTestSignalComponentsX_Array", "744c6b5e-7a61-2a1b-1d77-0b351e1c2c4a", "TestSim testsignal components {0}", "no description available", (Placeholder)7), 
           new UserLevelAttribute(5, _String_Parameters_LocalUserLevel)
         };
       }
@@ -109,10 +109,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         { 
           new DeviceReadableWritableAttribute(true, false), 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x0151u, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x0151, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstraintAttribute(typeof(U8MinMaxRule)), 
-          new DynamicLabelAttribute("DeviceModelResources", "AOXPortStatus_Array", "8bfde610-1819-c552-c3d3-8fb743748aa7", "AO {0} port status", "no description available", new Placeholder(7u)), 
+          new DynamicLabelAttribute("DeviceModelResources", "AOXPortStatus_Array", "8bfde610-1819-c552-c3d3-8fb743748aa7", "AO {0} port status", "no description available", (Placeholder)7), 
           new UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel)
         };
       }
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         { 
           new DeviceReadableWritableAttribute(true, false), 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x0118u, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x0118, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantFloatDefaultAttribute(1.0f), 
           new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
@@ -153,13 +153,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
       {
         return new  DataObjectDecoratorAttributeBase[]
         { 
-          new CommunicationConfigHARTAttribute(0x00A1u, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x00A1, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantRangeAttribute(0.0f, 3.4E+38f), 
           new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
           new ConstraintAttribute(typeof(FloatMinMaxRule),1E-05f), 
           new DependencyAttribute(typeof(CFM_A_1_GlobalDep), "$.Parameters.STD_LockingState_1"), 
-          new DynamicLabelAttribute("DeviceModelResources", "AX_Array", "44569699-8eab-07df-f120-def5d3f4e617", "A{0}", "Viscosity calibration factors.", new Placeholder(7u)), 
+          new DynamicLabelAttribute("DeviceModelResources", "AX_Array", "44569699-8eab-07df-f120-def5d3f4e617", "A{0}", "Viscosity calibration factors.", (Placeholder)7), 
           new UserLevelAttribute(3, 4, _String_Parameters_LocalUserLevel)
         };
       }
@@ -177,14 +177,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         return new  DataObjectDecoratorAttributeBase[]
         { 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x00A7u, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x00A7, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantFloatDefaultAttribute(21.533864974975586f), 
           new ConstantRangeAttribute(0.0f, 3.4E+38f), 
           new ConstantEDDEditDisplayFormatAttribute("6.5f"), 
           new ConstraintAttribute(typeof(FloatMinMaxRule),1E-05f), 
           new DependencyAttribute(typeof(CFM_ADCVFactor_1_GlobalDep), "$.Parameters.STD_LockingState_1"), 
-          new DynamicLabelAttribute("DeviceModelResources", "ADC_VX_Factor_Array", "abfd030c-eba4-d893-97dc-3e313e4b3281", "ADC V{0} factor", "Calibration factor for measurement of voltages.", new Placeholder(7u)), 
+          new DynamicLabelAttribute("DeviceModelResources", "ADC_VX_Factor_Array", "abfd030c-eba4-d893-97dc-3e313e4b3281", "ADC V{0} factor", "Calibration factor for measurement of voltages.", (Placeholder)7), 
           new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)
         };
       }
@@ -202,14 +202,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         return new  DataObjectDecoratorAttributeBase[]
         { 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x00D2u, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x00D2, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantFloatDefaultAttribute(4.4316771438205242E-06f), 
           new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f), 
           new ConstantEDDEditDisplayFormatAttribute("6.15f"), 
           new ConstraintAttribute(typeof(FloatMinMaxRule),1E-05f), 
           new DependencyAttribute(typeof(CFM_kIbp_1_GlobalDep), "$.Parameters.STD_LockingState_1"), 
-          new DynamicLabelAttribute("DeviceModelResources", "kIbpX_Array", "44806d89-9d8a-6621-6492-6a59050605ef", "kIbp{0}", "Polynomial coefficients for compensating of the input band pass filter.", new Placeholder(7u)), 
+          new DynamicLabelAttribute("DeviceModelResources", "kIbpX_Array", "44806d89-9d8a-6621-6492-6a59050605ef", "kIbp{0}", "Polynomial coefficients for compensating of the input band pass filter.", (Placeholder)7), 
           new UserLevelAttribute(4, _String_Parameters_LocalUserLevel)
         };
       }
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         return new  DataObjectDecoratorAttributeBase[]
         { 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x013Fu, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x013F, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantRangeAttribute(0x00000000u, 0xFFFFFFFFu), 
           new ConstraintAttribute(typeof(U32MinMaxRule)), 
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         return new  DataObjectDecoratorAttributeBase[]
         { 
           new NotPrintableAttribute(), 
-          new CommunicationConfigHARTAttribute(0x0164u, new Placeholder(1u)), 
+          new CommunicationConfigHARTAttribute(0x0164, (Placeholder)1), 
           new ConstantHelpLinkAttribute(""), 
           new ConstantRangeAttribute(0x00000000u, 0xFFFFFFFFu), 
           new ConstraintAttribute(typeof(U32MinMaxRule)), 

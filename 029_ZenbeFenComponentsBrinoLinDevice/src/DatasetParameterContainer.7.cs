@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// Public fields whose names are given as strings in DependencyAttribute below. Renaming a
         /// field without updating those strings breaks the dependency wiring.
         /// </summary>
-        public EDDEnumerated16DataObject CFM_EmergencyModeValidity_1;
+        public EDDEnumerated16DataObject CFM_EmergencyModeValidity_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_EmergencyModeValidity_1_Attrs));
         
         /// <summary>
         /// Referenced by name as the dependency input of most parameters in this container.

@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					}
 				),
 				new DatasetAffinityAttribute(
-					DatasetType.Parameters | DatasetType.Configuration,
+					3,
 					_String_UpDownloadDatasetParameter
 				),
 				new ConstantLabelAttribute(
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 					}
 				),
 				new DatasetAffinityAttribute(
-					DatasetType.Parameters,
+					1,
 					_String_UpDownloadDatasetParameter
 				),
 				new ConstantLabelAttribute(

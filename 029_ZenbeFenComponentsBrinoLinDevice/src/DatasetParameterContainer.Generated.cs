@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 		/// <summary>
 		/// Adjustment mode is named in the adjustment control's dependencies.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_DensityAdjustMode_1;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_DensityAdjustMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CFM_DensityAdjustMode_1_Attrs));
 
 		/// <summary>
 		/// Adjustment state is both a dependency and a refreshed parameter of the adjustment

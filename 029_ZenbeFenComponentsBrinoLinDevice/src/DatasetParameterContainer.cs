@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         /// it means updating those strings too, since the names are only checked when matched at
         /// run time.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1; // Diagnostics 1 // Timestamp
+        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem1Timestamp_1_Attrs)); // Diagnostics 1 // Timestamp
          // Remedy information
         /// <summary>
         /// The event category field is one of the dependency inputs for the Item1 union sets, which

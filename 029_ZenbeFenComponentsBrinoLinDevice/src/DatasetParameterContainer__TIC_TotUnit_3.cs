@@ -48,85 +48,85 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				new DynamicEDDEnumeratedListAttribute(typeof(TotalizerUnits_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_TotUnit_3_GlobalDep), new String[]{
-					TIC_Channel_3,
-					LocalUserLevel,
-					STD_LockingState_1,
-					SU_UserMassText_1,
-					SU_UserVolumeText_1}),
+					"TIC_Channel_3",
+					"LocalUserLevel",
+					"STD_LockingState_1",
+					"SU_UserMassText_1",
+					"SU_UserVolumeText_1"}),
 				new RefreshParametersAttribute(
-					TIC_LimitHysteresis_1,
-					TIC_LimitHysteresis_2,
-					TIC_LimitHysteresis_3,
-					TIC_Value_1,
-					TIC_Value_2,
-					TIC_Value_3,
-					DISP_Value03_100Percent_1,
-					TIC_HiLimit_1,
-					TIC_HiLimit_2,
-					TIC_HiLimit_3,
-					DISP_Value01_100Percent_1,
-					HO_QvValue_1,
-					PFS_StateSwitchOnValue_1,
-					HO_SvValue_1,
-					DISP_Value03_0Percent_1,
-					DISP_Value01_0Percent_1,
-					TIC_HiHiLimit_1,
-					TIC_HiHiLimit_2,
-					TIC_HiHiLimit_3,
-					TIC_PresetQuantity_1,
-					TIC_PresetQuantity_2,
-					TIC_PresetQuantity_3,
-					HO_TvValue_1,
-					PFS_StateSwitchOffValue_1,
-					TIC_LoLoLimit_1,
-					TIC_LoLoLimit_2,
-					TIC_LoLoLimit_3,
-					TIC_LoLimit_1,
-					TIC_LoLimit_2,
-					TIC_LoLimit_3),
+					"TIC_LimitHysteresis_1",
+					"TIC_LimitHysteresis_2",
+					"TIC_LimitHysteresis_3",
+					"TIC_Value_1",
+					"TIC_Value_2",
+					"TIC_Value_3",
+					"DISP_Value03_100Percent_1",
+					"TIC_HiLimit_1",
+					"TIC_HiLimit_2",
+					"TIC_HiLimit_3",
+					"DISP_Value01_100Percent_1",
+					"HO_QvValue_1",
+					"PFS_StateSwitchOnValue_1",
+					"HO_SvValue_1",
+					"DISP_Value03_0Percent_1",
+					"DISP_Value01_0Percent_1",
+					"TIC_HiHiLimit_1",
+					"TIC_HiHiLimit_2",
+					"TIC_HiHiLimit_3",
+					"TIC_PresetQuantity_1",
+					"TIC_PresetQuantity_2",
+					"TIC_PresetQuantity_3",
+					"HO_TvValue_1",
+					"PFS_StateSwitchOffValue_1",
+					"TIC_LoLoLimit_1",
+					"TIC_LoLoLimit_2",
+					"TIC_LoLoLimit_3",
+					"TIC_LoLimit_1",
+					"TIC_LoLimit_2",
+					"TIC_LoLimit_3"),
 				new DependencyAttribute(typeof(TIC_TotUnit_3_OfflineUnitDep), Placeholder.Instance,
 					new String[]{
-					TIC_TotUnit_3_Local,
-					TIC_LimitHysteresis_1,
-					TIC_LimitHysteresis_2,
-					TIC_LimitHysteresis_3,
-					TIC_Value_1,
-					TIC_Value_2,
-					TIC_Value_3,
-					DISP_Value03_100Percent_1,
-					TIC_HiLimit_1,
-					TIC_HiLimit_2,
-					TIC_HiLimit_3,
-					HO_QvValue_1,
-					PFS_StateSwitchOnValue_1,
-					DISP_Value01_0Percent_1,
-					TIC_HiHiLimit_1,
-					TIC_HiHiLimit_2,
-					TIC_HiHiLimit_3,
-					HO_TvValue_1,
-					DISP_Value01_100Percent_1,
-					TIC_PresetQuantity_1,
-					TIC_PresetQuantity_2,
-					TIC_PresetQuantity_3,
-					HO_SvValue_1,
-					DISP_Value03_0Percent_1,
-					TIC_LoLoLimit_1,
-					TIC_LoLoLimit_2,
-					TIC_LoLoLimit_3,
-					PFS_StateSwitchOffValue_1,
-					TIC_LoLimit_1,
-					TIC_LoLimit_2,
-					TIC_LoLimit_3,
-					SU_UserMassFactor_1,
-					SU_UserMassOffset_1,
-					SU_UserVolumeFactor_1,
-					SU_UserVolumeOffset_1,
-					DISP_InputSelector03_1,
-					HO_QVSelector_1,
-					PFS_LimitCheckSelector_1,
-					DISP_InputSelector01_1,
-					HO_TVSelector_1,
-					HO_SVSelector_1}),
+					"TIC_TotUnit_3_Local",
+					"TIC_LimitHysteresis_1",
+					"TIC_LimitHysteresis_2",
+					"TIC_LimitHysteresis_3",
+					"TIC_Value_1",
+					"TIC_Value_2",
+					"TIC_Value_3",
+					"DISP_Value03_100Percent_1",
+					"TIC_HiLimit_1",
+					"TIC_HiLimit_2",
+					"TIC_HiLimit_3",
+					"HO_QvValue_1",
+					"PFS_StateSwitchOnValue_1",
+					"DISP_Value01_0Percent_1",
+					"TIC_HiHiLimit_1",
+					"TIC_HiHiLimit_2",
+					"TIC_HiHiLimit_3",
+					"HO_TvValue_1",
+					"DISP_Value01_100Percent_1",
+					"TIC_PresetQuantity_1",
+					"TIC_PresetQuantity_2",
+					"TIC_PresetQuantity_3",
+					"HO_SvValue_1",
+					"DISP_Value03_0Percent_1",
+					"TIC_LoLoLimit_1",
+					"TIC_LoLoLimit_2",
+					"TIC_LoLoLimit_3",
+					"PFS_StateSwitchOffValue_1",
+					"TIC_LoLimit_1",
+					"TIC_LoLimit_2",
+					"TIC_LoLimit_3",
+					"SU_UserMassFactor_1",
+					"SU_UserMassOffset_1",
+					"SU_UserVolumeFactor_1",
+					"SU_UserVolumeOffset_1",
+					"DISP_InputSelector03_1",
+					"HO_QVSelector_1",
+					"PFS_LimitCheckSelector_1",
+					"DISP_InputSelector01_1",
+					"HO_TVSelector_1",
+					"HO_SVSelector_1"}),
 
 /* Persistency */
 
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* User level relevance */
 
-				new UserLevelAttribute(ReadOnlyLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ReadWriteLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
+				new UserLevelAttribute(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
 			};
 		}
 
@@ -205,8 +205,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_SumMode_3_GlobalDep), new String[]{
-					TIC_Channel_3,
-					STD_LockingState_1}),
+					"TIC_Channel_3",
+					"STD_LockingState_1"}),
 
 /* Persistency */
 
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* User level relevance */
 
-				new UserLevelAttribute(ReadOnlyLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ReadWriteLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
+				new UserLevelAttribute(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
 			};
 		}
 
@@ -251,11 +251,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_Control_3_GlobalDep), new String[]{
-					TIC_Channel_3,
-					STD_LockingState_1}),
+					"TIC_Channel_3",
+					"STD_LockingState_1"}),
 				new RefreshParametersAttribute(
-					TIC_Control_3,
-					TIC_Value_3),
+					"TIC_Control_3",
+					"TIC_Value_3"),
 
 /* Persistency */
 
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* User level relevance */
 
-				new UserLevelAttribute(ReadOnlyLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator)
+				new UserLevelAttribute(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator)
 			};
 		}
 
@@ -303,12 +303,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "5c8b9f56-403f-5306-2e4e-070b02c80534", "unit", "UNIT"),
 				new DependencyAttribute(typeof(TIC_LoLimit_3_GlobalDep), new String[]{
-					STD_LockingState_1,
-					SU_UserMassFactor_1,
-					SU_UserMassOffset_1,
-					SU_UserVolumeFactor_1,
-					SU_UserVolumeOffset_1,
-					TIC_TotUnit_3}),
+					"STD_LockingState_1",
+					"SU_UserMassFactor_1",
+					"SU_UserMassOffset_1",
+					"SU_UserVolumeFactor_1",
+					"SU_UserVolumeOffset_1",
+					"TIC_TotUnit_3"}),
 
 /* Persistency */
 
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* User level relevance */
 
-				new UserLevelAttribute(ReadOnlyLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ReadWriteLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
+				new UserLevelAttribute(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
 			};
 		}
 
@@ -354,10 +354,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(DeleteData_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HB_TrendClear_1_GlobalDep), new String[]{
-					STD_LockingState_1,
-					STD_SWOptionActiveOverview_1}),
+					"STD_LockingState_1",
+					"STD_SWOptionActiveOverview_1"}),
 				new RefreshParametersAttribute(
-					HB_TrendClear_1),
+					"HB_TrendClear_1"),
 
 /* Persistency */
 
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* User level relevance */
 
-				new UserLevelAttribute(ReadOnlyLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ReadWriteLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
+				new UserLevelAttribute(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
 			};
 		}
 
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* Communication extended attributes */
 
-				new DeviceReadableWritableAttribute(CanDeviceRead: true, CanDeviceWrite: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(613),
 
 /* Services */
@@ -399,7 +399,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
 				new DependencyAttribute(typeof(HB_MaxTrendEntries_1_GlobalDep), new String[]{
-					STD_SWOptionActiveOverview_1}),
+					"STD_SWOptionActiveOverview_1"}),
 
 /* Persistency */
 
@@ -425,7 +425,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* Communication extended attributes */
 
-				new DeviceReadableWritableAttribute(CanDeviceRead: true, CanDeviceWrite: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(614),
 
 /* Services */
@@ -476,9 +476,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				new DynamicEDDEnumeratedListAttribute(typeof(HistoRomInputSelector_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HB_InputSelector4_1_GlobalDep), new String[]{
-					CFM_MeasCarrTubeTemp_1,
-					STD_LockingState_1,
-					STD_SWOptionActiveOverview_1}),
+					"CFM_MeasCarrTubeTemp_1",
+					"STD_LockingState_1",
+					"STD_SWOptionActiveOverview_1"}),
 
 /* Persistency */
 
@@ -490,7 +490,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* User level relevance */
 
-				new UserLevelAttribute(ReadOnlyLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ReadWriteLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
+				new UserLevelAttribute(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
 			};
 		}
 
@@ -520,9 +520,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 				new DynamicEDDEnumeratedListAttribute(typeof(HistoRomInputSelector_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HB_InputSelector3_1_GlobalDep), new String[]{
-					CFM_MeasCarrTubeTemp_1,
-					STD_LockingState_1,
-					STD_SWOptionActiveOverview_1}),
+					"CFM_MeasCarrTubeTemp_1",
+					"STD_LockingState_1",
+					"STD_SWOptionActiveOverview_1"}),
 
 /* Persistency */
 
@@ -534,7 +534,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
 /* User level relevance */
 
-				new UserLevelAttribute(ReadOnlyLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ReadWriteLevel: ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
+				new UserLevelAttribute(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Operator, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B.UserLevels.Admin)
 			};
 		}
 	}

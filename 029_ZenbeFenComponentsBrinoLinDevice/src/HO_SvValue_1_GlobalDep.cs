@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 
       calcInfo.CheckArgument(unitSelectorParameter);
 			ushort UI_Value = unitSelectorParameter.Value;
-			ServiceParameterBase currentItem;
+			EnumListItem currentItem;
 			// A selector code that matches no case leaves the existing Unit unchanged.
 			switch (UI_Value)
 			{

@@ -14,10 +14,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     {
         /// <summary>
         /// Readonly, so the container instance stays fixed for the dataset's lifetime; created with
-        /// CommonContainerAttrs.NoAttribute.
+        /// CommonContainerAttrProviders.NoAttribute.
         /// </summary>
         public readonly DatasetParameterContainer Parameters =
-            new DatasetParameterContainer(CommonContainerAttrs.NoAttribute);
+            new DatasetParameterContainer(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
     }
 
 

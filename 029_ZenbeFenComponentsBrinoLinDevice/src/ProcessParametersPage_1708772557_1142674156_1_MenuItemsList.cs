@@ -791,8 +791,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
             menuListItems = new MenuListItem[]
             {
                 new ParameterMenuListItem("SIL_WrongSafetyCode_1"), // Enter codeEnter code
-                new ColumnbreakMenuListItem(MenuListItemAttribute.None),
-                new ImageMenuListItem(MenuListItemAttribute.None,
+                new ColumnbreakMenuListItem((int)MenuListItemAttribute.None),
+                new ImageMenuListItem((int)MenuListItemAttribute.None,
                     MenuListItemAttribute.Inline,
                     new DataObjectReferenceValue("SILReenterCode_1871350629_1522234352_1_Image"))
             };

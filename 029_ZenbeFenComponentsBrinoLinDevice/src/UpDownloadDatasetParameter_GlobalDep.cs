@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
       public override void DoCalculate(CalcInfo calcInfo)
       {
          EDDEnumerated16DataObject dObj = this.DataObject as EDDEnumerated16DataObject;
-         IDataObjectBase argument;
+         IAttribute argument;
 
          argument = _arguments[0];
 

@@ -1,3 +1,4 @@
+extern alias Model029;
 using System;
 using System.Collections;
 using System.IO;
@@ -15,6 +16,7 @@ using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
+using Flow8x2B = Model029::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -92,6 +94,23 @@ namespace FieldDevices.Tests.DeviceModels
             {
                 ReadConfigfile.DoSchemaValidation = false;
             }
+        }
+
+        [Fact]
+        public void ModuleBuilderTakesTheFlowModelItsTotalizerUnitDefaultAndOfflineMenu()
+        {
+            const string flowType = "HA_11_54_0401_8x2B";
+            BrinolinResourceManager.RegisterDeviceType(flowType, "1");
+            IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
+            builder.SetAssembly(typeof(Flow8x2B.Dataset).Assembly, null);
+            Assert.NotNull(builder.GetModule());
+
+            Flow8x2B.Dataset dataset = new Flow8x2B.Dataset();
+            ((IModuleDataset)dataset).Initialize(flowType);
+            Flow8x2B.OfflineDeviceModelDataset model = (Flow8x2B.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+            model.Decorate(flowType + "-Dataset");
+            Assert.Equal(0x0440, (int)model.Parameters.TIC_TotUnit_3.Value);
+            Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
         }
     }
 }

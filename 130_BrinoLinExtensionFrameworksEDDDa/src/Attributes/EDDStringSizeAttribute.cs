@@ -113,5 +113,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         }
 
         #endregion
+
+        /// <summary>
+        /// A size given as an unsigned number, as some generated models cast it.
+        /// </summary>
+        public EDDStringSizeAttribute(uint size)
+            : this((int)size)
+        {
+        }
     }
 }

@@ -33,5 +33,6 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         public const int ExpertPlus = UserLevelAttributeUserLevelNames.Service;
         public const int ServiceLocked = UserLevelAttributeUserLevelNames.Service;
         public const int Factory = UserLevelAttributeUserLevelNames.Service;
+        public const int Standard = UserLevelAttributeUserLevelNames.Operation;
     }
 }

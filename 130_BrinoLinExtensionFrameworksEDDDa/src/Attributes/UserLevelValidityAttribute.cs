@@ -58,6 +58,27 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             // I32DataObject to read it.
             dataObject.GetAttributeDataObject("UserLevelValidity").InitialVariantValue = new I32Value(_validityuserlevel);
         }
+
+        /// <summary>
+        /// A user level given by one of the generated models' level enums (EnumUserLevel, EnumMenuUserLevel): its number.
+        /// </summary>
+        public UserLevelValidityAttribute(System.Enum userlevel, string compareToIntParameter)
+            : this(System.Convert.ToInt32(userlevel), compareToIntParameter)
+        {
+        }
+
+        /// <summary>
+        /// A user level given as an unsigned number, as some generated models cast it.
+        /// </summary>
+        public UserLevelValidityAttribute(ulong userlevel)
+            : this((int)userlevel)
+        {
+        }
+
+        public UserLevelValidityAttribute(ulong userlevel, string compareToIntParameter)
+            : this((int)userlevel, compareToIntParameter)
+        {
+        }
     }
 
     /// <summary>

@@ -1,0 +1,29 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the HARTInput menu, instance 1: the parameters HI_*_1.
+    /// </summary>
+    internal class HARTInput_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("HI_CaptureMode_1"),
+                new ParameterMenuListItem("HI_DeviceVariableInputStatus_1"),
+                new ParameterMenuListItem("HI_DeviceVariableInput_1"),
+                new ParameterMenuListItem("HI_FailsafeMode_1"),
+                new ParameterMenuListItem("HI_FailsafeValue_1"),
+                new ParameterMenuListItem("HI_ShedTime_1"),
+                new ParameterMenuListItem("HI_SourceCommandNumber_1"),
+                new ParameterMenuListItem("HI_SourceSlaveDeviceID_1"),
+                new ParameterMenuListItem("HI_SourceSlaveDeviceType_1"),
+                new ParameterMenuListItem("HI_SourceSlaveManufacturerID_1"),
+                new ParameterMenuListItem("HI_SourceSlotNumber_1")
+            };
+        }
+    }
+}

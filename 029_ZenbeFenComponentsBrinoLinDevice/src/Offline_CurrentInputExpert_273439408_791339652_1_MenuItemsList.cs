@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the offline menu CurrentInputExpert (instance 1): the menus whose names give it as their parent and the parameters of its online twin.
+    /// </summary>
+    internal class Offline_CurrentInputExpert_273439408_791339652_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_CurrentInputPage_555227095_273439408_1")
+            };
+        }
+    }
+}

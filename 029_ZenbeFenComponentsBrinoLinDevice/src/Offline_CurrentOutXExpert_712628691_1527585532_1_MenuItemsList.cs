@@ -1,0 +1,20 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the offline menu CurrentOutXExpert (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Offline_CurrentOutXExpert_712628691_1527585532_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1"),
+                new MenuMenuListItem("Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the offline menu CurrentOutput2_Page2 (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Offline_CurrentOutput2_Page2_519084924_1443181729_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the offline menu CurrentOutputSelection (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Offline_CurrentOutputSelection_1722825862_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_CurrentOutputXSelection_399067624_1722825862_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the offline menu EventHandlingPage (instance 1): the menus whose names give it as their parent and the parameters of its online twin.
+    /// </summary>
+    internal class Offline_EventHandlingPage_234410917_414131171_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("SPV_AlarmDelay_1")
+            };
+        }
+    }
+}

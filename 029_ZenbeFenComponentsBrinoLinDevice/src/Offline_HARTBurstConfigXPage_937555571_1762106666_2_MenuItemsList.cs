@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the offline menu HARTBurstConfigXPage (instance 2): the menus whose names give it as their parent and the parameters of its online twin.
+    /// </summary>
+    internal class Offline_HARTBurstConfigXPage_937555571_1762106666_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_Record_BurstMessage_422542104_937555571_2")
+            };
+        }
+    }
+}

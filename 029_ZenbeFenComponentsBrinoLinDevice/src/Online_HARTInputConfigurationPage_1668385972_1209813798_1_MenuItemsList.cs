@@ -1,0 +1,27 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the online menu HARTInputConfigurationPage (instance 1): the menus whose names give it as their parent and the parameters of its offline twin.
+    /// </summary>
+    internal class Online_HARTInputConfigurationPage_1668385972_1209813798_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("HI_CaptureMode_1"),
+                new ParameterMenuListItem("HI_SourceSlaveDeviceID_1"),
+                new ParameterMenuListItem("HI_SourceSlaveDeviceType_1"),
+                new ParameterMenuListItem("HI_SourceSlaveManufacturerID_1"),
+                new ParameterMenuListItem("HI_SourceCommandNumber_1"),
+                new ParameterMenuListItem("HI_SourceSlotNumber_1"),
+                new ParameterMenuListItem("HI_ShedTime_1"),
+                new ParameterMenuListItem("HI_FailsafeMode_1"),
+                new ParameterMenuListItem("HI_FailsafeValue_1")
+            };
+        }
+    }
+}

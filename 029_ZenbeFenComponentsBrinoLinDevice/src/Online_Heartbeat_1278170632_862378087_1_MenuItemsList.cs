@@ -1,0 +1,20 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the online menu Heartbeat (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Online_Heartbeat_1278170632_862378087_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_HeartbeatPerformVerification_1842120153_1278170632_1"),
+                new MenuMenuListItem("Online_HeartbeatVerificationResult_821744891_1278170632_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Items of the online menu SensProperties (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Online_SensProperties_1635201968_1828870972_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_CalfCompensations_2105053900_1635201968_1"),
+                new MenuMenuListItem("Online_Generic_87489591_1635201968_1")
+            };
+        }
+    }
+}

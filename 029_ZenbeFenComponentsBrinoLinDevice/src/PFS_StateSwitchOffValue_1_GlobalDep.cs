@@ -1,0 +1,21 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// Writable only while none of the write protection bits 0x0100, 0x0200, 0x0400 of STD_LockingState_1 is set; it is calculated again when PulseFrequencyState_ActInstance, SU_CorrVolumeFlow_1, SU_Density_1, PFS_LimitCheckSelector_1, SU_MassFlow_1, PFS_OperatingMode_1, SU_RefDensity_1, PFS_StateMode_1, SU_UserDensityFactor_1, SU_UserDensityOffset_1, SU_UserMassFactor_1, SU_UserMassFlowPerDayFactor_1, SU_UserMassFlowPerDayOffset_1, SU_UserMassFlowPerHourFactor_1, SU_UserMassFlowPerHourOffset_1, SU_UserMassFlowPerMinuteFactor_1, SU_UserMassFlowPerMinuteOffset_1, SU_UserMassFlowPerSecondFactor_1, SU_UserMassFlowPerSecondOffset_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeFlowPerDayFactor_1, SU_UserVolumeFlowPerDayOffset_1, SU_UserVolumeFlowPerHourFactor_1, SU_UserVolumeFlowPerHourOffset_1, SU_UserVolumeFlowPerMinuteFactor_1, SU_UserVolumeFlowPerMinuteOffset_1, SU_UserVolumeFlowPerSecondFactor_1, SU_UserVolumeFlowPerSecondOffset_1, SU_UserVolumeOffset_1, SU_Temperature_1, TIC_TotUnit_1, TIC_TotUnit_2, TIC_TotUnit_3, SU_VolumeFlow_1 changes.
+    /// </summary>
+    public class PFS_StateSwitchOffValue_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase thisObject = DataObject as DataObjectBase;
+            EDDBitEnumerated16DataObject lockingState = _arguments[8] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArguments(_arguments);
+            thisObject.IsDeviceWritable = (lockingState.Value & (0x0100 | 0x0200 | 0x0400)) == 0;
+            calcInfo.CheckAttribute(thisObject, "Handling");
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
+{
+    /// <summary>
+    /// It is calculated again when CFM_FluidSelection_1, LocalUserLevel, SIL_Prepare_1, SIL_SILState_1 changes.
+    /// </summary>
+    public class SIL_ReadBackGasType_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            calcInfo.CheckArguments(_arguments);
+        }
+    }
+}
