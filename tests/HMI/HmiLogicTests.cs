@@ -1,0 +1,83 @@
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using EO.WinForm;
+using FieldDevices.Tests.ModuleBuilder;
+using Newtonsoft.Json;
+using Xunit;
+using ZenbeFen.Frameworks.HMIGUI.GUIHoster;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.Header;
+using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
+
+namespace FieldDevices.Tests.HMI
+{
+    public class HmiLogicTests
+    {
+        private const string DeviceType = "HA_11_2C_0101_FMR20";
+        private static readonly XNamespace Fdi = "http://fdi.org/2010/client";
+
+        private static readonly IResourceManager ResourceManager = RegisterDeviceType();
+
+        // an instance of the device type of its own, beside the one the model's tests register
+        private static IResourceManager RegisterDeviceType()
+        {
+            BrinolinResourceManager.RegisterDeviceType(DeviceType, "HMI");
+            return BrinolinResourceManager.GetResourceManager(DeviceType, "HMI");
+        }
+
+        private static XElement Telegram(string scriptCall)
+        {
+            const string call = "ReceiveXmlMessage(";
+            return XElement.Parse(JsonConvert.DeserializeObject<string>(scriptCall.Substring(call.Length, scriptCall.Length - call.Length - 2)));
+        }
+
+        // The logic activated headless (as StandAloneRunner runs it) on the offline data of the HART model: it
+        // subscribes the connection state, reads the root menu's structure from the model and serves the page the
+        // menu's configuration telegram, the GUI locked while it reads and unlocked after.
+        [Fact]
+        public void ActivationServesTheRootMenuOfTheDeviceModelToThePage()
+        {
+            HmiHostTests.PlacePageBesideHostedGui();
+            var dataset = new FMR20.Dataset();
+            ((IModuleDataset)dataset).Initialize(DeviceType);
+            dataset.InitializeTree(new ModuleConfigAccess(), ResourceManager);
+            var manager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DataObjectContainer.ToplevelTreenode, DeviceType, 1);
+
+            using (var hoster = new GuiHoster())
+            {
+                hoster.CreateControl();
+                var runner = new StandAloneRunner(hoster, ResourceManager, new BrinoLin2Fdi(), new HeaderLoader(), false, ParametrizationContextEnum.Offline);
+                runner.Initialize("OfflineDeviceMenu");
+                var access = manager.CreateDataAccessServer((IDataAccessClient)runner.GetServiceClient(typeof(IDataAccessServer)));
+                var subscription = manager.CreateSubscriptionServer((IBaseSubscriptionClient)runner.GetServiceClient(typeof(IBaseSubscriptionServer)));
+                runner.SetDeviceModelServiceProvider(subscription, access);
+                hoster.UpdateXmlMessage("viewVersion:HMI20");
+                runner.StartActivating(System.IO.Path.GetTempPath(), @"Resources\OfflineParametrizationDescription.xml", @"Resources\ParametrizationDescription.xsd");
+                for (int i = 0; i < 20; i++)
+                {
+                    Application.DoEvents();
+                }
+
+                Assert.True(runner.ActivationFnished);
+                var telegrams = ((WebControl)hoster.Controls[0]).WebView.ScriptCalls.Select(Telegram).ToList();
+                Assert.Equal(new[] { "LayoutUpdate", "Configuration", "MenuUpdate", "MenuUpdate", "LayoutUpdate" }, telegrams.Select(t => (string)t.Attribute("TelegramType")));
+                Assert.Equal("true", telegrams[0].Descendants().First(e => e.Name.LocalName == "Locked").Value);
+                Assert.Equal("false", telegrams[4].Descendants().First(e => e.Name.LocalName == "Locked").Value);
+
+                var root = telegrams[1].Element(Fdi + "UidLayoutInformation").Element(Fdi + "Menu");
+                Assert.Equal("OfflineDeviceMenu", (string)root.Attribute("NodePath"));
+                Assert.Equal("Micropilot FMR20", (string)root.Element(Fdi + "Label"));
+                Assert.Equal(new[] { "Setup", "Diagnostics" }, root.Element(Fdi + "ItemList").Elements().Select(i => (string)i.Element(Fdi + "Menu").Element(Fdi + "Label")));
+            }
+        }
+    }
+}
