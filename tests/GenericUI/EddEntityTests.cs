@@ -14,6 +14,11 @@ namespace FieldDevices.Tests.GenericUI
         private sealed class Variable : EddVariableBase
         {
             public Variable() : base(new EddEntityRef("flow", EddEntityType.Variable), EddMenuItemQualifiers.None, null) { }
+            public override void Enter() { }
+            public override void Leave() { }
+            public override void BeginEdit() { }
+            public override void EndEdit() { }
+            public override void CancelEdit() { }
         }
 
         // The DTM side: hands out an observer for the label and nothing else.

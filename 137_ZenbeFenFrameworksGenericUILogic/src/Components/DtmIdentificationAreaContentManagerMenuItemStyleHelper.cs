@@ -1,7 +1,6 @@
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
 	using BrinoLin.Infrastructure.DesignByContract;
 
-	using ZenbeFen.Frameworks.GenericUI.Data.Styles;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 
 	/// <summary>

@@ -1,7 +1,5 @@
-using ZenbeFen.Frameworks.GenericUI.Configuration.PresentationProvider;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Data.EddEntities;
-using ZenbeFen.Frameworks.GenericUI.Data.Presentation;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation;

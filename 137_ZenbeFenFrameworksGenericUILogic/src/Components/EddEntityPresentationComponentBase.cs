@@ -9,12 +9,8 @@ using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Data;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Forms;
 
-using BrinoLin.Utility.Core;
 using TextImageRelation = ZenbeFen.Frameworks.GenericUI.Presentation.Controls.TextImageRelation;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Core;
 
 #endregion
 

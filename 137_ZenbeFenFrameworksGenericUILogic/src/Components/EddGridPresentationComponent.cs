@@ -5,8 +5,6 @@ using ZenbeFen.Frameworks.GenericUI.Logic;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Configuration.Presentation.Xml;
-using ZenbeFen.Frameworks.GenericUI.Configuration.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;

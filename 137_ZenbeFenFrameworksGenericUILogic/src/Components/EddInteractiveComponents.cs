@@ -7,12 +7,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 	using ZenbeFen.Frameworks.GenericUI.Core;
-	using ZenbeFen.Frameworks.GenericUI.Infrastructure;
 	using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
 	using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 	using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 	using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
-	using ZenbeFen.Frameworks.Configuration;
 	using ZenbeFen.Frameworks.GenericUI.Configuration;
 	using BrinoLin.Infrastructure.Logging;
 	using BrinoLin.Infrastructure.DesignByContract;

@@ -4,7 +4,6 @@ using System.Globalization;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;

@@ -8,7 +8,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 	using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 	using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-	using ZenbeFen.Frameworks.Configuration.Components;
 
 	/// <summary>
 	/// Represents a component that takes a <c>IEddMenu</c> and constructs a tree of

@@ -6,7 +6,6 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
 using DbC = BrinoLin.Infrastructure.DesignByContract.DbC;
-using ZenbeFen.Frameworks.GenericUI.Messages;
 using ZenbeFen.Frameworks.GenericUI.Core;
 
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls

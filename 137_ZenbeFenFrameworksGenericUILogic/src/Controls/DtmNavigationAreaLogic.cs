@@ -5,7 +5,6 @@ using System.Drawing;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
-using ZenbeFen.Frameworks.GenericUI.Configuration.Components;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;

@@ -7,7 +7,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-using ZenbeFen.Frameworks.GenericUI.Logic.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

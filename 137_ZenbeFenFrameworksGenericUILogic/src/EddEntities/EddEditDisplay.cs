@@ -8,7 +8,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
   using ZenbeFen.Frameworks.GenericUI.Core;
   using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
   using ZenbeFen.Frameworks.GenericUI.GenericInterfaces;
-  using ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Helpers;
+  using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
   using ZenbeFen.Frameworks.GenericUI.DtmBridge;
   using ZenbeFen.Frameworks.GenericUI.Data.EddEntities;
 
@@ -108,21 +108,21 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
     {
       switch (action)
       {
-        case EddEntityAction.ExecEnterCommand:
+        case EddEntityAction.Enter:
           ExecEnterCommand();
           break;
-        case EddEntityAction.ExecLeaveCommand:
+        case EddEntityAction.Leave:
           ExecLeaveCommand();
           break;
         case EddEntityAction.SucceedLeave:
           SendSignal(EddEntitySignal.LeaveSucceeded);
           break;
-        case EddEntityAction.ExecExecuteCommand:
+        case EddEntityAction.Execute:
           ExecExecuteCommand();
           break;
         // Order matters: the machine first learns the execute succeeded, then is asked to leave,
         // so a successful execute always ends in a leave request.
-        case EddEntityAction.SucceedExecute:
+        case EddEntityAction.FinishExecute:
           SendSignal(EddEntitySignal.ExecuteSucceeded);
           SendSignal(EddEntitySignal.EntityLeaveRequest);
           break;

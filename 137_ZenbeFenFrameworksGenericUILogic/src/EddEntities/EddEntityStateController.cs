@@ -4,7 +4,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
   using BrinoLin.Infrastructure.DesignByContract;
   using ZenbeFen.Frameworks.GenericUI.Core;
   using ZenbeFen.Frameworks.GenericUI.Configuration;
-  using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes.SpecialPositions;
+  using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
   using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
   using ZenbeFen.Frameworks.GenericUI.EddEntities;
   using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;

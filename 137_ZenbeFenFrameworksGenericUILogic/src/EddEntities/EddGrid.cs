@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
   using ZenbeFen.Frameworks.GenericUI.Core;
   using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
   using ZenbeFen.Frameworks.GenericUI.GenericInterfaces;
-  using ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Helpers;
+  using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
   using ZenbeFen.Frameworks.GenericUI.DtmBridge;
   using ZenbeFen.Frameworks.GenericUI.Data.EddEntities;
 

@@ -1,6 +1,4 @@
 using BrinoLin.Infrastructure.DesignByContract;
-using ZenbeFen.Frameworks.GenericUI.Core.Controls;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Controls;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;

@@ -218,11 +218,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
             // is a contract failure.
             switch (action)
             {
-                case EddEntityAction.ActivateRequest:
+                case EddEntityAction.Enter:
                     ExecEnterCommand();
                     break;
 
-                case EddEntityAction.DeactivateRequest:
+                case EddEntityAction.Leave:
                     ExecLeaveCommand();
                     break;
 

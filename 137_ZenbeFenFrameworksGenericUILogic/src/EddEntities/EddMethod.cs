@@ -210,27 +210,27 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
             // and the machine then returns PerformMethodRequest, which runs the command.
             switch (action)
             {
-                case EddEntityAction.ActivateRequest:
+                case EddEntityAction.Enter:
                     ExecEnterCommand();
                     break;
 
-                case EddEntityAction.DeactivateRequest:
+                case EddEntityAction.Leave:
                     ExecLeaveCommand();
                     break;
 
-                case EddEntityAction.ExecuteRequest:
+                case EddEntityAction.PrepareExecute:
                     // This signal is sent from inside a transition action, so the state machine
                     // receives it while a transition is still in progress.
                     SendSignal(EddEntitySignal.PerformMethodRequested);
                     break;
 
-                case EddEntityAction.PerformMethodRequest:
+                case EddEntityAction.Execute:
                     // This is the only place that starts the execute command, so it runs only when
                     // the machine has reached the perform step.
                     ExecExecuteCommand();
                     break;
 
-                case EddEntityAction.ExecuteCompleted:
+                case EddEntityAction.FinishExecute:
                     // ExecuteCompleted comes back as an action after the command's success signal,
                     // and is turned into PerformMethodCompleted to finish the cycle.
                     SendSignal(EddEntitySignal.PerformMethodCompleted);

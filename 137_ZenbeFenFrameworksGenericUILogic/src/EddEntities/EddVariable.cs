@@ -451,8 +451,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
 		{
 			switch (action)
 			{
-				case EddEntityAction.EnterDevice:          { ExecEnterCommand();                                                                   break; } // case
-				case EddEntityAction.LeaveDevice:          { ExecLeaveCommand();                                                                   break; } // case
+				case EddEntityAction.Enter:                { ExecEnterCommand();                                                                   break; } // case
+				case EddEntityAction.Leave:                { ExecLeaveCommand();                                                                   break; } // case
 				case EddEntityAction.NotifyReadError:      { SendSignal(EddEntitySignal.EditReadError);                                            break; } // case
 				// BeginEdit takes a clone of the current value as the edit copy, so edits never
 				// change the base value directly.
@@ -462,11 +462,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
 				case EddEntityAction.EndEdit:              { ModifiedValue       = VariableValueProperty.VariableValue.Clone(); PerformVariableValueChanged(); break; } // case
 				// The observer is invalidated before the write starts so that displays do not keep
 				// the value from before the write.
-				case EddEntityAction.WriteRequested:       { if (VariableValueObserver != null) { VariableValueObserver.Invalidate(); } ExecWriteCommand(ModifiedValue); break; } // case
+				case EddEntityAction.Write:                { if (VariableValueObserver != null) { VariableValueObserver.Invalidate(); } ExecWriteCommand(ModifiedValue); break; } // case
 				// Only in the Writing state is the copy refreshed from the written value; in every
 				// case editing mode is left and EditableValueChanged is sent.
 				case EddEntityAction.WriteSucceeded:       { if (EntityState == EddEntityState.Writing) { ModifiedValue = VariableValueProperty.VariableValue.Clone(); } UseModifiedValue = false; SendSignal(EddEntitySignal.EditableValueChanged); break; } // case
-				case EddEntityAction.PerformValueChanged:  { PerformVariableValueChanged();                                                        break; } // case
+				case EddEntityAction.UpdateValue:          { PerformVariableValueChanged();                                                        break; } // case
 				default:
 				{
 					// Any action not listed above is treated as a contract failure.

@@ -15,11 +15,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
     StoreOriginalValue,
     RestoreOriginalValue,
     Write,
+    WriteSucceeded,
     UpdateValue,
     EndEdit,
     PrepareExecute,
     Execute,
-    FinishExecute
+    FinishExecute,
+    NotifyReadError,
+    SucceedLeave
   }
 
   public delegate void EddEntityActionDelegate(EddEntityAction action, object[] args);
@@ -254,6 +257,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
     protected override void ExecWriteCommand(object[] args)
     {
       _ActionMethod(EddEntityAction.Write, args);
+    }
+
+    protected override void WriteSucceeded(object[] args)
+    {
+      _ActionMethod(EddEntityAction.WriteSucceeded, args);
     }
 
     protected override void UpdateValue(object[] args)

@@ -75,6 +75,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
         #endregion
 
+        #region Operations
+
+        public abstract void Write(IEddRangeInterval viewRange);
+
+        #endregion
+
         #region EddEntity
 
         protected override void OnInitialize()

@@ -64,6 +64,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
         #endregion
 
+        #region Operations
+
+        public abstract void Enter();
+
+        public abstract void Leave();
+
+        public abstract void Show();
+
+        #endregion
+
         #region EddEntity
 
         protected override void OnInitialize()

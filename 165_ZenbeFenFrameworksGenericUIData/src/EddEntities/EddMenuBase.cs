@@ -84,6 +84,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
         #endregion
 
+        #region Operations
+
+        public abstract void Enter();
+
+        public abstract void Leave();
+
+        #endregion
+
         #region EddEntity
 
         protected override void OnInitialize()

@@ -18,7 +18,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
     /// <summary>
     /// An EDD method and the state of its run. Its values are held by property objects, each fed by its observer from the DTM bridge.
     /// </summary>
-    public abstract class EddMethodBase : EddMenuableEntity, IEddMethod
+    public abstract class EddMethodBase : EddMenuableEntity, IEddMethod, IEddAccessProperty
     {
         #region Fields
 
@@ -70,6 +70,28 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
             base.Dispose(disposing);
         }
+
+        #endregion
+
+        #region IEddAccessProperty
+
+        /// <summary>
+        /// A method is accessible as the entities it stands in.
+        /// </summary>
+        public EddAccessType Access
+        {
+            get { return (ParentEntity is EddEntity) ? ((EddEntity)ParentEntity).GetAccessType() : EddAccessType.Any; }
+        }
+
+        #endregion
+
+        #region Operations
+
+        public abstract void Enter();
+
+        public abstract void Leave();
+
+        public abstract void Execute();
 
         #endregion
 

@@ -76,6 +76,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
         #endregion
 
+        #region Operations
+
+        public abstract void Enter();
+
+        public abstract void Leave();
+
+        public abstract void Refresh();
+
+        #endregion
+
         #region EddEntity
 
         protected override void OnInitialize()

@@ -120,6 +120,20 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
         #endregion
 
+        #region Operations
+
+        public abstract void Enter();
+
+        public abstract void Leave();
+
+        public abstract void BeginEdit();
+
+        public abstract void EndEdit();
+
+        public abstract void CancelEdit();
+
+        #endregion
+
         #region EddEntity
 
         protected override void OnInitialize()
@@ -251,7 +265,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
         #region IEddVariableValueProperty
 
-        public IEddVariableValue VariableValue
+        public virtual IEddVariableValue VariableValue
         {
             get { return (VariableValueProperty.VariableValue); }
             set { VariableValueProperty.VariableValue = value; }

@@ -1,4 +1,5 @@
 using System;
+using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 {
@@ -8,5 +9,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	public interface IGuiDataComponent : IDisposable
 	{
 		bool IsInitialized { get; }
+
+		IDtmBridge DtmBridge { get; }
+
+		void Initialize(IDtmBridge dtmBridge);
 	}
 }

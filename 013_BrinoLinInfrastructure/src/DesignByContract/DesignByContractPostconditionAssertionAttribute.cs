@@ -1,0 +1,12 @@
+using System;
+
+namespace BrinoLin.Infrastructure.DesignByContract
+{
+	/// <summary>
+	/// Marks a member whose postcondition the code checks through <see cref="DbC"/>.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = true)]
+	public sealed class DesignByContractPostconditionAssertionAttribute : Attribute
+	{
+	}
+}

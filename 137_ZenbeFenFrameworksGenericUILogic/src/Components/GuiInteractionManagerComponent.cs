@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+
+using ZenbeFen.Frameworks.GenericUI.Core;
+using ZenbeFen.Frameworks.GenericUI.Presentation;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
+
+namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
+{
+	/// <summary>
+	/// Delivers each message to every registered client, in the order of registration; a client
+	/// that registers or unregisters meanwhile takes part from the next message on.
+	/// </summary>
+	public abstract class GuiInteractionManagerComponent : IGuiInteractionManager, IDisposable, IDisposedProperty
+	{
+		private readonly List<IGuiInteractionClient> _Clients = new List<IGuiInteractionClient>();
+		private bool _IsDisposed;
+
+		public bool IsDisposed
+		{
+			get { return _IsDisposed; }
+		}
+
+		#region IGuiInteractionManager Members
+
+		public void RegisterClient(IGuiInteractionClient client)
+		{
+			if (!_Clients.Contains(client))
+			{
+				_Clients.Add(client);
+			}
+		}
+
+		public void UnregisterClient(IGuiInteractionClient client)
+		{
+			_Clients.Remove(client);
+		}
+
+		public void SendMessage(IGuiMessage message)
+		{
+			foreach (IGuiInteractionClient client in _Clients.ToArray())
+			{
+				if (_Clients.Contains(client))
+				{
+					client.ReceiveMessage(message);
+				}
+			}
+		}
+
+		#endregion
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				_Clients.Clear();
+			}
+			_IsDisposed = true;
+		}
+	}
+}
