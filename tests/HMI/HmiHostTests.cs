@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using EO.WinForm;
 using Xunit;
 using ZenbeFen.Frameworks.HMIGUI.Common;
+using ZenbeFen.Frameworks.HMIGUI.GUIBuilder;
 using ZenbeFen.Frameworks.HMIGUI.GUIHoster;
 using ZenbeFen.Frameworks.HMIGUI.HostedGUI;
 
@@ -60,6 +61,44 @@ namespace FieldDevices.Tests.HMI
 
                 Assert.Equal(new[] { "<HMI20Telegram TelegramType=\"UserCommand\" />" }, receiver.Messages);
                 Assert.Equal(new[] { log }, receiver.Logs);
+            }
+        }
+
+        // The opened page stays: every navigation after the first is cancelled before anything loads.
+        [Fact]
+        public void TheOpenedPageCannotBeNavigatedAway()
+        {
+            PlacePageBesideHostedGui();
+            using (var extractor = new ZipToTemp())
+            using (var gui = new HostedGui(new PresentationBuilder(), extractor))
+            {
+                gui.InitializeWebView("viewVersion:HMI20");
+                var view = ((WebControl)gui.GetControl()).WebView;
+                string page = view.Url;
+
+                view.LoadUrl("file:///" + Path.Combine(Path.GetTempPath(), "elsewhere.html"));
+
+                Assert.Equal(page, view.Url);
+                Assert.Contains("UserCommand(", view.Html);
+            }
+        }
+
+        // Each extractor unpacks the page into a folder of its own and removes it when disposed.
+        [Fact]
+        public void EachExtractorHasItsOwnCopyOfThePageUntilDisposed()
+        {
+            PlacePageBesideHostedGui();
+            using (var first = new ZipToTemp())
+            using (var second = new ZipToTemp())
+            {
+                string one = first.UnzipHmi20Folder("viewVersion:HMI20");
+                string two = second.UnzipHmi20Folder("viewVersion:HMI20");
+                Assert.NotEqual(one, two);
+                Assert.True(File.Exists(Path.Combine(one, "index.html")));
+
+                first.Dispose();
+                Assert.False(Directory.Exists(one));
+                Assert.True(File.Exists(Path.Combine(two, "index.html")));
             }
         }
     }
