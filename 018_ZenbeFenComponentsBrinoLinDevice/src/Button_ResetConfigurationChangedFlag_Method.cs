@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// Device_Status.Value while the event list is being built.
 		/// </summary>
 		public override EventBase[] ExecuteMethod() {
-			DataObjectBase Button_ResetConfigurationChangedFlag = this.DataObject;
+			DataObjectBase Button_ResetConfigurationChangedFlag = this.DataObject as DataObjectBase;
 			EDDU16DataObject Enable_Write_to_NVRAM = _arguments[0] as EDDU16DataObject;
 			EDDU16DataObject Device_Status = _arguments[1] as EDDU16DataObject;
 			return new EventBase[] {

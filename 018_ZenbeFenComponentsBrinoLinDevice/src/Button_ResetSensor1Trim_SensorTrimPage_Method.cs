@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// The reset is a single write of 0 to the sensor trim command.
 		/// </summary>
 		public override EventBase[] ExecuteMethod() {
-			DataObjectBase Button_ResetSensor1Trim = this.DataObject;
+			DataObjectBase Button_ResetSensor1Trim = this.DataObject as DataObjectBase;
 			EDDEnumerated8DataObject Sensor_Trim_Command = _arguments[0] as EDDEnumerated8DataObject;
 			return new EventBase[] {
 				CreateEventFor.Writing(Sensor_Trim_Command, new U8Value(0))

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// communication size is always 0, so only the command itself is transferred.
 		/// </summary>
 		public override EventBase[] ExecuteMethod() {
-			DataObjectBase Button_RestartDevice = this.DataObject;
+			DataObjectBase Button_RestartDevice = this.DataObject as DataObjectBase;
 			CommandWorkaroundDataObject CommandWorkaround = _arguments[0] as CommandWorkaroundDataObject;
 			return new EventBase[] {
 				CreateEventFor.Writing(CommandWorkaround, new StringValue(""))

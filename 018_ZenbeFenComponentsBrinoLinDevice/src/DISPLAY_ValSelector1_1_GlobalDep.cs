@@ -26,11 +26,11 @@ public class DISPLAY_ValSelector1_1_GlobalDep : AttributeDependency
             // forth always updates the list.
             if(p_Model_Code.Value!=251U)
             {
-                s_DataObject.SetItemValidity(2U, true);
+                s_DataObject.SetItemValidity(2, true);
             }
             else
             {
-                s_DataObject.SetItemValidity(2U, false);
+                s_DataObject.SetItemValidity(2, false);
             }
 			// Reported under EDDEnumerationlist so the choice list shown to the user is rebuilt.
 			calcInfo.CheckAttribute(s_DataObject, "EDDEnumerationlist");

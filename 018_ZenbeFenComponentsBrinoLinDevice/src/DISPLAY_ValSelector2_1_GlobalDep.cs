@@ -26,11 +26,11 @@ public class DISPLAY_ValSelector2_1_GlobalDep : AttributeDependency
             // forth always updates the list.
             if(p_Model_Code.Value!=251U)
             {
-                s_DataObject.SetItemValidity(3U, true);
+                s_DataObject.SetItemValidity(3, true);
             }
             else
             {
-                s_DataObject.SetItemValidity(3U, false);
+                s_DataObject.SetItemValidity(3, false);
             }
 			// Reported under EDDEnumerationlist so the choice list shown to the user is rebuilt.
 			calcInfo.CheckAttribute(s_DataObject, "EDDEnumerationlist");

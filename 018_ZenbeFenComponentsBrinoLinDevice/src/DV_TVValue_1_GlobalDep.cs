@@ -38,7 +38,7 @@ dataObject1.IsPrintable = false;
 }
 // Validity is checked after visibility is settled and before the unit is chosen. Keep that order
 // if steps are moved, so the check sees the final flags.
-calcInfo.CheckAttribute(this.DataObject, "Validity");
+calcInfo.CheckAttribute(this.DataObject as IDataObjectBase, "Validity");
 // Only sensor type 2 reads its unit from the third argument; every other listed type except 250
 // reads the second. An unlisted sensor type leaves Unit as it was before this call.
 switch(   sensorType.Value) {
@@ -225,8 +225,8 @@ case 6:
 	break;
 }
 // Unit and Default are checked only after the switch, once per call, whichever branch ran or none.
-calcInfo.CheckAttribute(this.DataObject, "Unit");
-calcInfo.CheckAttribute(this.DataObject, "Default");
+calcInfo.CheckAttribute(this.DataObject as IDataObjectBase, "Unit");
+calcInfo.CheckAttribute(this.DataObject as IDataObjectBase, "Default");
 }
 
  }

@@ -57,9 +57,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 break;
             }
             // Unit and Default are checked on every path, including when no case matched.
-            calcInfo.CheckAttribute(this.DataObject, "Unit");
+            calcInfo.CheckAttribute(this.DataObject as IDataObjectBase, "Unit");
 
-                       calcInfo.CheckAttribute(this.DataObject, "Default");
+                       calcInfo.CheckAttribute(this.DataObject as IDataObjectBase, "Default");
         }
     }
 }

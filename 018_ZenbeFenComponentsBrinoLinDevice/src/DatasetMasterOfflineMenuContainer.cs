@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// the only one with the SubmenuPage style. Moving the entry-root attribute to another menu
         /// would change where the offline device menu tree starts.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] OfflineDeviceMenu_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuPage), new ConstantEDDMenuValueListAttribute(typeof(Device_Menu_MenuItemsList)), new ConstantEDDMenuEntryRootAttribute(), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Show), new ConstantLabelAttribute("DeviceModelResources","iTEMPTMT82_Offline","1d250ecf-ee1f-f9c8-e9d6-07a790b8bacb","iTEMP TMT82","Device menu") }; }
+        private static DataObjectDecoratorAttributeBase[] OfflineDeviceMenu_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuPage), new ConstantEDDMenuValueListAttribute(typeof(Offline_root_menu_MenuItemsList)), new ConstantEDDMenuEntryRootAttribute(), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Show), new ConstantLabelAttribute("DeviceModelResources","iTEMPTMT82_Offline","1d250ecf-ee1f-f9c8-e9d6-07a790b8bacb","iTEMP TMT82","Device menu") }; }
         public EDDMenuDataObject OfflineDeviceMenu = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OfflineDeviceMenu_Attrs));
         /// <summary>
         /// Offline_AdvancedSetup is one of four menus here that carry a DependencyAttribute; the

@@ -30,13 +30,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 // 6.75560e-06.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:196, byteOffset:4),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:6422u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+        new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(196, 4),
+new CommunicationConfigHARTWriteAttribute(0xAB, 6422, 0x2, 0, 0,2),
 new ConstantFloatDefaultAttribute(0.000006755600f),
 new ConstantEDDEditDisplayFormatAttribute(".5e"),
 new ConstantRangeAttribute(min: -0.000020000000f, max: 0.000020000000f),
-new ConstraintAttribute(typeof(FloatMinMaxRule),tolerance: 0.00001f),
+new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 new DependencyAttribute(typeof(ST2_PolyNickelCopperB_1_GlobalDep), new string[]{"DS_SILState_1","ST2_SensorType_1","STD_LockingState_1"}),
 new ConstantLabelAttribute("DeviceModelResources","ST2_PolyNickelCopperB_1_Label","c3c497d1-92ce-9dd8-9aca-c5d0d16c436f","Polynomial coeff. B", "no description available"),
 new ConstantHelpAttribute("DeviceModelResources","ST2_PolyNickelCopperB_1_TT","c3c497d1-92ce-9dd8-a2bd-636b656c436f","Setting of the Polynomial coefficient B for Sensor linearization of copper/nickel resistance thermometers (RTD).", "no description available"),
@@ -54,14 +54,14 @@ new ConstantHelpLinkAttribute("ST2_PolyNickelCopperB_1_Help.html")
                 // and the default is 100, shown with three decimals.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:196, byteOffset:8),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:6424u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+        new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(196, 8),
+new CommunicationConfigHARTWriteAttribute(0xAB, 6424, 0x2, 0, 0,2),
 new ConstantFloatDefaultAttribute(100.000000f),
 new ConstantEDDEditDisplayFormatAttribute(".3f"),
 new ConstantUnitAttribute("DeviceModelResources","Ohm_ConstantUnit","4f686d5f-436f-6e73-7461-6e74556e6974","Ohm","UNIT"),
 new ConstantRangeAttribute(min: 10.000000f, max: 2000.000000f),
-new ConstraintAttribute(typeof(FloatMinMaxRule),tolerance: 0.00001f),
+new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 new DependencyAttribute(typeof(ST2_PolyNickelCopperR0_1_GlobalDep), new string[]{"DS_SILState_1","ST2_SensorType_1","STD_LockingState_1"}),
 new ConstantLabelAttribute("DeviceModelResources","ST2_PolyNickelCopperR0_1_Label","c3c497d1-a29f-cbaa-adb5-c4cdcad8436f","Polynomial coeff. R0", "no description available"),
 new ConstantHelpAttribute("DeviceModelResources","ST2_PolyNickelCopperR0_1_TT","c3c497d1-a29f-cbaa-adbd-b76b656c436f","Setting of the R0 value for Sensor linearization of copper/nickel resistance thermometers (RTD).", "no description available"),
@@ -83,14 +83,14 @@ new ConstantHelpLinkAttribute("ST2_PolyNickelCopperR0_1_Help.html")
                 // unit that depends on MS_Unit_1.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:192, byteOffset:16),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:6425u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+        new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(192, 16),
+new CommunicationConfigHARTWriteAttribute(0xAB, 6425, 0x2, 0, 0,2),
 new DynamicFloatDefaultAttribute(100.000000f),
 new ConstantEDDEditDisplayFormatAttribute(".3f"),
 new DynamicUnitAttribute("DeviceModelResources","_unit","756c981e-033f-e509-fb16-24120fec2834","unit","UNIT"),
 new ConstantRangeAttribute(min: -5000.000000f, max: 5000.000000f),
-new ConstraintAttribute(typeof(FloatMinMaxRule),tolerance: 0.00001f),
+new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 new DependencyAttribute(typeof(ST2_SensorTrimHi_1_GlobalDep), new string[]{"MS_Unit_1","ST2_SensorTrim_1","STD_LockingState_1"}),
 new RefreshParametersAttribute(new string[]{"ST2_SensorTrimLo_1","ST2_SensorTrimMinSpan_1"}),
 new ConstantLabelAttribute("DeviceModelResources","ST2_SensorTrimHi_1_Label","b28591ab-b4c7-d3df-6f72-5472696d4869","Sensor trimming upper value", "no description available"),
@@ -110,14 +110,14 @@ new ConstantHelpLinkAttribute("ST2_SensorTrimHi_1_Help.html")
                 // either one changes.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:192, byteOffset:12),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:6426u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+        new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(192, 12),
+new CommunicationConfigHARTWriteAttribute(0xAB, 6426, 0x2, 0, 0,2),
 new DynamicFloatDefaultAttribute(0.000000f),
 new ConstantEDDEditDisplayFormatAttribute(".3f"),
 new DynamicUnitAttribute("DeviceModelResources","_unit","756c981e-033f-e509-fb16-24120fec2834","unit","UNIT"),
 new ConstantRangeAttribute(min: -5000.000000f, max: 5000.000000f),
-new ConstraintAttribute(typeof(FloatMinMaxRule),tolerance: 0.00001f),
+new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 new DependencyAttribute(typeof(ST2_SensorTrimLo_1_GlobalDep), new string[]{"MS_Unit_1","ST2_SensorTrim_1","STD_LockingState_1"}),
 new RefreshParametersAttribute(new string[]{"ST2_SensorTrimHi_1","ST2_SensorTrimMinSpan_1"}),
 new ConstantLabelAttribute("DeviceModelResources","ST2_SensorTrimLo_1_Label","b28591ab-b4c7-d3df-6f72-5472696d4c6f","Sensor trimming lower value", "no description available"),
@@ -137,8 +137,8 @@ new ConstantHelpLinkAttribute("ST2_SensorTrimLo_1_Help.html")
                 // ST2_SensorTrim_1 lists it in its refresh set for that reason.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-new CommunicationConfigHARTReadAttribute(commandNo:192, byteOffset:20),
+        new DeviceReadableWritableAttribute(true, false),
+new CommunicationConfigHARTReadAttribute(192, 20),
 new DynamicFloatDefaultAttribute(10.000000f),
 new ConstantEDDEditDisplayFormatAttribute(".2f"),
 new DynamicUnitAttribute("DeviceModelResources","_unit","756c981e-033f-e509-fb16-24120fec2834","unit","UNIT"),
@@ -161,9 +161,9 @@ new ConstantHelpLinkAttribute("ST2_SensorTrimMinSpan_1_Help.html")
                 // SensorTrimMethod_ENUM8 pass the enum validation rule.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:170, itemId:6430u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:6430u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+        new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(170, 6430, 0x2, 0, 0,2),
+new CommunicationConfigHARTWriteAttribute(0xAB, 6430, 0x2, 0, 0,2),
 new ConstantU8DefaultAttribute(0x0),
 new ConstantEDDEnumeratedListAttribute(typeof( SensorTrimMethod_ENUM8)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -185,9 +185,9 @@ new ConstantHelpLinkAttribute("ST2_SensorTrim_1_Help.html")
                 // with four spaces to exactly 12 characters, which matches that size.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:170, itemId:6431u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:6431u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+        new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(170, 6431, 0x2, 0, 0,2),
+new CommunicationConfigHARTWriteAttribute(0xAB, 6431, 0x2, 0, 0,2),
 new ConstantStringDefaultAttribute("- none -    "),
 new ConstantStringValidationRegexAttribute("^.{0,12}$"),
 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -210,9 +210,9 @@ new ConstantHelpLinkAttribute("ST2_SensorSerialNumber_1_Help.html")
                 return new DataObjectDecoratorAttributeBase[]    
                   {
         new NotPersistentAttribute(),
-new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:170, itemId:6449u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:6449u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(170, 6449, 0x2, 0, 0,2),
+new CommunicationConfigHARTWriteAttribute(0xAB, 6449, 0x2, 0, 0,2),
 new ConstantU8DefaultAttribute(0x0),
 new ConstantEDDEnumeratedListAttribute(typeof( NoYes_ENUM8)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -233,9 +233,9 @@ new ConstantHelpLinkAttribute(" ")
                 // Unlike ST2_ResetMinMaxValues_1, it carries no not-persistent attribute.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
-new CommunicationConfigHARTReadAttribute(commandNo:170, itemId:8192u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
-new CommunicationConfigHARTWriteAttribute(commandNo:0xAB, itemId:8192u, subIndex:0x2u, substituteModeSupported:0, restartDeviceAfterWriting:0,requestDataLength:2),
+        new DeviceReadableWritableAttribute(true, true),
+new CommunicationConfigHARTReadAttribute(170, 8192, 0x2, 0, 0,2),
+new CommunicationConfigHARTWriteAttribute(0xAB, 8192, 0x2, 0, 0,2),
 new ConstantU8DefaultAttribute(0x0),
 new ConstantEDDEnumeratedListAttribute(typeof( NoYes_ENUM8)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -257,9 +257,9 @@ new ConstantHelpLinkAttribute("TRJ_ResetDevTempMinMax_1_Help.html")
                 // TRJ_DeviceTempUnit_1, and it has no constraints because it is never written.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-new CommunicationConfigHARTReadAttribute(commandNo:185, byteOffset:16),
-new ConstantEDDVariableClassAttribute( VariableClass.Diagnostic),
+        new DeviceReadableWritableAttribute(true, false),
+new CommunicationConfigHARTReadAttribute(185, 16),
+new ConstantEDDVariableClassAttribute( VariableClass.DIAGNOSTIC),
 new DynamicFloatDefaultAttribute(0.000000f),
 new ConstantEDDEditDisplayFormatAttribute(".2f"),
 new DynamicUnitAttribute("DeviceModelResources","_unit","756c981e-033f-e509-fb16-24120fec2834","unit","UNIT"),
@@ -282,9 +282,9 @@ new ConstantHelpLinkAttribute("TRJ_DeviceTempValue_1_Help.html")
                 // TRJ_DeviceTempUnit_1 rather than MS_Unit_1.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-new CommunicationConfigHARTReadAttribute(commandNo:186, byteOffset:20),
-new ConstantEDDVariableClassAttribute( VariableClass.Diagnostic),
+        new DeviceReadableWritableAttribute(true, false),
+new CommunicationConfigHARTReadAttribute(186, 20),
+new ConstantEDDVariableClassAttribute( VariableClass.DIAGNOSTIC),
 new DynamicFloatDefaultAttribute(-9999.990000f),
 new ConstantEDDEditDisplayFormatAttribute(".2f"),
 new DynamicUnitAttribute("DeviceModelResources","_unit","756c981e-033f-e509-fb16-24120fec2834","unit","UNIT"),
@@ -305,9 +305,9 @@ new ConstantHelpLinkAttribute("TRJ_DeviceTempMax_1_Help.html")
                 // 9999.99 is the counterpart of the max default of -9999.99.
                 return new DataObjectDecoratorAttributeBase[]    
                   {
-        new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-new CommunicationConfigHARTReadAttribute(commandNo:186, byteOffset:16),
-new ConstantEDDVariableClassAttribute( VariableClass.Diagnostic),
+        new DeviceReadableWritableAttribute(true, false),
+new CommunicationConfigHARTReadAttribute(186, 16),
+new ConstantEDDVariableClassAttribute( VariableClass.DIAGNOSTIC),
 new DynamicFloatDefaultAttribute(9999.990000f),
 new ConstantEDDEditDisplayFormatAttribute(".2f"),
 new DynamicUnitAttribute("DeviceModelResources","_unit","756c981e-033f-e509-fb16-24120fec2834","unit","UNIT"),

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(172, 2),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(175, 1),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU16DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(Diagnostics_ENUM16)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(175, 3),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(175, 4),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU16DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(Diagnostics_ENUM16)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(175, 6),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 0),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU16DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(Diagnostics_ENUM16)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 2),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 3),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU16DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(Diagnostics_ENUM16)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 5),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 6),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU16DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(Diagnostics_ENUM16)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 8),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 9),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU16DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(Diagnostics_ENUM16)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 11),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 12),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU16DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(Diagnostics_ENUM16)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			    {
 			      new DeviceReadableWritableAttribute(true, false),
 			      new CommunicationConfigHARTReadAttribute(184, 14),
-			      new ConstantEDDVariableClassAttribute(VariableClass.CLASS_DEVICE),
+			      new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 			      new ConstantU8DefaultAttribute(0),
 			      new ConstantEDDEnumeratedListAttribute(typeof(DiagChannel_ENUM8)),
 			      new ConstraintAttribute(typeof(EDDEnumValidationRule)),

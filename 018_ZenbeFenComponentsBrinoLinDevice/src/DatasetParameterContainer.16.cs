@@ -12,6 +12,7 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel

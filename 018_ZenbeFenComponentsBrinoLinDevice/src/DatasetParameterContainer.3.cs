@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new NotPersistentAttribute(),
                     new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTReadAttribute(170, 38, 2, 0, 0, 2),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Local_UI),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                     new ConstantU16DefaultAttribute(33014),
                     new ConstantEDDEnumeratedListAttribute(typeof(UserLevel_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTReadAttribute(172, 3),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Local_UI),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                     new ConstantU16DefaultAttribute(0),
                     new ConstantEDDBitEnumeratedListAttribute(typeof(LockingStates_BIT_ENUM16)),
                     new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(STD_ResetLevel_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
-                    new RefreshParametersAttribute(RefreshBehaviour.AfterRequestSuccessful, 7000, new string[] {
+                    new RefreshParametersAttribute(RefreshBehaviour.RefreshOnValueWrittenFromUser, 7000, new string[] {
                             "MS_Unit_1",
                             "ST1_SensorType_1",
                             "ST2_SensorType_1",

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
             	new NotPersistentAttribute(),
             	new DeviceReadableWritableAttribute(true, false),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)56, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)56, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantU16DefaultAttribute((ushort)10),
             	new ConstantUnitAttribute("DeviceModelResources", "Second_ConstantUnit", "c1ced76f-6e64-5f43-6f6e-7374616e7455", "s", "UNIT"),
             	new ConstantRangeAttribute((ushort)0, (ushort)65535),
@@ -57,11 +57,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, false),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)72, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)72, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantStringDefaultAttribute("01.00.00        "),
             	new ConstantStringValidationRegexAttribute("^.{0,16}$"),
             	new ConstraintAttribute((typeof(StringRegexValidationMatchRule))),
-            	new EDDStringSizeAttribute((uint)16),
+            	new EDDStringSizeAttribute(16),
             	new ConstantLabelAttribute("DeviceModelResources", "STD_HardwareVersion_1_Label", "bcc3b2be-79c0-bec5-d9c6-de6556657273", "Hardware revision", "no description available"),
             	new ConstantHelpAttribute("DeviceModelResources", "STD_HardwareVersion_1_TT", "bcc3b2be-79c0-c6b8-7761-726556657273", "Indication of the hardware revision of the device.", "no description available"),
             	new ConstantHelpLinkAttribute("STD_HardwareVersion_1_Help.html")};
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
             	new NotPersistentAttribute(),
             	new DeviceReadableWritableAttribute(true, false),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)83, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)83, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantU16DefaultAttribute((ushort)1),
             	new ConstantRangeAttribute((ushort)0, (ushort)65535),
             	new ConstraintAttribute((typeof(U16MinMaxRule))),
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
             	new NotPersistentAttribute(),
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)93, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)93, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)93, (int)2, (byte)0, (byte)0, (int)2),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)93, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantU16DefaultAttribute((ushort)0),
             	new ConstantRangeAttribute((ushort)0, (ushort)9999),
             	new ConstraintAttribute((typeof(U16MinMaxRule))),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, false),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)94, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)94, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantU16DefaultAttribute((ushort)0),
             	new ConstantRangeAttribute((ushort)0, (ushort)9999),
             	new ConstraintAttribute((typeof(U16MinMaxRule))),
@@ -152,8 +152,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, false),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)2055, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Calculated),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)2055, (int)2, (byte)0, (byte)0, (int)2),
+            	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.COMPUTATION),
             	new ConstantFloatDefaultAttribute(3.58f),
             	new ConstantEDDEditDisplayFormatAttribute(".2f"),
             	new ConstantUnitAttribute("DeviceModelResources", "milliAmpere_ConstantUnit", "e1cadae0-beaf-d6e4-6572-655f436f6e73", "mA", "UNIT"),
@@ -176,8 +176,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)2064, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)2064, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)2064, (int)2, (byte)0, (byte)0, (int)2),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)2064, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantU16DefaultAttribute((ushort)33106),
             	new ConstantEDDEnumeratedListAttribute(typeof(CurrentMeasuringMode_ENUM16)),
             	new ConstraintAttribute((typeof(EDDEnumValidationRule))),
@@ -201,8 +201,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The default 33004 must be a member of OffOn_ENUM16 to pass the enum rule.
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)2066, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)2066, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)2066, (int)2, (byte)0, (byte)0, (int)2),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)2066, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantU16DefaultAttribute((ushort)33004),
             	new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
             	new ConstraintAttribute((typeof(EDDEnumValidationRule))),
@@ -227,8 +227,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // Read and write both use index 2067.
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)2067, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)2067, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)2067, (int)2, (byte)0, (byte)0, (int)2),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)2067, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantFloatDefaultAttribute(3.58f),
             	new ConstantEDDEditDisplayFormatAttribute(".2f"),
             	new ConstantUnitAttribute("DeviceModelResources", "milliAmpere_ConstantUnit", "e1cadae0-beaf-d6e4-6572-655f436f6e73", "mA", "UNIT"),
@@ -252,8 +252,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)2068, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)2068, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)2068, (int)2, (byte)0, (byte)0, (int)2),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)2068, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantFloatDefaultAttribute(20),
             	new ConstantEDDEditDisplayFormatAttribute(".3f"),
             	new ConstantUnitAttribute("DeviceModelResources", "milliAmpere_ConstantUnit", "e1cadae0-beaf-d6e4-6572-655f436f6e73", "mA", "UNIT"),
@@ -277,8 +277,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)2069, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)2069, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)2069, (int)2, (byte)0, (byte)0, (int)2),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)2069, (int)2, (byte)0, (byte)0, (int)2),
             	new ConstantFloatDefaultAttribute(4),
             	new ConstantEDDEditDisplayFormatAttribute(".3f"),
             	new ConstantUnitAttribute("DeviceModelResources", "milliAmpere_ConstantUnit", "e1cadae0-beaf-d6e4-6572-655f436f6e73", "mA", "UNIT"),
@@ -309,8 +309,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // this.
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)174, (uint)4),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)2074, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)174, (int)4),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)2074, (int)2, (byte)0, (byte)0, (int)2),
             	new DynamicFloatDefaultAttribute(0.0f),
             	new ConstantEDDEditDisplayFormatAttribute(".2f"),
             	new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
@@ -339,8 +339,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // when changing either one.
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, true),
-            	new CommunicationConfigHARTReadAttribute((ushort)174, (uint)8),
-            	new CommunicationConfigHARTWriteAttribute((ushort)171, (uint)2075, (uint)2, (byte)0, (byte)0, (uint)2),
+            	new CommunicationConfigHARTReadAttribute((ushort)174, (int)8),
+            	new CommunicationConfigHARTWriteAttribute((ushort)171, (int)2075, (int)2, (byte)0, (byte)0, (int)2),
             	new DynamicFloatDefaultAttribute(100.0f),
             	new ConstantEDDEditDisplayFormatAttribute(".2f"),
             	new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
@@ -365,8 +365,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
             	new DeviceReadableWritableAttribute(true, false),
-            	new CommunicationConfigHARTReadAttribute((ushort)170, (uint)2087, (uint)2, (byte)0, (byte)0, (uint)2),
-            	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Calculated),
+            	new CommunicationConfigHARTReadAttribute((ushort)170, (int)2087, (int)2, (byte)0, (byte)0, (int)2),
+            	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.COMPUTATION),
             	new ConstantFloatDefaultAttribute(0.0f),
             	new ConstantEDDEditDisplayFormatAttribute(".2f"),
             	new ConstantUnitAttribute("DeviceModelResources", "Percent_ConstantUnit", "a5d3dbd7-656e-745f-436f-6e7374616e74", "%", "UNIT"),

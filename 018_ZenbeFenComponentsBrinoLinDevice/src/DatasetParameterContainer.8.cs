@@ -43,29 +43,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // range.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
-                new CommunicationConfigHARTReadAttribute(commandNumber:192, readStartByte:4),
+                new CommunicationConfigHARTReadAttribute(192, 4),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6169,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6169,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new DynamicFloatDefaultAttribute(850f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".3f"),
+                new ConstantEDDEditDisplayFormatAttribute(".3f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new ConstantRangeAttribute(min:-5000, max:5000),
-                new ConstraintAttribute(ruleType : typeof(FloatMinMaxRule),
-                             minOffset : 0.00001f
+                new ConstraintAttribute(typeof(FloatMinMaxRule),
+                             0.00001f
                 ),
-                new DependencyAttribute(dependencyClass:typeof(ST1_SensorTrimHi_1_GlobalDep),
-                 depParameters:new string[]{"MS_Unit_1","ST1_SensorTrim_1","STD_LockingState_1"}
+                new DependencyAttribute(typeof(ST1_SensorTrimHi_1_GlobalDep),
+                 new string[]{"MS_Unit_1","ST1_SensorTrim_1","STD_LockingState_1"}
                 ),
                 new RefreshParametersAttribute(parameterNames:new string[]{"ST1_SensorTrimLo_1","ST1_SensorTrimMinSpan_1"}),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrimHi_1_Label", uuid:"b28590ab-b4c7-d3df-6f72-5472696d4869", defaultValue:"Sensor trimming upper value", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrimHi_1_TT", uuid:"b28590b3-a765-6e73-6f72-5472696d4869", defaultValue:"Setting of the upper point for linear characteristic calibration (this affects offset of and slope).", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST1_SensorTrimHi_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST1_SensorTrimHi_1_Label", "b28590ab-b4c7-d3df-6f72-5472696d4869", "Sensor trimming upper value", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST1_SensorTrimHi_1_TT", "b28590b3-a765-6e73-6f72-5472696d4869", "Setting of the upper point for linear characteristic calibration (this affects offset of and slope).", "no description available"),
+                new ConstantHelpLinkAttribute("ST1_SensorTrimHi_1_Help.html")
             } ;                
         }
         #endregion
@@ -85,29 +85,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // edited.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
-                new CommunicationConfigHARTReadAttribute(commandNumber:192, readStartByte:0),
+                new CommunicationConfigHARTReadAttribute(192, 0),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6170,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6170,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new DynamicFloatDefaultAttribute(-200f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".3f"),
+                new ConstantEDDEditDisplayFormatAttribute(".3f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new ConstantRangeAttribute(min:-5000, max:5000),
-                new ConstraintAttribute(ruleType : typeof(FloatMinMaxRule),
-                             minOffset : 0.00001f
+                new ConstraintAttribute(typeof(FloatMinMaxRule),
+                             0.00001f
                 ),
-                new DependencyAttribute(dependencyClass:typeof(ST1_SensorTrimLo_1_GlobalDep),
-                 depParameters:new string[]{"MS_Unit_1","ST1_SensorTrim_1","STD_LockingState_1"}
+                new DependencyAttribute(typeof(ST1_SensorTrimLo_1_GlobalDep),
+                 new string[]{"MS_Unit_1","ST1_SensorTrim_1","STD_LockingState_1"}
                 ),
                 new RefreshParametersAttribute(parameterNames:new string[]{"ST1_SensorTrimHi_1","ST1_SensorTrimMinSpan_1"}),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrimLo_1_Label", uuid:"b28590ab-b4c7-d3df-6f72-5472696d4c6f", defaultValue:"Sensor trimming lower value", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrimLo_1_TT", uuid:"b28590b3-a765-6e73-6f72-5472696d4c6f", defaultValue:"Setting of the lower point for linear characteristic calibration (this affects offset and slope).", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST1_SensorTrimLo_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST1_SensorTrimLo_1_Label", "b28590ab-b4c7-d3df-6f72-5472696d4c6f", "Sensor trimming lower value", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST1_SensorTrimLo_1_TT", "b28590b3-a765-6e73-6f72-5472696d4c6f", "Setting of the lower point for linear characteristic calibration (this affects offset and slope).", "no description available"),
+                new ConstantHelpLinkAttribute("ST1_SensorTrimLo_1_Help.html")
             } ;                
         }
         #endregion
@@ -125,17 +125,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // two decimals while the trimming points use three.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigHARTReadAttribute(commandNumber:192, readStartByte:8),
+                new CommunicationConfigHARTReadAttribute(192, 8),
                 new DynamicFloatDefaultAttribute(10f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".2f"),
+                new ConstantEDDEditDisplayFormatAttribute(".2f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new NoConstraintsAttribute(),
-                new DependencyAttribute(dependencyClass:typeof(ST1_SensorTrimMinSpan_1_GlobalDep),
-                 depParameters:new string[]{"MS_Unit_1","ST1_SensorTrim_1"}
+                new DependencyAttribute(typeof(ST1_SensorTrimMinSpan_1_GlobalDep),
+                 new string[]{"MS_Unit_1","ST1_SensorTrim_1"}
                 ),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrimMinSpan_1_Label", uuid:"c1a7a1c0-c1c4-9fd2-bbd3-b6d7d56d4d69", defaultValue:"SensorTrimMinSpan", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrimMinSpan_1_TT", uuid:"c1a7a1c0-c1c4-9fd2-c3c6-5472696d4d69", defaultValue:"Indicates the span of the measurement range, depending on the sensor type Setting.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST1_SensorTrimMinSpan_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST1_SensorTrimMinSpan_1_Label", "c1a7a1c0-c1c4-9fd2-bbd3-b6d7d56d4d69", "SensorTrimMinSpan", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST1_SensorTrimMinSpan_1_TT", "c1a7a1c0-c1c4-9fd2-c3c6-5472696d4d69", "Indicates the span of the measurement range, depending on the sensor type Setting.", "no description available"),
+                new ConstantHelpLinkAttribute("ST1_SensorTrimMinSpan_1_Help.html")
             } ;                
         }
         #endregion
@@ -156,30 +156,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
                 new CommunicationConfigHARTReadAttribute(
-                   commandNumber:170,
-                   startByteInResponse:6174,
-                   startByteInParameter:2,
-                   stringLength:0,
-                   maximumLength:2
+                   170,
+                   6174,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6174,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6174,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new ConstantU8DefaultAttribute(value:0x00),
-                new ConstantEDDEnumeratedListAttribute(enumEnumClass:typeof(SensorTrimMethod_ENUM8)),
-                new ConstraintAttribute(ruleType : typeof(EDDEnumValidationRule) ),
-                new DependencyAttribute(dependencyClass:typeof(ST1_SensorTrim_1_GlobalDep),
-                 depParameters:new string[]{"STD_LockingState_1"}
+                new ConstantEDDEnumeratedListAttribute(typeof(SensorTrimMethod_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
+                new DependencyAttribute(typeof(ST1_SensorTrim_1_GlobalDep),
+                 new string[]{"STD_LockingState_1"}
                 ),
                 new RefreshParametersAttribute(parameterNames:new string[]{"ST1_SensorLowerLimit_1","ST1_SensorTrimMinSpan_1","ST1_SensorUpperLimit_1"}),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrim_1_Label", uuid:"b2a092c1-b8d1-6e73-6f72-5472696d5f31", defaultValue:"Sensor trimming", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorTrim_1_TT", uuid:"b2a8855f-5365-6e73-6f72-5472696d5f31", defaultValue:"Selection of the sensor linearization method used for the connected sensor.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST1_SensorTrim_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST1_SensorTrim_1_Label", "b2a092c1-b8d1-6e73-6f72-5472696d5f31", "Sensor trimming", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST1_SensorTrim_1_TT", "b2a8855f-5365-6e73-6f72-5472696d5f31", "Selection of the sensor linearization method used for the connected sensor.", "no description available"),
+                new ConstantHelpLinkAttribute("ST1_SensorTrim_1_Help.html")
             } ;                
         }
         #endregion
@@ -200,30 +201,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
                 new CommunicationConfigHARTReadAttribute(
-                   commandNumber:170,
-                   startByteInResponse:6175,
-                   startByteInParameter:2,
-                   stringLength:0,
-                   maximumLength:2
+                   170,
+                   6175,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6175,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6175,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new ConstantStringDefaultAttribute(value:"- none -    "),
-                new ConstantStringValidationRegexAttribute(regexString:@"^.{0,12}$"),
-                new ConstraintAttribute(ruleType: typeof(StringRegexValidationMatchRule) ),
+                new ConstantStringValidationRegexAttribute(@"^.{0,12}$"),
+                new ConstraintAttribute(typeof(StringRegexValidationMatchRule) ),
                 new EDDStringSizeAttribute(size: 12),
-                new DependencyAttribute(dependencyClass:typeof(ST1_SensorSerialNumber_1_GlobalDep),
-                 depParameters:new string[]{"STD_LockingState_1"}
+                new DependencyAttribute(typeof(ST1_SensorSerialNumber_1_GlobalDep),
+                 new string[]{"STD_LockingState_1"}
                 ),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorSerialNumber_1_Label", uuid:"a1c99ec1-b8d7-cda4-cebe-b4c7d7d5616c", defaultValue:"Serial no. sensor", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST1_SensorSerialNumber_1_TT", uuid:"a1c99ec1-b8d7-cda4-cec6-a7657269616c", defaultValue:"Setting of an unique serial number for the connected sensor.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST1_SensorSerialNumber_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST1_SensorSerialNumber_1_Label", "a1c99ec1-b8d7-cda4-cebe-b4c7d7d5616c", "Serial no. sensor", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST1_SensorSerialNumber_1_TT", "a1c99ec1-b8d7-cda4-cec6-a7657269616c", "Setting of an unique serial number for the connected sensor.", "no description available"),
+                new ConstantHelpLinkAttribute("ST1_SensorSerialNumber_1_Help.html")
             } ;                
         }
         #endregion
@@ -245,30 +247,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new NotPersistentAttribute(),
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
                 new CommunicationConfigHARTReadAttribute(
-                   commandNumber:170,
-                   startByteInResponse:6193,
-                   startByteInParameter:2,
-                   stringLength:0,
-                   maximumLength:2
+                   170,
+                   6193,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6193,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6193,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new ConstantU8DefaultAttribute(value:0x00),
-                new ConstantEDDEnumeratedListAttribute(enumEnumClass:typeof(NoYes_ENUM8)),
-                new ConstraintAttribute(ruleType : typeof(EDDEnumValidationRule) ),
-                new DependencyAttribute(dependencyClass:typeof(ST1_ResetMinMaxValues_1_GlobalDep),
-                 depParameters:new string[]{"STD_LockingState_1"}
+                new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
+                new DependencyAttribute(typeof(ST1_ResetMinMaxValues_1_GlobalDep),
+                 new string[]{"STD_LockingState_1"}
                 ),
                 new RefreshParametersAttribute(parameterNames:new string[]{"ST1_SensorMinIndicator_1","ST1_SensorMaxIndicator_1","ST1_ResetMinMaxValues_1"}),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST1_ResetMinMaxValues_1_Label", uuid:"b4c0a6c4-c5c4-a4c4-c0ae-cbd3b9617856", defaultValue:"Reset sensor min/max values", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST1_ResetMinMaxValues_1_TT", uuid:"b4c0a6c4-c5c4-a4c4-c8a1-696e4d617856", defaultValue:"Reset min/max values of both sensors to ist default values.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: " ")
+                new ConstantLabelAttribute("DeviceModelResources", "ST1_ResetMinMaxValues_1_Label", "b4c0a6c4-c5c4-a4c4-c0ae-cbd3b9617856", "Reset sensor min/max values", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST1_ResetMinMaxValues_1_TT", "b4c0a6c4-c5c4-a4c4-c8a1-696e4d617856", "Reset min/max values of both sensors to ist default values.", "no description available"),
+                new ConstantHelpLinkAttribute(" ")
             } ;                
         }
         #endregion
@@ -288,18 +291,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // is never written.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigHARTReadAttribute(commandNumber:185, readStartByte:8),
-                new ConstantEDDVariableClassAttribute(variableClass:VariableClass.DYNAMIC_VARIABLE),
+                new CommunicationConfigHARTReadAttribute(185, 8),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new DynamicFloatDefaultAttribute(9999.99f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".2f"),
+                new ConstantEDDEditDisplayFormatAttribute(".2f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new NoConstraintsAttribute(),
-                new DependencyAttribute(dependencyClass:typeof(ST2_SensorValue_1_GlobalDep),
-                 depParameters:new string[]{"MS_Unit_1","ST2_SensorType_1"}
+                new DependencyAttribute(typeof(ST2_SensorValue_1_GlobalDep),
+                 new string[]{"MS_Unit_1","ST2_SensorType_1"}
                 ),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorValue_1_Label", uuid:"84b37ec0-b5ca-da73-6f72-56616c75655f", defaultValue:"Sensor 2 value", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorValue_1_TT", uuid:"84b386b3-5365-6e73-6f72-56616c75655f", defaultValue:"Indication of the measured value at the sensor input.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST2_SensorValue_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST2_SensorValue_1_Label", "84b37ec0-b5ca-da73-6f72-56616c75655f", "Sensor 2 value", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST2_SensorValue_1_TT", "84b386b3-5365-6e73-6f72-56616c75655f", "Indication of the measured value at the sensor input.", "no description available"),
+                new ConstantHelpLinkAttribute("ST2_SensorValue_1_Help.html")
             } ;                
         }
         #endregion
@@ -317,18 +320,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // after the sensor value at byte 8.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigHARTReadAttribute(commandNumber:185, readStartByte:12),
-                new ConstantEDDVariableClassAttribute(variableClass:VariableClass.DYNAMIC_VARIABLE),
+                new CommunicationConfigHARTReadAttribute(185, 12),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new DynamicFloatDefaultAttribute(0f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".2f"),
+                new ConstantEDDEditDisplayFormatAttribute(".2f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new NoConstraintsAttribute(),
-                new DependencyAttribute(dependencyClass:typeof(ST2_SensorRawValue_1_GlobalDep),
-                 depParameters:new string[]{"ST2_SensorType_1"}
+                new DependencyAttribute(typeof(ST2_SensorRawValue_1_GlobalDep),
+                 new string[]{"ST2_SensorType_1"}
                 ),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorRawValue_1_Label", uuid:"c8b99190-b2b1-cfd5-d4de-52617756616c", defaultValue:"Sensor 2 raw value", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorRawValue_1_TT", uuid:"c8b99190-b2b9-c273-6f72-52617756616c", defaultValue:"Indication of the non linearized mV/Ohm value.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST2_SensorRawValue_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST2_SensorRawValue_1_Label", "c8b99190-b2b1-cfd5-d4de-52617756616c", "Sensor 2 raw value", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST2_SensorRawValue_1_TT", "c8b99190-b2b9-c273-6f72-52617756616c", "Indication of the non linearized mV/Ohm value.", "no description available"),
+                new ConstantHelpLinkAttribute("ST2_SensorRawValue_1_Help.html")
             } ;                
         }
         #endregion
@@ -351,25 +354,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // 6406 and 6407 used by the sensor 2 min span and limits.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
-                new CommunicationConfigHARTReadAttribute(commandNumber:174, readStartByte:3),
+                new CommunicationConfigHARTReadAttribute(174, 3),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6404,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6404,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new ConstantU8DefaultAttribute(value:0xFB),
-                new DynamicEDDEnumeratedListAttribute(enumEnumClass:typeof(TemperatureSensorType2_ENUM8)),
-                new ConstraintAttribute(ruleType : typeof(EDDEnumValidationRule) ),
-                new DependencyAttribute(dependencyClass:typeof(ST2_SensorType_1_GlobalDep),
-                 depParameters:new string[]{"MS_Unit_1","ST1_SensorConnection_1","STD_LockingState_1"}
+                new DynamicEDDEnumeratedListAttribute(typeof(TemperatureSensorType2_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule) ),
+                new DependencyAttribute(typeof(ST2_SensorType_1_GlobalDep),
+                 new string[]{"MS_Unit_1","ST1_SensorConnection_1","STD_LockingState_1"}
                 ),
                 new RefreshParametersAttribute(parameterNames:new string[]{"SELDAVIK_BurstDeviceVariableCode1_1","SELDAVIK_BurstDeviceVariableCode1_2","SELDAVIK_BurstDeviceVariableCode1_3","SELDAVIK_BurstDeviceVariableCode2_1","SELDAVIK_BurstDeviceVariableCode2_2","SELDAVIK_BurstDeviceVariableCode2_3","SELDAVIK_BurstDeviceVariableCode3_1","SELDAVIK_BurstDeviceVariableCode3_2","SELDAVIK_BurstDeviceVariableCode3_3","SELDAVIK_BurstDeviceVariableCode4_1","SELDAVIK_BurstDeviceVariableCode4_2","SELDAVIK_BurstDeviceVariableCode4_3","MS_DriftMode_1","ST2_FixedRjValue_1","CO_Input04mA_1","CO_Input20mA_1","CO_MinSpan_1","DV_PVAssign_1","DV_QVAssign_1","ST2_RjType_1","ST2_SensorConnection_1","ST2_SensorTrim_1","ST2_SensorTrimHi_1","ST2_SensorTrimLo_1","DV_SVAssign_1","DV_TVAssign_1","DISPLAY_ValSelector1_1","DISPLAY_ValSelector2_1","DISPLAY_ValSelector3_1","DV_Var0_LowerLimit_1","DV_Var0_UpperLimit_1","DV_Var1_LowerLimit_1","DV_Var1_UpperLimit_1","DV_Var6_LowerLimit_1","DV_Var6_UpperLimit_1"}),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorType_1_Label", uuid:"b2a093c1-b8d1-6e73-6f72-547970655f31", defaultValue:"Sensor type 2", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorType_1_TT", uuid:"b2a8865f-5365-6e73-6f72-547970655f31", defaultValue:"Selection option of the sensor type for the sensor input.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST2_SensorType_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST2_SensorType_1_Label", "b2a093c1-b8d1-6e73-6f72-547970655f31", "Sensor type 2", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST2_SensorType_1_TT", "b2a8865f-5365-6e73-6f72-547970655f31", "Selection option of the sensor type for the sensor input.", "no description available"),
+                new ConstantHelpLinkAttribute("ST2_SensorType_1_Help.html")
             } ;                
         }
         #endregion
@@ -387,21 +390,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:false),
                 new CommunicationConfigHARTReadAttribute(
-                   commandNumber:170,
-                   startByteInResponse:6405,
-                   startByteInParameter:2,
-                   stringLength:0,
-                   maximumLength:2
+                   170,
+                   6405,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new DynamicFloatDefaultAttribute(10f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".2f"),
+                new ConstantEDDEditDisplayFormatAttribute(".2f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new NoConstraintsAttribute(),
-                new DependencyAttribute(dependencyClass:typeof(ST2_SensorMinSpan_1_GlobalDep),
-                 depParameters:new string[]{"MS_Unit_1"}
+                new DependencyAttribute(typeof(ST2_SensorMinSpan_1_GlobalDep),
+                 new string[]{"MS_Unit_1"}
                 ),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorMinSpan_1_Label", uuid:"c1b363be-9fc6-d0d8-db72-4d696e537061", defaultValue:"SensorMinSpan", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: " ")
+                new ConstantLabelAttribute("DeviceModelResources", "ST2_SensorMinSpan_1_Label", "c1b363be-9fc6-d0d8-db72-4d696e537061", "SensorMinSpan", "no description available"),
+                new ConstantHelpLinkAttribute(" ")
             } ;                
         }
         #endregion
@@ -421,28 +425,28 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // the lower default of 0.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
-                new CommunicationConfigHARTReadAttribute(commandNumber:191, readStartByte:16),
+                new CommunicationConfigHARTReadAttribute(191, 16),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6406,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6406,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new DynamicFloatDefaultAttribute(100f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".2f"),
+                new ConstantEDDEditDisplayFormatAttribute(".2f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new ConstantRangeAttribute(min:-1e+20f, max:1e+20f),
-                new ConstraintAttribute(ruleType : typeof(FloatMinMaxRule),
-                             minOffset : 0.00001f
+                new ConstraintAttribute(typeof(FloatMinMaxRule),
+                             0.00001f
                 ),
-                new DependencyAttribute(dependencyClass:typeof(ST2_SensorUpperLimit_1_GlobalDep),
-                 depParameters:new string[]{"DS_SILState_1","MS_Unit_1","ST2_SensorType_1","STD_LockingState_1"}
+                new DependencyAttribute(typeof(ST2_SensorUpperLimit_1_GlobalDep),
+                 new string[]{"DS_SILState_1","MS_Unit_1","ST2_SensorType_1","STD_LockingState_1"}
                 ),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorUpperLimit_1_Label", uuid:"bcc19bd3-b296-cdbf-d0d4-badc7065724c", defaultValue:"Sensor 2 upper limit", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorUpperLimit_1_TT", uuid:"bcc19bd3-b296-cdc7-c372-55707065724c", defaultValue:"Indication of the upper, physical sensor range.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST2_SensorUpperLimit_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST2_SensorUpperLimit_1_Label", "bcc19bd3-b296-cdbf-d0d4-badc7065724c", "Sensor 2 upper limit", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST2_SensorUpperLimit_1_TT", "bcc19bd3-b296-cdc7-c372-55707065724c", "Indication of the upper, physical sensor range.", "no description available"),
+                new ConstantHelpLinkAttribute("ST2_SensorUpperLimit_1_Help.html")
             } ;                
         }
         #endregion
@@ -459,28 +463,28 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // trimming points, neither limit lists the other for refresh.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(readable:true, writable:true),
-                new CommunicationConfigHARTReadAttribute(commandNumber:191, readStartByte:12),
+                new CommunicationConfigHARTReadAttribute(191, 12),
                 new CommunicationConfigHARTWriteAttribute(
-                   writeCommandNumber:171,
-                   commandNumber:6407,
-                   startByteInWriteCommand:2,
-                   startByteInParameter:0,
-                   stringLength:0,
-                   maximumLength:2
+                   171,
+                   6407,
+                   2,
+                   0,
+                   0,
+                   2
                 ),
                 new DynamicFloatDefaultAttribute(0f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:".2f"),
+                new ConstantEDDEditDisplayFormatAttribute(".2f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
                 new ConstantRangeAttribute(min:-1e+20f, max:1e+20f),
-                new ConstraintAttribute(ruleType : typeof(FloatMinMaxRule),
-                             minOffset : 0.00001f
+                new ConstraintAttribute(typeof(FloatMinMaxRule),
+                             0.00001f
                 ),
-                new DependencyAttribute(dependencyClass:typeof(ST2_SensorLowerLimit_1_GlobalDep),
-                 depParameters:new string[]{"DS_SILState_1","MS_Unit_1","ST2_SensorType_1","STD_LockingState_1"}
+                new DependencyAttribute(typeof(ST2_SensorLowerLimit_1_GlobalDep),
+                 new string[]{"DS_SILState_1","MS_Unit_1","ST2_SensorType_1","STD_LockingState_1"}
                 ),
-                new ConstantLabelAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorLowerLimit_1_Label", uuid:"bcc19bd3-b296-cdbf-d0d4-b1db7765724c", defaultValue:"Sensor 2 lower limit", comment:"no description available"),
-                new ConstantHelpAttribute(resourceID:"DeviceModelResources", key:"ST2_SensorLowerLimit_1_TT", uuid:"bcc19bd3-b296-cdc7-c372-4c6f7765724c", defaultValue:"Indication of the lower, physical sensor range.", comment:"no description available"),
-                new ConstantHelpLinkAttribute(helpLink: "ST2_SensorLowerLimit_1_Help.html")
+                new ConstantLabelAttribute("DeviceModelResources", "ST2_SensorLowerLimit_1_Label", "bcc19bd3-b296-cdbf-d0d4-b1db7765724c", "Sensor 2 lower limit", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "ST2_SensorLowerLimit_1_TT", "bcc19bd3-b296-cdc7-c372-4c6f7765724c", "Indication of the lower, physical sensor range.", "no description available"),
+                new ConstantHelpLinkAttribute("ST2_SensorLowerLimit_1_Help.html")
             } ;                
         }
         #endregion

@@ -814,7 +814,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUB_MENU),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NONE),
-				new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList), true),
+				new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList)),
 				new DependencyAttribute( typeof(Download_Root_MenuItemsList_GlobalDep), "Parameters.UpDownloadDatasetParameter")
 			};
 		}

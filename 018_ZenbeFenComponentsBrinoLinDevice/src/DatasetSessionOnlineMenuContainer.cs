@@ -1137,185 +1137,185 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// Each field hands its attribute method to AttributesProvider as a delegate. Every call to
         /// that method builds a new attribute array.
         /// </summary>
-        public EDDMenuDataObject InstrumentHealthStatus_root = new EDDMenuDataObject(new AttributesProvider(InstrumentHealthStatus_root_Attrs));
+        public EDDMenuDataObject InstrumentHealthStatus_root = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(InstrumentHealthStatus_root_Attrs));
 
-        public EDDMenuDataObject InstrumentHealthStatus_Failure = new EDDMenuDataObject(new AttributesProvider(InstrumentHealthStatus_Failure_Attrs));
+        public EDDMenuDataObject InstrumentHealthStatus_Failure = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(InstrumentHealthStatus_Failure_Attrs));
 
-        public EDDMenuDataObject InstrumentHealthStatus_Maintenance = new EDDMenuDataObject(new AttributesProvider(InstrumentHealthStatus_Maintenance_Attrs));
+        public EDDMenuDataObject InstrumentHealthStatus_Maintenance = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(InstrumentHealthStatus_Maintenance_Attrs));
 
-        public EDDMenuDataObject InstrumentHealthStatus_OutOfSpec = new EDDMenuDataObject(new AttributesProvider(InstrumentHealthStatus_OutOfSpec_Attrs));
+        public EDDMenuDataObject InstrumentHealthStatus_OutOfSpec = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(InstrumentHealthStatus_OutOfSpec_Attrs));
 
-        public EDDMenuDataObject InstrumentHealthStatus_Check = new EDDMenuDataObject(new AttributesProvider(InstrumentHealthStatus_Check_Attrs));
+        public EDDMenuDataObject InstrumentHealthStatus_Check = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(InstrumentHealthStatus_Check_Attrs));
 
-        public EDDMenuDataObject InstrumentHealthStatus_OK = new EDDMenuDataObject(new AttributesProvider(InstrumentHealthStatus_OK_Attrs));
+        public EDDMenuDataObject InstrumentHealthStatus_OK = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(InstrumentHealthStatus_OK_Attrs));
 
-        public EDDMenuDataObject OnlineIdentificationAreaMenu = new EDDMenuDataObject(new AttributesProvider(OnlineIdentificationAreaMenu_Attrs));
+        public EDDMenuDataObject OnlineIdentificationAreaMenu = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OnlineIdentificationAreaMenu_Attrs));
 
-        public EDDMenuDataObject OnlineIdentificationAreaParameters = new EDDMenuDataObject(new AttributesProvider(OnlineIdentificationAreaParameters_Attrs));
+        public EDDMenuDataObject OnlineIdentificationAreaParameters = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OnlineIdentificationAreaParameters_Attrs));
 
-        public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(new AttributesProvider(IdentificationAreaMenuImageLeft_Attrs));
+        public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(IdentificationAreaMenuImageLeft_Attrs));
 
-        public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(new AttributesProvider(IdentificationAreaMenuImageRight_Attrs));
+        public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(IdentificationAreaMenuImageRight_Attrs));
 
-        public EDDMethodDataObject Button_ResetBackup = new EDDMethodDataObject(new AttributesProvider(Button_ResetBackup_Attrs));
+        public EDDMethodDataObject Button_ResetBackup = new EDDMethodDataObject(new DataObjectBase.AttributesProvider(Button_ResetBackup_Attrs));
 
-        public EDDMethodDataObject Button_RestartDevice = new EDDMethodDataObject(new AttributesProvider(Button_RestartDevice_Attrs));
+        public EDDMethodDataObject Button_RestartDevice = new EDDMethodDataObject(new DataObjectBase.AttributesProvider(Button_RestartDevice_Attrs));
 
-        public EDDMethodDataObject Button_ResetConfigurationChangedFlag = new EDDMethodDataObject(new AttributesProvider(Button_ResetConfigurationChangedFlag_Attrs));
+        public EDDMethodDataObject Button_ResetConfigurationChangedFlag = new EDDMethodDataObject(new DataObjectBase.AttributesProvider(Button_ResetConfigurationChangedFlag_Attrs));
 
-        public EDDMethodDataObject Button_ResetSensor1Trim_SensorTrimPage = new EDDMethodDataObject(new AttributesProvider(Button_ResetSensor1Trim_SensorTrimPage_Attrs));
+        public EDDMethodDataObject Button_ResetSensor1Trim_SensorTrimPage = new EDDMethodDataObject(new DataObjectBase.AttributesProvider(Button_ResetSensor1Trim_SensorTrimPage_Attrs));
 
-        public EDDMethodDataObject Button_ResetSensor2Trim_Sensor2TrimPage = new EDDMethodDataObject(new AttributesProvider(Button_ResetSensor2Trim_Sensor2TrimPage_Attrs));
+        public EDDMethodDataObject Button_ResetSensor2Trim_Sensor2TrimPage = new EDDMethodDataObject(new DataObjectBase.AttributesProvider(Button_ResetSensor2Trim_Sensor2TrimPage_Attrs));
 
-        public EDDImageDataObject Image_DeviceBig = new EDDImageDataObject(new AttributesProvider(Image_DeviceBig_Attrs));
+        public EDDImageDataObject Image_DeviceBig = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_DeviceBig_Attrs));
 
-        public EDDImageDataObject Image_ehlogo = new EDDImageDataObject(new AttributesProvider(Image_ehlogo_Attrs));
+        public EDDImageDataObject Image_ehlogo = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_ehlogo_Attrs));
 
         /// <summary>
         /// These image fields carry an _Online suffix that their attribute methods do not, so
         /// search by both names when renaming.
         /// </summary>
-        public EDDImageDataObject Image_FMCS_check_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_check_Attrs));
+        public EDDImageDataObject Image_FMCS_check_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_FMCS_check_Attrs));
 
-        public EDDImageDataObject Image_FMCS_failure_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_failure_Attrs));
+        public EDDImageDataObject Image_FMCS_failure_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_FMCS_failure_Attrs));
 
-        public EDDImageDataObject Image_FMCS_maintenance_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_maintenance_Attrs));
+        public EDDImageDataObject Image_FMCS_maintenance_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_FMCS_maintenance_Attrs));
 
-        public EDDImageDataObject Image_FMCS_offline_gray_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_offline_gray_Attrs));
+        public EDDImageDataObject Image_FMCS_offline_gray_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_FMCS_offline_gray_Attrs));
 
-        public EDDImageDataObject Image_FMCS_ok_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_ok_Attrs));
+        public EDDImageDataObject Image_FMCS_ok_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_FMCS_ok_Attrs));
 
-        public EDDImageDataObject Image_FMCS_outofspec_Online = new EDDImageDataObject(new AttributesProvider(Image_FMCS_outofspec_Attrs));
+        public EDDImageDataObject Image_FMCS_outofspec_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_FMCS_outofspec_Attrs));
 
-        public EDDImageDataObject Image_G3_HeadAndDINRail_big_Online = new EDDImageDataObject(new AttributesProvider(Image_G3_HeadAndDINRail_big_Attrs));
+        public EDDImageDataObject Image_G3_HeadAndDINRail_big_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_G3_HeadAndDINRail_big_Attrs));
 
-        public EDDImageDataObject Image_HeaderDeviceImage_Online = new EDDImageDataObject(new AttributesProvider(Image_HeaderDeviceImage_Attrs));
+        public EDDImageDataObject Image_HeaderDeviceImage_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_HeaderDeviceImage_Attrs));
 
-        public EDDImageDataObject Image_NE107_header_Online = new EDDImageDataObject(new AttributesProvider(Image_NE107_header_Attrs));
+        public EDDImageDataObject Image_NE107_header_Online = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Image_NE107_header_Attrs));
 
-        public EDDImageDataObject AreaMenuImageLeft_1348997780_2113184250_1_Image = new EDDImageDataObject(new AttributesProvider(AreaMenuImageLeft_1348997780_2113184250_1_Image_Attrs));
+        public EDDImageDataObject AreaMenuImageLeft_1348997780_2113184250_1_Image = new EDDImageDataObject(new DataObjectBase.AttributesProvider(AreaMenuImageLeft_1348997780_2113184250_1_Image_Attrs));
 
-        public EDDMenuDataObject RootPageWithDeviceImage = new EDDMenuDataObject(new AttributesProvider(RootPageWithDeviceImage_Attrs));
+        public EDDMenuDataObject RootPageWithDeviceImage = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(RootPageWithDeviceImage_Attrs));
 
-        public EDDMenuDataObject OnlineDeviceMenu = new EDDMenuDataObject(new AttributesProvider(OnlineDeviceMenu_Attrs));
+        public EDDMenuDataObject OnlineDeviceMenu = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OnlineDeviceMenu_Attrs));
 
-        public EDDMenuDataObject Online_ActivateSIL = new EDDMenuDataObject(new AttributesProvider(Online_ActivateSIL_Attrs));
+        public EDDMenuDataObject Online_ActivateSIL = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_ActivateSIL_Attrs));
 
-        public EDDMenuDataObject Online_Administration = new EDDMenuDataObject(new AttributesProvider(Online_Administration_Attrs));
+        public EDDMenuDataObject Online_Administration = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Administration_Attrs));
 
-        public EDDMenuDataObject Online_AdministrationExpert = new EDDMenuDataObject(new AttributesProvider(Online_AdministrationExpert_Attrs));
+        public EDDMenuDataObject Online_AdministrationExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_AdministrationExpert_Attrs));
 
-        public EDDMenuDataObject Online_AdvancedSetup = new EDDMenuDataObject(new AttributesProvider(Online_AdvancedSetup_Attrs));
+        public EDDMenuDataObject Online_AdvancedSetup = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_AdvancedSetup_Attrs));
 
-        public EDDMenuDataObject Online_Communication = new EDDMenuDataObject(new AttributesProvider(Online_Communication_Attrs));
+        public EDDMenuDataObject Online_Communication = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Communication_Attrs));
 
-        public EDDMenuDataObject Online_CurrentOutputX = new EDDMenuDataObject(new AttributesProvider(Online_CurrentOutputX_Attrs));
+        public EDDMenuDataObject Online_CurrentOutputX = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_CurrentOutputX_Attrs));
 
-        public EDDMenuDataObject Online_DeactivateSIL = new EDDMenuDataObject(new AttributesProvider(Online_DeactivateSIL_Attrs));
+        public EDDMenuDataObject Online_DeactivateSIL = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DeactivateSIL_Attrs));
 
-        public EDDMenuDataObject Online_DeviceInfo = new EDDMenuDataObject(new AttributesProvider(Online_DeviceInfo_Attrs));
+        public EDDMenuDataObject Online_DeviceInfo = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DeviceInfo_Attrs));
 
-        public EDDMenuDataObject Online_DeviceInfoExpert = new EDDMenuDataObject(new AttributesProvider(Online_DeviceInfoExpert_Attrs));
+        public EDDMenuDataObject Online_DeviceInfoExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DeviceInfoExpert_Attrs));
 
-        public EDDMenuDataObject Online_DiagnosticList = new EDDMenuDataObject(new AttributesProvider(Online_DiagnosticList_Attrs));
+        public EDDMenuDataObject Online_DiagnosticList = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DiagnosticList_Attrs));
 
-        public EDDMenuDataObject Online_DiagnosticListExpert = new EDDMenuDataObject(new AttributesProvider(Online_DiagnosticListExpert_Attrs));
+        public EDDMenuDataObject Online_DiagnosticListExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DiagnosticListExpert_Attrs));
 
-        public EDDMenuDataObject Online_Diagnostics = new EDDMenuDataObject(new AttributesProvider(Online_Diagnostics_Attrs));
+        public EDDMenuDataObject Online_Diagnostics = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Diagnostics_Attrs));
 
-        public EDDMenuDataObject Online_DiagnosticSettings = new EDDMenuDataObject(new AttributesProvider(Online_DiagnosticSettings_Attrs));
+        public EDDMenuDataObject Online_DiagnosticSettings = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DiagnosticSettings_Attrs));
 
-        public EDDMenuDataObject Online_DiagnosticsExpert = new EDDMenuDataObject(new AttributesProvider(Online_DiagnosticsExpert_Attrs));
+        public EDDMenuDataObject Online_DiagnosticsExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DiagnosticsExpert_Attrs));
 
-        public EDDMenuDataObject Online_Display = new EDDMenuDataObject(new AttributesProvider(Online_Display_Attrs));
+        public EDDMenuDataObject Online_Display = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Display_Attrs));
 
-        public EDDMenuDataObject Online_DisplayExpert = new EDDMenuDataObject(new AttributesProvider(Online_DisplayExpert_Attrs));
+        public EDDMenuDataObject Online_DisplayExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DisplayExpert_Attrs));
 
-        public EDDMenuDataObject Online_EventLogBook = new EDDMenuDataObject(new AttributesProvider(Online_EventLogBook_Attrs));
+        public EDDMenuDataObject Online_EventLogBook = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_EventLogBook_Attrs));
 
-        public EDDMenuDataObject Online_EventLogBookExpert = new EDDMenuDataObject(new AttributesProvider(Online_EventLogBookExpert_Attrs));
+        public EDDMenuDataObject Online_EventLogBookExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_EventLogBookExpert_Attrs));
 
-        public EDDMenuDataObject Online_Expert = new EDDMenuDataObject(new AttributesProvider(Online_Expert_Attrs));
+        public EDDMenuDataObject Online_Expert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Expert_Attrs));
 
-        public EDDMenuDataObject Online_HARTBurstConfig = new EDDMenuDataObject(new AttributesProvider(Online_HARTBurstConfig_Attrs));
+        public EDDMenuDataObject Online_HARTBurstConfig = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_HARTBurstConfig_Attrs));
 
-        public EDDMenuDataObject Online_HARTBurstConfig1 = new EDDMenuDataObject(new AttributesProvider(Online_HARTBurstConfig1_Attrs));
+        public EDDMenuDataObject Online_HARTBurstConfig1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_HARTBurstConfig1_Attrs));
 
-        public EDDMenuDataObject Online_HARTBurstConfig2 = new EDDMenuDataObject(new AttributesProvider(Online_HARTBurstConfig2_Attrs));
+        public EDDMenuDataObject Online_HARTBurstConfig2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_HARTBurstConfig2_Attrs));
 
-        public EDDMenuDataObject Online_HARTBurstConfig3 = new EDDMenuDataObject(new AttributesProvider(Online_HARTBurstConfig3_Attrs));
+        public EDDMenuDataObject Online_HARTBurstConfig3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_HARTBurstConfig3_Attrs));
 
-        public EDDMenuDataObject Online_HARTConfig = new EDDMenuDataObject(new AttributesProvider(Online_HARTConfig_Attrs));
+        public EDDMenuDataObject Online_HARTConfig = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_HARTConfig_Attrs));
 
-        public EDDMenuDataObject Online_HARTInfo = new EDDMenuDataObject(new AttributesProvider(Online_HARTInfo_Attrs));
+        public EDDMenuDataObject Online_HARTInfo = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_HARTInfo_Attrs));
 
-        public EDDMenuDataObject Online_HARTOutput = new EDDMenuDataObject(new AttributesProvider(Online_HARTOutput_Attrs));
+        public EDDMenuDataObject Online_HARTOutput = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_HARTOutput_Attrs));
 
-        public EDDMenuDataObject Online_Linearization1 = new EDDMenuDataObject(new AttributesProvider(Online_Linearization1_Attrs));
+        public EDDMenuDataObject Online_Linearization1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Linearization1_Attrs));
 
-        public EDDMenuDataObject Online_Linearization2 = new EDDMenuDataObject(new AttributesProvider(Online_Linearization2_Attrs));
+        public EDDMenuDataObject Online_Linearization2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Linearization2_Attrs));
 
-        public EDDMenuDataObject Online_MeasuredValues = new EDDMenuDataObject(new AttributesProvider(Online_MeasuredValues_Attrs));
+        public EDDMenuDataObject Online_MeasuredValues = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_MeasuredValues_Attrs));
 
-        public EDDMenuDataObject Online_MeasuredValuesExpert = new EDDMenuDataObject(new AttributesProvider(Online_MeasuredValuesExpert_Attrs));
+        public EDDMenuDataObject Online_MeasuredValuesExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_MeasuredValuesExpert_Attrs));
 
-        public EDDMenuDataObject Online_MinMaxValuesExpert = new EDDMenuDataObject(new AttributesProvider(Online_MinMaxValuesExpert_Attrs));
+        public EDDMenuDataObject Online_MinMaxValuesExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_MinMaxValuesExpert_Attrs));
 
-        public EDDMenuDataObject Online_MinMaxValuesTemperature = new EDDMenuDataObject(new AttributesProvider(Online_MinMaxValuesTemperature_Attrs));
+        public EDDMenuDataObject Online_MinMaxValuesTemperature = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_MinMaxValuesTemperature_Attrs));
 
-        public EDDMenuDataObject Online_Output = new EDDMenuDataObject(new AttributesProvider(Online_Output_Attrs));
+        public EDDMenuDataObject Online_Output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Output_Attrs));
 
-        public EDDMenuDataObject Online_Reboot = new EDDMenuDataObject(new AttributesProvider(Online_Reboot_Attrs));
+        public EDDMenuDataObject Online_Reboot = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Reboot_Attrs));
 
-        public EDDMenuDataObject Online_Sensor1 = new EDDMenuDataObject(new AttributesProvider(Online_Sensor1_Attrs));
+        public EDDMenuDataObject Online_Sensor1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Sensor1_Attrs));
 
-        public EDDMenuDataObject Online_Sensor2 = new EDDMenuDataObject(new AttributesProvider(Online_Sensor2_Attrs));
+        public EDDMenuDataObject Online_Sensor2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Sensor2_Attrs));
 
-        public EDDMenuDataObject Online_Sensor2Trim = new EDDMenuDataObject(new AttributesProvider(Online_Sensor2Trim_Attrs));
+        public EDDMenuDataObject Online_Sensor2Trim = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Sensor2Trim_Attrs));
 
-        public EDDMenuDataObject Online_Sensors = new EDDMenuDataObject(new AttributesProvider(Online_Sensors_Attrs));
+        public EDDMenuDataObject Online_Sensors = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Sensors_Attrs));
 
-        public EDDMenuDataObject Online_SensorsAdvSetup = new EDDMenuDataObject(new AttributesProvider(Online_SensorsAdvSetup_Attrs));
+        public EDDMenuDataObject Online_SensorsAdvSetup = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SensorsAdvSetup_Attrs));
 
-        public EDDMenuDataObject Online_SensorTrim = new EDDMenuDataObject(new AttributesProvider(Online_SensorTrim_Attrs));
+        public EDDMenuDataObject Online_SensorTrim = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SensorTrim_Attrs));
 
-        public EDDMenuDataObject Online_Setup = new EDDMenuDataObject(new AttributesProvider(Online_Setup_Attrs));
+        public EDDMenuDataObject Online_Setup = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Setup_Attrs));
 
-        public EDDMenuDataObject Online_SIL = new EDDMenuDataObject(new AttributesProvider(Online_SIL_Attrs));
+        public EDDMenuDataObject Online_SIL = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SIL_Attrs));
 
-        public EDDMenuDataObject Online_Simulation = new EDDMenuDataObject(new AttributesProvider(Online_Simulation_Attrs));
+        public EDDMenuDataObject Online_Simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Simulation_Attrs));
 
-        public EDDMenuDataObject Online_SimulationExpert = new EDDMenuDataObject(new AttributesProvider(Online_SimulationExpert_Attrs));
+        public EDDMenuDataObject Online_SimulationExpert = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SimulationExpert_Attrs));
 
-        public EDDMenuDataObject Online_System = new EDDMenuDataObject(new AttributesProvider(Online_System_Attrs));
+        public EDDMenuDataObject Online_System = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_System_Attrs));
 
-        public EDDMenuDataObject Online_ActivateSILDTM = new EDDMenuDataObject(new AttributesProvider(Online_ActivateSILDTM_Attrs));
+        public EDDMenuDataObject Online_ActivateSILDTM = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_ActivateSILDTM_Attrs));
 
-        public EDDMenuDataObject Online_DeActivateSILConfirm = new EDDMenuDataObject(new AttributesProvider(Online_DeActivateSILConfirm_Attrs));
+        public EDDMenuDataObject Online_DeActivateSILConfirm = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DeActivateSILConfirm_Attrs));
 
-        public EDDMenuDataObject Online_DeActivateSILDTM = new EDDMenuDataObject(new AttributesProvider(Online_DeActivateSILDTM_Attrs));
+        public EDDMenuDataObject Online_DeActivateSILDTM = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DeActivateSILDTM_Attrs));
 
-        public EDDMenuDataObject Online_Page_DeActivateSILDTM = new EDDMenuDataObject(new AttributesProvider(Online_Page_DeActivateSILDTM_Attrs));
+        public EDDMenuDataObject Online_Page_DeActivateSILDTM = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_Page_DeActivateSILDTM_Attrs));
 
-        public EDDMenuDataObject Online_DeActivateSILnoHARTError = new EDDMenuDataObject(new AttributesProvider(Online_DeActivateSILnoHARTError_Attrs));
+        public EDDMenuDataObject Online_DeActivateSILnoHARTError = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_DeActivateSILnoHARTError_Attrs));
 
-        public EDDMenuDataObject Online_SILErrorDialog = new EDDMenuDataObject(new AttributesProvider(Online_SILErrorDialog_Attrs));
+        public EDDMenuDataObject Online_SILErrorDialog = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SILErrorDialog_Attrs));
 
-        public EDDMenuDataObject Online_SILConfigErrorDialog = new EDDMenuDataObject(new AttributesProvider(Online_SILConfigErrorDialog_Attrs));
+        public EDDMenuDataObject Online_SILConfigErrorDialog = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SILConfigErrorDialog_Attrs));
 
-        public EDDMenuDataObject Online_SILFinalDialog = new EDDMenuDataObject(new AttributesProvider(Online_SILFinalDialog_Attrs));
+        public EDDMenuDataObject Online_SILFinalDialog = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SILFinalDialog_Attrs));
 
-        public EDDMenuDataObject Online_SILStartPage = new EDDMenuDataObject(new AttributesProvider(Online_SILStartPage_Attrs));
+        public EDDMenuDataObject Online_SILStartPage = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SILStartPage_Attrs));
 
         /// <summary>
         /// This field uses PrintControl_SRPPrintUtility_Attr, which is singular, unlike every other
         /// _Attrs method.
         /// </summary>
-        public EDDMenuDataObject PrintControl_SRPPrintUtility = new EDDMenuDataObject(new AttributesProvider(PrintControl_SRPPrintUtility_Attr));
+        public EDDMenuDataObject PrintControl_SRPPrintUtility = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(PrintControl_SRPPrintUtility_Attr));
 
-        public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(new AttributesProvider(Upload_Root_Attrs));
+        public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Upload_Root_Attrs));
 
-        public EDDMenuDataObject Upload_SaveRestore = new EDDMenuDataObject(new AttributesProvider(Upload_SaveRestore_Attrs));
+        public EDDMenuDataObject Upload_SaveRestore = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Upload_SaveRestore_Attrs));
         #endregion property definitions
     }
 

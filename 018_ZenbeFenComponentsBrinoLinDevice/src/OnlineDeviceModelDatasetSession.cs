@@ -1,5 +1,6 @@
 using ZenbeFen.Components.BrinoLin.DeviceModel;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
@@ -12,6 +13,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// <summary>
         /// Parameters container
         /// </summary>
-        public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute.Instance);
+        public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
     }
 }

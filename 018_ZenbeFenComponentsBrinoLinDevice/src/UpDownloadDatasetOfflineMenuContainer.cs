@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new NoConstraintsAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Generic),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-				new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList), true),
+				new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList)),
 				new DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep),"Parameters.UpDownloadDatasetParameter"),
 
 			};

@@ -33,6 +33,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 		SERVICE = 0x200000,
 		TUNE = 0x400000,
 		// Classes named by the generated device models; one spelled as a class above stands for it.
-		Device = DEVICE, Dynamic = DYNAMIC, Measured = 0x800000, ConfigurationAdjustment = 0x1000000, NormalStatic = 0x2000000
+		Device = DEVICE, Dynamic = DYNAMIC, Measured = 0x800000, ConfigurationAdjustment = 0x1000000, NormalStatic = 0x2000000,
+		Static = NormalStatic, VariableClassUndefined = 0, TempMedium = 0x4000000, vcReadMethodParam = 0x8000000
 	}
 }

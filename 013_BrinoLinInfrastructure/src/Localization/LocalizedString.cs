@@ -90,6 +90,14 @@ namespace BrinoLin.Infrastructure.Localization
 			this._defaultText = "";
 		}
 
+		/// <summary>
+		/// Initializes a new instance of the LocalizedString class by its resource alone, without uuid and default text.
+		/// </summary>
+		public LocalizedString(string resourceNamespace, string id)
+			: this(resourceNamespace, id, "")
+		{
+		}
+
 		#endregion //constructor
 
 		#region properties

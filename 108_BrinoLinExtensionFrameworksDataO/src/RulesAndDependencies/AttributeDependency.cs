@@ -313,5 +313,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
         }   
 
+
+        // The attribute names that the generated dependencies check by constant.
+        protected const string ATTRIBUTE_NAME_VALIDITY = "Validity";
+        protected const string ATTRIBUTE_NAME_HANDLING = "Handling";
+        protected const string ATTRIBUTE_NAME_RANGE = "Range";
+        protected const string ATTRIBUTE_NAME_UNIT = "Unit";
     }
 }

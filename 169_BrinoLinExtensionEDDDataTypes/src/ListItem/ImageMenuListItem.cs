@@ -167,5 +167,11 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         #endregion
         public ImageMenuListItem(MenuListItemAttribute attributes, DataObjectReferenceValue referredParameter)
             : this(0, attributes, referredParameter) { }
+        // The generated device models' first argument: a list item attribute or item type stands for
+        // the position it is cast to, as in StringMenuListItem.
+        public ImageMenuListItem(MenuListItemAttribute position, MenuListItemAttribute attributes, DataObjectReferenceValue referredParameter)
+            : this((int)position, attributes, referredParameter) { }
+        public ImageMenuListItem(ImageMenuListItemType itemType, MenuListItemAttribute attributes, DataObjectReferenceValue referredParameter)
+            : this((int)itemType, attributes, referredParameter) { }
     }
 }

@@ -257,5 +257,23 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             }
             return result;
         }
+
+        // The generated device models' other first arguments: a list item attribute stands for the
+        // position it is cast to (as their (int)MenuListItemAttribute callers pass it), a long or
+        // unsigned position for its value.
+        public StringMenuListItem(MenuListItemAttribute attributes, LocalizedString text)
+            : this((int)attributes, text) { }
+        public StringMenuListItem(MenuListItemAttribute attributes, LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility)
+            : this((int)attributes, text, font, validity, parameterSelectedForVisibility) { }
+        public StringMenuListItem(MenuListItemAttribute attributes, LocalizedString text, Font font, bool validity, string parameterSelectedForVisibility)
+            : this((int)attributes, text, font, validity, parameterSelectedForVisibility) { }
+        public StringMenuListItem(long globalPosition, LocalizedString text)
+            : this((int)globalPosition, text) { }
+        public StringMenuListItem(long globalPosition, LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility)
+            : this((int)globalPosition, text, font, validity, parameterSelectedForVisibility) { }
+        public StringMenuListItem(long globalPosition, LocalizedString text, Font font, bool validity, string parameterSelectedForVisibility)
+            : this((int)globalPosition, text, font, validity, parameterSelectedForVisibility) { }
+        public StringMenuListItem(StringMenuListItemType itemType, LocalizedString text)
+            : this((int)itemType, text) { }
     }
 }

@@ -1,0 +1,11 @@
+namespace BrinoLin.Extension.EDDDataTypes.ListItem
+{
+	/// <summary>
+	/// The kind of an image list item that the generated device models pass in the place of its
+	/// position; it stands for position 0.
+	/// </summary>
+	public enum ImageMenuListItemType
+	{
+		Image = 0
+	}
+}
