@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_DistanceToMediumSurface.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_DistanceToMediumSurface_1")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DistanceToMediumSurface.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceToMediumSurface_1")
             };
             return attributes;
         }
@@ -42,8 +42,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_Distance.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_FilteredDistance_1")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_Distance.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_FilteredDistance_1")
             };
             return attributes;
         }
@@ -62,8 +62,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_DistanceToMediumSurface.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.SB_MapEndX_1")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DistanceToMediumSurface.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.SB_MapEndX_1")
             };
             return attributes;
         }
@@ -83,8 +83,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_DisplayedDistanceCorrect_No.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_DistanceCorrect_1:32979")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DisplayedDistanceCorrect_No.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:32979")
             };
             return attributes;
         }
@@ -101,8 +101,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_Distance_Question.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_DistanceCorrect_1:451")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_Distance_Question.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:451")
             };
             return attributes;
         }
@@ -115,8 +115,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_DisplayedDistanceCorrect_Yes.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_DistanceCorrect_1:33138")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_DisplayedDistanceCorrect_Yes.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:33138")
             };
             return attributes;
         }
@@ -134,8 +134,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_RecordNewMap_No.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_RecordMapping_1:32979")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_RecordNewMap_No.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:32979")
             };
             return attributes;
         }
@@ -152,8 +152,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_RecordNewMap_Question.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_RecordMapping_1:451")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_RecordNewMap_Question.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:451")
             };
             return attributes;
         }
@@ -166,8 +166,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_RecordNewMap_Yes.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_RecordMapping_1:33138")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_RecordNewMap_Yes.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:33138")
             };
             return attributes;
         }
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_TankEmpty_No.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_TankEmpty_1:32979")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_TankEmpty_No.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:32979")
             };
             return attributes;
         }
@@ -198,8 +198,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_TankEmpty_Question.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_TankEmpty_1:451")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_TankEmpty_Question.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:451")
             };
             return attributes;
         }
@@ -212,8 +212,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2_Liq_Bypass_TankEmpty_Yes.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.Local_TankEmpty_1:33138")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Bypass_TankEmpty_Yes.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.Local_TankEmpty_1:33138")
             };
             return attributes;
         }
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "setuplinpyramidbottom_FMR_FMU.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "setuplinpyramidbottom_FMR_FMU.gif")
             };
             return attributes;
         }
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "Sens_out_com_HP_level.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_level.gif")
             };
             return attributes;
         }
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "Sens_out_com_HP_level.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_level.gif")
             };
             return attributes;
         }
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "Silsequence1.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "Silsequence1.gif")
             };
             return attributes;
         }
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "Sens_out_com_HP_level.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_level.gif")
             };
             return attributes;
         }
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "Sens_out_com_HP_sensdiag.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_HP_sensdiag.gif")
             };
             return attributes;
         }
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "advsetup.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "advsetup.gif")
             };
             return attributes;
         }
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "simulationHP1.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "simulationHP1.gif")
             };
             return attributes;
         }
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "simulationHP2.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "simulationHP2.gif")
             };
             return attributes;
         }
@@ -371,7 +371,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "setupdispbackup_FMR.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "setupdispbackup_FMR.gif")
             };
             return attributes;
         }
@@ -388,7 +388,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "Geraete_modulinformation.gif")
+                new ConstantEDDImagePathAttribute("ImageResources", "Geraete_modulinformation.gif")
             };
             return attributes;
         }
@@ -405,7 +405,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "ProgressBar3FMR.png")
+                new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar3FMR.png")
             };
             return attributes;
         }
@@ -424,9 +424,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new DynamicEDDImagePathAttribute("ImageResources", accessString: "4_3_Liq_BlockingDistance[1].gif"),
+                new DynamicEDDImagePathAttribute("ImageResources", "4_3_Liq_BlockingDistance[1].gif"),
                 new DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_HighBlockDistance_Instance_1_Image_GlobalDep), "Parameters.SB_MediumType_1", "Parameters.SB_TankType_1"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.SB_HighBlockDistance_1")
+                new ParameterSelectedForVisibilityAttribute("Parameters.SB_HighBlockDistance_1")
             };
             return attributes;
         }
@@ -444,9 +444,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new DynamicEDDImagePathAttribute("ImageResources", accessString: "4_3_Liq_LevelOffset.gif"),
+                new DynamicEDDImagePathAttribute("ImageResources", "4_3_Liq_LevelOffset.gif"),
                 new DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_LevCorrOffs_Instance_1_Image_GlobalDep), "Parameters.SB_MediumType_1", "Parameters.SB_TankType_1"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.LE_LevCorrOffs_1")
+                new ParameterSelectedForVisibilityAttribute("Parameters.LE_LevCorrOffs_1")
             };
             return attributes;
         }
@@ -463,8 +463,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2a_LimiterMode_high.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.LE_LimitHi_1")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2a_LimiterMode_high.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.LE_LimitHi_1")
             };
             return attributes;
         }
@@ -481,8 +481,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DataObjectDecoratorAttributeBase[] 
             {
                 new NoConstraintsAttribute(),
-                new ConstantEDDImagePathAttribute("ImageResources", accessString: "4_2a_LimiterMode_low.gif"),
-                new ParameterSelectedForVisibilityAttribute(parameterNames: "Parameters.LE_LimitLo_1")
+                new ConstantEDDImagePathAttribute("ImageResources", "4_2a_LimiterMode_low.gif"),
+                new ParameterSelectedForVisibilityAttribute("Parameters.LE_LimitLo_1")
             };
             return attributes;
         }

@@ -17,10 +17,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] LE_PrimLevOut_Val_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[10];
-            array[0] = new DeviceReadableWritableAttribute(deviceWritable: true, identWriteProtected: false);
+            array[0] = new DeviceReadableWritableAttribute(true, false);
             // Command 431 is marked read-only, so this output value is only read from the device.
             // It has no dataset affinity, so it is not part of the dataset upload and download.
-            array[1] = new CommunicationConfigHARTAttribute(431, readOnlyCmd: true);
+            array[1] = new CommunicationConfigHARTAttribute(431);
             array[2] = new ConstantHelpLinkAttribute("LE_PrimLevOut_Val_1_1.html");
             array[3] = new DynamicFloatDefaultAttribute(0f);
             array[4] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] LE_CstFullValue_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[9];
-            array[0] = new DeviceReadableWritableAttribute(deviceWritable: true, identWriteProtected: false);
+            array[0] = new DeviceReadableWritableAttribute(true, false);
             array[1] = new CommunicationConfigHARTAttribute(472);
             array[2] = new ConstantHelpLinkAttribute("");
             array[3] = new DynamicFloatDefaultAttribute(0f);
@@ -187,10 +187,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         private static DataObjectDecoratorAttributeBase[] LE_PrimMaxLev_TSString_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[9];
-            array[0] = new DeviceReadableWritableAttribute(deviceWritable: true, identWriteProtected: false);
+            array[0] = new DeviceReadableWritableAttribute(true, false);
             // readOnlyCmd marks command 457 as read-only, even though the attribute above flags
             // the value as device-writable.
-            array[1] = new CommunicationConfigHARTAttribute(457, readOnlyCmd: true);
+            array[1] = new CommunicationConfigHARTAttribute(457);
             array[2] = new ConstantHelpLinkAttribute("LE_PrimMaxLev_TSString_1_1.html");
             // The default is exactly 14 spaces, so it fills the full string size and still passes
             // the regex.

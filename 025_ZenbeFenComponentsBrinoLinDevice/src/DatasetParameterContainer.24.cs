@@ -65,11 +65,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantEDDEnumeratedListAttribute(
-                     enumType: typeof(EqualNotEqual_ENUM16)
+                     typeof(EqualNotEqual_ENUM16)
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(EDDEnumValidationRule)
+                     typeof(EDDEnumValidationRule)
                 ), 
                 
                 new DependencyAttribute(
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1, // Normal
+                     1, // Normal
                      userLevel2: 2 // Service
                 )
              };
@@ -102,8 +102,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             var tmp = new DataObjectDecoratorAttributeBase[] { 
                 
                 new CommunicationConfigHARTAttribute (
-                     commandNumber: 430, 
-                     writable: true
+                     430, 
+                     true
                 ), 
                 
                 new ConstantHelpLinkAttribute(
@@ -125,32 +125,32 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 //Optional unit : 71581955-6062-746d-5ef6-1b04f00f122a
                 
                 new ConstantUnitAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "ToFES_LevSpeedUnit_PercPerMin_%/min", 
-                     objectGUID: "71581955-6062-746d-5ef6-1b04f00f122a", 
-                     constantString: "%/min", 
-                     name: "UNIT"
+                     "DeviceModelResources", 
+                     "ToFES_LevSpeedUnit_PercPerMin_%/min", 
+                     "71581955-6062-746d-5ef6-1b04f00f122a", 
+                     "%/min", 
+                     "UNIT"
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(FloatMinMaxRule), 
+                     typeof(FloatMinMaxRule), 
                      epsilon: 0.00001F
                 ), 
                 
                 new DependencyAttribute(
-                     type: typeof(LE_PrimMaxES_Val_1_GlobalDep)
+                     typeof(LE_PrimMaxES_Val_1_GlobalDep)
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "MaxDrainingSpeed", 
-                     objectGUID: "c6e8b372-0e5e-7178-5455-65a0485f8277", 
-                     constantString: "Max. draining speed", 
-                     constantDescription: "primary custom value for the maximum  emptying speed."
+                     "DeviceModelResources", 
+                     "MaxDrainingSpeed", 
+                     "c6e8b372-0e5e-7178-5455-65a0485f8277", 
+                     "Max. draining speed", 
+                     "primary custom value for the maximum  emptying speed."
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1, // Normal
+                     1, // Normal
                      userLevel2: 5 // User
                 )
              };
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             var tmp = new DataObjectDecoratorAttributeBase[] { 
                 
                 new CommunicationConfigHARTAttribute (
-                     commandNumber: 479
+                     479
                 ), 
                 
                 new ConstantHelpLinkAttribute(
@@ -195,16 +195,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(FloatMinMaxRule), 
+                     typeof(FloatMinMaxRule), 
                      epsilon: 0.00001F
                 ), 
                 //Optional unit : 6e642423-5b50-2725-37e1-121ece0f3137
                 new DynamicUnitAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "_unit", 
-                     objectGUID: "6e642423-5b50-2725-37e1-121ece0f3137", 
-                     constantString: "unit", 
-                     name: "UNIT"
+                     "DeviceModelResources", 
+                     "_unit", 
+                     "6e642423-5b50-2725-37e1-121ece0f3137", 
+                     "unit", 
+                     "UNIT"
                 ), 
                 
                 new DependencyAttribute(
@@ -213,20 +213,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new DatasetAffinityAttribute(
-                     dataset: 7, 
-                     datasetName: _String_UpDownloadDatasetParameter
+                     7, 
+                     _String_UpDownloadDatasetParameter
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "LowerCalPoint", 
-                     objectGUID: "436b3b4b-c169-7146-5471-5c9c725d9819", 
-                     constantString: "Lower cal point", 
-                     constantDescription: "Sensor Value for low level calibration "
+                     "DeviceModelResources", 
+                     "LowerCalPoint", 
+                     "436b3b4b-c169-7146-5471-5c9c725d9819", 
+                     "Lower cal point", 
+                     "Sensor Value for low level calibration "
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 2 // Service
+                     2 // Service
                 )
             };
             // Dataset 7 puts this parameter in the up/download dataset group named by
@@ -261,11 +261,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantEDDEnumeratedListAttribute(
-                     enumType: typeof(NoYes_ENUM16)
+                     typeof(NoYes_ENUM16)
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(EDDEnumValidationRule)
+                     typeof(EDDEnumValidationRule)
                 ), 
                 
                 new DependencyAttribute(
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 4 // Device Manufacturer
+                     4 // Device Manufacturer
                 )
              };
             // The default must stay a valid NoYes_ENUM16 member, or EDDEnumValidationRule will
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(U16MinMaxRule)
+                     typeof(U16MinMaxRule)
                 ), 
                 
                 new DependencyAttribute(
@@ -322,23 +322,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "ResetWriteProtectionCode", 
-                     objectGUID: "55541330-846d-3ecd-ceb4-f702dc90e9e9", 
-                     constantString: "Reset write protection", 
-                     constantDescription: "no description available"
+                     "DeviceModelResources", 
+                     "ResetWriteProtectionCode", 
+                     "55541330-846d-3ecd-ceb4-f702dc90e9e9", 
+                     "Reset write protection", 
+                     "no description available"
                 ), 
                 
                 new ConstantHelpAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "ResetWriteProtectionCode_TT", 
-                     objectGUID: "4d1d3c30-9761-3417-16ea-e5077edbee08", 
-                     constantString: "Reset write protection code", 
-                     constantDescription: "no description available"
+                     "DeviceModelResources", 
+                     "ResetWriteProtectionCode_TT", 
+                     "4d1d3c30-9761-3417-16ea-e5077edbee08", 
+                     "Reset write protection code", 
+                     "no description available"
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1, // Normal
+                     1, // Normal
                      userLevel2: 2 // Service
                 )
             };
@@ -370,27 +370,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantEDDEnumeratedListAttribute(
-                     enumType: typeof(NoYes_ENUM16)
+                     typeof(NoYes_ENUM16)
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(EDDEnumValidationRule)
+                     typeof(EDDEnumValidationRule)
                 ), 
                 
                 new DependencyAttribute (
-                     type: typeof(Local_DeactivateAllSimulation_1_GlobalDep)
+                     typeof(Local_DeactivateAllSimulation_1_GlobalDep)
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "DeactivateAllSimulation", 
-                     objectGUID: "213ee944-7d4d-513c-41c8-d9fbb3e706cd", 
-                     constantString: "Deactivate all simulation?", 
-                     constantDescription: "no description available"
+                     "DeviceModelResources", 
+                     "DeactivateAllSimulation", 
+                     "213ee944-7d4d-513c-41c8-d9fbb3e706cd", 
+                     "Deactivate all simulation?", 
+                     "no description available"
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1 // Normal
+                     1 // Normal
                 )
             };
             // The parameter has a single user level of 1 (Normal) and no second level.
@@ -430,16 +430,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(FloatMinMaxRule), 
+                     typeof(FloatMinMaxRule), 
                      epsilon: 0.00001F
                 ), 
                 //Optional unit : 25133803-5720-cef5-1804-0c33bdcfdbe8
                 new DynamicUnitAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "_unit", 
-                     objectGUID: "25133803-5720-cef5-1804-0c33bdcfdbe8", 
-                     constantString: "unit", 
-                     name: "UNIT"
+                     "DeviceModelResources", 
+                     "_unit", 
+                     "25133803-5720-cef5-1804-0c33bdcfdbe8", 
+                     "unit", 
+                     "UNIT"
                 ), 
                 
                 new DependencyAttribute(
@@ -448,23 +448,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "164_FullCalibration", 
-                     objectGUID: "b7ae4e4c-c38e-7639-4a77-788d66358854", 
-                     constantString: "Full calibration (164)", 
-                     constantDescription: "Distance between bottom of the vessel and 100 % of level."
+                     "DeviceModelResources", 
+                     "164_FullCalibration", 
+                     "b7ae4e4c-c38e-7639-4a77-788d66358854", 
+                     "Full calibration (164)", 
+                     "Distance between bottom of the vessel and 100 % of level."
                 ), 
                 
                 new ConstantHelpAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "Full_TT", 
-                     objectGUID: "7165714e-a02d-fcdc-1802-0f1ec106053a", 
-                     constantString: "Span: max. level - min level", 
-                     constantDescription: "Distance between bottom of the vessel and 100 % of level."
+                     "DeviceModelResources", 
+                     "Full_TT", 
+                     "7165714e-a02d-fcdc-1802-0f1ec106053a", 
+                     "Span: max. level - min level", 
+                     "Distance between bottom of the vessel and 100 % of level."
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1, // Normal
+                     1, // Normal
                      userLevel2: 2 // Service
                 )
              };
@@ -501,20 +501,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(FloatMinMaxRule), 
+                     typeof(FloatMinMaxRule), 
                      epsilon: 0.00001F
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "2Values", 
-                     objectGUID: "f7716279-b791-7855-186a-42826f54a28f", 
-                     constantString: "2 values", 
-                     constantDescription: "no description available"
+                     "DeviceModelResources", 
+                     "2Values", 
+                     "f7716279-b791-7855-186a-42826f54a28f", 
+                     "2 values", 
+                     "no description available"
                 ), 
                 
                 new UserLevelValidityAttribute(
-                     userLevel: 1 // Normal
+                     1 // Normal
                 )
             };
             // The parameter is labelled "2 values" through the message id "2Values".
@@ -544,35 +544,35 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantEDDEnumeratedListAttribute(
-                     enumType: typeof(UserLevel_ENUM16)
+                     typeof(UserLevel_ENUM16)
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(EDDEnumValidationRule)
+                     typeof(EDDEnumValidationRule)
                 ), 
                 
                 new DependencyAttribute (
-                     type: typeof(Local_UserLevel_1_GlobalDep)
+                     typeof(Local_UserLevel_1_GlobalDep)
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "AccessStatusTooling", 
-                     objectGUID: "d2da8fd1-f8f3-d45b-6b7c-5ba5427ca092", 
-                     constantString: "Access status tooling", 
-                     constantDescription: "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!"
+                     "DeviceModelResources", 
+                     "AccessStatusTooling", 
+                     "d2da8fd1-f8f3-d45b-6b7c-5ba5427ca092", 
+                     "Access status tooling", 
+                     "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!"
                 ), 
                 
                 new ConstantHelpAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "AccessStatusTooling_TT", 
-                     objectGUID: "d399dda4-1ef7-c1b3-dd4e-896c6a929785", 
-                     constantString: "Shows the access authorization to the parameters via the operating tool", 
-                     constantDescription: "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!"
+                     "DeviceModelResources", 
+                     "AccessStatusTooling_TT", 
+                     "d399dda4-1ef7-c1b3-dd4e-896c6a929785", 
+                     "Shows the access authorization to the parameters via the operating tool", 
+                     "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!"
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1 // Normal
+                     1 // Normal
                 )
             };
             // This is another global dependency with no trigger list, so nothing declared here
@@ -603,11 +603,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantEDDEnumeratedListAttribute(
-                     enumType: typeof(PleaseSelectNoYes_ENUM16)
+                     typeof(PleaseSelectNoYes_ENUM16)
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(EDDEnumValidationRule)
+                     typeof(EDDEnumValidationRule)
                 ), 
                 
                 new DependencyAttribute(
@@ -621,15 +621,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "RecordMapping", 
-                     objectGUID: "f2ecc1e2-1d81-3b55-4760-699d796b4f7c", 
-                     constantString: "Record mapping?", 
-                     constantDescription: "no description available"
+                     "DeviceModelResources", 
+                     "RecordMapping", 
+                     "f2ecc1e2-1d81-3b55-4760-699d796b4f7c", 
+                     "Record mapping?", 
+                     "no description available"
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1 // Normal
+                     1 // Normal
                 )
             };
             // Local_RecordMapping_1 is listed as a trigger by both Local_DistanceCorrect_1 and
@@ -662,11 +662,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantEDDEnumeratedListAttribute(
-                     enumType: typeof(PleaseSelectNoYes_ENUM16)
+                     typeof(PleaseSelectNoYes_ENUM16)
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(EDDEnumValidationRule)
+                     typeof(EDDEnumValidationRule)
                 ), 
                 
                 new DependencyAttribute(
@@ -675,15 +675,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "DisplayedDistanceCorrect", 
-                     objectGUID: "3255c5bc-1df8-f2b6-86c1-bfdfd8f3f6e5", 
-                     constantString: "Displayed distance correct?", 
-                     constantDescription: "no description available"
+                     "DeviceModelResources", 
+                     "DisplayedDistanceCorrect", 
+                     "3255c5bc-1df8-f2b6-86c1-bfdfd8f3f6e5", 
+                     "Displayed distance correct?", 
+                     "no description available"
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1 // Normal
+                     1 // Normal
                 )
             };
             // Access is given at user level 1 (Normal) only.
@@ -714,11 +714,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantEDDEnumeratedListAttribute(
-                     enumType: typeof(NoYes_ENUM16)
+                     typeof(NoYes_ENUM16)
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(EDDEnumValidationRule)
+                     typeof(EDDEnumValidationRule)
                 ), 
                 
                 new DependencyAttribute(
@@ -727,15 +727,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "SlopedTankBottom", 
-                     objectGUID: "e4cb92e3-2ed8-e8d7-c9a2-de8266767980", 
-                     constantString: "Sloped tank bottom?", 
-                     constantDescription: "no description available"
+                     "DeviceModelResources", 
+                     "SlopedTankBottom", 
+                     "e4cb92e3-2ed8-e8d7-c9a2-de8266767980", 
+                     "Sloped tank bottom?", 
+                     "no description available"
                 ), 
                 
                 new UserLevelAttribute(
-                     userLevel: 1 // Normal
+                     1 // Normal
                 )
             };
             // The trigger list holds the filling and draining speed ranges, the tank type and the
@@ -777,16 +777,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstraintAttribute(
-                     type: typeof(FloatMinMaxRule), 
+                     typeof(FloatMinMaxRule), 
                      epsilon: 0.00001F
                 ), 
                 //Optional unit : 6a523d62-d494-7970-27f9-2c5232314a2c
                 new DynamicUnitAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "_unit", 
-                     objectGUID: "6a523d62-d494-7970-27f9-2c5232314a2c", 
-                     constantString: "unit", 
-                     name: "UNIT"
+                     "DeviceModelResources", 
+                     "_unit", 
+                     "6a523d62-d494-7970-27f9-2c5232314a2c", 
+                     "unit", 
+                     "UNIT"
                 ), 
                 
                 new DependencyAttribute(
@@ -795,15 +795,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 ), 
                 
                 new ConstantLabelAttribute(
-                     dictionaryTableRefTL: "DeviceModelResources", 
-                     messageId: "DistanceX", 
-                     objectGUID: "c4d8c7d2-af90-6d5b-4830-6e7763888e7f", 
-                     constantString: "Distance", 
-                     constantDescription: "filtered distance [mm]"
+                     "DeviceModelResources", 
+                     "DistanceX", 
+                     "c4d8c7d2-af90-6d5b-4830-6e7763888e7f", 
+                     "Distance", 
+                     "filtered distance [mm]"
                 ), 
                 
                 new UserLevelValidityAttribute(
-                     userLevel: 1 // Normal
+                     1 // Normal
                 )
             };
             // No range attribute is given, so FloatMinMaxRule has no declared bounds to check

@@ -62,24 +62,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
          {
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 1617
+               (Int16) 1617
             ),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute
             (
-               target: @"SB_SolidFillingSpeedRange_1_1.html"
+               @"SB_SolidFillingSpeedRange_1_1.html"
             ),
             new ConstantU16DefaultAttribute
             (
-               defaultValue: (UInt16) 729
+               (UInt16) 729
             ),
             new DynamicEDDEnumeratedListAttribute
             (
-               enumeratedType: typeof( SolidSpeedRange_ENUM16 )
+               typeof( SolidSpeedRange_ENUM16 )
             ),
             new ConstraintAttribute
             (
-               type: typeof( EDDEnumValidationRule )
+               typeof( EDDEnumValidationRule )
             ),
             new DependencyAttribute
             (
@@ -120,21 +120,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new DatasetAffinityAttribute
             (
-               datasetnumber: (byte) 7,
-               datasetname: _String_UpDownloadDatasetParameter
+               (byte) 7,
+               _String_UpDownloadDatasetParameter
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "SolidFillingSpeedRange",
-               guid: "473732e9-19e4-cbcd-e8c8-a1f797d3d5e9",
-               text: @"Max. filling speed solid",
-               description: @"filling speed range for solid"
+               "DeviceModelResources",
+               "SolidFillingSpeedRange",
+               "473732e9-19e4-cbcd-e8c8-a1f797d3d5e9",
+               @"Max. filling speed solid",
+               @"filling speed range for solid"
             ),
             new UserLevelAttribute
             (
-               min: 0x01,
-               max: 0x02
+               0x01,
+               0x02
             )
          };
       }
@@ -152,23 +152,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             new NotPersistentAttribute(),
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 1257
+               (Int16) 1257
             ),
             new ConstantHelpLinkAttribute
             (
-               target: @""
+               @""
             ),
             new ConstantU16DefaultAttribute
             (
-               defaultValue: (UInt16) 33305
+               (UInt16) 33305
             ),
             new ConstantEDDEnumeratedListAttribute
             (
-               enumeratedType: typeof( ResetTrackTableCtrl_ENUM16 )
+               typeof( ResetTrackTableCtrl_ENUM16 )
             ),
             new ConstraintAttribute
             (
-               type: typeof( EDDEnumValidationRule )
+               typeof( EDDEnumValidationRule )
             ),
             new DependencyAttribute
             (
@@ -180,15 +180,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "ResetTrackTable",
-               guid: "c7e0c3a1-f8db-d6d8-d3a0-56835b798582",
-               text: @"Reset TrackTable",
-               description: @"no description available"
+               "DeviceModelResources",
+               "ResetTrackTable",
+               "c7e0c3a1-f8db-d6d8-d3a0-56835b798582",
+               @"Reset TrackTable",
+               @"no description available"
             ),
             new UserLevelAttribute
             (
-               min: 0x03
+               0x03
             )
          };
       }
@@ -205,20 +205,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             new NotPrintableAttribute(),
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 555
+               (Int16) 555
             ),
             new ConstantHelpLinkAttribute
             (
-               target: @""
+               @""
             ),
             new ConstantFloatDefaultAttribute
             (
-               defaultValue: 287
+               287
             ),
             new ConstantRangeAttribute
             (
-               low: -3e+38f,
-               high: 3e+38f
+               -3e+38f,
+               3e+38f
             ),
             new ConstantEDDEditDisplayFormatAttribute
             (
@@ -226,16 +226,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstantUnitAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "milliMeter_mm",
-               guid: "7965574e-8085-323c-7977-f2201011292e",
-               text: @"mm",
-               description: @"UNIT"
+               "DeviceModelResources",
+               "milliMeter_mm",
+               "7965574e-8085-323c-7977-f2201011292e",
+               @"mm",
+               @"UNIT"
             ),
             new ConstraintAttribute
             (
-               type: typeof( FloatMinMaxRule ),
-               defaultValue: 0.00001f
+               typeof( FloatMinMaxRule ),
+               0.00001f
             ),
             new DependencyAttribute
             (
@@ -247,12 +247,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new DatasetAffinityAttribute
             (
-               datasetnumber: (byte) 3,
-               datasetname: _String_UpDownloadDatasetParameter
+               (byte) 3,
+               _String_UpDownloadDatasetParameter
             ),
             new UserLevelAttribute
             (
-               min: 0x04
+               0x04
             )
          };
       }
@@ -276,24 +276,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 1584,
-               idcomp: true
+               (Int16) 1584,
+               true
             ),
             new ConstantHelpLinkAttribute
             (
-               target: @"SB_MinSensorModuleTempTSString_1_1.html"
+               @"SB_MinSensorModuleTempTSString_1_1.html"
             ),
             new ConstantStringDefaultAttribute
             (
-               defaultValue: @"              "
+               @"              "
             ),
             new ConstantStringValidationRegexAttribute
             (
-               regexCharacterClass: @"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$"
+               @"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$"
             ),
             new ConstraintAttribute
             (
-               type: typeof( StringRegexValidationMatchRule )
+               typeof( StringRegexValidationMatchRule )
             ),
             new EDDStringSizeAttribute
             (
@@ -301,15 +301,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "TimeMinElectronicsTemperature",
-               guid: "45212bf5-7b35-3f30-2422-1c7450575768",
-               text: @"Time min. electronics temperature",
-               description: @"timestamp of the minimal sensor module temperature"
+               "DeviceModelResources",
+               "TimeMinElectronicsTemperature",
+               "45212bf5-7b35-3f30-2422-1c7450575768",
+               @"Time min. electronics temperature",
+               @"timestamp of the minimal sensor module temperature"
             ),
             new UserLevelValidityAttribute
             (
-               min: 0x01
+               0x01
             )
          };
       }
@@ -326,23 +326,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
          {
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 1613
+               (Int16) 1613
             ),
             new ConstantHelpLinkAttribute
             (
-               target: @""
+               @""
             ),
             new ConstantU16DefaultAttribute
             (
-               defaultValue: (UInt16) 33006
+               (UInt16) 33006
             ),
             new ConstantEDDEnumeratedListAttribute
             (
-               enumeratedType: typeof( OffOn_ENUM16 )
+               typeof( OffOn_ENUM16 )
             ),
             new ConstraintAttribute
             (
-               type: typeof( EDDEnumValidationRule )
+               typeof( EDDEnumValidationRule )
             ),
             new DependencyAttribute
             (
@@ -354,20 +354,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new DatasetAffinityAttribute
             (
-               datasetnumber: (byte) 3,
-               datasetname: _String_UpDownloadDatasetParameter
+               (byte) 3,
+               _String_UpDownloadDatasetParameter
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "VelocityFilter",
-               guid: "ccdad49c-1ee8-3462-685e-78a27152929f",
-               text: @"Velocity filter",
-               description: @"no description available"
+               "DeviceModelResources",
+               "VelocityFilter",
+               "ccdad49c-1ee8-3462-685e-78a27152929f",
+               @"Velocity filter",
+               @"no description available"
             ),
             new UserLevelAttribute
             (
-               min: 0x03
+               0x03
             )
          };
       }
@@ -383,7 +383,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
          {
             new ConstantHelpLinkAttribute
             (
-               target: @""
+               @""
             ),
             new DeviceReadableWritableAttribute
             (
@@ -392,15 +392,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstantU16DefaultAttribute
             (
-               defaultValue: (UInt16) 33004
+               (UInt16) 33004
             ),
             new DynamicEDDEnumeratedListAttribute
             (
-               enumeratedType: typeof( OffOn_ENUM16 )
+               typeof( OffOn_ENUM16 )
             ),
             new ConstraintAttribute
             (
-               type: typeof( EDDEnumValidationRule )
+               typeof( EDDEnumValidationRule )
             ),
             new DependencyAttribute
             (
@@ -412,7 +412,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new UserLevelAttribute
             (
-               min: 0x03
+               0x03
             )
          };
       }
@@ -434,15 +434,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstantU16DefaultAttribute
             (
-               defaultValue: (UInt16) 3029
+               (UInt16) 3029
             ),
             new ConstantEDDEnumeratedListAttribute
             (
-               enumeratedType: typeof( EqualNotEqual_ENUM16 )
+               typeof( EqualNotEqual_ENUM16 )
             ),
             new ConstraintAttribute
             (
-               type: typeof( EDDEnumValidationRule )
+               typeof( EDDEnumValidationRule )
             ),
             new DependencyAttribute
             (
@@ -454,7 +454,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new UserLevelAttribute
             (
-               min: 0x03
+               0x03
             )
          };
       }
@@ -473,24 +473,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
          {
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 1618
+               (Int16) 1618
             ),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute
             (
-               target: @"SB_SolidDrainingSpeedRange_1_1.html"
+               @"SB_SolidDrainingSpeedRange_1_1.html"
             ),
             new ConstantU16DefaultAttribute
             (
-               defaultValue: (UInt16) 729
+               (UInt16) 729
             ),
             new DynamicEDDEnumeratedListAttribute
             (
-               enumeratedType: typeof( SolidSpeedRange_ENUM16 )
+               typeof( SolidSpeedRange_ENUM16 )
             ),
             new ConstraintAttribute
             (
-               type: typeof( EDDEnumValidationRule )
+               typeof( EDDEnumValidationRule )
             ),
             new DependencyAttribute
             (
@@ -531,21 +531,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new DatasetAffinityAttribute
             (
-               datasetnumber: (byte) 7,
-               datasetname: _String_UpDownloadDatasetParameter
+               (byte) 7,
+               _String_UpDownloadDatasetParameter
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "SolidDrainingSpeedRange",
-               guid: "5432141c-5b51-d2be-dbd1-bcfda8ade7db",
-               text: @"Max. draining speed solid",
-               description: @"draining speed range for solid"
+               "DeviceModelResources",
+               "SolidDrainingSpeedRange",
+               "5432141c-5b51-d2be-dbd1-bcfda8ade7db",
+               @"Max. draining speed solid",
+               @"draining speed range for solid"
             ),
             new UserLevelAttribute
             (
-               min: 0x01,
-               max: 0x02
+               0x01,
+               0x02
             )
          };
       }
@@ -564,21 +564,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
          {
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 1201
+               (Int16) 1201
             ),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute
             (
-               target: @""
+               @""
             ),
             new DynamicFloatDefaultAttribute
             (
-               defaultValue: 0.8f
+               0.8f
             ),
             new DynamicRangeAttribute
             (
-               low: 0.0f,
-               high: 32.80512f
+               0.0f,
+               32.80512f
             ),
             new DynamicEDDEditDisplayFormatAttribute
             (
@@ -586,16 +586,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstraintAttribute
             (
-               type: typeof( FloatMinMaxRule ),
-               defaultValue: 0.00001f
+               typeof( FloatMinMaxRule ),
+               0.00001f
             ),
             new DynamicUnitAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "_unit",
-               guid: "6a514b59-a690-6a62-2c24-274e35234543",
-               text: @"unit",
-               description: @"UNIT"
+               "DeviceModelResources",
+               "_unit",
+               "6a514b59-a690-6a62-2c24-274e35234543",
+               @"unit",
+               @"UNIT"
             ),
             new DependencyAttribute
             (
@@ -610,20 +610,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new DatasetAffinityAttribute
             (
-               datasetnumber: (byte) 3,
-               datasetname: _String_UpDownloadDatasetParameter
+               (byte) 3,
+               _String_UpDownloadDatasetParameter
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "FACWindowSize",
-               guid: "01b2c8cd-1565-4659-2f38-496d677f7d98",
-               text: @"FAC window size",
-               description: @"window size of the FAC"
+               "DeviceModelResources",
+               "FACWindowSize",
+               "01b2c8cd-1565-4659-2f38-496d677f7d98",
+               @"FAC window size",
+               @"window size of the FAC"
             ),
             new UserLevelAttribute
             (
-               min: 0x03
+               0x03
             )
          };
       }
@@ -646,15 +646,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 1545
+               (Int16) 1545
             ),
             new ConstantHelpLinkAttribute
             (
-               target: @""
+               @""
             ),
             new DynamicFloatDefaultAttribute
             (
-               defaultValue: 0.0f
+               0.0f
             ),
             new DynamicEDDEditDisplayFormatAttribute
             (
@@ -662,16 +662,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstraintAttribute
             (
-               type: typeof( FloatMinMaxRule ),
-               defaultValue: 0.00001f
+               typeof( FloatMinMaxRule ),
+               0.00001f
             ),
             new DynamicUnitAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "_unit",
-               guid: "dde9e3ec-e88e-8a77-a67b-a68e6854598d",
-               text: @"unit",
-               description: @"UNIT"
+               "DeviceModelResources",
+               "_unit",
+               "dde9e3ec-e88e-8a77-a67b-a68e6854598d",
+               @"unit",
+               @"UNIT"
             ),
             new DependencyAttribute
             (
@@ -684,15 +684,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "ElectronicsZeroDistance",
-               guid: "422303e1-5c6f-4f3d-6319-44ede1cb0ce3",
-               text: @"Electronics zero distance",
-               description: @"no description available"
+               "DeviceModelResources",
+               "ElectronicsZeroDistance",
+               "422303e1-5c6f-4f3d-6319-44ede1cb0ce3",
+               @"Electronics zero distance",
+               @"no description available"
             ),
             new UserLevelValidityAttribute
             (
-               min: 0x03
+               0x03
             )
          };
       }
@@ -710,21 +710,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
          {
             new CommunicationConfigHARTAttribute
             (
-               commandNumber: (Int16) 596
+               (Int16) 596
             ),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute
             (
-               target: @"SB_MappingEndPointCtrl_1_1.html"
+               @"SB_MappingEndPointCtrl_1_1.html"
             ),
             new DynamicFloatDefaultAttribute
             (
-               defaultValue: 0.1f
+               0.1f
             ),
             new DynamicRangeAttribute
             (
-               low: 0.328084f,
-               high: float.MaxValue
+               0.328084f,
+               float.MaxValue
             ),
             new DynamicEDDEditDisplayFormatAttribute
             (
@@ -732,16 +732,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstraintAttribute
             (
-               type: typeof( FloatMinMaxRule ),
-               defaultValue: 0.00001f
+               typeof( FloatMinMaxRule ),
+               0.00001f
             ),
             new DynamicUnitAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "_unit",
-               guid: "688e7673-ba5b-6b73-566d-7b2f2d394a5d",
-               text: @"unit",
-               description: @"UNIT"
+               "DeviceModelResources",
+               "_unit",
+               "688e7673-ba5b-6b73-566d-7b2f2d394a5d",
+               @"unit",
+               @"UNIT"
             ),
             new DependencyAttribute
             (
@@ -758,24 +758,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             ),
             new ConstantLabelAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "29_MappingEndPoint",
-               guid: "f1e5cdbb-f4c7-dfd7-c29f-d9c68770666b",
-               text: @"Mapping end point (29)",
-               description: @"given mapping distance"
+               "DeviceModelResources",
+               "29_MappingEndPoint",
+               "f1e5cdbb-f4c7-dfd7-c29f-d9c68770666b",
+               @"Mapping end point (29)",
+               @"given mapping distance"
             ),
             new ConstantHelpAttribute
             (
-               bundlename: "DeviceModelResources",
-               key: "MappingEndPntCtrl_TT",
-               guid: "d5b3c79d-fc03-eea9-b1d5-c3c4c3cf78a2",
-               text: @"New end point of mapping",
-               description: @"given mapping distance"
+               "DeviceModelResources",
+               "MappingEndPntCtrl_TT",
+               "d5b3c79d-fc03-eea9-b1d5-c3c4c3cf78a2",
+               @"New end point of mapping",
+               @"given mapping distance"
             ),
             new UserLevelAttribute
             (
-               min: 0x01,
-               max: 0x02
+               0x01,
+               0x02
             )
          };
       }

@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantRangeAttribute ( 3.59f, ( float )22.5 ),
                 new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ( "6.2f" ),
                 new ConstantUnitAttribute ( "DeviceModelResources", "mA_mA", "71655755-6f89-784d-0ff6-17280d1e122a", "mA", "UNIT" ) ,
-                new ConstraintAttribute( typeof( FloatMinMaxRule ), precision: 1E-05f ),
+                new ConstraintAttribute( typeof( FloatMinMaxRule ), 1E-05f ),
                 new DependencyAttribute ( typeof( CO_SimulationValue_1_GlobalDep ), new string[] { "CO_AdjustMode_1","CO_SimulationMode_1","STD_LockingState_1" } ),
                 new ConstantLabelAttribute ( "DeviceModelResources", "ValueCurrentOutputX_1", "d8e6cf9a-1fb9-d6cf-edc6-d8c941879582", "Value current output 1", "Simulated current value" ),
                 new EDDDataObjects.Attributes.UserLevelAttribute(UserLevel.Distributor, UserLevel.Advanced)
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantRangeAttribute ( (float)3.0, ( float )5.0 ),
                 new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ( "6.2f" ),
                 new ConstantUnitAttribute ( "DeviceModelResources", "mA_mA", "364f5f37-3f33-0704-f8f6-0f3403fb2b28", "mA", "UNIT" ) ,
-                new ConstraintAttribute( typeof( FloatMinMaxRule ), precision: 1E-05f ),
+                new ConstraintAttribute( typeof( FloatMinMaxRule ), 1E-05f ),
                 new DependencyAttribute ( typeof( CO_TrimValueLo_1_GlobalDep ), new string[] { "CO_AdjustMode_1","CO_SimulationMode_1","STD_LockingState_1" } ),
                 new ConstantLabelAttribute ( "DeviceModelResources", "TrimValueLow", "713d453a-bc7e-7d56-7158-799056777829", "Trim value low", "Lower trim value for adjustment (around 4mA)" ),
                 new EDDDataObjects.Attributes.UserLevelAttribute( UserLevel.Maintenance )
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantRangeAttribute ( (float)0.0, (float)999.9 ),
                 new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ( "6.1f" ),
                 new ConstantUnitAttribute ( "DeviceModelResources", "Second_s", "6463f1f5-3f22-13da-0403-13280c171bf9", "s", "UNIT" ) ,
-                new ConstraintAttribute( typeof( FloatMinMaxRule ), precision: 1E-05f ),
+                new ConstraintAttribute( typeof( FloatMinMaxRule ), 1E-05f ),
                 new DependencyAttribute ( typeof( CO_TauDamping_1_GlobalDep ), new string[] { "STD_LockingState_1" } ),
                 new EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute ( "DeviceModelResources", "Damping", "436b2a47-b785-687a-4ef6-102ffd111c19", "Damping", "Time constant [sec] for damping input value" ),
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantRangeAttribute ( (float)0.0, (float)999.9 ),
                 new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ( "6.1f" ),
                 new ConstantUnitAttribute ( "DeviceModelResources", "Second_s", "6463f1f5-3f22-13da-0403-13280c171bf9", "s", "UNIT" ) ,
-                new ConstraintAttribute( typeof( FloatMinMaxRule ), precision: 1E-05f ),
+                new ConstraintAttribute( typeof( FloatMinMaxRule ), 1E-05f ),
                 new DependencyAttribute ( typeof( SILLockTauDamping_1_Local_GlobalDep ), new string[] { "STD_LockingState_1" } ),
                 new EDDDataObjects.Attributes.UserLevelAttribute(UserLevel.Distributor, UserLevel.Advanced)
             };
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantRangeAttribute ( -5f, 5f ),
                 new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ( "6.3f" ),
                 new ConstantUnitAttribute ( "DeviceModelResources", "mA_mA", "645d33f5-2e30-1009-f1fb-093203241bf9", "mA", "UNIT" ) ,
-                new ConstraintAttribute( typeof( FloatMinMaxRule ), precision: 1E-05f ),
+                new ConstraintAttribute( typeof( FloatMinMaxRule ), 1E-05f ),
                 new DependencyAttribute ( typeof( CO_CorrOffset_1_GlobalDep ), new string[] { "STD_LockingState_1" } ),
                 new EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new EDDDataObjects.Attributes.UserLevelAttribute(UserLevel.Distributor, UserLevel.Maintenance)
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantFloatDefaultAttribute ( (float)3.59 ),
                 new EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute ( "6.2f" ),
                 new ConstantUnitAttribute ( "DeviceModelResources", "mA_mA", "46eff1f5-3a36-12ec-0402-1824fce01b36", "mA", "UNIT" ) ,
-                new ConstraintAttribute( typeof( FloatMinMaxRule ), precision: 1E-05f ),
+                new ConstraintAttribute( typeof( FloatMinMaxRule ), 1E-05f ),
                 new ConstantLabelAttribute ( "DeviceModelResources", "OutputCurrentX_1", "61815a56-bf84-5680-6b69-74a26e5a454a", "Output current 1", "Most recent output current (prior to adjustment)" ),
                 new EDDDataObjects.Attributes.UserLevelValidityAttribute(UserLevel.Distributor)
             };

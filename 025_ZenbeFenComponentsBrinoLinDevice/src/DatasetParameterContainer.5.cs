@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantFloatDefaultAttribute(1),
                 new ConstantRangeAttribute(-2, 2),
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), tolerance: 0.00001f), // penultimate, before GlobalDep
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(CO_CorrGain_1_GlobalDep), "STD_LockingState_1"), // last
                 
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6a4f2355-9e63-0703-16f6-0924f311283e", "mA",
                     "UNIT"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), tolerance: 0.00001f), // penultimate, before GlobalDep
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(CO_FailsafeValue_1_GlobalDep), "CO_FailsafeMode_1" ,"CO_OperatingMode_1",
                     "STD_LockingState_1"),  // last
 
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "64215163-7c30-15fb-15e4-1115fe1c312e", "mA",
                     "UNIT"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), tolerance: 0.00001f), // penultimate, before GlobalDep
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(CO_PowerOnValue_1_GlobalDep), "CO_OperatingMode_1", "CO_PowerOnMode_1" , "STD_LockingState_1"),  // last
                 
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new DynamicFloatDefaultAttribute(0f),
                 new DynamicRangeAttribute(float.MinValue, float.MaxValue),
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), tolerance: 0.00001f),
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "79163127-8055-efe6-10d6-02effc252a32", "unit",
                     "UNIT"),
                 new DependencyAttribute(typeof(CO_Input20mA_1_GlobalDep),
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "645d33f5-312a-16fb-07eb-042b13151bf9", "mA",
                     "UNIT"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), tolerance: 0.00001f), // penultimate, before GlobalDep
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(CO_FixedValue_1_GlobalDep), "CO_OperatingMode_1" , "STD_LockingState_1"),  // last
                 
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6a4f2355-a567-fe0a-1808-0823f311283e", "mA",
                     "UNIT"),
-                new ConstraintAttribute(typeof(FloatMinMaxRule), tolerance: 0.00001f), // penultimate, before GlobalDep
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), // penultimate, before GlobalDep
                 
                 new ConstantLabelAttribute("DeviceModelResources", "MeasuredCurrentX_1", "f9d6b38b-02ba-9959-8980-87895d3c8b98",
                     "Measured current 1", "Effective current measured at outupt of IO module (including adjustment)"),

@@ -454,7 +454,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstantHelpAttribute("DeviceModelResources", "Length_TT", "6c746055-8b7a-0cfd-17fd-02efeff22433",
 					"Length unit for distance calculation",
 					"This list uses the length unit list with base unit mm"),
-				new UserLevelAttribute(userLevelRead: UserLevel.OPERATOR, userLevelWrite: UserLevel.MAINTENANCE)
+				new UserLevelAttribute(UserLevel.OPERATOR, UserLevel.MAINTENANCE)
 			};
 		}
 		#endregion

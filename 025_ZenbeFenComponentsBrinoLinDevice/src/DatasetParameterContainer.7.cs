@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// write user levels of the editable settings.
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute( CmdNumber:175, DataIndex:1, IsReadOnly:true),
 				new ConstantHelpLinkAttribute(""),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// is a measured value it has no default, no range and no dataset affinity. Validity at
 			// user level 1 makes it visible to the lowest user level.
 			return new DataObjectDecoratorAttributeBase[] {
-				new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute( CmdNumber:182, DataIndex:1, IsReadOnly:true),
 				new ConstantHelpLinkAttribute("CO_MeasuredValue_2_1.html"),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),

@@ -27,15 +27,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigHARTAttribute(commandId: 559),
+					new CommunicationConfigHARTAttribute(559),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute(value: "SB_AcknowledgeAlarm_1_1.html"),
 					new ConstantU16DefaultAttribute(value: 32979),
-					new ConstantEDDEnumeratedListAttribute(enumType: typeof(NoYes_ENUM16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SB_AcknowledgeAlarm_1_GlobalDep), "SB_InSafetyDistance_1", "STD_LockingState_1"),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "AcknowledgeAlarm", fullyQualifiedIdentifier: "b7dfbc8c-24c2-a4ce-5268-8599697e8884", value: "Acknowledge alarm", description: "acknowledge of safety distance self holding alarm"),
-					new UserLevelAttribute(level: 1, greaterThanOrEqualTypes: UserLevel.Either)
+					new ConstantLabelAttribute("DeviceModelResources", "AcknowledgeAlarm", "b7dfbc8c-24c2-a4ce-5268-8599697e8884", "Acknowledge alarm", "acknowledge of safety distance self holding alarm"),
+					new UserLevelAttribute(1, UserLevel.Either)
 				};
         }
         
@@ -50,15 +50,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-					new CommunicationConfigHARTAttribute(commandId: 1226, isAcyclic: true),
+					new DeviceReadableWritableAttribute(true, false),
+					new CommunicationConfigHARTAttribute(1226),
 					new ConstantHelpLinkAttribute(value: ""),
 					new ConstantStringDefaultAttribute(value: "                "),
-					new ConstantStringValidationRegexAttribute(value: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
+					new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
 					new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 					new EDDStringSizeAttribute(size: 16),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "DebugShortName", fullyQualifiedIdentifier: "c1dac89d-7b64-475e-7a72-5d7a6c849b7c", value: "Debug short name", description: "debug short name"),
-					new UserLevelValidityAttribute(validityUserLevel: 3)
+					new ConstantLabelAttribute("DeviceModelResources", "DebugShortName", "c1dac89d-7b64-475e-7a72-5d7a6c849b7c", "Debug short name", "debug short name"),
+					new UserLevelValidityAttribute(3)
 				};
         }
         
@@ -71,15 +71,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-					new CommunicationConfigHARTAttribute(commandId: 528, isAcyclic: true),
+					new DeviceReadableWritableAttribute(true, false),
+					new CommunicationConfigHARTAttribute(528),
 					new ConstantHelpLinkAttribute(value: "SB_AbsoluteEchoAmplitude_1_1.html"),
 					new ConstantFloatDefaultAttribute(value: 0F),
-					new ConstantEDDEditDisplayFormatAttribute(value: "6.0f"),
-					new ConstantUnitAttribute(container: "DeviceModelResources", identifier: "deciBel_dB", fullyQualifiedIdentifier: "466d5562-9597-866a-746a-488347552438", value: "dB", constantName: "UNIT"),
+					new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+					new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "466d5562-9597-866a-746a-488347552438", "dB", "UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "AbsoluteEchoAmplitude", fullyQualifiedIdentifier: "551fd8bd-1cb0-d7e7-e5a8-e4d4c592ee0b", value: "Absolute echo amplitude", description: "absolute echo amplitude [mVdB]"),
-					new UserLevelValidityAttribute(validityUserLevel: 1)
+					new ConstantLabelAttribute("DeviceModelResources", "AbsoluteEchoAmplitude", "551fd8bd-1cb0-d7e7-e5a8-e4d4c592ee0b", "Absolute echo amplitude", "absolute echo amplitude [mVdB]"),
+					new UserLevelValidityAttribute(1)
 				};
         }
         
@@ -95,18 +95,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigHARTAttribute(commandId: 1196),
+					new CommunicationConfigHARTAttribute(1196),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute(value: ""),
 					new DynamicFloatDefaultAttribute(value: 0F),
-					new DynamicRangeAttribute(low: 0F, high: 32.80512F),
-					new DynamicEDDEditDisplayFormatAttribute(value: "6.0f"),
+					new DynamicRangeAttribute(0F, 32.80512F),
+					new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-					new DynamicUnitAttribute(container: "DeviceModelResources", identifier: "_unit", fullyQualifiedIdentifier: "6b73982d-ce99-3c3a-7d70-6dac02394f5d", value: "unit", constantName: "UNIT"),
+					new DynamicUnitAttribute("DeviceModelResources", "_unit", "6b73982d-ce99-3c3a-7d70-6dac02394f5d", "unit", "UNIT"),
 					new DependencyAttribute(typeof(SB_EcAsymDelayDistFarUp_1_GlobalDep), "SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"),
 					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "AsymmetricEnvelopeSmoothingFarUp", fullyQualifiedIdentifier: "334a5228-6339-20e1-5e46-0342abe7e20e", value: "Asymmetric envelope smoothing far up", description: "smoothing length of increasing curve in far field"),
-					new UserLevelAttribute(level: 3)
+					new ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingFarUp", "334a5228-6339-20e1-5e46-0342abe7e20e", "Asymmetric envelope smoothing far up", "smoothing length of increasing curve in far field"),
+					new UserLevelAttribute(3)
 				};
         }
         
@@ -120,17 +120,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigHARTAttribute(commandId: 1231),
+					new CommunicationConfigHARTAttribute(1231),
 					new ConstantHelpLinkAttribute(value: ""),
 					new DynamicFloatDefaultAttribute(value: 0.172F),
-					new DynamicRangeAttribute(low: 0F, high: 328.08072F),
-					new DynamicEDDEditDisplayFormatAttribute(value: "6.0f"),
+					new DynamicRangeAttribute(0F, 328.08072F),
+					new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-					new DynamicUnitAttribute(container: "DeviceModelResources", identifier: "_unit", fullyQualifiedIdentifier: "716c673a-b97a-7573-8b17-314223133d4b", value: "unit", constantName: "UNIT"),
+					new DynamicUnitAttribute("DeviceModelResources", "_unit", "716c673a-b97a-7573-8b17-314223133d4b", "unit", "UNIT"),
 					new DependencyAttribute(typeof(SB_ZeroDistanceCable_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
 					new DatasetAffinityAttribute(DataTransferParameterSetType.Upload, _String_UpDownloadDatasetParameter),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "CableZeroDistance", fullyQualifiedIdentifier: "e9be9ba4-2af4-c3a8-d482-6d9475697d82", value: "Cable zero distance", description: "zero distance from cable"),
-					new UserLevelAttribute(level: 3)
+					new ConstantLabelAttribute("DeviceModelResources", "CableZeroDistance", "e9be9ba4-2af4-c3a8-d482-6d9475697d82", "Cable zero distance", "zero distance from cable"),
+					new UserLevelAttribute(3)
 				};
         }
         
@@ -145,16 +145,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigHARTAttribute(commandId: 1191),
+					new CommunicationConfigHARTAttribute(1191),
 					new ConstantHelpLinkAttribute(value: "SB_EcSmoothingMode_1_1.html"),
 					new ConstantU16DefaultAttribute(value: 33098),
-					new ConstantEDDEnumeratedListAttribute(enumType: typeof(SmoothingMode_ENUM16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(SmoothingMode_ENUM16)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SB_EcSmoothingMode_1_GlobalDep), "STD_LockingState_1"),
 					new DependencyAttribute(typeof(SB_EcSmoothingMode_1_OfflineDep), "SB_RefineMaximaMode_1", "SB_EcSymSmoothingOn_1", "SB_EcSymSmoothingWindowSize_1", "SB_EcAsymDelayDistFarDown_1", "SB_TrackingMode_1", "SB_MediumType_1", "SB_SpecialProcessCondition_1", "SU_Length_1"),
 					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "EnvelopeSmoothingMode", fullyQualifiedIdentifier: "cceac9b2-12a0-ce96-cbea-db056c7c8874", value: "Envelope smoothing mode", description: "mode of envelope curve smoothing"),
-					new UserLevelAttribute(level: 1, greaterThanOrEqualTypes: UserLevel.Either)
+					new ConstantLabelAttribute("DeviceModelResources", "EnvelopeSmoothingMode", "cceac9b2-12a0-ce96-cbea-db056c7c8874", "Envelope smoothing mode", "mode of envelope curve smoothing"),
+					new UserLevelAttribute(1, UserLevel.Either)
 				};
         }
         
@@ -167,14 +167,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigHARTAttribute(commandId: 1592),
+					new CommunicationConfigHARTAttribute(1592),
 					new ConstantHelpLinkAttribute(value: ""),
 					new ConstantU16DefaultAttribute(value: 33138),
-					new ConstantEDDEnumeratedListAttribute(enumType: typeof(NoYes_ENUM16)),
+					new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SB_ResetApplicationParaChangedFlags_1_GlobalDep), "STD_LockingState_1"),
 					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
-					new UserLevelAttribute(level: 3)
+					new UserLevelAttribute(3)
 				};
         }
         
@@ -186,17 +186,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigHARTAttribute(commandId: 572),
+					new CommunicationConfigHARTAttribute(572),
 					new ConstantHelpLinkAttribute(value: ""),
 					new ConstantFloatDefaultAttribute(value: 20F),
-					new ConstantRangeAttribute(low: 0F, high: 200000F),
-					new ConstantEDDEditDisplayFormatAttribute(value: "6.2f"),
-					new ConstantUnitAttribute(container: "DeviceModelResources", identifier: "Second_s", fullyQualifiedIdentifier: "746e586a-8d93-7354-7854-6b5c71882e0c", value: "s", constantName: "UNIT"),
+					new ConstantRangeAttribute(0F, 200000F),
+					new ConstantEDDEditDisplayFormatAttribute("6.2f"),
+					new ConstantUnitAttribute("DeviceModelResources", "Second_s", "746e586a-8d93-7354-7854-6b5c71882e0c", "s", "UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DependencyAttribute(typeof(SB_AdaptFilterConstantMax_1_GlobalDep), "STD_LockingState_1"),
 					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "MaxIntegrationTime", fullyQualifiedIdentifier: "cdc4d2c0-24ca-e2cd-d4d4-d0f586dfd4f2", value: "Max. integration time", description: "tau max [s] for adaptive distance filter"),
-					new UserLevelAttribute(level: 3)
+					new ConstantLabelAttribute("DeviceModelResources", "MaxIntegrationTime", "cdc4d2c0-24ca-e2cd-d4d4-d0f586dfd4f2", "Max. integration time", "tau max [s] for adaptive distance filter"),
+					new UserLevelAttribute(3)
 				};
         }
         
@@ -209,16 +209,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-					new CommunicationConfigHARTAttribute(commandId: 1525, isAcyclic: true),
+					new DeviceReadableWritableAttribute(true, false),
+					new CommunicationConfigHARTAttribute(1525),
 					new ConstantHelpLinkAttribute(value: ""),
 					new DynamicFloatDefaultAttribute(value: 0F),
-					new DynamicEDDEditDisplayFormatAttribute(value: "6.0f"),
+					new DynamicEDDEditDisplayFormatAttribute("6.0f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-					new DynamicUnitAttribute(container: "DeviceModelResources", identifier: "_unit", fullyQualifiedIdentifier: "98889c86-bfa1-6236-6570-568b7a3f2c58", value: "unit", constantName: "UNIT"),
+					new DynamicUnitAttribute("DeviceModelResources", "_unit", "98889c86-bfa1-6236-6570-568b7a3f2c58", "unit", "UNIT"),
 					new DependencyAttribute(typeof(SB_ReferenceEchoPosition_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1"),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "ReferenceEchoPosition", fullyQualifiedIdentifier: "4f5cabb6-21e1-bcc9-dfe5-b7cdcac3d3ec", value: "Reference echo position", description: "position of reference echo[absolute mm]"),
-					new UserLevelValidityAttribute(validityUserLevel: 3)
+					new ConstantLabelAttribute("DeviceModelResources", "ReferenceEchoPosition", "4f5cabb6-21e1-bcc9-dfe5-b7cdcac3d3ec", "Reference echo position", "position of reference echo[absolute mm]"),
+					new UserLevelValidityAttribute(3)
 				};
         }
         
@@ -231,18 +231,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigHARTAttribute(commandId: 1216),
+					new CommunicationConfigHARTAttribute(1216),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute(value: ""),
 					new ConstantFloatDefaultAttribute(value: 5F),
-					new ConstantRangeAttribute(low: 0F, high: 9999F),
-					new ConstantEDDEditDisplayFormatAttribute(value: "6.1f"),
-					new ConstantUnitAttribute(container: "DeviceModelResources", identifier: "deciBel_dB", fullyQualifiedIdentifier: "aea64c5b-8d87-7661-7e60-648588785a89", value: "dB", constantName: "UNIT"),
+					new ConstantRangeAttribute(0F, 9999F),
+					new ConstantEDDEditDisplayFormatAttribute("6.1f"),
+					new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "aea64c5b-8d87-7661-7e60-648588785a89", "dB", "UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DependencyAttribute(typeof(SB_RefineMaximaEdgeParameter_1_GlobalDep), "SB_RefineMaximaMode_1", "STD_LockingState_1"),
 					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "Flank", fullyQualifiedIdentifier: "d297c6a1-1ece-646f-6d71-6d805b8d7d58", value: "Edge correction", description: "refine maxima edge parameter"),
-					new UserLevelAttribute(level: 3)
+					new ConstantLabelAttribute("DeviceModelResources", "Flank", "d297c6a1-1ece-646f-6d71-6d805b8d7d58", "Edge correction", "refine maxima edge parameter"),
+					new UserLevelAttribute(3)
 				};
         }
         
@@ -255,19 +255,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-					new CommunicationConfigHARTAttribute(commandId: 1614, isAcyclic: true),
+					new DeviceReadableWritableAttribute(true, false),
+					new CommunicationConfigHARTAttribute(1614),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute(value: "SB_ReferenceCurveTSString_1_1.html"),
 					new ConstantStringDefaultAttribute(value: "              "),
-					new ConstantStringValidationRegexAttribute(value: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
+					new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"),
 					new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 					new EDDStringSizeAttribute(size: 14),
 					new DependencyAttribute(typeof(SB_ReferenceCurveTSString_1_GlobalDep), "STD_SWOptionActiveOverview_1"),
-					new RefreshParametersAttribute(names: new string[] {
+					new RefreshParametersAttribute(new string[] {
 							"SB_ReferenceEnvelopeSave_1"}),
-					new ConstantLabelAttribute(container: "DeviceModelResources", identifier: "TimeReferenceCurve", fullyQualifiedIdentifier: "f1e7ad92-04cb-e9d4-dfd9-d4cf9ed9c2fd", value: "Time reference curve", description: "no description available"),
-					new UserLevelValidityAttribute(validityUserLevel: 1)
+					new ConstantLabelAttribute("DeviceModelResources", "TimeReferenceCurve", "f1e7ad92-04cb-e9d4-dfd9-d4cf9ed9c2fd", "Time reference curve", "no description available"),
+					new UserLevelValidityAttribute(1)
 				};
         }
         
@@ -281,15 +281,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			return new Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new NotPrintableAttribute(),
-					new CommunicationConfigHARTAttribute(commandId: 554),
+					new CommunicationConfigHARTAttribute(554),
 					new ConstantHelpLinkAttribute(value: ""),
 					new ConstantFloatDefaultAttribute(value: -240.201F),
-					new ConstantRangeAttribute(low: -3E+38F, high: 3E+38F),
-					new ConstantEDDEditDisplayFormatAttribute(value: "6.4f"),
+					new ConstantRangeAttribute(-3E+38F, 3E+38F),
+					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DependencyAttribute(typeof(SB_IecFitParameterX0_1_GlobalDep), "STD_LockingState_1"),
 					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
-					new UserLevelAttribute(level: 4)
+					new UserLevelAttribute(4)
 				};
         }
     }

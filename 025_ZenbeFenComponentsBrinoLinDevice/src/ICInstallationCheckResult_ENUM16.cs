@@ -36,10 +36,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// highest code, 33163. Each item pairs a position with a code, so reordering the lines
 			// changes the positions but not the values exchanged with the instrument.
 			EnumItemsList list = new EnumItemsList(new IEnumListItem[] {
-				new EnumListItem(0, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_InstallationOk, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InstallationOK", "5e320e35-a689-2f20-4221-f15e47655d34", @"Installation ok", @"no description available")),
-				new EnumListItem(1, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_AccuracyRestricted, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"AccuracyReduced", "c0ab9c89-f064-1028-2e2c-083437746671", @"Accuracy reduced", @"no description available")),
-				new EnumListItem(2, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_CapabilityRestricted, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"MeasurementCapabilityReduced", "421708cb-fbe7-8076-8991-50dcd69ecfde", @"Measurement capability reduced", @"no description available")),
-				new EnumListItem(3, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_CheckNotDone, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"CheckNotDone", "363b2a24-9855-2c32-fb32-fe2addf505f8", @"Check not done", @"no description available")),
+				new EnumListItem(0, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_InstallationOk, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"InstallationOK", "5e320e35-a689-2f20-4221-f15e47655d34", @"Installation ok", @"no description available")),
+				new EnumListItem(1, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_AccuracyRestricted, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"AccuracyReduced", "c0ab9c89-f064-1028-2e2c-083437746671", @"Accuracy reduced", @"no description available")),
+				new EnumListItem(2, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_CapabilityRestricted, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"MeasurementCapabilityReduced", "421708cb-fbe7-8076-8991-50dcd69ecfde", @"Measurement capability reduced", @"no description available")),
+				new EnumListItem(3, (uint)ICInstallationCheckResult_ENUM16_List.ICInstallationCheckResult_CheckNotDone, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"CheckNotDone", "363b2a24-9855-2c32-fb32-fe2addf505f8", @"Check not done", @"no description available")),
 			});
 			// A new list is built on every call.
 			return list;

@@ -36,10 +36,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// two Off entries differ only in their string ids. Alarm, Warning and Self holding
 			// keep their own codes and are not in numeric order.
 			EnumItemsList list = new EnumItemsList(new IEnumListItem[] {
-				new EnumListItem(0, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Off, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Off", "f9366d7c-cf93-5972-664d-338575746c9d", @"Off", @"no description available")),
-				new EnumListItem(1, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Alarm, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Alarm", "d4a2ceee-3d93-5972-664d-258b70878a96", @"Alarm", @"-")),
-				new EnumListItem(2, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Warning, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Warning", "fa95c4dd-4202-c2e0-cd4d-3b80818386a5", @"Warning", @"-")),
-				new EnumListItem(3, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Selfholding, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"SelfHolding", "679ad6ea-37f2-acd7-d2b3-7ff3e7dfee15", @"Self holding", @"-")),
+				new EnumListItem(0, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Off, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Off", "f9366d7c-cf93-5972-664d-338575746c9d", @"Off", @"no description available")),
+				new EnumListItem(1, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Alarm, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Alarm", "d4a2ceee-3d93-5972-664d-258b70878a96", @"Alarm", @"-")),
+				new EnumListItem(2, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Warning, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Warning", "fa95c4dd-4202-c2e0-cd4d-3b80818386a5", @"Warning", @"-")),
+				new EnumListItem(3, (uint)InSafetyDistance_ENUM16_List.InSafetyDistance_Selfholding, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"SelfHolding", "679ad6ea-37f2-acd7-d2b3-7ff3e7dfee15", @"Self holding", @"-")),
 			});
 			// A new list is built on every call.
 			return list;

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// choice, with code 2062. The resource key LastPageBackupHDD does not follow from the
 			// enum member's name, so renaming the member leaves the displayed text unchanged.
 			EnumItemsList list = new EnumItemsList(new IEnumListItem[] {
-				new EnumListItem(0, (uint)LastPage_ENUM16_List.LastPage_LastPageBackupSelectInToolbar, new Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"LastPageBackupHDD", "63183044-827c-eb44-fe27-eb785d3c493e", @"Select in toolbar", @"no description available")),
+				new EnumListItem(0, (uint)LastPage_ENUM16_List.LastPage_LastPageBackupSelectInToolbar, new global::BrinoLin.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"LastPageBackupHDD", "63183044-827c-eb44-fe27-eb785d3c493e", @"Select in toolbar", @"no description available")),
 			});
 			// A new list is built on every call.
 			return list;

@@ -19,6 +19,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
+using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {

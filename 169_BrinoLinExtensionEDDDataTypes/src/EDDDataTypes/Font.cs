@@ -58,5 +58,13 @@ namespace BrinoLin.Extension.EDDDataTypes.EDDDataTypes
                 "TextColor=" + this.TextColor + ", " +
                 "BackColor=" + this.BackColor;
         }
+
+        /// <summary>
+        /// The generated device models' form without a back color: Color.Empty, as the default.
+        /// </summary>
+        public Font(bool bold, bool italic, bool underline, double modifySizeInPercent, Color textColor)
+            : this(bold, italic, underline, modifySizeInPercent, textColor, Color.Empty)
+        {
+        }
     }
 }

@@ -1,0 +1,21 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    /// <summary>
+    /// Writable only while none of the write protection bits 0x0100, 0x0200, 0x0400 of STD_LockingState_1 is set; it is calculated again when CurrentOutput_ActInstance, LE_CstOutputUnit_1, SB_EmptyDistance_1, LE_EmptyScale_1, LE_FullScale_1, CO_InputSelector_2, SU_Length_1, CO_OperatingMode_2, SU_CustomVolumeOffset_1, SU_CustomVolumeScale_1, SU_Temperature_1, DIAG_Unit_1, DIAG_Unit_2, CO_ZoomMode_2 changes.
+    /// </summary>
+    public class CO_Input04mA_2_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase thisObject = DataObject as DataObjectBase;
+            EDDBitEnumerated16DataObject lockingState = _arguments[8] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArguments(_arguments);
+            thisObject.IsDeviceWritable = (lockingState.Value & (0x0100 | 0x0200 | 0x0400)) == 0;
+            calcInfo.CheckAttribute(thisObject, "Handling");
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    /// <summary>
+    /// Items of the offline menu CurrentOutput_X_ExpertPage3 (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Offline_CurrentOutput_X_ExpertPage3_1188968259_216574942_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+
+            };
+        }
+    }
+}

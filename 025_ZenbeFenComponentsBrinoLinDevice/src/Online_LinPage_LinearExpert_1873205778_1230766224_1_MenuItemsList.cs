@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    /// <summary>
+    /// Items of the online menu LinPage_LinearExpert (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Online_LinPage_LinearExpert_1873205778_1230766224_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+
+            };
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    /// <summary>
+    /// Items of the online menu SensorProperties (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Online_SensorProperties_12149597_1538731136_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_SensorPropertiesPage1_691208950_12149597_1"),
+                new MenuMenuListItem("Online_SensorPropertiesPage2_68485814_12149597_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    /// <summary>
+    /// Items of the online menu Wizard_AdditionalSettings5c (instance 1): the menus whose names give it as their parent.
+    /// </summary>
+    internal class Online_Wizard_AdditionalSettings5c_1035058632_100385301_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+
+            };
+        }
+    }
+}
