@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using BrinoLin.Infrastructure.DesignByContract;
-using Action = ZenbeFen.Frameworks.GenericUI.Core.Action;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;

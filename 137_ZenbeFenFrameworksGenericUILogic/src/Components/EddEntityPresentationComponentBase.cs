@@ -10,7 +10,6 @@ using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
-using TextImageRelation = ZenbeFen.Frameworks.GenericUI.Presentation.Controls.TextImageRelation;
 
 #endregion
 

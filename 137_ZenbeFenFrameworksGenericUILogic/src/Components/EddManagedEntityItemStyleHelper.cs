@@ -2,7 +2,7 @@ using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;
 using BrinoLin.Infrastructure.DesignByContract;
-using EddCustomStyle;
+using ZenbeFen.EddCustomStyle;
 
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 {

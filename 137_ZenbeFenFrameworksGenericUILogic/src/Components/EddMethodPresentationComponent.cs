@@ -368,7 +368,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		}
 		#region Data Members
 		IEddMethodButton _Button;
-		private	IDtmFunction _OpenModule;
+		private	ZenbeFen.Frameworks.GenericUI.DtmDataTypes.IDtmFunction _OpenModule;
 
 		// for dispose purposes only
 		EddMethod _EntitiyForDispose;

@@ -19,6 +19,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 using System.Text;
 using System.Timers;
 using GuiResources = ZenbeFen.Frameworks.GenericUI.Data.Resources.GuiResources;
+using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 {

@@ -7,6 +7,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.Communication;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

@@ -223,7 +223,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
             }
             else if (msg.SpecialItemType == typeof(IDtmToolBarShowHelpItem))
             {
-                newItem = this.Items.CreateDtmToolBarShowHelpItem(HelpOrigin.DTM);
+                newItem = this.Items.CreateDtmToolBarShowHelpItem(HelpOrigin.Dtm);
                 newItem.BeginGroup = true;
             }
             else
@@ -595,7 +595,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 
 				if (action == ToolBarParserNames.Actions.ShowDtmHelp)
 				{
-					IDtmToolBarShowHelpItem helpButton = items.CreateDtmToolBarShowHelpItem(HelpOrigin.DTM);
+					IDtmToolBarShowHelpItem helpButton = items.CreateDtmToolBarShowHelpItem(HelpOrigin.Dtm);
                     helpButton.Glyph = CreateNormedPicture(helpButton.Glyph, _ToolbarHeigth);
 					helpButton.BeginGroup = beginGroup;
                     items.Add(helpButton);

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Text.RegularExpressions;
+using ZenbeFen.Frameworks.GenericUI.Communication;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Data;
 using ZenbeFen.Frameworks.GenericUI.Data.Resources;

@@ -155,6 +155,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
       // Left: the requests of the entities become EnterMe, which enters if the entity is enabled and valid.
       Add(left, _EnterRequests, null, null, SendEnterSignal);
       Add(left, EddEntitySignal.EnterMe, EnterSignalGuard, waitingForInit, ExecEnterCommand);
+      // An entity that is edited or executed before anyone entered it is entered first; the request waits.
+      Add(left, _EditRequests, null, null, SetEditPendingFlag, SendEnterSignal);
+      Add(left, _ExecuteRequests, null, null, SetExecutePendingFlag, SendEnterSignal);
 
       Add(waitingForInit, _EnterSucceeded, null, normal);
       Add(waitingForInit, _EnterFailed, null, left);

@@ -7,6 +7,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddMenuPresentationComponent : IEddPresentationComponent
 	{
-		System.Collections.Generic.IList<IEddPresentationElement> PresentationElements { get; }
+		IEddPresentationComponent[] PresentationElements { get; }
+
+		bool CanRenredPresentationElements { get; set; }
 	}
 }

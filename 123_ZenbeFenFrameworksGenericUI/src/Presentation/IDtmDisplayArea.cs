@@ -1,0 +1,13 @@
+using System;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation
+{
+	/// <summary>
+	/// The area of a DTM user interface that shows the selected menu.
+	/// </summary>
+	public interface IDtmDisplayArea : IGuiControl, IGuiInteractionClient
+	{
+	}
+}

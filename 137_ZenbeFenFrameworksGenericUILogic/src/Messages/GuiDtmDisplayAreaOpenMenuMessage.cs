@@ -1,0 +1,29 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.Presentation;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
+
+namespace ZenbeFen.Frameworks.GenericUI.Logic.Messages
+{
+  /// <summary>
+  /// Opens the menus of the given path, by entity name, in the display area.
+  /// </summary>
+  public class GuiDtmDisplayAreaOpenMenuMessage : GuiMessageBase
+  {
+    private readonly ArrayList _Menus;
+
+    public GuiDtmDisplayAreaOpenMenuMessage(ArrayList menus)
+    {
+      _Menus = menus;
+    }
+
+    public ArrayList Menus
+    {
+      get { return _Menus; }
+    }
+  }
+}
