@@ -10,7 +10,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data
 {
 	using DtmBridge;
 	using Commands;
-	using Presentation.Controls;
+	using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 	 
 	/// <summary>
 	/// Wraps one toolbar button that starts a device function by id; a click runs the invoke

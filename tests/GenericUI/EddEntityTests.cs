@@ -30,6 +30,13 @@ namespace FieldDevices.Tests.GenericUI
             public IObserverManager ObserverManager { get { return this; } }
             public IDtmCommandFactory DtmCommandFactory { get { return null; } }
             public IEddCommandFactory EddCommandFactory { get { return null; } }
+            public bool IsInitialized { get { return true; } }
+            public BrinoLin.Infrastructure.Localization.IResourceManager ResourceManager { get { return null; } }
+            public ZenbeFen.Frameworks.GenericUI.DtmDataTypes.IDtmInfo DtmInfo { get { return null; } }
+            public ZenbeFen.Frameworks.GenericUI.Configuration.IGuiConfiguration GuiConfiguration { get { return null; } }
+            public ZenbeFen.Frameworks.GenericUI.Presentation.IGuiControlFactory GuiControlFactory { get { return null; } }
+            public ZenbeFen.Frameworks.GenericUI.Presentation.IDtmUserInterface DtmUserInterface { get { return null; } }
+            public ZenbeFen.Frameworks.GenericUI.DtmDataTypes.IDtmFunction DtmFunction(string functionId) { return null; }
             public IObserver GetObserver(Type observerType, object owner) { return observerType == typeof(IEddLabelObserver) ? Label : null; }
             public void ReleaseObserver(IObserver observer, object owner) { }
         }

@@ -14,5 +14,20 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 		Commands.IDtmCommandFactory DtmCommandFactory { get; }
 
 		Commands.IEddCommandFactory EddCommandFactory { get; }
+
+		bool IsInitialized { get; }
+
+		BrinoLin.Infrastructure.Localization.IResourceManager ResourceManager { get; }
+
+		DtmDataTypes.IDtmInfo DtmInfo { get; }
+
+		Configuration.IGuiConfiguration GuiConfiguration { get; }
+
+		Presentation.IGuiControlFactory GuiControlFactory { get; }
+
+		Presentation.IDtmUserInterface DtmUserInterface { get; }
+
+		/// <summary>The device function of the given id, or null.</summary>
+		DtmDataTypes.IDtmFunction DtmFunction(string functionId);
 	}
 }

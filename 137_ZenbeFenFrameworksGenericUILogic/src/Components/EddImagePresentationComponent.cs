@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
+using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using ZenbeFen.Frameworks.GenericUI.Commands;
 using ZenbeFen.Frameworks.GenericUI.Data.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;

@@ -1,3 +1,4 @@
+using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;

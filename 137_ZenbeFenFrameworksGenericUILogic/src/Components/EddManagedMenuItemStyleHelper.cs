@@ -1,5 +1,6 @@
 using BrinoLin.Infrastructure.Logging;
 
+using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;

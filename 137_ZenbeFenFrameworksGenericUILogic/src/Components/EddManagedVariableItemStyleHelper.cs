@@ -1,6 +1,7 @@
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 {
 	using BrinoLin.Infrastructure.DesignByContract;
+	using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 	using ZenbeFen.EddCustomStyle;
 	using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 	using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
