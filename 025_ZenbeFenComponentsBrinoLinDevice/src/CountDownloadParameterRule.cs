@@ -116,7 +116,7 @@ public class ChSIL_Commissioning_1_GlobalDep : AttributeDependency
 		calcInfo.CheckArgument(scrBitEnum_5);
 		
 		// DD-part  CheckBits
-		if((scrBitEnum_5.Value &(U16)0x0200u) != 512)
+		if((scrBitEnum_5.Value &(ushort)0x0200u) != 512)
 		outputArgument.IsDeviceWritable = true;
 		else
 		outputArgument.IsDeviceWritable = false;
@@ -181,7 +181,7 @@ public class CO_AdjustMode_1_GlobalDep : AttributeDependency
 		calcInfo.CheckArgument(scrBitEnum_0);
 
 		// DD-part  CheckBits
-		if((scrBitEnum_0.Value &(U16)0x0800u) != 2048 && (scrBitEnum_0.Value &(U16)0x0100u) != 256 &&(scrBitEnum_0.Value &(U16)0x0400u) != 1024 &&(scrBitEnum_0.Value &(U16)0x1000u) != 4096)
+		if((scrBitEnum_0.Value &(ushort)0x0800u) != 2048 && (scrBitEnum_0.Value &(ushort)0x0100u) != 256 &&(scrBitEnum_0.Value &(ushort)0x0400u) != 1024 &&(scrBitEnum_0.Value &(ushort)0x1000u) != 4096)
 		outputArgument.IsDeviceWritable = true;
 		else
 		outputArgument.IsDeviceWritable = false;
@@ -225,7 +225,7 @@ public class CO_TauDamping_1_GlobalDep : AttributeDependency
 		calcInfo.CheckArgument(scrBitEnum_0);
 
 		// DD-part  CheckBits
-		if((scrBitEnum_0.Value &(U16)0x0800u) != 2048 && (scrBitEnum_0.Value &(U16)0x0100u) != 256 &&(scrBitEnum_0.Value &(U16)0x0400u) != 1024 &&(scrBitEnum_0.Value &(U16)0x0200u) != 512 &&(scrBitEnum_0.Value &(U16)0x1000u) != 4096)
+		if((scrBitEnum_0.Value &(ushort)0x0800u) != 2048 && (scrBitEnum_0.Value &(ushort)0x0100u) != 256 &&(scrBitEnum_0.Value &(ushort)0x0400u) != 1024 &&(scrBitEnum_0.Value &(ushort)0x0200u) != 512 &&(scrBitEnum_0.Value &(ushort)0x1000u) != 4096)
 		outputArgument.IsDeviceWritable = true;
 		else
 		outputArgument.IsDeviceWritable = false;
@@ -288,7 +288,7 @@ public class CO_FailsafeMode_1_GlobalDep : AttributeDependency
 		calcInfo.CheckArgument(scrBitEnum_1);
 
 		// DD-part  CheckBits
-		if((scrBitEnum_1.Value &(U16)0x0800u) != 2048 && (scrBitEnum_1.Value &(U16)0x0100u) != 256 &&(scrBitEnum_1.Value &(U16)0x0400u) != 1024 &&(scrBitEnum_1.Value &(U16)0x0200u) != 512 &&(scrBitEnum_1.Value &(U16)0x1000u) != 4096)
+		if((scrBitEnum_1.Value &(ushort)0x0800u) != 2048 && (scrBitEnum_1.Value &(ushort)0x0100u) != 256 &&(scrBitEnum_1.Value &(ushort)0x0400u) != 1024 &&(scrBitEnum_1.Value &(ushort)0x0200u) != 512 &&(scrBitEnum_1.Value &(ushort)0x1000u) != 4096)
 		outputArgument.IsDeviceWritable = true;
 		else
 		outputArgument.IsDeviceWritable = false;
@@ -334,7 +334,7 @@ public class CO_FailsafeValue_1_GlobalDep : AttributeDependency
 		calcInfo.CheckArgument(scrBitEnum_2);
 
 		// DD-part  CheckBits
-		if((scrBitEnum_2.Value &(U16)0x0800u) != 2048 && (scrBitEnum_2.Value &(U16)0x0100u) != 256 &&(scrBitEnum_2.Value &(U16)0x0400u) != 1024 &&(scrBitEnum_2.Value &(U16)0x0200u) != 512 &&(scrBitEnum_2.Value &(U16)0x1000u) != 4096)
+		if((scrBitEnum_2.Value &(ushort)0x0800u) != 2048 && (scrBitEnum_2.Value &(ushort)0x0100u) != 256 &&(scrBitEnum_2.Value &(ushort)0x0400u) != 1024 &&(scrBitEnum_2.Value &(ushort)0x0200u) != 512 &&(scrBitEnum_2.Value &(ushort)0x1000u) != 4096)
 		outputArgument.IsDeviceWritable = true;
 		else
 		outputArgument.IsDeviceWritable = false;

@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// Level 1 is the lowest level used on these pages. The level is checked against the
 			// local user level parameter.
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "SafetySettingsX_1", "051729f7-5931-011b-f501-f4e9eeabe9d6", "Safety settings 1", @"Tooling Page #62.1 ");
 			// Level 1 lets every page at the lowest level show this safety page.
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "HorizontalCylinder", "4c6b2f12-5315-08c3-1aee-0b4860226102", "Horizontal cylinder", @"Tooling Page #11d");
 			// Level 2 is required, so this linearization page is hidden from users at level 1.
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 2)
+					2
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticListExpert_482965464_1744647730_1_MenuItemsList));
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "fe2a2bf2-1cc1-d6cb-d0b9-a5ebdaa79eb6", "Diagnostic list", @"no description available");
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// Level 3 is the highest level used here. Only this page, the sensor module page and
 			// echo fine adjustment require it.
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 3)
+					3
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -142,11 +142,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All);
 			_[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_Welcome_491366361_100385301_1_MenuItemsList));
 			_[4] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			_[5] = new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "b3b7b3a3-7451-6346-605a-709c90453b62", "Commissioning", @"no description available");
 			_[6] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceCheckExpertPage_496136554_941698157_1_MenuItemsList));
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceCheck", "8fbfb5a5-16c5-b9e4-c7a9-bf8dc29c9ed2", "Device check", @"no description available");
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__2", "6d5d5117-5013-0e24-13f7-28820e0c00ea", "Advanced diagnostics 1-2", @"Tooling Page #102.2");
 			// Both advanced diagnostics pages require level 2.
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 2)
+					2
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// The identifier ends in "b", while the 1-2 page ends in "a".
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__2", "6d5d5117-5013-0e24-13f7-28820e0c00eb", "Advanced diagnostics 2-2", @"Tooling Page #102.2");
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 2)
+					2
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// The description names a tooling page, but the summary above does not.
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "LevelX", "d8f3dad4-cd4d-393f-2a21-1b6c6b4a715f", "Level", @"Tooling Page #4a");
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "SensorModule", "e1f0e4da-c3bb-a1b1-a482-394f5c666478", "Sensor module", @"Tooling Page #49.1");
 			// Like the display module page, this page requires level 3.
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 3)
+					3
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -282,11 +282,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All);
 			_[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_ApplicationAdjustmentsFMR1S_549075956_100385301_1_MenuItemsList));
 			_[4] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			_[5] = new ConstantLabelAttribute("DeviceModelResources", "ApplicationAdjustments", "890d1f18-5a25-f204-0302-3f2b5d321d62", "Application adjustments", @"no description available");
 			_[6] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValuesPage4_551275465_604793346_1_MenuItemsList));
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX_4", "e4b3dade-f6ab-df91-6c7f-bac2c598aa92", "Min/max values 4", @"Tooling Page #101.4");
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// The summary names this as a wizard start menu, yet the style is TABBED, not WIZARD.
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "MappingX", "e1b3d2e0-1ade-9fa6-8b19-3b6c433f4f6c", "Mapping", @"no description available");
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInfoPage_566737328_2077769341_1_MenuItemsList));
 			_[4] = new ConstantLabelAttribute("DeviceModelResources", "HARTInfo", "cbbeb09f-ea48-171f-1bf9-38658c39447c", "HART info", @"Tooling Page #80");
 			_[5] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 1)
+					1
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}
@@ -376,7 +376,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			_[5] = new ConstantLabelAttribute("DeviceModelResources", "EchoFineAdjustment", "2f2d492a-81e4-e5a4-9767-97b5be7facd1", "Echo fine adjustment", @"no description available");
 			// Level 3 is required to see the echo fine adjustment page.
 			_[6] = new UserLevelValidityAttribute(
-					new global::BrinoLin.Extension.EDDDataTypes.EnumInteger8( 3)
+					3
 					, _String_Parameters_LocalUserLevel);
 			return _; 
 		}

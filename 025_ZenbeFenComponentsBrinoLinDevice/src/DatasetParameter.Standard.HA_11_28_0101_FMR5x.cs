@@ -115,15 +115,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// Each call builds a new array, so callers never share attribute instances.
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigHARTAttribute() { CommandNumber = 545},
+				new CommunicationConfigHARTAttribute(545),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SB_SaveHistoryValueOn_1_1.html"),
-				new ConstantU16DefaultAttribute() { DefaultValue = 33006},
+				new ConstantU16DefaultAttribute(33006),
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_SaveHistoryValueOn_1_GlobalDep), "STD_FieldbusType_1","STD_LockingState_1"),
 				new ConstantLabelAttribute("DeviceModelResources","HistoryLearning","e1b9c7af-22d1-d6da-a03d-549b7c8696a5","History learning","switch on or off saving history value"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=1},
+				new UserLevelAttribute(2, 1),
 			};
 		}
 		#endregion
@@ -140,17 +140,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigHARTAttribute() { CommandNumber = 582},
+				new CommunicationConfigHARTAttribute(582),
 				new ConstantHelpLinkAttribute("SB_TargetingMode_1_1.html"),
-				new ConstantU16DefaultAttribute() { DefaultValue = 32958},
+				new ConstantU16DefaultAttribute(32958),
 				new DynamicEDDEnumeratedListAttribute(typeof(TargetingMode_ENUM16)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TargetingMode_1_GlobalDep), "SB_MeasurementMode_1","STD_LockingState_1"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("SB_EchoHoldOn_1","SB_MaxAssociationCountTrack_1"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_TargetingMode_1_OfflineDep), "SB_MaxAssociationCountTrack_1","SB_MaxAssociationCountUnknownTrack_1","SB_EchoHoldOn_1"),
-				new DatasetAffinityAttribute(3) { Target = _String_UpDownloadDatasetParameter},
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","EvaluationMode","e5d5ba0a-a95a-756a-7670-789c6c797076","Evaluation mode","targeting mode 0- only static algorithm. 1 - only data association. 2 - with tank trace"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=1},
+				new UserLevelAttribute(2, 1),
 			};
 		}
 		#endregion
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigHARTAttribute() { CommandNumber = 578},
+				new CommunicationConfigHARTAttribute(578),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute() { Limit = 2F},
@@ -174,9 +174,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","69817d6d-b936-6278-7278-66452443415d","unit","UNIT"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EchoDelayOffsetDown_1_GlobalDep), "SU_DecimalPlacesLength_1","SB_EchoHoldOn_1","SU_Length_1","STD_LockingState_1"),
-				new DatasetAffinityAttribute(3) { Target = _String_UpDownloadDatasetParameter},
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","EchoLostWindowRight","e7f2cfa4-f7e3-dcdc-e85d-d0d7c1f8736c","Echo lost window right","delay offset of jump downwards"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=3},
+				new UserLevelAttribute(2, 3),
 			};
 		}
 		#endregion
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigHARTAttribute() { CommandNumber = 600},
+				new CommunicationConfigHARTAttribute(600),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute() { Limit = 0.15F},
 				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0F, 328.080719F),
@@ -198,9 +198,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","7f5f6338-ba9f-7a67-6e1f-31432d472f52","unit","UNIT"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MappingWindowSize_1_GlobalDep), "SU_DecimalPlacesLength_1","SU_Length_1","STD_LockingState_1"),
-				new DatasetAffinityAttribute(35) { Target = _String_UpDownloadDatasetParameter},
+				new DatasetAffinityAttribute(35, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","MappingWindowSize","d8ecb7a6-34ea-b1a1-ecb1-72965c759185","Mapping window size","mapping window size"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=3},
+				new UserLevelAttribute(2, 3),
 			};
 		}
 		#endregion
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigHARTAttribute() { CommandNumber = 1217},
+				new CommunicationConfigHARTAttribute(1217),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute() { Limit = 0.5F},
@@ -223,9 +223,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","d3b6e8cb-2aba-676d-97a2-8dba625a7e62","unit","UNIT"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_RefineMaximaEchoBreakDistance_1_GlobalDep), "SU_DecimalPlacesLength_1","SU_Length_1","SB_RefineMaximaMode_1","STD_LockingState_1"),
-				new DatasetAffinityAttribute(3) { Target = _String_UpDownloadDatasetParameter},
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","MergeEchoDistance","4a2b1ae0-7c08-dad4-d4d4-91d8d1fec3fe","Merge echo distance","refine maxima echo break distance"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=3},
+				new UserLevelAttribute(2, 3),
 			};
 		}
 		#endregion
@@ -243,11 +243,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new DeviceReadableWritableAttribute(true,false),
 				new CommunicationConfigHARTAttribute() { CommandNumber = 1175,IsCriticalParameter = true},
 				new ConstantHelpLinkAttribute("SB_TargetUsedForDistanceCalculation_1_1.html"),
-				new ConstantU16DefaultAttribute() { DefaultValue = 32989},
+				new ConstantU16DefaultAttribute(32989),
 				new ConstantEDDEnumeratedListAttribute(typeof(TargetUsed_ENUM16)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources","UsedCalculation","585f0526-9558-00d6-c2d3-bfd9b7ccfacf","Used calculation","used echo for distance calculation"),
-				new UserLevelAttribute() {VisibilityLevel = 0,AccessLevel=1},
+				new UserLevelAttribute(0, 1),
 			};
 		}
 		#endregion
@@ -262,18 +262,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigHARTAttribute() { CommandNumber = 1208},
+				new CommunicationConfigHARTAttribute(1208),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
-				new ConstantFloatDefaultAttribute() { DefaultValue = 20F},
+				new ConstantFloatDefaultAttribute(20F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 100F),
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new ConstantUnitAttribute("DeviceModelResources","deciBel_dB","6e674d5b-a49e-5b40-6c68-76366f836b11","dB","UNIT"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FixFactFromHighestEcho_1_GlobalDep), "SB_FirstEchoMode_1","STD_LockingState_1"),
-				new DatasetAffinityAttribute(3) { Target = _String_UpDownloadDatasetParameter},
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","FirstEchoFactor","cce8d186-13e2-ea9a-adc2-e9027e746a90","First echo factor","first echo factor from Max Echo"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=3},
+				new UserLevelAttribute(2, 3),
 			};
 		}
 		#endregion
@@ -287,18 +287,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigHARTAttribute() { CommandNumber = 1209},
+				new CommunicationConfigHARTAttribute(1209),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
-				new ConstantFloatDefaultAttribute() { DefaultValue = -90F},
+				new ConstantFloatDefaultAttribute(-90F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-9999F, 9999F),
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new ConstantUnitAttribute("DeviceModelResources","deciBel_dB","6942296f-9e6a-6769-5862-448a48612ef8","dB","UNIT"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EchoAmplFor0dBDynFact_1_GlobalDep), "SB_FirstEchoMode_1","STD_LockingState_1"),
-				new DatasetAffinityAttribute(3) { Target = _String_UpDownloadDatasetParameter},
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","EchoAmpl0dB","b1b1a58d-30a4-aba2-754b-6f60602e8794","First echo factor threshold","first echo factor at 0dB echo amplitude"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=3},
+				new UserLevelAttribute(2, 3),
 			};
 		}
 		#endregion
@@ -318,12 +318,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new NotPersistentAttribute(),
 				new CommunicationConfigHARTAttribute() { CommandNumber = 1233,IsCriticalParameter = true},
 				new ConstantHelpLinkAttribute(""),
-				new ConstantFloatDefaultAttribute() { DefaultValue = 2047.5F},
+				new ConstantFloatDefaultAttribute(2047.5F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38F),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_DigitsAt0mVdB_1_GlobalDep), "STD_LockingState_1"),
-				new UserLevelAttribute() {VisibilityLevel = 2,AccessLevel=3},
+				new UserLevelAttribute(2, 3),
 			};
 		}
 		#endregion
@@ -339,16 +339,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				new NotPrintableAttribute(),
-				new CommunicationConfigHARTAttribute() { CommandNumber = 1187},
+				new CommunicationConfigHARTAttribute(1187),
 				new ConstantHelpLinkAttribute(""),
-				new ConstantFloatDefaultAttribute() { DefaultValue = 0F},
+				new ConstantFloatDefaultAttribute(0F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-2000F, 2000F),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AdditionalNumberOfEnvelopePoints_1_GlobalDep), "STD_LockingState_1"),
-				new DatasetAffinityAttribute(3) { Target = _String_UpDownloadDatasetParameter},
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","AdditionalNumberOfEnvelopePoints","c8b46597-0781-7385-0b4b-1b725d436236","Additional number of envelope points","number of the envelope points"),
-				new UserLevelAttribute() {VisibilityLevel = 5,AccessLevel=3},
+				new UserLevelAttribute(5, 3),
 			};
 		}
 		#endregion
@@ -366,12 +366,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			{
 				new ConstantHelpLinkAttribute(""),
 				new DeviceReadableWritableAttribute(true,false),
-				new ConstantFloatDefaultAttribute() { DefaultValue = 0F},
+				new ConstantFloatDefaultAttribute(0F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-2000F, 2000F),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),false,0.00001F),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockAdditionalNumberOfEnvelopePoints_1_Local_GlobalDep), "STD_LockingState_1"),
-				new UserLevelAttribute() {VisibilityLevel = 5,AccessLevel=3},
+				new UserLevelAttribute(5, 3),
 			};
 		}
 		#endregion
@@ -387,11 +387,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				new DeviceReadableWritableAttribute(true,false),
-				new ConstantU16DefaultAttribute() { DefaultValue = 3029},
+				new ConstantU16DefaultAttribute(3029),
 				new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILStatusAdditionalNumberOfEnvelopePoints_1_Local_GlobalDep), "STD_LockingState_1"),
-				new UserLevelAttribute() {VisibilityLevel = 5,AccessLevel=3},
+				new UserLevelAttribute(5, 3),
 			};
 		}
 		#endregion

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		// Resize this array whenever an attribute is added or removed.
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[10];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(220)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(220));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	{
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[11];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(217)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(217));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	{
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[11];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(208)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(208));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	{
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[11];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(230)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(230));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	{
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[11];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(225)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(225));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	{
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[12];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(215)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(215));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	{
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[13];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(212)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(212));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 	{
 		DataObjectDecoratorAttributeBase[] ls = new DataObjectDecoratorAttributeBase[11];
 		//--------------------------
-		ls[0] = new CommunicationConfigHARTAttribute((ushort)((ushort)(218)));
+		ls[0] = new CommunicationConfigHARTAttribute((short)(218));
 		//----------------------------
 		ls[1] = new NotVisibleAttribute();
 		//----------------------------
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		//--------------------------
 		ls[0] = new DeviceReadableWritableAttribute(true, false);
 		//----------------------------
-		ls[1] = new CommunicationConfigHARTAttribute((ushort)((ushort)(250)));
+		ls[1] = new CommunicationConfigHARTAttribute((short)(250));
 		//----------------------------
 		ls[2] = new ConstantHelpLinkAttribute("");
 		//---------------

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SB_MeasurementMode_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
-                new DatasetAffinityAttribute((uint)23, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "OperatingMode", "aceabea3-a93f-6247-8670-878576719195", "Operating mode", "measurement mode"),
                 new UserLevelAttribute((int)1, (int)2)};
         }
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(SB_RefEchoWindowMaxAmpl_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
-                new DatasetAffinityAttribute((uint)3, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "RefMaxAmpl", "e2fb84a7-33c0-706d-5458-3c8d3e71896b", "Ref max. ampl", "maximal amplitude of the reference echo"),
                 new UserLevelAttribute((int)3)};
         }
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                             "SB_MeasurementMode_1",
                             "STD_LockingState_1",
                             "SB_TargetingMode_1"}),
-                new DatasetAffinityAttribute((uint)3, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "JumpDelayEchoLost", "b2deb44e-b776-4564-7e3f-8b705c5a9265", "Jump delay echo lost", "echo hold on/off"),
                 new UserLevelAttribute((int)3)};
         }
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(SB_MappingOffset_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
-                new DatasetAffinityAttribute((uint)35, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(35, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MappingOffset", "dcf4550a-a95b-6077-8368-7f8d336f81a0", "Map offset", "mapping threshold, sensor dependent"),
                 new UserLevelAttribute((int)3)};
         }
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                             "SB_DynFactAt0dBEchoAmpl_1",
                             "SB_LiquidFillingSpeedRange_1",
                             "SB_LiquidDrainingSpeedRange_1"}),
-                new DatasetAffinityAttribute((uint)23, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "TankType", "666d6444-9e8e-6f6a-0ee9-1c2ff902e519", "Tank type", "no description available"),
                 new UserLevelAttribute((int)1, (int)2)};
         }
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SB_BasePointMode_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
-                new DatasetAffinityAttribute((uint)3, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new UserLevelAttribute((int)3)};
         }
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SB_EwcMaxValue_1_Attrs()
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(SB_EwcMaxValue_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
-                new DatasetAffinityAttribute((uint)3, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "EwcMaxValue", "713d551e-c169-625b-684d-7c816b742a1f", "Max Value EWC ", "adder of the envelope weighting curve"),
                 new UserLevelAttribute((int)3)};
         }
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SB_MovingTrackOn_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
-                new DatasetAffinityAttribute((uint)3, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MovingTrackRecognition", "b3dfb879-11c9-e5f7-dee1-df6779657b90", "Moving track recognition", "moving track recognition on/off"),
                 new UserLevelAttribute((int)3)};
         }

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new DependencyAttribute(typeof(SB_UpperMediumFixDCRange_1_GlobalDep), new string[] {"SB_MeasurementMode_1", "STD_LockingState_1", "SB_TbrEopOn_1"}) ,
 				new RefreshParametersAttribute(new string[] {"SB_EwcFacOffset_1", "SB_EwcFmcOffset_1", "SB_EwcIecOffset_1"}) ,
 				new DependencyAttribute(typeof(SB_UpperMediumFixDCRange_1_OfflineDep), new string[] {"SB_EwcFacOffset_1", "SB_EwcFmcOffset_1", "SB_EwcIecOffset_1"}) ,
-				new DatasetAffinityAttribute((int)DatasetAffinityType.VariableFrequencyMeasurement, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "MediumProperty", "c1eadb6d-00d7-dfda-e1e1-c85558598f8b", "Medium property", "upper medium fix dielectric constant range") ,
 				new ConstantHelpAttribute("DeviceModelResources", "DC_TT", "c2782939-9292-7c63-7a42-39823e5f8b5f", "DC: Dielectric constant", "upper medium fix dielectric constant range") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Calibration) // userlevel:=STANDARD
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "6d724a69-9691-7664-6439-6397491f2a1d", "dB", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				new DependencyAttribute(typeof(SB_CalibrationThreshold_1_GlobalDep), new string[] {"SB_CalibrationDistanceMode_1", "STD_LockingState_1"}) ,
-				new DatasetAffinityAttribute((int)DatasetAffinityType.VariableFrequencyMeasurement, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "ReferenceEchoThreshold", "453ed6a1-23b1-d1d7-dfab-aef1c0e4f2fc", "Reference echo threshold", "threshold for calibration echo.") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Calibration) // userlevel:=STANDARD
 			};
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "6b73983c-edb1-793a-3961-79a64b8d4f5d", "unit", "UNIT"), /* sensordependent */
 				new DependencyAttribute(typeof(SB_EcAsymDelayDistFarDown_1_GlobalDep), new string[] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}) , /* sensordependent */
-				new DatasetAffinityAttribute((int)DatasetAffinityType.VariableFrequencyMeasurement, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingFarDown", "23504622-7942-46ed-323b-563adb4d3f7a", "Asymmetric envelope smoothing far down", "smoothing length of decreasing curve in far field") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Expert) // userlevel is Read Write always
 			};
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstantEDDEnumeratedListAttribute(typeof(DigitalOutputLink_ENUM16)) ,
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)) ,
 				new DependencyAttribute(typeof(SB_SaveHistoryValueOnSelector_1_GlobalDep), new string[] {"STD_FieldbusType_1", "STD_LockingState_1"}) ,
-				new DatasetAffinityAttribute((int)DatasetAffinityType.VariableFrequencyMeasurement, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "HistoryLearningControl", "01101a26-974a-4c3f-e696-d6f6efef0301", "History learning control", "save history value on selector") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Calibration) // userlevel:=STANDARD
 			};
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F) , /* sensordependent */
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "8e808a79-fba1-7a7e-7764-48867c8c8c94", "unit", "UNIT"), /* sensordependent */
 				new DependencyAttribute(typeof(SB_EcSymSmoothingWindowSize_1_GlobalDep), new string[] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}) , /* sensordependent */
-				new DatasetAffinityAttribute((int)DatasetAffinityType.VariableFrequencyMeasurement, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "EnvelopeSmoothing", "28e8d395-20e3-d5be-e6c3-ce16ddd9c3ef", "Envelope smoothing", "window size of smoothing filter [mm]") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Expert) // userlevel is Read Write always
 			};
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)) ,
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)) ,
 				new DependencyAttribute(typeof(SB_MappingOn_1_GlobalDep), new string[] {"STD_LockingState_1"}) ,
-				new DatasetAffinityAttribute((int)DatasetAffinityType.BasicEchoCondition, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "MapActivation", "71595749-8b71-7370-8960-858f537f14ea", "Map activation", "use mapping") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Expert) // userlevel:=EXPERTMODE
 			};
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)) , /* sensordependent */
 				new DependencyAttribute(typeof(SB_SpecialProcessCondition_1_GlobalDep), new string[] {"SB_MediumType_1", "SB_SensorModuleTypeEE_1", "STD_LockingState_1"}) , /* sensordependent */
 				new RefreshParametersAttribute(1000, new string[] {"SB_EcAsymDelayDistFarDown_1", "SB_EcAsymDelayDistFarUp_1", "SB_EcAsymDelayDistNearDown_1", "SB_EcAsymDelayDistNearUp_1", "SB_EwcFmcWindowSize_1", "SB_FirstEchoMode_1", "SB_PulseWidthSelector_1", "SB_RefineMaximaEchoBreakDistance_1", "SB_RefineMaximaMaxEchoWidth_1", "SB_RefineMaximaMode_1", "SB_RefineMaximaRatio_1", "SB_TargetingMode_1"}) ,
-				new DatasetAffinityAttribute((int)DatasetAffinityType.AdvancedProcessConditions, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "AdvancedProcessConditions", "4a5a34fe-8657-4529-ecd7-d6feb7b9c6cd", "Advanced process conditions", "no description available") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Setup) // userlevel:=STANDARD
 			};
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "86809961-f2c3-7a53-6728-747a6d8b845b", "unit", "UNIT"), /* sensordependent */
 				new DependencyAttribute(typeof(SB_EcAsymNearFarTransition_1_GlobalDep), new string[] {"SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"}), /* sensordependent */
-				new DatasetAffinityAttribute((int)DatasetAffinityType.VariableFrequencyMeasurement, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingNearDistance", "bfbf8696-e3c2-4f14-5c25-3c5720143a1b", "Asymmetric envelope smoothing near dist.", "transition point near/far field for asymmetric smoothing") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Expert) // userlevel is Read Write always
 			};
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ConstantEDDEnumeratedListAttribute(typeof(EWCMode_ENUM16)) ,
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)) ,
 				new DependencyAttribute(typeof(SB_EwcMode_1_GlobalDep), new string[] {"STD_LockingState_1"}) ,
-				new DatasetAffinityAttribute((int)DatasetAffinityType.VariableFrequencyMeasurement, _String_UpDownloadDatasetParameter) ,
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "WeightingCurveSelection", "dcd8d1aa-2edd-8361-337a-799a5927797d", "Weighting curve selection", "mode of envelope weighting curve") ,
 				new UserLevelAttribute((int)UserLevel.UserLevel_Expert) // userlevel is Read Write always
 			};

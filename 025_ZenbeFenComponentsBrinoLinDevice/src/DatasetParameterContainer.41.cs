@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(SB_ApplicationParameterChanged_1_GlobalDep), "SB_ApplicationParameterChangedFlags_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "ApplicationParameter", "340035e0-9c3d-61d5-e4a3-e2eae6e1d9ed", "Application parameter ", "parameter of application changed"),
-                    new UserLevelValidityAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Normal)))
+                    new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator)
                 };
         }
         
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
                     new DependencyAttribute(typeof(SB_DigitsPermVdB_1_GlobalDep), "STD_LockingState_1"),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurGeneralUser))),
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
 
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new DependencyAttribute(typeof(SB_MovingVelocity_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "MovingVelocity", "dee9e3b1-7b6d-5a7c-826d-787c5074908c", "Moving velocity", "threshold for moving recognition [mm/s]"),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurGeneralUser))),
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
         
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(SB_DeviceCalibrationChanged_1_GlobalDep), "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurGeneralUser)), ((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurRadarUser))),
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Maintenance),
                 };
         }
         
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new DependencyAttribute(typeof(SB_AnalogPathTestStart_1_GlobalDep), "STD_LockingState_1"),
                     new RefreshParametersAttribute(5000, "SB_AnalogPathTestResult_1", "SB_AnalogPathTestStart_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "StartSelfCheck", "cae4d692-02cb-e3cf-d936-69626a788f82", "Start self check", "switch for analog path test"),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurExpert)), ((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurSpecialist)))
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Specialist)
                 };
         }
         
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "6a5f1655-80a0-fe0a-1808-0c2d05021d3d", "Hz", "UNIT"),
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F),
                     new ConstantLabelAttribute("DeviceModelResources", "MeasurementFrequency", "cce3ba7b-1fc0-d6bc-0380-878d706f758f", "Measurement frequency", "measurement rate"),
-                    new UserLevelValidityAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Normal))),
+                    new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
 
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new DependencyAttribute(typeof(SB_InnovationAtFilterConstantMin_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "DeltaAtIntegrationTime", "573320ea-8723-5209-5f49-1e1ca8ee0cad", "Delta at integration time", "Innovation at min delay constant"),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurGeneralUser))),
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
 
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(((byte)(14))),
                     new ConstantLabelAttribute("DeviceModelResources", "LastCheckTime", "daacc368-14e2-b88e-cdc1-cd00c7e1f1fa", "Last check time", "time used by installation check"),
-                    new UserLevelValidityAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Normal))),
+                    new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
 
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new DependencyAttribute(typeof(SB_RefineMaximaRatio_1_GlobalDep), "SB_RefineMaximaMode_1", "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "MergingRatio", "c5bfcbb6-2382-622e-6b51-6d7e5d848c8e", "Merging ratio", "refine maxima ratio"),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurGeneralUser))),
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
 
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new ConstantEDDEnumeratedListAttribute(typeof(FoundTargets_ENUM16)),
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "FoundEchoes", "856b2738-9076-827a-753f-5a88766f8d2e", "Found echoes", "found targets / echos"),
-                    new UserLevelValidityAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Normal))),
+                    new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
 
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new DependencyAttribute(typeof(SB_RefineMaximaParabolicFitWindow_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "SB_RefineMaximaMode_1", "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ParabolicFitWindowSize", "41402614-4b39-3242-3b32-2b4ad6dbeadb", "Parabolic fit window size", "refine maxima parabolic fit window"),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurGeneralUser))),
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
                 };
         }
 
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     new DependencyAttribute(typeof(SB_EndMappingAmplitude_1_GlobalDep), "STD_LockingState_1"),
                     new DatasetAffinityAttribute(((byte)(35)), _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "EndMappingAmplitude", "efeccbb0-26bc-ddd0-bb91-e6e9d0da695c", "End map. ampl.", "amplitude of end mapping"),
-                    new UserLevelAttribute(((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurExpert)), ((byte)(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.NamurSpecialist)))
+                    new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Specialist)
                 };
         }
     }

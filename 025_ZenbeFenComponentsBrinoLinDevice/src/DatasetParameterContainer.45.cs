@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(14),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CharacterTestString", "d8e2de98-1ee6-afe0-dfba-a9f3b5deef80", "Character test string", "Test string for the character test"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ConfirmSBSpecialProcessCondition_1_GlobalDep), new String[] { "STD_LockingState_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILConfirmation", "504d3b14-7c64-0018-dfb2-baf0b8a8d4e1", "SIL confirmation", "Confirm the value of SB_SpecialProcessCondition which was read back"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1)
             };
         }
 
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(20),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EmptyCalibration", "c0dbd8b5-25e8-90c9-4967-55947151626b", "Empty calibration", "Read back the string representation of the parameter LE_Empty"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -95,8 +95,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_SilParameterChanged_1_GlobalDep), new String[] { "STD_LockingState_1" }),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDAffinity) 3, _String_UpDownloadDatasetParameter),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 4)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4)
             };
         }
 
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(20),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FullCalibration", "cae2d6b5-06bf-4f42-7966-5163597a6a61", "Full calibration", "Read back the string representation of the parameter LE_Full"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(500, new String[] { "SIL_Commissioning_1", "STD_LockingState_1", "SIL_SILState_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CodeIncorrect", "fdc1caa7-117f-2668-5573-6e773f777d9d", "Code incorrect", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1, (global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 2)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
             };
         }
 
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ConfirmFunctionTest_1_GlobalDep), new String[] { "STD_LockingState_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ConfirmFunctionTest", "def2cc95-1be2-a9ed-eeca-abe4aacb0d8e", "Confirm function test", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1, (global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 2)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)
             };
         }
 
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ReadBackSBTankTypeEnum_1_GlobalDep), new String[] { "SB_AntennaProbeType_1", "SB_MediumType_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TankType", "c7dbcf9f-050a-c561-4968-5a8d573f6750", "Tank type", "Read back the enum mapping of the parameter SB_TankType"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ConfirmSBFillingSpeedRange_1_GlobalDep), new String[] { "SB_MediumType_1", "STD_LockingState_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILConfirmation", "4a18c19c-eed3-77e5-e4c7-d9f5d0c5d2ce", "SIL confirmation", "Confirm the value of SB_SolidFillingSpeedRange which was read back"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1)
             };
         }
 
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(20),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ReadBackSBTubeDiameter_1_GlobalDep), new String[] { "SB_TankType_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TubeDiameter", "dbe3bd89-e4ea-bece-ddd3-bc92573f6750", "Tube diameter", "Read back the string representation of the parameter SB_TubeDiameter"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ConfirmSBTankType_1_GlobalDep), new String[] { "SB_MediumType_1", "STD_LockingState_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILConfirmation", "d9e3d3a1-1205-afd4-b05b-5f7a4e39667c", "SIL confirmation", "Confirm the value of SB_TankType which was read back"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1)
             };
         }
 
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(PrepareSIL_ENUM16)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILWHGPreparation", "d3554237-7f67-3e7b-6d76-65a35b764f88", "SIL/WHG preparation", "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
 
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ReadBackSBSpecProcConditionEnum_1_GlobalDep), new String[] { "SB_MediumType_1", "SB_SensorModuleTypeEE_1" }),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedProcessConditions", "9734391c-5a65-0402-f73c-2e4f444f463e", "Advanced process conditions", "Read back the enum mapping of the parameter SB_SpecialProcessCondtion"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::BrinoLin.Extension.Frameworks.EDDDataObjects.TokenSet.EDDUserLevel) 1)
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
             };
         }
     }

@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new ConstantFloatDefaultAttribute(1),
 					new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator),
+					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
 				};
 		}
 		/// <summary>
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new DependencyAttribute(typeof(SU_Level_1_GlobalDep), new string[]{"STD_LockingState_1"}),
 					new DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "LevelX", "77784eeb-4a0d-030d-0802-02eff3ee1a30", "Level", "no description available"),
-					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Service),
+					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service),
 				};
 		}
 		/// <summary>
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new DependencyAttribute(typeof(SU_DecimalPlacesLength_1_GlobalDep), new string[]{"STD_LockingState_1"}),
 					new DatasetAffinityAttribute(63, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesMenu", "d8eb92bd-1acf-dcd5-b899-d1e44a727f8a", "Decimal places menu", "no description available"),
-					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Service),
+					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service),
 				};
 		}
 		/// <summary>
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "dab15540-af82-7369-855c-89957b7d7c8d", "Temperature unit", "no description available"),
 					new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "aabea0af-ac96-7079-697c-79a56b6e928d", "Select temperature unit", "no description available"),
-					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Service),
+					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service),
 				};
 		}
 		/// <summary>
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new ConstantHelpLinkAttribute(""),
 					new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator),
+					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
 				};
 		}
 		/// <summary>
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new DependencyAttribute(typeof(HB_TrendClear_1_GlobalDep), new string[]{"STD_LockingState_1", "STD_SWOptionActiveOverview_1"}),
 					new RefreshParametersAttribute(new string[]{"HB_TrendClear_1"}),
 					new ConstantLabelAttribute("DeviceModelResources", "ClearLoggingData", "b7cc2e45-af76-8248-8061-4d94686b6b7a", "Clear logging data", "Clears the trend buffer"),
-					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Service),
+					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service),
 				};
 		}
 		/// <summary>
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new DependencyAttribute(typeof(HB_TrendInterval_1_GlobalDep), new string[]{"STD_LockingState_1", "STD_SWOptionActiveOverview_1"}),
 					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "LoggingInterval", "e5eeab76-a961-7f63-7863-5a9452769b95", "Logging interval", "interval for trend logging"),
-					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Service),
+					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service),
 				};
 		}
 		/// <summary>
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new ConstraintAttribute(typeof(U32MinMaxRule)),
 					new DependencyAttribute(typeof(HB_TrendStorageTime_1_GlobalDep), new string[]{"STD_SWOptionActiveOverview_1"}),
 					new ConstantLabelAttribute("DeviceModelResources", "TrendStorageTime", "e9c1bbab-04dd-aec0-656c-5ba168688a90", "Trend storage time", "Storagetime for the latest trendbuffer input"),
-					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator),
+					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
 				};
 		}
 		/// <summary>
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new CommunicationConfigHARTAttribute(319),
 					new ConstantHelpLinkAttribute(""),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),
-					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator),
+					new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator),
 				};
 		}
 		/// <summary>
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new DependencyAttribute(typeof(HB_InputSelector4_1_GlobalDep), new string[]{"CurrentOutput_ActInstance", "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}),
 					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "44_AssignChannelX_4", "e9df8da6-e0d5-989a-ab4b-69976a6f8671", "Assign channel 4 (44)", "Input selector trend channel 4"),
-					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObject.UserLevel.Service),
+					new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service),
 				};
 		}
 	}//End:DataObjectContainer

@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "6b73982d-ce99-3c3a-7d70-6dac02394f5d", "unit", "UNIT"),
 					new DependencyAttribute(typeof(SB_EcAsymDelayDistFarUp_1_GlobalDep), "SU_DecimalPlacesLength_1", "SB_EcSmoothingMode_1", "SU_Length_1", "STD_LockingState_1"),
-					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "AsymmetricEnvelopeSmoothingFarUp", "334a5228-6339-20e1-5e46-0342abe7e20e", "Asymmetric envelope smoothing far up", "smoothing length of increasing curve in far field"),
 					new UserLevelAttribute(3)
 				};
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SB_EcSmoothingMode_1_GlobalDep), "STD_LockingState_1"),
 					new DependencyAttribute(typeof(SB_EcSmoothingMode_1_OfflineDep), "SB_RefineMaximaMode_1", "SB_EcSymSmoothingOn_1", "SB_EcSymSmoothingWindowSize_1", "SB_EcAsymDelayDistFarDown_1", "SB_TrackingMode_1", "SB_MediumType_1", "SB_SpecialProcessCondition_1", "SU_Length_1"),
-					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "EnvelopeSmoothingMode", "cceac9b2-12a0-ce96-cbea-db056c7c8874", "Envelope smoothing mode", "mode of envelope curve smoothing"),
 					new UserLevelAttribute(1, UserLevel.Either)
 				};
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 					new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(SB_ResetApplicationParaChangedFlags_1_GlobalDep), "STD_LockingState_1"),
-					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new UserLevelAttribute(3)
 				};
         }
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 					new ConstantUnitAttribute("DeviceModelResources", "Second_s", "746e586a-8d93-7354-7854-6b5c71882e0c", "s", "UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DependencyAttribute(typeof(SB_AdaptFilterConstantMax_1_GlobalDep), "STD_LockingState_1"),
-					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "MaxIntegrationTime", "cdc4d2c0-24ca-e2cd-d4d4-d0f586dfd4f2", "Max. integration time", "tau max [s] for adaptive distance filter"),
 					new UserLevelAttribute(3)
 				};
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 					new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "aea64c5b-8d87-7661-7e60-648588785a89", "dB", "UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DependencyAttribute(typeof(SB_RefineMaximaEdgeParameter_1_GlobalDep), "SB_RefineMaximaMode_1", "STD_LockingState_1"),
-					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "Flank", "d297c6a1-1ece-646f-6d71-6d805b8d7d58", "Edge correction", "refine maxima edge parameter"),
 					new UserLevelAttribute(3)
 				};
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DependencyAttribute(typeof(SB_IecFitParameterX0_1_GlobalDep), "STD_LockingState_1"),
-					new DatasetAffinityAttribute(DataTransferParameterSetType.UpDownload, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 					new UserLevelAttribute(4)
 				};
         }

@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 new ListItem.ParameterMenuListItem("SB_HighBlockDistance_1"),
                 new ListItem.ParameterMenuListItem("LE_LevCorrOffs_1"),
                 new ListItem.ParameterMenuListItem("SB_EmptyDistance_1"),
-                new ListItem.ColumnbreakMenuListItem(ListItem.MenuListItemAttribute.None),
-                new ListItem.ImageMenuListItem(ListItem.MenuListItemAttribute.None, ListItem.MenuListItemAttribute.Display, new DataObjectReferenceValue("LevelPage_1037992717_22708293_1_Image"), false),
-                new ListItem.ColumnbreakMenuListItem(ListItem.MenuListItemAttribute.None),
+                new ListItem.ColumnbreakMenuListItem((int)ListItem.MenuListItemAttribute.None),
+                new ListItem.ImageMenuListItem((int)ListItem.MenuListItemAttribute.None, ListItem.MenuListItemAttribute.Display, new DataObjectReferenceValue("LevelPage_1037992717_22708293_1_Image"), false),
+                new ListItem.ColumnbreakMenuListItem((int)ListItem.MenuListItemAttribute.None),
                 new ListItem.StringMenuListItem(ListItem.MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "LiquidFillingSpeedRange", "80735538-af72-6b5a-796d-6e6afd0f2123", "Max. filling speed liquid", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[1] {
                             "Parameters.SB_LiquidFillingSpeedRange_1"}),
                 new ListItem.StringMenuListItem(ListItem.MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "LiquidFillingSpeedRange_OH", "4e3f303b-764d-2b04-25c2-e7fdb6cbecdb", "By selecting the maximum expected filling and draining speed the signal evaluation is automatically optimized for the process.\n\nNote:\nThe filling and draining speeds can be set separately as the filling and draining procedures may be different.\n\nNote:\nWith the ‘No filter / test’ option all signal evaluation filters are deactivated. This option should exclusively be used for tests.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[1] {

@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
             return new ListItem.MenuListItem[7] {
                 new ListItem.ParameterMenuListItem("SB_SimulationDistance_1"),
                 new ListItem.ParameterMenuListItem("LE_PrimCstOut_Val_1"),
-                new ListItem.ColumnbreakMenuListItem(ListItem.MenuListItemAttribute.None),
-                new ListItem.ImageMenuListItem(ListItem.MenuListItemAttribute.None, ListItem.MenuListItemAttribute.Display, new DataObjectReferenceValue("SILSequenceDistSim_1053177640_1042222900_1_Image"), false),
-                new ListItem.ColumnbreakMenuListItem(ListItem.MenuListItemAttribute.None),
+                new ListItem.ColumnbreakMenuListItem((int)ListItem.MenuListItemAttribute.None),
+                new ListItem.ImageMenuListItem((int)ListItem.MenuListItemAttribute.None, ListItem.MenuListItemAttribute.Display, new DataObjectReferenceValue("SILSequenceDistSim_1053177640_1042222900_1_Image"), false),
+                new ListItem.ColumnbreakMenuListItem((int)ListItem.MenuListItemAttribute.None),
                 new ListItem.StringMenuListItem(ListItem.MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "SILSequenceDistSim_OH", "9ad5bbb7-2fdc-9f61-5a28-23445c3b5d74", "'Simulation distance'\nEnter a simulation value for the distance from the process connection to the product surface.\n\n'Level linearized'\nShows the linearized level according to the simulated or measured distance.", "Wizard help text"), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)),
                 new ListItem.StringMenuListItem(ListItem.MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e18-3f2a-11fa-8d87-99d9a9b3b699", " ", " "), new global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty))
             };

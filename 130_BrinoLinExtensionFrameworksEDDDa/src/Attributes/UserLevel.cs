@@ -34,5 +34,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         public const int ServiceLocked = UserLevelAttributeUserLevelNames.Service;
         public const int Factory = UserLevelAttributeUserLevelNames.Service;
         public const int Standard = UserLevelAttributeUserLevelNames.Operation;
+        public const int Distributor = UserLevelAttributeUserLevelNames.Operation;
+        public const int READ_ONLY = UserLevelAttributeUserLevelNames.Operation;
+        public const int Either = UserLevelAttributeUserLevelNames.Operation;
+        public const int MAINTENANCE = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int UserLevel_Maintenance = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int UserLevel_Expert = UserLevelAttributeUserLevelNames.Maintenance;
+        public const int SERVICE = UserLevelAttributeUserLevelNames.Service;
     }
 }

@@ -167,5 +167,7 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         #endregion
         public ImageMenuListItem(MenuListItemAttribute attributes, DataObjectReferenceValue referredParameter)
             : this(0, attributes, referredParameter) { }
+        public ImageMenuListItem(DataObjectReferenceValue referredParameter, bool useBorder)
+            : this(0, MenuListItemAttribute.None, referredParameter, useBorder) { }
     }
 }

@@ -59,5 +59,8 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             // positions print the same.
             return "RowbreakMenuListItem";
         }
+
+        /// <summary>A row break without position, as a column break without position: position 0.</summary>
+        public RowbreakMenuListItem() : this(0) { }
     }
 }

@@ -257,5 +257,10 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             }
             return result;
         }
+
+        // The generated device models' form without a position: the item stands at position 0, as a
+        // column break without position does.
+        public StringMenuListItem(LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility)
+            : this(0, text, font, validity, parameterSelectedForVisibility) { }
     }
 }

@@ -1,0 +1,17 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
+{
+    /// <summary>
+    /// It is calculated again when SB_MediumType_1, SB_SolidDrainingSpeedRange_1, SB_MedianFilterDelayTime_1, SB_InnovationAtFilterConstantMin_1, SB_AdaptFilterConstantMin_1, SB_AdaptFilterConstantMax_1, SB_TargetingMode_1, SU_Length_1, SB_FillingVelocity_1 changes.
+    /// </summary>
+    public class SB_SolidFillingSpeedRange_1_OfflineDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            calcInfo.CheckArguments(_arguments);
+        }
+    }
+}

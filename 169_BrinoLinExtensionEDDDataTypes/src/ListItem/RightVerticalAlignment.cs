@@ -1,0 +1,11 @@
+namespace BrinoLin.Extension.EDDDataTypes.ListItem
+{
+    /// <summary>
+    /// The alignment a generated device model passes in the position slot of a column break: None, the
+    /// item's default position 0.
+    /// </summary>
+    public static class RightVerticalAlignment
+    {
+        public const int None = 0;
+    }
+}

@@ -1,0 +1,11 @@
+namespace BrinoLin.Extension.EDDDataTypes.ListItem
+{
+    /// <summary>
+    /// The alignment a generated device model passes in the position slot of a string menu list item: None, the
+    /// item's default position 0.
+    /// </summary>
+    public static class StringVerticalAlignment
+    {
+        public const int None = 0;
+    }
+}
