@@ -173,5 +173,7 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             : this((int)position, attributes, referredParameter) { }
         public ImageMenuListItem(ImageMenuListItemType itemType, MenuListItemAttribute attributes, DataObjectReferenceValue referredParameter)
             : this((int)itemType, attributes, referredParameter) { }
+        public ImageMenuListItem(DataObjectReferenceValue referredParameter, bool useBorder)
+            : this(0, MenuListItemAttribute.None, referredParameter, useBorder) { }
     }
 }

@@ -275,5 +275,9 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             : this((int)globalPosition, text, font, validity, parameterSelectedForVisibility) { }
         public StringMenuListItem(StringMenuListItemType itemType, LocalizedString text)
             : this((int)itemType, text) { }
+        // The generated device models' form without a position: the item stands at position 0, as a
+        // column break without position does.
+        public StringMenuListItem(LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility)
+            : this(0, text, font, validity, parameterSelectedForVisibility) { }
     }
 }
