@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstControl_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute( 1,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstMode_1", "c1dae500-c6ad-972a-054f-62557e887d66", "Burst mode 1", "Switch the Burst Mode ON/OFF"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstDeviceVariableCode6_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_5", "1a3e2454-ec03-c3a1-b8cc-f598d9ecb5e9", "Burst variable 5", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstTriggerMode_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute( 1,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstTriggerMode", "d5ecefe7-fc0d-057f-a8c6-d2aea1d94b8e", "Burst trigger mode", "no description available"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic),
+                new UserLevelAttribute(1),
             };
             return attributes;
         }
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstDeviceVariableCode2_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_1", "1a3e2054-e803-c3a1-b8cc-f598d9ecb5e9", "Burst variable 1", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstTriggerLevel_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute( 1,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstTriggerLevel", "d8ebee08-de16-077e-a0cb-f798d0bccdc7", "Burst trigger level", "no description available"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic),
+                new UserLevelAttribute(1),
             };
             return attributes;
         }
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstDeviceVariableCode5_2_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_4", "1a3e2354-ec03-c3a1-b8cc-f598d9ecb5e9", "Burst variable 4", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstDeviceVariableCode8_2_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_7", "1a3e2654-ef03-c3a1-b8cc-f598d9ecb5e9", "Burst variable 7", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstDeviceVariableCode1_2_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_0", "1a3e1f54-e803-c3a1-b8cc-f598d9ecb5e9", "Burst variable 0", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstDeviceVariableCode4_2_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_3", "1a3e2254-eb03-c3a1-b8cc-f598d9ecb5e9", "Burst variable 3", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstMinPeriod_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute( 1,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "MinUpdatePeriod", "ccd4e1f0-ed01-f9ac-a1be-b63f597e776e", "Min. update period", "no description available"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic),
+                new UserLevelAttribute(1),
             };
             return attributes;
         }
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstDeviceVariableCode7_2_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_6", "1a3e2554-ee03-c3a1-b8cc-f598d9ecb5e9", "Burst variable 6", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(SELDAVIK_BurstCommand_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute( 3,  _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstCommand_2", "c1e3ecfa-f211-ee5c-064f-62557e887d5c", "Burst command 2", "Define the HART Cmd to be send in the Burst Message"),
-                new UserLevelAttribute((uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Basic, null, (uint)global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Expert),
+                new UserLevelAttribute(1, 2),
             };
             return attributes;
         }

@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[4] = new ConstantLabelAttribute(devModelResources, "OutputValue", "bacedbd9-ee22-08d6-d393-c69b97a43625", "Output values", "no description available");
             // The page is shown only when the level held in _String_Parameters_LocalUserLevel
             // reaches Servicing. The enum is cast to int because the attribute takes a plain int.
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // the input configuration page further down, so a translation change affects both
             // labels.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "Configuration", "fa37c6c7-d5e2-f1bd-cdd3-f7a28c6a8a73", "Configuration", "Tooling Page #79");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[4] = new ConstantLabelAttribute(devModelResources, "Logbook", "4170563b-a8df-d767-a1a8-d69db4babbb1", "Logbook", "no description available");
             // Logbook needs Administrator, which is stricter than the Servicing level used by most
             // pages here. If it is lowered, users with less rights can reach calibration history.
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Administrator, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Configurable);
             retArray[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_GasCompositionExpert_2012740746_600042102_1_MenuItemsList));
             retArray[4] = new ConstantLabelAttribute(devModelResources, "GasComposition", "513d363c-1a4a-42f7-0ea5-d5b8b8cdb8a6", "Gas composition", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // The key is the same as the Vertical group's, but the identifier differs. If both are
             // given the same identifier, the two entries can no longer be told apart.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "GasComposition", "1c597141-4f41-47f7-1514-1f0bfdfcab96", "Gas composition", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CalibrationSelection_2035437336_1342535680_1_MenuItemsList));
             retArray[4] = new ConstantLabelAttribute(devModelResources, "Recalibration", "43361d44-0a51-3de5-0aa9-c6bba9c3ceb8", "Recalibration", "no description available");
             // Recalibration is limited to Administrator, the same as Logbook and Gap capacity.
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Administrator, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // The fallback label is "HART info". The method name says InfoPage, and the summary
             // says HART info.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "HARTInfo", "8ecdebe0-9eeb-ed9c-cda0-d22e1c071405", "HART info", "Tooling Page #80");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[4] = new ConstantLabelAttribute(devModelResources, "ConfigurationBackupDisplay", "87aa7ea0-92d4-d09d-807f-cc79647492c7", "Configuration backup display", "Tooling Page #51");
             // This is the only page here that is open at Operation level. Every other page needs
             // at least Servicing.
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Operation, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // The key is DiagnosticHandling, while the method name says EventHandlingPage. The
             // resource key decides what text is shown, not the method name.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "DiagnosticHandling", "350d2214-0645-3701-3008-63c1b1d79592", "Diagnostic handling", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // This MenuPage and the Vertical group below share the key "ProcessVariables". The
             // page's name ends in 2072342723, which is the group's first number.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "ProcessVariables", "4e736244-1448-35e6-19e7-3d03f3114683", "Process variables", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Configurable);
             retArray[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessValuesExpert_2072342723_1476619920_1_MenuItemsList));
             retArray[4] = new ConstantLabelAttribute(devModelResources, "ProcessVariables", "1f442717-173f-42ee-12df-7cb9c7e7d6a7", "Process variables", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Configurable);
             retArray[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SILReenterCode_2076120113_1987159740_1_MenuItemsList));
             retArray[4] = new ConstantLabelAttribute(devModelResources, "SILConfirmation", "113c3541-110a-c8a6-b0ad-0098927e8570", "SIL confirmation", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // other pairs, neither one is a MenuPage, and they differ only in identifier and item
             // list.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "SystemUnits", "1c38273e-a7dd-d869-d7c8-10dedbd1a17e", "System units", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Configurable);
             retArray[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SystemUnits_2091868647_1939043483_1_MenuItemsList));
             retArray[4] = new ConstantLabelAttribute(devModelResources, "SystemUnits", "b2c9daea-ef20-1ab2-9e93-d29b97b43628", "System units", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // Both Gap capacity definitions, the group and its page, need Administrator. If the
             // page and the group are given different levels, a user could see one without the
             // other.
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Administrator, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             retArray[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Configurable);
             retArray[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_GapCapacityMinMaxPage_2093581171_2092345033_1_MenuItemsList));
             retArray[4] = new ConstantLabelAttribute(devModelResources, "GapCapacity", "1f5a2a1e-1348-53e8-9ea3-b18dbe8cc29a", "Gap capacity", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Administrator, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // This reuses the key "Configuration" from the HARTConfigPage definition. The two
             // pages show the same label text but have different identifiers and item lists.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "Configuration", "2d49566e-4f4a-680a-1108-430ff9d88973", "Configuration", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
 
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // The key is CurrentOutputXY_2 and the fallback text is "Current output 2". Only the
             // resource key is used to look up translated text.
             retArray[4] = new ConstantLabelAttribute(devModelResources, "CurrentOutputXY_2", "1e444706-0d6b-18d8-e6a9-f5988889ae9f", "Current output 2", "no description available");
-            retArray[5] = new UserLevelValidityAttribute((int)DeviceUserLevel.Servicing, _String_Parameters_LocalUserLevel);
+            retArray[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return retArray;
         }
         #endregion

@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     new ConstantEDDMenuStyleAttribute((EDD.EnumMenuStyle)2),
                     new ConstantEDDMenuAccessAttribute((EDD.EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(
-                        typeof(Offline_DisplayOperationPage_451175113_794822474_1_MenuItemsList)),
+                        typeof(Online_DisplayOperationPage_451175113_794822474_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources",
                     "OperationX",
                     "552b481b-0ecf-d683-aba2-00b6a4c3dcb6",
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     new ConstantEDDMenuStyleAttribute((EDD.EnumMenuStyle)2),
                     new ConstantEDDMenuAccessAttribute((EDD.EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(
-                        typeof(Offline_PFSOutputPageExpert_485069753_1130685986_1_MenuItemsList)),
+                        typeof(Online_PFSOutputPageExpert_485069753_1130685986_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources",
                     "Settings",
                     "2a363dce-b7c0-c88e-9d80-09bcbac0cb97",

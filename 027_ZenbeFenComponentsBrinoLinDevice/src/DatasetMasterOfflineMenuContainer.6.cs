@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput2_Page2_1110907899_2118846816_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "CurrentOutputXY_2__2", "3f3840f8-3059-470f-21c0-2008b94539c8", "Current output 2-2", "Tooling Page #76.2"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DynamicEDDMenuValueListAttribute(typeof(Offline_Output_1117937851_962678328_1_MenuItemsList),new bool[]{false,false,false},new bool[]{false,false,false}), 
                 new DependencyAttribute(typeof(Offline_Output_1117937851_962678328_1_MenuItemsList_GlobalDep),"Parameters.CurrentOutput_ActInstance","Parameters.PulseFrequencyState_ActInstance"), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "OutputX", "fa13f9ba-436a-6825-3838-63314e587964", "Output", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_PulseFreqStatOutExpert_1130685986_1117937851_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "PulseFrequencySwitchOutput", "bcbfac7b-9692-c472-0df9-421cb9582642", "Pulse/frequency/switch output", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "TotalizerX_1", "7c496e47-0f50-7a02-435a-3b34042514f0", "Totalizer 1", "Page for Totalizer setup menu"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_2_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "TotalizerX_2", "7c496f47-0f50-7a02-435a-3b34042514f0", "Totalizer 2", "Page for Totalizer setup menu"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpertPage_1132947245_1968020777_3_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "TotalizerX_3", "7c497047-0f50-7a02-435a-3b34042514f0", "Totalizer 3", "Page for Totalizer setup menu"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TrendPage_1139878307_1171697588_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "DataLogging", "d8bde805-d3e3-d286-9e9f-d5992b3b2d26", "Data logging", "Tooling Page #43 + #100"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_MediumSelectionSelection_1148614556_1852772994_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "MediumSelection", "4c654d66-4e3c-21fc-0811-3af2f40efbab", "Medium selection", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DynamicEDDMenuValueListAttribute(typeof(Offline_Trend_1171697588_1010250155_1_MenuItemsList),new bool[]{false},new bool[]{false}), 
                 new DependencyAttribute(typeof(Offline_Trend_1171697588_1010250155_1_MenuItemsList_GlobalDep),"Parameters.STD_SWOptionActiveOverview_1"), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "DataLogging", "dad4c6c0-a5d1-d28a-3036-662e534a5662", "Data logging", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DynamicEDDMenuValueListAttribute(typeof(Offline_EventHandling_1172743278_728164689_1_MenuItemsList),new bool[]{true,true,false},new bool[]{true,true,false}), 
                 new DependencyAttribute(typeof(Offline_EventHandling_1172743278_728164689_1_MenuItemsList_GlobalDep),"Parameters.STD_SWOptionActiveOverview_1"), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "DiagnosticHandling", "2e0e2d60-2475-fcc3-d5d3-db9f869e7383", "Diagnostic handling", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_ConfigurationBackupDispExpert_1173887028_728164689_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "ConfigurationBackupDisplay", "8c7ea6a3-9502-df7a-b581-af6d49970ecd", "Configuration backup display", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Service, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_ExternalCompensationPageSetup_1212403870_241666539_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "ExternalCompensation", "729a9bbb-5dee-f7a7-4841-38facd1b17f9", "External compensation", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_OutputValuesExpertPage2_1233248958_1809546517_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "OutputX_2", "67771f5f-1f3e-27cc-7ab1-d79392b4b3a0", "Output 2", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_ExpertPage_1261946916_962678328_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "Expert", "e6e2eefa-d910-0627-3637-67301d3f321d", "Expert", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Management_1281737793_728164689_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "Administration", "dbcff7fb-e41b-fa98-a6af-c3a38a9aa41a", "Administration", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Service, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
             };
         }
         
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), 
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_MeasurementModePage_1282993176_932971485_1_MenuItemsList)), 
                 new ConstantLabelAttribute(@"DeviceModelResources", "MeasurementMode", "293c233e-1e25-4ad7-0ac8-e3aeafd3cbc4", "Measurement mode", "no description available"), 
-                new UserLevelValidityAttribute(DeviceModelUserLevel.Expert, _String_Parameters_LocalUserLevel), 
+                new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
             };
         }
     }

@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         private static DataObjectDecoratorAttributeBase[] Online_SimulationExpertPage1_368641959_1671271321_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
-			{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None), new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage1_368641959_1671271321_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "25442028-1246-36b9-a8a1-cbbcd4d590c4", "Simulation 1", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
+			{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None), new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage1_1537991008_894512733_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "25442028-1246-36b9-a8a1-cbbcd4d590c4", "Simulation 1", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_SimulationPage3_788805727_894512733_1_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0), new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage3_788805727_894512733_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "fcccb2e6-cf09-0aca-a3bc-c8aaa7a6738a", "Simulation 3", "Tooling Page #103.1"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
+            DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0), new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage3_788805727_894512733_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "fcccb2e6-cf09-0aca-a3bc-c8aaa7a6738a", "Simulation 3", "Tooling Page #103.1"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
             return attrs;
         }
 
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_TotalizerPage_805860835_1950729933_1_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0), new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerPage_805860835_1950729933_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "cbc8e1bd-fc1a-fbbb-9eaf-b7b09a21233a", "Totalizer", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
+            DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0), new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalizerPage_805860835_1950729933_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "cbc8e1bd-fc1a-fbbb-9eaf-b7b09a21233a", "Totalizer", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
             return attrs;
         }
 
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_HARTDeviceInfoPage2_834304163_1660735139_1_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0), new ConstantEDDMenuValueListAttribute(typeof(Online_HARTDeviceInfoPage2_834304163_1660735139_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_2", "39301a24-183f-4302-2310-361bb6a4587c", "Device information 2", "Tooling Page #36.2      >HART<"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
+            DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute((EnumMenuStyle)2), new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0), new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTDeviceInfoPage2_834304163_1660735139_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_2", "39301a24-183f-4302-2310-361bb6a4587c", "Device information 2", "Tooling Page #36.2      >HART<"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
             return attrs;
         }
 

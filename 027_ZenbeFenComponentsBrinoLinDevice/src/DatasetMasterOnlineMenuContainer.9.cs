@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfoExpert_1437236191_1744647730_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "0e430f30-0b85-5813-ecd9-cf9a8d997ba2", "Device information", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // The array is returned directly, with no caching.
             return Online_DeviceInfoExpert_1437236191_1744647730_1_Attrs;
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeterBodyDataPage_1459417988_1374681780_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeterBodyCoefficientX", "073c20fa-2c4c-59f6-3046-552e7e958b87", "Meter body coefficient", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(4)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // The constant item list means that this page's contents never change at runtime.
             return Online_MeterBodyDataPage_1459417988_1374681780_1_Attrs;
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_LowFlowCutoff_1494609837_1798021482_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "cda5e4d9-0b1c-e1bb-a4aa-91bbb27581a1", "Low flow cut off", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // No dependency attribute is present, so nothing triggers a refresh of this menu.
             return Online_LowFlowCutoff_1494609837_1798021482_1_Attrs;
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_FluidPropPageExpert_1504355381_600042102_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FluidProperties", "31352710-283b-4094-c2d8-e9e6e4a68a87", "Medium properties", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // This page is fixed and carries no dependencies.
             return Online_FluidPropPageExpert_1504355381_600042102_1_Attrs;
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                             false}),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_FluidProps_1509807083_1939043483_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1", "Parameters.VTX_MediumSelector_1", "Parameters.VTX_FluidSelectorGas_1", "Parameters.VTX_FluidSelectorLiquid_1"),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FluidProperties", "d60cf5f5-efbf-e092-ad91-b5b2a9948847", "Medium properties", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // The dependency and user-level attributes follow the label, matching the order used
             // in Calibration and Input.
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                             true}),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Calibration_1511739936_1538731136_1_MenuItemsList_GlobalDep), "Parameters.HBT_VerificationStatus_1"),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Calibration", "dee7daf4-0400-d886-ab9d-b2a134281340", "Calibration", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // Calibration returns after the label and user level 1, like the other gated entries.
             return Online_Calibration_1511739936_1538731136_1_Attrs;
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SILSequencePage_1513324013_1987159740_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SILConfirmation", "4136221b-f0e1-dfa3-acca-bb87848a819f", "SIL confirmation", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // Access is None here, as it is for every entry in this file.
             return Online_SILSequencePage_1513324013_1987159740_1_Attrs;
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HARTBurstConfigXPage_1514957553_1857431272_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstConfiguration_1", "384722f9-3653-40f1-121d-132522eb9381", "Burst configuration 1", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // All three burst pages require user level 1.
             return Online_HARTBurstConfigXPage_1514957553_1857431272_1_Attrs;
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HARTBurstConfigXPage_1514957553_1857431272_2_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstConfiguration_1", "384722f9-3653-40f1-121d-132522eb9381", "Burst configuration 1", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // This page is identical to _1 except for its item list type.
             return Online_HARTBurstConfigXPage_1514957553_1857431272_2_Attrs;
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HARTBurstConfigXPage_1514957553_1857431272_3_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstConfiguration_1", "384722f9-3653-40f1-121d-132522eb9381", "Burst configuration 1", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // User level 1 applies to this page.
             return Online_HARTBurstConfigXPage_1514957553_1857431272_3_Attrs;
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutputXSelection_1529631652_407068618_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "664d2e0d-4958-50f5-02ea-0ad8afe9bee7", "Current output", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // The two current output pages differ only in their item list types.
             return Online_CurrentOutputXSelection_1529631652_407068618_1_Attrs;
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutputXSelection_1529631652_407068618_2_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "664d2e0d-4958-50f5-02ea-0ad8afe9bee7", "Current output", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // User level 1 applies to this page.
             return Online_CurrentOutputXSelection_1529631652_407068618_2_Attrs;
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedSetupPage_1531487891_1939043483_1_MenuItemsList)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "193d0c23-d8e6-0581-c9d9-d0d0a18d8387", "Advanced setup", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // No dependency attribute is present, so the contents of this page are fixed.
             return Online_AdvancedSetupPage_1531487891_1939043483_1_Attrs;
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                             false}),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Input_1537400847_962678328_1_MenuItemsList_GlobalDep), "Parameters.CurrentInput_ActInstance"),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InputX", "5766424f-6376-6822-3c5b-5b7b7778664f", "Input", "no description available"),
-                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((long)(1)), ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                    new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
             };
             // Input is the last entry, gated at user level 1.
             return Online_Input_1537400847_962678328_1_Attrs;

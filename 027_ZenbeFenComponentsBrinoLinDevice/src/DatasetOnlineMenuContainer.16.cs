@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "EventLogbook", "32c982bb-faee-fbb6-d9d5-b9b59c939483", @"Event logbook", @"no description available");
             // Every page gates visibility through the same local user level parameter. Only the
             // level passed here changes between pages.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "GapCapacity", "32c6acc1-dbea-e5bf-c1a0-e9cf9e647cb3", @"Gap capacity", @"no description available");
             // This item list is limited to Service level, while most pages in this class use
             // Operator.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "GapCapacity", "22251629-4d39-d38e-8490-e797c9a887c8", @"Gap capacity", @"no description available");
             // Like its item list, this wrapping page is limited to Service level. Lowering only
             // one of the two would leave a visible page whose content is gated differently.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Write);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInputConfigurationPage_2094640498_888670436_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "Configuration", "4e75522b-625a-46f2-1612-23e3908195b7", @"Configuration", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Write);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InputValuesExpert_2100058913_1476619920_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "InputValues", "1b41beb7-d1b3-0da9-d7de-fbe08e989599", @"Input values", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attrs[5] = new DynamicEDDMenuValueListAttribute("Sequence_SILDeactivationSequence_2109913504_1939043483_1_Container", typeof(Online_SILDeactivationSequence_2109913504_1939043483_1_MenuItemsList));
             attrs[6] = new ConstantLabelAttribute(@"DeviceModelResources", "DeactivateSIL", "4a78143f-2260-34e6-eecf-b98cb77bb6bd", @"Deactivate SIL", @"no description available");
             // The SIL deactivation sequence is available at Operator level.
-            attrs[7] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[7] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Write);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput2_2118846816_1117937851_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "CurrentOutputXY_2", "3f0d104c-1229-1c94-c89b-b194b5ad86b2", @"Current output 2", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     "Parameters.PulseFrequencyState_ActInstance"};
             attrs2[attrs2Index] = new DependencyAttribute(attrs2IndexCalcType, attrs2IndexPresentVars);
             attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", "PulseFrequencySwitchOutput_1", "a7c6803e-2e5d-222a-324f-582ffdc91217", @"Pulse/frequency/switch output 1", @"no description available");
-            attrs[6] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -382,7 +382,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // The resource key "DiagnosticsX" differs from the displayed label "Diagnostics".
             // Lookups go by the key, so renaming the label text alone leaves the key unchanged.
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "DiagnosticsX", "324f221a-392b-3d97-9c9e-e09cc2bdb8d4", @"Diagnostics", @"no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -416,7 +416,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // This is the only page here whose help text is not the default "no description
             // available". It must match the Help entry in the summary above.
             attrs[4] = new ConstantLabelAttribute(@"DeviceModelResources", "DisplayX_2", "0b00aed9-d6c9-c659-3c31-42403f5d2e62", @"Display 2", @"Tooling Page #28.2");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         

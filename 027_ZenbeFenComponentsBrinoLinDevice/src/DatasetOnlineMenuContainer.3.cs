@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_InventoryCounterPage_241787274_1791129515_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_InventoryCounterPage_241787274_1791129515_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "344e34d0-3d62-470a-0440-abdceabdb9b1", "Inventory counter", "no description available");
             // The inventory counter page uses the same level 3 threshold as the logbook, so the
             // two pages are shown to the same set of users.
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_GasCompositionPage_248812013_1561063092_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_GasCompositionExpertPage_2023095374_2012740746_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "GasComposition", "33392e1f-404f-d6bd-9bbe-eaa8d86f92aa", "Gas composition", "no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage4_250223401_1671271321_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage4_1608654306_894512733_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1_1", "25442028-1246-36b9-08d2-cbbcd4d593c4", "Simulation 1-1", "no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;

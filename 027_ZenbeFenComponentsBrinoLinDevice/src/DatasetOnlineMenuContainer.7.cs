@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_AmpSupervision_769603412_1845950693_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Supervision", "b9dbb9e1-f21d-15c3-d5a3-dravevio3a5899638", "Supervision", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigurationBackupDisplay_779640807_1939043483_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "b2f3b1b1-c7b9-c244-617d-152618b2e435", "Configuration backup display", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)2, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(2, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticList_784059548_1010250155_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "2c4d23db-bc11-0acb-d19c-b0ad918a9483", "Diagnostic list", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentInputExpert_784264572_1537400847_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "CurrentInputX", "381e242e-32e6-b1c7-b7d6-f0facd9f8c82", "Current input", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_DSCSensorDataPage_784568708_25282083_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "DSCSensorDataX", "38311390-ecf6-e983-b8c8-e0c47b88599f", "DSC sensor data", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -133,9 +133,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.enuMenu_Window)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
-                ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage3_788805727_894512733_1_MenuItemsList))),
+                ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage3_788805727_894512733_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "fcccb2e6-cf09-0aca-a3bc-c8aaa7a6738a", "Simulation 3", "Tooling Page #103.1")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_AmpSettingsPage_789130102_348936639_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Settings", "c8ccb7df-f2f3-0bcb-d2c9-a4b33f1a1642", "Settings", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     "Parameters.MDI_ModuleAvailable_4"
                 })),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "OperationX", "0ae0f4e7-0e0e-0259-736a-6c38694d5a5e", "Operation", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -204,9 +204,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.enuMenu_Window)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
-                ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerPage_805860835_1950729933_1_MenuItemsList))),
+                ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalizerPage_805860835_1950729933_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "cbc8e1bd-fc1a-fbbb-9eaf-b7b09a21233a", "Totalizer", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -223,9 +223,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(EnumMenuStyle.enuMenu_Window)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
-                ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_HARTDeviceInfoPage2_834304163_1660735139_1_MenuItemsList))),
+                ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTDeviceInfoPage2_834304163_1660735139_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_2", "39301a24-183f-4302-2310-361bb6a4587c", "Device information 2", "Tooling Page #36.2      >HART<")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_SignalProcCoeffsElectronic_839129702_348936639_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "SignalProcessingCoeffsX", "b6ddbda7-ae89-41fd-0708-0b1e00071a0d", "Signal processing coefficient", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(4, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_ExecutionTimesPage_859973950_1059691240_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "ExecutionTime", "2f2a210c-2ddf-cac2-99d5-dadfd0968cb0", "Execution time", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)5, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(5, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_AdministrationPage_878029999_441430093_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Administration", "274c1c1a-48da-049f-b8ca-dad6cc9e94a4", "Administration", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInputConfiguration_888670436_1859556039_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Configuration", "573e3204-3656-3afe-0aa4-bca0a0baa4da", "Configuration", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_HARTBurstConfig_894870544_1822041878_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "BurstConfiguration", "374e1d09-645e-7fcb-decf-8587897a59a8", "Burst configuration", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.enuAccType_None)),
                 ((DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(typeof(Online_PreamplifierTemperature_927075243_604793346_1_MenuItemsList))),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "PreAmplifierTemperature", "d2db7e1c-2c51-28fa-f806-225313482730", "Pre-amplifier temperature", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
 
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     "Parameters.VTX_MediumSelector_1"
                 })),
                 ((DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "MeasurementMode", "023e0d23-00d8-0ab5-dcd0-b99e989e98b1", "Measurement mode", "no description available")),
-                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute((ulong)1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
+                ((DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel))
             };
         }
     }

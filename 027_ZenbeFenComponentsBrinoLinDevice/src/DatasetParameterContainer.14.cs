@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(VisuFormatSelector_ENUM16)),  
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  
 				new DependencyAttribute(typeof(DISP_VisuFormat_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }),  
-				new DatasetAffinityAttribute(DatasetAffinity.DatasetType.UpDownloadDataset, _String_UpDownloadDatasetParameter),  
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),  
 				new UserLevelAttribute(UserLevel.ExpertPlus),  
 			};
 			return attrs;
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(DecimalPlacesSelector_ENUM16)),  
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  
 				new DependencyAttribute(typeof(DISP_DecimalPlaces04_1_GlobalDep), new string[] { "DISP_InputSelector04_1", "MDI_ModuleAvailable_4", "STD_LockingState_1" }),  
-				new DatasetAffinityAttribute(DatasetAffinity.DatasetType.UpDownloadDataset, _String_UpDownloadDatasetParameter),  
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),  
 				new ConstantLabelAttribute("DeviceModelResources","DecimalPlacesX_4","dfd1ebdd-fbef-fa8d-b18b-b8b46b9b3d73","Decimal places 4","Free settable number of decimal after separator for each input on the main measured value page."),  
 				new ConstantHelpAttribute("DeviceModelResources","DecimalPlaces_TT","d9dcc70f-df01-d6a2-7a9a-de67af4a6475","Select the number of decimal places for the display value", "Free settable number of decimal after separator for each input on the main measured value page."),  
 				new UserLevelAttribute(UserLevel.Service, UserLevel.ExpertPlus),  
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),  
 				new DynamicUnitAttribute("DeviceModelResources","_unit","94a2a2b8-a0a5-8115-5d8d-94373c22e515","unit","UNIT"),  
 				new DependencyAttribute(typeof(DISP_Value01_0Percent_1_GlobalDep), new string[] { "SU_CorrVolumeFlow_1", "SU_Density_1", "SU_EnergyFlow_1", "DISP_InputSelector01_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "SU_Pressure_1", "SU_SpecificVolume_1", "STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeFlowPerDayFact_1", "SU_UserCorrVolumeFlowPerDayOff_1", "SU_UserCorrVolumeFlowPerHourFact_1", "SU_UserCorrVolumeFlowPerHourOff_1", "SU_UserCorrVolumeFlowPerMinuteFact_1", "SU_UserCorrVolumeFlowPerMinuteOff_1", "SU_UserCorrVolumeFlowPerSecondFact_1", "SU_UserCorrVolumeFlowPerSecondOff_1", "SU_UserCorrVolumeOffset_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyFlowPerDayFactor_1", "SU_UserEnergyFlowPerDayOffset_1", "SU_UserEnergyFlowPerHourFactor_1", "SU_UserEnergyFlowPerHourOffset_1", "SU_UserEnergyFlowPerMinuteFactor_1", "SU_UserEnergyFlowPerMinuteOffset_1", "SU_UserEnergyFlowPerSecondFactor_1", "SU_UserEnergyFlowPerSecondOffset_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassOffset_1", "SU_UserPressureFactor_1", "SU_UserPressureOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerDayOffset_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerHourOffset_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerMinuteOffset_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerSecondOffset_1", "SU_UserVolumeOffset_1", "SU_Temperature_1", "TIC_TotUnit_1", "TIC_TotUnit_2", "TIC_TotUnit_3", "SU_Velocity_1", "SU_VolumeFlow_1" }),  
-				new DatasetAffinityAttribute(DatasetAffinity.DatasetType.UpDownloadDataset, _String_UpDownloadDatasetParameter),  
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),  
 				new ConstantLabelAttribute("DeviceModelResources","0PercentBargraphValueX_1","26092b54-115c-367b-9fcd-e6e3ada5c9a0","0% bargraph value 1","no description available"),  
 				new ConstantHelpAttribute("DeviceModelResources","0PercentBargraphValue_TT","111c3e2b-415f-c490-bcc8-07b499d691bb","Enter 0% value for bar graph display", "no description available"),  
 				new UserLevelAttribute(UserLevel.Service, UserLevel.ExpertPlus),  
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(MainMeasDesignationSelector_ENUM16)),  
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  
 				new DependencyAttribute(typeof(DISP_MainMeasDesignation_1_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" }),  
-				new DatasetAffinityAttribute(DatasetAffinity.DatasetType.UpDownloadDataset, _String_UpDownloadDatasetParameter),  
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),  
 				new ConstantLabelAttribute("DeviceModelResources","Header","8dcbbb05-c808-04a2-4264-72714d736d72","Header","Selection of the Optional main measured value Designation."),  
 				new ConstantHelpAttribute("DeviceModelResources","Header_TT","d3aceedb-f70a-eb92-a7a8-9454677a6323","Select header contents on local display", "Selection of the Optional main measured value Designation."),  
 				new UserLevelAttribute(UserLevel.Service, UserLevel.ExpertPlus),  
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM8)),  
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  
 				new DependencyAttribute(typeof(DISP_Keylock_1_GlobalDep), new string[] { "STD_LockingState_1" }),  
-				new DatasetAffinityAttribute(DatasetAffinity.DatasetType.UpDownloadDataset, _String_UpDownloadDatasetParameter),  
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),  
 				new UserLevelAttribute(UserLevel.OperatorPlus),  
 			};
 			return attrs;
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstantEDDEnumeratedListAttribute(typeof(DisplayedFixInputSelector_ENUM16)),  
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  
 				new DependencyAttribute(typeof(DISP_FixDisplayedInput_1_GlobalDep), new string[] { "STD_LockingState_1" }),  
-				new DatasetAffinityAttribute(DatasetAffinity.DatasetType.UpDownloadDataset, _String_UpDownloadDatasetParameter),  
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),  
 				new UserLevelAttribute(UserLevel.Service, UserLevel.ExpertPlus),  
 			};
 			return attrs;

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 			return new DataObjectDecoratorAttributeBase[] {
 				new CommunicationConfigHARTAttribute( 0x0302 ),
 				new ConstantHelpLinkAttribute(  "" ),
-				new ConstantRangeAttribute( 0, 255 ),
+				new ConstantRangeAttribute( (byte)0, (byte)255 ),
 				new ConstraintAttribute( typeof(U8MinMaxRule) ),
 				new DependencyAttribute( typeof(HO_BurstDevVarCode4_1_GlobalDep), new String[]{"STD_LockingState_1"} ),
 				new DatasetAffinityAttribute(  3, _String_UpDownloadDatasetParameter ),
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new CommunicationConfigHARTAttribute( 0x0300 ),
 				new ConstantHelpLinkAttribute(  "HO_VendorID_1_1.html" ),
 				new ConstantU8DefaultAttribute(  0x11 ),
-				new ConstantRangeAttribute( 0, 255 ),
+				new ConstantRangeAttribute( (byte)0, (byte)255 ),
 				new ConstantEDDEditFormatAttribute( "#x" ),
 				new ConstantEDDDisplayFormatAttribute( "#x" ),
 				new ConstraintAttribute( typeof(U8MinMaxRule) ),
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 			return new DataObjectDecoratorAttributeBase[] {
 				new CommunicationConfigHARTAttribute( 0x0303 ),
 				new ConstantHelpLinkAttribute(  "" ),
-				new ConstantRangeAttribute( 0, 255 ),
+				new ConstantRangeAttribute( (byte)0, (byte)255 ),
 				new ConstraintAttribute( typeof(U8MinMaxRule) ),
 				new DependencyAttribute( typeof(HO_BurstDevVarCode3_1_GlobalDep), new String[]{"STD_LockingState_1"} ),
 				new DatasetAffinityAttribute(  3, _String_UpDownloadDatasetParameter ),

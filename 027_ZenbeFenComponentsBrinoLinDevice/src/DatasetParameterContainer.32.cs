@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "PFS_OperatingMode_1",
                         "PFS_StateMode_1",
                         "STD_LockingState_1"}),
-                new DatasetAffinityAttribute(((CollectionDataUpDownloadPartition)(3)), _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "b6d1e70e-0905-dea7-89ca-84566a356950", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impul" +
                         "sausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirke" +
                         "n soll."),
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "PFS_OperatingMode_1",
                         "PFS_StateMode_1",
                         "STD_LockingState_1"}),
-                new DatasetAffinityAttribute(((CollectionDataUpDownloadPartition)(3)), _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchOffDelay", "c1d1f20a-fa0a-e288-a4a0-c9c2d8dee23b", "Switch-off delay", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe i" +
                         "n Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
                 new ConstantHelpAttribute("DeviceModelResources", "SwitchOffDelay_TT", "2ee3f30e-f9e8-d195-8fab-e5dfd2ef8bab", "Define delay for the switch-off of status output", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe i" +
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "PFS_FrequencyInputSelector_1",
                         "PFS_OperatingMode_1",
                         "STD_LockingState_1"}),
-                new DatasetAffinityAttribute(((CollectionDataUpDownloadPartition)(3)), _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "d3a6d4eb-ca09-01b4-bdbc-d3b8badc6b7f", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impul" +
                         "sausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirke" +
                         "n soll."),
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new RefreshParametersAttribute(new string[] {
                         "PFS_StateSwitchOffValue_1",
                         "PFS_StateSwitchOnValue_1"}),
-                new DatasetAffinityAttribute(((CollectionDataUpDownloadPartition)(3)), _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "AssignLimit", "93e2eaf8-f500-dca8-aac2-0959726f3078", "Assign limit ", "PFS-State: Selector for mode limit check."),
                 new ConstantHelpAttribute("DeviceModelResources", "AssignLimit_TT", "eadbe209-efe2-f19b-b1ea-dbcdb73d6929", "Select process variable for limit function", "PFS-State: Selector for mode limit check."),
                 new UserLevelAttribute(((byte)(1)), ((byte)(2)))};
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new RefreshParametersAttribute(new string[] {
                         "PFS_OverallSignalDamping_1",
                         "PFS_FrequencyDamping_1"}),
-                new DatasetAffinityAttribute(((CollectionDataUpDownloadPartition)(3)), _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "DampingOutputX", "e1e5de14-ceee-0eb7-b1d9-fb9b3a674b7b", "Damping output", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgan" +
                         "g bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunkti" +
                         "on)."),
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "TIC_TotUnit_3",
                         "SU_Velocity_1",
                         "SU_VolumeFlow_1"}),
-                new DatasetAffinityAttribute(((CollectionDataUpDownloadPartition)(3)), _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchOnValue", "b5f5e415-e90f-c9af-84b8-f8dbd5633b69", "Switch-on value", "Previous: EinschaltPunkt, Der Einschaltpunkt ist der (Grenz-)Wert für das Umsc" +
                         "halten des Statusausgangs."),
                 new ConstantHelpAttribute("DeviceModelResources", "SwitchOnValue_TT", "fdd5fefc-fecf-f875-a7da-fedcb69cae4b", "Enter measured value for the switch-on point", "Previous: EinschaltPunkt, Der Einschaltpunkt ist der (Grenz-)Wert für das Umsc" +

@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(readable: true, writable: false),
-                new CommunicationConfigHARTAttribute(830, readOnly: true),
+                new CommunicationConfigHARTAttribute(830),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PFS_PulseOutValue_1_1.html"),
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"),
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(readable: true, writable: false),
-                new CommunicationConfigHARTAttribute(822, readOnly: true),
+                new CommunicationConfigHARTAttribute(822),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PFS_FrequencyOutValue_1_1.html"),
                 new ConstantFloatDefaultAttribute(0f),
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(readable: true, writable: false),
-                new CommunicationConfigHARTAttribute(836, readOnly: true),
+                new CommunicationConfigHARTAttribute(836),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("PFS_StateOutValue_1_1.html"),
                 new ConstantU16DefaultAttribute(32988),

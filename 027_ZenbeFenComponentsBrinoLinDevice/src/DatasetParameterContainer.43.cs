@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  //DeviceStates_ENUM32 
  				new DependencyAttribute(typeof(SPV_DiagListItem5Union_1_DiagnosisDep),new String[]{"Failure_DiagListItem5Union_Local","Check_DiagListItem5Union_Local","Maintenance_DiagListItem5Union_Local","Out_Of_Specification_DiagListItem5Union_Local","Failure_DiagListItem5Union_Local_MI","Check_DiagListItem5Union_Local_MI","Maintenance_DiagListItem5Union_Local_MI","Out_Of_Specification_DiagListItem5Union_Local_MI","NotCategorized_DiagListItem5Union_Local","NotCategorized_DiagListItem5Union_Local_MI"}),
  				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "bce3e7dc-0613-0c7f-a0ca-fca9cd982e50", "Diagnostics 5", "no description available"),
- 				new UserLevelValidityAttribute(new int[]{1}),
+ 				new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new DependencyAttribute(typeof(SPV_EventClassRangeCurrentOut_1_GlobalDep),new String[]{"STD_LockingState_1"}),
  				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
  				new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_441", "2c2f387a-3b38-51f3-3120-3c184dfa032f", "Assign behavior of diagnostic no. 441", "no description available"),
- 				new UserLevelAttribute(new int[]{1,2}),
+ 				new UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new EDDStringSizeAttribute(14),
  				new RefreshParametersAttribute(new String[]{"SPV_PreviousSysConditionUnion_1"}),
  				new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "e7e9eaf3-010d-fdb9-ae5a-8d5e68396b62", "Timestamp", "no description available"),
- 				new UserLevelValidityAttribute(new int[]{1}),
+ 				new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new EDDStringSizeAttribute(14),
  				new RefreshParametersAttribute(new String[]{"SPV_DiagItem2EventCategory_1","SPV_DiagListItem2Union_1"}),
  				new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "d7d5ecc3-ea1c-f9a8-c5c5-814f70632e4d", "Timestamp", "no description available"),
- 				new UserLevelValidityAttribute(new int[]{1}),
+ 				new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new DependencyAttribute(typeof(SPV_FilterOptions_1_GlobalDep),new String[]{"STD_LockingState_1"}),
  				new ConstantLabelAttribute("DeviceModelResources", "FilterOptions", "f3a5f215-f51d-08bc-412a-7f2a697b7e6f", "Filter options", "no description available"),
  				new ConstantHelpAttribute("DeviceModelResources", "FilterOptions_TT", "ade3fe09-0d0e-0691-6db5-4d706f8b6089", "Define which category of event messages is shown in the Events list submenu", "no description available"),
- 				new UserLevelAttribute(new int[]{1,2}),
+ 				new UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new DependencyAttribute(typeof(SPV_EventClassNoSteam_1_GlobalDep),new String[]{"VTX_MediumSelector_1","STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
  				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
  				new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_873", "3a354c5f-6411-37d2-bbca-d0b6b1afc8c8", "Assign behavior of diagnostic no. 873", "no description available"),
- 				new UserLevelAttribute(new int[]{1,2}),
+ 				new UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),  //EventCategory_ENUM8 
  				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  //EventCategory_ENUM8 
  				new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_1", "762410ed-ad2b-f5b2-ca7f-e2cacad2dbd2", "Event category 1", "no description available"),
- 				new UserLevelValidityAttribute(new int[]{1}),
+ 				new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new DependencyAttribute(typeof(SPV_EventClassFluidTempHigh_1_GlobalDep),new String[]{"STD_LockingState_1"}),
  				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
  				new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_834", "09421847-5b34-7f0d-241d-42cc1323b1ee", "Assign behavior of diagnostic no. 834", "no description available"),
- 				new UserLevelAttribute(new int[]{1,2}),
+ 				new UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),  //EventCategory_ENUM8 
  				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  //EventCategory_ENUM8 
  				new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_4", "762410f3-ad2b-f5b2-ca7f-e2cacad2dbd2", "Event category 4", "no description available"),
- 				new UserLevelValidityAttribute(new int[]{1}),
+ 				new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new DependencyAttribute(typeof(SPV_EventClassRangeCurrentIn_1_GlobalDep),new String[]{"CurrentInput_ActInstance","STD_LockingState_1"}),
  				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
  				new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_444", "330c4844-3e55-3c2c-0b37-2326001414ec", "Assign behavior of diagnostic no. 444", "no description available"),
- 				new UserLevelAttribute(new int[]{1,2}),
+ 				new UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new ConstraintAttribute(typeof(EDDEnumValidationRule)),  //DeviceStates_ENUM32 
  				new DependencyAttribute(typeof(SPV_DiagListItem1Union_1_DiagnosisDep),new String[]{"Failure_DiagListItem1Union_Local","Check_DiagListItem1Union_Local","Maintenance_DiagListItem1Union_Local","Out_Of_Specification_DiagListItem1Union_Local","Failure_DiagListItem1Union_Local_MI","Check_DiagListItem1Union_Local_MI","Maintenance_DiagListItem1Union_Local_MI","Out_Of_Specification_DiagListItem1Union_Local_MI","NotCategorized_DiagListItem1Union_Local","NotCategorized_DiagListItem1Union_Local_MI"}),
  				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "bce3e7dc-0613-0c7b-a0ca-fca9cd942e50", "Diagnostics 1", "no description available"),
- 				new UserLevelValidityAttribute(new int[]{1}),
+ 				new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
  				new DependencyAttribute(typeof(SPV_AlarmDelay_1_GlobalDep),new String[]{"STD_LockingState_1"}),
  				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
  				new ConstantLabelAttribute("DeviceModelResources", "AlarmDelayX", "b4e5d68d-9c9d-5c35-2365-815170486d7e", "Alarm delay", "Alarmverzögerung"),
- 				new UserLevelAttribute(new int[]{1,2}),
+ 				new UserLevelAttribute(1, 2),
             };
         }
     }

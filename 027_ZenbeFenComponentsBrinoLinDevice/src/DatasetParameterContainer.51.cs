@@ -39,10 +39,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				                , new DependencyAttribute(typeof(SU_Velocity_1_GlobalDep), new string[]{"STD_LockingState_1"})
 				                , new RefreshParametersAttribute(new string[]{"VTX_FlowVelocityMax_1","DISP_Value03_100Percent_1","DISP_Value01_0Percent_1","HO_TvValue_1","PFS_StateSwitchOnValue_1","DISP_Value03_0Percent_1","PFS_FrequencyMinValue_1","CO_Input04mA_1","CO_Input04mA_2","HO_QvValue_1","HO_SvValue_1","DISP_Value01_100Percent_1","CO_Input20mA_1","CO_Input20mA_2","FLOW_SimulationValue_1","FLOW_Out12Value_1","PFS_FrequencyMaxValue_1","HO_PvValue_1","PFS_StateSwitchOffValue_1"})
 				                , new DependencyAttribute(typeof(SU_Velocity_1_OfflineUnitDep), Placeholder.VarCol_Start, new string[]{"SU_Velocity_1_Local","DISP_Value03_100Percent_1","PFS_StateSwitchOnValue_1","DISP_Value03_0Percent_1","PFS_FrequencyMinValue_1","HO_QvValue_1","VTX_FlowVelocityMax_1","DISP_Value01_100Percent_1","HO_TvValue_1","HO_PvValue_1","PFS_FrequencyMaxValue_1","FLOW_SimulationValue_1","DISP_Value01_0Percent_1","HO_SvValue_1","CO_Input20mA_1","CO_Input20mA_2","PFS_StateSwitchOffValue_1","FLOW_Out12Value_1","CO_Input04mA_1","CO_Input04mA_2","DISP_InputSelector03_1","PFS_LimitCheckSelector_1","PFS_FrequencyInputSelector_1","HO_QVSelector_1","DISP_InputSelector01_1","HO_TVSelector_1","HO_PVSelector_1","FLOW_SimulationSelector_1","HO_SVSelector_1","CO_InputSelector_1","CO_InputSelector_2"})
-                                    , new DatasetAffinityAttribute((uint)3, (string)_String_UpDownloadDatasetParameter  )  
+                                    , new DatasetAffinityAttribute(3, (string)_String_UpDownloadDatasetParameter  )  
                                       , new ConstantLabelAttribute("DeviceModelResources", "VelocityUnit", "f780715d-8294-9042-5665-80777c676777", "Velocity unit", "no description available")  
 				                , new ConstantHelpAttribute("DeviceModelResources", "VelocityUnit_TT", "e7b69b95-8496-8b47-5462-9a835b74688d", "Select velocity unit", "no description available")
-				                , new UserLevelAttribute((uint)1,(uint)2)
+				                , new UserLevelAttribute(1,2)
                                 }; // General-End
         }
 
@@ -82,9 +82,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				                , new DependencyAttribute(typeof(SU_SpecificVolume_1_GlobalDep), new string[]{"STD_LockingState_1","STD_SWOptionActiveOverview_1"})
 				                , new RefreshParametersAttribute(new string[]{"DISP_Value03_100Percent_1","DISP_Value01_0Percent_1","HO_TvValue_1","DISP_Value03_0Percent_1","HO_QvValue_1","HO_SvValue_1","DISP_Value01_100Percent_1","VTX_SpecificVolume_1"})
 				                , new DependencyAttribute(typeof(SU_SpecificVolume_1_OfflineUnitDep), new string[]{"SU_SpecificVolume_1_Local","DISP_Value03_100Percent_1","DISP_Value03_0Percent_1","HO_QvValue_1","DISP_Value01_100Percent_1","HO_TvValue_1","DISP_Value01_0Percent_1","HO_SvValue_1","VTX_SpecificVolume_1","DISP_InputSelector03_1","HO_QVSelector_1","DISP_InputSelector01_1","HO_TVSelector_1","HO_SVSelector_1"})
-                                    , new DatasetAffinityAttribute((uint)3, (string)_String_UpDownloadDatasetParameter  )  
+                                    , new DatasetAffinityAttribute(3, (string)_String_UpDownloadDatasetParameter  )  
                                       , new ConstantLabelAttribute("DeviceModelResources", "SpecificVolumeUnit", "ded3cbf1-fe20-0ea8-ab88-e1cae06b6274", "Specific volume unit", "no description available")  
-				                , new UserLevelAttribute((uint)1,(uint)2)
+				                , new UserLevelAttribute(1,2)
                                 }; // General-End
         }
 
@@ -121,10 +121,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				                , new DependencyAttribute(typeof(SU_CorrVolume_1_GlobalDep), new string[]{"STD_LockingState_1","SU_UserCorrVolumeText_1"})
 				                , new RefreshParametersAttribute(new string[]{"PFS_PulseValue_1"})
 				                , new DependencyAttribute(typeof(SU_CorrVolume_1_OfflineUnitDep), new string[]{"SU_CorrVolume_1_Local","PFS_PulseValue_1","SU_UserCorrVolumeFactor_1","SU_UserCorrVolumeOffset_1","PFS_PulseInputSelector_1"})
-                                    , new DatasetAffinityAttribute((uint)3, (string)_String_UpDownloadDatasetParameter  )  
+                                    , new DatasetAffinityAttribute(3, (string)_String_UpDownloadDatasetParameter  )  
                                       , new ConstantLabelAttribute("DeviceModelResources", "CorrVolumeUnit", "e0d1edfa-f66f-8a19-5674-766378816181", "Corrected volume unit", "no description available")  
 				                , new ConstantHelpAttribute("DeviceModelResources", "CorrectedVolumeUnit_TT", "f3dcf003-c4e5-d0b0-d7b7-e9c77d5e6967", "Select corrected volume unit", "no description available")
-				                , new UserLevelAttribute((uint)1,(uint)2)
+				                , new UserLevelAttribute(1,2)
                                 }; // General-End
         }
 
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				                , new DependencyAttribute(typeof(TIC_Value_1_GlobalDep), new string[]{"TIC_Channel_1","STD_LockingState_1","SU_UserCorrVolumeFactor_1","SU_UserCorrVolumeOffset_1","SU_UserEnergyFactor_1","SU_UserEnergyOffset_1","SU_UserMassFactor_1","SU_UserMassOffset_1","SU_UserVolumeFactor_1","SU_UserVolumeOffset_1","TIC_TotUnit_1"})
                                     , new ConstantLabelAttribute("DeviceModelResources", "TotalizerValueX_1", "d390d0b1-92b2-8c43-4460-85664e70777f", "Totalizer value 1", "Previous: SummenZaehlerWert, Aufsummierter Wert")  
 				                , new ConstantHelpAttribute("DeviceModelResources", "TotalizerValueX_TT", "98c1bef9-a292-8c35-4f67-895564847069", "Shows the current totalizer counter value", "Previous: SummenZaehlerWert, Aufsummierter Wert")
-				                , new UserLevelAttribute((uint)1,(uint)3)
+				                , new UserLevelAttribute(1,3)
                                 }; // General-End
         }
 
@@ -188,10 +188,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				                , new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16))
 				                , new ConstraintAttribute(typeof(EDDEnumValidationRule))
 				                , new DependencyAttribute(typeof(TIC_FailsafeMode_1_GlobalDep), new string[]{"TIC_Channel_1","STD_LockingState_1"})
-                                    , new DatasetAffinityAttribute((uint)3, (string)_String_UpDownloadDatasetParameter  )  
+                                    , new DatasetAffinityAttribute(3, (string)_String_UpDownloadDatasetParameter  )  
                                       , new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "d5bae6dd-f7a2-9036-0c45-66456178778a", "Failure mode", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt.")  
 				                , new ConstantHelpAttribute("DeviceModelResources", "FailureModeTotalizer_TT", "c2d7c70b-e606-f35e-a0b1-e2cddee3cfbf", "Define totalizer behavior in alarm condition", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt.")
-				                , new UserLevelAttribute((uint)1,(uint)2)
+				                , new UserLevelAttribute(1,2)
                                 }; // General-End
         }
 
@@ -212,9 +212,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				                , new ConstraintAttribute(typeof(FloatMinMaxRule),1e-005f)
 				                , new DynamicUnitAttribute("DeviceModelResources", "_unit", "a195b29c-a590-494b-747a-9e5a30362a2a", "unit", "UNIT")
 				                , new DependencyAttribute(typeof(TIC_LimitHysteresis_1_GlobalDep), new string[]{"STD_LockingState_1","SU_UserCorrVolumeFactor_1","SU_UserCorrVolumeOffset_1","SU_UserEnergyFactor_1","SU_UserEnergyOffset_1","SU_UserMassFactor_1","SU_UserMassOffset_1","SU_UserVolumeFactor_1","SU_UserVolumeOffset_1","TIC_TotUnit_1"})
-                                    , new DatasetAffinityAttribute((uint)3, (string)_String_UpDownloadDatasetParameter  )  
+                                    , new DatasetAffinityAttribute(3, (string)_String_UpDownloadDatasetParameter  )  
                                       , new ConstantLabelAttribute("DeviceModelResources", "LimitHysteresis", "c0f4cd1a-fb25-f5bc-a9cc-e88e5f5c6886", "Limit hysteresis", "Previous: LimitHysterese. Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Bei der Über- bzw. Unterschreitung der Grenzen wird ein Hysterese-Wert berücksichtigt.Die Hysterese deckt dabei den Bereich unterhalb von HI_LIM bzw. HI_HI_LIM und den Bereich oberhalb von LO_LIM bzw. LO_LO_LIM ab.")  
-				                , new UserLevelAttribute((uint)1,(uint)2)
+				                , new UserLevelAttribute(1,2)
                                 }; // General-End
         }
 

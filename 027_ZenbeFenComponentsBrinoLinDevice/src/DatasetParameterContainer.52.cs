@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                                                "Shows the current totalizer overflow"                                              
                                               ,"Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."
                                               )
-                , new UserLevelAttribute((int)UserLevel.Basic, (int)UserLevel.Advanced3)                                
+                , new UserLevelAttribute(1, 2)                                
                 
             };
         }
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                                                "Select process variable totalizer unit"                                              
                                               ,"Summenzählereinheit"
                                               )
-                , new UserLevelAttribute((int)UserLevel.Basic, (int)UserLevel.Advanced2)                                
+                , new UserLevelAttribute(1, 2)                                
                 
             };
         }
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                                                "Select totalizer calculation mode"                                              
                                               ,"Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."
                                               )
-                , new UserLevelAttribute((int)UserLevel.Advanced5)                                
+                , new UserLevelAttribute(2)                                
                 
             };
         }
@@ -350,7 +350,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                                                "Lo Lo alarm"                                              
                                               ,"Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Der Wert von LO_LO_LIM repräsentiert dabei die untere Alarmgrenze. Der digitale Ausgang des Summenzähler wird aktiv falls HI_HI_LIM überschritten oder LO_LO_LIM unter-schritten ist."
                                               )
-                , new UserLevelAttribute((int)UserLevel.Basic, (int)UserLevel.Advanced2)                                
+                , new UserLevelAttribute(1, 2)                                
                 
             };
         }
@@ -441,7 +441,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                                                "Lo alarm"                                              
                                               ,"Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."
                                               )
-                , new UserLevelAttribute((int)UserLevel.Basic, (int)UserLevel.Advanced2)                                
+                , new UserLevelAttribute(1, 2)                                
                 
             };
         }

@@ -75,8 +75,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Assign variable from external device to process variable", 
 					@"no description available");
             VTX_ExternalInputSelector_1_Attrs[11] = new c.UserLevelAttribute(
-					g.UserLevelModes.Read,
-					g.UserLevel.Maintenance);
+					1,
+					2);
 
             return VTX_ExternalInputSelector_1_Attrs;
 		}
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // Mol fractions are limited to 0..100 percent.
             VTX_MolPercentNe_1_Attrs[3] = new di.ConstantRangeAttribute(
 					0,
-					100);
+					100f);
             // The "6.3f" format means a width of 6 with 3 decimals, so 12.5 is shown as "12.500".
             VTX_MolPercentNe_1_Attrs[4] = new c.ConstantEDDEditDisplayFormatAttribute(
 					"6.3f");
@@ -138,8 +138,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Enter amount of substance for the gas mixture", 
 					@"no description available");
             VTX_MolPercentNe_1_Attrs[11] = new c.UserLevelAttribute(
-					g.UserLevelModes.Read,
-					g.UserLevel.Maintenance);
+					1,
+					2);
 
             return VTX_MolPercentNe_1_Attrs;
 		}
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // Validity is limited to the Operator level rather than given a read/write mode as the
             // editable parameters are.
             VTX_GapCapacityMin_1_Attrs[8] = new c.UserLevelValidityAttribute(
-					g.UserLevel.Operator);
+					1);
 
             return VTX_GapCapacityMin_1_Attrs;
 		}
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // Only the user level is given here, without a read mode, unlike most parameters in
             // this file.
             VTX_Package_1_Attrs[8] = new c.UserLevelAttribute(
-					g.UserLevel.Administrator);
+					3);
 
             return VTX_Package_1_Attrs;
 		}
@@ -260,8 +260,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Reset min/max values", 
 					@"Reset control parameter for min/max records.");
             VTX_ResetMinMaxRecords_1_Attrs[8] = new c.UserLevelAttribute(
-					g.UserLevelModes.Read,
-					g.UserLevel.Maintenance);
+					1,
+					2);
 
             return VTX_ResetMinMaxRecords_1_Attrs;
 		}
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					"VTX_MolPercentiC4H10_1_1.html");
             VTX_MolPercentiC4H10_1_Attrs[3] = new di.ConstantRangeAttribute(
 					0,
-					100);
+					100f);
             VTX_MolPercentiC4H10_1_Attrs[4] = new c.ConstantEDDEditDisplayFormatAttribute(
 					"6.3f");
             VTX_MolPercentiC4H10_1_Attrs[5] = new x.ConstantUnitAttribute(
@@ -313,8 +313,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Enter amount of substance for the gas mixture", 
 					@"no description available");
             VTX_MolPercentiC4H10_1_Attrs[11] = new c.UserLevelAttribute(
-					g.UserLevelModes.Read,
-					g.UserLevel.Maintenance);
+					1,
+					2);
 
             return VTX_MolPercentiC4H10_1_Attrs;
 		}
@@ -357,8 +357,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Select medium type", 
 					@"no description available");
             VTX_MediumSelector_1_Attrs[9] = new c.UserLevelAttribute(
-					g.UserLevelModes.Read,
-					g.UserLevel.Maintenance);
+					1,
+					2);
 
             return VTX_MediumSelector_1_Attrs;
 		}
@@ -407,7 +407,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Saturation temperature", 
 					@"no description available");
             VTX_SaturationTemperature_1_Attrs[10] = new c.UserLevelValidityAttribute(
-					g.UserLevel.Operator);
+					1);
 
             return VTX_SaturationTemperature_1_Attrs;
 		}
@@ -464,8 +464,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Enter the specific heat capacity of the medium", 
 					@"no description available");
             VTX_SpecificHeatCapacity_1_Attrs[12] = new c.UserLevelAttribute(
-					g.UserLevelModes.Read,
-					g.UserLevel.Maintenance);
+					1,
+					2);
 
             return VTX_SpecificHeatCapacity_1_Attrs;
 		}
@@ -510,7 +510,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Maximum value", 
 					@"All-time maximum value of flow velocity.");
             VTX_FlowVelocityMax_1_Attrs[9] = new c.UserLevelValidityAttribute(
-					g.UserLevel.Operator);
+					1);
 
             return VTX_FlowVelocityMax_1_Attrs;
 		}
@@ -529,7 +529,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					"VTX_MolPercentiC5H12_1_1.html");
             VTX_MolPercentiC5H12_1_Attrs[3] = new di.ConstantRangeAttribute(
 					0,
-					100);
+					100f);
             VTX_MolPercentiC5H12_1_Attrs[4] = new c.ConstantEDDEditDisplayFormatAttribute(
 					"6.3f");
             // Same key as the other percent units but a distinct GUID. Keep the GUIDs unique.
@@ -561,8 +561,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 					@"Enter amount of substance for the gas mixture", 
 					@"no description available");
             VTX_MolPercentiC5H12_1_Attrs[11] = new c.UserLevelAttribute(
-					g.UserLevelModes.Read,
-					g.UserLevel.Maintenance);
+					1,
+					2);
 
             return VTX_MolPercentiC5H12_1_Attrs;
 		}

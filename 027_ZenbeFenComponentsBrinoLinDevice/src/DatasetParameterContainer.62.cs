@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DependencyAttribute(typeof(VTX_LimitSuperheatingLevel_1_GlobalDep),VTX_LimitSuperheatingLevel_1_dep),
 				new DatasetAffinityAttribute(0x0003,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DegreesOfSuperheatLimit", "344e1c56-3b80-4416-2d33-76a0b2c8eaee", "Degrees of superheat limit", "no description available"),
-				new UserLevelAttribute((EDD_USERLEVELS)1,(EDD_USERLEVELS)2),
+				new UserLevelAttribute(1,2),
 			};
 		}
 		#endregion
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DatasetAffinityAttribute(0x0003,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "GasMixture", "f9e0879e-889d-5c38-2d5c-9332618e5783", "Gas mixture", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "GasMixture_TT", "e8d7dcef-8d62-811e-4b75-55688264748f", "Select measured gas mixture", "no description available"),
-				new UserLevelAttribute((EDD_USERLEVELS)1,(EDD_USERLEVELS)2),
+				new UserLevelAttribute(1,2),
 			};
 		}
 		#endregion
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new ConstantLabelAttribute("DeviceModelResources", "VortexAmplitude", "efe5ea07-e6d4-8a2f-556d-94447c546f7e", "Vortex amplitude", "no description available"),
-				new UserLevelValidityAttribute((EDD_USERLEVELS)3),
+				new UserLevelValidityAttribute(3),
 			};
 		}
 		#endregion
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DynamicUnitAttribute("DeviceModelResources","_unit","a3a5b1b8-a285-4235-0656-9b79707c2826","unit","UNIT"),
 				new DependencyAttribute(typeof(VTX_DSCTemperaturePT2_1_GlobalDep),VTX_DSCTemperaturePT2_1_dep),
 				new ConstantLabelAttribute("DeviceModelResources", "DSCTemperaturePTX_2", "2feccb04-f123-06bd-acbf-e986ae679da6", "DSC sensor temperature PT2", "no description available"),
-				new UserLevelValidityAttribute((EDD_USERLEVELS)3),
+				new UserLevelValidityAttribute(3),
 			};
 		}
 		#endregion
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DatasetAffinityAttribute(0x0003,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MolPercentX_Cl2", "f3cddc09-0cd9-f64e-b15e-7f38757b366f", "Mol% Cl2", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "MolPercentX_TT", "d5cdf21f-c9fc-a88a-1b61-5b7c6f436089", "Enter amount of substance for the gas mixture", "no description available"),
-				new UserLevelAttribute((EDD_USERLEVELS)1,(EDD_USERLEVELS)2),
+				new UserLevelAttribute(1,2),
 			};
 		}
 		#endregion
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DynamicUnitAttribute("DeviceModelResources","_unit","847e88a7-5251-3008-2036-4a121002c604","unit","UNIT"),
 				new DependencyAttribute(typeof(VTX_Density_1_GlobalDep),VTX_Density_1_dep),
 				new ConstantLabelAttribute("DeviceModelResources", "Density", "8380715d-8282-9047-5964-945bfb11090e", "Density", "measured density"),
-				new UserLevelValidityAttribute((EDD_USERLEVELS)1),
+				new UserLevelValidityAttribute(1),
 			};
 		}
 		#endregion
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new EDDStringSizeAttribute((UInt16)12),
 				new DependencyAttribute(typeof(VTX_DSCID_1_GlobalDep),VTX_DSCID_1_dep),
 				new ConstantLabelAttribute("DeviceModelResources", "DSCX_ ID", "6e387170-7681-8338-0644-64e1e9e5dee8", "DSC ID", "no description available"),
-				new UserLevelAttribute((EDD_USERLEVELS)3,(EDD_USERLEVELS)4),
+				new UserLevelAttribute(3,4),
 			};
 		}
 		#endregion
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 				new ConstantLabelAttribute("DeviceModelResources", "VortexKurtosis", "f1e3eefe-549d-8148-586f-8561578a7c88", "Vortex kurtosis", "no description available"),
-				new UserLevelValidityAttribute((EDD_USERLEVELS)3),
+				new UserLevelValidityAttribute(3),
 			};
 		}
 		#endregion
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DatasetAffinityAttribute(0x0003,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MolPercentX_He", "e4cfe50f-efe5-d89d-175a-6d5a725f4b7c", "Mol% He", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "MolPercentX_TT", "d7d6f803-d5ea-d508-494f-7d7953586d7a", "Enter amount of substance for the gas mixture", "no description available"),
-				new UserLevelAttribute((EDD_USERLEVELS)1,(EDD_USERLEVELS)2),
+				new UserLevelAttribute(1,2),
 			};
 		}
 		#endregion
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DatasetAffinityAttribute(0x0003,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "FixedProcessPressure", "e3ddea15-09f3-fc6f-b8b4-fececa7f3689", "Fixed process pressure", "Pressure in case of fixed pressure compensation."),
 				new ConstantHelpAttribute("DeviceModelResources", "FixedProcessPressure_TT", "e5dbfe1c-e303-b8a9-a3e0-f1d1d297ce79", "Enter fixed value for process pressure", "Pressure in case of fixed pressure compensation."),
-				new UserLevelAttribute((EDD_USERLEVELS)1,(EDD_USERLEVELS)2),
+				new UserLevelAttribute(1,2),
 			};
 		}
 		#endregion
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new DynamicUnitAttribute("DeviceModelResources","_unit","7d6f5092-a79f-794a-f417-462b27f4030e","unit","UNIT"),
 				new DependencyAttribute(typeof(VTX_DSCTemp2Min_1_GlobalDep),VTX_DSCTemp2Min_1_dep),
 				new ConstantLabelAttribute("DeviceModelResources", "MinimumValueX", "d2d8b0ee-f105-8a0a-4548-895053535f77", "Minimum value", "All-time minimum value of DSC temperature 2."),
-				new UserLevelValidityAttribute((EDD_USERLEVELS)1),
+				new UserLevelValidityAttribute(1),
 			};
 		}
 		#endregion

@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 // The trailing 7 and the "{0}" placeholder go together: the label text is
                 // formatted per element, so element 3 reads "Testpoint 3". Keep the placeholder if
                 // the text is changed.
-                myAttributes[6] = new DynamicLabelAttribute("DeviceModelResources", "TestPointX_Array", "f1e4d010-d51b-1496-aca1-05c38eee5e7a", "Testpoint {0}", "no description available", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[6] = new DynamicLabelAttribute("DeviceModelResources", "TestPointX_Array", "f1e4d010-d51b-1496-aca1-05c38eee5e7a", "Testpoint {0}", "no description available", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 // Validity, not access level: the item is shown only when the user level read from
                 // LocalUserLevel reaches 4, unlike the editable arrays, which use
                 // UserLevelAttribute.
@@ -92,13 +92,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 myAttributes[3] = new ConstantHelpLinkAttribute(string.Empty); //help link --> not used
                 // The range spans the full uint, 0 to 4294967295, so U32MinMaxRule rejects only
                 // values that do not fit in 32 bits.
-                myAttributes[4] = new ConstantRangeAttribute(0, 4294967295); //UNIT32 minimum value --> uint.MinValue, maximum value --> uint.MaxValue
+                myAttributes[4] = new ConstantRangeAttribute(0u, 4294967295u); //UNIT32 minimum value --> uint.MinValue, maximum value --> uint.MaxValue
                 myAttributes[5] = new ConstraintAttribute(typeof(U32MinMaxRule));
                 // The global dependency is re-evaluated whenever STD_LockingState_1 changes, so
                 // these coefficients follow the device locking state. Add a path here if the
                 // dependency class starts reading another field.
-                myAttributes[6] = new DependencyAttribute(globalDependency: typeof(VTX_DSPCoefficients_1_GlobalDep), dependencyFieldsPaths: new[] { "$.Parameters.STD_LockingState_1" });
-                myAttributes[7] = new DynamicLabelAttribute("DeviceModelResources", "SignalProcessingCoeffsX_Array", "4935583e-5858-661f-2f5b-e881b089b1e0", "Signal processing coefficient {0}", "no description available", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[6] = new DependencyAttribute(typeof(VTX_DSPCoefficients_1_GlobalDep), new[] { "$.Parameters.STD_LockingState_1" });
+                myAttributes[7] = new DynamicLabelAttribute("DeviceModelResources", "SignalProcessingCoeffsX_Array", "4935583e-5858-661f-2f5b-e881b089b1e0", "Signal processing coefficient {0}", "no description available", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 myAttributes[8] = new UserLevelAttribute(4, _String_Parameters_LocalUserLevel);
                 return myAttributes;
             }
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 myAttributes[6] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
                 // Unlike the other arrays, this item also lists LocalUserLevel, so its dependency
                 // is re-run when the user level changes as well as when the locking state does.
-                myAttributes[7] = new DependencyAttribute(globalDependency: typeof(VTX_SelectTestPoint_1_GlobalDep), dependencyFieldsPaths: new[] { "$.Parameters.LocalUserLevel", "$.Parameters.STD_LockingState_1" });
-                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "SelectTestPointX_Array", "5b2065f3-fc02-0f92-c3d8-ed96b3c1a1e6", "Select test point {0}", "Selection parameter for Testpoint Selector object.", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[7] = new DependencyAttribute(typeof(VTX_SelectTestPoint_1_GlobalDep), new[] { "$.Parameters.LocalUserLevel", "$.Parameters.STD_LockingState_1" });
+                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "SelectTestPointX_Array", "5b2065f3-fc02-0f92-c3d8-ed96b3c1a1e6", "Select test point {0}", "Selection parameter for Testpoint Selector object.", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 myAttributes[9] = new UserLevelAttribute(4, _String_Parameters_LocalUserLevel);
                 return myAttributes;
             }
@@ -154,8 +154,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 // The second argument is the tolerance for the min/max check. With the range of
                 // about ±3.4e38, this effectively only rules out values beyond the float range.
                 myAttributes[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
-                myAttributes[7] = new DependencyAttribute(globalDependency: typeof(VTX_PCBData_1_GlobalDep), dependencyFieldsPaths: new[] { "$.Parameters.STD_LockingState_1" });
-                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_PCB Data_Array", "5e342713-1c1d-520c-152b-5f081c37ea58", "PCB Data {0}", "Mainboard data as array", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[7] = new DependencyAttribute(typeof(VTX_PCBData_1_GlobalDep), new[] { "$.Parameters.STD_LockingState_1" });
+                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_PCB Data_Array", "5e342713-1c1d-520c-152b-5f081c37ea58", "PCB Data {0}", "Mainboard data as array", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 myAttributes[9] = new UserLevelAttribute(4, _String_Parameters_LocalUserLevel);
                 return myAttributes;
             }
@@ -177,8 +177,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 myAttributes[4] = new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f);
                 myAttributes[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
                 myAttributes[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
-                myAttributes[7] = new DependencyAttribute(globalDependency: typeof(VTX_MeterBodyCoefficient_1_GlobalDep), dependencyFieldsPaths: new[] { "$.Parameters.STD_LockingState_1" });
-                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "MeterBodyCoefficientX_Array", "eb392d70-4987-5be0-fc3b-6ff84aead5dc", "Meter body coefficient {0}", "no description available", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[7] = new DependencyAttribute(typeof(VTX_MeterBodyCoefficient_1_GlobalDep), new[] { "$.Parameters.STD_LockingState_1" });
+                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "MeterBodyCoefficientX_Array", "eb392d70-4987-5be0-fc3b-6ff84aead5dc", "Meter body coefficient {0}", "no description available", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 myAttributes[9] = new UserLevelAttribute(4, _String_Parameters_LocalUserLevel);
                 return myAttributes;
             }
@@ -200,8 +200,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 myAttributes[4] = new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f);
                 myAttributes[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
                 myAttributes[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
-                myAttributes[7] = new DependencyAttribute(globalDependency: typeof(VTX_DSCSensorData_1_GlobalDep), dependencyFieldsPaths: new[] { "$.Parameters.STD_LockingState_1" });
-                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "DSCSensorDataX_Array", "ebedf011-ab01-149b-9d8b-c098af8ab56f", "DSC sensor data {0}", "Sensor data as array", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[7] = new DependencyAttribute(typeof(VTX_DSCSensorData_1_GlobalDep), new[] { "$.Parameters.STD_LockingState_1" });
+                myAttributes[8] = new DynamicLabelAttribute("DeviceModelResources", "DSCSensorDataX_Array", "ebedf011-ab01-149b-9d8b-c098af8ab56f", "DSC sensor data {0}", "Sensor data as array", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 myAttributes[9] = new UserLevelAttribute(4, _String_Parameters_LocalUserLevel);
                 return myAttributes;
             }
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 // Fixes the unit to volts. The other float arrays carry no unit.
                 myAttributes[4] = new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "74837e64-9187-22d6-e902-170d0317f60c", "V", "UNIT");
                 myAttributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
-                myAttributes[6] = new DynamicLabelAttribute("DeviceModelResources", "MeasuredVoltageX_Array", "e2e0e6f2-b9f5-d77f-b9e0-f6df6b736075", "Measured voltage {0}", "The measured voltages", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[6] = new DynamicLabelAttribute("DeviceModelResources", "MeasuredVoltageX_Array", "e2e0e6f2-b9f5-d77f-b9e0-f6df6b736075", "Measured voltage {0}", "The measured voltages", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 // Shown from user level 3 upward, one level lower than the other arrays in this
                 // container.
                 myAttributes[7] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 myAttributes[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
                 // This shares the "TestPointX_Array" resource key with VTX_TestpointInteger_1 but
                 // has its own GUID, so the two test point arrays keep separate label entries.
-                myAttributes[7] = new DynamicLabelAttribute("DeviceModelResources", "TestPointX_Array", "d6cfc113-f4d0-042d-4b6e-94426b7f7889", "Testpoint {0}", "no description available", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[7] = new DynamicLabelAttribute("DeviceModelResources", "TestPointX_Array", "d6cfc113-f4d0-042d-4b6e-94426b7f7889", "Testpoint {0}", "no description available", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 myAttributes[8] = new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
                 return myAttributes;
             }
@@ -277,12 +277,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 myAttributes[1] = new NotPrintableAttribute();
                 myAttributes[2] = new CommunicationConfigHARTAttribute(305,1); //0....Command expects no data to be transmitted ,  1....Command expects one “value” to be transmitted
                 myAttributes[3] = new ConstantHelpLinkAttribute(string.Empty); //help link --> not used
-                myAttributes[4] = new ConstantRangeAttribute(0, 4294967295); //UNIT32 minimum value --> uint.MinValue, maximum value --> uint.MaxValue
+                myAttributes[4] = new ConstantRangeAttribute(0u, 4294967295u); //UNIT32 minimum value --> uint.MinValue, maximum value --> uint.MaxValue
                 myAttributes[5] = new ConstraintAttribute(typeof(U32MinMaxRule));
                 // Like the other writable arrays, editing is tied to STD_LockingState_1 through
                 // the global dependency class.
-                myAttributes[6] = new DependencyAttribute(globalDependency: typeof(VTX_SHVMemoryMap_1_GlobalDep), dependencyFieldsPaths: new[] { "$.Parameters.STD_LockingState_1" });
-                myAttributes[7] = new DynamicLabelAttribute("DeviceModelResources", "SHVMemoryMap_Array", "ebe8fdf2-d110-fa79-89cc-d4b235464877", "SHV memory map {0}", "no description available", 7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
+                myAttributes[6] = new DependencyAttribute(typeof(VTX_SHVMemoryMap_1_GlobalDep), new[] { "$.Parameters.STD_LockingState_1" });
+                myAttributes[7] = new DynamicLabelAttribute("DeviceModelResources", "SHVMemoryMap_Array", "ebe8fdf2-d110-fa79-89cc-d4b235464877", "SHV memory map {0}", "no description available", (Placeholder)7); //Dynamic label, descprtion, FileGuid, LabelGuid, Label text, DescriptionKey, HelpkeyGuid
                 myAttributes[8] = new UserLevelAttribute(4, _String_Parameters_LocalUserLevel);
                 return myAttributes;
             }

@@ -17,20 +17,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 619),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: ""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(619),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33004),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(enumType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CurrentAdjustMode_ENUM16)),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalDependencyType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_AdjustMode_1_GlobalDep), dependentNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CurrentAdjustMode_ENUM16)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_AdjustMode_1_GlobalDep), new System.String[] {
                 "STD_LockingState_1"}),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(targetNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new System.String[] {
                 "CO_AdjustMode_1",
                 "CO_SimulationMode_1",
                 "CO_SimulationValue_1",
                 "CO_TrimValueHi_1",
                 "CO_TrimValueLo_1"}),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "TrimX", resx_id: "5c767691-826f-8a1a-536b-6f5a01180919", defaultString: "Trim", description: "Adjust mode for process-specific re-calibration"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TrimX", "5c767691-826f-8a1a-536b-6f5a01180919", "Trim", "Adjust mode for process-specific re-calibration"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
             };
         }
@@ -47,18 +47,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read: true, write: false),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 646),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(646),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: "CO_OverallSignalDamping_1_1.html"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.4f"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(assemblyName: "DeviceModelResources", resourceKey: "Second_s", resx_id: "d57986a1-939d-5333-5e62-a07170633370", defaultUnit: "s", unitTableName: "UNIT"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minValue: 0.00001F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalDependencyType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_OverallSignalDamping_1_GlobalDep), dependentNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_OverallSignalDamping_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "d57986a1-939d-5333-5e62-a07170633370", "s", "UNIT"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_OverallSignalDamping_1_GlobalDep), new System.String[] {
                 "CO_InputSelector_1",
                 "CO_OperatingMode_1"}),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "ResponseTime", resx_id: "daace007-020f-067d-a7c3-e9eacf7c5642", defaultString: "Response time", description: "no description available"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(assemblyName: "DeviceModelResources", resourceKey: "ResponseTime_TT", resx_id: "b4d1f015-fe0c-c698-b2cb-0ed6cfb78770", defaultString: "Specifies how quickly the output reaches the measured value change of 63 % of 100 % of the measured value change", description: "no description available"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ResponseTime", "daace007-020f-067d-a7c3-e9eacf7c5642", "Response time", "no description available"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ResponseTime_TT", "b4d1f015-fe0c-c698-b2cb-0ed6cfb78770", "Specifies how quickly the output reaches the measured value change of 63 % of 100 % of the measured value change", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
         }
@@ -76,22 +76,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // re-evaluates this setting.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 622),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(622),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: "CO_FailsafeValue_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_FailsafeValue_1_1.html"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(22.5F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(minValue: 3.59F, maxValue: 22.5F),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.2f"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(assemblyName: "DeviceModelResources", resourceKey: "mA_mA", resx_id: "7466809f-a796-6e03-5056-63070316f60b", defaultUnit: "mA", unitTableName: "UNIT"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minValue: 0.00001F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalDependencyType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_FailsafeValue_1_GlobalDep), dependentNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(3.59F, 22.5F),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA", "7466809f-a796-6e03-5056-63070316f60b", "mA", "UNIT"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_FailsafeValue_1_GlobalDep), new System.String[] {
                 "CO_FailsafeMode_1",
                 "CO_InputSelector_1",
                 "CO_OperatingMode_1",
                 "STD_LockingState_1"}),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "FailureCurrent", resx_id: "daafdd00-0219-fe99-1261-4d60697b7e78", defaultString: "Failure current", description: "Custom failsafe value"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(assemblyName: "DeviceModelResources", resourceKey: "FailureCurrent_TT", resx_id: "b7cee915-0905-e262-a483-83706f8b6970", defaultString: "Enter current output value in alarm condition", description: "Custom failsafe value"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FailureCurrent", "daafdd00-0219-fe99-1261-4d60697b7e78", "Failure current", "Custom failsafe value"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "FailureCurrent_TT", "b7cee915-0905-e262-a483-83706f8b6970", "Enter current output value in alarm condition", "Custom failsafe value"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
@@ -109,20 +109,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // DatasetAffinity 3 keeps it in the upload/download dataset.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 627),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(627),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: "CO_OperatingMode_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_OperatingMode_1_1.html"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32780),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(enumType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CurrentOperatingMode_ENUM16)),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalDependencyType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_OperatingMode_1_GlobalDep), dependentNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CurrentOperatingMode_ENUM16)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_OperatingMode_1_GlobalDep), new System.String[] {
                 "CO_InputSelector_1",
                 "STD_LockingState_1"}),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(targetNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new System.String[] {
                 "CO_AdjustMode_1"}),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "CurrentSpan", resx_id: "ecc8e9da-01a2-9025-1261-53836e875c87", defaultString: "Current span", description: "Operating mode (current range) 4-20mA, 4-20mA NAMUR, etc."),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(assemblyName: "DeviceModelResources", resourceKey: "CurrentSpan_TT", resx_id: "d0dac414-f1ea-c203-5035-a6757b697882", defaultString: "Select current range for process value output and upper/lower level for alarm signal", description: "Operating mode (current range) 4-20mA, 4-20mA NAMUR, etc."),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentSpan", "ecc8e9da-01a2-9025-1261-53836e875c87", "Current span", "Operating mode (current range) 4-20mA, 4-20mA NAMUR, etc."),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CurrentSpan_TT", "d0dac414-f1ea-c203-5035-a6757b697882", "Select current range for process value output and upper/lower level for alarm signal", "Operating mode (current range) 4-20mA, 4-20mA NAMUR, etc."),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
@@ -137,20 +137,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // range. "6.2f" shows it as "  3.60", padded to six characters.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 639),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(639),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: "CO_PowerOnValue_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_PowerOnValue_1_1.html"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3.6F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(minValue: 3.59F, maxValue: 22.5F),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.2f"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(assemblyName: "DeviceModelResources", resourceKey: "mA_mA", resx_id: "65718ba8-9790-4031-5e34-3015fb15e413", defaultUnit: "mA", unitTableName: "UNIT"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minValue: 0.00001F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalDependencyType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_PowerOnValue_1_GlobalDep), dependentNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(3.59F, 22.5F),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA", "65718ba8-9790-4031-5e34-3015fb15e413", "mA", "UNIT"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_PowerOnValue_1_GlobalDep), new System.String[] {
                 "CO_OperatingMode_1",
                 "CO_PowerOnMode_1",
                 "STD_LockingState_1"}),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "StartUpCurrent", resx_id: "c0d2e50b-fd12-fef6-4055-856e807c5d64", defaultString: "Start-up current", description: "Custom startup value for output current"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "StartUpCurrent", "c0d2e50b-fd12-fef6-4055-856e807c5d64", "Start-up current", "Custom startup value for output current"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
@@ -167,11 +167,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read: true, write: false),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 618, silent: true),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: ""),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "Status", resx_id: "837c858b-549d-7e3a-4276-85860bf50a06", defaultString: "Status", description: "Status of most recent output current (OutValue)"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(618),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Status", "837c858b-549d-7e3a-4276-85860bf50a06", "Status", "Status of most recent output current (OutValue)"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
             };
         }
@@ -187,10 +187,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // byte rule and the validity level.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read: true, write: false),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 633),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: ""),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(633),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
         }
@@ -211,15 +211,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // default text.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 637),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(637),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: "CO_Input20mA_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_Input20mA_1_1.html"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.0025F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(minValue: float.MinValue, maxValue: float.MaxValue),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.3f"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minValue: 0.00001F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(assemblyName: "DeviceModelResources", resourceKey: "_unit", resx_id: "406f94a1-9ba5-3511-2238-55efe610d604", defaultUnit: "unit", unitTableName: "UNIT"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalDependencyType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_Input20mA_1_GlobalDep), dependentNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(float.MinValue, float.MaxValue),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.3f"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "406f94a1-9ba5-3511-2238-55efe610d604", "unit", "UNIT"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_Input20mA_1_GlobalDep), new System.String[] {
                 "SU_CorrVolumeFlow_1",
                 "SU_EnergyFlow_1",
                 "CO_InputSelector_1",
@@ -266,8 +266,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 "SU_VolumeFlow_1",
                 "CO_ZoomMode_1"}),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "20mAValue", resx_id: "3f74538b-549d-5df5-4e43-606d738d6fd6", defaultString: "20 mA value", description: "Input value that yields 20mA output current"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(assemblyName: "DeviceModelResources", resourceKey: "20mAValue_TT", resx_id: "d0447567-8d63-3f3f-3242-907a817c2729", defaultString: "Enter 20 mA value", description: "Input value that yields 20mA output current"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "20mAValue", "3f74538b-549d-5df5-4e43-606d738d6fd6", "20 mA value", "Input value that yields 20mA output current"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "20mAValue_TT", "d0447567-8d63-3f3f-3242-907a817c2729", "Enter 20 mA value", "Input value that yields 20mA output current"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
@@ -283,19 +283,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // will not trigger a re-check.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 623),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(623),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: "CO_FixedValue_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_FixedValue_1_1.html"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(4F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(minValue: 3.59F, maxValue: 22.5F),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.2f"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(assemblyName: "DeviceModelResources", resourceKey: "mA_mA", resx_id: "7b858492-6390-7c13-f0e8-2a16fb07eb06", defaultUnit: "mA", unitTableName: "UNIT"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minValue: 0.00001F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(globalDependencyType: typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_FixedValue_1_GlobalDep), dependentNames: new System.String[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(3.59F, 22.5F),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA", "7b858492-6390-7c13-f0e8-2a16fb07eb06", "mA", "UNIT"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B.CO_FixedValue_1_GlobalDep), new System.String[] {
                 "CO_OperatingMode_1",
                 "STD_LockingState_1"}),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "FixedCurrent", resx_id: "d5e1fb91-826f-8a0c-4a7a-6c6b527d6c6d", defaultString: "Fixed current", description: "Value of fixed output current"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FixedCurrent", "d5e1fb91-826f-8a0c-4a7a-6c6b527d6c6d", "Fixed current", "Value of fixed output current"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
             };
         }
@@ -310,13 +310,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // from the device. "6.2f" shows 12.345 mA as " 12.35".
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(read: true, write: false),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(commandNumber: 625, silent: true),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(helpLink: "CO_MeasuredValue_1_1.html"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editDisplayFormat: "6.2f"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(assemblyName: "DeviceModelResources", resourceKey: "mA_mA", resx_id: "7366809f-a796-6e03-505d-67fe0a18080a", defaultUnit: "mA", unitTableName: "UNIT"),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(ruleType: typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minValue: 0.00001F),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(assemblyName: "DeviceModelResources", resourceKey: "MeasuredCurrentX_1", resx_id: "d9cfab03-0226-f593-86b9-ba9959898089", defaultString: "Measured current 1", description: "Effective current measured at outupt of IO module (including adjustment)"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(625),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_MeasuredValue_1_1.html"),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA", "7366809f-a796-6e03-505d-67fe0a18080a", "mA", "UNIT"),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasuredCurrentX_1", "d9cfab03-0226-f593-86b9-ba9959898089", "Measured current 1", "Effective current measured at outupt of IO module (including adjustment)"),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
         }

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "UserPressureOffset", "5cdff7f1-0809-edaf-c2e7-e0d4c1acb8d1", "User pressure offset", "This is the conversion offset the user must enter to have the mass values converted in the device used baseunit. Thus the unit of this parameter is the baseunit used by the device for that unit list" ),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-                    initMin: 1, initMax: 2 )
+                    1, 2 )
             };
         }
 
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "UserVolumeFactor", "edd2eefd-de0d-f390-b7d7-e9b1cd6a5f79", "User volume factor", "no description available" ),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-                    initMin: 1, initMax: 2 )
+                    1, 2 )
             };
         }
 
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "UserVolumeText", "eae8f4fe-dcf7-09c2-ba33-75666f7a5e6a", "User volume text", "no description available" ),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-                    initMin: 1, initMax: 2 )
+                    1, 2 )
             };
         }
         
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "TemperatureUnit", "e5edecf3-f607-d035-3b67-827369855c8b", "Temperature unit", "no description available" ),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( "DeviceModelResources", "TemperatureUnit_TT", "f5dddd0a-f6d6-dd80-aa64-967079697c7b", "Select temperature unit", "no description available" ),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-                    initMin: 1, initMax: 2 )
+                    1, 2 )
             };
         }
 
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "UserSpecificEnthalpyText", "491c4c4c-697d-7ad3-1e4c-63dfb6e3b4bf", "User specific-enthalpy text ", "Parameter that indicates the user specific unit" ),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-                    initMin: 1, initMax: 2 )
+                    1, 2 )
             };
         }
         #endregion

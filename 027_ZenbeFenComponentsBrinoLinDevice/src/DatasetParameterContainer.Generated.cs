@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				new CommunicationConfigHARTAttribute(440),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("VTX_MolPercentH2O_1_1.html"),
-				new ConstantRangeAttribute(0, 100),
+				new ConstantRangeAttribute(0f, 100f),
 				new ConstantEDDEditDisplayFormatAttribute("6.3f"),
 				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "72758da7-7a63-7136-1b61-330d03f2fa17", "%", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),

@@ -52,7 +52,7 @@ dataObjectDecoratorAttrs[0] = new EDDMenuConstraintAttribute();
 // Page style: the items are shown together on one page rather than as a submenu.
 dataObjectDecoratorAttrs[1] = new ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Page);// <dec ref="STYLE_PAGE"/>
 dataObjectDecoratorAttrs[2] = new ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read);// <dec ref="ACCESS_READ"/>
-dataObjectDecoratorAttrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayOperationPage_451175113_794822474_1_MenuItemsList));
+dataObjectDecoratorAttrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayOperationPage_451175113_794822474_1_MenuItemsList));
 dataObjectDecoratorAttrs[4] = new ConstantLabelAttribute("DeviceModelResources", "OperationX", "552b481b-0ecf-d683-aba2-00b6a4c3dcb6", "Operation", "no description available");
 dataObjectDecoratorAttrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 return dataObjectDecoratorAttrs;
@@ -63,7 +63,7 @@ dataObjectDecoratorAttrs = new global::BrinoLin.Extension.Frameworks.DataObjects
 dataObjectDecoratorAttrs[0] = new EDDMenuConstraintAttribute();
 dataObjectDecoratorAttrs[1] = new ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Page);// <dec ref="STYLE_PAGE"/>
 dataObjectDecoratorAttrs[2] = new ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read);// <dec ref="ACCESS_READ"/>
-dataObjectDecoratorAttrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_PFSOutputPageExpert_485069753_1130685986_1_MenuItemsList));
+dataObjectDecoratorAttrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_PFSOutputPageExpert_485069753_1130685986_1_MenuItemsList));
 dataObjectDecoratorAttrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Settings", "2a363dce-b7c0-c88e-9d80-09bcbac0cb97", "Settings", "no description available");
 dataObjectDecoratorAttrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 return dataObjectDecoratorAttrs;

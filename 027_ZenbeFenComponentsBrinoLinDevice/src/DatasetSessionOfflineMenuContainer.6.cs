@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_SystemValuesExpert_1672282812_1476619920_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SystemValuesExpert_1672282812_1476619920_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"SystemValues", @"052f1f36-105a-d093-75dc-f4d7d8f5c792" /* ResourceId */, @"System values" /* Display Name */, @"no description available" /* Description Text */);
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_SetupPage_1682171726_1852772994_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SetupPage_1682171726_1852772994_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"SetupX", @"e4ccec05-e708-bb26-3537-683025323d29" /* ResourceId */, @"Setup" /* Display Name */, @"no description available" /* Description Text */);
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_AdditionalPFSPageExpert_1698114333_1130685986_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdditionalPFSPageExpert_1698114333_1130685986_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"AdditionalSettings", @"c669736b-0945-24c5-f5e0-2d0ef2dc3a02" /* ResourceId */, @"Additional settings" /* Display Name */, @"no description available" /* Description Text */);
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_HARTInputInput_1701619354_1859556039_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTInputInput_1701619354_1859556039_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"InputX", @"93cdc6d1-bae0-e9cc-e5ee-0582200a1b09" /* ResourceId */, @"Input" /* Display Name */, @"no description available" /* Description Text */);
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_HARTOutputOutputPage_1708408225_548018628_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTOutputOutputPage_1708408225_548018628_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"HARTOutputX", @"39483f47-2736-b999-a6ad-06b579889d88" /* ResourceId */, @"HART output" /* Display Name */, @"no description available" /* Description Text */);
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_CurrentInputPage_1738649187_784264572_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentInputPage_1738649187_784264572_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"CurrentInputX", @"1d434300-b2da-07a5-c5d8-0bc3b0b48394" /* ResourceId */, @"Current input" /* Display Name */, @"no description available" /* Description Text */);
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_ExternalPressureMinMaxPage_1743339506_1863259074_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ExternalPressureMinMaxPage_1743339506_1863259074_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"ExternalPressure", @"8fd41d6f-3975-6901-0d1d-2703cc2216de" /* ResourceId */, @"External pressure" /* Display Name */, @"no description available" /* Description Text */);
@@ -250,10 +250,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'DynamicEDDMenuValueListAttribute' is applied 
-            attributes[3] = new DynamicEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_DiagnosticsExpert_1744647730_962678328_1_MenuItemsList), new bool[] {true,true,false}, new bool[] {true,true,false});
+            attributes[3] = new DynamicEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpert_1744647730_962678328_1_MenuItemsList), new bool[] {true,true,false}, new bool[] {true,true,false});
 
             // Attribute 'DependencyAttribute' is applied 
-            attributes[4] = new DependencyAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_DiagnosticsExpert_1744647730_962678328_1_MenuItemsList_GlobalDep), new string[] {@"Parameters.MDI_ModuleAvailable_4","Parameters.STD_SWOptionActiveOverview_1"});
+            attributes[4] = new DependencyAttribute(typeof(Offline_DiagnosticsExpert_1744647730_962678328_1_MenuItemsList_GlobalDep), new string[] {@"Parameters.MDI_ModuleAvailable_4","Parameters.STD_SWOptionActiveOverview_1"});
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[5] = new ConstantLabelAttribute("DeviceModelResources", @"DiagnosticsX", @"1f32442e-a9cd-dd92-bcde-f7d2c6cb9d91" /* ResourceId */, @"Diagnostics" /* Display Name */, @"no description available" /* Description Text */);
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_SensorAdjustmentPage_1752000937_27117035_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorAdjustmentPage_1752000937_27117035_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"SensorAdjustment", @"25320934-1c59-43fa-113e-f2d2b1cdd4ca" /* ResourceId */, @"Sensor adjustment" /* Display Name */, @"no description available" /* Description Text */);
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_InventoryCounter_1791129515_199691004_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_InventoryCounter_1791129515_199691004_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"InventoryCounter", @"fc463c3a-2b15-73ac-dcef-fbd9bca2b197" /* ResourceId */, @"Inventory counter" /* Display Name */, @"Menu for the inventory counter" /* Description Text */);
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_ProcessParameters_1798021482_1538731136_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessParameters_1798021482_1538731136_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"ProcessParameters", @"fd36430e-0d41-3bf6-373d-09dac6caa38b" /* ResourceId */, @"Process parameters" /* Display Name */, @"no description available" /* Description Text */);
@@ -373,7 +373,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_ArbitraryUnits_1802260117_2076712691_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnits_1802260117_2076712691_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"UserSpecificUnits", @"24311343-2161-69ca-d9ea-e39b76a09186" /* ResourceId */, @"User-specific units" /* Display Name */, @"no description available" /* Description Text */);
@@ -402,7 +402,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_LowFlowCutOffSelection_1802338405_336936016_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutOffSelection_1802338405_336936016_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"LowFlowCutoff", @"37736c17-f858-2ff6-03ee-c79bb0b2eaa6" /* ResourceId */, @"Low flow cut off" /* Display Name */, @"no description available" /* Description Text */);
@@ -432,7 +432,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_CurrentInputSelection_1806810091_1852772994_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentInputSelection_1806810091_1852772994_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"CurrentInputX", @"5b5c3a1f-f949-4f0f-f9fb-d692a5c0e0d3" /* ResourceId */, @"Current input" /* Display Name */, @"no description available" /* Description Text */);
@@ -461,7 +461,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_OutputValuesExpert_1809546517_1476619920_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_OutputValuesExpert_1809546517_1476619920_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"OutputValue", @"15361f36-10e6-d093-75dc-f0d3d5edd895" /* ResourceId */, @"Output values" /* Display Name */, @"no description available" /* Description Text */);
@@ -490,7 +490,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_CurrentOutput_X_ExpertPage2_1811691395_216574942_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput_X_ExpertPage2_1811691395_216574942_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"CurrentOutputXY_1__2", @"78ca5fae-bbb6-3a31-1be4-3502cf2b20e3" /* ResourceId */, @"Current output 1-2" /* Display Name */, @"Tooling Page #76.2" /* Description Text */);
@@ -519,7 +519,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.eReadOnly);
 
             // Attribute 'ConstantEDDMenuValueListAttribute' is applied 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_HARTOutput_1822041878_1624790834_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTOutput_1822041878_1624790834_1_MenuItemsList));
 
             // Attribute 'ConstantLabelAttribute' is applied 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", @"HARTOutputX", @"98fde2da-d401-e094-aaa7-daa479051a07" /* ResourceId */, @"HART output" /* Display Name */, @"no description available" /* Description Text */);

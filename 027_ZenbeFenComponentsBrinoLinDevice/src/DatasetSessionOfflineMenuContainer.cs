@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[0] = new EDDMenuConstraintAttribute();
             result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_GasCompositionPage_248812013_1561063092_1_MenuItemsList));
+            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_GasCompositionExpertPage_2023095374_2012740746_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "GasComposition", "2a3c3b32-2b3e-46fe-a1d2-c8bbc19dd161", "Gas composition", "no description available");
             result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[0] = new EDDMenuConstraintAttribute();
             result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuItemsList));
+            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput_X_ExpertPage1_286930882_216574942_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1__1", "78ca5fae-bbb5-3931-1be4-3502cf2b20e3", "Current output 1-1", "Tooling Page#76.1");
             result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[0] = new EDDMenuConstraintAttribute();
             result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTInputInputPage_301777118_1701619354_1_MenuItemsList));
+            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInputInputPage_301777118_1701619354_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "InputX", "95c7c7d4-b2ba-d393-a9d8-cac8bfafb55d", "Input", "no description available");
             result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[0] = new EDDMenuConstraintAttribute();
             result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record);
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1_MenuItemsList));
+            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1_MenuItemsList));
             // The default text keeps the "@1" placeholder as it stands, and the description field
             // holds "Record" rather than help text.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "2811393c-4325-f4a9-bc8f-f396bc988fcf", "Extended order code @1", "Record");
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[0] = new EDDMenuConstraintAttribute();
             result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnitsPage_320256616_1802260117_1_MenuItemsList));
+            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ArbitraryUnitsPage_320256616_1802260117_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "UserSpecificUnits", "272f2334-2621-27f6-154c-4acdaddda48a", "User-specific units", "no description available");
             result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[0] = new EDDMenuConstraintAttribute();
             result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput2_Page1_349608987_2118846816_1_MenuItemsList));
+            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput2_Page1_349608987_2118846816_1_MenuItemsList));
             // The description text refers to two tooling pages, while the label itself names
             // "Current output 2-1".
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2__1", "3f3840f8-3059-470f-21c0-2008b94539c6", "Current output 2-1", "Tooling Page #16 (CO1) or #17 (CO2)");
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[0] = new EDDMenuConstraintAttribute();
             result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DSCTemp2MinMaxPage_393985292_1402911183_1_MenuItemsList));
+            result[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DSCTemp2MinMaxPage_393985292_1402911183_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "DSCTemperaturePTX_2", "1f2c3bf5-0048-44d8-e431-1e0dc0a09772", "DSC sensor temperature PT2", "no description available");
             // The second DSC temperature page asks for user level 3, the same as the inventory
             // counter.
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             result[1] = new NotPrintableAttribute();
             result[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             result[3] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read);
-            result[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_VoltagesPage_431874477_769603412_1_MenuItemsList));
+            result[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_VoltagesPage_431874477_769603412_1_MenuItemsList));
             result[5] = new ConstantLabelAttribute("DeviceModelResources", "Voltages", "a7c2eaf2-cc06-0eb4-c6a1-da322c332f28", "Voltages", "no description available");
             // The level 4 here is the highest in this file; most entries use 1 and a few use 3.
             // Each value is paired with _String_Parameters_LocalUserLevel, which supplies the

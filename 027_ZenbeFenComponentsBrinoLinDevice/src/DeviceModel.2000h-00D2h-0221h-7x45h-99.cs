@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "4d34fc10-3b50-4f0c-200a-20c5f1b4b6f0", 
                     "External pressure", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "3800333a-415f-56ab-f20b-e25040d8a7a6", 
                     "Current output 2-3", 
                     "Tooling Page #76.3"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)3, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "387e4062-1f47-3cf6-2adf-2d1808c2b1cf", 
                     "Vortex frequency", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)3, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "362bfa25-303f-39fd-1606-5e25d9c7abcf", 
                     "Process parameters", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "d0d4ccf2-0521-16b0-b486-453940322031", 
                     "Display", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "09342728-3645-4210-4b21-e0b8c5d3c5b8", 
                     "Medium temperature", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "aecfe6f4-0213-da81-9a63-4b453b302c40", 
                     "Output 1", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "080ae3f8-f4f0-ce98-8f32-4f433b204955", 
                     "Totalizer", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "06450a31-2d4c-350f-bdb1-f0d8d7c87da5", 
                     "Terminal voltage", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "a7c42213-2855-202a-324f-582ffdca0b16", 
                     "Pulse/frequency/switch output", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "a5ce9e9f-d9f2-94f0-0f06-1b2be3fc014a", 
                     "Pre-amplifier temperature", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "2d3ab7cb-d918-0cd2-d78f-af98a5838ba1", 
                     "Heartbeat setup", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)2, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "59864f5b-8176-5308-f2f9-2bdeaf849085", 
                     "Totalizer 1", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "59864f5b-8176-5308-f2f9-2bdfaf849085", 
                     "Totalizer 2", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "59864f5b-8176-5308-f2f9-2be0af849085", 
                     "Totalizer 3", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "066a3b64-01f1-0291-a799-b0ad94ac6e9f", 
                     "Pre-amplifier module", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)3, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel), 
                 
             };
         }
@@ -345,7 +345,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
                     "d3e0f103-0227-097e-999e-c0af3d33233d", 
                     "Output values", 
                     "no description available"),
-                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((ulong)1, _String_Parameters_LocalUserLevel), 
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
                 
             };
         }

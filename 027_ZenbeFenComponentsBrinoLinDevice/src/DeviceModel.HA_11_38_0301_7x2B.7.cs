@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     @"SU_UserVolumeFlowPerSecondOffset_1", @"SU_UserVolumeOffset_1", @"SU_Temperature_1", @"TIC_TotUnit_1", @"TIC_TotUnit_2", @"TIC_TotUnit_3", @"SU_Velocity_1", @"SU_VolumeFlow_1"), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute(@"DeviceModelResources", @"0PercentBargraphValueX_3", @"26092d54-115c-387b-9fcd-e6e3ada5c9a0", @"0% bargraph value 3", @"no description available"), 
                 new ConstantHelpAttribute(@"DeviceModelResources", @"0PercentBargraphValue_TT", @"111e3e2b-415f-c490-bcc8-07b499d691bb", @"Enter 0% value for bar graph display", @"no description available"), 
-                new UserLevelAttribute(1, (int) UserLevelType.Service), 
+                new UserLevelAttribute(1, 3), 
             };
             // A fresh array is built on each call, so callers can change it without touching other
             // settings.
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new DependencyAttribute(typeof(DISP_IsRestoreAvailable_1_GlobalDep), 
                     @"STD_LockingState_1"), 
                 new ConstantLabelAttribute(@"DeviceModelResources", @"IsRestoreAvailable", @"44315af0-edf2-1697-b6c7-b3d5ade4b39c", @"Is restore available", @"no description available"), 
-                new UserLevelAttribute(1, (int) UserLevelType.Service), 
+                new UserLevelAttribute(1, 3), 
             };
             return attributes;
         }
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     @"MDI_ModuleAvailable_4", @"STD_LockingState_1"), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute(@"DeviceModelResources", @"DecimalPlacesX_1", @"dfd1ebdd-fbef-fa8d-b18b-b5b46b983d73", @"Decimal places 1", @"Free settable number of decimal after separator for each input on the main measured value page."), 
                 new ConstantHelpAttribute(@"DeviceModelResources", @"DecimalPlaces_TT", @"d9dcc70f-df01-d6a2-7a97-de67af4a6475", @"Select the number of decimal places for the display value", @"Free settable number of decimal after separator for each input on the main measured value page."), 
-                new UserLevelAttribute(1, (int) UserLevelType.Service), 
+                new UserLevelAttribute(1, 3), 
             };
             return attributes;
         }
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     @"CurrentOutput_ActInstance", @"MDI_ModuleAvailable_4", @"STD_LockingState_1", @"STD_SWOptionActiveOverview_1"), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ValueXDisplay_2", @"efcfdcf0-cc0b-13a6-b987-bcbb43705c7b", @"Value 2 display", @"Selects the block sending data to the display block"), 
                 new ConstantHelpAttribute(@"DeviceModelResources", @"ValueDisplay_TT", @"d7cdc605-0516-eb9f-8e84-d36c64696c85", @"Select the measured value that is shown on the local display", @"Selects the block sending data to the display block"), 
-                new UserLevelAttribute(1, (int) UserLevelType.Service), 
+                new UserLevelAttribute(1, 3), 
             };
             return attributes;
         }
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     @"SU_UserVolumeFlowPerSecondOffset_1", @"SU_UserVolumeOffset_1", @"SU_Temperature_1", @"TIC_TotUnit_1", @"TIC_TotUnit_2", @"TIC_TotUnit_3", @"SU_Velocity_1", @"SU_VolumeFlow_1"), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute(@"DeviceModelResources", @"100PercentBargraphValueX_1", @"35d8db12-0640-43df-fd36-1aa4bceac8bd", @"100% bargraph value 1", @"no description available"), 
                 new ConstantHelpAttribute(@"DeviceModelResources", @"100PercentBargraphValue_TT", @"e0ccfb19-3049-29f5-1a1f-c7c3ded5aeca", @"Enter 100% value for bar graph display", @"no description available"), 
-                new UserLevelAttribute(1, (int) UserLevelType.Service), 
+                new UserLevelAttribute(1, 3), 
             };
             return attributes;
         }

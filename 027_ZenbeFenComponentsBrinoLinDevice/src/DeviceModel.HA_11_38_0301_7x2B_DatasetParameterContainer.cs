@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // reordering changes nothing the code shows, but keep one default, one value list and
             // one constraint per parameter.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(ObjectCommand: 621),
+                new CommunicationConfigHARTAttribute(621),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("CO_FailsafeMode_1_1.html"),
                 new ConstantU16DefaultAttribute(32962),
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "CO_InputSelector_1",
                         "CO_OperatingMode_1",
                         "STD_LockingState_1"}),
-                new DatasetAffinityAttribute(MEMORY_TYPE.DATASET_MEMORY, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "c2dbc301-87a3-8af6-4048-68686c847b6b", "Failure mode", "Failsafe mode (min, max, actual, hold, custom value)"),
                 new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "e3b4eae9-0905-b0a6-abbd-eac7cc885c58", "Define output behavior in alarm condition", "Failsafe mode (min, max, actual, hold, custom value)"),
                 new UserLevelAttribute(1, 2)
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // The refresh list makes the tool reread CO_SimulationValue_1 whenever this switch
             // changes, so the shown simulation value never lags behind the on/off state.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(ObjectCommand: 628),
+                new CommunicationConfigHARTAttribute(628),
                 new ConstantHelpLinkAttribute("CO_SimulationMode_1_1.html"),
                 new ConstantU16DefaultAttribute(33004),
                 new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // in effect.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute(),
-                new CommunicationConfigHARTAttribute(ObjectCommand: 626),
+                new CommunicationConfigHARTAttribute(626),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33106),
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "CO_InputSelector_1",
                         "CO_OperatingMode_1",
                         "STD_LockingState_1"}),
-                new DatasetAffinityAttribute(MEMORY_TYPE.DATASET_MEMORY, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "e1e3e0c6-0207-f525-1261-5b6859898089", "Measuring mode", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
                 new ConstantHelpAttribute("DeviceModelResources", "MeasuringModeOutput_TT", "ebd1b015-f6fb-bd78-c4ad-01d4dce1ce77", "Select measuring mode for output", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
                 new UserLevelAttribute(5)
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // practical limits depend on the dynamic default and unit. The 0.00001 passed to the
             // rule acts as its tolerance.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(ObjectCommand: 636),
+                new CommunicationConfigHARTAttribute(636),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("CO_Input04mA_1_1.html"),
                 new DynamicFloatDefaultAttribute(0F),
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "SU_Velocity_1",
                         "SU_VolumeFlow_1",
                         "CO_ZoomMode_1"}),
-                new DatasetAffinityAttribute(MEMORY_TYPE.DATASET_MEMORY, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "4mAValue", "4374538b-549d-5f33-2258-6b787c7d0ad4", "4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current"),
                 new ConstantHelpAttribute("DeviceModelResources", "4mAValue_TT", "7c447567-8d65-7c13-474d-9b8371761a2d", "Enter 4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current"),
                 new UserLevelAttribute(1, 2)
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // to 2 mA on either side of the nominal 20 mA.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute(ObjectCommand: 630),
+                new CommunicationConfigHARTAttribute(630),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(20F),
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // $.Parameters.CurrentOutput_ActInstance ties editability to the selected output
             // instance.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(OPCode: 1, ObjectCommand: 629),
+                new CommunicationConfigHARTAttribute(629, 1),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("CO_SimulationValue_2_1.html"),
                 new ConstantFloatDefaultAttribute(3.59F),
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // Switching turn down reloads CO_Input04mA_2 and CO_Input20mA_2, because zoom changes
             // the values the tool must show for the range ends.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(OPCode: 1, ObjectCommand: 632),
+                new CommunicationConfigHARTAttribute(632, 1),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33006),
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new RefreshParametersAttribute(new string[] {
                         "CO_Input04mA_2",
                         "CO_Input20mA_2"}),
-                new DatasetAffinityAttribute(MEMORY_TYPE.DATASET_MEMORY, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "TurnDown", "736c715e-8292-a038-4f46-8a847410e214", "Turn down", @" On  activates zoom ( Stromlupe )"),
                 new UserLevelAttribute(1, 2)
             };
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // point within 1 mA of nominal 4 mA, and the default of 4 lies inside it.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute(OPCode: 1, ObjectCommand: 631),
+                new CommunicationConfigHARTAttribute(631, 1),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(4F),
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // A change here refreshes CO_OverallSignalDamping_2, so the combined damping shown
             // stays consistent with this time constant.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(OPCode: 1, ObjectCommand: 620),
+                new CommunicationConfigHARTAttribute(620, 1),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("CO_TauDamping_2_1.html"),
                 new ConstantFloatDefaultAttribute(1F),
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                         "STD_LockingState_1"}),
                 new RefreshParametersAttribute(new string[] {
                         "CO_OverallSignalDamping_2"}),
-                new DatasetAffinityAttribute(MEMORY_TYPE.DATASET_MEMORY, _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "DampingOutputX", "f3e0f508-da70-8a0a-426f-85687a4e4687", "Damping output", "Time constant [sec] for damping input value"),
                 new ConstantHelpAttribute("DeviceModelResources", "DampingOutput_TT", "e8e6f1f4-b4e4-5333-5e67-8b8142537889", "Set reaction time for output signal to fluctuations in the measured value", "Time constant [sec] for damping input value"),
                 new UserLevelAttribute(1, 2)

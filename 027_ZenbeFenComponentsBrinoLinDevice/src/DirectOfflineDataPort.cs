@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             {
                 // The state stays Suspended while the step runs. It becomes Completed only if no
                 // exception leaves the block.
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Suspended;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 switch (context.ExecutionPosition)
                 {
                     // Position 0 is the only step and does no work, so activation succeeds on the
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             }
             else
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // ExecutionNotStartedException, and position 0 completes at once.
             if (context.ExecutionPosition >= 0)
             {
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Suspended;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 switch (context.ExecutionPosition)
                 {
                     case 0:
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             }
             else
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             {
                 // The state is Suspended first and is switched to Completed only after the step
                 // passes without an exception.
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Suspended;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 switch (context.ExecutionPosition)
                 {
                     // The single step at position 0 is empty, so going online needs no work from
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             }
             else
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // position 0 completes at once.
             if (context.ExecutionPosition >= 0)
             {
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Suspended;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 switch (context.ExecutionPosition)
                 {
                     // The only step is empty, so going offline needs no work from this port.
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             }
             else
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 			}
 			// CheckAttribute runs after both setters, so validity and printability for the item
 			// are already consistent when the menu items attribute is checked.
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Communication");
 			
 		}

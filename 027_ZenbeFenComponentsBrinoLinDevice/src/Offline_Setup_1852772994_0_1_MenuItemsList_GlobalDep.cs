@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(2, false);
 				dataObjectToGetCalculated.SetItemPrintability(2, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			Log.Debug(this, "Dependency:IsCurrentOutputRuntimeInstance started to change menu item visibility from Offline_Setup_1852772994_0_1");
 			// A count of 1 shows item 3 but not item 4. Both need 2 or more to be visible
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(3, false);
 				dataObjectToGetCalculated.SetItemPrintability(3, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			Log.Debug(this, "Dependency:IsCurrentOutputRuntimeInstance started to change menu item visibility from Offline_Setup_1852772994_0_1");
 			// The threshold of 2 is tested on the output argument, the same as in the online rule.
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(4, false);
 				dataObjectToGetCalculated.SetItemPrintability(4, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Offline_Setup_1852772994_0_1");
 			// Item 5 is hidden only when the count is 0.
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(5, false);
 				dataObjectToGetCalculated.SetItemPrintability(5, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			
 		}

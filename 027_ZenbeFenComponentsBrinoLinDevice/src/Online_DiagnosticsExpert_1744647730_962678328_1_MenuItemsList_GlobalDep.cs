@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(8, false);
 				dataObjectToGetCalculated.SetItemPrintability(8, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu DiagnosticsExpert");
 			Log.Debug(this, "Dependency:IsHistoROMTrendAvailable started to change menu item visibility from Online_DiagnosticsExpert_1744647730_962678328_1");
 			// Only bit 0 of the 32-bit mask is tested. For example, 0x8001 sets both item 9 and
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(9, false);
 				dataObjectToGetCalculated.SetItemPrintability(9, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu DiagnosticsExpert");
 			Log.Debug(this, "Dependency:IsSwOptionHeartbeatVerification started to change menu item visibility from Online_DiagnosticsExpert_1744647730_962678328_1");
 			// 32768 is bit 15, tested on its own. Other bits in the mask do not change item 11.
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(11, false);
 				dataObjectToGetCalculated.SetItemPrintability(11, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu DiagnosticsExpert");
 			
 		}

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(0, false);
 				dataObjectToGetCalculated.SetItemPrintability(0, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu ModuleDisplay");
 			
 		}

@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(0, false);
 				dataObjectToGetCalculated.SetItemPrintability(0, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu OutputConditioningSelection");
 			Log.Debug(this, "Dependency:IsInputSelectorNotOffAndNotFixedCurrent started to change menu item visibility from Online_OutputConditioningSelection_1833455663_1852772994_1");
 			// Each item is shown only when both members of its pair avoid their excluded values.
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(1, false);
 				dataObjectToGetCalculated.SetItemPrintability(1, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu OutputConditioningSelection");
 			Log.Debug(this, "Dependency:IsInputSelectorNotOffAndNotFixedCurrent started to change menu item visibility from Online_OutputConditioningSelection_1833455663_1852772994_1");
 			// This is the same pair test for item 2, on P004 and P003. Keep the 33004 and 32904
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(2, false);
 				dataObjectToGetCalculated.SetItemPrintability(2, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu OutputConditioningSelection");
 			Log.Debug(this, "Dependency:IsPFSOutputAndFrequency started to change menu item visibility from Online_OutputConditioningSelection_1833455663_1852772994_1");
 			// Item 3 needs all three conditions: the count is at least 1, P005 is not 33004, and
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(3, false);
 				dataObjectToGetCalculated.SetItemPrintability(3, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu OutputConditioningSelection");
 			
 		}

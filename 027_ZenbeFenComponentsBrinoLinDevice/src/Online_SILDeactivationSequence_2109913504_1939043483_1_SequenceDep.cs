@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                     {
                         switch (button.Type)
                         {
-                            case EButtonType.btn_next:
+                            case EButtonType.Next:
                                 
                                 // A Next press on page 0 jumps back to page 0 instead of
                                 // advancing.

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(2, false);
 				dataObjectToGetCalculated.SetItemPrintability(2, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			Log.Debug(this, "Dependency:IsCurrentOutputRuntimeInstance started to change menu item visibility from Online_Setup_1852772994_0_1");
 			// Items 3 and 4 both read the output count at different thresholds. A count of 1 shows
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(3, false);
 				dataObjectToGetCalculated.SetItemPrintability(3, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			Log.Debug(this, "Dependency:IsCurrentOutputRuntimeInstance started to change menu item visibility from Online_Setup_1852772994_0_1");
 			// The threshold of 2 is tested on the output argument, although the inline note
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(4, false);
 				dataObjectToGetCalculated.SetItemPrintability(4, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			Log.Debug(this, "Dependency:IsPFSAvailable started to change menu item visibility from Online_Setup_1852772994_0_1");
 			// Any count of one or more shows item 5; 0 hides it.
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 				dataObjectToGetCalculated.SetItemValidity(5, false);
 				dataObjectToGetCalculated.SetItemPrintability(5, false);
 			}
-			calcInfo.CheckAttribute(dataObjectToGetCalculated, EDDMenuDataObject.EDDMenuDataObjectAttributes.MenuItems);
+			calcInfo.CheckAttribute(dataObjectToGetCalculated, "MenuItems");
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Setup");
 			
 		}

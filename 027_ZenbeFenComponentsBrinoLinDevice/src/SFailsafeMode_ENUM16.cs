@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SFailsafeMode_ENUM16.SFailsafeMode_ENUM16_List.SFailsafeMode_ActualStatus), new LocalizedString("DeviceModelResources", "ActualStatus", "5357528c-6221-eba4-d2b8-fabec5c5d886", "Actual status", "no description available")),
-                    new EnumListItem(1, (SFailsafeMode_ENUM16.SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchOpen), new LocalizedString("DeviceModelResources", "Open", "e0f1d913-f21b-d580-e3dc-064a62786132", "Open", "-")),
-                    new EnumListItem(2, (SFailsafeMode_ENUM16.SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchClosed), new LocalizedString("DeviceModelResources", "Closed", "e0f1cd0f-fc20-db95-d2ba-04b9d5ddc532", "Closed", "-"))});
+                    new EnumListItem(0, (uint)SFailsafeMode_ENUM16.SFailsafeMode_ENUM16_List.SFailsafeMode_ActualStatus, new LocalizedString("DeviceModelResources", "ActualStatus", "5357528c-6221-eba4-d2b8-fabec5c5d886", "Actual status", "no description available")),
+                    new EnumListItem(1, (uint)SFailsafeMode_ENUM16.SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchOpen, new LocalizedString("DeviceModelResources", "Open", "e0f1d913-f21b-d580-e3dc-064a62786132", "Open", "-")),
+                    new EnumListItem(2, (uint)SFailsafeMode_ENUM16.SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchClosed, new LocalizedString("DeviceModelResources", "Closed", "e0f1cd0f-fc20-db95-d2ba-04b9d5ddc532", "Closed", "-"))});
             return builtList;
         }
 

@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SILBadPrecondition_ENUM16.SILBadPrecondition_ENUM16_List.SILBadPrecondition_COFailsafeMode), new LocalizedString("DeviceModelResources", "FailureMode", "0e073846-5394-4808-444c-61a1f2cecc8e", "Failure mode", "no description available")),
-                    new EnumListItem(1, (SILBadPrecondition_ENUM16.SILBadPrecondition_ENUM16_List.SILBadPrecondition_COOperatingMode), new LocalizedString("DeviceModelResources", "OperatingMode", "27f43f48-5f7f-5d12-5652-522b353fcb94", "Operating mode", "no description available")),
-                    new EnumListItem(2, (SILBadPrecondition_ENUM16.SILBadPrecondition_ENUM16_List.SILBadPrecondition_ParaSUVolFlow), new LocalizedString("DeviceModelResources", "VolumeFlowUnit", "371f5673-4352-380d-5a43-4b2a67e1c685", "Volume flow unit", "no description available"))});
+                    new EnumListItem(0, (uint)SILBadPrecondition_ENUM16.SILBadPrecondition_ENUM16_List.SILBadPrecondition_COFailsafeMode, new LocalizedString("DeviceModelResources", "FailureMode", "0e073846-5394-4808-444c-61a1f2cecc8e", "Failure mode", "no description available")),
+                    new EnumListItem(1, (uint)SILBadPrecondition_ENUM16.SILBadPrecondition_ENUM16_List.SILBadPrecondition_COOperatingMode, new LocalizedString("DeviceModelResources", "OperatingMode", "27f43f48-5f7f-5d12-5652-522b353fcb94", "Operating mode", "no description available")),
+                    new EnumListItem(2, (uint)SILBadPrecondition_ENUM16.SILBadPrecondition_ENUM16_List.SILBadPrecondition_ParaSUVolFlow, new LocalizedString("DeviceModelResources", "VolumeFlowUnit", "371f5673-4352-380d-5a43-4b2a67e1c685", "Volume flow unit", "no description available"))});
             return builtList;
         }
 

@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SILCurrentFailSafeMode_ENUM16.SILCurrentFailSafeMode_ENUM16_List.SILCurrentFailSafeMode_Max), new LocalizedString("DeviceModelResources", "Max", "b5d2f707-fdf8-e0d0-a9c1-fccf62625e26", "Max.", "-")),
-                    new EnumListItem(1, (SILCurrentFailSafeMode_ENUM16.SILCurrentFailSafeMode_ENUM16_List.SILCurrentFailSafeMode_Min), new LocalizedString("DeviceModelResources", "Min", "b5d2f707-fdf8-e8c6-a9c1-05c562625e26", "Min.", "-")),
-                    new EnumListItem(2, (SILCurrentFailSafeMode_ENUM16.SILCurrentFailSafeMode_ENUM16_List.SILCurrentFailSafeMode_SILInvalid), new LocalizedString("DeviceModelResources", "ConfigurationInvalid", "5aaecfd1-6766-3e17-f457-7b283d1531fb", "Configuration invalid", "no description available"))});
+                    new EnumListItem(0, (uint)SILCurrentFailSafeMode_ENUM16.SILCurrentFailSafeMode_ENUM16_List.SILCurrentFailSafeMode_Max, new LocalizedString("DeviceModelResources", "Max", "b5d2f707-fdf8-e0d0-a9c1-fccf62625e26", "Max.", "-")),
+                    new EnumListItem(1, (uint)SILCurrentFailSafeMode_ENUM16.SILCurrentFailSafeMode_ENUM16_List.SILCurrentFailSafeMode_Min, new LocalizedString("DeviceModelResources", "Min", "b5d2f707-fdf8-e8c6-a9c1-05c562625e26", "Min.", "-")),
+                    new EnumListItem(2, (uint)SILCurrentFailSafeMode_ENUM16.SILCurrentFailSafeMode_ENUM16_List.SILCurrentFailSafeMode_SILInvalid, new LocalizedString("DeviceModelResources", "ConfigurationInvalid", "5aaecfd1-6766-3e17-f457-7b283d1531fb", "Configuration invalid", "no description available"))});
             return builtList;
         }
 

@@ -24,10 +24,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_4_20_mA), new LocalizedString("DeviceModelResources", "4_20_mA", "c7a1bef3-0ce8-e481-d1ac-afb9e0a757f4", "4...20 mA", "Current range from 4 to 20 mA")),
-                    new EnumListItem(1, (SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_4_20_mA_NAMUR), new LocalizedString("DeviceModelResources", "4_20_mA_NAMUR", "f7012c35-6b37-26e8-091a-d4acd29ab627", "4...20 mA NAMUR", "Current range from 4 to 20 mA according to NAMUR specification")),
-                    new EnumListItem(2, (SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_4_20_mA_US), new LocalizedString("DeviceModelResources", "4_20_mA_US", "09011447-0ce8-e4a2-c5d9-b3b9a596b662", "4...20 mA US", "Current range from 4 to 20 mA according to US specification")),
-                    new EnumListItem(3, (SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_SILInvalid), new LocalizedString("DeviceModelResources", "ConfigurationInvalid", "272e3977-7e78-6000-4550-24364b31c07b", "Configuration invalid", "no description available"))});
+                    new EnumListItem(0, (uint)SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_4_20_mA, new LocalizedString("DeviceModelResources", "4_20_mA", "c7a1bef3-0ce8-e481-d1ac-afb9e0a757f4", "4...20 mA", "Current range from 4 to 20 mA")),
+                    new EnumListItem(1, (uint)SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_4_20_mA_NAMUR, new LocalizedString("DeviceModelResources", "4_20_mA_NAMUR", "f7012c35-6b37-26e8-091a-d4acd29ab627", "4...20 mA NAMUR", "Current range from 4 to 20 mA according to NAMUR specification")),
+                    new EnumListItem(2, (uint)SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_4_20_mA_US, new LocalizedString("DeviceModelResources", "4_20_mA_US", "09011447-0ce8-e4a2-c5d9-b3b9a596b662", "4...20 mA US", "Current range from 4 to 20 mA according to US specification")),
+                    new EnumListItem(3, (uint)SILOperatingMode_ENUM16.SILOperatingMode_ENUM16_List.SILOperatingMode_SILInvalid, new LocalizedString("DeviceModelResources", "ConfigurationInvalid", "272e3977-7e78-6000-4550-24364b31c07b", "Configuration invalid", "no description available"))});
             return builtList;
         }
 

@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SILState_ENUM8.SILState_ENUM8_List.SILState_NotActive), new LocalizedString("DeviceModelResources", "NotActive", "c7c10205-e10f-e49b-e9ec-734e836a6e26", "Not active", "no description available")),
-                    new EnumListItem(1, (SILState_ENUM8.SILState_ENUM8_List.SILState_SILSeqInProgress), new LocalizedString("DeviceModelResources", "SILSequenceActive", "49465f44-6993-4d0d-06a8-d1a3e5bbdb76", "SIL sequence active", "no description available")),
-                    new EnumListItem(2, (SILState_ENUM8.SILState_ENUM8_List.SILState_Active), new LocalizedString("DeviceModelResources", "Active", "dcdc09f5-a0ab-7025-6787-9b6174603924", "Active", "-"))});
+                    new EnumListItem(0, (uint)SILState_ENUM8.SILState_ENUM8_List.SILState_NotActive, new LocalizedString("DeviceModelResources", "NotActive", "c7c10205-e10f-e49b-e9ec-734e836a6e26", "Not active", "no description available")),
+                    new EnumListItem(1, (uint)SILState_ENUM8.SILState_ENUM8_List.SILState_SILSeqInProgress, new LocalizedString("DeviceModelResources", "SILSequenceActive", "49465f44-6993-4d0d-06a8-d1a3e5bbdb76", "SIL sequence active", "no description available")),
+                    new EnumListItem(2, (uint)SILState_ENUM8.SILState_ENUM8_List.SILState_Active, new LocalizedString("DeviceModelResources", "Active", "dcdc09f5-a0ab-7025-6787-9b6174603924", "Active", "-"))});
             return builtList;
         }
 

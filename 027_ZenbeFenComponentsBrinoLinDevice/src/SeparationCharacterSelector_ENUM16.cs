@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SeparationCharacterSelector_ENUM16.SeparationCharacterSelector_ENUM16_List.SeparationCharacterSelector_Point), new LocalizedString("DeviceModelResources", "Point", "4f445f6b-7a13-f4c1-b9da-e3ccd9d2e0a1", ".", "-")),
-                    new EnumListItem(1, (SeparationCharacterSelector_ENUM16.SeparationCharacterSelector_ENUM16_List.SeparationCharacterSelector_Comma), new LocalizedString("DeviceModelResources", "Comma", "4244636a-6713-f4c1-b9da-d6ccddd1cda1", ",", "-"))});
+                    new EnumListItem(0, (uint)SeparationCharacterSelector_ENUM16.SeparationCharacterSelector_ENUM16_List.SeparationCharacterSelector_Point, new LocalizedString("DeviceModelResources", "Point", "4f445f6b-7a13-f4c1-b9da-e3ccd9d2e0a1", ".", "-")),
+                    new EnumListItem(1, (uint)SeparationCharacterSelector_ENUM16.SeparationCharacterSelector_ENUM16_List.SeparationCharacterSelector_Comma, new LocalizedString("DeviceModelResources", "Comma", "4244636a-6713-f4c1-b9da-d6ccddd1cda1", ",", "-"))});
             return builtList;
         }
 

@@ -24,11 +24,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_kiloJoule_per_kiloGramKelvin), new LocalizedString("DeviceModelResources", "kiloJoule_per_kiloGramKelvinUnitOrParam", "301a333b-3351-02f8-eb3e-fe0606f20865", "kJ/(kgK)", "no description available")),
-                    new EnumListItem(1, (SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_MegaJoule_per_kiloGramKelvin), new LocalizedString("DeviceModelResources", "MegaJoule_per_kiloGramKelvinUnitOrParam", "301a333b-3351-02f8-cd3a-f9d902edf965", "MJ/(kgK)", "no description available")),
-                    new EnumListItem(2, (SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_kiloWattHour_per_kiloGramKelvin), new LocalizedString("DeviceModelResources", "kiloWattHour_per_kiloGramKelvinUnitOrParam", "23b2a562-785f-17f4-192f-2bee2221fee7", "kWh/(kgK)", "no description available")),
-                    new EnumListItem(3, (SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_kiloCalory_per_kiloGramKelvin), new LocalizedString("DeviceModelResources", "kiloCalory_per_kiloGramKelvinUnitOrParam", "6c352843-5553-faea-0c30-220eebf3e3d8", "kcal/(kgK)", "no description available")),
-                    new EnumListItem(4, (SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_BritishThermalUnit_per_PoundRankine), new LocalizedString("DeviceModelResources", "BritishThermalUnit_per_PoundRankineUnitOrParam", "bc7966aa-bfc6-1f47-5e8d-af159ff216cb", "Btu/(lb°R)", "no description available"))});
+                    new EnumListItem(0, (uint)SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_kiloJoule_per_kiloGramKelvin, new LocalizedString("DeviceModelResources", "kiloJoule_per_kiloGramKelvinUnitOrParam", "301a333b-3351-02f8-eb3e-fe0606f20865", "kJ/(kgK)", "no description available")),
+                    new EnumListItem(1, (uint)SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_MegaJoule_per_kiloGramKelvin, new LocalizedString("DeviceModelResources", "MegaJoule_per_kiloGramKelvinUnitOrParam", "301a333b-3351-02f8-cd3a-f9d902edf965", "MJ/(kgK)", "no description available")),
+                    new EnumListItem(2, (uint)SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_kiloWattHour_per_kiloGramKelvin, new LocalizedString("DeviceModelResources", "kiloWattHour_per_kiloGramKelvinUnitOrParam", "23b2a562-785f-17f4-192f-2bee2221fee7", "kWh/(kgK)", "no description available")),
+                    new EnumListItem(3, (uint)SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_kiloCalory_per_kiloGramKelvin, new LocalizedString("DeviceModelResources", "kiloCalory_per_kiloGramKelvinUnitOrParam", "6c352843-5553-faea-0c30-220eebf3e3d8", "kcal/(kgK)", "no description available")),
+                    new EnumListItem(4, (uint)SpecificHeat_ENUM16.SpecificHeat_ENUM16_List.SpecificHeat_BritishThermalUnit_per_PoundRankine, new LocalizedString("DeviceModelResources", "BritishThermalUnit_per_PoundRankineUnitOrParam", "bc7966aa-bfc6-1f47-5e8d-af159ff216cb", "Btu/(lb°R)", "no description available"))});
             return builtList;
         }
 

@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (SpecificVolume_ENUM16.SpecificVolume_ENUM16_List.SpecificVolume_cubicMeter_per_kiloGram), new LocalizedString("DeviceModelResources", "cubicMeter_per_kiloGramUnitOrParam", "f131f829-473d-2984-91c3-c082a3a1b58d", "m³/kg", "no description available")),
-                    new EnumListItem(1, (SpecificVolume_ENUM16.SpecificVolume_ENUM16_List.SpecificVolume_cubicFoot_per_Pound), new LocalizedString("DeviceModelResources", "cubicFoot_per_PoundUnitOrParam", "b9bfb1cb-c3ef-76a7-94e1-ae72b5ada8fe", "ft3/lb", "no description available"))});
+                    new EnumListItem(0, (uint)SpecificVolume_ENUM16.SpecificVolume_ENUM16_List.SpecificVolume_cubicMeter_per_kiloGram, new LocalizedString("DeviceModelResources", "cubicMeter_per_kiloGramUnitOrParam", "f131f829-473d-2984-91c3-c082a3a1b58d", "m³/kg", "no description available")),
+                    new EnumListItem(1, (uint)SpecificVolume_ENUM16.SpecificVolume_ENUM16_List.SpecificVolume_cubicFoot_per_Pound, new LocalizedString("DeviceModelResources", "cubicFoot_per_PoundUnitOrParam", "b9bfb1cb-c3ef-76a7-94e1-ae72b5ada8fe", "ft3/lb", "no description available"))});
             return builtList;
         }
 

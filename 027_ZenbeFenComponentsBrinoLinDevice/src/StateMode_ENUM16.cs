@@ -24,12 +24,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (StateMode_ENUM16.StateMode_ENUM16_List.StateMode_Off), new LocalizedString("DeviceModelResources", "Off", "7d94837c-9baa-7643-5379-984a5e675eeb", "Off", "no description available")),
-                    new EnumListItem(1, (StateMode_ENUM16.StateMode_ENUM16_List.StateMode_On), new LocalizedString("DeviceModelResources", "On", "7d94837c-9baa-7643-5381-913a7d01f7eb", "On", "no description available")),
-                    new EnumListItem(2, (StateMode_ENUM16.StateMode_ENUM16_List.StateMode_Message), new LocalizedString("DeviceModelResources", "DiagnosticBehavior", "3170e4e3-0a1a-e9b7-badb-e7c3d8c9d3b4", "Diagnostic behavior", "PFS-State: Message mode ")),
-                    new EnumListItem(3, (StateMode_ENUM16.StateMode_ENUM16_List.StateMode_LimitCheck), new LocalizedString("DeviceModelResources", "Limit", "e000e2c8-0518-dfb7-507c-9f5483446051", "Limit", "PFS-State: Limit check mode")),
-                    new EnumListItem(4, (StateMode_ENUM16.StateMode_ENUM16_List.StateMode_DirectionCheck), new LocalizedString("DeviceModelResources", "FlowDirectionCheck", "60415b50-427e-3bec-20eb-1c94dbe7c6be", "Flow direction check", "PFS-State: Direction check mode")),
-                    new EnumListItem(5, (StateMode_ENUM16.StateMode_ENUM16_List.StateMode_StateValue), new LocalizedString("DeviceModelResources", "Status", "f2f9e2cf-100c-eab8-ca87-935f74575958", "Status", "no description available"))});
+                    new EnumListItem(0, (uint)StateMode_ENUM16.StateMode_ENUM16_List.StateMode_Off, new LocalizedString("DeviceModelResources", "Off", "7d94837c-9baa-7643-5379-984a5e675eeb", "Off", "no description available")),
+                    new EnumListItem(1, (uint)StateMode_ENUM16.StateMode_ENUM16_List.StateMode_On, new LocalizedString("DeviceModelResources", "On", "7d94837c-9baa-7643-5381-913a7d01f7eb", "On", "no description available")),
+                    new EnumListItem(2, (uint)StateMode_ENUM16.StateMode_ENUM16_List.StateMode_Message, new LocalizedString("DeviceModelResources", "DiagnosticBehavior", "3170e4e3-0a1a-e9b7-badb-e7c3d8c9d3b4", "Diagnostic behavior", "PFS-State: Message mode ")),
+                    new EnumListItem(3, (uint)StateMode_ENUM16.StateMode_ENUM16_List.StateMode_LimitCheck, new LocalizedString("DeviceModelResources", "Limit", "e000e2c8-0518-dfb7-507c-9f5483446051", "Limit", "PFS-State: Limit check mode")),
+                    new EnumListItem(4, (uint)StateMode_ENUM16.StateMode_ENUM16_List.StateMode_DirectionCheck, new LocalizedString("DeviceModelResources", "FlowDirectionCheck", "60415b50-427e-3bec-20eb-1c94dbe7c6be", "Flow direction check", "PFS-State: Direction check mode")),
+                    new EnumListItem(5, (uint)StateMode_ENUM16.StateMode_ENUM16_List.StateMode_StateValue, new LocalizedString("DeviceModelResources", "Status", "f2f9e2cf-100c-eab8-ca87-935f74575958", "Status", "no description available"))});
             return builtList;
         }
 

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EnumItemsList GetList()
         {
             EnumItemsList builtList = new EnumItemsList(new IEnumListItem []{
-                    new EnumListItem(0, (StateValueSelector_ENUM16.StateValueSelector_ENUM16_List.StateValueSelector_LFC), new LocalizedString("DeviceModelResources", "LowFlowCutoff", "4347c9c8-ecfe-f5c0-9de4-0ec7b5eadbcd", "Low flow cut off", "List element for Low Flow Cutoff"))});
+                    new EnumListItem(0, (uint)StateValueSelector_ENUM16.StateValueSelector_ENUM16_List.StateValueSelector_LFC, new LocalizedString("DeviceModelResources", "LowFlowCutoff", "4347c9c8-ecfe-f5c0-9de4-0ec7b5eadbcd", "Low flow cut off", "List element for Low Flow Cutoff"))});
             return builtList;
         }
 

@@ -15,11 +15,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             EnumItemsList list =
             new EnumItemsList(new IEnumListItem[]
            {
-            new EnumListItem(index: 0, value: (uint)StdVolume_ENUM16_List.StdVolume_NormalLiter, label: new LocalizedString("DeviceModelResources", "NormalLiterUnitOrParam", "6345744a-6273-4a23-155c-f0c1e4d2b6aa", "Nl", "no description available", new object[0])),
-            new EnumListItem(index: 1, value: (uint)StdVolume_ENUM16_List.StdVolume_NormalcubicMeter, label: new LocalizedString("DeviceModelResources", "NormalcubicMeterUnitOrParam", "b9b4bbb9-548d-501b-2426-8234521e3a15", "Nm³", "no description available", new object[0])),
-            new EnumListItem(index: 2, value: (uint)StdVolume_ENUM16_List.StdVolume_StandardcubicMeter, label: new LocalizedString("DeviceModelResources", "StandardcubicMeterUnitOrParam", "b9adc6b8-dbd5-a688-0a5f-67125a19471e", "Sm³", "no description available", new object[0])),
-            new EnumListItem(index: 3, value: (uint)StdVolume_ENUM16_List.StdVolume_StandardcubicFoot, label: new LocalizedString("DeviceModelResources", "StandardcubicFootUnitOrParam", "c8a0b4ec-c8d0-49f8-3b56-5b23433a4301", "Sft³", "no description available", new object[0])),
-            new EnumListItem(index: 4, value: (uint)StdVolume_ENUM16_List.StdVolume_UserCorrVolume, label: new LocalizedString("DeviceModelResources", "UserCorrVolumeUnitOrParam", "46526f7e-746e-4402-413b-7cf023553e22", "UserCrVol.", "no description available", new object[0]))
+            new EnumListItem(0, (uint)StdVolume_ENUM16_List.StdVolume_NormalLiter, new LocalizedString("DeviceModelResources", "NormalLiterUnitOrParam", "6345744a-6273-4a23-155c-f0c1e4d2b6aa", "Nl", "no description available", new object[0])),
+            new EnumListItem(1, (uint)StdVolume_ENUM16_List.StdVolume_NormalcubicMeter, new LocalizedString("DeviceModelResources", "NormalcubicMeterUnitOrParam", "b9b4bbb9-548d-501b-2426-8234521e3a15", "Nm³", "no description available", new object[0])),
+            new EnumListItem(2, (uint)StdVolume_ENUM16_List.StdVolume_StandardcubicMeter, new LocalizedString("DeviceModelResources", "StandardcubicMeterUnitOrParam", "b9adc6b8-dbd5-a688-0a5f-67125a19471e", "Sm³", "no description available", new object[0])),
+            new EnumListItem(3, (uint)StdVolume_ENUM16_List.StdVolume_StandardcubicFoot, new LocalizedString("DeviceModelResources", "StandardcubicFootUnitOrParam", "c8a0b4ec-c8d0-49f8-3b56-5b23433a4301", "Sft³", "no description available", new object[0])),
+            new EnumListItem(4, (uint)StdVolume_ENUM16_List.StdVolume_UserCorrVolume, new LocalizedString("DeviceModelResources", "UserCorrVolumeUnitOrParam", "46526f7e-746e-4402-413b-7cf023553e22", "UserCrVol.", "no description available", new object[0]))
            });
 
             return list;

@@ -15,8 +15,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             EnumItemsList list =
             new EnumItemsList(new IEnumListItem[]
            {
-            new EnumListItem(index: 0, value: (uint)SteamCalcMode_ENUM16_List.SteamCalcMode_Temperature, label: new LocalizedString("DeviceModelResources", "Temperature", "5c6652e6-0325-d990-c7dc-05bac8d8c6d0", "Temperature", "-", new object[0])),
-            new EnumListItem(index: 1, value: (uint)SteamCalcMode_ENUM16_List.SteamCalcMode_Pressure, label: new LocalizedString("DeviceModelResources", "Pressure", "f4f6fdd7-ec03-e696-e6ea-0dbcc4735d5f", "Pressure", "no description available", new object[0]))
+            new EnumListItem(0, (uint)SteamCalcMode_ENUM16_List.SteamCalcMode_Temperature, new LocalizedString("DeviceModelResources", "Temperature", "5c6652e6-0325-d990-c7dc-05bac8d8c6d0", "Temperature", "-", new object[0])),
+            new EnumListItem(1, (uint)SteamCalcMode_ENUM16_List.SteamCalcMode_Pressure, new LocalizedString("DeviceModelResources", "Pressure", "f4f6fdd7-ec03-e696-e6ea-0dbcc4735d5f", "Pressure", "no description available", new object[0]))
            });
 
             return list;

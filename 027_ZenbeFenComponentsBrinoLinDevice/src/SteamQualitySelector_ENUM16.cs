@@ -15,8 +15,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             EnumItemsList list =
             new EnumItemsList(new IEnumListItem[]
            {
-            new EnumListItem(index: 0, value: (uint)SteamQualitySelector_ENUM16_List.SteamQualitySelector_Fixed, label: new LocalizedString("DeviceModelResources", "FixedVal", "5df3eac6-0b20-e2b1-d7d2-eec8e0cab1c1", "Fixed value", "no description available", new object[0])),
-            new EnumListItem(index: 1, value: (uint)SteamQualitySelector_ENUM16_List.SteamQualitySelector_Calculated, label: new LocalizedString("DeviceModelResources", "CalculatedValue", "5d576030-6488-4627-3b4f-662b45c59ec1", "Calculated value", "no description available", new object[0]))
+            new EnumListItem(0, (uint)SteamQualitySelector_ENUM16_List.SteamQualitySelector_Fixed, new LocalizedString("DeviceModelResources", "FixedVal", "5df3eac6-0b20-e2b1-d7d2-eec8e0cab1c1", "Fixed value", "no description available", new object[0])),
+            new EnumListItem(1, (uint)SteamQualitySelector_ENUM16_List.SteamQualitySelector_Calculated, new LocalizedString("DeviceModelResources", "CalculatedValue", "5d576030-6488-4627-3b4f-662b45c59ec1", "Calculated value", "no description available", new object[0]))
            });
 
             return list;

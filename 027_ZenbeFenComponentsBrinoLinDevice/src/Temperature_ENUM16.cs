@@ -15,10 +15,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             EnumItemsList list =
             new EnumItemsList(new IEnumListItem[]
            {
-            new EnumListItem(index: 0, value: (uint)Temperature_ENUM16_List.Temperature_Celsius, label: new LocalizedString("DeviceModelResources", "CelsiusUnitOrParam", "5e622874-f92e-efcb-dcc7-e3b9efc3d4a2", "°C", "no description available", new object[0])),
-            new EnumListItem(index: 1, value: (uint)Temperature_ENUM16_List.Temperature_Fahrenheit, label: new LocalizedString("DeviceModelResources", "FahrenheitUnitOrParam", "605f6165-5f51-4931-3d45-e6b4dcdcd2a0", "°F", "no description available", new object[0])),
-            new EnumListItem(index: 2, value: (uint)Temperature_ENUM16_List.Temperature_Kelvin, label: new LocalizedString("DeviceModelResources", "KelvinUnitOrParam", "4a49e80e-0424-f4ab-d7db-f19fedc7c3bd", "K", "no description available", new object[0])),
-            new EnumListItem(index: 3, value: (uint)Temperature_ENUM16_List.Temperature_Rankine, label: new LocalizedString("DeviceModelResources", "RankineUnitOrParam", "50623770-fb26-efc4-cec7-f2b5f1bbd49b", "°R", "no description available", new object[0]))
+            new EnumListItem(0, (uint)Temperature_ENUM16_List.Temperature_Celsius, new LocalizedString("DeviceModelResources", "CelsiusUnitOrParam", "5e622874-f92e-efcb-dcc7-e3b9efc3d4a2", "°C", "no description available", new object[0])),
+            new EnumListItem(1, (uint)Temperature_ENUM16_List.Temperature_Fahrenheit, new LocalizedString("DeviceModelResources", "FahrenheitUnitOrParam", "605f6165-5f51-4931-3d45-e6b4dcdcd2a0", "°F", "no description available", new object[0])),
+            new EnumListItem(2, (uint)Temperature_ENUM16_List.Temperature_Kelvin, new LocalizedString("DeviceModelResources", "KelvinUnitOrParam", "4a49e80e-0424-f4ab-d7db-f19fedc7c3bd", "K", "no description available", new object[0])),
+            new EnumListItem(3, (uint)Temperature_ENUM16_List.Temperature_Rankine, new LocalizedString("DeviceModelResources", "RankineUnitOrParam", "50623770-fb26-efc4-cec7-f2b5f1bbd49b", "°R", "no description available", new object[0]))
            });
 
             return list;

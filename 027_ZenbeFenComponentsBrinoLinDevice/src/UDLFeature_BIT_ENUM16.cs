@@ -19,11 +19,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             return new BitEnumItemsList(new IBitEnumListItem[]
                                             {
                                                 new BitEnumListItem(
-                                                    (uint)UDLFeature_BIT_ENUM16_List.UDLFeature_ULSupport,
+                                                    (int)UDLFeature_BIT_ENUM16_List.UDLFeature_ULSupport,
                                                     (uint)UDLFeature_BIT_ENUM16_List.UDLFeature_ULSupport,
                                                     new LocalizedString("DeviceModelResources", "UploadSupport", "dadae2e5-1128-f2aa-c7bb-f3aef4e0dc9f", "Upload support", "-")),
                                                 new BitEnumListItem(
-                                                    (uint)
+                                                    (int)
                                                         UDLFeature_BIT_ENUM16_List.
                                                             UDLFeature_DLSupport,
                                                     (uint)
@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                                                             UDLFeature_DLSupport,
                                                     new LocalizedString("DeviceModelResources", "DownloadSupport", "4d4fe2d4-1033-f1b5-d2b8-e291f9e1da9a", "Download support", "-")),
                                                 new BitEnumListItem(
-                                                    (uint)
+                                                    (int)
                                                         UDLFeature_BIT_ENUM16_List.
                                                             UDLFeature_MBUFSupport,
                                                     (uint)

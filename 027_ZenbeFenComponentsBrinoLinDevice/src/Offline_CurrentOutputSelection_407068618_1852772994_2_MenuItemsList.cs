@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
+{
+    /// <summary>
+    /// The items of Online_CurrentOutputSelection_407068618_1852772994_2, with the offline menus of this dataset in place of its online ones.
+    /// </summary>
+    internal class Offline_CurrentOutputSelection_407068618_1852772994_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_CurrentOutputXSelection_1529631652_407068618_2")
+            };
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System.Collections;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Remoting;
+using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
+using FieldDevices.Tests.ModuleBuilder;
+using Xunit;
+using Prowirl = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B;
+
+namespace FieldDevices.Tests.DeviceModels
+{
+    /// <summary>The HART flow device models, each built by the module builder as the server does.</summary>
+    public class HartFlowDeviceModelTests
+    {
+        private const string ProwirlType = "HA_11_38_0301_7x2B";
+        private static readonly object Registration = Register(ProwirlType);
+
+        private static object Register(string deviceType)
+        {
+            BrinolinResourceManager.RegisterDeviceType(deviceType, "1");
+            return deviceType;
+        }
+
+        private static T Find<T>(DataObjectContainerDatasetBase dataset, string name) where T : class
+        {
+            return dataset.DataObjectContainer.ToplevelTreenode.FindDataObject(name) as T;
+        }
+
+        /// <summary>The model's dataset as its module builds it: named by the module, tree decorated, rules calculated.</summary>
+        private static Prowirl.Dataset ProwirlDataset()
+        {
+            Prowirl.Dataset dataset = new Prowirl.Dataset();
+            ((IModuleDataset)dataset).Initialize((string)Registration);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(ProwirlType, "1"));
+            return dataset;
+        }
+
+        [Fact]
+        public void ModuleBuilderTakesTheProwirlModelAndItsDatasetHoldsDefaultsAndMenus()
+        {
+            IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
+            builder.SetAssembly(typeof(Prowirl.Dataset).Assembly, null);
+            IModuleLifetimeServer module = builder.GetModule();
+            var client = new TestModuleClient();
+            module.InitializeModuleRequest(1, client, new TestApplicationServer(), ProwirlType, (string)Registration, 1, new Hashtable(),
+                BrinolinResourceManager.GetResourceManager(ProwirlType, "1"));
+            module.InitializeRequest(2);
+            Assert.True(client.InitializeResult.IsSuccess(), client.InitializeResult.ToString());
+
+            Prowirl.Dataset dataset = ProwirlDataset();
+            Assert.Equal(192, Find<EDDEnumerated16DataObject>(dataset, "Parameters.HO_EventCategoryVelocityLimit_1").Value);
+            Assert.Equal(29, Find<EDDMenuDataObject>(dataset, "Upload_Root").MenuItemsEntries.Count);
+        }
+
+        [Fact]
+        public void ProwirlLockingStateWriteProtectsItsParameters()
+        {
+            Prowirl.Dataset dataset = ProwirlDataset();
+            EDDBitEnumerated16DataObject lockingState = Find<EDDBitEnumerated16DataObject>(dataset, "Parameters.STD_LockingState_1");
+            EDDEnumerated16DataObject eventCategory = Find<EDDEnumerated16DataObject>(dataset, "Parameters.HO_EventCategoryVelocityLimit_1");
+            Assert.True(eventCategory.IsDeviceWritable);
+
+            lockingState.Value = 0x0200;
+            Assert.False(eventCategory.IsDeviceWritable);
+            lockingState.Value = 0;
+            Assert.True(eventCategory.IsDeviceWritable);
+        }
+    }
+}
