@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // This page needs user level 3, unlike the level-1 entries around it. The level is
             // checked against the value named by _String_Parameters_LocalUserLevel. Lowering the
             // number exposes the inventory counter page to more users.
-            result[5] = new UserLevelValidityAttribute((uint) 3, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // PFS entry below, but with a different GUID, so the two labels are separate resource
             // entries even though their key and text match.
             result[5] = new ConstantLabelAttribute("DeviceModelResources", "PulseFrequencySwitchOutput", "83b1b41d-1d27-0de8-3f5f-4c2f24f6b952", "Pulse-Frequency-Switch output ", "no description available");
-            result[6] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // The voltages page needs user level 4, the highest level used in this file. Keep it
             // in step with any menu that links to this page if the same access rule is wanted
             // there.
-            result[5] = new UserLevelValidityAttribute((uint) 4, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // to make the other requires changing the GUID, the key and the item list type
             // together.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_2", "0101bcb9-f4d0-b8d4-dfcf-b99a9fa299c0", "Simulation 2", "Tooling Page #103.1");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Operate);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnits_358753815_1012299316_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "UserSpecificUnits", "1613332a-5064-cad9-eae3-9a769a8d7fdb", "User specific units", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Operate);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_OutputValues_359665482_1854475706_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "OutputValue", "dravevio5e1cc-1207-d1d4-aabf-8f8fb2a02371", "Output values", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Operate);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EmptyPipeDetPage_373016845_154751816_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "EmptyPipeDetection", "f1382f0b-165b-172c-d60d-d7949ba58bb9", "Empty pipe detection", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Simulation_396879129_862378087_1_MenuItemsList));
             // The label text ends with a trailing space, unlike "Simulation 1" and "Simulation 2".
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "bb07f7f5-02ed-9a9f-a6d2-882b2d352a90", "Simulation ", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // variant. Keep that space when editing either entry so the fallback text stays
             // identical.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "577e3526-471f-0b21-002f-0bddf9c4a709", "Current output ", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // the same label text. Only the item list type differs. A change to one label entry
             // should be mirrored in the other, or the two pages will show different titles.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY", "577e3526-471f-0b21-002f-0bddf9c4a709", "Current output ", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Operate);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EventHandling_414131171_1354255253_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticHandling", "ef242f3e-4667-bdce-d2d1-9f8ea78a69cf", "Diagnostic handling", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Operate);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutoffPage_437986299_956782817_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "2248fc25-ccd3-b3b2-c40a-a6bdd1b73cdc", "Low flow cut off", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // This is the companion of "SimulationX_2". Both pages share the same trailing number
             // in their method names with the Simulation variables group further down.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "0100bcb9-f4d0-b8d4-dfce-b99a9fa299c0", "Simulation 1", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Operate);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MeasuredValuesExpert_470353988_1828870972_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", "1d2c1cf5-223d-0904-08a8-d0aac3c4d80f", "Measured values ", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Operate);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_IOTemperature_472221569_882679735_1_MenuItemsList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "IOModuleTemperature", "1d256731-5d55-cfc9-d9d5-966f7e888cce", "IO module temperature", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // This shares the key "PulseFrequencySwitchOutput" with the Variables-style PFS group.
             // Its GUID is its own, so editing one entry does not change the other.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "PulseFrequencySwitchOutput", "94ba3227-1744-e53c-228f-323bfcfde641", "Pulse-Frequency-Switch output ", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
 
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // group, but the two entries have different GUIDs. This page wraps that group under
             // the same title.
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "IOModuleTemperature", "0f2e350d-443d-3424-1745-cfb2b7847fb8", "IO module temperature", "no description available");
-            result[5] = new UserLevelValidityAttribute((uint) 1, _String_Parameters_LocalUserLevel);
+            result[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return result;
         }
     }

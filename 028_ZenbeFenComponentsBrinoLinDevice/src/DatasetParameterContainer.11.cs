@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             });
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "CalibrationDateTime", "abdc0209-05d8-8fca-afd3-8dc6e0536e9e", "Calibration date/time ", "no description available");
             // Access is given to Leader and Service. The calibration minute grants Leader only.
-            attrs[10] = new UserLevelAttribute(UserLevels.Leader, UserLevels.Service);
+            attrs[10] = new UserLevelAttribute(UserLevels.Leader, 3);
              return attrs;
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             });
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "MeasuringModeOutputX_1", "16656c5c-7031-7dd4-e4d2-9daba991aef3", "Measuring mode output 1", "Mapping of measuring mode");
             attrs[9] = new ConstantHelpAttribute("DeviceModelResources", "MeasuringModeOutput_TT", "31616a6a-4ec1-c5d3-b4c0-b29d9ea1d7ef", "Select measuring mode for output", "Mapping of measuring mode");
-            attrs[10] = new UserLevelAttribute(UserLevels.Staff, UserLevels.Supervisor);
+            attrs[10] = new UserLevelAttribute(UserLevels.Staff, 2);
              return attrs;
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attrs[7] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "ValueXDisplay_3", "addfe8d0-f90e-a6b9-87bd-bb44705c799f", "Value 3 display", "Selects the block sending data to the display block");
             attrs[9] = new ConstantHelpAttribute("DeviceModelResources", "ValueDisplay_TT", "abc9fc09-05e6-9f8e-85d3-6c64696c8387", "Select the measured value that is shown on the local display", "Selects the block sending data to the display block");
-            attrs[10] = new UserLevelAttribute(UserLevels.Staff, UserLevels.Supervisor);
+            attrs[10] = new UserLevelAttribute(UserLevels.Staff, 2);
              return attrs;
         }
         /// <summary>
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                  "DISP_StateOfCompDisplayAndDevice_1"
             });
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "BackupState", "a8dcf9fc-079b-3a3a-2770-3f3a676483a4", "Backup state", "no description available");
-            attrs[8] = new UserLevelAttribute(UserLevels.Staff, UserLevels.Service);
+            attrs[8] = new UserLevelAttribute(UserLevels.Staff, 3);
              return attrs;
         }
         /// <summary>
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attrs[8] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "100PercentBargraphValueX_3", "b6e00a0a-2f3e-dffd-361c-a4bceac8bbe4", "100% bargraph value 3", "no description available");
             attrs[10] = new ConstantHelpAttribute("DeviceModelResources", "100PercentBargraphValue_TT", "acfe1134-3824-f51a-1fc7-c3ded5aec890", "Enter 100% value for bar graph display", "no description available");
-            attrs[11] = new UserLevelAttribute(UserLevels.Staff, UserLevels.Supervisor);
+            attrs[11] = new UserLevelAttribute(UserLevels.Staff, 2);
              return attrs;
         }
         /// <summary>
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attrs[6] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesX_3", "afeed500-def5-8db1-8bb7-b46b9a3d718f", "Decimal places 3", "Free settable number of decimal after separator for each input on the main measured value page.");
             attrs[8] = new ConstantHelpAttribute("DeviceModelResources", "DecimalPlaces_TT", "baca07e3-efd1-a27a-99de-67af4a647389", "Select the number of decimal places for the display value", "Free settable number of decimal after separator for each input on the main measured value page.");
-            attrs[9] = new UserLevelAttribute(UserLevels.Staff, UserLevels.Supervisor);
+            attrs[9] = new UserLevelAttribute(UserLevels.Staff, 2);
              return attrs;
         }
         /// <summary>
@@ -330,7 +330,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attrs[6] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "ValueXDisplay_4", "addfe8d0-f90e-a6b9-87be-bb45705c799f", "Value 4 display", "Selects the block sending data to the display block");
             attrs[8] = new ConstantHelpAttribute("DeviceModelResources", "ValueDisplay_TT", "abc9fc09-05e6-9f8e-86d3-6c64696c8387", "Select the measured value that is shown on the local display", "Selects the block sending data to the display block");
-            attrs[9] = new UserLevelAttribute(UserLevels.Staff, UserLevels.Supervisor);
+            attrs[9] = new UserLevelAttribute(UserLevels.Staff, 2);
              return attrs;
         }
 		#endregion

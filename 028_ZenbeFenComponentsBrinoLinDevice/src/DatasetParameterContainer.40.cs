@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (EventCategory_ENUM8)),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "1d25745c-716c-7da2-9ee4-9befe8f5d006", "Status signal", "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
           "SU_Temperature_1"
                 }),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "AverageValue", "13eef8ca-dcd6-b5b5-dfe6-cba2dccce608", "Average value", "Schleppzeiger Temperatur (IO-Module)"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "cbdd0d04-fbe0-997e-b1c9-7366846b7e6e", "V", "UNIT"),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1e-05f),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "AverageValue", "f9494175-7067-9ca8-8fcf-91e2d7e9d902", "Average value", "no description available"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
           "SPV_DiagItem5Timestamp_1",
           "SPV_PreviousTimestamp_1"
                 }),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (EventCategory_ENUM8)),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "EventCategory_2", "09e5b5b1-1af0-b2ca-7fe2-cacad2dbd026", "Event category 2", "no description available"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (U8MinMaxRule)),
                 (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (SPV_Version_1_GlobalDep)),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "None", "53745586-7b95-4447-f820-f3fb15090c2e", "None", "no description available"),
-                (DataObjectDecoratorAttributeBase) new UserLevelAttribute((uint) 1, (uint) 2)
+                (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2)
       };
     }
 
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
           "Out_Of_Specification_DiagListItem3Union_Local_MI"
                 }),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "c1ead40a-0207-7da0-cafc-a9cd962e4e6c", "Diagnostics 3", "no description available"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (EventCategory_ENUM8)),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "EventCategory_5", "09e8b8b1-1af0-b2ca-7fe2-cacad2dbd026", "Event category 5", "no description available"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
           "SPV_DiagListItem4Union_1"
                 }),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "b3efbdee-0bf4-a8c5-c581-4f70632e4b87", "Timestamp ", "no description available"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
           "SPV_CurrentSysConditionUnion_1"
                 }),
                 (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "bedc02f5-000a-a243-6690-403d745c719a", "Timestamp ", "no description available"),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 1)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1)
       };
     }
 
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantStringValidationRegexAttribute("^.{0,14}$"),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
                 (DataObjectDecoratorAttributeBase) new EDDStringSizeAttribute((byte) 14),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 5)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(5)
       };
     }
 
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(1f),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1e-05f),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 5)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(5)
       };
     }
 
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(1f),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1e-05f),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 5)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(5)
       };
     }
 
@@ -357,7 +357,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(1f),
                 (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1e-05f),
-                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((uint) 5)
+                (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(5)
       };
     }
   }

@@ -49,7 +49,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						// _String_Parameters_LocalUserLevel parameter as the Authorized pages.
 						// Changing the enum value here changes who sees the reference values page
 						// in the offline session, not what it contains.
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -70,7 +70,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						// UserLevelOptions.Authorized instead of Service. The sensor module page
 						// and recalibration use Authorized too, so keep the three consistent when
 						// adjusting access rules.
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Authorized, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -88,7 +88,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "192c1d25-183f-0816-c7c1-cbc4d0c483b3", "Diagnostic list", "no description available");
 						// Service level gates the diagnostic list the same way as the other
 						// diagnostic pages.
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -104,7 +104,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpertPage_775692139_2062307054_1_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "443e3925-2637-d608-a5cb-9fb791bbad00", "Diagnostics ", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -123,7 +123,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							// description available". Its text is passed through unchanged to the
 							// label attribute.
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorModule", "b0a7c1d6-e9e2-bdda-d903-779b95a394cd", "Sensor module", "Tooling Page #49.1");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Authorized, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -139,7 +139,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MinMaxValues_882679735_2062307054_1_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX", "b4b3e1ca-0601-aec0-afb7-908ba59375ae", "Min/max values ", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -159,7 +159,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							// therefore share the localized text "Diagnostics " and stay distinct
 							// only through the identifier.
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "ea06f8ed-e2a0-4d30-6475-6245645f54a6", "Diagnostics ", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -179,7 +179,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							// new totalizer needs all three changed together, or it will show
 							// another totalizer's items or label.
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "1c324810-3d32-eddb-aeab-a1c8c5e7b805", "Totalizer 1", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -195,7 +195,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounter_902103066_1645818079_2_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "1c324810-3d32-eddc-aeab-a1c8c5e7b805", "Totalizer 2", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -211,7 +211,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounter_902103066_1645818079_3_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "1c324810-3d32-eddd-aeab-a1c8c5e7b805", "Totalizer 3", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -229,7 +229,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							// The application window is labelled with the "Application" key. Both
 							// its key and its fallback text carry no trailing space.
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Application", "9ae9d6ea-0708-b695-97d9-9686a834215e", "Application", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -248,7 +248,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							// so its shown name comes from that key rather than from the method
 							// name.
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DampingDisplay", "40146656-6b6e-3004-e83b-090511edfddb", "Display damping ", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -264,7 +264,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "baae6080-3840-f410-0f35-081933451f69", "Process variable adjustment", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -283,7 +283,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							// are shared with the process adjustment page, but the GUID differs.
 							// Keep each GUID unique per menu when copying a block.
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "a3e6c1b7-e7d6-5f5a-793f-0fc80008ef3e", "Process variable adjustment", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -299,7 +299,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorAdjustmentPage_753900842_176192172_1_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "eb062622-4947-010a-0b73-c0a8c8d8c506", "Sensor adjustment", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -317,7 +317,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Recalibration", "0e2e2828-373c-e59a-a3f5-aebcc1ccc1ef", "Recalibration", "no description available");
 						// Recalibration uses the Authorized level like the sensor and mainboard
 						// module menus, while every other adjustment page here uses Service.
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Authorized, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -334,7 +334,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "0ed59ae5-e70c-cbac-d0d1-a163aab16acb", "Low flow cut off", "no description available");
 						// The low flow cut off window is visible at Service level.
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method
@@ -352,7 +352,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 							// The fallback text "HART output " ends with a space, like the other
 							// labels whose key ends in X.
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HARTOutputX", "dbe5d2d8-efdb-94a7-a9d8-a2740d1b0948", "HART output ", "no description available");
-						attributes[5] = new UserLevelValidityAttribute((int)UserLevelOptions.Service, _String_Parameters_LocalUserLevel);
+						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
 		
 		    return attributes;
 		} // End of method

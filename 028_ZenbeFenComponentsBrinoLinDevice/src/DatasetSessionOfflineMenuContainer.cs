@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		// The level is cast to uint from EnumUserLevel and compared through
 		// _String_Parameters_LocalUserLevel, so the page is shown only at or above the given level
 		// as that parameter reports it.
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY);
 		ret[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnitsPage_23068010_358753815_1_MenuItemsList));
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","UserSpecificUnits","1b283221-0a3b-f548-41f4-bfbabec17fd1","User specific units","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		// The trailing space in "Terminal voltage " is part of the fallback text and is kept as
 		// stored.
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","TerminalVoltageX","0d2f160c-3745-f5fd-0b4e-9dbad2d4b3cd","Terminal voltage ","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY);
 		ret[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayPage_35783678_1153713834_1_MenuItemsList));
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","DisplayX","9c02b5db-0203-b992-afbe-2c1b2e362664","Display ","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","ModuleDisplay","0b3615b3-bdfb-8bd0-d00c-c47a7a9e94d8","Display module ","Tooling Page #49.4");
 		// This page and the other MAINTENANCE pages require a higher level than the USER pages
 		// that sit alongside them.
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		// The description text includes its internal spacing and the ">HART<" marker exactly as
 		// stored.
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","DeviceInformationX_2","ee442215-3717-ed11-1250-0d0d10af949f","Device information 2","Tooling Page #36.2      >HART<");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY);
 		ret[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ModuleIO_75943638_2062307054_1_MenuItemsList));
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","IOModule","bbbfdfd4-cec9-8932-3861-301d3828527a","I/O module","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		// This label shares its key and text with Offline_TotalizersExpertPage but has a different
 		// GUID, so the two menus remain separate resources.
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","TotalizerX","a5d6bfbb-d2d1-badf-de05-d9bcb1a081bc","Totalizer ","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY);
 		ret[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticListExpertPage_98247210_694848148_1_MenuItemsList));
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","DiagnosticsList","396b6949-3427-f40f-21fa-0cfb0fc29dec","Diagnostic list","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY);
 		ret[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTInfoPage_112462337_257645326_1_MenuItemsList));
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","HARTInfo","abeed8a2-dae8-9ccd-9dd5-301e09170540","HART info","Tooling Page #80");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		// This label's GUID is distinct from the one on the MENU-style Totalizer entry; changing
 		// either GUID changes only that one menu.
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","TotalizerX","0e4818b5-cda7-98a1-c9f7-dcb8c5d7ad0b","Totalizer ","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY);
 		ret[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CalibrationPage_122689261_588563044_1_MenuItemsList));
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","Calibration","acbac9ae-f5de-9fcd-d5f8-ca79a19d8bcb","Calibration","no description available");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.USER, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
 	
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		ret[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_ONLY);
 		ret[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MainBoardInfoPage_149054433_984944385_1_MenuItemsList));
 		ret[4] = new ConstantLabelAttribute("DeviceModelResources","ModuleMainboard","1e21370a-1b35-b3bc-c4f6-d5beb97f85a4","Mainboard module","Tooling Page #49.2");
-		ret[5] = new UserLevelValidityAttribute((uint)EnumUserLevel.MAINTENANCE, _String_Parameters_LocalUserLevel);
+		ret[5] = new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
 		return ret;
 	}
     }
