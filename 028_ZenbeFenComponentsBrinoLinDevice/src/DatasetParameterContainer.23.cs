@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantEDDDisplayFormatAttribute(@"#x"
 					),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),
-					new DependencyAttribute(typeof(MID_SPUConfigUintValue_1_GlobalDep), nameof(MID_SPUConfigUintValue_1_GlobalDep.STD_LockingState_1)
+					new DependencyAttribute(typeof(MID_SPUConfigUintValue_1_GlobalDep), "STD_LockingState_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"SPUConfigX_UV", @"9bd3ceeb-05fa-ad98-a0eb-bba2570a7180", @"SPUConfig UV", @"no description available"),
 					new UserLevelAttribute(4
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantUnitAttribute(@"DeviceModelResources", @"milliSecond_ms", @"4d538aa3-9314-cbd5-0210-04fc17fe1024", @"ms", @"UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f
 					),
-					new DependencyAttribute(typeof(MID_Offtime_1_GlobalDep), nameof(MID_Offtime_1_GlobalDep.STD_LockingState_1)
+					new DependencyAttribute(typeof(MID_Offtime_1_GlobalDep), "STD_LockingState_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"UniversalFiller_Offtime", @"b6d9c7e5-d1fa-9fc5-b500-c55e75507598", @"Offtime", @"Off time"),
 					new UserLevelAttribute(4
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantUnitAttribute(@"DeviceModelResources", @"Ohm_Ohm", @"9c8695ab-9388-2237-6e7b-533a1a6a5e93", @"Ohm", @"UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f
 					),
-					new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), nameof(MID_EPDFullAdjustValue_1_GlobalDep.FLOW_MeasVarMonitoringSelector_1),nameof(MID_EPDFullAdjustValue_1_GlobalDep.STD_LockingState_1)
+					new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), "FLOW_MeasVarMonitoringSelector_1","STD_LockingState_1"
 					),
 					new DatasetAffinityAttribute((UserLevel)((int)3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"FullPipeAdjustValue", @"3c28f4e1-0c0a-a972-acf6-cdbfba63d8dd", @"Full pipe adjust value", @"Adjust value for the empty pipe detection with full pipe. if possible in Ohm"),
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantRangeAttribute(int.MinValue,int.MaxValue
 					),
 					new ConstraintAttribute(typeof(I32MinMaxRule)),
-					new DependencyAttribute(typeof(MID_SelfcheckLow_1_GlobalDep), nameof(MID_SelfcheckLow_1_GlobalDep.STD_LockingState_1)
+					new DependencyAttribute(typeof(MID_SelfcheckLow_1_GlobalDep), "STD_LockingState_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"UniversalFiller_Selfcheck low", @"0f50f549-7881-947e-a5c8-c4d1ebc4e000", @"Selfcheck low", @"no description available"),
 					new UserLevelAttribute(4
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantEDDEditDisplayFormatAttribute(@"6.3f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f
 					),
-					new DependencyAttribute(typeof(MID_AdjustUHold_1_GlobalDep), nameof(MID_AdjustUHold_1_GlobalDep.STD_LockingState_1)
+					new DependencyAttribute(typeof(MID_AdjustUHold_1_GlobalDep), "STD_LockingState_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"AdjustVxx_Hold", @"b2bcdb03-fde9-013a-2884-4970807f6cab", @"Adjustment VHold", @"Adjustment of hold voltage"),
 					new UserLevelAttribute(4
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f
 					),
 					new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"4d538aab-8e75-6317-2635-232433030c2d", @"unit", @"UNIT"),
-					new DependencyAttribute(typeof(MID_ElecTempMin_1_GlobalDep), nameof(MID_ElecTempMin_1_GlobalDep.STD_LockingState_1),nameof(MID_ElecTempMin_1_GlobalDep.SU_Temperature_1)
+					new DependencyAttribute(typeof(MID_ElecTempMin_1_GlobalDep), "STD_LockingState_1","SU_Temperature_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"MinimumValue", @"b3f1e6f5-9b85-013a-3489-516c756e647a", @"Minimum value", @"All-time minimum value of electronics temperature."),
 					new UserLevelAttribute(1, 5)
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f
 					),
-					new DependencyAttribute(typeof(MID_DenoisingLevel_1_GlobalDep), nameof(MID_DenoisingLevel_1_GlobalDep.STD_LockingState_1)
+					new DependencyAttribute(typeof(MID_DenoisingLevel_1_GlobalDep), "STD_LockingState_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"UniversalFiller_Denoising", @"34605b47-d806-a1b3-abc3-a095e4dcf101", @"Denoising", @"no description available"),
 					new UserLevelAttribute(4
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantRangeAttribute((ushort)0,(ushort)255
 					),
 					new ConstraintAttribute(typeof(U16MinMaxRule)),
-					new DependencyAttribute(typeof(MID_CommonModeAdjust_1_GlobalDep), nameof(MID_CommonModeAdjust_1_GlobalDep.STD_LockingState_1)
+					new DependencyAttribute(typeof(MID_CommonModeAdjust_1_GlobalDep), "STD_LockingState_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"UniversalFiller_CMM Adjust", @"c82b5f6a-456a-f4b9-c601-a5a9ce9bcde3", @"CMM Adjust", @"no description available"),
 					new UserLevelAttribute(4
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					new ConstantUnitAttribute(@"DeviceModelResources", @"Ohm_Ohm", @"4f8e8197-8c89-3135-3365-3d4351f81734", @"Ohm", @"UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f
 					),
-					new DependencyAttribute(typeof(MID_EPDActualValue_1_GlobalDep), nameof(MID_EPDActualValue_1_GlobalDep.FLOW_MeasVarMonitoringSelector_1)
+					new DependencyAttribute(typeof(MID_EPDActualValue_1_GlobalDep), "FLOW_MeasVarMonitoringSelector_1"
 					),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"MeasuredValueEPD", @"ccdbf4d3-effe-baa5-8ba1-86344c3879a8", @"Measured value EPD", @"This is the actual value of the Empty Pipe Detection. If possible in Ohm"),
 					new UserLevelValidityAttribute(1

@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstantHelpLinkAttribute(@""),
 			new ConstraintAttribute(typeof(U32MinMaxRule)),
 			new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_5_GlobalDep), "MDI_ModuleAvailable_5"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "BootloaderRevision", "fb695c44-6247-0fa9-c5fe-accce1d9f4df", "Bootloader revision", "no description available"),
+			new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "fb695c44-6247-0fa9-c5fe-accce1d9f4df", "Bootloader revision", "no description available"),
 			new UserLevelValidityAttribute(3)
 		};}
 
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(16),
 			new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_5_GlobalDep), "MDI_ModuleAvailable_5", "STD_LockingState_1"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "HardwareRevision", "f51b64d3-06f9-a6b2-9ff7-c6c1dfeae706", "Hardware revision", "no description available"),
+			new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "f51b64d3-06f9-a6b2-9ff7-c6c1dfeae706", "Hardware revision", "no description available"),
 			new UserLevelAttribute(3, 4)
 		};}
 
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(16),
 			new DependencyAttribute(typeof(MDI_ModuleName_5_GlobalDep), "MDI_ModuleAvailable_5", "STD_LockingState_1"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "ModuleName", "9876918c-8c5b-2f23-5b84-60726c597091", "Module name", "no description available"),
+			new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "9876918c-8c5b-2f23-5b84-60726c597091", "Module name", "no description available"),
 			new UserLevelAttribute(3, 4)
 		};}
 
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstantHelpLinkAttribute(@""),
 			new ConstantU8DefaultAttribute((byte)1),
 			new ConstraintAttribute(typeof(U8MinMaxRule)),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "ResourceAvailable", "9bfde8f5-dafd-93ab-bde0-82d1be708293", "Resource available", "no description available"),
+			new ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "9bfde8f5-dafd-93ab-bde0-82d1be708293", "Resource available", "no description available"),
 			new UserLevelValidityAttribute(5)
 		};}
 
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstantRangeAttribute((ushort)0, (ushort)65535),
 			new ConstraintAttribute(typeof(U16MinMaxRule)),
 			new DependencyAttribute(typeof(MDI_ModuleID_5_GlobalDep), "MDI_ModuleAvailable_5"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "ModuleID", "2e59835c-8c73-3f3a-618c-504f4b0b0f24", "Module ID", "no description available"),
+			new ConstantLabelAttribute("DeviceModelResources", "ModuleID", "2e59835c-8c73-3f3a-618c-504f4b0b0f24", "Module ID", "no description available"),
 			new UserLevelAttribute(3, 4)
 		};}
 
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstantHelpLinkAttribute(@""),
 			new ConstraintAttribute(typeof(U16MinMaxRule)),
 			new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_5_GlobalDep), "MDI_ModuleAvailable_5"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "BuildNumberSoftware", "0037785a-4e5e-e523-fc02-b8c0e0c6e6f6", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
+			new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "0037785a-4e5e-e523-fc02-b8c0e0c6e6f6", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
 			new UserLevelValidityAttribute(3)
 		};}
 
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstantHelpLinkAttribute(@""),
 			new ConstraintAttribute(typeof(U32MinMaxRule)),
 			new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_5_GlobalDep), "MDI_ModuleAvailable_5"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "SoftwareRevision", "f32364e7-14ed-b6b2-9ff7-c6c1dfeae706", "Software revision", "Main *10000 + Major *100 + Minor"),
+			new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "f32364e7-14ed-b6b2-9ff7-c6c1dfeae706", "Software revision", "Main *10000 + Major *100 + Minor"),
 			new UserLevelValidityAttribute(3)
 		};}
 
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(16),
 			new DependencyAttribute(typeof(MDI_ModuleSerialNumber_5_GlobalDep), "MDI_ModuleAvailable_5", "STD_LockingState_1"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "SerialNumber", "9dec00f1-fae0-93b8-bbe7-c27866406e77", "Serial number", "no description available"),
+			new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "9dec00f1-fae0-93b8-bbe7-c27866406e77", "Serial number", "no description available"),
 			new UserLevelAttribute(3, 4)
 		};}
 
@@ -190,8 +190,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(PFS_StateMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_LockingState_1"),
 			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "SwitchOutputFunction", "c9edcffb-cce8-9ab8-ce03-5473537f7c7c", "Switch output function", "no description available"),
-			new ConstantHelpAttribute(nameof(DeviceModelResources), "SwitchOutputFunction_TT", "b9c403d1-e2de-a9bd-e4d6-ce9b8c6f60a3", "Select function for switch output", "no description available"),
+			new ConstantLabelAttribute("DeviceModelResources", "SwitchOutputFunction", "c9edcffb-cce8-9ab8-ce03-5473537f7c7c", "Switch output function", "no description available"),
+			new ConstantHelpAttribute("DeviceModelResources", "SwitchOutputFunction_TT", "b9c403d1-e2de-a9bd-e4d6-ce9b8c6f60a3", "Select function for switch output", "no description available"),
 			new UserLevelAttribute(1, 2)
 		};}
 
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(PFS_OutSignalMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_LockingState_1"),
 			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "OutputMode", "a0e5f4d9-9c8a-3837-277f-3c818b59819a", "Output mode", @"Previous: Ausgangssignal, Besimmt, ob das Ausgangssignal passiv oder aktiv (nur bei 4-Draht möglich) ist."),
+			new ConstantLabelAttribute("DeviceModelResources", "OutputMode", "a0e5f4d9-9c8a-3837-277f-3c818b59819a", "Output mode", @"Previous: Ausgangssignal, Besimmt, ob das Ausgangssignal passiv oder aktiv (nur bei 4-Draht möglich) ist."),
 			new UserLevelAttribute(1, 2)
 		};}
 
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstraintAttribute(typeof(U16MinMaxRule)),
 			new DependencyAttribute(typeof(PFS_PulseSimulationValue_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseSimulationMode_1", "STD_LockingState_1"),
 			new RefreshParametersAttribute("PFS_FrequencySimulationMode_1", "PFS_FrequencySimulationValue_1", "PFS_PulseSimulationMode_1", "PFS_PulseSimulationValue_1", "PFS_StateSimulationMode_1"),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "PulseValue", "add20f00-0200-92a8-d0eb-b478846e6743", "Pulse value ", @"Previous: WertSimulationImpuls, Hier wird die Anzahl Impulse vorgegeben, die während der Simulation ausgegeben werden."),
+			new ConstantLabelAttribute("DeviceModelResources", "PulseValue", "add20f00-0200-92a8-d0eb-b478846e6743", "Pulse value ", @"Previous: WertSimulationImpuls, Hier wird die Anzahl Impulse vorgegeben, die während der Simulation ausgegeben werden."),
 			new UserLevelAttribute(1, 2)
 		};}
 
@@ -232,8 +232,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(PFS_PulseFailsafeMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1"),
 			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-			new ConstantLabelAttribute(nameof(DeviceModelResources), "FailureMode", "afea060d-f3d9-a789-ca84-536b40684e66", "Failure mode", @"Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
-			new ConstantHelpAttribute(nameof(DeviceModelResources), "FailureModeOutputs_TT", "0b4f14f8-d3eb-7ab9-b5eb-e6a4eab5bde8", "Define output behavior in alarm condition", @"Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
+			new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "afea060d-f3d9-a789-ca84-536b40684e66", "Failure mode", @"Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
+			new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "0b4f14f8-d3eb-7ab9-b5eb-e6a4eab5bde8", "Define output behavior in alarm condition", @"Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
 			new UserLevelAttribute(1, 2)
 		};}
 	}

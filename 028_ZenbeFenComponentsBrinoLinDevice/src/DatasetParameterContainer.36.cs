@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[1] = new NotVisibleAttribute();
             // The range spans the whole ushort domain, 0 to 65535, so U16MinMaxRule rejects
             // nothing that fits the type.
-            attributes[2] = new ConstantRangeAttribute(0, ushort.MaxValue);
+            attributes[2] = new ConstantRangeAttribute((ushort)0, ushort.MaxValue);
             attributes[3] = new ConstraintAttribute(typeof(U16MinMaxRule));
             // Unlike the set command, this depends on SIL_SILState_1 and
             // STD_SWOptionActiveOverview_1 as well as the locking state. Each name must match a
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // NotVisibleAttribute.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
             attributes[0] = new CommunicationConfigHARTAttribute(96);
-            attributes[1] = new ConstantRangeAttribute(0, ushort.MaxValue);
+            attributes[1] = new ConstantRangeAttribute((ushort)0, ushort.MaxValue);
             attributes[2] = new ConstraintAttribute(typeof(U16MinMaxRule));
             attributes[3] = new DependencyAttribute(typeof(STD_SetWriteProtection_1_GlobalDep), "STD_LockingState_1");
             // Must stay identical to the list on STD_ResetWriteProtection_1 so the displayed lock

@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         [SynchronousExecutionAllowed]
         private void Sequence_ActivateOfflinePort_Impl_d8938f60(SequenceContext context)
         {
-            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Running; }
+            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Executing; }
             // The first switch has no work for position 0; the sequence performs nothing beyond
             // marking itself running and then finished.
             switch (context.ExecutionPosition)
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         [SynchronousExecutionAllowed]
         private void Sequence_DeactivateOfflinePort_Impl_cab5e6db(SequenceContext context)
         {
-            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Running; }
+            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Executing; }
             switch (context.ExecutionPosition)
             {
              case 0: 

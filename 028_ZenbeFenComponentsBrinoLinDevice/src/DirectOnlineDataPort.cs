@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         [SynchronousExecutionAllowed]
         private void Sequence_ActivateOnlinePort_Impl_c93b80d3(SequenceContext context)
         {
-            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Running; }
+            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Executing; }
             switch (context.ExecutionPosition)
             {
              case 0: 
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         [SynchronousExecutionAllowed]
         private void Sequence_DeactivateOnlinePort_Impl_a6e53920(SequenceContext context)
         {
-            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Running; }
+            { if (context.ExecutionPosition < 0) { throw new AsynchronousExecution.Implementation.ExecutionNotStartedException(); }  context.ExecutionState = SequenceContext.SequenceExecutionState.Executing; }
             switch (context.ExecutionPosition)
             {
              case 0: 
