@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // The three numbers give the device communication address; every parameter in this
             // container uses the same first value, 29, with a distinct second value. A duplicate
             // second value would map two parameters onto one device item.
-            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 33, 0);
+            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 33, (byte)0);
             attributes[1] = new ConstantHelpLinkAttribute("SU_Volume_1_1.html");
             // Default stored as a raw U16 enum value; it has to be a member of Volume_ENUM16, or
             // the enum validation rule rejects the default itself.
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // value can only be seen at user level 5.
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new NotPrintableAttribute();
-            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 53, 0);
+            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 53, (byte)0);
             attributes[3] = new ConstantHelpLinkAttribute("");
             // A factor of 1 leaves values unchanged, which makes it the neutral default for a user
             // unit.
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new NotPrintableAttribute();
-            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 30, 0);
+            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 30, (byte)0);
             attributes[3] = new ConstantHelpLinkAttribute("");
             attributes[4] = new ConstantFloatDefaultAttribute(1F);
             attributes[5] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SU_UserCorrVolumeText_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
-            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 93, 0);
+            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 93, (byte)0);
             attributes[1] = new ConstantHelpLinkAttribute("SU_UserCorrVolumeText_1_1.html");
             attributes[2] = new ConstantStringDefaultAttribute(@"UserCrVol.");
             // Up to 10 characters of any kind, including an empty string, matching the EDD string
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new NotPrintableAttribute();
-            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 21, 0);
+            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 21, (byte)0);
             attributes[3] = new ConstantHelpLinkAttribute("");
             attributes[4] = new ConstantFloatDefaultAttribute(1F);
             attributes[5] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new NotPrintableAttribute();
-            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 109, 0);
+            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 109, (byte)0);
             attributes[3] = new ConstantHelpLinkAttribute("");
             attributes[4] = new ConstantFloatDefaultAttribute(1F);
             // The hourly corrected-volume factor displays seven decimals, while the others display
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new NotPrintableAttribute();
-            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 49, 0);
+            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 49, (byte)0);
             attributes[3] = new ConstantHelpLinkAttribute("");
             attributes[4] = new ConstantStringDefaultAttribute(@"User vol./h");
             // 14-character limit, matching the string size; the default "User vol./h" uses 11 of
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SU_Conductivity_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
-            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 87, 0);
+            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 87, (byte)0);
             attributes[1] = new ConstantHelpLinkAttribute("SU_Conductivity_1_1.html");
             // The raw default value 1552 must exist in Conductivity_ENUM16; the local shadow
             // repeats it.
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SU_UserCorrVolumeFactor_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
-            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 94, 0);
+            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 94, (byte)0);
             attributes[1] = new ConstantHelpLinkAttribute("SU_UserCorrVolumeFactor_1_1.html");
             attributes[2] = new ConstantFloatDefaultAttribute(1F);
             // Range spans nearly the whole float range, so the effective lower limit comes from
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SU_UserVolumeFactor_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
-            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 41, 0);
+            attributes[0] = new CommunicationConfigCDIReadWriteAttribute(29, 41, (byte)0);
             attributes[1] = new ConstantHelpLinkAttribute("SU_UserVolumeFactor_1_1.html");
             attributes[2] = new ConstantFloatDefaultAttribute(1F);
             attributes[3] = new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F);
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
             attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new NotPrintableAttribute();
-            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 25, 0);
+            attributes[2] = new CommunicationConfigCDIReadWriteAttribute(29, 25, (byte)0);
             attributes[3] = new ConstantHelpLinkAttribute("");
             attributes[4] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
             // This offset has no default attribute, unlike the factor parameters, which default to

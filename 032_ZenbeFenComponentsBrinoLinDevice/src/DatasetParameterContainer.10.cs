@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // That rule is not enforced anywhere in this array.
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10, 24,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10, 24,(byte)0),
                 
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"DISP_Language_1_1.html"),
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // available according to MDI_ModuleAvailable_4 and STD_LockingState_1.
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10, 23,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10, 23,(byte)0),
                 
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"DISP_InputSelector04_1_1.html"),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // format, 12.5 is shown as 12.5000.
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10, 64,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10, 64,(byte)0),
                 
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"DISP_Value01_0Percent_1_1.html"),
@@ -181,7 +181,7 @@ new DynamicUnitAttribute(@"DeviceModelResources","_unit","87aaa2a0-764a-5e8d-656
         {
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10, 55,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10, 55,(byte)0),
                 
                 
                 new ConstantHelpLinkAttribute(@""),
@@ -210,7 +210,7 @@ new ConstantLabelAttribute(@"DeviceModelResources","IsRestoreAvailable","3fe2efe
             // digits.
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10, 38,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10, 38,(byte)0),
                 
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"DISP_DecimalPlaces04_1_1.html"),
@@ -245,7 +245,7 @@ new ConstantLabelAttribute(@"DeviceModelResources","IsRestoreAvailable","3fe2efe
             // whenever the main measured value designation changes.
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10, 19,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10, 19,(byte)0),
                 
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"DISP_FreeText_1_1.html"),
@@ -282,7 +282,7 @@ new ConstantLabelAttribute(@"DeviceModelResources","IsRestoreAvailable","3fe2efe
             return (new DataObjectDecoratorAttributeBase[] 
             { 
                 new DeviceReadableWritableAttribute(true,false),
-                new CommunicationConfigCDIReadWriteAttribute(0x10,68,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10,68,(byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU16DefaultAttribute(32989),
                 new ConstantEDDEnumeratedListAttribute(typeof(SDILockingStates_ENUM16)),
@@ -307,7 +307,7 @@ new ConstantLabelAttribute(@"DeviceModelResources","IsRestoreAvailable","3fe2efe
             // selector.
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10,31,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10,31,(byte)0),
                 
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"DISP_SeparationCharacter_1_1.html"),
@@ -345,7 +345,7 @@ new ConstantLabelAttribute(@"DeviceModelResources","IsRestoreAvailable","3fe2efe
             // checked against.
             return (new DataObjectDecoratorAttributeBase[] 
             { 
-                new CommunicationConfigCDIReadWriteAttribute(0x10, 33,0),
+                new CommunicationConfigCDIReadWriteAttribute(0x10, 33,(byte)0),
                 
                 
                 new ConstantHelpLinkAttribute(@""),

@@ -19,16 +19,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// their dependency and refresh lists. Those string names must match these field names
         /// character for character, so renaming a field means changing every such string too.
         /// </summary>
-        public EDDF.DataObjects.EDDFloatDataObject DISP_Value01_0Percent_1;
-        public EDDF.DataObjects.EDDU8DataObject DISP_IsRestoreAvailable_1;
-        public EDDF.DataObjects.EDDEnumerated16DataObject DISP_LockingState_1;
-        public EDDF.DataObjects.EDDFloatDataObject DISP_Value01_100Percent_1;
-        public EDDF.DataObjects.EDDU8DataObject DISP_IsCloneAvailable_1;
-        public EDDF.DataObjects.EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-        public EDDF.DataObjects.EDDEnumerated16DataObject DISP_BackupAction_1;
-        public EDDF.DataObjects.EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        public EDDF.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDF.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDF.DataObjects.EDDFloatDataObject DISP_Value01_0Percent_1 = new EDDF.DataObjects.EDDFloatDataObject(DISP_Value01_0Percent_1_Attrs);
+        public EDDF.DataObjects.EDDU8DataObject DISP_IsRestoreAvailable_1 = new EDDF.DataObjects.EDDU8DataObject(DISP_IsRestoreAvailable_1_Attrs);
+        public EDDF.DataObjects.EDDEnumerated16DataObject DISP_LockingState_1 = new EDDF.DataObjects.EDDEnumerated16DataObject(DISP_LockingState_1_Attrs);
+        public EDDF.DataObjects.EDDFloatDataObject DISP_Value01_100Percent_1 = new EDDF.DataObjects.EDDFloatDataObject(DISP_Value01_100Percent_1_Attrs);
+        public EDDF.DataObjects.EDDU8DataObject DISP_IsCloneAvailable_1 = new EDDF.DataObjects.EDDU8DataObject(DISP_IsCloneAvailable_1_Attrs);
+        public EDDF.DataObjects.EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1 = new EDDF.DataObjects.EDDEnumerated16DataObject(DISP_StateOfCompDisplayAndDevice_1_Attrs);
+        public EDDF.DataObjects.EDDEnumerated16DataObject DISP_BackupAction_1 = new EDDF.DataObjects.EDDEnumerated16DataObject(DISP_BackupAction_1_Attrs);
+        public EDDF.DataObjects.EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1 = new EDDF.DataObjects.EDDStringASCIIDataObject(DISP_DeviceDateTimestamp_1_Attrs);
+        public EDDF.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4 = new EDDF.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_4_Attrs);
+        public EDDF.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDF.DataObjects.EDDBitEnumerated16DataObject(STD_LockingState_1_Attrs);
         #endregion
 
         #region Attribute Declaration
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DOF.DataObjectDecoratorAttributeBase[] DISP_MainMeasDesignation_1_Attrs()
         {
             return new DOF.DataObjectDecoratorAttributeBase[] { 
-            new DOPSCA.CommunicationConfigCDIReadWriteAttribute(0x10, 0x19, 0x00) ,
+            new DOPSCA.CommunicationConfigCDIReadWriteAttribute(0x10, 0x19, (byte)0x00) ,
             new EDDF.Attributes.NotVisibleAttribute() ,
             new DOA.ConstantHelpLinkAttribute("DISP_MainMeasDesignation_1_1.html"),
             new DOA.ConstantU16DefaultAttribute(0x8053),

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         /// These fields are named by the dependency and refresh strings below. Their names form
         /// part of the contract.
         /// </summary>
-        public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
+        public EDDStringASCIIDataObject STD_ENPDeviceTag_1 = new EDDStringASCIIDataObject(STD_ENPDeviceTag_1_Attrs);
         /// <summary>
         /// Each *_Attrs method builds the attribute set for one parameter. The array length must
         /// equal the number of slots filled: an unfilled slot stays null, and an extra index throws
@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
             // The three numbers are this parameter's device address. Every parameter in this file
             // uses 15 as the first value, and the second value must stay unique across them, or
             // two parameters would read and write the same device location.
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 67, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 67, (byte)0);
             // The help link is empty here, while parameters that carry help use "<name>_1_1.html".
             attrArray[1] = new ConstantHelpLinkAttribute("");
             // The range 0..65535 spans every ushort value, so U16MinMaxRule can never reject a
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos15_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[9];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 82, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 82, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos15_1_1.html");
             attrArray[2] = new ConstantU16DefaultAttribute(((ushort)(396)));
             // Input slot values come from a dynamic enumerated list, and EDDEnumValidationRule
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos9_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[9];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 70, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 70, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos9_1_1.html");
             attrArray[2] = new ConstantU16DefaultAttribute(((ushort)(939)));
             // Slots 8 and 9 draw from InputAssemblySelectorFloat_ENUM16, while slots 13 to 15 use
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] EIP_SelectAcd_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[8];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 94, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 94, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("");
             attrArray[2] = new ConstantU8DefaultAttribute(((byte)(1)));
             attrArray[3] = new ConstantRangeAttribute(((byte)(0)), ((byte)(255)));
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos14_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[9];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 81, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 81, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos14_1_1.html");
             attrArray[2] = new ConstantU16DefaultAttribute(((ushort)(434)));
             attrArray[3] = new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorUint32_ENUM16));
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
             // DependencyAttribute, so it is not part of the upload/download dataset and does not
             // react to STD_LockingState_1.
             attrArray[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            attrArray[1] = new CommunicationConfigCDIReadWriteAttribute(15, 7, 0);
+            attrArray[1] = new CommunicationConfigCDIReadWriteAttribute(15, 7, (byte)0);
             attrArray[2] = new ConstantHelpLinkAttribute("EIP_HWIPDipSwitch_1_1.html");
             attrArray[3] = new ConstantU8DefaultAttribute(((byte)(0)));
             attrArray[4] = new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM8));
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] EIP_TCPHostNameLength_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[7];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 68, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 68, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("");
             attrArray[2] = new ConstantRangeAttribute(((ushort)(0U)), ((ushort)(65535U)));
             attrArray[3] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         
         private static DataObjectDecoratorAttributeBase[] EIP_OutputAssemblyConfigPos6_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[9];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 77, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 77, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("");
             attrArray[2] = new ConstantU16DefaultAttribute(((ushort)(33004)));
             // Output slots 5 and 6 share the default 33004. That value must stay a member of
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] EIP_EthernetAdminState_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[7];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 23, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 23, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("");
             attrArray[2] = new ConstantRangeAttribute(((byte)(0)), ((byte)(255)));
             attrArray[3] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         
         private static DataObjectDecoratorAttributeBase[] EIP_LongTag_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[12];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 89, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 89, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("EIP_LongTag_1_1.html");
             // This default must itself pass the regex on the next line and fit the 32-unit size. A
             // longer default would be flagged invalid as soon as it is applied.
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
             // limits in mind when changing either.
             attrArray[3] = new ConstantStringValidationRegexAttribute("^.{0,32}$");
             attrArray[4] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule));
-            attrArray[5] = new EDDStringSizeAttribute(((uint)(32U)));
+            attrArray[5] = new EDDStringSizeAttribute(32);
             attrArray[6] = new DependencyAttribute(typeof(EIP_LongTag_1_GlobalDep), "STD_LockingState_1");
             // Writing this tag refreshes STD_ENPDeviceTag_1, so that field must keep that exact
             // name for the refresh to reach it.
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[9];
             // This slot's address (15, 38) sits apart from slots 9 and 13 to 15 (70, 80 to 82).
             // The address does not follow the slot number, so look it up rather than compute it.
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 38, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 38, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos8_1_1.html");
             attrArray[2] = new ConstantU16DefaultAttribute(((ushort)(33434)));
             attrArray[3] = new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorFloat_ENUM16));
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos13_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[9];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 80, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 80, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos13_1_1.html");
             attrArray[2] = new ConstantU16DefaultAttribute(((ushort)(454)));
             attrArray[3] = new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorUint32_ENUM16));
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         
         private static DataObjectDecoratorAttributeBase[] EIP_OutputAssemblyConfigPos5_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[9];
-            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 76, 0);
+            attrArray[0] = new CommunicationConfigCDIReadWriteAttribute(15, 76, (byte)0);
             attrArray[1] = new ConstantHelpLinkAttribute("");
             attrArray[2] = new ConstantU16DefaultAttribute(((ushort)(33004)));
             attrArray[3] = new DynamicEDDEnumeratedListAttribute(typeof(OutputAssemblySelector_ENUM16));

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // device location.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 37, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 37, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos7_1_1.html"),
                 new ConstantU16DefaultAttribute(33435),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorFloat_ENUM16)),
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_7", "6583974b-644e-0a49-0264-4a5235392143",
                     "Input assembly position 7", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // address has to be taken as given.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 79, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 79, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos12_1_1.html"),
                 new ConstantU16DefaultAttribute(1421),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorUint32_ENUM16)),
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_12", "897e929a-6e4e-f64d-461f-555a2e62f72c",
                     "Input assembly position 12", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // slots point to "<name>_1.html".
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 75, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 75, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(OutputAssemblySelector_ENUM16)),
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_OutputAssemblyConfigPos4", "77cf71d4-95b3-9c84-8be0-998c4b144b2f",
                     "OutputAssemblyConfigPos4", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 36, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 36, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos6_1_1.html"),
                 new ConstantU16DefaultAttribute(33436),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorFloat_ENUM16)),
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_6", "6583964b-644e-0a49-0264-4a5235392142",
                     "Input assembly position 6", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 78, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 78, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos11_1_1.html"),
                 new ConstantU16DefaultAttribute(433),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorUint32_ENUM16)),
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_11", "887e929a-6d4e-f64d-461f-555a2e62f72c",
                     "Input assembly position 11", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 74, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 74, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(OutputAssemblySelector_ENUM16)),
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_OutputAssemblyConfigPos3", "76cf71d4-95b3-9c84-8be0-998b4b144b2f",
                     "OutputAssemblyConfigPos3", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 35, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 35, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos5_1_1.html"),
                 new ConstantU16DefaultAttribute(32961),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorFloat_ENUM16)),
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_5", "6583954b-644e-0a49-0264-4a5235392141",
                     "Input assembly position 5", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 71, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 71, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos10_1_1.html"),
                 new ConstantU16DefaultAttribute(33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorFloat_ENUM16)),
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_10", "877e929a-6c4e-f64d-461f-555a2e62f72c",
                     "Input assembly position 10", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 73, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 73, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(OutputAssemblySelector_ENUM16)),
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_OutputAssemblyConfigPos2", "75cf71d4-95b3-9c84-8be0-998a4b144b2f",
                     "OutputAssemblyConfigPos2", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 86, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 86, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos19_1_1.html"),
                 new ConstantU16DefaultAttribute(1420),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorUint32_ENUM16)),
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_19", "907e929a-754e-f64d-461f-555a2e62f72c",
                     "Input assembly position 19", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 34, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 34, (byte)0),
                 new ConstantHelpLinkAttribute("EIP_InputAssemblyConfigPos4_1_1.html"),
                 new ConstantU16DefaultAttribute(33093),
                 new DynamicEDDEnumeratedListAttribute(typeof(InputAssemblySelectorFloat_ENUM16)),
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InputAssemblyConfigurationPosX_4", "6583944b-644e-0a49-0264-4a5235392140",
                     "Input assembly position 4", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
 
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // is meant to behave differently.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 72, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 72, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33004),
                 new DynamicEDDEnumeratedListAttribute(typeof(OutputAssemblySelector_ENUM16)),
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_OutputAssemblyConfigPos1", "74cf71d4-95b3-9c84-8be0-99894b144b2f",
                     "OutputAssemblyConfigPos1", "no description available"),
-                new UserLevelAttribute(UserLevelEnum.operator_, UserLevelEnum.maintenance)
+                new UserLevelAttribute(1, 2)
             };
         }
     }

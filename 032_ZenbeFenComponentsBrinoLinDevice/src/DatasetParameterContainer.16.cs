@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x23, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x23, (byte)0),
                 new ConstantHelpLinkAttribute(@"FLOW_PositivZeroReturn_1_1.html"),
                 new ConstantU16DefaultAttribute(33004),
                 new ConstantEDDEnumeratedListAttribute(typeof (OffOn_ENUM16)),
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x28, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x28, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"FLOW_MeasVarMonitoringDelay_1_1.html"),
                 new ConstantFloatDefaultAttribute(1f),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x56, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x56, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"FLOW_Out5Scale_1_1.html"),
                 new ConstantFloatDefaultAttribute(1f),
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x64, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x64, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"FLOW_In3DampingTime_1_1.html"),
                 new ConstantRangeAttribute(0.000000e+000F, 9.999000e+002F),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x5e, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x5e, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"FLOW_Out5Offset_1_1.html"),
                 new ConstantRangeAttribute(-3.400000e+038F, 3.400000e+038F),
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                 // be added here, or the simulation value will not update when it changes.
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x2a, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x2a, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"FLOW_SimulationValue_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.000000e+000F),
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x55, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x55, (byte)0),
                 new ConstantHelpLinkAttribute(@"FLOW_Out4Scale_1_1.html"),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantRangeAttribute(0.000000e+000F, 3.400000e+038F),
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x5d, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x5d, (byte)0),
                 new ConstantHelpLinkAttribute(@"FLOW_Out4Offset_1_1.html"),
                 new ConstantRangeAttribute(-3.400000e+038F, 3.400000e+038F),
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             #pragma warning disable 162
                 return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(18, 0x24, 0),
+                new CommunicationConfigCDIReadWriteAttribute(18, 0x24, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"FLOW_PressureShockSuppression_1_1.html"),
                 new ConstantRangeAttribute(0.000000e+000F, 1.000000e+002F),

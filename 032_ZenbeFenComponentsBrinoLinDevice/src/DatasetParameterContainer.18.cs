@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, 
         false),
-new CommunicationConfigCDIReadWriteAttribute(141, 53, 0),
+new CommunicationConfigCDIReadWriteAttribute(141, 53, (byte)0),
 new ConstantHelpLinkAttribute(""),
 new ConstantU32DefaultAttribute(0),
 new ConstantEDDBitEnumeratedListAttribute(typeof(ExternVerificationFlags_BIT_ENUM32)),
@@ -61,7 +61,7 @@ new UserLevelValidityAttribute(1)};
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8] {
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, 
         false),
-new CommunicationConfigCDIReadWriteAttribute(141, 10, 0),
+new CommunicationConfigCDIReadWriteAttribute(141, 10, (byte)0),
 new ConstantHelpLinkAttribute(""),
 new ConstantU16DefaultAttribute(33161),
 new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),

@@ -16,22 +16,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// string names. A rename must be made in those strings too, because the compiler cannot
         /// check them.
         /// </summary>
-        public EDDU8DataObject Dev_Progress_1;
-        public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationMode_1;
-        public EDDU16DataObject HBT_VerificationCounter_1;
-        public EDDStringASCIIDataObject HBT_VerificationDateTime_1;
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-        public EDDStringASCIIDataObject HBT_OperationHours_1;
+        public EDDU8DataObject Dev_Progress_1 = new EDDU8DataObject(Dev_Progress_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1 = new EDDEnumerated16DataObject(HBT_VerificationInputOutputResult_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationMode_1 = new EDDEnumerated16DataObject(HBT_VerificationMode_1_Attrs);
+        public EDDU16DataObject HBT_VerificationCounter_1 = new EDDU16DataObject(HBT_VerificationCounter_1_Attrs);
+        public EDDStringASCIIDataObject HBT_VerificationDateTime_1 = new EDDStringASCIIDataObject(HBT_VerificationDateTime_1_Attrs);
+        public EDDEnumerated16DataObject HBT_PerformVerification_1 = new EDDEnumerated16DataObject(HBT_PerformVerification_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationStatus_1 = new EDDEnumerated16DataObject(HBT_VerificationStatus_1_Attrs);
+        public EDDStringASCIIDataObject HBT_OperationHours_1 = new EDDStringASCIIDataObject(HBT_OperationHours_1_Attrs);
         /// <summary>
         /// Several result parameters and the counter, date and hours below all depend on
         /// HBT_VerificationOverallResult_1. Their state therefore follows the overall result of the
         /// last run.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationSensorResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
+        public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1 = new EDDEnumerated16DataObject(HBT_VerificationSensElectronicResult_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationSensorResult_1 = new EDDEnumerated16DataObject(HBT_VerificationSensorResult_1_Attrs);
+        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = new EDDEnumerated16DataObject(HBT_VerificationOverallResult_1_Attrs);
 
         /// <summary>
         /// This parameter is not persisted, is hidden and is never read back separately. The
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 29, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 29, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HBT_ExternalDeviceInfo_1_1.html"),
                 new ConstantStringDefaultAttribute("                                "),
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 15, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 15, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HBT_VerificationInputOutputResult_1_1.html"),
                 new ConstantU16DefaultAttribute(33161),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             {
                 new NotPersistentAttribute(),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 32, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 32, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(1498),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 66, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 66, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(2.5f),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 9, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 9, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HBT_VerificationCounter_1_1.html"),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 34, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 34, (byte)0),
                 new ConstantHelpLinkAttribute("HBT_MonitoringNoise_1_1.html"),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new ConstantUnitAttribute("DeviceModelResources", "microVolt_µV", "728c829b-726d-4c61-109b-24650812031e", "µV", "UNIT"),
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             {
                 new NotPersistentAttribute(),
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 10, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 10, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HBT_VerificationDateTime_1_1.html"),
                 new ConstantStringDefaultAttribute("0"),
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 33, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 33, (byte)0),
                 new ConstantHelpLinkAttribute("HBT_PerformVerification_1_1.html"),
                 new ConstantU16DefaultAttribute(32823),
                 new ConstantEDDEnumeratedListAttribute(typeof(PerformVerification_ENUM16)),
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 24, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 24, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(32823),
                 new ConstantEDDEnumeratedListAttribute(typeof(CancelStart_ENUM16)),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 11, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 11, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HBT_OperationHours_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x8e, 65, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x8e, 65, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(2.5f),

@@ -16,17 +16,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
         /// These are the item 3 and item 4 fields that the dependency attributes refer to by name.
         /// The strings must match these field names exactly.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem4EventCategory_1_Attrs);
         
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem3EventCategory_1_Attrs);
         
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem4Union_1_Attrs);
         
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem3Timestamp_1_Attrs);
         
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem3Union_1_Attrs);
         
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem4Timestamp_1_Attrs);
         
         /// <summary>
         /// Builds the decorators for diagnostic item 3 when its category dependency is

@@ -20,17 +20,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// <summary>
         /// IC_Value_1
         /// </summary>
-        public EDDFloatDataObject IC_Value_1;
+        public EDDFloatDataObject IC_Value_1 = new EDDFloatDataObject(IC_Value_1_Attrs);
 
         /// <summary>
         /// IC_TotUnit_1
         /// </summary>
-        public EDDEnumerated16DataObject IC_TotUnit_1;
+        public EDDEnumerated16DataObject IC_TotUnit_1 = new EDDEnumerated16DataObject(IC_TotUnit_1_Attrs);
 
         /// <summary>
         /// IC_TotUnit_1_Local
         /// </summary>
-        public EDDEnumerated16DataObject IC_TotUnit_1_Local;
+        public EDDEnumerated16DataObject IC_TotUnit_1_Local = new EDDEnumerated16DataObject(IC_TotUnit_1_Local_Attrs);
 
         /// <summary>
         /// MID_ConductivityEnable_1
@@ -44,22 +44,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// <summary>
         /// SU_UserVolumeText_1
         /// </summary>
-        public EDDStringASCIIDataObject SU_UserVolumeText_1;
+        public EDDStringASCIIDataObject SU_UserVolumeText_1 = new EDDStringASCIIDataObject(SU_UserVolumeText_1_Attrs);
 
         /// <summary>
         /// SU_UserVolumeOffset_1
         /// </summary>
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
+        public EDDFloatDataObject SU_UserVolumeOffset_1 = new EDDFloatDataObject(SU_UserVolumeOffset_1_Attrs);
 
         /// <summary>
         /// SU_Conductivity_1
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
+        public EDDEnumerated16DataObject SU_Conductivity_1 = new EDDEnumerated16DataObject(SU_Conductivity_1_Attrs);
 
         /// <summary>
         /// SU_UserVolumeFactor_1
         /// </summary>
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
+        public EDDFloatDataObject SU_UserVolumeFactor_1 = new EDDFloatDataObject(SU_UserVolumeFactor_1_Attrs);
 
         /// <summary>
         /// Hidden per-component verification result. Its global dependency ties it to
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
                        {
                            new DeviceReadableWritableAttribute(true,false),
-                           new CommunicationConfigCDIReadWriteAttribute(142,14,0),
+                           new CommunicationConfigCDIReadWriteAttribute(142,14,(byte)0),
                            new NotVisibleAttribute(),
                            new ConstantHelpLinkAttribute(@"HBT_VerificationSensElectronicResult_1_1.html"),
                            new ConstantU16DefaultAttribute(0x8189),
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
                        {
                            new DeviceReadableWritableAttribute(true,false),
-                           new CommunicationConfigCDIReadWriteAttribute(142,13,0),
+                           new CommunicationConfigCDIReadWriteAttribute(142,13,(byte)0),
                            new NotVisibleAttribute(),
                            new ConstantHelpLinkAttribute(@"HBT_VerificationSensorResult_1_1.html"),
                            new ConstantU16DefaultAttribute(0x8189),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
                        {
                            new DeviceReadableWritableAttribute(true,false),
-                           new CommunicationConfigCDIReadWriteAttribute(142,35,0),
+                           new CommunicationConfigCDIReadWriteAttribute(142,35,(byte)0),
                            new ConstantHelpLinkAttribute(@"HBT_MonitoringCoilRiseTime_1_1.html"),
                            new ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
                            new ConstantUnitAttribute(@"DeviceModelResources","milliSecond_ms","d1f9ea9b-7266-396b-52a1-58787577624f","ms",@"UNIT"),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
                        {
                            new DeviceReadableWritableAttribute(true,false),
-                           new CommunicationConfigCDIReadWriteAttribute(142,36,0),
+                           new CommunicationConfigCDIReadWriteAttribute(142,36,(byte)0),
                            new ConstantHelpLinkAttribute(@"HBT_MonitoringGroundPotential_1_1.html"),
                            new ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
                            new ConstantUnitAttribute(@"DeviceModelResources","Volt_V","deebacfd-ce6f-5566-2fab-787476866c7f","V",@"UNIT"),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
                        {
                            new NotPrintableAttribute(),
-                           new CommunicationConfigCDIReadWriteAttribute(43,8,0),
+                           new CommunicationConfigCDIReadWriteAttribute(43,8,(byte)0),
                            new ConstantHelpLinkAttribute(@""),
                            new ConstantU16DefaultAttribute(0x8162),
                            new ConstantEDDEnumeratedListAttribute(typeof(InputSelectorFlow_ENUM16)),
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return new DataObjectDecoratorAttributeBase[]
                        {
                            new NotPrintableAttribute(),
-                           new CommunicationConfigCDIReadWriteAttribute(43,7,0),
+                           new CommunicationConfigCDIReadWriteAttribute(43,7,(byte)0),
                            new ConstantHelpLinkAttribute(@""),
                            new ConstantU16DefaultAttribute(0x040E),
                            new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16)),
@@ -274,13 +274,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CommunicationConfigCDIReadWriteAttribute(91,70,0),
+                           new CommunicationConfigCDIReadWriteAttribute(91,70,(byte)0),
                            new ConstantHelpLinkAttribute(@"MID_SystemFilterMode_1_1.html"),
                            new ConstantU16DefaultAttribute(0x03AD),
                            new ConstantEDDEnumeratedListAttribute(typeof(FilterMode_ENUM16)),
                            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                            new DependencyAttribute(typeof(MID_SystemFilterMode_1_GlobalDep),"STD_LockingState_1"),
-                           new DatasetAffinityAttribute(EddDatasetAffinity.LocalPersistence,_String_UpDownloadDatasetParameter),
+                           new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
                            new ConstantLabelAttribute(@"DeviceModelResources","FilterOptions","c5fce80f-07bb-bab9-c97f-40784e716a66","Filter options","select the option for the mid specific filters"),
                            new UserLevelAttribute(1,2)
                        };
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                        {
                            new DeviceReadableWritableAttribute(true,false),
                            new NotPrintableAttribute(),
-                           new CommunicationConfigCDIReadWriteAttribute(91,257,0),
+                           new CommunicationConfigCDIReadWriteAttribute(91,257,(byte)0),
                            new ConstantHelpLinkAttribute(@""),
                            new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                            new ConstantUnitAttribute(@"DeviceModelResources","nanoFarad_nF","7a8ea8a5-5174-3633-34aa-4a0a0906051e","nF",@"UNIT"),
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                        {
                            new DeviceReadableWritableAttribute(true,false),
                            new NotPrintableAttribute(),
-                           new CommunicationConfigCDIReadWriteAttribute(91,16,0),
+                           new CommunicationConfigCDIReadWriteAttribute(91,16,(byte)0),
                            new NotVisibleAttribute(),
                            new ConstantHelpLinkAttribute(@""),
                            new DynamicFloatDefaultAttribute(0.0000000f),

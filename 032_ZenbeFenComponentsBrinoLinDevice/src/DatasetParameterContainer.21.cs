@@ -24,23 +24,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// DependencyAttribute arrays use plain strings, so renaming one of these fields silently
         /// breaks every dependency that lists it.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
+        public EDDEnumerated16DataObject MID_ConductivityAvailable_1 = new EDDEnumerated16DataObject(MID_ConductivityAvailable_1_Attrs);
+        public EDDEnumerated16DataObject MID_TemperatureSensorType_1 = new EDDEnumerated16DataObject(MID_TemperatureSensorType_1_Attrs);
         /// <summary>
         /// The eight SU_UserMassFlow factor and offset fields cover the four time bases, second,
         /// minute, hour and day. All eight appear together in the dependency list of
         /// MID_RawMassFlow_1.
         /// </summary>
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
+        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1 = new EDDFloatDataObject(SU_UserMassFlowPerMinuteFactor_1_Attrs);
+        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1 = new EDDFloatDataObject(SU_UserMassFlowPerHourFactor_1_Attrs);
+        public EDDEnumerated16DataObject SU_Temperature_1 = new EDDEnumerated16DataObject(SU_Temperature_1_Attrs);
+        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1 = new EDDFloatDataObject(SU_UserMassFlowPerDayOffset_1_Attrs);
+        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1 = new EDDFloatDataObject(SU_UserMassFlowPerSecondOffset_1_Attrs);
+        public EDDEnumerated16DataObject SU_MassFlow_1 = new EDDEnumerated16DataObject(SU_MassFlow_1_Attrs);
+        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1 = new EDDFloatDataObject(SU_UserMassFlowPerDayFactor_1_Attrs);
+        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1 = new EDDFloatDataObject(SU_UserMassFlowPerSecondFactor_1_Attrs);
+        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1 = new EDDFloatDataObject(SU_UserMassFlowPerMinuteOffset_1_Attrs);
+        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1 = new EDDFloatDataObject(SU_UserMassFlowPerHourOffset_1_Attrs);
 
         #region DD MID_MediumTemperatureMax_1
 

@@ -27,15 +27,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// These fields are referenced by name from the dependency lists in the attribute methods
 		/// below, so their names form part of the contract.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteOff_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondFact_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayFact_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondOff_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteFact_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourOff_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourFact_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayOff_1;
+		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = new EDDEnumerated16DataObject(SU_CorrVolumeFlow_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerMinuteOff_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerSecondFact_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerDayFact_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerSecondOff_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerMinuteFact_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerHourOff_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerHourFact_1_Attrs);
+		public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerDayOff_1_Attrs);
 		
 		/// <summary>
 		/// This method builds the attribute set for one parameter. The position of an attribute in
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			attrList[(int)6] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Conductivity measurement possible", "ec06e1f7-d98e-8d9e-997f-86c3bd7d8f8b", "Conductivity measurement possible", "describes if conductivity measurement is possible with this sensor");
 			// An array lists several permitted user levels, while a single byte in other methods
 			// grants exactly one. Here levels 3 and 4 both qualify.
-			attrList[(int)7] = new UserLevelAttribute(new byte[] {3, 4});
+			attrList[(int)7] = new UserLevelAttribute(3, 4);
 			return attrList;
 		} // End MID_ConductivityAvailable_1_Attrs()
 		
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			attrList[(int)9] = new DatasetAffinityAttribute((byte)0x03, _String_UpDownloadDatasetParameter);
 			attrList[(int)10] = new ConstantLabelAttribute("DeviceModelResources", "ECCCleaningCycle", "aef3fe04-fddc-9eb7-a1f0-9b86aa4d4454", "ECC cleaning cycle", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)");
 			attrList[(int)11] = new ConstantHelpAttribute("DeviceModelResources", "ECCCleaningCycle_TT", "d002fa0a-e5c3-a7b2-b5d2-76bc9daa8d5f", "Enter the pause duration between electrode cleaning cycles", "Time for the repetition of ECC-Event (Electrode Cleaning Circuitry)");
-			attrList[(int)12] = new UserLevelAttribute(new byte[] {1, 2});
+			attrList[(int)12] = new UserLevelAttribute(1, 2);
 			return attrList;
 		} // End MID_ECCRepetitionTime_1_Attrs()
 		
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			attrList[(int)8] = new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "d3e0eb0a-7f36-3b34-528a-6b786c644c7a", "Maximum value", "All-time maximum value of electronics temperature.");
 			// Levels 1 and 4 are permitted here. This pair differs from the 1 and 2 used for the
 			// cleaning cycle and the damping.
-			attrList[(int)9] = new UserLevelAttribute(new byte[] {1, 4});
+			attrList[(int)9] = new UserLevelAttribute(1, 4);
 			return attrList;
 		} // End MID_ElecTempMax_1_Attrs()
 		
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			attrList[(int)5] = new DependencyAttribute(typeof(MID_FlowFilter_1_GlobalDep), new string[] {"STD_LockingState_1"});
 			attrList[(int)6] = new DatasetAffinityAttribute((byte)0x03, _String_UpDownloadDatasetParameter);
 			attrList[(int)7] = new ConstantLabelAttribute("DeviceModelResources", "FlowDamping", "d2839798-5164-2253-608a-467678596386", "Flow damping", "system damping (0...15) of the MID specific filter-block");
-			attrList[(int)8] = new UserLevelAttribute(new byte[] {1, 2});
+			attrList[(int)8] = new UserLevelAttribute(1, 2);
 			return attrList;
 		} // End MID_FlowFilter_1_Attrs()
 		

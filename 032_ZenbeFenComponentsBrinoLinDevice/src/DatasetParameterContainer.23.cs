@@ -24,21 +24,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// This name is referenced as a string by the EPD dependencies. Keep the field name and
 		/// those strings identical.
 		/// </summary>
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
+		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1 = new EDDEnumerated16DataObject(FLOW_MeasVarMonitoringSelector_1_Attrs);
 
 		
 
 		
-		public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
+		public EDDEnumerated16DataObject MID_EPDAdjustControl_1 = new EDDEnumerated16DataObject(MID_EPDAdjustControl_1_Attrs);
 
 		
-		public EDDFloatDataObject MID_EPDFullAdjustValue_1;
+		public EDDFloatDataObject MID_EPDFullAdjustValue_1 = new EDDFloatDataObject(MID_EPDFullAdjustValue_1_Attrs);
 
 		
-		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
+		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1 = new EDDFloatDataObject(MID_EPDEmptyAdjustValue_1_Attrs);
 
 		
-		public EDDEnumerated16DataObject MID_EPDAdjustState_1;
+		public EDDEnumerated16DataObject MID_EPDAdjustState_1 = new EDDEnumerated16DataObject(MID_EPDAdjustState_1_Attrs);
 
 		
 		/// <summary>
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] _value = new DataObjectDecoratorAttributeBase[7];
 			_value[0] = new DeviceReadableWritableAttribute(true, false);
 			_value[1] = new NotPrintableAttribute();
-			_value[2] = new CommunicationConfigCDIReadWriteAttribute(91, 270);
+			_value[2] = new CommunicationConfigCDIReadWriteAttribute(91, 270, (byte)0);
 			_value[3] = new ConstantHelpLinkAttribute("");
 			_value[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
 			_value[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] _value = new DataObjectDecoratorAttributeBase[7];
 			_value[0] = new DeviceReadableWritableAttribute(true, false);
 			_value[1] = new NotPrintableAttribute();
-			_value[2] = new CommunicationConfigCDIReadWriteAttribute(91, 256);
+			_value[2] = new CommunicationConfigCDIReadWriteAttribute(91, 256, (byte)0);
 			_value[3] = new ConstantHelpLinkAttribute("");
 			_value[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
 			_value[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);

@@ -18,10 +18,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// These fields are named in the dependency lists below; the names there must match
         /// exactly.
         /// </summary>
-        public EDDEnumerated16DataObject MID_SystemFilterMode_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        public EDDEnumerated16DataObject MID_DensityMode_1;
-        public EDDEnumerated16DataObject SU_Density_1;
+        public EDDEnumerated16DataObject MID_SystemFilterMode_1 = new EDDEnumerated16DataObject(MID_SystemFilterMode_1_Attrs);
+        public EDDEnumerated16DataObject MID_TemperatureMode_1 = new EDDEnumerated16DataObject(MID_TemperatureMode_1_Attrs);
+        public EDDEnumerated16DataObject MID_DensityMode_1 = new EDDEnumerated16DataObject(MID_DensityMode_1_Attrs);
+        public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject(SU_Density_1_Attrs);
         
         private static DataObjectDecoratorAttributeBase[] MID_FixedDensity_1_Attrs()
         {
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "FixedDensity", "d8fa0327-9964-0d46-377c-77835d4b3a7f", "Fixed density", "fixed density is used to calculate mass flow when no external input density is used");
             // Two categories are given; which levels between them see the setting is decided by
             // UserLevelAttribute.
-            attrs[10] = new UserLevelAttribute(UserLevelCategory.Basic, UserLevelCategory.Standard);
+            attrs[10] = new UserLevelAttribute(1, 2);
             return attrs;
         }
         
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[5] = new ConstantUnitAttribute("DeviceModelResources", "milliMeter_mm", "6c8e9797-7c66-4a75-346d-56876a11f709", "mm", "UNIT");
             attrs[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f);
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_CoatingThickness", "1a676952-6023-0e32-3f3a-1c39a0e9c9fd", "CoatingThickness", "no description available");
-            attrs[8] = new UserLevelValidityAttribute(UserLevelValidityCategory.Hidden);
+            attrs[8] = new UserLevelValidityAttribute(5);
             return attrs;
         }
         
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                         "STD_SWOptionActiveOverview_1"});
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "ECCPolarity", "dd0199b2-7f36-3b2c-3455-295850736f76", "ECC Polarity", "Selector for the polarity of ECC-Impulse (electrode cleaning circuitry)");
             attrs[8] = new ConstantHelpAttribute("DeviceModelResources", "ECCPolarity_TT", "ddfbfddf-3f60-1c45-1a60-486264815b8e", "Select the polarity of the electrode cleaning circuit", "Selector for the polarity of ECC-Impulse (electrode cleaning circuitry)");
-            attrs[9] = new UserLevelAttribute(UserLevelCategory.Basic, UserLevelCategory.Expert);
+            attrs[9] = new UserLevelAttribute(1, 4);
             return attrs;
         }
         
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // U16MinMaxRule is applied here without any range attribute on this setting.
             attrs[5] = new ConstraintAttribute(typeof(U16MinMaxRule));
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Curr. full coil", "cf6d687e-16fd-152f-1f20-c9b0e9e3e7b3", "Curr. full coil", "no description available");
-            attrs[7] = new UserLevelValidityAttribute(UserLevelValidityCategory.Hidden);
+            attrs[7] = new UserLevelValidityAttribute(5);
             return attrs;
         }
         
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                         "STD_LockingState_1"});
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_DemoModeVolumeFlow", "0f56626c-521e-1b3d-443b-e43e0c3bd6f5", "DemoModeVolumeFlow", "Velocity value which is simulated in demo mode.");
             // Only the Service level is given for the demo values.
-            attrs[10] = new UserLevelAttribute(UserLevelCategory.Service);
+            attrs[10] = new UserLevelAttribute(5);
             return attrs;
         }
         
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[8] = new DependencyAttribute(typeof(MID_DemoModeTemperatureSensor_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_DemoModeTemperatureSensor", "a8b6c1ab-c379-9484-9e9e-bdc38c881a5a", "DemoModeTemperatureSensor", "Resistance value of the temperatur sensor (PT100, PT1000)  which is simulated in demo mode.");
-            attrs[10] = new UserLevelAttribute(UserLevelCategory.Service);
+            attrs[10] = new UserLevelAttribute(5);
             return attrs;
         }
         
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[7] = new DependencyAttribute(typeof(MID_TemperatureAdjust_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "TemperatureAdjustment", "4a6d0a00-d5de-b8c1-a5f9-c4b9d6d0d5df", "Temperature adjustment", "Temperature offset used for adjustment of electronic temperature measurement");
-            attrs[9] = new UserLevelAttribute(UserLevelCategory.Expert);
+            attrs[9] = new UserLevelAttribute(4);
             return attrs;
         }
         
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // only they take part in that up/download dataset.
             attrs[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "CIPFilterDepth", "a3d3e9e4-fbb4-999c-a7c9-e4fde4cf2f51", "CIP filter depth", "Filter depth for CIP mode (Cleaning In Process)");
-            attrs[9] = new UserLevelAttribute(UserLevelCategory.Advanced);
+            attrs[9] = new UserLevelAttribute(3);
             return attrs;
         }
         
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                         "SU_Temperature_1",
                         "MID_TemperatureMode_1"});
             attrs[10] = new ConstantLabelAttribute("DeviceModelResources", "ExternalTemperature", "d6fceb18-d5de-bec9-bbe7-96e9c302be76", "External temperature", "no description available");
-            attrs[11] = new UserLevelAttribute(UserLevelCategory.Basic, UserLevelCategory.Service);
+            attrs[11] = new UserLevelAttribute(1, 5);
             return attrs;
         }
         
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_CoatingSigmaFluid", "35566d81-3621-f533-2827-36203009dcdd", "CoatingSigmaFluid", "no description available");
             // Marked hidden by user-level validity, like the other coating value and the coil
             // current.
-            attrs[10] = new UserLevelValidityAttribute(UserLevelValidityCategory.Hidden);
+            attrs[10] = new UserLevelValidityAttribute(5);
             return attrs;
         }
         
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[6] = new DependencyAttribute(typeof(MID_DesiredFullCoilLow_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Des. f. coil low", "1a38177e-05f5-1509-1059-fe4a104b8fe3", "Des. f. coil low", "adjust value for coil current");
-            attrs[8] = new UserLevelAttribute(UserLevelCategory.Expert);
+            attrs[8] = new UserLevelAttribute(4);
             return attrs;
         }
         
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
                         "MID_DensityMode_1",
                         "STD_LockingState_1"});
             attrs[10] = new ConstantLabelAttribute("DeviceModelResources", "ExternalDensity", "a9f6fc21-03d8-8646-368e-787b7b85367d", "External density", "no description available");
-            attrs[11] = new UserLevelAttribute(UserLevelCategory.Basic, UserLevelCategory.Service);
+            attrs[11] = new UserLevelAttribute(1, 5);
             return attrs;
         }
     }

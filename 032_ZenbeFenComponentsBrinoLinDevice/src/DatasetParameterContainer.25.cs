@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			// The array size must equal the number of slots filled below; adding an attribute
 			// without growing the array throws an index error.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[13];
-			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,117,0);
+			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,117,(byte)0);
 			attributes[1] = new NotVisibleAttribute();
 			attributes[2] = new ConstantHelpLinkAttribute("MID_ECCDuration_1_1.html");
 			attributes[3] = new ConstantFloatDefaultAttribute(2);
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			// Nine slots for nine attributes; keep the size in step with the entries.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
-			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,230,0);
+			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,230,(byte)0);
 			attributes[1] = new ConstantHelpLinkAttribute("MID_DensityMode_1_1.html");
 			// The default is an enumeration code from DensityMode_ENUM16 and must stay a member of
 			// that list, or EDDEnumValidationRule rejects it.
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			// Not in the upload and download dataset, since no DatasetAffinityAttribute is set.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
-			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,22,0);
+			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,22,(byte)0);
 			attributes[1] = new ConstantHelpLinkAttribute("MID_MeasuringPeriod_1_1.html");
 			// The default of 60 ms lies inside the 50 to 1000 ms range set on the next line.
 			attributes[2] = new ConstantFloatDefaultAttribute(60);
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			// Restricted to user level 4 and not printable, with no help page.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
 			attributes[0] = new NotPrintableAttribute();
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,236,0);
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,236,(byte)0);
 			attributes[2] = new ConstantHelpLinkAttribute("");
 			attributes[3] = new ConstantFloatDefaultAttribute(4096);
 			// The range of plus or minus 3E+38 spans nearly the whole float range, so
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			// Readable but not writable from the device side, so this is a measured value shown to
 			// the user, not a setting.
 			attributes[0] = new DeviceReadableWritableAttribute(true, false);
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,20,0);
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,20,(byte)0);
 			attributes[2] = new ConstantHelpLinkAttribute("");
 			// The default is dynamic and the unit on slot 6 is dynamic too, both taking effect at
 			// runtime rather than from constants.
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		private static DataObjectDecoratorAttributeBase[] MID_ECCOffOn_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
-			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,75,0);
+			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,75,(byte)0);
 			attributes[1] = new NotVisibleAttribute();
 			attributes[2] = new ConstantHelpLinkAttribute("MID_ECCOffOn_1_1.html");
 			// The default is an OffOn_ENUM16 code and must remain a member of that list to pass
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			// while talking to the device.
 			attributes[0] = new NotPersistentAttribute();
 			attributes[1] = new NotPrintableAttribute();
-			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(91,150,0);
+			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(91,150,(byte)0);
 			attributes[3] = new ConstantHelpLinkAttribute("");
 			// The full ushort span 0 to 0xffff means U16MinMaxRule cannot reject any 16-bit value.
 			attributes[4] = new ConstantRangeAttribute((ushort)0, (ushort)0xffff);
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
 			attributes[0] = new NotPrintableAttribute();
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,259,0);
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,259,(byte)0);
 			attributes[2] = new ConstantHelpLinkAttribute("");
 			// The default is a NoYes_ENUM16 code and must remain in that enumeration.
 			attributes[3] = new ConstantU16DefaultAttribute((ushort)32979);
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
 			attributes[0] = new NotPrintableAttribute();
-			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,238,0);
+			attributes[1] = new CommunicationConfigCDIReadWriteAttribute(91,238,(byte)0);
 			attributes[2] = new ConstantHelpLinkAttribute("");
 			// No default is given, unlike the DAC gain, and the range is nearly the whole float
 			// span.
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
 			attributes[0] = new DeviceReadableWritableAttribute(true, false);
 			attributes[1] = new NotPrintableAttribute();
-			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(91,92,0);
+			attributes[2] = new CommunicationConfigCDIReadWriteAttribute(91,92,(byte)0);
 			attributes[3] = new ConstantHelpLinkAttribute("");
 			attributes[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
 			attributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001);
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		private static DataObjectDecoratorAttributeBase[] MID_EPDEmptyAdjustValue_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[13];
-			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,112,0);
+			attributes[0] = new CommunicationConfigCDIReadWriteAttribute(91,112,(byte)0);
 			attributes[1] = new NotVisibleAttribute();
 			attributes[2] = new ConstantHelpLinkAttribute("MID_EPDEmptyAdjustValue_1_1.html");
 			// The default of 1,000,000 Ohm sits inside the 0 to 3.4E+38 range; the 6.0f format

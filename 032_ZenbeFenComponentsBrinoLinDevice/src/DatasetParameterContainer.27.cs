@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// below. STD_LockingState_1 drives most of the editable parameters, and
         /// MID_SystemFilterMode_1 drives the CIP delimiter.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_1;
+        public EDDU8DataObject MDI_ModuleAvailable_1 = new EDDU8DataObject(MDI_ModuleAvailable_1_Attrs);
 
         /// <summary>Sets up the <see cref="MID_CalibrationFactor_1_Attrs"/> object for the corresponding Data Object.
         /// </summary>

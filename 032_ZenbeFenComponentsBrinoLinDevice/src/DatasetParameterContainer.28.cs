@@ -24,16 +24,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// through the "$.Parameters.ModuleInfo_ActInstance" path, so renaming this field breaks
         /// those lookups silently.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ModuleInfo_ActInstance;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ModuleInfo_ActInstance = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(ModuleInfo_ActInstance_Attrs);
         
         /// <summary>
         /// Availability flag for module slot 1; the serial number of slot 1 lists it as a
         /// dependency, so it has to keep this exact name.
         /// </summary>
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_2_Attrs);
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_3_Attrs);
         
         /// <summary>
         /// Locking state shared by all slots; every string parameter (serial number, hardware
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // fit the device buffer.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                           new CommunicationConfigCDIReadWriteAttribute(1, 24, 0), 
+                           new CommunicationConfigCDIReadWriteAttribute(1, 24, (byte)0), 
                            new NotVisibleAttribute(), 
                            new ConstantHelpLinkAttribute(""), 
                            new ConstantStringDefaultAttribute("AAFFFFAAFFF"), 

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			/// those lookups without a compile error. ModuleInfo_ActInstance is reached through the
 			/// "$.Parameters." path, while the others are named bare.
 			/// </summary>
-			public EDDU8DataObject MDI_ModuleAvailable_5;
+			public EDDU8DataObject MDI_ModuleAvailable_5 = new EDDU8DataObject(MDI_ModuleAvailable_5_Attrs);
 			/// <summary>
 			/// Only the string-valued parameters (serial number, hardware revision, module name)
 			/// list this lock state as a dependency. The numeric revisions and build numbers do

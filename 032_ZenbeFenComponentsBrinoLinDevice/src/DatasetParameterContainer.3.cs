@@ -13,12 +13,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	#region DataObjectContainer DatasetParameterContainer
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 		{
-		public EDDStringASCIIDataObject Tag;
+		public EDDStringASCIIDataObject Tag = new EDDStringASCIIDataObject(Tag_Attrs);
 		public EDDU16DataObject STD_AccessCode_1;
-		public EDDEnumerated16DataObject STD_UserLevel_1;
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
+		public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(STD_UserLevel_1_Attrs);
+		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem5Timestamp_1_Attrs);
+		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem5Union_1_Attrs);
+		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem5EventCategory_1_Attrs);
 
 		// attributes of NotCategorized_DiagListItem4Union_Local_MI_Attrs
 		private static DataObjectDecoratorAttributeBase[] NotCategorized_DiagListItem4Union_Local_MI_Attrs()

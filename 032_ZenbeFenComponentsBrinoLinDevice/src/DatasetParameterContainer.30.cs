@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 				return new DataObjectDecoratorAttributeBase[10]
 				{
 					new DeviceReadableWritableAttribute(true, false),
-					new CommunicationConfigCDIReadWriteAttribute(0, 32, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 32, (byte)0),
 					new ConstantHelpLinkAttribute("STD_ENPVersion_1_1.html"),
 					new ConstantStringDefaultAttribute("2.02.00         "),
 					new ConstantStringValidationRegexAttribute("^.{0,16}$"),
@@ -144,10 +144,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			{
 				return new DataObjectDecoratorAttributeBase[8]
 				{
-					new CommunicationConfigCDIReadWriteAttribute(0, 22, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 22, (byte)0),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU16DefaultAttribute(17),
-					new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0, ushort.MaxValue),
+					new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, ushort.MaxValue),
 					new ConstraintAttribute(typeof(U16MinMaxRule)),
 					new  DependencyAttribute(typeof(STD_ManufacturerID_1_GlobalDep), "STD_LockingState_1"),
 					new  ConstantLabelAttribute("DeviceModelResources", "ManufacturerID", "ce080d11-f7c6-748a-2279-4475777e5870", "Manufacturer ID", "no description available"),
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 				return new DataObjectDecoratorAttributeBase[10]
 				{
 					new DeviceReadableWritableAttribute(true, false),
-					new CommunicationConfigCDIReadWriteAttribute(0, 31, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 31, (byte)0),
 					new ConstantHelpLinkAttribute("STD_ENPDeviceTag_1_1.html"),
 					new ConstantStringDefaultAttribute("Promag 100                      "),
 					new ConstantStringValidationRegexAttribute("^.{0,32}$"),
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			{
 				return new DataObjectDecoratorAttributeBase[8]
 				{
-					new CommunicationConfigCDIReadWriteAttribute(0, 54, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 54, (byte)0),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU16DefaultAttribute(33114),
 					new ConstantEDDEnumeratedListAttribute(typeof(UDLOperationCode_ENUM16)),
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 				{
 					new NotPersistentAttribute(),
 					new DeviceReadableWritableAttribute(true, false),
-					new CommunicationConfigCDIReadWriteAttribute(0, 36, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 36, (byte)0),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU32DefaultAttribute(1830911u),
 					new ConstantEDDBitEnumeratedListAttribute(typeof(LanguagesSupported_BIT_ENUM32)),
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 				return new DataObjectDecoratorAttributeBase[6]
 				{
 					new DeviceReadableWritableAttribute(true, false),
-					new CommunicationConfigCDIReadWriteAttribute(0, 83, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 83, (byte)0),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU16DefaultAttribute(1),
 					new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			{
 				return new DataObjectDecoratorAttributeBase[10]
 				{
-					new CommunicationConfigCDIReadWriteAttribute(0, 27, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 27, (byte)0),
 					new ConstantHelpLinkAttribute("STD_ENPDeviceSerialNumber_1_1.html"),
 					new ConstantStringDefaultAttribute("79AFFF16000"),
 					new ConstantStringValidationRegexAttribute("^.{0,11}$"),
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 				return new DataObjectDecoratorAttributeBase[6]
 				{
 					new DeviceReadableWritableAttribute(true, false),
-					new CommunicationConfigCDIReadWriteAttribute(0, 45, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 45, (byte)0),
 					new ConstantHelpLinkAttribute(""),
 					new ConstraintAttribute(typeof(U8MinMaxRule)),
 					new  ConstantLabelAttribute("DeviceModelResources", "Customized", "dafdeee1-817f-4846-226f-4e8e7b866d82", "Customized", "Flag für Vorhandensein von kundenspezifisch vorbelegten Parametern (im Auslieferzustand)"),
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 				return new DataObjectDecoratorAttributeBase[10]
 				{
 					new DeviceReadableWritableAttribute(true, false),
-					new CommunicationConfigCDIReadWriteAttribute(0, 24, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 24, (byte)0),
 					new ConstantHelpLinkAttribute("STD_ENPDeviceFirmwareRevision_1_1.html"),
 					new ConstantStringDefaultAttribute("01.01   "),
 					new ConstantStringValidationRegexAttribute("^.{0,8}$"),
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 				{
 					new DeviceReadableWritableAttribute(true, false),
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0, 66, 0),
+					new CommunicationConfigCDIReadWriteAttribute(0, 66, (byte)0),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU32DefaultAttribute(174u),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
@@ -39,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(0, 52, 0)
+				new CommunicationConfigCDIReadWriteAttribute(0, 52, (byte)0)
 				, new ConstantHelpLinkAttribute("STD_ENPDeviceOrderCodeAPS3_1_1.html")
 				, new ConstantStringDefaultAttribute("--------------------")		
 				, new ConstantStringValidationRegexAttribute(@"^.{0,20}$")
@@ -63,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 9, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 9, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstraintAttribute(typeof(U16MinMaxRule))
 				, new ConstantLabelAttribute("DeviceModelResources", "ModuleID", "3b7d5698-6d7a-4b5c-5d7f-4e4e090ff5f4", "Module ID", "no description available")
@@ -81,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 73, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 73, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstraintAttribute(typeof(U8MinMaxRule))
 				, new UserLevelValidityAttribute(3)
@@ -98,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(0, 43, 0)
+				new CommunicationConfigCDIReadWriteAttribute(0, 43, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstantRangeAttribute((ushort)0, (ushort)65535)
 				, new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -120,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(0, 50, 0)
+				new CommunicationConfigCDIReadWriteAttribute(0, 50, (byte)0)
 				, new ConstantHelpLinkAttribute("STD_ENPDeviceOrderCodeAPS1_1_1.html")
 				, new ConstantStringDefaultAttribute("--------------------")		
 				, new ConstantStringValidationRegexAttribute(@"^.{0,20}$")
@@ -144,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 64, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 64, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstantU32DefaultAttribute(0x00000000)
 				, new DynamicEDDBitEnumeratedListAttribute(typeof(SWOptionEnabledOverview_BIT_ENUM32))
@@ -165,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 56, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 56, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstantU16DefaultAttribute(120)
 				, new ConstantUnitAttribute("DeviceModelResources", "Second_s", "6d8895a0-7d7b-4546-4c7d-43755846598e", "s", "UNIT")
@@ -185,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 10, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 10, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstantU8DefaultAttribute(0)
 				, new ConstantEDDEnumeratedListAttribute(typeof(FieldbusType_ENUM8))
@@ -205,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(0, 57, 0)
+				new CommunicationConfigCDIReadWriteAttribute(0, 57, (byte)0)
 				, new ConstantHelpLinkAttribute("STD_LicenseCode_1_1.html")
 				, new ConstantRangeAttribute((uint)0x00000000, (uint)0xFFFFFFFF)
 				, new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -227,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 53, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 53, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstantU16DefaultAttribute(0x0001)
 				, new ConstantEDDBitEnumeratedListAttribute(typeof(UDLFeature_BIT_ENUM16))
@@ -247,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(0, 42, 0)
+				new CommunicationConfigCDIReadWriteAttribute(0, 42, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstantRangeAttribute((ushort)0, (ushort)65535)
 				, new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -268,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 55, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 55, (byte)0)
 				, new ConstantHelpLinkAttribute("")
 				, new ConstantU16DefaultAttribute(0x8157)
 				, new ConstantEDDEnumeratedListAttribute(typeof(UDLStatus_ENUM16))
@@ -289,7 +288,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(0, 37, 0)
+				new CommunicationConfigCDIReadWriteAttribute(0, 37, (byte)0)
 				, new ConstantHelpLinkAttribute("STD_AccessCode_1_1.html")
 				, new ConstantRangeAttribute((ushort)0, (ushort)9999)
 				, new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -312,7 +311,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
 				new DeviceReadableWritableAttribute(true, false)
-				, new CommunicationConfigCDIReadWriteAttribute(0, 70, 0)
+				, new CommunicationConfigCDIReadWriteAttribute(0, 70, (byte)0)
 				, new ConstantHelpLinkAttribute("STD_SWOptionActiveOverview_1_1.html")
 				, new ConstantU32DefaultAttribute(0x00000000)
 				, new DynamicEDDBitEnumeratedListAttribute(typeof(SWOptionEnabledOverview_BIT_ENUM32))

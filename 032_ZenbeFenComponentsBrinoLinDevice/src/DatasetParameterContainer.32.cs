@@ -24,25 +24,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// These five Local and _MI pairs are all named, by string, as dependency sources in
         /// SPV_DiagListItem2Union_1_Attrs, so renaming any of them must be matched there.
         /// </summary>
-        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
-        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local;
-        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local_MI;
+        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Failure_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Failure_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Failure_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Check_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem2Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local = new EDDEnumerated32DataObject(NotCategorized_DiagListItem2Union_Local_Attrs);
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem2Union_Local_MI = new EDDEnumerated32DataObject(NotCategorized_DiagListItem2Union_Local_MI_Attrs);
         /// <summary>
         /// SPV_Diag834_SevStatusClass_1 and SPV_ClearEventList_1 both name this field by string as
         /// their dependency source.
         /// </summary>
-        public EDDEnumerated16DataObject SPV_ClearEventList_1;
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EDDEnumerated8DataObject SPV_PreviousEventCategory_1;
+        public EDDEnumerated16DataObject SPV_ClearEventList_1 = new EDDEnumerated16DataObject(SPV_ClearEventList_1_Attrs);
+        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem1EventCategory_1_Attrs);
+        public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_PreviousSysConditionUnion_1_Attrs);
+        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem1Union_1_Attrs);
+        public EDDEnumerated8DataObject SPV_PreviousEventCategory_1 = new EDDEnumerated8DataObject(SPV_PreviousEventCategory_1_Attrs);
         /// <summary>
         /// Both temperature pointers name this field by string as their dependency source.
         /// </summary>
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SPV_Diag834_SevStatusClass_1_Attrs()
         {
             var retval = new DataObjectDecoratorAttributeBase[9];
-            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 114, 0);
+            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 114, (byte)0);
             retval[1] = new ConstantHelpLinkAttribute("SPV_Diag834_SevStatusClass_1_1.html");
             // Keep default 2 among the values of EventClass_ENUM8, the list this parameter is
             // validated against.
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             var retval = new DataObjectDecoratorAttributeBase[10];
             retval[0] = new DeviceReadableWritableAttribute(true, false);
-            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 54, 0);
+            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 54, (byte)0);
             retval[2] = new ConstantHelpLinkAttribute("SPV_DiagItem1Timestamp_1_1.html");
             retval[3] = new ConstantStringDefaultAttribute("              ");
             retval[4] = new ConstantStringValidationRegexAttribute("^.{0,14}$");
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SPV_TemperaturePointerMax_1_Attrs()
         {
             var retval = new DataObjectDecoratorAttributeBase[10];
-            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 69, 0);
+            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 69, (byte)0);
             retval[1] = new ConstantHelpLinkAttribute("");
             retval[2] = new DynamicFloatDefaultAttribute(0F);
             // The bounds sit just inside float.MaxValue (about 3.4028E+38), so nearly any finite
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SPV_ClearEventList_1_Attrs()
         {
             var retval = new DataObjectDecoratorAttributeBase[9];
-            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 9, 0);
+            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 9, (byte)0);
             retval[1] = new ConstantHelpLinkAttribute("");
             // Keep default 32823 among the values of DeleteData_ENUM16, the list this parameter is
             // validated against.
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             var retval = new DataObjectDecoratorAttributeBase[9];
             retval[0] = new DeviceReadableWritableAttribute(true, false);
-            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 77, 0);
+            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 77, (byte)0);
             retval[2] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
             retval[3] = new ConstantU32DefaultAttribute(0U);
             retval[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             var retval = new DataObjectDecoratorAttributeBase[8];
             retval[0] = new DeviceReadableWritableAttribute(true, false);
-            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 16, 0);
+            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 16, (byte)0);
             retval[2] = new ConstantHelpLinkAttribute("");
             // Keep default 16 among the values of EventCategory_ENUM8, the list this parameter is
             // validated against.
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] SPV_TemperaturePointerMin_1_Attrs()
         {
             var retval = new DataObjectDecoratorAttributeBase[10];
-            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 72, 0);
+            retval[0] = new CommunicationConfigCDIReadWriteAttribute(35, 72, (byte)0);
             retval[1] = new ConstantHelpLinkAttribute("");
             retval[2] = new DynamicFloatDefaultAttribute(1000F);
             retval[3] = new DynamicRangeAttribute(-3.4E+38F, 3.4E+38F);
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             var retval = new DataObjectDecoratorAttributeBase[10];
             retval[0] = new DeviceReadableWritableAttribute(true, false);
-            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 11, 0);
+            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 11, (byte)0);
             retval[2] = new ConstantHelpLinkAttribute("SPV_PreviousTimestamp_1_1.html");
             retval[3] = new ConstantStringDefaultAttribute("              ");
             retval[4] = new ConstantStringValidationRegexAttribute("^.{0,14}$");
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             var retval = new DataObjectDecoratorAttributeBase[10];
             retval[0] = new DeviceReadableWritableAttribute(true, false);
-            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 34, 0);
+            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 34, (byte)0);
             retval[2] = new ConstantHelpLinkAttribute("SPV_DiagItem5Timestamp_1_1.html");
             retval[3] = new ConstantStringDefaultAttribute("              ");
             retval[4] = new ConstantStringValidationRegexAttribute("^.{0,14}$");
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             var retval = new DataObjectDecoratorAttributeBase[8];
             retval[0] = new DeviceReadableWritableAttribute(true, false);
-            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 92, 0);
+            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 92, (byte)0);
             retval[2] = new ConstantHelpLinkAttribute("");
             retval[3] = new ConstantU8DefaultAttribute((byte)16);
             retval[4] = new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8));
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             var retval = new DataObjectDecoratorAttributeBase[9];
             retval[0] = new DeviceReadableWritableAttribute(true, false);
-            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 75, 0);
+            retval[1] = new CommunicationConfigCDIReadWriteAttribute(35, 75, (byte)0);
             retval[2] = new ConstantHelpLinkAttribute("SPV_PreviousSysConditionUnion_1_1.html");
             // Keep default 0 among the values of DeviceStates_ENUM32, the list this parameter is
             // validated against.

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{    
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x47, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x47, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_AlarmDelay_1_1.html"),
 				new ConstantRangeAttribute(0F, 60F),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x50, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x50, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
 				new ConstantU32DefaultAttribute(0x0000),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)), 
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{    
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x43, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x43, (byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(0f),
 				new ConstantRangeAttribute(0F, 50F),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{    
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x71, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x71, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_Diag835_SevStatusClass_1_1.html"),
 				new ConstantU8DefaultAttribute(0x02),
 				new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)), 
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x31, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x31, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_DiagItem2Timestamp_1_1.html"),
 				new ConstantStringDefaultAttribute ("              "),
 				new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] 
 			{
                 new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x4A, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x4A, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_CurrentSysConditionUnion_1_1.html"),
 				new ConstantU32DefaultAttribute (0x0000),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{    
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x49, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x49, (byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(50f),
 				new ConstantRangeAttribute(0F, 50F),
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				new NotPersistentAttribute (),
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x14, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x14, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_FilterOptions_1_1.html"),
 				new ConstantU8DefaultAttribute(0xFF),
 				new ConstantEDDEnumeratedListAttribute(typeof(FilterOptions_ENUM8)), 
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{    
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x93, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x93, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_Diag937_SevStatusClass_1_1.html"),
 				new ConstantU8DefaultAttribute(0x02),
 				new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)), 
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{    
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x70, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x70, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_Diag832_SevStatusClass_1_1.html"),
 				new ConstantU8DefaultAttribute(0x02),
 				new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)), 
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x4C, 0),
+				new CommunicationConfigCDIReadWriteAttribute (0x23, 0x4C, (byte)0),
 				new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
 				new ConstantU32DefaultAttribute(0x0000),
 				new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)), 

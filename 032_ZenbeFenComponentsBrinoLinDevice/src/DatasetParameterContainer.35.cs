@@ -43,10 +43,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[3] = new ConstantU8DefaultAttribute(value:16);
 			
 			// Enumeration types               
-			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(type: typeof(EventCategory_ENUM8));
+			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8));
 			// The enum rule only checks values against the list at index 4, so the default 16 has
 			// to stay a member of EventCategory_ENUM8.
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule));
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
     
 			// Local texts
 			decoratorAttributes[6] = new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "076e5a7d-66b2-a39e-b5ca-eeebf3d0d7e3", "Status signal", "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory");
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[0] = new DeviceReadableWritableAttribute(readable:true, writable:false);
     
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:81);
+			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(35, 81, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"");
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[4] = new ConstantEDDEditDisplayFormatAttribute(format:"6.1f");
 
 			// Ranges
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), outOfRangeThreshold:0.00001f);
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
     
 			// The unit is dynamic here, whereas the clamping voltage has the constant unit V, so
 			// the displayed temperature unit can change at runtime.
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			// The dependency is keyed on "SU_Temperature_1", and the dynamic unit at index 6 is
 			// what it is expected to update, so renaming that parameter breaks the link without a
 			// compile error.
-			decoratorAttributes[7] = new DependencyAttribute(type:typeof(SPV_TemperaturPointerAverage_1_GlobalDep), stringIDs:new string[]{"SU_Temperature_1"});
+			decoratorAttributes[7] = new DependencyAttribute(typeof(SPV_TemperaturPointerAverage_1_GlobalDep), new string[]{"SU_Temperature_1"});
 
 			// Local texts
 			decoratorAttributes[8] = new ConstantLabelAttribute("DeviceModelResources", "AverageValue", "d0f2c8e8-d0ea-b6df-b7fa-a1dfcae6d9d9", "Average value", "Schleppzeiger Temperatur (IO-Module)");
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[0] = new DeviceReadableWritableAttribute(readable:true, writable:false);
     
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:82);
+			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(35, 82, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"");
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[4] = new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "bf070208-dace-7fb1-9aa2-6587697e4092", "V", "UNIT");
 			
 			// Ranges
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), outOfRangeThreshold:0.00001f);
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
     
 
 			// Local texts
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"");
 
 			// Ranges
-			decoratorAttributes[3] = new ConstraintAttribute(ruleType:typeof(U32MinMaxRule));
+			decoratorAttributes[3] = new ConstraintAttribute(typeof(U32MinMaxRule));
     
 			// The seven timestamps are re-read on every recheck, even when this flag is unchanged,
 			// because the flag changing is the device's only sign that the diagnostic list entries
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[10];
 
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:143);
+			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(35, 143, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[1] = new ConstantHelpLinkAttribute(@"SPV_SimulateDiagCode_1_1.html");
@@ -185,14 +185,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[2] = new ConstantU32DefaultAttribute(value:33004u);
 			
 			// Enumeration types               
-			decoratorAttributes[3] = new DynamicEDDEnumeratedListAttribute(type: typeof(DiagCodeSimulation_ENUM32));
+			decoratorAttributes[3] = new DynamicEDDEnumeratedListAttribute(typeof(DiagCodeSimulation_ENUM32));
 			// The list at index 3 is dynamic, so which simulation codes are valid can change at
 			// runtime, and the default 33004 has to be among them.
-			decoratorAttributes[4] = new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule));
+			decoratorAttributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
     
 			// The global dependency watches STD_LockingState_1, so whether this value can be
 			// edited follows the device locking state.
-			decoratorAttributes[5] = new DependencyAttribute(type:typeof(SPV_SimulateDiagCode_1_GlobalDep), stringIDs:new string[]{"STD_LockingState_1"});
+			decoratorAttributes[5] = new DependencyAttribute(typeof(SPV_SimulateDiagCode_1_GlobalDep), new string[]{"STD_LockingState_1"});
 			// A second dependency, with no string IDs, links the selected simulation code to the
 			// diagnosis list.
 			decoratorAttributes[6] = new DependencyAttribute(typeof(SimulationDiagnosisListDependency));
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[8] = new ConstantHelpAttribute("DeviceModelResources", "SimulationDiagnosticEventOperator_TT", "176b6977-152c-1c3b-0d4a-41543d2f32be", "Select a diagnostic event for the simulation process that is activated", "no description available");
 
 			// EDD Validity
-			decoratorAttributes[9] = new UserLevelAttribute(userminlevel:1);			
+			decoratorAttributes[9] = new UserLevelAttribute(1);			
 
 			return decoratorAttributes;
 		}
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[9];
 
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:85);
+			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(35, 85, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[1] = new ConstantHelpLinkAttribute(@"");
@@ -226,14 +226,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[2] = new ConstantU16DefaultAttribute(value:33004);
 			
 			// Enumeration types               
-			decoratorAttributes[3] = new ConstantEDDEnumeratedListAttribute(type: typeof(ResetTrackingPointer_ENUM16));
+			decoratorAttributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ResetTrackingPointer_ENUM16));
 			// The default 33004 has to be a member of ResetTrackingPointer_ENUM16 or the enum rule
 			// rejects the initial value.
-			decoratorAttributes[4] = new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule));
+			decoratorAttributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
     
 			// The global dependency watches STD_LockingState_1, so the reset command is governed
 			// by the device locking state.
-			decoratorAttributes[5] = new DependencyAttribute(type:typeof(SPV_ResetTrackingPointer_1_GlobalDep), stringIDs:new string[]{"STD_LockingState_1"});
+			decoratorAttributes[5] = new DependencyAttribute(typeof(SPV_ResetTrackingPointer_1_GlobalDep), new string[]{"STD_LockingState_1"});
 			// SPV_ResetTrackingPointer_1 lists itself, so after a reset command the selector is
 			// read back too and the screen shows the device's value rather than the one just sent.
 			decoratorAttributes[6] = new RefreshParametersAttribute(parameterNames:new string[]{"SPV_ClampingVoltagePointerAverage_1","SPV_ClampingVoltagePointerMax_1","SPV_ClampingVoltagePointerMin_1","SPV_ResetTrackingPointer_1","SPV_TemperaturePointerMax_1","SPV_TemperaturePointerMin_1","SPV_TemperaturPointerAverage_1"}); // Always perform explicit rechecks (also when there are no value changes) on these parameters.
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "ResetMinMaxValues", "1ee60408-03bf-9cd6-a7ee-e7d4cce28be2", "Reset min/max values", "no description available");
 
 			// EDD Validity
-			decoratorAttributes[8] = new UserLevelAttribute(userminlevel:2);			
+			decoratorAttributes[8] = new UserLevelAttribute(2);			
 
 			return decoratorAttributes;
 		}
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[9];
 
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:149);
+			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(35, 149, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[1] = new ConstantHelpLinkAttribute(@"SPV_Diag302_SevStatusClass_1_1.html");
@@ -266,23 +266,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[2] = new ConstantU8DefaultAttribute(value:2);
 			
 			// Enumeration types               
-			decoratorAttributes[3] = new ConstantEDDEnumeratedListAttribute(type: typeof(EventClassAlarmWarning_ENUM8));
+			decoratorAttributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(EventClassAlarmWarning_ENUM8));
 			// The default 2 has to be a member of EventClassAlarmWarning_ENUM8 or the enum rule
 			// rejects the initial value.
-			decoratorAttributes[4] = new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule));
+			decoratorAttributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
     
 			// The global dependency watches STD_LockingState_1, so assigning the behavior is
 			// governed by the device locking state.
-			decoratorAttributes[5] = new DependencyAttribute(type:typeof(SPV_Diag302_SevStatusClass_1_GlobalDep), stringIDs:new string[]{"STD_LockingState_1"});
+			decoratorAttributes[5] = new DependencyAttribute(typeof(SPV_Diag302_SevStatusClass_1_GlobalDep), new string[]{"STD_LockingState_1"});
 
 			// EDD
-			decoratorAttributes[6] = new DatasetAffinityAttribute(position:3, id:_String_UpDownloadDatasetParameter);
+			decoratorAttributes[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
 
 			// Local texts
 			decoratorAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_302", "fd363a97-3558-043b-e51a-ead8c8989a82", "Assign behavior of diagnostic no. 302", "no description available");
 
 			// EDD Validity
-			decoratorAttributes[8] = new UserLevelAttribute(userminlevel:1, usermaxlevel:2);			
+			decoratorAttributes[8] = new UserLevelAttribute(1, 2);			
 
 			return decoratorAttributes;
 		}
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[0] = new DeviceReadableWritableAttribute(readable:true, writable:false);
     
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:64);
+			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(35, 64, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"");
@@ -307,9 +307,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[3] = new ConstantU8DefaultAttribute(value:16);
 			
 			// Enumeration types               
-			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(type: typeof(EventCategory_ENUM8));
+			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8));
 			// The default 16 has to be a member of EventCategory_ENUM8 for this check to pass.
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule));
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
     
 
 			// Local texts
@@ -329,16 +329,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			DataObjectDecoratorAttributeBase[] decoratorAttributes = new DataObjectDecoratorAttributeBase[7];
 
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:7);
+			decoratorAttributes[0] = new CommunicationConfigCDIReadWriteAttribute(35, 7, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[1] = new ConstantHelpLinkAttribute(@"");
 			// The range 0 to 255 is the full U8 span, so the min/max rule at index 3 rejects no
 			// byte value.
-			decoratorAttributes[2] = new ConstantRangeAttribute(lowerBound:(byte)0, upperBound:(byte)255);
+			decoratorAttributes[2] = new ConstantRangeAttribute((byte)0, (byte)255);
 
 			// Ranges
-			decoratorAttributes[3] = new ConstraintAttribute(ruleType:typeof(U8MinMaxRule));
+			decoratorAttributes[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
 			// This dependency has no string IDs, unlike the other global dependencies here.
 			decoratorAttributes[4] = new DependencyAttribute(typeof(SPV_Version_1_GlobalDep));
 
@@ -346,7 +346,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[5] = new ConstantLabelAttribute("DeviceModelResources", "None", "564f8487-8f79-48f8-f023-fa18070c001a", "None", "no description available");
 
 			// EDD Validity
-			decoratorAttributes[6] = new UserLevelAttribute(userminlevel:1, usermaxlevel:2);			
+			decoratorAttributes[6] = new UserLevelAttribute(1, 2);			
 
 			return decoratorAttributes;
 		}
@@ -362,7 +362,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[0] = new DeviceReadableWritableAttribute(readable:true, writable:false);
     
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:78);
+			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(35, 78, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"SPV_DiagListItem3Union_1_1.html");
@@ -371,13 +371,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[3] = new ConstantU32DefaultAttribute(value:0u);
 			
 			// Enumeration types               
-			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(type: typeof(DeviceStates_ENUM32));
+			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
 			// The default 0 has to be a member of DeviceStates_ENUM32 for this check to pass.
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule));
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
     
 			// Ten string IDs, one for each category in plain and "_MI" form, are handed to the
 			// diagnosis dependency; adding or renaming a category means updating this list.
-			decoratorAttributes[6] = new DependencyAttribute(type:typeof(SPV_DiagListItem3Union_1_DiagnosisDep), stringIDs:new string[]{"Failure_DiagListItem3Union_Local","Check_DiagListItem3Union_Local","Maintenance_DiagListItem3Union_Local","Out_Of_Specification_DiagListItem3Union_Local","Failure_DiagListItem3Union_Local_MI","Check_DiagListItem3Union_Local_MI","Maintenance_DiagListItem3Union_Local_MI","Out_Of_Specification_DiagListItem3Union_Local_MI","NotCategorized_DiagListItem3Union_Local","NotCategorized_DiagListItem3Union_Local_MI"});
+			decoratorAttributes[6] = new DependencyAttribute(typeof(SPV_DiagListItem3Union_1_DiagnosisDep), new string[]{"Failure_DiagListItem3Union_Local","Check_DiagListItem3Union_Local","Maintenance_DiagListItem3Union_Local","Out_Of_Specification_DiagListItem3Union_Local","Failure_DiagListItem3Union_Local_MI","Check_DiagListItem3Union_Local_MI","Maintenance_DiagListItem3Union_Local_MI","Out_Of_Specification_DiagListItem3Union_Local_MI","NotCategorized_DiagListItem3Union_Local","NotCategorized_DiagListItem3Union_Local_MI"});
 
 			// Local texts
 			decoratorAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "ccce080e-01b2-a1ca-cdd8-cc992c4e3e88", "Diagnostics 3", "no description available");
@@ -399,7 +399,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[0] = new DeviceReadableWritableAttribute(readable:true, writable:false);
     
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:94);
+			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(35, 94, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"");
@@ -408,9 +408,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[3] = new ConstantU8DefaultAttribute(value:16);
 			
 			// Enumeration types               
-			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(type: typeof(EventCategory_ENUM8));
+			decoratorAttributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8));
 			// The default 16 has to be a member of EventCategory_ENUM8 for this check to pass.
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(EDDEnumValidationRule));
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
     
 
 			// Local texts
@@ -433,7 +433,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[0] = new DeviceReadableWritableAttribute(readable:true, writable:false);
     
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:39);
+			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(35, 39, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"SPV_DiagItem4Timestamp_1_1.html");
@@ -442,13 +442,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[3] = new ConstantStringDefaultAttribute(value:"              ");
 			
 			// Strings               
-			decoratorAttributes[4] = new ConstantStringValidationRegexAttribute(pattern: @"^.{0,14}$");
+			decoratorAttributes[4] = new ConstantStringValidationRegexAttribute(@"^.{0,14}$");
 			// Index 4 supplies the pattern this rule checks; the rule needs that attribute in the
 			// same array to have anything to match against.
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(StringRegexValidationMatchRule));
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 			// The regex accepts 0 to 14 characters, while the size sent to the device is fixed at
 			// 14; the default of 14 spaces meets both.
-			decoratorAttributes[6] = new EDDStringSizeAttribute(expectedSize:14);
+			decoratorAttributes[6] = new EDDStringSizeAttribute(14);
     
 			// The event category and union for item 4 are rechecked together with this timestamp,
 			// so the three values shown for one list entry always come from the same read.
@@ -474,7 +474,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[0] = new DeviceReadableWritableAttribute(readable:true, writable:false);
     
 			// CommunicationDecoratableAttributes
-			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(objectId:35, dataId:59);
+			decoratorAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(35, 59, (byte)0);
 
 			// GenericDataObjectAttributes
 			decoratorAttributes[2] = new ConstantHelpLinkAttribute(@"SPV_CurrentTimestamp_1_1.html");
@@ -483,13 +483,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			decoratorAttributes[3] = new ConstantStringDefaultAttribute(value:"              ");
 			
 			// Strings               
-			decoratorAttributes[4] = new ConstantStringValidationRegexAttribute(pattern: @"^.{0,14}$");
+			decoratorAttributes[4] = new ConstantStringValidationRegexAttribute(@"^.{0,14}$");
 			// Index 4 supplies the pattern this rule checks; the rule needs that attribute in the
 			// same array to have anything to match against.
-			decoratorAttributes[5] = new ConstraintAttribute(ruleType:typeof(StringRegexValidationMatchRule));
+			decoratorAttributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 			// The regex accepts 0 to 14 characters, while the size sent to the device is fixed at
 			// 14; the default of 14 spaces meets both.
-			decoratorAttributes[6] = new EDDStringSizeAttribute(expectedSize:14);
+			decoratorAttributes[6] = new EDDStringSizeAttribute(14);
     
 			// The current event category and system condition are rechecked together with this
 			// timestamp, so the displayed current event stays consistent with its time.

@@ -26,9 +26,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // the device but not written back to it.
         return new DataObjectDecoratorAttributeBase[9]
         {
-            new DeviceReadableWritableAttribute(readParticipant: true, writeParticipant: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(29, 105, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 105, (byte)0),
             new ConstantHelpLinkAttribute(""),
             new ConstantStringDefaultAttribute("UserCrVol./min"),
             new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -46,9 +46,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[9]
         {
-            new DeviceReadableWritableAttribute(readParticipant: true, writeParticipant: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(29, 29, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 29, (byte)0),
             new ConstantHelpLinkAttribute(""),
             new ConstantStringDefaultAttribute("User mass/d"),
             new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -66,9 +66,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[8]
         {
-            new DeviceReadableWritableAttribute(readParticipant: true, writeParticipant: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(29, 24, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 24, (byte)0),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(1f),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -85,9 +85,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[8]
         {
-            new DeviceReadableWritableAttribute(readParticipant: true, writeParticipant: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(29, 44, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 44, (byte)0),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(1f),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -104,9 +104,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[8]
         {
-            new DeviceReadableWritableAttribute(readParticipant: true, writeParticipant: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(29, 27, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 27, (byte)0),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(1f),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -123,9 +123,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[8]
         {
-            new DeviceReadableWritableAttribute(readParticipant: true, writeParticipant: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(29, 50, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 50, (byte)0),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(1f),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -145,7 +145,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // removing an attribute means changing the size too.
         return new DataObjectDecoratorAttributeBase[12]
         {
-            new CommunicationConfigCDIReadWriteAttribute(29, 13, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 13, (byte)0),
             new ConstantHelpLinkAttribute("SU_CorrVolumeFlow_1_1.html"),
             new ConstantU16DefaultAttribute(1594),
             new DynamicEDDEnumeratedListAttribute(typeof(StdVolumeFlow_ENUM16)),
@@ -185,9 +185,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[7]
         {
-            new DeviceReadableWritableAttribute(readParticipant: true, writeParticipant: false),
+            new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(29, 48, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 48, (byte)0),
             new ConstantHelpLinkAttribute(""),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
@@ -204,7 +204,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[12]
         {
-            new CommunicationConfigCDIReadWriteAttribute(29, 32, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 32, (byte)0),
             new ConstantHelpLinkAttribute("SU_VolumeFlow_1_1.html"),
             new ConstantU16DefaultAttribute(1353),
             new DynamicEDDEnumeratedListAttribute(typeof(VolumeFlow_ENUM16)),
@@ -243,7 +243,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         return new DataObjectDecoratorAttributeBase[12]
         {
-            new CommunicationConfigCDIReadWriteAttribute(29, 15, 0),
+            new CommunicationConfigCDIReadWriteAttribute(29, 15, (byte)0),
             new ConstantHelpLinkAttribute("SU_Temperature_1_1.html"),
             new ConstantU16DefaultAttribute(1001),
             new ConstantEDDEnumeratedListAttribute(typeof(Temperature_ENUM16)),

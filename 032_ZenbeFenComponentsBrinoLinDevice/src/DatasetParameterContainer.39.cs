@@ -14,11 +14,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDFloatDataObject FLOW_ReferenceDensity_1;
+        public EDDFloatDataObject FLOW_ReferenceDensity_1 = new EDDFloatDataObject(FLOW_ReferenceDensity_1_Attrs);
 
-        public EDDFloatDataObject MID_FixedDensity_1;
+        public EDDFloatDataObject MID_FixedDensity_1 = new EDDFloatDataObject(MID_FixedDensity_1_Attrs);
 
-        public EDDFloatDataObject MID_InputDensity_1;
+        public EDDFloatDataObject MID_InputDensity_1 = new EDDFloatDataObject(MID_InputDensity_1_Attrs);
 
         /// <summary>
         /// The locking state is listed in the dependency of every writable dataset parameter here,
@@ -29,31 +29,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// The six user factor and offset fields below feed the unit dependencies of the totalizer
         /// value and its limits.
         /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
+        public EDDFloatDataObject SU_UserMassOffset_1 = new EDDFloatDataObject(SU_UserMassOffset_1_Attrs);
 
-        public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
+        public EDDFloatDataObject SU_UserCorrVolumeOffset_1 = new EDDFloatDataObject(SU_UserCorrVolumeOffset_1_Attrs);
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
+        public EDDFloatDataObject SU_UserMassFactor_1 = new EDDFloatDataObject(SU_UserMassFactor_1_Attrs);
 
 
-        public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFactor_1 = new EDDFloatDataObject(SU_UserCorrVolumeFactor_1_Attrs);
 
 
         /// <summary>
         /// Message Text: Density unit
         /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1_Local;
+        public EDDEnumerated16DataObject SU_Density_1_Local = new EDDEnumerated16DataObject(SU_Density_1_Local_Attrs);
 
         /// <summary>
         /// Totalizer channel; only the totalizer value depends on it.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_Channel_1;
+        public EDDEnumerated16DataObject TIC_Channel_1 = new EDDEnumerated16DataObject(TIC_Channel_1_Attrs);
 
         /// <summary>
         /// Totalizer unit; the totalizer value, high limit and hysteresis all depend on it for
         /// their displayed unit.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
+        public EDDEnumerated16DataObject TIC_TotUnit_1 = new EDDEnumerated16DataObject(TIC_TotUnit_1_Attrs);
 
         // Attributes
         private static DataObjectDecoratorAttributeBase[] SU_UserVolumeFlowPerSecondOffset_1_Attrs()

@@ -7,12 +7,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// This name is passed as a string in the dependency list of
         /// UpDownloadDatasetParameter_Attrs, so a rename must be copied there by hand.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(OfflineConfiguration_SelectionOk_Local_Attrs);
         /// <summary>
         /// This name is also listed by string in the UpDownloadDatasetParameter dependency, so keep
         /// the field name and that string spelled the same.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UDLOperationCode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UDLOperationCode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(STD_UDLOperationCode_1_Attrs);
 
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, sized to the exact number of slots

@@ -29,14 +29,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// This is the mapped form of the sum mode. It is not persisted, and its attributes refresh
         /// both itself and TIC_SumMode_1.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_MapSumMode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_MapSumMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_MapSumMode_1_Attrs);
         
         /// <summary>
         /// TIC_TotUnit_1 is named as a dependency by every float parameter here that carries a
         /// dynamic unit. Keep the name in step with those lists.
         /// </summary>
         
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_SumMode_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_SumMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_SumMode_1_Attrs);
         
         /// <summary>
         /// The HiHi alarm limit is a float with a dynamic default and a dynamic range. It holds CDI

@@ -31,17 +31,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 
 
 
-		public EDDEnumerated16DataObject TIC_Channel_2;
+		public EDDEnumerated16DataObject TIC_Channel_2 = new EDDEnumerated16DataObject(TIC_Channel_2_Attrs);
 
-		public EDDEnumerated16DataObject TIC_MapSumMode_2;
+		public EDDEnumerated16DataObject TIC_MapSumMode_2 = new EDDEnumerated16DataObject(TIC_MapSumMode_2_Attrs);
 
 		/// <summary>
 		/// Unit of totalizer 2. It is refreshed when TIC_Channel_2 changes and is itself a
 		/// dependency of the unit-bearing totalizer values.
 		/// </summary>
-		public EDDEnumerated16DataObject TIC_TotUnit_2;
+		public EDDEnumerated16DataObject TIC_TotUnit_2 = new EDDEnumerated16DataObject(TIC_TotUnit_2_Attrs);
 
-		public EDDEnumerated16DataObject TIC_SumMode_2;
+		public EDDEnumerated16DataObject TIC_SumMode_2 = new EDDEnumerated16DataObject(TIC_SumMode_2_Attrs);
 
 
 		/// <summary>

@@ -28,13 +28,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// and each has its own second address: 0x0008, 0x0009, 0x000F, 0x0011, 0x0012, 0x0015,
 		/// 0x0017 and 0x0019. A new parameter needs an unused pair.
 		/// </summary>
-		public EDDEnumerated16DataObject TIC_Channel_3;
+		public EDDEnumerated16DataObject TIC_Channel_3 = new EDDEnumerated16DataObject(TIC_Channel_3_Attrs);
 
-		public EDDEnumerated16DataObject TIC_MapSumMode_3;
+		public EDDEnumerated16DataObject TIC_MapSumMode_3 = new EDDEnumerated16DataObject(TIC_MapSumMode_3_Attrs);
 
-		public EDDEnumerated16DataObject TIC_TotUnit_3;
+		public EDDEnumerated16DataObject TIC_TotUnit_3 = new EDDEnumerated16DataObject(TIC_TotUnit_3_Attrs);
 
-		public EDDEnumerated16DataObject TIC_SumMode_3;
+		public EDDEnumerated16DataObject TIC_SumMode_3 = new EDDEnumerated16DataObject(TIC_SumMode_3_Attrs);
 
 		/// <summary>
 		/// Both alarm limits depend on the same eight parameters, the unit and the six user factor
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			// Each *_Attrs method builds a new array on every call. The order of entries follows
 			// the pattern shared by the other methods and should be kept.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0009, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0009, (byte)2),
 				new ConstantHelpLinkAttribute (""),
 				new DynamicFloatDefaultAttribute (1.4e+21f),
 				new DynamicRangeAttribute (-3.4e+38f, 3.4e+38f),
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] TIC_Channel_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0017, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0017, (byte)2),
 				new ConstantHelpLinkAttribute ("TIC_Channel_3_1.html"),
 				new ConstantU16DefaultAttribute (0x8162),
 				new ConstantEDDEnumeratedListAttribute (typeof(TICInputSelector_ENUM16)),
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] TIC_OverflowValue_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute (true, 0x001E, 0x0011, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (true, 0x001E, 0x0011, (byte)2),
 				new NotVisibleAttribute (),
 				new ConstantHelpLinkAttribute ("TIC_OverflowValue_3_1.html"),
 				new ConstantRangeAttribute (-32000.0f, 32000.0f),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] TIC_PresetQuantity_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0012, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0012, (byte)2),
 				new NotVisibleAttribute (),
 				new ConstantHelpLinkAttribute ("TIC_PresetQuantity_3_1.html"),
 				new DynamicFloatDefaultAttribute (0.0f),
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		private static DataObjectDecoratorAttributeBase[] TIC_InternalControl_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
 				new NotPrintableAttribute (),
-				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0015, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0015, (byte)2),
 				new ConstantHelpLinkAttribute (""),
 				new ConstantU16DefaultAttribute (0x821E),
 				new ConstantEDDEnumeratedListAttribute (typeof(TotalizerControlMode_ENUM16)),
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] TIC_FailsafeMode_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0008, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0008, (byte)2),
 				new NotVisibleAttribute (),
 				new ConstantHelpLinkAttribute ("TIC_FailsafeMode_3_1.html"),
 				new ConstantU16DefaultAttribute (0x0114),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		private static DataObjectDecoratorAttributeBase[] TIC_MapSumMode_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute (),
-				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0019, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x0019, (byte)2),
 				new ConstantHelpLinkAttribute (""),
 				new ConstantU16DefaultAttribute (0x821A),
 				new ConstantEDDEnumeratedListAttribute (typeof(TotalizerMode_ENUM16)),
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] TIC_LoLoLimit_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x000F, (byte)CommDataSize.DFLT),
+				new CommunicationConfigCDIReadWriteAttribute (0x001E, 0x000F, (byte)2),
 				new ConstantHelpLinkAttribute (""),
 				new DynamicFloatDefaultAttribute (-1.4e+21f),
 				new DynamicRangeAttribute (-3.4e+38f, 3.4e+38f),

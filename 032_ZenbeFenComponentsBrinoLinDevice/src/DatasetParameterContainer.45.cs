@@ -1,3 +1,4 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using System.Collections.Generic;
 using System.Resources;
 
@@ -26,28 +27,28 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
       /// exactly, since those attributes refer to parameters by name only; renaming a field without
       /// updating those lists breaks the reference.
       /// </summary>
-      public EDDEnumerated16DataObject                     DISP_InputSelector03_1;
-      public EDDFloatDataObject                            DISP_Value03_100Percent_1;
-      public EDDFloatDataObject                            DISP_Value03_0Percent_1;
-      public EDDEnumerated16DataObject                     DISP_InputSelector01_1;
-      public EDDStringASCIIDataObject                      SU_UserMassText_1;
-      public EDDStringASCIIDataObject                      SU_UserCorrVolumeText_1;
-      public EDDFloatDataObject                            TIC_LimitHysteresis_2;
-      public EDDFloatDataObject                            TIC_Value_2;
-      public EDDFloatDataObject                            TIC_HiLimit_2;
-      public EDDFloatDataObject                            TIC_HiHiLimit_2;
-      public EDDFloatDataObject                            TIC_PresetQuantity_2;
-      public EDDFloatDataObject                            TIC_LoLoLimit_2;
-      public EDDFloatDataObject                            TIC_LoLimit_2;
-      public EDDFloatDataObject                            TIC_LimitHysteresis_3;
-      public EDDFloatDataObject                            TIC_Value_3;
-      public EDDFloatDataObject                            TIC_HiLimit_3;
-      public EDDFloatDataObject                            TIC_HiHiLimit_3;
-      public EDDFloatDataObject                            TIC_PresetQuantity_3;
-      public EDDFloatDataObject                            TIC_LoLoLimit_3;
-      public EDDEnumerated16DataObject                     TIC_TotUnit_3_Local;
-      public EDDEnumerated16DataObject                     TIC_Control_3;
-      public EDDFloatDataObject                            TIC_LoLimit_3;
+      public EDDEnumerated16DataObject                     DISP_InputSelector03_1 = new EDDEnumerated16DataObject(DISP_InputSelector03_1_Attrs);
+      public EDDFloatDataObject                            DISP_Value03_100Percent_1 = new EDDFloatDataObject(DISP_Value03_100Percent_1_Attrs);
+      public EDDFloatDataObject                            DISP_Value03_0Percent_1 = new EDDFloatDataObject(DISP_Value03_0Percent_1_Attrs);
+      public EDDEnumerated16DataObject                     DISP_InputSelector01_1 = new EDDEnumerated16DataObject(DISP_InputSelector01_1_Attrs);
+      public EDDStringASCIIDataObject                      SU_UserMassText_1 = new EDDStringASCIIDataObject(SU_UserMassText_1_Attrs);
+      public EDDStringASCIIDataObject                      SU_UserCorrVolumeText_1 = new EDDStringASCIIDataObject(SU_UserCorrVolumeText_1_Attrs);
+      public EDDFloatDataObject                            TIC_LimitHysteresis_2 = new EDDFloatDataObject(TIC_LimitHysteresis_2_Attrs);
+      public EDDFloatDataObject                            TIC_Value_2 = new EDDFloatDataObject(TIC_Value_2_Attrs);
+      public EDDFloatDataObject                            TIC_HiLimit_2 = new EDDFloatDataObject(TIC_HiLimit_2_Attrs);
+      public EDDFloatDataObject                            TIC_HiHiLimit_2 = new EDDFloatDataObject(TIC_HiHiLimit_2_Attrs);
+      public EDDFloatDataObject                            TIC_PresetQuantity_2 = new EDDFloatDataObject(TIC_PresetQuantity_2_Attrs);
+      public EDDFloatDataObject                            TIC_LoLoLimit_2 = new EDDFloatDataObject(TIC_LoLoLimit_2_Attrs);
+      public EDDFloatDataObject                            TIC_LoLimit_2 = new EDDFloatDataObject(TIC_LoLimit_2_Attrs);
+      public EDDFloatDataObject                            TIC_LimitHysteresis_3 = new EDDFloatDataObject(TIC_LimitHysteresis_3_Attrs);
+      public EDDFloatDataObject                            TIC_Value_3 = new EDDFloatDataObject(TIC_Value_3_Attrs);
+      public EDDFloatDataObject                            TIC_HiLimit_3 = new EDDFloatDataObject(TIC_HiLimit_3_Attrs);
+      public EDDFloatDataObject                            TIC_HiHiLimit_3 = new EDDFloatDataObject(TIC_HiHiLimit_3_Attrs);
+      public EDDFloatDataObject                            TIC_PresetQuantity_3 = new EDDFloatDataObject(TIC_PresetQuantity_3_Attrs);
+      public EDDFloatDataObject                            TIC_LoLoLimit_3 = new EDDFloatDataObject(TIC_LoLoLimit_3_Attrs);
+      public EDDEnumerated16DataObject                     TIC_TotUnit_3_Local = new EDDEnumerated16DataObject(TIC_TotUnit_3_Local_Attrs);
+      public EDDEnumerated16DataObject                     TIC_Control_3 = new EDDEnumerated16DataObject(TIC_Control_3_Attrs);
+      public EDDFloatDataObject                            TIC_LoLimit_3 = new EDDFloatDataObject(TIC_LoLimit_3_Attrs);
       #endregion
 
       #region -- internal fields --

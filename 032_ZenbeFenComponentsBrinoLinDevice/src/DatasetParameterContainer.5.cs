@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// address, gateway, subnet and locking-dependent entries.
 		/// </summary>
         public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
-        public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
+        public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1 = new EDDEnumerated8DataObject(EIP_HWIPDipSwitch_1_Attrs);
 		
 		/// <summary>
 		/// The dependency names "CDIIP_DHCPClientOnOff_1", "EIP_HWIPDipSwitch_1" and
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						
-				new CommunicationConfigCDIReadWriteAttribute(17, 12, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 12, (byte)0),
 				new ConstantHelpLinkAttribute("CDIIP_DeviceStandardGateway_1_1.html"),
 				new ConstantStringDefaultAttribute("0.0.0.0"),
 				new ConstantStringValidationRegexAttribute("^.{0,15}$"),
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						
-				new CommunicationConfigCDIReadWriteAttribute(17, 36, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 36, (byte)0),
 				new ConstantHelpLinkAttribute("CDIIP_WebserverOnOff_1_1.html"),
 				new ConstantU8DefaultAttribute(1),
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM8)),
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 						
 				new DeviceReadableWritableAttribute(true, false),
 					new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 16, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 16, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),	
 				new ConstantLabelAttribute ("DeviceModelResources", "ActualIPAddress", "d8c8e1c3-d4a0-adb5-c0f5-c78b56586981", "Actual IP Address", "no description available"),
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] {
 						
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 21, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 21, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantU8DefaultAttribute(0),
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM8)),
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 						
 				new DeviceReadableWritableAttribute(true, false),
 					new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 18, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 18, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(typeof(IPMode_ENUM8)),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] {
 						
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 40, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 40, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantStringDefaultAttribute("Debugfile.txt"),
 				new ConstantStringValidationRegexAttribute("^.{0,32}$"),
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						
-				new CommunicationConfigCDIReadWriteAttribute(17, 29, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 29, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantRangeAttribute(0u, UInt32.MaxValue),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),	
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						
-				new CommunicationConfigCDIReadWriteAttribute(17, 37, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 37, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantStringDefaultAttribute("ParameterUpload.xml"),
 				new ConstantStringValidationRegexAttribute("^.{0,32}$"),
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 						
 				new DeviceReadableWritableAttribute(true, false),
 					new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 25, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 25, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantU8DefaultAttribute(1),
 				new DynamicEDDEnumeratedListAttribute(typeof(PreciseTimeSyncState_ENUM8)),
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] {
 						
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 10, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 10, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantU32DefaultAttribute(100),
 				new ConstantRangeAttribute(0u, 1000u),
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] {
 						
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 15, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 15, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantRangeAttribute(0u, UInt32.MaxValue),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),	
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 						
 				new DeviceReadableWritableAttribute(true, false),
 					new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 19, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 19, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),	
 				new ConstantLabelAttribute ("DeviceModelResources", "ActualStandardGateway", "27e95a50-574b-0f39-dravevio7-cabccaf2c8f8", "Act. St. Gateway", "no description available"),
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] {
 						
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 33, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 33, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantStringDefaultAttribute(new byte[6] { 0,0,0,0,0,0 }),
 				new EDDStringSizeAttribute(6),	
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			return new DataObjectDecoratorAttributeBase[] {
 						
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(17, 26, 0),
+				new CommunicationConfigCDIReadWriteAttribute(17, 26, (byte)0),
 				new ConstantHelpLinkAttribute(null),
 				new ConstantRangeAttribute(0u, UInt32.MaxValue),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),	

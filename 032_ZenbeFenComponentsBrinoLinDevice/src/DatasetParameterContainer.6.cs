@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   /// <summary>
   /// Month refreshes this day value by name through RefreshParametersAttribute.
   /// </summary>
-  public EDDU8DataObject Dev_CalTimeDay_1;
+  public EDDU8DataObject Dev_CalTimeDay_1 = new EDDU8DataObject(Dev_CalTimeDay_1_Attrs);
  #endregion
 
  #region dataobject attributes
 
   private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceIPAddress_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
-    new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:7u,IndexParallelSubSubIndex:0)
+    new CommunicationConfigCDIReadWriteAttribute(17, 7, (byte)0)
  	,new ConstantHelpLinkAttribute(@"CDIIP_DeviceIPAddress_1_1.html")
     ,new ConstantStringDefaultAttribute(@"192.168.1.212")
     ,new ConstantStringValidationRegexAttribute(@"^.{0,15}$")
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceStandardGatewayU32_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
     new NotPrintableAttribute()
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:27u,IndexParallelSubSubIndex:0)
+    ,new CommunicationConfigCDIReadWriteAttribute(17, 27, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstantRangeAttribute(0,4294967295u)
     ,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   /// </summary>
   private static DataObjectDecoratorAttributeBase[] CDIIP_DomainNameLength_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
-    new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:30u,IndexParallelSubSubIndex:0)
+    new CommunicationConfigCDIReadWriteAttribute(17, 30, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstantRangeAttribute((ushort)0,(ushort)65535u)
     ,new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -88,9 +88,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   /// </summary>
   private static DataObjectDecoratorAttributeBase[] CDIIP_PTPPortState_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
-    new DeviceReadableWritableAttribute(isReadable:true,isWritable:false)
+    new DeviceReadableWritableAttribute(true,false)
     ,new NotPrintableAttribute()
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:22u,IndexParallelSubSubIndex:0)
+    ,new CommunicationConfigCDIReadWriteAttribute(17, 22, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstantU8DefaultAttribute((byte)1)
     ,new DynamicEDDEnumeratedListAttribute(typeof(PreciseTimePortState_ENUM8))
@@ -106,9 +106,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   /// </summary>
   private static DataObjectDecoratorAttributeBase[] CDIIP_PTPOffset_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
-    new DeviceReadableWritableAttribute(isReadable:true,isWritable:false)
+    new DeviceReadableWritableAttribute(true,false)
     ,new NotPrintableAttribute()
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:24u,IndexParallelSubSubIndex:0)
+    ,new CommunicationConfigCDIReadWriteAttribute(17, 24, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstraintAttribute(typeof(U32MinMaxRule))
     ,new ConstantLabelAttribute(@"DeviceModelResources",@"PTPOffset",@"5d918aad-7f2c-363c-2f6d-445c4e664586",@"PTP Offset","no description available")
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   private static DataObjectDecoratorAttributeBase[] CDIIP_CalibrationPortAddress_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
     new NotPrintableAttribute()
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:8u,IndexParallelSubSubIndex:0)
+    ,new CommunicationConfigCDIReadWriteAttribute(17, 8, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstantRangeAttribute((ushort)0,(ushort)65535u)
     ,new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   private static DataObjectDecoratorAttributeBase[] CDIIP_CalibrationStartStop_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
     new NotPrintableAttribute()
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:9u,IndexParallelSubSubIndex:0)
+    ,new CommunicationConfigCDIReadWriteAttribute(17, 9, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstantU8DefaultAttribute((byte)0)
     ,new DynamicEDDEnumeratedListAttribute(typeof(StopStart_ENUM8))
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   /// </summary>
   private static DataObjectDecoratorAttributeBase[] CDIIP_MACAddressString_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
-    new DeviceReadableWritableAttribute(isReadable:true,isWritable:false)
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:17,OctetLength:34u,IndexParallelSubSubIndex:0)
+    new DeviceReadableWritableAttribute(true,false)
+    ,new CommunicationConfigCDIReadWriteAttribute(17, 34, (byte)0)
  	,new ConstantHelpLinkAttribute(@"CDIIP_MACAddressString_1_1.html")
     ,new ConstantStringDefaultAttribute(@"                 ")
     ,new ConstantStringValidationRegexAttribute(@"^.{0,17}$")
@@ -177,8 +177,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   private static DataObjectDecoratorAttributeBase[] Dev_CalHiLimitHours_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
     new NotPersistentAttribute()
-    ,new DeviceReadableWritableAttribute(isReadable:true,isWritable:false)
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:55,OctetLength:44u,IndexParallelSubSubIndex:0)
+    ,new DeviceReadableWritableAttribute(true,false)
+    ,new CommunicationConfigCDIReadWriteAttribute(55, 44, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstantU8DefaultAttribute((byte)23)
     ,new ConstraintAttribute(typeof(U8MinMaxRule))
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   private static DataObjectDecoratorAttributeBase[] Dev_CalTimeMonth_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
     new NotPersistentAttribute()
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:55,OctetLength:9u,IndexParallelSubSubIndex:0)
+    ,new CommunicationConfigCDIReadWriteAttribute(55, 9, (byte)0)
  	,new ConstantHelpLinkAttribute(@"Dev_CalTimeMonth_1_1.html")
     ,new ConstantU16DefaultAttribute((ushort)213)
     ,new ConstantEDDEnumeratedListAttribute(typeof(Months_ENUM16))
@@ -212,9 +212,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   private static DataObjectDecoratorAttributeBase[] Dev_SelectedLogTimestamp_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
     new NotPersistentAttribute()
-    ,new DeviceReadableWritableAttribute(isReadable:true,isWritable:false)
+    ,new DeviceReadableWritableAttribute(true,false)
     ,new NotPrintableAttribute()
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:55,OctetLength:41u,IndexParallelSubSubIndex:0)
+    ,new CommunicationConfigCDIReadWriteAttribute(55, 41, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstraintAttribute(typeof(U32MinMaxRule))
     ,new ConstantLabelAttribute(@"DeviceModelResources",@"TimestampX",@"afd30206-e7d9-c6eb-d4ec-5c7f69653670",@"Timestamp","no description available")
@@ -229,8 +229,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
   private static DataObjectDecoratorAttributeBase[] Dev_CalLoLimitHours_1_Attrs() {
    return new DataObjectDecoratorAttributeBase[] {
     new NotPersistentAttribute()
-    ,new DeviceReadableWritableAttribute(isReadable:true,isWritable:false)
-    ,new CommunicationConfigCDIReadWriteAttribute(IndexParallelChannelSubId:55,OctetLength:43u,IndexParallelSubSubIndex:0)
+    ,new DeviceReadableWritableAttribute(true,false)
+    ,new CommunicationConfigCDIReadWriteAttribute(55, 43, (byte)0)
  	,new ConstantHelpLinkAttribute(@"")
     ,new ConstantU8DefaultAttribute((byte)1)
     ,new ConstraintAttribute(typeof(U8MinMaxRule))

@@ -31,7 +31,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
             {
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x0035, 0),
+            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x0035, (byte)0),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
             new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)-3.40000e38, (float)3.40000e38),
@@ -57,7 +57,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             // dependency.
             return new DataObjectDecoratorAttributeBase[]
             {
-            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x0040, 0),
+            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x0040, (byte)0),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
             new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0x0000, (ushort)0xFFFF),
             new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
@@ -109,7 +109,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
             {
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x0028, 0),
+            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x0028, (byte)0),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
             new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0x0000, (ushort)0xFFFF),
             new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
@@ -136,7 +136,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             {
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x000F, 0),
+            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x000F, (byte)0),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("0-3 s "),
@@ -162,7 +162,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
             {
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x000E, 0),
+            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x000E, (byte)0),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x0101),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(FluctuationLevel_ENUM16)),
@@ -188,7 +188,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
             {
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
-            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x000A, 0),
+            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x000A, (byte)0),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_CalTimeDay_1_1.html"),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0x01),
             new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute((byte)0x01, (byte)0xFF),
@@ -211,7 +211,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             // default lies within it. STD_LockingState_1 re-evaluates the dependency.
             return new DataObjectDecoratorAttributeBase[]
             {
-            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x002D, 0),
+            new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)0x0037, (ushort)0x002D, (byte)0),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_NominalDiameter_1_1.html"),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("--------------"),
             new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,20}$"),

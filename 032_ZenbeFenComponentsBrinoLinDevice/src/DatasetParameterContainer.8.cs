@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             // Adding an attribute without raising the size throws IndexOutOfRangeException, and a
             // size left one too high leaves a null entry at the end.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(55, 99, 0x00);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(55, 99, (byte)0x00);
             attrs[1] = new ConstantHelpLinkAttribute("Dev_PlantSection_1_1.html");
             attrs[2] = new ConstantStringDefaultAttribute("--------------------------------");
             // The upper bound 32 must match EDDStringSize below and fits the 32-character default.
@@ -44,13 +44,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             return attrs;
         }
         
-        public EDDU8DataObject Dev_CalHiLimitHours_1;
+        public EDDU8DataObject Dev_CalHiLimitHours_1 = new EDDU8DataObject(Dev_CalHiLimitHours_1_Attrs);
         
-        public EDDU8DataObject Dev_CalLoLimitHours_1;
+        public EDDU8DataObject Dev_CalLoLimitHours_1 = new EDDU8DataObject(Dev_CalLoLimitHours_1_Attrs);
         
-        public EDDFloatDataObject Dev_NewCalibrationFactor_1;
+        public EDDFloatDataObject Dev_NewCalibrationFactor_1 = new EDDFloatDataObject(Dev_NewCalibrationFactor_1_Attrs);
         
-        public EDDU16DataObject Dev_CalHistoryCounterCompatible_1;
+        public EDDU16DataObject Dev_CalHistoryCounterCompatible_1 = new EDDU16DataObject(Dev_CalHistoryCounterCompatible_1_Attrs);
         
         /// <summary>
         /// The length of 15 is also spelled out as indices 0 to 14 in the refresh list of
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
         
         
-        public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
+        public EDDEnumerated16DataObject Dev_DateTimeFormat_1 = new EDDEnumerated16DataObject(Dev_DateTimeFormat_1_Attrs);
         
         /// <summary>
         /// Same length of 15 as the factor history, and its indices are listed one by one in the
@@ -69,18 +69,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         [DataObjectContainerArrayAttribute(15)]
         public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1;
         
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
+        public EDDStringASCIIDataObject Dev_CalTimeString_1 = new EDDStringASCIIDataObject(Dev_CalTimeString_1_Attrs);
         
-        public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
+        public EDDEnumerated16DataObject Dev_NewCalFactorState_1 = new EDDEnumerated16DataObject(Dev_NewCalFactorState_1_Attrs);
         
-        public EDDFloatDataObject MID_CalibrationFactor_1;
+        public EDDFloatDataObject MID_CalibrationFactor_1 = new EDDFloatDataObject(MID_CalibrationFactor_1_Attrs);
         
         
         private static DataObjectDecoratorAttributeBase[] Dev_CalTimeAmPm_1_Attrs() 
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
             attrs[0] = new NotPersistentAttribute();
-            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 27, 0x00);
+            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 27, (byte)0x00);
             attrs[2] = new NotVisibleAttribute();
             attrs[3] = new ConstantHelpLinkAttribute("Dev_CalTimeAmPm_1_1.html");
             // The default 271 has to be one of the values listed in AmPm_ENUM16, because
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
             attrs[0] = new NotPersistentAttribute();
-            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 8, 0x00);
+            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 8, (byte)0x00);
             attrs[2] = new ConstantHelpLinkAttribute("Dev_CalTimeYear_1_1.html");
             attrs[3] = new ConstantU8DefaultAttribute(10);
             // The default of 10 set just above lies inside 9 to 99. Any change to the default or
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] Dev_DateTimeFormat_1_Attrs() 
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(55, 7, 0x00);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(55, 7, (byte)0x00);
             attrs[1] = new ConstantHelpLinkAttribute("Dev_DateTimeFormat_1_1.html");
             // The default 225 has to be one of the values listed in DateTimeFormat_ENUM16, because
             // EDDEnumValidationRule below checks against that list.
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[0] = new NotPersistentAttribute();
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
             attrs[2] = new NotPrintableAttribute();
-            attrs[3] = new CommunicationConfigCDIReadWriteAttribute(55, 42, 0x00);
+            attrs[3] = new CommunicationConfigCDIReadWriteAttribute(55, 42, (byte)0x00);
             attrs[4] = new ConstantHelpLinkAttribute("");
             attrs[5] = new ConstantU8DefaultAttribute(1);
             // No range attribute is added here, so U8MinMaxRule is given no range from this list;
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
             attrs[0] = new NotPrintableAttribute();
-            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 58, 0x00);
+            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 58, (byte)0x00);
             attrs[2] = new ConstantHelpLinkAttribute("");
             // 0 to 255 spans every byte value, so U8MinMaxRule never rejects any value this
             // parameter can hold.
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
             attrs[0] = new NotPersistentAttribute();
-            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 11, 0x00);
+            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 11, (byte)0x00);
             attrs[2] = new ConstantHelpLinkAttribute("Dev_CalTimeHour_1_1.html");
             attrs[3] = new ConstantU8DefaultAttribute(12);
             // Unlike the year, the hour range is dynamic rather than constant. The limit-hours
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[0] = new NotPersistentAttribute();
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
             attrs[2] = new NotPrintableAttribute();
-            attrs[3] = new CommunicationConfigCDIReadWriteAttribute(55, 39, 0x00);
+            attrs[3] = new CommunicationConfigCDIReadWriteAttribute(55, 39, (byte)0x00);
             attrs[4] = new ConstantHelpLinkAttribute("");
             // This parameter has neither a default nor a range attribute, only the U32 min/max
             // rule.
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
             attrs[0] = new NotPersistentAttribute();
-            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 29, 0x00);
+            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(55, 29, (byte)0x00);
             attrs[2] = new ConstantHelpLinkAttribute("");
             attrs[3] = new ConstantStringDefaultAttribute("0");
             // The bound 20 must match EDDStringSize below. The default "0" has length 1, so it

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new NotPersistentAttribute() ,
             new NotPrintableAttribute() ,
-            new CommunicationConfigCDIReadWriteAttribute(91,133,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,133,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantU16DefaultAttribute(32823),
             new ConstantEDDEnumeratedListAttribute(typeof (HardwareAdjust_ENUM16)),
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false) ,
-            new CommunicationConfigCDIReadWriteAttribute(91,269,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,269,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantEDDEditDisplayFormatAttribute(@"6.4f") ,
             new ConstantUnitAttribute ( "DeviceModelResources", "Volt_V", "9ef4ef73-5c45-2771-49a7-768c62727164" , "V" , "UNIT"),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] MID_PowerLineSyncMode_1_Attrs() 
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute(91,158,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,158,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantU16DefaultAttribute(32809),
             new ConstantEDDEnumeratedListAttribute(typeof (PowerLineSyncMode_ENUM16)),
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new NotPersistentAttribute() ,
             new NotPrintableAttribute() ,
-            new CommunicationConfigCDIReadWriteAttribute(91,139,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,139,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantFloatDefaultAttribute(1f),
             new ConstantRangeAttribute((float)0.000000,(float)3.000000e38),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false) ,
             new NotPrintableAttribute() ,
-            new CommunicationConfigCDIReadWriteAttribute(91,93,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,93,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantEDDEditDisplayFormatAttribute(@"6.4f") ,
             new ConstraintAttribute(typeof (FloatMinMaxRule),(float)0.000010),
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new NotPrintableAttribute() ,
-            new CommunicationConfigCDIReadWriteAttribute(91,264,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,264,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantFloatDefaultAttribute(20000f),
             new ConstantRangeAttribute((float)0.000000,(float)3.000000e38),
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new NotPrintableAttribute() ,
-            new CommunicationConfigCDIReadWriteAttribute(91,142,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,142,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantFloatDefaultAttribute(1f),
             new ConstantRangeAttribute((float)0.000000,(float)3.000000e38),
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] MID_InnerDiameter_1_Attrs() 
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute(91,21,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,21,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantFloatDefaultAttribute(0.08f),
             new ConstantRangeAttribute((float)0.001000,(float)3.000000e38),
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false) ,
-            new CommunicationConfigCDIReadWriteAttribute(91,8,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,8,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantEDDEditDisplayFormatAttribute(@"6.4f") ,
             new ConstantUnitAttribute ( "DeviceModelResources", "Meter_per_Second_m/s", "5a86a0a1-7360-0861-5561-7515f60c052e" , "m/s" , "UNIT"),
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         private static DataObjectDecoratorAttributeBase[] MID_EPDFullAdjustValue_1_Attrs() 
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute(91,113,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,113,(byte)0) ,
             new NotVisibleAttribute() ,
             new ConstantHelpLinkAttribute(@"MID_EPDFullAdjustValue_1_1.html") ,
             new ConstantRangeAttribute((float)0.000000,(float)3.400000e38),
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             new ConstraintAttribute(typeof (FloatMinMaxRule),(float)0.000010),
 
             new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1" ),
-            new RefreshParametersAttribute((uint)1000, "MID_EPDAdjustControl_1", "MID_EPDAdjustState_1", "MID_EPDEmptyAdjustValue_1", "MID_EPDFullAdjustValue_1"),
+            new RefreshParametersAttribute(1000, "MID_EPDAdjustControl_1", "MID_EPDAdjustState_1", "MID_EPDEmptyAdjustValue_1", "MID_EPDFullAdjustValue_1"),
             new DatasetAffinityAttribute((int)3,  _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute ( "DeviceModelResources", "FullPipeAdjustValue", "0aeedf18-04de-73ac-c7fc-bebd61d8af03" , "Full pipe adjust value" , "Adjust value for the EmptyPipeDetection with full pipe. Value if possible in Ohm"),
             new UserLevelAttribute((uint)1, (uint)3),
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false) ,
-            new CommunicationConfigCDIReadWriteAttribute(91,161,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,161,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantEDDEditDisplayFormatAttribute(@"6.4f") ,
             new ConstantUnitAttribute ( "DeviceModelResources", "milliSecond_ms", "d1070d93-8062-4b6b-44b0-5c816676642f" , "ms" , "UNIT"),
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new DeviceReadableWritableAttribute(true, false) ,
-            new CommunicationConfigCDIReadWriteAttribute(91,163,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,163,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantEDDEditDisplayFormatAttribute(@"6.4f") ,
             new ConstantUnitAttribute ( "DeviceModelResources", "Volt_V", "d1f6f6d1-dfc6-3b67-0692-778c5e7f7963" , "V" , "UNIT"),
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
             new NotPrintableAttribute() ,
-            new CommunicationConfigCDIReadWriteAttribute(91,136,0) ,
+            new CommunicationConfigCDIReadWriteAttribute(91,136,(byte)0) ,
             new ConstantHelpLinkAttribute(@"") ,
             new ConstantFloatDefaultAttribute(0.0324f),
             new ConstantRangeAttribute((float)0.000000,(float)1.000000),

@@ -13,19 +13,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// Item 1 timestamp. Every item 1 attribute set lists it as the first dependency name, so
         /// renaming this field means updating those strings too.
         /// </summary>
-        public EDDDO.EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
+        public EDDDO.EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDDO.EDDStringASCIIDataObject(SPV_DiagItem1Timestamp_1_Attrs);
         /// <summary>
         /// Item 2 value parameter. Only the DiagListItem2 attribute methods name it in their
         /// dependency lists.
         /// </summary>
-        public EDDDO.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
+        public EDDDO.EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = new EDDDO.EDDEnumerated32DataObject(SPV_DiagListItem2Union_1_Attrs);
         /// <summary>
         /// Item 1 event category. Every item 1 attribute set lists it as a dependency.
         /// </summary>
         /// <summary>
         /// Item 2 timestamp, named as a dependency only by the DiagListItem2 attribute methods.
         /// </summary>
-        public EDDDO.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
+        public EDDDO.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1 = new EDDDO.EDDStringASCIIDataObject(SPV_DiagItem2Timestamp_1_Attrs);
         /// <summary>
         /// Item 1 value parameter. It is also the last name in each item 1 dependency list, so the
         /// parameter is listed as one of its own dependencies.
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         /// Item 2 event category, named as a dependency only by the DiagListItem2 attribute
         /// methods.
         /// </summary>
-        public EDDDO.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
+        public EDDDO.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = new EDDDO.EDDEnumerated8DataObject(SPV_DiagItem2EventCategory_1_Attrs);
         /// <summary>
         /// Builds the attribute set for the item 1 diagnosis parameter when the event category is
         /// Failure. The nine attributes below follow the same order in every Attrs method of this
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Failure_DiagListItem1Union_Local.DeviceStates_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_1", @"1e32513f-01a6-acda-ccda-cbe8cfcad1cf", @"Diagnostics 1", @"Diagnostics 1")
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Failure_DiagListItem1Union_Local_MI.RemedyInformation_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"RemedyInformation", @"994a7439-4960-0a32-3561-351830524a36", @"Remedy information", @"Remedy information")
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Maintenance_DiagListItem1Union_Local.DeviceStates_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_1", @"3346665d-4719-2012-e0e9-b3e2c3a9b7ee", @"Diagnostics 1", @"Diagnostics 1")
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Maintenance_DiagListItem1Union_Local_MI.RemedyInformation_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"RemedyInformation", @"994a7439-4960-0a32-3561-351830524a36", @"Remedy information", @"Remedy information")
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Check_DiagListItem1Union_Local.DeviceStates_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_1", @"232406e1-d8c9-c9a0-b816-d1cdd4c6b7bf", @"Diagnostics 1", @"Diagnostics 1")
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Check_DiagListItem1Union_Local_MI.RemedyInformation_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"RemedyInformation", @"994a7439-4960-0a32-3561-351830524a36", @"Remedy information", @"Remedy information")
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Out_Of_Specification_DiagListItem1Union_Local.DeviceStates_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_1", @"093a557c-223a-5453-0974-0d3d0d3200f2", @"Diagnostics 1", @"Diagnostics 1")
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Out_Of_Specification_DiagListItem1Union_Local_MI.RemedyInformation_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"RemedyInformation", @"994a7439-4960-0a32-3561-351830524a36", @"Remedy information", @"Remedy information")
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.NotCategorized_DiagListItem1Union_Local.DeviceStates_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_1", @"0a476775-4847-263e-e85a-10eba3cad1e3", @"Diagnostics 1", @"Diagnostics 1")
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem1EventCategory_1",
             "SPV_DiagListItem1Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.NotCategorized_DiagListItem1Union_Local_MI.RemedyInformation_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"RemedyInformation", @"994a7439-4960-0a32-3561-351830524a36", @"Remedy information", @"Remedy information")
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem2EventCategory_1",
             "SPV_DiagListItem2Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Failure_DiagListItem2Union_Local.DeviceStates_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_2", @"1e325140-01a6-acda-ccdb-cbe8cfcad1cf", @"Diagnostics 2", @"Diagnostics 2")
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem2EventCategory_1",
             "SPV_DiagListItem2Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Failure_DiagListItem2Union_Local_MI.RemedyInformation_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"RemedyInformation", @"994a743a-4960-0a32-3561-351830524a36", @"Remedy information", @"Remedy information")
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             "SPV_DiagItem2EventCategory_1",
             "SPV_DiagListItem2Union_1"),
             new AT.ConstantU32DefaultAttribute((System.UInt32)(0)),
-            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B.Maintenance_DiagListItem2Union_Local.DeviceStates_ENUM32)),
+            new EDD_SF.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
             new Rules.ConstraintAttribute(typeof(EDD_SF.RulesAndDependencies.EDDEnumValidationRule)),
             new EDD_SF.Attributes.UserLevelValidityAttribute(1),
             new AT.ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticsX_2", @"3346665d-4719-2013-e0e9-b3e2c3aab7ee", @"Diagnostics 2", @"Diagnostics 2")

@@ -15,11 +15,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	{
 		#region Menu items 'Setup'
 		/// <summary>
-		/// Each Attrs method is bound to its page by the GUID in DataObjectDecoratorAttributeDef,
-		/// and all of these GUIDs are distinct. The label attribute inside carries a separate GUID
-		/// of its own.
+		/// The label attribute inside each Attrs method carries a GUID of its own.
 		/// </summary>
-		[DataObjectDecoratorAttributeDef("706739e8-04d1-2ad2-4294-be00fe39618f")]
 		private static DataObjectDecoratorAttributeBase[] Online_SetupPage_1072054479_1121424190_1_Attrs()
 		{
 			// This page shows the common form most pages here follow: Tab style, synchronous
@@ -40,7 +37,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Simulation'
-		[DataObjectDecoratorAttributeDef("76a2b875-cc98-9bf7-2d06-dabb93a3e500")]
 		private static DataObjectDecoratorAttributeBase[] Online_SimulationExpert_1119281749_2062307054_1_Attrs()
 		{
 			// Dialog style is marked "Presentation" here and on Process variables, Heartbeat and
@@ -60,7 +56,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Low flow cut off'
-		[DataObjectDecoratorAttributeDef("82b5e1a1-33e9-5097-2843-8e47c9086f11")]
 		private static DataObjectDecoratorAttributeBase[] Online_LowFlowCutOffSelection_1121630497_1652693260_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
@@ -77,7 +72,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Event logbook'
-		[DataObjectDecoratorAttributeDef("7fd21bf2-398f-8cc2-876c-04bb545a4330")]
 		private static DataObjectDecoratorAttributeBase[] Online_EventLogBookExpertPage_1131976728_178815115_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
@@ -94,7 +88,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Process variables'
-		[DataObjectDecoratorAttributeDef("5bd3f534-018f-ff8e-4e2f-617587b53d4b")]
 		private static DataObjectDecoratorAttributeBase[] Online_ProcessValues_1135896965_1854475706_1_Attrs()
 		{
 			// This is a Dialog page. Its label resource key is shared with the expert Process
@@ -116,7 +109,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		/// <summary>
 		/// Tooling Page #103.1
 		/// </summary>
-		[DataObjectDecoratorAttributeDef("e0ddff1a-f554-6786-80e9-527a7b95b9aa")]
 		private static DataObjectDecoratorAttributeBase[] Online_SimulationExpertPage3_1150010538_1119281749_1_Attrs()
 		{
 			// The last label argument repeats the summary text "Tooling Page #103.1", while the
@@ -136,7 +128,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Display'
-		[DataObjectDecoratorAttributeDef("c1db8507-0831-16cc-6fc1-594e8c4342f1")]
 		private static DataObjectDecoratorAttributeBase[] Online_Display_1153713834_1654082446_1_Attrs()
 		{
 			// This page's contents come from a dynamic list, not a constant one. The list is
@@ -158,7 +149,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Message numbers'
-		[DataObjectDecoratorAttributeDef("51bb463e-619c-20e9-7ad2-97342ca78856")]
 		private static DataObjectDecoratorAttributeBase[] Online_MessageNumbers_1157377631_324958438_1_Attrs()
 		{
 			// User level 4 and NotPrintableAttribute appear together only here and on the Settings
@@ -179,7 +169,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Process variables'
-		[DataObjectDecoratorAttributeDef("7d8cca6f-0577-ba88-1d7c-aa59bae36855")]
 		private static DataObjectDecoratorAttributeBase[] Online_ProcessValuesExpertPage_1183723861_1404910661_1_Attrs()
 		{
 			// This page shares the resource key "ProcessVariables" with the Process variables
@@ -199,7 +188,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Display'
-		[DataObjectDecoratorAttributeDef("fa9d306b-2de0-6c57-339b-d2fd52264d43")]
 		private static DataObjectDecoratorAttributeBase[] Online_DisplaySetup_1202910706_1645818079_1_Attrs()
 		{
 			// This page has the same module dependency as the Display dialog, but each bool array
@@ -221,7 +209,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Electrode cleaning circuit'
-		[DataObjectDecoratorAttributeDef("1f62ef22-ff78-1da8-1915-ab88108cf902")]
 		private static DataObjectDecoratorAttributeBase[] Online_ElectrodeCleaningCircuitryExpert_1228690962_2069389091_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
@@ -238,7 +225,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Heartbeat'
-		[DataObjectDecoratorAttributeDef("7f490ff3-b80c-7ea3-f701-93a975fea3d8")]
 		private static DataObjectDecoratorAttributeBase[] Online_Heartbeat_1278170632_862378087_1_Attrs()
 		{
 			// The contents depend on Parameters.STD_SWOptionActiveOverview_1, a software-option
@@ -259,7 +245,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Totalizer'
-		[DataObjectDecoratorAttributeDef("35657c35-186a-9c39-06e7-f03b1632ff63")]
 		private static DataObjectDecoratorAttributeBase[] Online_TotalizerPage_1307359205_1656662337_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
@@ -276,7 +261,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Communication'
-		[DataObjectDecoratorAttributeDef("7fb7ec26-55ae-6fb1-50dc-ae59b0b01968")]
 		private static DataObjectDecoratorAttributeBase[] Online_Communication_1342548974_2144664700_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
@@ -293,7 +277,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Settings'
-		[DataObjectDecoratorAttributeDef("7551d5f4-b7e3-d199-7085-f0640dfcd8fe")]
 		private static DataObjectDecoratorAttributeBase[] Online_AmpSettingsPage_1366316138_96644608_1_Attrs()
 		{
 			// This page has the same level 4 and not-printable marking as Message numbers. These
@@ -314,7 +297,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 		}
 		#endregion Menu items
 		#region Menu items 'Main electronic temperature'
-		[DataObjectDecoratorAttributeDef("837e9489-3902-ffa9-813d-3ac555d67f8a")]
 		private static DataObjectDecoratorAttributeBase[] Online_MainElectronicTemperature_1377815273_882679735_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {

@@ -26,13 +26,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
     {
         
         
-        public EDDFloatDataObject MID_MediumTemperatureMax_1;
+        public EDDFloatDataObject MID_MediumTemperatureMax_1 = new EDDFloatDataObject(MID_MediumTemperatureMax_1_Attrs);
         
-        public EDDFloatDataObject MID_ElecTempMax_1;
+        public EDDFloatDataObject MID_ElecTempMax_1 = new EDDFloatDataObject(MID_ElecTempMax_1_Attrs);
         
-        public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
+        public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1 = new EDDEnumerated16DataObject(MID_ResetMinMaxRecords_1_Attrs);
         
-        public EDDFloatDataObject MID_MediumTemperatureMin_1;
+        public EDDFloatDataObject MID_MediumTemperatureMin_1 = new EDDFloatDataObject(MID_MediumTemperatureMin_1_Attrs);
         
         public EDDFloatDataObject MID_ElecTempMin_1;
         

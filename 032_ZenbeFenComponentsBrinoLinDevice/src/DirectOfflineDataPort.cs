@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			{
 				// The state is marked Suspended before the step, so it never reads Completed while
 				// the step is still running.
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
 			}
 			if(context.ExecutionPosition == 0)
 			{
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			}
 			else
 			{
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			}
 			else
 			{
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
 			}
 			if(context.ExecutionPosition == 0)
 			{
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			}
 			else
 			{
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			{
 				// The state is marked Suspended before the step, so it never reads Completed while
 				// the step is still running.
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
 			}
 			if(context.ExecutionPosition == 0)
 			{
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			}
 			else
 			{
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			}
 			else
 			{
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
 			}
 			if(context.ExecutionPosition == 0)
 			{
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			}
 			else
 			{
-				context.ExecutionState = SequenceContext.SequenceExecutionState.Completed;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			}
 		}
 

@@ -9,7 +9,6 @@ using BrinoLinData = BrinoLin.BasicDataTypes;
 using EDDDataTypes=BrinoLin.Extension.EDDDataTypes;
 using DataemdTypes=BrinoLin.Extension.DataTypes;
 
-using DatasetParameterContainer = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.DatasetParameterContainer;
 
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 	/// item pairs a 32-bit code with a localized text. Items are built fresh on every call, so
 	/// callers never share one instance.
 	/// </summary>
-	public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
+	public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
 	{
 		/// <summary>
 		/// Builds all 508 items in one pass and wraps them in an EnumItemsList. The method has no

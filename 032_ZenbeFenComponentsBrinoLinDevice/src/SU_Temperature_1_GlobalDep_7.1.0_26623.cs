@@ -9,7 +9,6 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.EDDDataTypes;
-using SupportClasses = BrinoLin.Extension.Frameworks.DataObjects.SupportClasses;
 using System.ComponentModel;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;

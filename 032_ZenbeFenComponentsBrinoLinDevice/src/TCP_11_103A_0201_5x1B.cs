@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 
 				
-		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
+		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = new EDDEnumerated16DataObject(FLOW_FlowMonitoringSelector_1_Attrs);
 				
-		public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
+		public EDDEnumerated16DataObject FLOW_SimulationSelector_1 = new EDDEnumerated16DataObject(FLOW_SimulationSelector_1_Attrs);
 				
-		public EDDFloatDataObject FLOW_SimulationValue_1;
+		public EDDFloatDataObject FLOW_SimulationValue_1 = new EDDFloatDataObject(FLOW_SimulationValue_1_Attrs);
 				
 				
 				
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 			// number of assignments; adding an attribute without growing the array throws
 			// IndexOutOfRangeException, and an unfilled slot stays null.
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 25, 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 25, (byte)0);
 			result[1] = new ConstantHelpLinkAttribute("FLOW_InstallationDirection_1_1.html");
 			result[2] = new ConstantU16DefaultAttribute(32991);
 			result[3] = new ConstantEDDEnumeratedListAttribute(typeof(InstallationDirection_ENUM16));
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 			// Labelled as empty pipe detection although the member and resource help describe
 			// measured variable monitoring; the label key and text are what the user sees.
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 39, 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 39, (byte)0);
 			result[1] = new ConstantHelpLinkAttribute("FLOW_MeasVarMonitoringSelector_1_1.html");
 			result[2] = new ConstantU16DefaultAttribute(33004);
 			result[3] = new ConstantEDDEnumeratedListAttribute(typeof(MeasVarMonitoringSelector_ENUM16));
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 		/// <summary><para>Generated method for constant DataObject FLOW_ReferenceDensity_1 Attributes</para></summary>
 		private static DataObjectDecoratorAttributeBase[] FLOW_ReferenceDensity_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[11];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 133, 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 133, (byte)0);
 			result[1] = new ConstantHelpLinkAttribute("FLOW_ReferenceDensity_1_1.html");
 			// Default reference density is 1 in whatever unit SU_Density_1 selects, since the unit
 			// attribute is dynamic.
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[9];
 			result[0] = new NotPersistentAttribute();
 			result[1] = new NotPrintableAttribute();
-			result[2] = new CommunicationConfigCDIReadWriteAttribute(18, 9, 0);
+			result[2] = new CommunicationConfigCDIReadWriteAttribute(18, 9, (byte)0);
 			result[3] = new ConstantHelpLinkAttribute("");
 			result[4] = new ConstantU16DefaultAttribute(32903);
 			result[5] = new ConstantEDDEnumeratedListAttribute(typeof(Forcing_ENUM16));
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
 			// Low flow cutoff process variable selector, validated against
 			// FlowMonitoringSelector_ENUM16 by EDDEnumValidationRule.
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 15, 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 15, (byte)0);
 			result[1] = new ConstantHelpLinkAttribute("FLOW_FlowMonitoringSelector_1_1.html");
 			result[2] = new ConstantU16DefaultAttribute(33122);
 			result[3] = new ConstantEDDEnumeratedListAttribute(typeof(FlowMonitoringSelector_ENUM16));
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 		/// <summary><para>Generated method for constant DataObject FLOW_LowFlowHysteresis_1 Attributes</para></summary>
 		private static DataObjectDecoratorAttributeBase[] FLOW_LowFlowHysteresis_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[13];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 27, 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 27, (byte)0);
 			// Hidden but still part of the upload/download dataset through its affinity below.
 			result[1] = new NotVisibleAttribute();
 			result[2] = new ConstantHelpLinkAttribute("FLOW_LowFlowHysteresis_1_1.html");
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 		/// <summary><para>Generated method for constant DataObject FLOW_In5DampingTime_1 Attributes</para></summary>
 		private static DataObjectDecoratorAttributeBase[] FLOW_In5DampingTime_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[11];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 102, 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 102, (byte)0);
 			// Hidden, and has no default attribute, unlike the other float settings here.
 			result[1] = new NotVisibleAttribute();
 			result[2] = new ConstantHelpLinkAttribute("FLOW_In5DampingTime_1_1.html");
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 		private static DataObjectDecoratorAttributeBase[] FLOW_SimulationSelector_1_Attrs() {
 			// Not in any upload/download dataset, since no dataset affinity is set.
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
-			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 41, 0);
+			result[0] = new CommunicationConfigCDIReadWriteAttribute(18, 41, (byte)0);
 			result[1] = new ConstantHelpLinkAttribute("FLOW_SimulationSelector_1_1.html");
 			// Default code 33004 is the same as for FLOW_MeasVarMonitoringSelector_1 but is
 			// checked against a different enum, SimulationSelector_ENUM16.

@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			// with the template above when adding or reordering choices.
 			EnumItemsList list = new EnumItemsList(new IEnumListItem[]
 				{
-					new EnumListItem((UInt32)0,
+					new EnumListItem(0,
 						(UInt32)YesNoNotDone_ENUM16_List.YesNoNotDone_No,
 
 						new LocalizedString("DeviceModelResources", 
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 											"-",
 											new object[0])
 					),
-					new EnumListItem((UInt32)1,
+					new EnumListItem(1,
 						(UInt32)YesNoNotDone_ENUM16_List.YesNoNotDone_Yes,
 
 						new LocalizedString("DeviceModelResources", 
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 											"-",
 											new object[0])
 					),
-					new EnumListItem((UInt32)2,
+					new EnumListItem(2,
 						(UInt32)YesNoNotDone_ENUM16_List.YesNoNotDone_NotDone,
 
 						new LocalizedString("DeviceModelResources", 

@@ -1,4 +1,5 @@
 extern alias Model022;
+extern alias Model032;
 using System;
 using System.Collections;
 using System.Reflection;
@@ -20,6 +21,7 @@ using Xunit;
 using BeldeVik = ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
 using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 using RID1x = Model022::ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x;
+using TCP103A = Model032::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -64,6 +66,26 @@ namespace FieldDevices.Tests.DeviceModels
             RID1x.OfflineDeviceModelDataset model = (RID1x.OfflineDeviceModelDataset)BuildModel(typeof(RID1x.Dataset), "CDI_11_28_0100_RID1x");
             Assert.Equal(33111, (int)model.Parameters.STD_UDLStatus.Value);
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void CdiModelTcp103AHoldsItsContrastDefaultAndUploadMenu()
+        {
+            TCP103A.OfflineDeviceModelDataset model = (TCP103A.OfflineDeviceModelDataset)BuildModel(typeof(TCP103A.Dataset), "TCP_11_103A_0201_5x1B");
+            Assert.Equal(50f, model.Parameters.DISP_Contrast_1.Value);
+            Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void CdiModelTcp103ABlocksTheDeviceWriteWhileTheLockingStateHoldsAWriteProtection()
+        {
+            TCP103A.OfflineDeviceModelDataset model = (TCP103A.OfflineDeviceModelDataset)BuildModel(typeof(TCP103A.Dataset), "TCP_11_103A_0201_5x1B-Locking");
+            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)model.Parameters.DISP_Contrast_1).InitializeDependencies(false);
+            Assert.True(model.Parameters.DISP_Contrast_1.IsDeviceWritable);
+            model.Parameters.STD_LockingState_1.Value = 0x0200;
+            Assert.False(model.Parameters.DISP_Contrast_1.IsDeviceWritable);
+            model.Parameters.STD_LockingState_1.Value = 0;
+            Assert.True(model.Parameters.DISP_Contrast_1.IsDeviceWritable);
         }
 
         /// <summary>Counts the error messages the port shows.</summary>

@@ -104,6 +104,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
     public enum PlaceholderMeaning
 	{
 		InstanceId,
-		ArrayId
+		ArrayId,
+		NaturalNumber_OneBased
 	}
 }

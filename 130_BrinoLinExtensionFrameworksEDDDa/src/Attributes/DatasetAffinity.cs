@@ -44,6 +44,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             rule.Dataset = _datasetAffinity;
             return rule;
         }
+
+        /// <summary>
+        /// The bit mask as the generator writes it in some models, (uint)3.
+        /// </summary>
+        public DatasetAffinityAttribute(uint datasetAffinity, string referenceDatasetSelection)
+            : this((int)datasetAffinity, referenceDatasetSelection)
+        {
+        }
     }
 
     public class DatasetAffinityDefaultRule : SubscribingDependency

@@ -71,5 +71,23 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
           // checks.
           new UserLevelValidityAttribute(_validityLevel,_compareParam).ApplyToDataObject(dataObject);  
         }
+
+        /// <summary>
+        /// The levels as the generator writes them in some models, (uint)1, (uint)2.
+        /// </summary>
+        public UserLevelAttribute(uint validityLevel, uint handlingLevel)
+            : this((int)validityLevel, (int)handlingLevel)
+        {
+        }
+
+        public UserLevelAttribute(uint validityHandlingLevel, string compareParam)
+            : this((int)validityHandlingLevel, compareParam)
+        {
+        }
+
+        public UserLevelAttribute(uint validityHandlingLevel)
+            : this((int)validityHandlingLevel)
+        {
+        }
     }
 }

@@ -58,6 +58,19 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             // I32DataObject to read it.
             dataObject.GetAttributeDataObject("UserLevelValidity").InitialVariantValue = new I32Value(_validityuserlevel);
         }
+
+        /// <summary>
+        /// The level as the generator writes it in some models, (uint)1.
+        /// </summary>
+        public UserLevelValidityAttribute(uint userlevel)
+            : this((int)userlevel)
+        {
+        }
+
+        public UserLevelValidityAttribute(uint userlevel, string compareToIntParameter)
+            : this((int)userlevel, compareToIntParameter)
+        {
+        }
     }
 
     /// <summary>

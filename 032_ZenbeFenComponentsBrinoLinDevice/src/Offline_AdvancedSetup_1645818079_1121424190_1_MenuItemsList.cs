@@ -1,0 +1,26 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Offline_AdvancedSetup_1645818079_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_AdvancedSetupPage_1519792463_1645818079_1"),
+                new MenuMenuListItem("Offline_SensorAdjustment_176192172_1645818079_1"),
+                new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_1"),
+                new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_2"),
+                new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_3"),
+                new MenuMenuListItem("Offline_DisplaySetup_1202910706_1645818079_1"),
+                new MenuMenuListItem("Offline_Administration_121608337_1645818079_1"),
+                new MenuMenuListItem("Offline_ElectrodeCleaningCircuitry_135147147_1645818079_1")
+            };
+        }
+    }
+}

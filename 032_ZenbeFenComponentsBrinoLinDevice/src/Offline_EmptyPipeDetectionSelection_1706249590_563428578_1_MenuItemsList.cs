@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Offline_EmptyPipeDetectionSelection_1706249590_563428578_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("FLOW_MeasVarMonitoringSelector_1"),
+                new ParameterMenuListItem("MID_EPDAdjustControl_1"),
+                new ParameterMenuListItem("MID_EPDAdjustState_1"),
+                new ParameterMenuListItem("MID_EPDThreshold_1"),
+                new ParameterMenuListItem("FLOW_MeasVarMonitoringDelay_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Offline_ProcessParametersPage_1708772557_1142674156_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("MID_SystemFilterMode_1"),
+                new ParameterMenuListItem("MID_FlowFilter_1"),
+                new ParameterMenuListItem("MID_SystemFilterCIPDelimiter_1"),
+                new ParameterMenuListItem("MID_SystemFilterCIPDepth_1"),
+                new ParameterMenuListItem("FLOW_PositivZeroReturn_1"),
+                new ParameterMenuListItem("FLOW_In3DampingTime_1"),
+                new ParameterMenuListItem("FLOW_In5DampingTime_1"),
+                new ParameterMenuListItem("FLOW_ReferenceDensity_1")
+            };
+        }
+    }
+}

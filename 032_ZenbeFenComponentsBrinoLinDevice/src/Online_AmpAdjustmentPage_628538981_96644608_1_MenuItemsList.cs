@@ -1,0 +1,18 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
+{
+    /// <summary>
+    /// The menus that name this one (628538981) as their parent.
+    /// </summary>
+    internal class Online_AmpAdjustmentPage_628538981_96644608_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+            };
+        }
+    }
+}

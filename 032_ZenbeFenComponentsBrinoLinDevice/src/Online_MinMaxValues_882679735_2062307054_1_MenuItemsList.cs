@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_MinMaxValues_882679735_2062307054_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_MinMaxValuesPage_255775407_882679735_1"),
+                new MenuMenuListItem("Online_MainElectronicTemperature_1377815273_882679735_1"),
+                new MenuMenuListItem("Online_MediumTemperature_1410721913_882679735_1")
+            };
+        }
+    }
+}

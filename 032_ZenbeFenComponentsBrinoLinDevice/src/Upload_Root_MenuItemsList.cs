@@ -1,0 +1,35 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
+{
+    /// <summary>
+    /// No file holds this menu's items.
+    /// </summary>
+    internal class Upload_Root_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("CDIEthernet_Menu_Instance_1"),
+                new MenuMenuListItem("Device_Menu_Instance_1"),
+                new MenuMenuListItem("Display_Menu_Instance_1"),
+                new MenuMenuListItem("EtherNetIP_Menu_Instance_1"),
+                new MenuMenuListItem("Flow_Menu_Instance_1"),
+                new MenuMenuListItem("MIDSensor_Menu_Instance_1"),
+                new MenuMenuListItem("ModuleInfo_Menu_Instance_1"),
+                new MenuMenuListItem("ModuleInfo_Menu_Instance_2"),
+                new MenuMenuListItem("ModuleInfo_Menu_Instance_3"),
+                new MenuMenuListItem("ModuleInfo_Menu_Instance_4"),
+                new MenuMenuListItem("ModuleInfo_Menu_Instance_5"),
+                new MenuMenuListItem("Standard_Menu_Instance_1"),
+                new MenuMenuListItem("Supervision_Menu_Instance_1"),
+                new MenuMenuListItem("SystemUnit_Menu_Instance_1"),
+                new MenuMenuListItem("TotalInventoryCounter_Menu_Instance_1"),
+                new MenuMenuListItem("TotalInventoryCounter_Menu_Instance_2"),
+                new MenuMenuListItem("TotalInventoryCounter_Menu_Instance_3")
+            };
+        }
+    }
+}
