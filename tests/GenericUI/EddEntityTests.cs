@@ -31,6 +31,7 @@ namespace FieldDevices.Tests.GenericUI
             public IDtmCommandFactory DtmCommandFactory { get { return null; } }
             public IEddCommandFactory EddCommandFactory { get { return null; } }
             public bool IsInitialized { get { return true; } }
+            public bool PrivateDialogsAllowed { get { return false; } }
             public BrinoLin.Infrastructure.Localization.IResourceManager ResourceManager { get { return null; } }
             public ZenbeFen.Frameworks.GenericUI.DtmDataTypes.IDtmInfo DtmInfo { get { return null; } }
             public ZenbeFen.Frameworks.GenericUI.Configuration.IGuiConfiguration GuiConfiguration { get { return null; } }

@@ -31,5 +31,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
         int StaticTextMinimumWidth { get; }
 
         bool StatusBarConnectionStateFixedSize { get; }
+        bool DisplayAreaGroupBoxDrawBorder { get; }
+
+        bool DisplayAreaGroupBoxDrawCaption { get; }
+
+        bool LockIdentificationAreaOnDisconnect { get; }
+
     }
 }

@@ -29,5 +29,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 
 		/// <summary>The device function of the given id, or null.</summary>
 		DtmDataTypes.IDtmFunction DtmFunction(string functionId);
+		/// <summary>Whether the user interface may open dialogs of its own.</summary>
+		bool PrivateDialogsAllowed { get; }
+
 	}
 }

@@ -45,5 +45,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		event EventHandler CommunicationProgress;
 
 		event EventHandler ProgressBarSettingsChanged;
+		string GetLanguageId { get; }
+
+		Presentation.Controls.GuiBarProgressItemSettings ProgressBarSettings { get; }
+
 	}
 }

@@ -12,5 +12,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Observers
 	/// </summary>
 	public interface IEddValidityObserver : IObserver<bool>
 	{
+		/// <summary>Sets the value the observer starts with, before the device reports one.</summary>
+		void ChangeInitialValue(bool value);
+
 	}
 }

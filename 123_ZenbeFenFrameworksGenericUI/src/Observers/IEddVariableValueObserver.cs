@@ -12,5 +12,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Observers
 	/// </summary>
 	public interface IEddVariableValueObserver : IObserver<IEddVariableValue>
 	{
+		/// <summary>Marks the observed value as no longer valid until the device reports it again.</summary>
+		void Invalidate();
+
 	}
 }

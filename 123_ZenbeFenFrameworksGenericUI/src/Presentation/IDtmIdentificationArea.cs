@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// <summary>
 	/// Interface for the identification area of the generic ui.
 	/// </summary>
-	public interface IDtmIdentificationArea : ZenbeFen.Frameworks.GenericUI.Presentation.IGuiDataControl
+	public interface IDtmIdentificationArea : ZenbeFen.Frameworks.GenericUI.Presentation.IGuiDataControl, IGuiInteractionClient
     {        
         /// <summary>
         /// Menu item whose content this area shows; ContentChanged is the matching change

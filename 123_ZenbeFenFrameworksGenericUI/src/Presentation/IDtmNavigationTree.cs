@@ -12,7 +12,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// that provide other implementations of this interface.  For example,
 	/// HART.
 	/// </remarks>
-	public interface IDtmNavigationTree : IGuiDataControl
+	public interface IDtmNavigationTree : IGuiDataControl, IGuiInteractionClient
 	{
 		/// <summary>
 		/// The root menu item. This is used to determine

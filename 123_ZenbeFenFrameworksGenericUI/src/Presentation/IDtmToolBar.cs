@@ -6,7 +6,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// <summary>
 	/// Interface for the DTM Toolbar.
 	/// </summary>
-	public interface IDtmToolBar : IGuiBarControl
+	public interface IDtmToolBar : IGuiBarControl, IGuiInteractionClient
 	{
 		/// <summary>
 		/// Adds toolbar items from the dtm configuration.

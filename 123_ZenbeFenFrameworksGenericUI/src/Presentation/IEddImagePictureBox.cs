@@ -1,3 +1,4 @@
+using System;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation
@@ -11,5 +12,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		/// If set to true, a hand cursor will be shown when the mouse hovers the pictureBox.
 		/// </summary>
 		bool UseHandCursor { get; set; }
+		bool DrawBorder { get; set; }
+
+		event EventHandler Disposed;
+
 	}
 }

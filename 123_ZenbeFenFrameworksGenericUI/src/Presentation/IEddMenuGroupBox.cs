@@ -16,5 +16,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
         /// interface.
         /// </summary>
         FontData LabelFont { set; }
+        bool DrawBorder { get; set; }
+
+        bool ShowCaption { get; set; }
+
     }
 }

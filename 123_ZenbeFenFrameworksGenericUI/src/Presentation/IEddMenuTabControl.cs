@@ -17,5 +17,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		/// </summary>
 		/// <param name="item">Represented Item</param>
 		void SelectTabByItem(IEddManagedItem item);
+		bool TabHeaderVisible { get; set; }
+
+		Controls.IGuiTabPage SelectedTab { get; set; }
+
 	}
 }

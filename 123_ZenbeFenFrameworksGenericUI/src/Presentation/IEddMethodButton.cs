@@ -28,5 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		/// own - not relying on the core backing up that.
 		/// </summary>
 		bool HandlingReadOnly { get; set; }
+		string ToolTip { get; set; }
+
 	}
 }

@@ -11,8 +11,33 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 
 		event EventHandler ValueChanged;
 
-		void AcceptValueChanges();
+		event EventHandler AcceptValueChanges;
 
-		void CancelValueChanges();
+		event EventHandler CancelValueChanges;
+		bool ReadOnly { get; set; }
+
+		bool BrowseOnly { get; set; }
+
+		bool NoBorder { get; set; }
+
+		bool CanUpdateLayout { get; set; }
+
+		int PreferredMinWidth { get; set; }
+
+		int PreferredMaxWidth { get; set; }
+
+		bool AccepValueOnLostFocus { get; set; }
+
+		bool ShowingWrongValue { get; set; }
+
+		event EventHandler ShowingWrongValueChanged;
+
+		bool EditorFocused { get; }
+
+		event EventHandler EditorFocusedChanged;
+
+		/// <summary>Shows a hint under the editor; null hides it.</summary>
+		void ShowStaticHint(string hint);
+
 	}
 }

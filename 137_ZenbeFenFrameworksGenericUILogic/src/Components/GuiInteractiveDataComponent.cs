@@ -84,6 +84,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 		#endregion
 
+		public event EventHandler Disposed;
+
 		public void Dispose()
 		{
 			Dispose(true);
@@ -98,6 +100,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				_InteractionManager = null;
 			}
 			_IsDisposed = true;
+			if (disposing && Disposed != null)
+			{
+				Disposed(this, EventArgs.Empty);
+			}
 		}
 	}
 }

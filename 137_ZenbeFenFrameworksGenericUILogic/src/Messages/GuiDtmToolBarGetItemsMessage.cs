@@ -20,6 +20,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Messages
     {
     }
 
+    public GuiDtmToolBarGetItemsMessage(IGuiInteractionClient source)
+      : base(source)
+    {
+    }
+
     public GuiBarItemCollection Items
     {
       get { return _Items; }

@@ -178,7 +178,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
 			// InitializeStateMachine runs first so the derived class can build its states before
 			// InitialState is read. It runs from the base constructor, before the derived
 			// constructor body, so it must not depend on fields that body sets.
-			this.RequireMemberNotNull(this.InitialState);
+			DbC.RequireMemberNotNull(this, this.InitialState);
 			
 			_StateMachineInternal = new StateMachineInternal();
 			
@@ -194,7 +194,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
 			///<Pre>Transition Completed EventArgs has not been null</Pre>
 			///<Summary>Handler for when internal state machine transition is completed</Summary>
 			///<ZenbeFen.Frameworks.GenericUI>CodeSmith</ZenbeFen.Frameworks.GenericUI>
-			this.RequireParameterNotNull(e);
+			DbC.RequireParameterNotNull(this, e);
             
 			this.OnStateMachineTransitionCompleted(
 				new StateMachineTransitionCompletedEventArgs(e.StateID, e.EventID, e.ActionResult, e.Error));

@@ -86,5 +86,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
         /// Jumps to this menu if in navigation tree. Otherwise, just this item.
         /// </summary>
         void JumpToHere();
+        event EventHandler Disposed;
+
     }
 }

@@ -10,5 +10,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 		IEddPresentationComponent[] PresentationElements { get; }
 
 		bool CanRenredPresentationElements { get; set; }
+		IEddMenuControl MenuControl { get; }
+
+		event EventHandler LayoutChanged;
+
+		event EventHandler LayoutControllerChanged;
+
 	}
 }

@@ -9,5 +9,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddMenuStyleOverrideMap
 	{
+		/// <summary>The style that replaces the given one, or the given one.</summary>
+		string OverrideStyle(string style);
+
 	}
 }

@@ -7,5 +7,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddPresentationComponent : IGuiDataComponent
 	{
+		IEddManagedItem ManagedItem { get; }
+
+		IEddPresentationComponent Parent { get; set; }
+
 	}
 }

@@ -7,5 +7,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IEddGridControl : IGuiControl
 	{
+		string Text { get; set; }
+
+		string Help { get; set; }
+
+		EddDataTypes.EddGridOrientation Orientation { get; set; }
+
+		EddDataTypes.IEddVector[] Vectors { get; set; }
+
+		bool ReadOnly { get; set; }
+
+		Components.IEddGridPresentationComponent PresentationComponent { get; set; }
+
 	}
 }

@@ -10,10 +10,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	{
 		string Tooltip { get; set; }
 
-		bool Visible { get; set; }
-
-		bool Enabled { get; set; }
-
 		event EventHandler Click;
+		bool RightAlign { get; set; }
+
+		bool TextVisible { get; set; }
+
 	}
 }

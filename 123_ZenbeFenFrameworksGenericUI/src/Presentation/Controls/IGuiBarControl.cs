@@ -7,5 +7,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IGuiBarControl : IGuiControl
 	{
+		GuiBarBehaviour BarBehaviour { get; }
+
+		GuiBarItemCollection Items { get; }
+
 	}
 }

@@ -10,5 +10,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 		string Name { get; set; }
 
 		System.Drawing.Image Glyph { get; set; }
+		bool BeginGroup { get; set; }
+
+		bool Enabled { get; set; }
+
+		bool Visible { get; set; }
+
 	}
 }

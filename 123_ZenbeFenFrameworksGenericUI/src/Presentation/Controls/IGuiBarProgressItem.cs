@@ -7,5 +7,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IGuiBarProgressItem : IGuiBarItem
 	{
+		void ApplySettings(GuiBarProgressItemSettings settings);
+
 	}
 }

@@ -12,9 +12,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 		bool TextVisible { get; set; }
 
 		string Tooltip { get; set; }
+		/// <summary>Makes the item as wide as the widest of the given texts.</summary>
+		void SetBestWidth(string[] texts);
 
-		bool BeginGroup { get; set; }
-
-		bool Visible { get; set; }
 	}
 }

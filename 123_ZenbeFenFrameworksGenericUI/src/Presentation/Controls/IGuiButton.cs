@@ -8,5 +8,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	public interface IGuiButton : IGuiControl
 	{
 		event EventHandler TextChanged;
+		string Text { get; set; }
+
+		bool AutoSize { get; set; }
+
 	}
 }

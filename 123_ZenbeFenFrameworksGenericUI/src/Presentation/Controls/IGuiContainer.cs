@@ -7,5 +7,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IGuiContainer : IGuiControl
 	{
+		void AddControl(IGuiControl control);
+
 	}
 }

@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// <summary>
 	/// A control of the generic user interface.
 	/// </summary>
-	public interface IGuiControl
+	public interface IGuiControl : IDisposable
 	{
 		string Name { get; set; }
 
@@ -18,5 +18,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 		event EventHandler EnabledChanged;
 
 		event EventHandler VisibleChanged;
+		bool IsDisposed { get; }
+
 	}
 }

@@ -8,5 +8,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	public interface IGuiLabel : IGuiControl
 	{
 		event EventHandler TextChanged;
+		string Text { get; set; }
+
+		bool AutoSize { get; set; }
+
+		string ToolTip { get; set; }
+
+		bool LinkEnabled { get; set; }
+
+		event EventHandler LinkClicked;
+
 	}
 }

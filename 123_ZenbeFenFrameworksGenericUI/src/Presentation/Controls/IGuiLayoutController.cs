@@ -10,5 +10,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 		void SuspendLayout();
 
 		void ResumeLayout();
+		event EventHandler PerformLayout;
+
+		void RequestLayoutUpdate();
+
 	}
 }

@@ -10,5 +10,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 		System.Drawing.Image Image { get; set; }
 
 		string AccessibleDescription { get; set; }
+		GuiPictureBoxSizeMode SizeMode { get; set; }
+
+		string ToolTip { get; set; }
+
 	}
 }
