@@ -9,7 +9,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.Frameworks.DeviceApplicationModules;
 
-using DatasetComparison.Service.Contract;
 
 
 namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.GUI.Managers

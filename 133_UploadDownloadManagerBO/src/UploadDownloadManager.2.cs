@@ -22,6 +22,8 @@ using BrinoLin.Extension.Services.Application.DataAccess.DataAccessService;
 
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure;
+using LANLAVAN.DeviceModel.DataAccess.Common;
+using FileHeader = LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.FileHeader;
 using LANLAVAN.DeviceModel.DataAccess;
 using UploadDownloadManagerBO.Manager;
 
@@ -46,11 +48,11 @@ namespace UploadDownloadManagerBO
 			// ident conversion and the version check, except that a failed ident conversion also
 			// returns the content.
 			global::BribeVik.Content ret = null;
-			// Only NONE lets processing continue; every other category sets an error info text,
+			// Only No lets processing continue; every other category sets an error info text,
 			// logs, and leaves the result null.
 			switch (inData.Error.ErrorCategory)
 			{
-				case FileError.Error.NONE:
+				case FileError.Error.No:
 					{
 						SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "RESTORE_FILE_UDMGRSTATUS_1", "e24753fe-8878-40c2-842b-3acb052f4ce0", "Loading file", "Status message string of Restore File Context.", new object[]{}));
 						// Overwrites the "Loading file" text with the connection state, so the
@@ -58,27 +60,27 @@ namespace UploadDownloadManagerBO
 						CheckInfoTextConnection();
 						ret = inData;
 					} break;
-				case FileError.Error.ERR_FAILED_TO_UNZIP:
-				case FileError.Error.ERR_NULL_UNZIP:
+				case FileError.Error.UnzipFailed:
+				case FileError.Error.CannotLoadFile:
 					{
 						SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "VERIFY_FILE_UDMGRSTATUS_1", "c0da4ae0-d42d-43db-b4c2-62a2907f9cdd", "The selected File is corrupt and could not be extracted – please select another file.", "Status message string of File Verification Context.", new object[]{}), InfoTextClassification.Error);
 						Log.Error(this, "Uncompressing the file \"" + (file + ("\" failed." + inData.Error)));
 					} break;
-				case FileError.Error.ERR_WRONG_CRC:
+				case FileError.Error.ChecksumError:
 					{
 						SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "VERIFY_FILE_UDMGRSTATUS_2", "b7ba43e2-abfe-48d1-a8ee-76d52b3d3867", "The selected File is corrupt – the checksum was not valid – please select another file.", "Status message string of File Verification Context.", new object[]{}), InfoTextClassification.Error);
 						Log.Error(this, "Invalid checksum detected! Aborting function!" + inData.Error);
 					} break;
-				case FileError.Error.ERR_NO_XML:
-				case FileError.Error.ERR_XML_NOT_LOADED:
-				case FileError.Error.ERR_WRONG_TYPE:
+				case FileError.Error.XMLError:
+				case FileError.Error.XMLSchemaError:
+				case FileError.Error.BinaryHeaderError:
 					{
 						SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "VERIFY_FILE_UDMGRSTATUS_3", "b73ad9e0-d920-4038-b576-26d78eb516cb", "The selected file could not be interpreted – please select another file.", "Status message string of File Verification Context.", new object[]{}), InfoTextClassification.Error);
 						Log.Error(this, "File \"" + (file + ("\" has no valid xml content.\n" + inData.Error)));
 					} break;
-				// ERR_FILE_TOO_OLD is reported to the user as a version that is too high; keep the
+				// VersionTooHigh is reported to the user as a version that is too high; keep the
 				// message and the category as they are paired here.
-				case FileError.Error.ERR_FILE_TOO_OLD: // Version ID too high
+				case FileError.Error.VersionTooHigh: // Version ID too high
 					{
 						SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "VERIFY_FILE_UDMGRSTATUS_5", "aeab491f-f4a1-46fd-897c-4048e1443814", "The version of the selected file is too high – please select another file.", "Status message string of File Verification Context.", new object[]{}), InfoTextClassification.Error);
 						Log.Error(this, "File \"" + (file + ("\" has no valid xml content.\n" + inData.Error)));
@@ -352,7 +354,7 @@ namespace UploadDownloadManagerBO
 		{
 			// Waits for a running task to end first, so no handler is removed while its task still
 			// expects notifications.
-			bool shutdownNeccessary = CurrentTask != UploadDownloadTask.NoTask;
+			bool shutdownNeccessary = CurrentTask != Task.Idle;
 			if (shutdownNeccessary)
 			{
 				Wait_ShutDown(context.RequestIdentifier);

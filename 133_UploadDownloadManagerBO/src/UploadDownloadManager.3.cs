@@ -33,7 +33,7 @@ namespace UploadDownloadManagerBO
         /// </summary>
         protected DataReference[] SubscribeValuesFromDeviceModel(string udlStatusEnumList)
         {
-            // Client-side keys come from GetClientReferenceID, while the fixed ElementID keys
+            // Client-side keys come from GetClientReferenceID, while the fixed VariableID keys
             // below let responses be matched to known elements.
             mirrorDeviceModelData.Add(GetClientReferenceID(), "DeviceTypeInformation.DeviceName");
             mirrorDeviceModelData.Add(GetClientReferenceID(), "DeviceTypeInformation.Vendor");
@@ -47,17 +47,17 @@ namespace UploadDownloadManagerBO
             mirrorDeviceModelData.Add(GetClientReferenceID(), "EnvironmentInformation.SharedDataPath");
             mirrorDeviceModelData.Add(GetClientReferenceID(), "EnvironmentInformation.ModalDialogsAllowed");
             mirrorDeviceModelData.Add(GetClientReferenceID(), "EnvironmentInformation.LanguageId");
-            mirrorDeviceModelData.Add((int)ElementID.UDLStatusIndex, ConfigurationManager.UDLStatusReference);
-            mirrorDeviceModelData.Add((int)ElementID.UDLStatusEnumerationListIndex, udlStatusEnumList);
-            mirrorDeviceModelData.Add((int)ElementID.ConnectionState, "CommunicationInformation.ConnectionState");
+            mirrorDeviceModelData.Add((int)VariableID.UDLStatus, ConfigurationManager.UDLStatusReference);
+            mirrorDeviceModelData.Add((int)VariableID.UDLStatusItemList, udlStatusEnumList);
+            mirrorDeviceModelData.Add((int)VariableID.ConnectionState, "CommunicationInformation.ConnectionState");
             // Optional references are subscribed only when configured, so dataReferences can be
             // shorter than the full element set.
             if (ConfigurationManager.DatasetSelectionReferenceValue != string.Empty)
-                mirrorDeviceModelData.Add((int)ElementID.DatasetSelectionType, ConfigurationManager.DatasetSelectionReferenceValue);
+                mirrorDeviceModelData.Add((int)VariableID.DatasetDTM, ConfigurationManager.DatasetSelectionReferenceValue);
             if (ConfigurationManager.DeviceVersionParameter != null)
-                mirrorDeviceModelData.Add((int)ElementID.DeviceVersion, ConfigurationManager.DeviceVersionParameter);
+                mirrorDeviceModelData.Add((int)VariableID.DeviceVersion, ConfigurationManager.DeviceVersionParameter);
             if (ConfigurationManager.DeviceRevisionParameter != null)
-                mirrorDeviceModelData.Add((int)ElementID.DeviceRevision, ConfigurationManager.DeviceRevisionParameter);
+                mirrorDeviceModelData.Add((int)VariableID.DeviceRevision, ConfigurationManager.DeviceRevisionParameter);
             // Each entry becomes a DataReference whose identifier is its dictionary key, so the
             // value handlers can map responses back to elements.
             DataReference[] dataReferences = new DataReference[mirrorDeviceModelData.Count];
@@ -121,7 +121,7 @@ namespace UploadDownloadManagerBO
 			shutDownId = requestId;
 		}
 
-		private void SetInfoText(LocalizedString value, InfoTextClassification classification)
+		private void SetInfoText(LocalizedString value, InfoTextClassification classification = InfoTextClassification.Info)
 		{
 			SetInfoText(value, classification, string.Empty);
 		}
@@ -148,7 +148,7 @@ namespace UploadDownloadManagerBO
     /// </summary>
     private void Sequence_ShowErrorMessage_Impl_6b7e7f2a(SequenceContext context) {
 	if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-	context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+	context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 		LocalizedStringValue diagTitle;
 		LocalizedStringValue diagMessage;
 	// Pop order is the reverse of the push order at the WaitForResponse branch.
@@ -369,7 +369,7 @@ private void Sequence_ShowErrorMessage(
             EnumItemsList enumItemsList = null;
             IEnumListItem[] enumItems = null;
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             int startPosition = context.ExecutionPosition;
             if (startPosition != 0)
             { // restore execution context

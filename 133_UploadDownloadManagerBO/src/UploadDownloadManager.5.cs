@@ -40,7 +40,7 @@ namespace UploadDownloadManagerBO
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionRunning;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			//the local variables
 			BrinoLinException start_response = default(BrinoLinException);
 			LANLAVAN.DeviceModel.DataAccess.Data.HeaderData downloadData = null;
@@ -291,7 +291,7 @@ namespace UploadDownloadManagerBO
 			context.SetSequenceResult(start_response);
 			#endregion set status
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 		
 		[SequenceImplementationFound]
@@ -318,7 +318,7 @@ namespace UploadDownloadManagerBO
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionRunning;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			if (context.ExecutionPosition > 1)
 			{
@@ -343,7 +343,7 @@ namespace UploadDownloadManagerBO
 			
 			cancelRequest.Client.CancelResponse(cancelRequest.RequestId, context.ExecutionResult.Result.ResponseCode, cancelRequest.Handle);
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 		[SequenceImplementationFound]
@@ -371,7 +371,7 @@ namespace UploadDownloadManagerBO
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionRunning;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			//the local variables
 			WriteRequestData[] requests = default(BrinoLin.Services.Application.DataAccess.DataAccessService.WriteRequestData[]);
@@ -418,7 +418,7 @@ namespace UploadDownloadManagerBO
 			}
 			#endregion
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 		}
 
@@ -448,7 +448,7 @@ namespace UploadDownloadManagerBO
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionRunning;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			//the local variables
 			WriteRequestData[] requests = default(BrinoLin.Services.Application.DataAccess.DataAccessService.WriteRequestData[]);
@@ -486,7 +486,7 @@ namespace UploadDownloadManagerBO
 				Log.Error(this, "Setting the download mode in the device model failed!", context.ExecutionResult.Result.ResponseCode);
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
 		}
 

@@ -43,7 +43,7 @@ namespace UploadDownloadManagerBO
 		/// <param name="requestID">Unique ID of initiating request.</param>
 		/// <param name="parameter">Specified upload parameters.</param>
 		/// <exception cref="BrinoLin.Infrastructure.Exceptions.BrinoLinException">Upload execution error.</exception>
-		private void Sequence_FDTUpload(SequenceContext context,
+		internal void Sequence_FDTUpload(SequenceContext context,
 			IUploadDownloadClient udlclient, int requestID, UploadParameters parameter)
 		{
 			// The proxy is stored rather than the implementation because the coroutine engine
@@ -87,7 +87,7 @@ namespace UploadDownloadManagerBO
 
 			LocalizedStringValue dialogTitle = null;							// UDM specific dialog title
 			LocalizedStringValue dialogMessage = null;							// UDM specific dialog message
-			InputDialogButton response = InputDialogButton.NoResponse;			// Variable for response of the user interaction
+			InputDialogButton response = InputDialogButton.NoButton;			// Variable for response of the user interaction
 			DataObjectReferenceValue dataObject = null;							// Reference to the data object (DS) where the standard dataset state is stored 
 			U16Value dsState = null;											// Standard dataset state for the switch back
 
@@ -100,7 +100,7 @@ namespace UploadDownloadManagerBO
 			if (context.ExecutionPosition < 0)
 				throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();    // sequence hasn't started yet
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RunningOrLocked;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			// Any position above 0 is a resume after a wait, and the local state was pushed onto
 			// the context before suspending.
 			if (context.ExecutionPosition > 0)
@@ -195,7 +195,7 @@ namespace UploadDownloadManagerBO
 				if (result == BrinoLinException.Success)
 				{
 					// set access mode of the device model to write
-					ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, DataAccessMode.Write);
+					ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, DataAccessMode.DirectMode);
 
 					context.Yield();
 					if (context.WaitForResponse(2))
@@ -295,7 +295,7 @@ namespace UploadDownloadManagerBO
 					switch (response)
 					{
 						case InputDialogButton.No:
-						case InputDialogButton.NoResponse:
+						case InputDialogButton.NoButton:
 						case InputDialogButton.Cancel:
 							dataSetStandard = false;
 							result = new UploadDownloadFailedException("Dataset is not the standard data set. User doesn't want to switch to the standard dataset!");
@@ -486,7 +486,7 @@ namespace UploadDownloadManagerBO
 			if (!suspended)
 			{
 				// sequence finished
-				context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedWithReturn;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				return;
 			}
 			#endregion

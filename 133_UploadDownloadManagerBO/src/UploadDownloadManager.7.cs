@@ -22,7 +22,7 @@ namespace UploadDownloadManagerBO
 		/// Entry point of the resumable download sequence. A null context starts a fresh run. A
 		/// disposed context is rejected, because a finished run cannot be resumed.
 		/// </summary>
-		private void Sequence_FDTDownload(SequenceContext context, IUploadDownloadClient udlclient, int requestID, DownloadParameters parameter)
+		internal void Sequence_FDTDownload(SequenceContext context, IUploadDownloadClient udlclient, int requestID, DownloadParameters parameter)
 		{
 			var sequenceFunction = new SequenceFunction(Sequence_FDTDownload_Proxy_4aeb2340);
 			if (context==null) context = new SequenceContext();
@@ -62,7 +62,7 @@ namespace UploadDownloadManagerBO
 
 			if (position < 0)
 				throw new ExecutionNotStartedException();
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceRunning;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// The values are popped in the reverse of the push order in
 			// SuspendSequence_FDTDownload. Adding a saved variable means changing both places in
@@ -138,7 +138,7 @@ namespace UploadDownloadManagerBO
 				if (dummyCondition)
 				{
 					#region SetAccessModi Device Model
-					ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, DataAccessMode.FullAccess);
+					ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, DataAccessMode.DirectMode);
 					context.Yield();
 					if (context.WaitForResponse(2)) // SetAccessModeResponse
 					{
@@ -426,7 +426,7 @@ namespace UploadDownloadManagerBO
 				#endregion
 			}
 
-			context.ExecutionState=SequenceContext.SequenceExecutionState.SequenceFinished;
+			context.ExecutionState=SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>

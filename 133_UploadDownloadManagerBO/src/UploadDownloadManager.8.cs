@@ -21,6 +21,7 @@ using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 using LANLAVAN.DeviceModel.DataAccess.Manager;
 using LANLAVAN.DeviceModel.DataAccess.Data;
+using static BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 
 using UploadDownloadManagerBO.Manager;
 using UploadDownloadManagerBO.Services;
@@ -56,7 +57,7 @@ namespace UploadDownloadManagerBO
         throw new ExecutionNotStartedException();
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       int position = context.ExecutionPosition;
       if( position != 0 )
@@ -134,7 +135,7 @@ namespace UploadDownloadManagerBO
 
         // Offline mode is needed because the dataset state below is read from, and the upload
         // writes to, the stored offline dataset.
-        ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest( context.RequestIdentifier, DataAccessMode.Offline );
+        ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest( context.RequestIdentifier, DataAccessMode.DirectMode );
         context.Yield();
         if( context.WaitForResponse( 2 ) )
         {
@@ -251,7 +252,7 @@ namespace UploadDownloadManagerBO
               break;
 
             // Any answer other than Yes is treated as a refusal, so the dataset is left untouched.
-            case InputDialogButton.OK:
+            case InputDialogButton.Ok:
             case InputDialogButton.Abort:
             case InputDialogButton.No:
               executionResult = new UploadDownloadFailedException( "User doesn't want to continue the DTM-specific upload because it would change the offline dataset!" );
@@ -484,7 +485,7 @@ namespace UploadDownloadManagerBO
       Sequence_DTMSpecificUpload_Impl( context, (IFunctionExecutionClient)parameters[0], (int)parameters[1], (FunctionIdentifier)parameters[2] );
     }
 
-    private void Sequence_DTMSpecificUpload( SequenceContext context,
+    internal void Sequence_DTMSpecificUpload( SequenceContext context,
                                              IFunctionExecutionClient client,
                                              int requestID,
                                              FunctionIdentifier func )

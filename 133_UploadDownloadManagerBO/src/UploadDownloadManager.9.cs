@@ -44,7 +44,7 @@ namespace UploadDownloadManagerBO
         /// <param name="requestID"> the id of the current request</param>
         /// <param name="func">The identifier of the executed function.</param>
         [SynchronousExecutionAllowed]
-        private void Sequence_DTMSpecificDownload(SequenceContext context, IFunctionExecutionClient client
+        internal void Sequence_DTMSpecificDownload(SequenceContext context, IFunctionExecutionClient client
             , int requestID, FunctionIdentifier func)
         {
             // The task and the progress range 0 to 100 are claimed only when nothing else is
@@ -171,7 +171,7 @@ namespace UploadDownloadManagerBO
                             dialogMessage = new LocalizedStringValue("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "UDM_DTMDOWN_DATASET_OVERWRITE_WARNING4", "86903d25-4ae6-4924-aa6a-b587895b84c1", "Your data in offline window is unchanged. This will write the current data set to the device and take some minutes. Do you really want to download?", "DTM-specific download overwrite warning");
                         }
                     }
-                    ServerClientManager.MessagingServer.ShowInputDialogRequest(context.RequestIdentifier, dialogTitle, dialogMessage, InputDialogIcon.Warning, InputDialogButtons.YesNoCancel, InputDialogButton.Yes);
+                    ServerClientManager.MessagingServer.ShowInputDialogRequest(context.RequestIdentifier, dialogTitle, dialogMessage, InputDialogIcon.Exclamation, InputDialogButtons.YesNoCancel, InputDialogButton.Yes);
                     context.Yield();
 
                     if (!context.ExecutionResult.IsSuccessful())

@@ -15,6 +15,7 @@ using BribeVik;
 using BribeVik.Managers;
 using LANLAVAN.DeviceModel.DataAccess.Manager;
 using LANLAVAN.DeviceModel.DataAccess.Data;
+using LANLAVAN.DeviceModel.DataAccess.Common;
 using BrinoLin.BasicDataTypes;
 using UploadDownloadManagerBO.Resource;
 using UploadDownloadManagerBO.Services;
@@ -58,7 +59,7 @@ namespace UploadDownloadManagerBO
                 // then wait for the response. If the wait fails, the sequence is marked to break
                 // after the yield.
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
             }
 
             progressIntervalTotal = new ProgressInterval(0, 5);
@@ -150,7 +151,7 @@ namespace UploadDownloadManagerBO
             {
                 ServerClientManager.DataSynchronizationServer.LockDatasetRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                 if (!context.ExecutionResult.Result.IsSuccessful())
                 {
@@ -164,15 +165,15 @@ namespace UploadDownloadManagerBO
 
             #region Set the device model access mode
 
-            // The mode is fixed at LiveData. Because of that, the Freeze and Commit branches below
-            // run only if this value is changed to Freezed.
-            DataAccessMode accessMode = DataAccessMode.LiveData;
+            // The mode is fixed at DirectMode. Because of that, the Freeze and Commit branches below
+            // run only if this value is changed to BlockMode.
+            DataAccessMode accessMode = DataAccessMode.DirectMode;
 
             if (exception == BrinoLinException.Success)
             {
                 ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, accessMode);
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -187,11 +188,11 @@ namespace UploadDownloadManagerBO
 
             #endregion
 
-            if (exception == BrinoLinException.Success && accessMode == DataAccessMode.Freezed)
+            if (exception == BrinoLinException.Success && accessMode == DataAccessMode.BlockMode)
             {
                 ServerClientManager.DataAccessServerDeviceModel.FreezeRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -210,7 +211,7 @@ namespace UploadDownloadManagerBO
                 // dataset stored in the file.
                 Sequence_ReadDatasetSelection(context.NewChild());
                 context.Yield();
-                if (!context.WaitForResponse())
+                if (!context.WaitForResponse(context.ExecutionPosition))
                 {
                     context.BreakAfterYield = true;
                 }
@@ -245,7 +246,7 @@ namespace UploadDownloadManagerBO
                         ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, Requests);
 
                         context.Yield();
-                        if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                        if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
                         if (!context.ExecutionResult.IsSuccessful())
                         {
                             BrinoLin.Infrastructure.Logging.Log.Error(this, "Could not set selected Dataset value in Device Model!", context.ExecutionResult.Result.ResponseCode);
@@ -273,7 +274,7 @@ namespace UploadDownloadManagerBO
                 ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, Requests);
 
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
                 if (context.ExecutionResult.IsSuccessful())
                 {
                     activateRestore = true;
@@ -316,7 +317,7 @@ namespace UploadDownloadManagerBO
                                             progress,
                                             ffBlockManager.UseFFBlocks);
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                 deviceModelWriter.OnInfoTextUpdate -= new DeviceModelWriter.SetInfoTextDelegate(SetInfoText);
                 progress.OnProgress -=
@@ -341,7 +342,7 @@ namespace UploadDownloadManagerBO
                 ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, Requests);
 
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
                 if (!context.ExecutionResult.IsSuccessful())
                 {
                     BrinoLin.Infrastructure.Logging.Log.Error(this, "Cannot write " + ConfigurationManager.IsRestoreActiveReference, context.ExecutionResult.Result.ResponseCode);
@@ -349,11 +350,11 @@ namespace UploadDownloadManagerBO
             }
             #endregion
 
-            if (exception == BrinoLinException.Success && accessMode == DataAccessMode.Freezed)
+            if (exception == BrinoLinException.Success && accessMode == DataAccessMode.BlockMode)
             {
                 ServerClientManager.DataAccessServerDeviceModel.CommitRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -371,7 +372,7 @@ namespace UploadDownloadManagerBO
                 // logged and does not change the outcome.
                 ServerClientManager.DataSynchronizationServer.UnlockDatasetRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                 if (context.ExecutionResult.Result.IsSuccessful())
                 {
@@ -391,7 +392,7 @@ namespace UploadDownloadManagerBO
 
                 // A restore that requests a download fails if the device is offline, even when the
                 // model write itself succeeded.
-                if (DataSet.Root.ConnectionState.Value != EConnectionState.Online)
+                if (DataSet.Root.ConnectionState.Value != EConnectionState.Connected)
                 {
                     // Reply error to the device application manager
                     BrinoLin.Infrastructure.Logging.Log.Error(this, "Cannot start download. Go online first.");
@@ -409,7 +410,7 @@ namespace UploadDownloadManagerBO
                         // messages.
                         ServerClientManager.FunctionExecutionServer.InvokeFunctionRequest(context.RequestIdentifier, new FunctionIdentifier("UDM_DTM_Download", 0));
                         context.Yield();
-                        if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                        if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                         if (!context.ExecutionResult.IsSuccessful())
                         {
@@ -424,7 +425,7 @@ namespace UploadDownloadManagerBO
                     {
                         WaitForFunctionFinished(context.RequestIdentifier);
                         context.Yield();
-                        if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                        if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                         if (!context.ExecutionResult.IsSuccessful())
                         {
@@ -450,7 +451,7 @@ namespace UploadDownloadManagerBO
                 ServerClientManager.UploadDownloadServerDeviceModel.StartUploadRequest(context.RequestIdentifier, param);
 
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
 
                 // The upload's response code replaces the exception. Any failure here becomes the
                 // result of the whole function.
@@ -465,7 +466,7 @@ namespace UploadDownloadManagerBO
                 {
                     WaitForUploadFinished(context.RequestIdentifier);
                     context.Yield();
-                    if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                    if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
                     // Confirmation is required only when the uploaded status equals the configured
                     // download warning ID.
                     DataSet.Root.ConfirmDownload.Value = (UDLStatus == ConfigurationManager.DownloadWarningID);
@@ -502,7 +503,7 @@ namespace UploadDownloadManagerBO
                 {
                     ServerClientManager.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(UDMResources.ResUDMRestoreFileText), DataSet.Root.UDMgrInfo.Value);
                     context.Yield();
-                    if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                    if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
                 }
             }
             else
@@ -524,10 +525,28 @@ namespace UploadDownloadManagerBO
             if (ContinueShutDown(context.RequestIdentifier))
             {
                 context.Yield();
-                if (!context.WaitForResponse()) { context.BreakAfterYield = true; }
+                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+        [SynchronousExecutionAllowed]
+        private void Sequence_RestoreFromFile_Proxy(SequenceContext context)
+        {
+            object[] parameter = context.SequenceParameters;
+            Sequence_RestoreFromFile_Impl(context, (IFunctionExecutionClient)parameter[0], (int)parameter[1], (UDMFunctionParameters)parameter[2]);
+        }
+
+        internal void Sequence_RestoreFromFile(SequenceContext context, IFunctionExecutionClient func_client, int requestID, UDMFunctionParameters functionParameters)
+        {
+            if (context == null)
+            {
+                context = new SequenceContext();
+            }
+            context.ContextInformation.SequenceFunction = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_RestoreFromFile_Proxy);
+            CoRoutine.ExecuteSequence(context, new object[] { func_client, requestID, functionParameters });
         }
     }
 }

@@ -23,6 +23,7 @@ namespace UploadDownloadManagerBO
     using BribeVik;
     using BribeVik.Managers;
     using LANLAVAN.DeviceModel.DataAccess.Data;
+    using BinaryHeader = LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
     using UploadDownloadManagerBO.Data;
     using UploadDownloadManagerBO.Manager;
     using UploadDownloadManagerBO.Port;
@@ -807,7 +808,7 @@ namespace UploadDownloadManagerBO
                 this.CurrentFunctionClient.FunctionFinishedNotification(
                     new BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionExecutionCanceledException(), 
                     this.CurrentFunctionInstanceHandle,
-                    new UDMFunctionResult(null));
+                    new LANLAVAN.DeviceModel.DataAccess.Data.UDMFunctionResult(null));
             }
             else if (handle == this.NestedFunctionInstanceHandle)
             {

@@ -86,7 +86,7 @@ namespace UploadDownloadManagerBO
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.STARTED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if ( context.ExecutionPosition != 0 )
 			{
 				// Locals are popped in exactly the reverse of the push order at Suspend. A new
@@ -254,7 +254,7 @@ namespace UploadDownloadManagerBO
 			/* line 417, column 9 */
 			progressManager.SetCurrentProgressClient(func_client, funcHandle);
 			/* line 418, column 9 */
-			SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "SAVE_FILE_UDMGRSTATUS_1", "f0e435fe-7321-47bb-9a5c-f8bc02ad0423", "Saving file", "Status message string of Save File Context."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.STATUSINFO);
+			SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "SAVE_FILE_UDMGRSTATUS_1", "f0e435fe-7321-47bb-9a5c-f8bc02ad0423", "Saving file", "Status message string of Save File Context."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.Info);
 			/* line 419, column 9 */
 			progressManager.SendProgress(new LocalizedStringValue(UploadDownloadManagerBO.Resource.UDMResources.ResUDMSaveFileText), 0);
 			/* line 421, column 9 */
@@ -286,7 +286,7 @@ namespace UploadDownloadManagerBO
 				/* line 444, column 13 */
 				hint1 = GetErrorHint(error);
 				/* line 445, column 13 */
-				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_SAVING_FAILED", "c57e310e-35e0-4d83-a27f-06bbfce663f5", "Saving failed.", "Saving failed because locking the dataset failed."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.ERROR, hint1);
+				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_SAVING_FAILED", "c57e310e-35e0-4d83-a27f-06bbfce663f5", "Saving failed.", "Saving failed because locking the dataset failed."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.Error, hint1);
 			}
 			else
 			{
@@ -351,14 +351,14 @@ namespace UploadDownloadManagerBO
 			/* line 493, column 13 */
 			success = true;
 			/* line 495, column 13 */
-			notOnline = !(DataSet.Root.ConnectionState.Value == EConnectionState.ONLINE);
+			notOnline = !(DataSet.Root.ConnectionState.Value == EConnectionState.Connected);
 			/* line 495, column 13 */
 			if ( (notOnline) )
 			{
 				/* line 497, column 17 */
 				Log.Error(this,"Cannot start saving with upload. Go online first.");
 				/* line 499, column 17 */
-				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_CONNECTION_NOT_ESTABLISHED", "9b3d186e-6812-40cf-89b0-eb24daa248db", "Connection to the device is not yet established. Please go online.", "Text is shown as warning in the info box."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.WARNING);
+				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_CONNECTION_NOT_ESTABLISHED", "9b3d186e-6812-40cf-89b0-eb24daa248db", "Connection to the device is not yet established. Please go online.", "Text is shown as warning in the info box."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.Warning);
 				/* line 505, column 17 */
 				error = new CannotExecuteFunctionException("Connection to the device is not yet established. Please go online.", context.ExecutionResult.Result.ResponseCode);
 				/* line 506, column 17 */
@@ -395,7 +395,7 @@ namespace UploadDownloadManagerBO
 				/* line 530, column 21 */
 				hint2 = GetErrorHint(error);
 				/* line 531, column 21 */
-				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_START_UPLOAD_FAILED", "d5cb0a91-75e7-4795-b5d7-bdd9d40823ef", "Upload cannot be started.", "information is displayed if the upload request returns with error."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.ERROR, hint2);
+				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_START_UPLOAD_FAILED", "d5cb0a91-75e7-4795-b5d7-bdd9d40823ef", "Upload cannot be started.", "information is displayed if the upload request returns with error."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.Error, hint2);
 			}
 			/* line 538, column 13 */
 			waitForUpload = error == BrinoLinException.Success;
@@ -425,7 +425,7 @@ namespace UploadDownloadManagerBO
 				error = new CannotExecuteFunctionException("DTM-Specific upload failed", context.ExecutionResult.Result.ResponseCode);
 				hint3 = GetErrorHint(error);
 				/* line 555, column 21 */
-				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_UPLOAD_FAILED", "16c877b4-4b7c-40f7-ba70-a374e63ef031", "Upload failed. File is not saved.", "information is displayed if the upload failed."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.ERROR, hint3);
+				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_UPLOAD_FAILED", "16c877b4-4b7c-40f7-ba70-a374e63ef031", "Upload failed. File is not saved.", "information is displayed if the upload failed."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.Error, hint3);
 			}
 		SkipWaitForUpload: ;
 		SkipUpload: ;
@@ -571,7 +571,7 @@ namespace UploadDownloadManagerBO
 			if ( (succeeded) )
 			{
 				/* line 929, column 13 */
-				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "SAVE_FILE_UDMGRSTATUS_2", "43b523d6-f08f-4567-9b3a-0195b19b4593", "Saving finished successfully", "Status message string of Save File Context."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.STATUSINFO);
+				SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "SAVE_FILE_UDMGRSTATUS_2", "43b523d6-f08f-4567-9b3a-0195b19b4593", "Saving finished successfully", "Status message string of Save File Context."), LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification.Info);
 			}
 			/* line 931, column 9 */
 			failed = !error.IsSuccess();
@@ -636,7 +636,7 @@ namespace UploadDownloadManagerBO
 		Finished: ;
 			// Marking FINISHED makes any later call with this context throw, through the position
 			// check above.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
 		Suspend: ;
 			context.PushObject(filename);
@@ -715,7 +715,7 @@ namespace UploadDownloadManagerBO
 		/// This is the sync version of the sequence. Use this version only in synchronous context.
 		/// Internally, it calls the asynchronous version of the sequence.
 		/// </summary>
-		private void Sequence_SaveToFile(
+		internal void Sequence_SaveToFile(
 			SequenceContext context, BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionClient func_client, Int32 requestID, LANLAVAN.DeviceModel.DataAccess.Data.UDMFunctionParameters functionParameters)
 		{
 			// A null context starts a fresh run. A disposed context cannot be reused and must be

@@ -69,6 +69,20 @@ namespace UploadDownloadManagerBO
         }
 
         /// <summary>
+        /// Client references of the subscribed device model values; below 10, where the running
+        /// client references begin.
+        /// </summary>
+        public enum VariableID
+        {
+            UDLStatus,
+            UDLStatusItemList,
+            ConnectionState,
+            DatasetDTM,
+            DeviceVersion,
+            DeviceRevision
+        }
+
+        /// <summary>
         /// Starts as NotInitialized and moves to Initializing, Initialized, ShuttingDown and back;
         /// only the base sequences and the public entry points change it.
         /// </summary>
@@ -212,15 +226,19 @@ namespace UploadDownloadManagerBO
             return waitStill;
         }
  
-        [Sequence]
-        private void Sequence_InitializeBase(SequenceContext context) 
+        [SynchronousExecutionAllowed]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+        private void Sequence_InitializeBase_Impl(SequenceContext context) 
         {
-            this.Sequence_Initialize(context.NewChild());
-            // The sequence yields to the child initialize sequence, and this part runs again with
-            // its response. While the response is still pending, the method returns early.
-            context.Yield();
-            if (context.WaitForResponse())
-                return;
+            if (context.ExecutionPosition == 0)
+            {
+                this.Sequence_Initialize(context.NewChild());
+                // The sequence yields to the child initialize sequence, and this part runs again with
+                // its response. While the response is still pending, the method returns early.
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+            }
 
             // The state is set before any waiter is resumed, so resumed code sees Initialized and
             // WaitUntilInitialized no longer queues it.
@@ -241,13 +259,17 @@ namespace UploadDownloadManagerBO
             waitingTasksRequestIds.Clear();
         }
 
-        [Sequence]
-        private void Sequence_ShutDownBase(SequenceContext context) 
+        [SynchronousExecutionAllowed]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
+        private void Sequence_ShutDownBase_Impl(SequenceContext context) 
         {
-            this.Sequence_ShutDown(context.NewChild());
-            context.Yield();
-            if (context.WaitForResponse())
-                return;
+            if (context.ExecutionPosition == 0)
+            {
+                this.Sequence_ShutDown(context.NewChild());
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+            }
 
             // The state goes back to NotInitialized only after the child sequence finishes, so
             // Initialize fails until shutdown has completed.
@@ -258,6 +280,27 @@ namespace UploadDownloadManagerBO
                 CoRoutine.ContinueSequence(requestId);
 
             deactivationRequestIds.Clear();
+        }
+
+        private void Sequence_InitializeBase(SequenceContext context)
+        {
+            StartSequence(context, this.Sequence_InitializeBase_Impl);
+        }
+
+        private void Sequence_ShutDownBase(SequenceContext context)
+        {
+            StartSequence(context, this.Sequence_ShutDownBase_Impl);
+        }
+
+        /// <summary>
+        /// Runs a sequence of this manager with no parameters; a null context starts a fresh run.
+        /// </summary>
+        private static void StartSequence(SequenceContext context, BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function)
+        {
+            if (context == null)
+                context = new SequenceContext();
+            context.ContextInformation.SequenceFunction = function;
+            CoRoutine.ExecuteSequence(context, new object[0]);
         }
     }
 }

@@ -150,7 +150,7 @@ if (context.ExecutionPosition != 0)
             // number and selections below are read under that mode.
             ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(
                 context.RequestIdentifier,
-                BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.OfflineMode
+                BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode
             );
             context.Yield();
             // WaitForResponse(n) records n as the resume position. When it returns true, break
@@ -496,8 +496,8 @@ if (context.ExecutionPosition != 0)
             __l1w_vc
         );
 
-        // Waiting is the finished state here. A later resume would exceed position 12 and throw.
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Waiting;
+        // A later resume would exceed position 12 and throw.
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         return;
     } while (false);
 
@@ -609,7 +609,7 @@ if (context.ExecutionPosition != 1)
   }
 }
 
-context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Waiting;
+context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
 }
 #endregion
 

@@ -60,16 +60,11 @@ namespace FieldDevices.Tests.UploadDownload
             return dataset.DataObjectContainer.ToplevelTreenode.FindDataObject(name) as T;
         }
 
-        [Fact]
-        public void ADatasetSavedToADehFileIsRestoredIntoAFreshDataset()
+        /// <summary>Saves the model's dataset to the .deh file as the upload/download manager does, and loads the file back.</summary>
+        private Content SaveAndLoad(IDataAccessServer source)
         {
-            IDataAccessServer source;
-            FMR20.Dataset saved = NewDataset(out source);
-            Find<EDDFloatDataObject>(saved, "Parameters.CO_TauDamping_1").Value = 7.5f;
-
             var reader = new DeviceModelReader();
             var context = new SequenceContext();
-            var written = new SequenceContext();
             reader.Sequence_ReadDeviceModel(context, source, new IdentDataManager("17", "44", "1", "1", "", "", "", ""), Resources(), "TAG", 0,
                 FileType.xDEH, default(FFBlockData), null, new Hashtable(), false, "ft-in-8", "ft-in-16", "", new DeviceVersion("01.00"), Protocol.FF,
                 "Upload_Root", null, null, 1);
@@ -78,6 +73,18 @@ namespace FieldDevices.Tests.UploadDownload
 
             var loaded = (Content)LoadFrom.File(_file);
             Assert.True(loaded.Error.NoError(), loaded.Error.ToString());
+            return loaded;
+        }
+
+        [Fact]
+        public void ADatasetSavedToADehFileIsRestoredIntoAFreshDataset()
+        {
+            IDataAccessServer source;
+            FMR20.Dataset saved = NewDataset(out source);
+            Find<EDDFloatDataObject>(saved, "Parameters.CO_TauDamping_1").Value = 7.5f;
+
+            var written = new SequenceContext();
+            Content loaded = SaveAndLoad(source);
             Assert.Equal(FileType.xDEH, loaded.FileFormat);
 
             IDataAccessServer target;
@@ -93,6 +100,19 @@ namespace FieldDevices.Tests.UploadDownload
             {
                 Assert.Equal(Find<SimpleDataObjectBase>(saved, reference).VariantValue.ToString(), Find<SimpleDataObjectBase>(restored, reference).VariantValue.ToString());
             }
+        }
+
+        [Fact]
+        public void TheFileOfAnotherDeviceTypeIsRefusedByTheIdentCheckOfTheRestore()
+        {
+            IDataAccessServer source;
+            NewDataset(out source);
+            var device = SaveAndLoad(source).DeviceInfo;
+
+            // the allowed ident lists of the manager's configuration (Check* keys): those of the saved type pass, another device id is refused
+            Assert.Null(new IdentDataManager(device.Manufacturer, device.DeviceID, device.DeviceRev, "").SimpleVersionCheck(device.Manufacturer, device.DeviceID, device.DeviceRev, device.DDRev).Info);
+            VersionCheckResult other = new IdentDataManager(device.Manufacturer, "45", device.DeviceRev, "").SimpleVersionCheck(device.Manufacturer, device.DeviceID, device.DeviceRev, device.DDRev);
+            Assert.NotNull(other.Info);
         }
     }
 }

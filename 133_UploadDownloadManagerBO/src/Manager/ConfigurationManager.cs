@@ -301,13 +301,13 @@ namespace UploadDownloadManagerBO.Manager
                 switch (value)
                 {
                     case DefaultFileFormat:
-                        FileFormat  = FileType.Standard;
+                        FileFormat  = FileType.StandardDEH;
                         break;
                     case "reduced":
-                        FileFormat  = FileType.Reduced;
+                        FileFormat  = FileType.ReducedDEH;
                         break;
                     case "xDEH":
-                        FileFormat  = FileType.XDEH;
+                        FileFormat  = FileType.xDEH;
                         break;
                     default:
                         // If this branch is taken and DbC.Fail returns, FileFormat keeps the

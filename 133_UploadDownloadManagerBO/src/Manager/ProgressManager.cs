@@ -156,7 +156,7 @@ namespace UploadDownloadManagerBO.Manager
 			if( context.ExecutionPosition < 0 )
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.RUNNING;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			// Position 1 means the stop step already answered, so the sequence goes straight to
 			// finished.
@@ -179,7 +179,7 @@ namespace UploadDownloadManagerBO.Manager
 			}
 
 			// Berechnung des Verlaufstatus wenn nichts anderes definiert ist
-			context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]

@@ -28,7 +28,7 @@ namespace UploadDownloadManagerBO.Port
         /// <summary>
         /// Created lazily on the first GetService call, and reset to null by Initialize.
         /// </summary>
-        private UDMDataAccessServer internalProvidedDataAccessServer = null;
+        private Services.UDMDataAccessServer internalProvidedDataAccessServer = null;
         private RequiredServices requiredServices;
         /// <summary>
         /// Guards PortInitializedEvent so that it fires at most once per port instance.
@@ -53,7 +53,7 @@ namespace UploadDownloadManagerBO.Port
 
         #region Internal Properties
 
-        internal UDMDataAccessServer InternalProvidedDataAccessServer
+        internal Services.UDMDataAccessServer InternalProvidedDataAccessServer
         {
             get
             {
@@ -82,7 +82,7 @@ namespace UploadDownloadManagerBO.Port
         {
             if (internalProvidedDataAccessServer == null)
             {
-                internalProvidedDataAccessServer = new UDMDataAccessServer(UDMMainPort);
+                internalProvidedDataAccessServer = new Services.UDMDataAccessServer(UDMMainPort);
             }
 
             internalProvidedDataAccessServer.ExternalProvidedDataAccessClient = client;
@@ -116,7 +116,7 @@ namespace UploadDownloadManagerBO.Port
 		private void  Sequence_ActivatePort_Impl_defc29df(SequenceContext context)
 		{
 			if (context.ExecutionPosition < 0)  throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.executing;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 			
 			if (context.ExecutionPosition > 2) throw new ExecutionFinishedException();
 			if (context.ExecutionPosition < 2)
@@ -137,7 +137,7 @@ namespace UploadDownloadManagerBO.Port
 				if (context.WaitForResponse(2)) return;
 				context.BreakAfterYield = true;
 			}
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.finished;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SynchronousExecutionAllowed]
@@ -168,7 +168,7 @@ namespace UploadDownloadManagerBO.Port
 		private void  Sequence_DeactivatePort_Impl_4f65dc8e(SequenceContext context)
 		{
 			if (context.ExecutionPosition < 0)  throw new ExecutionNotStartedException();
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.executing;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 			
 			if (context.ExecutionPosition > 2) throw new ExecutionFinishedException();
 			if (context.ExecutionPosition < 2)
@@ -185,7 +185,7 @@ namespace UploadDownloadManagerBO.Port
 				if (context.WaitForResponse(2)) return;
 				context.BreakAfterYield = true;
 			}
-			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.finished;
+			context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[SynchronousExecutionAllowed]

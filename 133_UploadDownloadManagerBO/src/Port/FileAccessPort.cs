@@ -68,7 +68,7 @@ namespace UploadDownloadManagerBO.Port
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 2)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 
@@ -97,7 +97,7 @@ namespace UploadDownloadManagerBO.Port
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Dead;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed()]
@@ -134,7 +134,7 @@ namespace UploadDownloadManagerBO.Port
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 2)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 
@@ -160,7 +160,7 @@ namespace UploadDownloadManagerBO.Port
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Dead;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed()]

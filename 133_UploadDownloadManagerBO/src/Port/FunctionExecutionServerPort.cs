@@ -31,7 +31,7 @@ namespace UploadDownloadManagerBO.Port
         #endregion constructor
 
         #region properties and events
-        internal UDMFunctionExecutionServer InternalProvidedFunctionExecutionServer { get; private set; }
+        internal Services.UDMFunctionExecutionServer InternalProvidedFunctionExecutionServer { get; private set; }
 
         private bool InitializeServicesResponseSent { get; set; }
 
@@ -49,7 +49,7 @@ namespace UploadDownloadManagerBO.Port
             // instance. Their client arguments are ignored.
             if (this.InternalProvidedFunctionExecutionServer == null)
             {
-                this.InternalProvidedFunctionExecutionServer = new UDMFunctionExecutionServer();
+                this.InternalProvidedFunctionExecutionServer = new Services.UDMFunctionExecutionServer();
                 this.InternalProvidedFunctionExecutionServer.ExternalProvidedFunctionExecutionClient = client;
                 // Needs MainPort to be an UploadDownloadMainPort when first called; otherwise the
                 // cast yields null and this throws.
@@ -85,7 +85,7 @@ namespace UploadDownloadManagerBO.Port
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 2)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 
@@ -111,7 +111,7 @@ namespace UploadDownloadManagerBO.Port
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Dead;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed()]
@@ -149,7 +149,7 @@ namespace UploadDownloadManagerBO.Port
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 2)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 
@@ -175,7 +175,7 @@ namespace UploadDownloadManagerBO.Port
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Dead;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed()]

@@ -14,7 +14,7 @@ namespace UploadDownloadManagerBO.Port
         /// One server is kept per port and shared by all clients. Its client is replaced on every
         /// GetService call.
         /// </summary>
-        private UDMUploadDownloadServer internalProvidedUploadDownloadServer;
+        private Services.UDMUploadDownloadServer internalProvidedUploadDownloadServer;
         private RequiredServices requiredServices;
 
         public UploadDownloadServerPort(): base(false)
@@ -22,7 +22,7 @@ namespace UploadDownloadManagerBO.Port
             this.Initialize();
         }
 
-        public UDMUploadDownloadServer InternalProvidedUploadDownloadServer
+        public Services.UDMUploadDownloadServer InternalProvidedUploadDownloadServer
         {
             get { return this.internalProvidedUploadDownloadServer; }
         }
@@ -34,7 +34,7 @@ namespace UploadDownloadManagerBO.Port
                 // The manager comes from the main port, so the port must be attached to an
                 // UploadDownloadMainPort before the first GetService.
                 UploadDownloadManager manager = (this.MainPort as UploadDownloadMainPort).Manager;
-                this.internalProvidedUploadDownloadServer = new UDMUploadDownloadServer(manager);
+                this.internalProvidedUploadDownloadServer = new Services.UDMUploadDownloadServer(manager);
             }
             
             // Set on every call, so the last caller's client receives all responses, including
@@ -76,7 +76,7 @@ namespace UploadDownloadManagerBO.Port
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 2)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 
@@ -102,7 +102,7 @@ namespace UploadDownloadManagerBO.Port
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Dead;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed()]
@@ -140,7 +140,7 @@ namespace UploadDownloadManagerBO.Port
             if (context.ExecutionPosition < 0)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition > 2)
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
 
@@ -166,7 +166,7 @@ namespace UploadDownloadManagerBO.Port
                 context.BreakAfterYield = true;
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Dead;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed()]

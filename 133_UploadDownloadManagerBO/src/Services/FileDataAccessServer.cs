@@ -55,7 +55,7 @@ namespace UploadDownloadManagerBO.Services
 
             // Every other access mode is answered with an error, but the answer is still sent so
             // the request ID is always matched by a response.
-            if (accessMode != DataAccessMode.Direct)
+            if (accessMode != DataAccessMode.DirectMode)
             {
                 exception = new InvalidAccessModeException("FileDataAccessServer supports only direct mode");
             }

@@ -99,7 +99,7 @@ namespace UploadDownloadManagerBO.Services
             ProgressServerState switchState = ProgressServerState.NotInitialized;
             ProgressServerState savedState = ProgressServerState.NotInitialized;
             if (context.ExecutionPosition < 0) throw new Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingNextStep;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0) {
                 savedState = (ProgressServerState)context.PopObject();
                 switchState = (ProgressServerState)context.PopObject();
@@ -128,7 +128,7 @@ namespace UploadDownloadManagerBO.Services
                     context.BreakAfterYield = true;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         
         [Implementation.SequenceImplementationFound, SynchronousExecutionAllowed]
@@ -152,7 +152,7 @@ namespace UploadDownloadManagerBO.Services
             ProgressInformationClientData.UpdateProgressResponse response = null;
             bool failed = false;
             if (context.ExecutionPosition < 0) throw new Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingNextStep;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0) {
                 failed = (bool)context.PopObject();
                 response = (ProgressInformationClientData.UpdateProgressResponse)context.PopObject();
@@ -180,7 +180,7 @@ namespace UploadDownloadManagerBO.Services
             {
                 Log.Error(this, "Sending progress failed: " + response.ResponseCode);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         
         [Implementation.SequenceImplementationFound]
@@ -206,7 +206,7 @@ namespace UploadDownloadManagerBO.Services
             bool noShutdownPending = false;
             bool shutdownPending = false;
             if (context.ExecutionPosition < 0) throw new Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingNextStep;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0) {
                 shutdownPending = (bool)context.PopObject();
                 noShutdownPending = (bool)context.PopObject();
@@ -270,7 +270,7 @@ namespace UploadDownloadManagerBO.Services
                     }
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         
         [Implementation.SequenceImplementationFound]
@@ -295,7 +295,7 @@ namespace UploadDownloadManagerBO.Services
             bool succeeded = false;
             bool shutdownPending = false;
             if (context.ExecutionPosition < 0) throw new Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingNextStep;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0) {
                 shutdownPending = (bool)context.PopObject();
                 succeeded = (bool)context.PopObject();
@@ -333,7 +333,7 @@ namespace UploadDownloadManagerBO.Services
                 CoRoutine.ContinueSequence(waitForShutDown);
                 waitForShutDown = CoRoutine.UndefinedRequestIdentifier;
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         
         [Implementation.SequenceImplementationFound]

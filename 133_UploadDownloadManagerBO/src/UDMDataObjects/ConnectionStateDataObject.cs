@@ -53,7 +53,7 @@ namespace UploadDownloadManagerBO.UDMDataObjects
                     return ((ConnectionStateValue)this.VariantValue).Value;
                 else
                 {
-                    DbC.Assert(false, "Assert failed for ConnectionStateDataObject.Value");
+                    DbC.Assert(this, false, "Assert failed for ConnectionStateDataObject.Value");
                     return default(EConnectionState);
                 }
 
