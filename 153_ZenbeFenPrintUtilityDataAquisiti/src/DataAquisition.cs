@@ -12,7 +12,6 @@ namespace ZenbeFen.PrintUtility.DataAquisition
 
     using ServerExt = BrinoLin.Services.Application.DataAccess.DataAccessService;
     using App = BrinoLin.Services.Application;
-    using DataReadBack = System.Collections.Generic.Dictionary<string, BrinoLin.Services.Application.DataAccess.DataAccessService.IEntityReference[]>;
     using ZenbeFen.PrintUtility.DataAquisition.XML.Elements;
     using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl;
     using ZenbeFen.PrintUtility.DataAquisition.Progress;

@@ -289,7 +289,7 @@ namespace ZenbeFen.PrintUtility.DataAquisition
       }
     }
 
-    private void ReadFromDataPool()
+    protected void ReadFromDataPool()
     {
       // Any outstanding reference means the result is not complete yet, so the finished event is
       // deferred to whoever handles the read request.

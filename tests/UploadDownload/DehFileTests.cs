@@ -39,13 +39,13 @@ namespace FieldDevices.Tests.UploadDownload
             return BrinolinResourceManager.GetResourceManager(DeviceType, "UDM");
         }
 
-        private static IResourceManager Resources()
+        internal static IResourceManager Resources()
         {
             return ResourceManager;
         }
 
         /// <summary>A fresh dataset of the HART model and a data access server on it, as its offline port hands it out.</summary>
-        private static FMR20.Dataset NewDataset(out IDataAccessServer server)
+        internal static FMR20.Dataset NewDataset(out IDataAccessServer server)
         {
             var dataset = new FMR20.Dataset();
             ((IModuleDataset)dataset).Initialize(DeviceType);

@@ -1,0 +1,12 @@
+using System;
+
+namespace ZenbeFen.PrintUtility.DataAquisition.XML.Elements
+{
+    /// <summary>
+    /// A parameter entry of a menu.
+    /// </summary>
+    [Serializable]
+    public class ParameterItem : Item
+    {
+    }
+}
