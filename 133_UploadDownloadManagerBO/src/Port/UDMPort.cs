@@ -260,7 +260,7 @@ using UploadDownloadManagerBO.Port.Interfaces;
         /// <summary>
         /// Summary description for UDMBaseSubscriptionServer.
         /// </summary>
-        public partial class UDMBaseSubscriptionServer : ServiceBase, IBaseSubscriptionServer, IAbstractServer, IUDMServiceObject
+        public partial class UDMBaseSubscriptionServer : ServiceBase, IBaseSubscriptionServer, IBaseSubscriptionClient, IAbstractServer, IUDMServiceObject
         {
             private string _Name;
             private string _PortAliasName;
@@ -280,7 +280,7 @@ using UploadDownloadManagerBO.Port.Interfaces;
 		public UDMBaseSubscriptionServer(IBaseSubscriptionServer BaseSubscriptionServerProxy, UploadDownloadMainPort mainport)
 		{
             _UDMDataSet = mainport.ModuleDataset as UDMDataSet;
-            _SubscriptionServer = new SubscriptionServer(_UDMDataSet.DatasetManager.Treenode);
+            _SubscriptionServer = _UDMDataSet.DatasetManager.CreateSubscriptionServer(this);
             
         }
 
@@ -323,7 +323,7 @@ using UploadDownloadManagerBO.Port.Interfaces;
                 // attached they are dropped without an answer.
                 if (SubscribeRequestEvent != null) 
                 {  
-                    SubscribeRequestEvent(this, requestId, dataReferences);	      
+                    SubscribeRequestEvent(this, new object[] { requestId, dataReferences });	      
                 }
             }
 

@@ -22,7 +22,7 @@ namespace UploadDownloadManagerBO.StateMachine
         /// Invokes every handler in the delegate separately, so each return value is counted; a
         /// plain multicast call would return only the last one.
         /// </summary>
-        public static void FireAndValidate(SignalInputEventHandler func, object sender, object[] args)
+        public static void FireAndValidate(SignalInputEventHandler func, object sender, params object[] args)
         {
             int count = 0;
 
