@@ -272,7 +272,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
             // state.
             Sequence_RegisterRequestAndSubscribe(null);
 
-            FinalizeState();
+            FinalizeState(-1);
         }
 
         /// <summary>
@@ -489,7 +489,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
         /// </summary>
         public override void Inactive()
         {
-            FinalizeState();
+            FinalizeState(-1);
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
        /// </summary>
         public override void InfrastructureEstablished()
         {
-            FinalizeState();
+            FinalizeState(-1);
         }
 
 
@@ -520,7 +520,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
 
             ServiceEnvironment.CmTransactionManagementServer = requiredServices.GetService("CommunicationQueueManagerPortAlias", typeof (ITransactionManagementServer)) as ITransactionManagementServer;
 
-            FinalizeState();
+            FinalizeState(-1);
         }
 
         [SynchronousExecutionAllowed]
@@ -606,7 +606,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
             #endregion
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.Client)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_DelayNextJobExecute_Proxy_3b998921(SequenceContext context)
         {
@@ -698,7 +698,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
             #endregion
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.Client)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_unsubscribeParameterAndUnRegister_Proxy_9831548c(SequenceContext context)
         {
@@ -740,7 +740,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
         /// </summary>
         public override void Stopped()
         {
-            FinalizeState();
+            FinalizeState(-1);
         }
 
         /// <summary>
@@ -1051,28 +1051,24 @@ namespace PelnoLor.CommAdapter.Base.Ports
             switch (ServiceEnvironment.ConnectionState)
             {
                 case EConnectionState.Disconnected:
-                case EConnectionState.Aborted:
-                case EConnectionState.Opening:
+                case EConnectionState.Disturbed:
+                case EConnectionState.Connecting:
                     // With this config attribute set to "true", a drop in connection also raises a
                     // contract failure for diagnosis.
                     if (GetConfigAttribute("ConnectionStateChanged2NotConnectedAndBreak") == "true")
                     {
                         DbC.Fail(this, "Connection state: " + ServiceEnvironment.ConnectionState.ToString());
                     }
-                    // Any state other than Connected, Acknowledged, Locked or Opened aborts queued
-                    // and running jobs with the state in the message.
+                    // A lost or not yet established connection aborts queued and running jobs with
+                    // the state in the message.
                     AbortJobs("connection state changed to: " + ServiceEnvironment.ConnectionState.ToString());
                     // Releases the lock reference after the jobs are aborted.
                     ServiceEnvironment.ReleaseLockReference();
                     break;
                 case EConnectionState.Connected:
-                    // Connected opens the port's connection. The other states listed here need no
-                    // action.
+                    // Connected opens the port's connection. The other states need no action.
                     ServiceEnvironment.OpenConnection();
                     break;
-                case EConnectionState.Acknowledged:
-                case EConnectionState.Locked:
-                case EConnectionState.Opened:
                 default:
                     break;
             }
@@ -1146,7 +1142,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
             #endregion
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.Client)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_RegisterRequestAndSubscribe_Proxy_2dfcb4fc(SequenceContext context)
         {
@@ -1264,7 +1260,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
             #endregion
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.Client)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_SubscribeParameter_Proxy_86415fa2(SequenceContext context)
         {
@@ -1358,7 +1354,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
         }
 
         [SynchronousExecutionAllowed]
-        [SequenceImplementationFound(SequenceSynchronizationType.Client)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_UnRegisterRequest_Proxy_0b9bd76b(SequenceContext context)
         {
             #region Extract parameter
