@@ -83,7 +83,7 @@ namespace PelnoLor.CommAdapter.HART
             // This parameter read reuses the curve-read transaction: ItemId selects parameters
             // instead of a curve, and the X range, point count and decimation fields are filled
             // with fixed values.
-            CaBinaryTransferPropertySet propSet = new CaBinaryTransferPropertySetReadSMorRefData(CaTransactionIdTag.CurveRead)
+            CaBinaryTransferPropertySet propSet = new CaBinaryTransferPropertySetReadSMorRefData(CaTransactionIdTag.ReadParameter)
                                                     {
                                                         CompressionTypeUncompressed = 0,
                                                         ItemId = (byte)ParamSelectItemType.ParameterSelect,

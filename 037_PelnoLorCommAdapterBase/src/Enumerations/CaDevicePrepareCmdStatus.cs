@@ -89,6 +89,11 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         ComprTypeNotWritable = 0x5B,
 
         /// <summary>
+        /// The device does not implement the prepared command (HART response code 64)
+        /// </summary>
+        CommandNotImplemented = 0x40,
+
+        /// <summary>
         /// Device is ready for a transaction via get status command
         /// </summary>
         Ready = 100,

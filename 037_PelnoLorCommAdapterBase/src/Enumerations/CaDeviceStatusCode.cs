@@ -69,6 +69,10 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         /// <summary>
         /// Unknown error occurred 
         /// </summary>
+        /// <summary>
+        /// HART response code 64: the device does not implement the command
+        /// </summary>
+        CommandNotImplemented = 0x40,
         ERROR = 0xFF,
     }
 }

@@ -29,6 +29,11 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         /// <summary>
         /// Fehler
         /// </summary>
-        Error
+        Error,
+
+        /// <summary>
+        /// The device answered busy; the request is repeated
+        /// </summary>
+        Busy
     }
 }

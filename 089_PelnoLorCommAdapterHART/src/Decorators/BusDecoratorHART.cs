@@ -102,7 +102,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 errorMsg = string.Format("response of {0}: unexpected system answer: {1}", commandName, ex.Result.ResponseCode);
                 Logger.WriteError(this, ResponseData, errorMsg);
-                return Convert.ToByte(Enumerations.CaDeviceStatusCode.DecoratorBusRequestFailed);
+                return Convert.ToByte(Enumerations.CaDeviceStatusCode.ERROR);
             }
 
             // The direct array cast throws InvalidCastException if the result holds another
@@ -114,7 +114,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 errorMsg = "response of " + commandName + ": unexpected HartTransactionResponse length";
                 Logger.WriteError(this, ResponseData, errorMsg);
-                return Convert.ToByte(Enumerations.CaDeviceStatusCode.DecoratorBusRequestFailed);
+                return Convert.ToByte(Enumerations.CaDeviceStatusCode.ERROR);
             }
 
             // ReSharper disable once PossibleNullReferenceException ( see above )
@@ -124,7 +124,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 errorMsg = string.Format("response of {0}: {1}", commandName, response.CommunicationException);
                 Logger.WriteError(this, ResponseData, errorMsg);
-                return Convert.ToByte(Enumerations.CaDeviceStatusCode.DecoratorBusRequestFailed);
+                return Convert.ToByte(Enumerations.CaDeviceStatusCode.ERROR);
             }
 
             responseData = response.CommunicationData;

@@ -26,7 +26,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             AttachOnPrepareAndGetStatusFinishedEvent();
 
             CMDStatusIndex = 3;
-            currentTransactionId = CaTransactionIdTag.ReadSc;
+            currentTransactionId = CaTransactionIdTag.ReadMapVector;
         }
 
         public override void Dispose()
@@ -56,7 +56,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 ProgressChange(50, "EndOfTransfer BMV2");
 
                 sendData[0] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-                sendData[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TransferBmv);
+                sendData[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
                 sendData[2] = 1;
                 sendData[3] = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
                 sendData[4] = 0;

@@ -54,7 +54,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // zero values written big-endian from byte 3 and from byte 6, and a trailing 0.
                 requestData[0] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
                 requestData[1] =
-                    CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.RecordNumber);
+                    CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
                 requestData[2] = 1;
                 BigBitConverter.GetBytes(0f).CopyTo(requestData, 3);
                 BigBitConverter.GetBytes(0f).CopyTo(requestData, 6);

@@ -34,7 +34,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 string errorStr = string.Format("unexpected answer: {0}", ex.Result.ResponseCode);
                 Logger.WriteError(this, ResponseData, errorStr);
-                return Convert.ToByte(CaDeviceStatusCode.DeviceNotConnected);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             // Only the first HART response is read; the cast assumes ResponseParameters is a
             // HartTransactionResponse array with at least one entry.
@@ -43,7 +43,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 string errorStr = string.Format("commError: {0}", hartResponse.CommunicationException);
                 Logger.WriteError(this, ResponseData, errorStr);
-                return Convert.ToByte(CaDeviceStatusCode.DeviceNotConnected);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             // convert response data in pure string format
             responseData = GetString(hartResponse.CommunicationData);
@@ -56,7 +56,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
             // jump to exception
-            if (Status == CaStatus.Exception)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.Exception;
             }
@@ -159,7 +159,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                     // A cancel or an earlier exception status wins over the device result and
                     // gives Abort.
-                    if (Status == CaStatus.Cancelling || Status == CaStatus.Exception)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Aborting)
                     {
                         Result = CaResult.Canceled;
                     }

@@ -38,7 +38,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // A communication timeout skips any remaining requests and goes straight to
             // FinishedOk, which maps the timeout to CaResult.Error.
-            if (Status == CaStatus.CommTimeOut)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.FinishedOk;
             }
@@ -80,7 +80,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.DoWork:
                     
                     // An invoke error during prepare ends without reading data.
-                    if (Status == CaStatus.InvokeError)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.FinishedOk;
                         Execute(SMCurveStateResult.SUCCESS);
@@ -108,7 +108,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 case SMCurveState.EvaluateDataLength:
 
-                    if (Status == CaStatus.InvokeError)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.FinishedFailed;
                         Execute(SMCurveStateResult.SUCCESS);
@@ -151,7 +151,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 case SMCurveState.OpenChannel:
 
-                    if (Status == CaStatus.InvokeError)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.FinishedDone;
                         Execute(SMCurveStateResult.Failed);
@@ -177,7 +177,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 case SMCurveState.READDATA:
 
-                    if (Status == CaStatus.InvokeError)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.FinishedDone;
                         Execute(SMCurveStateResult.Failed);
@@ -222,7 +222,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // finished, with no further request.
                 case SMCurveState.FinishedOk:
 
-                    if (Status == CaStatus.CommTimeOut || Status == CaStatus.InvokeError)
+                    if (Status == CaStatus.Aborting)
                     {
                         Result = CaResult.Error;
                     }
@@ -378,8 +378,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 switch (internalCommData.PrepareStatus_res)
                 {
                     case CaDevicePrepareCmdStatus.Success:
-                    case CaDevicePrepareCmdStatus.DiffSensorModuleorPortorDevice:
-                    case CaDevicePrepareCmdStatus.DataReady:
+                    case CaDevicePrepareCmdStatus.Queued:
+                    case CaDevicePrepareCmdStatus.Ready:
 
                         if (internalCommData.BlockInstance != responseData[1]
                             || internalCommData.ItemId != responseData[2])
@@ -402,7 +402,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         return;
 
                     // Busy or offline reports Failed, which the DoWork state handles.
-                    case CaDevicePrepareCmdStatus.BusyOROffline:
+                    case CaDevicePrepareCmdStatus.Busy:
                         Execute(SMCurveStateResult.Failed);
                         return;
 
@@ -563,7 +563,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Execute(SMCurveStateResult.Done);
                     
                     break;
-                case CaDeviceStatusCode.DataLost:
+                case CaDeviceStatusCode.Busy:
                     Sequence_ClosePort(null);
                     break;
                 default:
@@ -652,7 +652,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (response_status)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                case CaDeviceStatusCode.Warning:
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                     //check data constitency
                     if ((responseData.Length != 7)
                         || (responseData[0] != requestData[0])    //check channel
@@ -684,7 +684,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Execute(SMCurveStateResult.ERROR);
                     break;
                 // DataLost reports Failed, which makes the OpenChannel state resend the open.
-                case CaDeviceStatusCode.DataLost:
+                case CaDeviceStatusCode.Busy:
                     Execute(SMCurveStateResult.Failed);
                     break;
                 default:
@@ -854,7 +854,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 // A lost packet leaves the offset unchanged so that the same packet is requested
                 // again.
-                case CaDeviceStatusCode.DataLost:
+                case CaDeviceStatusCode.Busy:
                     Execute(SMCurveStateResult.Failed);
                     break;
                 default:

@@ -33,7 +33,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
             // A bus error sends the machine straight to CleanUp, whatever state it was in.
-            if (Status == CaStatus.Error)
+            if (Status == CaStatus.Aborting)
                 state = SMCurveState.CleanUp;
             // An error already recorded in the response data ends the task immediately, without
             // CleanUp.
@@ -194,7 +194,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.CleanUp:
 
                     // Stopped or bus error gives Fault, even if the last step succeeded.
-                    if (Status == CaStatus.Error || Status == CaStatus.Cancelling)
+                    if (Status == CaStatus.Aborting || Status == CaStatus.Cancelling)
                         Result = CaResult.Error;
                     else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         Result = CaResult.Error;
@@ -319,8 +319,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 switch (status)
                 {
                     case CaDevicePrepareCmdStatus.Success:
-                    case CaDevicePrepareCmdStatus.PossibleEventsAvailable:
-                    case CaDevicePrepareCmdStatus.Wait4FUT:
+                    case CaDevicePrepareCmdStatus.Queued:
+                    case CaDevicePrepareCmdStatus.Ready:
                         UInt16 possibleEntries = BigBitConverter.ToUInt16(responseData, 4);
                         Logger.WriteInfo(this, "get possible Entries:   {0}", possibleEntries);
                         Execute(SMCurveStateResult.SUCCESS);

@@ -122,7 +122,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // A checksum mismatch is handled like success, with the payload still validated by
                 // length and echoed fields.
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                case CaDeviceStatusCode.ChecksumMismatch:
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                     // The response must be exactly 7 bytes and echo the transaction id and the
                     // open response function code; otherwise bytes 2..6 are not parsed.
                     if (responseData.Length != 7 || responseData[0] != bTrxID[0] || responseData[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "openFunctionCodeResponse"))

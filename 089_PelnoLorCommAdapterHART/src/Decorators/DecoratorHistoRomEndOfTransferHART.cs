@@ -58,7 +58,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // The five-byte request holds the transaction id, the close function code and
                     // three zero bytes.
                     request = new byte[5];
-                    request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.CloseBlock);
+                    request[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.HistoROM);
                     // The function code comes from the read request's arguments, not from this
                     // decorator's own Arguments.
                     request[1] = CaArguments.GetCommand(ResponseData, binaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");

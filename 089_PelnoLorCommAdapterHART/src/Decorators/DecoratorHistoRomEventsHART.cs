@@ -294,8 +294,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // NoEvent and EventEndBeforeStart are treated as success here. The empty-list
                     // case is caught later in DoGetStatusState.
                     case CaDevicePrepareCmdStatus.Success:
-                    case CaDevicePrepareCmdStatus.NoEvent:
-                    case CaDevicePrepareCmdStatus.EventEndBeforeStart:
+                    case CaDevicePrepareCmdStatus.Queued:
+                    case CaDevicePrepareCmdStatus.Ready:
                         this.Execute(SMCurveStateResult.SUCCESS);
                         return;
        
@@ -358,7 +358,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // call CloseCommsPort to finish communication, singleDeviceAdrress(longframeaddresscommand) just needed for switching
                 // from burst to poll/response also just available for device family!
                 closeCommandRequest = new byte[5] {
-                    CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, CaTransactionIdTag.TransactionId1),
+                    CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, CaTransactionIdTag.EndOfTransfer),
                     CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest"),
                     0,0,0};
                 // The "openCloseCommand" key must match the one passed to GetValidateResponse
@@ -496,7 +496,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 // InformationAvailable counts as a successful open, the same as Success.
-                case CaDeviceStatusCode.InformationAvailable:
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                     // The reply must be exactly 7 bytes and echo the transaction id and the open
                     // response code. Otherwise the open fails.
                     if (validateOpenCommandResponse_FirstCommand_Acc1.Length != 7 ||

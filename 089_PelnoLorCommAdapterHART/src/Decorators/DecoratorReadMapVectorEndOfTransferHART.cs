@@ -20,7 +20,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Same values the base constructor already sets, kept so this class states its layout
             // explicitly.
             CMDStatusIndex = 3;
-			currentTransactionId = CaTransactionIdTag.ReadSc;
+			currentTransactionId = CaTransactionIdTag.ReadMapVector;
 		}
 	}
 }

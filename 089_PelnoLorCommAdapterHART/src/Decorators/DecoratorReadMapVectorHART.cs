@@ -246,7 +246,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			switch (commStatus)
 			{
 			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
-			case CaDeviceStatusCode.QueuedCommand:
+			case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
 				// The curve must already exist and be non-empty, because ReadData writes segments
 				// into its raw data.
 				if ((receivedData.Length < 6) ||

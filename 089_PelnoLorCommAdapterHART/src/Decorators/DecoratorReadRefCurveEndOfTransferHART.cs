@@ -6,7 +6,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
     public class DecoratorReadRefCurveEndOfTransferHART : DecoratorBaseReadSMAndRefCurveEndOfTransferHART
     {
         public DecoratorReadRefCurveEndOfTransferHART(ICaTaskBus task)
-            : base(task)
+            : base(task, CaTransactionIdTag.ReadRefCurve)
         {
             // Only this index and the transaction id set below differ from the SM-curve variant;
             // the rest of the end-of-transfer handling comes from the shared base class.

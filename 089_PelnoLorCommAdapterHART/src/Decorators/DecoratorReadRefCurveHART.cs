@@ -39,7 +39,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         /// <param name="task">The CA Task Bus interface.</param>
         public DecoratorReadRefCurveHART(ICaTaskBus task)
-            : base(task, CaTransactionIdTag.NumberOfSupportIdTags)
+            : base(task, CaTransactionIdTag.ReadRefCurve)
         {
         }
 
@@ -105,7 +105,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             byte businessCmdStatus = responseData[3];
             switch (businessCmdStatus)
             {
-                case (byte)CaDeviceGetStatusCmdStatus.Success:
+                case (byte)CaDeviceStatusCmdStatus.Idle:
                     this.Execute(SMCurveStateResult.SUCCESS);
                     return;
                 // Status 100 is the only one that goes on to parse the curve metadata; Success
@@ -113,7 +113,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case 100:
                     HandleGetStatusFinishedStatusDeviceReady(responseData);
                     return;
-                case (byte)CaDeviceGetStatusCmdStatus.CommandNotImplemended:
+                case (byte)CaDeviceStatusCmdStatus.Wait4FUT:
                     this.Execute(SMCurveStateResult.CommandNotImplemented);
                     return;
                 default:
@@ -129,13 +129,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         string errorMessage;
                         switch (businessCmdStatus)
                         {
-                            case (byte)CaDeviceGetStatusCmdStatus.Timeout:
+                            case (byte)CaDeviceStatusCmdStatus.ResResourceUnavailable:
                                 errorMessage = "get Status Response: Timeout";
                                 break;
-                            case (byte)CaDeviceGetStatusCmdStatus.InvalidRange:
+                            case (byte)CaDeviceStatusCmdStatus.InvalidRange:
                                 errorMessage = "get Status Response: InvalidRange";
                                 break;
-                            case (byte)CaDeviceGetStatusCmdStatus.CommunicationErr:
+                            case (byte)CaDeviceStatusCmdStatus.CommunicationError:
                                 errorMessage = "get Status Response: CommunicationError";
                                 break;
                             default:
@@ -311,7 +311,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // The responseType is provided by the first PrepareResponse.
             CaCurveDataType smCurveResponseType = (CaCurveDataType)responseData[8];
 
-            this.ResponseData = new Implementations.CaBinaryTransferResultDataReadSMorRefData(this.RequestData.ItemId, new PelnoLor.DataTypes.EC.Implementations.CaCurve(smCurveResponseType, this.RequestData.Uncompressed), CaTransactionIdTag.NumberOfSupportIdTags);
+            this.ResponseData = new Implementations.CaBinaryTransferResultDataReadSMorRefData(this.RequestData.ItemId, new PelnoLor.DataTypes.EC.Implementations.CaCurve(smCurveResponseType, this.RequestData.Uncompressed), CaTransactionIdTag.ReadRefCurve);
 
             this.ResponseData.Curve.XUnit = this.BigBitConverter.ToUInt16(responseData, 4);
             this.ResponseData.Curve.YUnit = this.BigBitConverter.ToUInt16(responseData, 6);
@@ -379,7 +379,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (statusCode)
             {
-                case CaDeviceStatusCode.Processing:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The close reply must be at least 6 bytes, echo the transaction id, and carry
                     // the configured close response code.
                     if (responseData.Length < 6 || responseData[0] != requestData[0] || responseData[1] != CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse"))
@@ -393,7 +393,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
 
                     break;
-                case CaDeviceStatusCode.ServiceNotSupported:
+                case CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR:
                     this.Execute(SMCurveStateResult.CommandNotImplemented);
                     break;
                 default:
@@ -502,7 +502,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             this.ProgressChange((uint)ProgressStatus.ELEMENT_VALUE7, "OpenPort");
             switch (statusCode)
             {
-                case CaDeviceStatusCode.Processing:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 case CaDeviceStatusCode.Busy:
                     // A reply counts only with at least 6 bytes, an echoed transaction id, and a
                     // curve that already has points. With no curve or an empty one, the open is
@@ -524,7 +524,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                     break;
                 case CaDeviceStatusCode.CommandNotImplemented:
-                case CaDeviceStatusCode.ServiceNotSupported:
+                case CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR:
                     this.Execute(SMCurveStateResult.CommandNotImplemented);
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
@@ -848,7 +848,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch ((CaDeviceStatusCode)statusCode)
             {
-                case CaDeviceStatusCode.Processing:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The reply must be at least the 7-byte header, echo bytes 0, 1, 3 and 4 of
                     // the request, and hold the payload length given in byte 2. The chunk must
                     // also fit the raw buffer. For example, with offset 0x0100, length 32 and a
@@ -886,7 +886,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
 
                     break;
-                case CaDeviceStatusCode.ServiceNotSupported:
+                case CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR:
                     this.Execute(SMCurveStateResult.CommandNotImplemented);
                     break;
                 default:

@@ -5,7 +5,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 {
     public class DecoratorReadSMCurveEndOfTransferHART : DecoratorBaseReadSMAndRefCurveEndOfTransferHART
     {
-        public DecoratorReadSMCurveEndOfTransferHART(ICaTaskBus task) : base(task)
+        public DecoratorReadSMCurveEndOfTransferHART(ICaTaskBus task) : base(task, CaTransactionIdTag.ReadSMData)
         {
             // Uses the same status index as the reference-curve variant; only the transaction id
             // below differs.

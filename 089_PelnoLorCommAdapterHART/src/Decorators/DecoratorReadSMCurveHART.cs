@@ -88,13 +88,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 switch (cmdStatus)
                 {
-                    case (byte)CaDeviceGetStatusCmdStatus.SUCCESSFUL:
+                    case (byte)CaDeviceStatusCmdStatus.Idle:
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // When GetStatusAsTimeOutDelayBool is set, the curve header is not parsed and
                     // the step simply reports Success.
-                    case (byte)CaDeviceGetStatusCmdStatus.SMCURVEDATA_AVAILABLE:
+                    case (byte)CaDeviceStatusCmdStatus.Ready:
                         if (!GetStatusAsTimeOutDelayBool)
                         {
                             ProgressChange(5, "get Status finished");
@@ -142,7 +142,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
 
-                    case (byte)CaDeviceGetStatusCmdStatus.BUSY_DATA_NOT_AVAILABLE:
+                    case (byte)CaDeviceStatusCmdStatus.Busy:
                         Execute(SMCurveStateResult.Retry);
                         break;
 
@@ -160,15 +160,15 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                         switch (cmdStatus)
                         {
-                            case (byte)CaCommunicationErrorCode.TIMEOUT:
+                            case (byte)CaDeviceStatusCmdStatus.ResResourceUnavailable:
                                 msg = "get Status Response: Timeout";
                                 break;
 
-                            case (byte)CaCommunicationErrorCode.INVALID_RANGE:
+                            case (byte)CaDeviceStatusCmdStatus.InvalidRange:
                                 msg = "get Status Response: InvalidRange";
                                 break;
 
-                            case (byte)CaCommunicationErrorCode.CHECKSUM:
+                            case (byte)CaDeviceStatusCmdStatus.CommunicationError:
                                 msg = "get Status Response: CommunicationError";
                                 break;
 
@@ -241,13 +241,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 switch (cmdStatus)
                 {
-                    case CaDevicePrepareCmdStatus.SUCCESSFUL:
-                    case CaDevicePrepareCmdStatus.QUEUD:
+                    case CaDevicePrepareCmdStatus.Success:
+                    case CaDevicePrepareCmdStatus.Queued:
                         SetResponseForSuccessOrQueuedStatus(responseData);
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
 
-                    case CaDevicePrepareCmdStatus.BUSY_DATA_NOT_AVAILABLE:
+                    case CaDevicePrepareCmdStatus.Busy:
                         Execute(SMCurveStateResult.Retry);
                         break;
 
@@ -273,7 +273,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             var curveDataType = (CaCurveDataType)responseData[8];
             ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId,
                        new CaCurve(curveDataType, RequestData.Uncompressed),
-                       CaTransactionIdTag.NULL
+                       CaTransactionIdTag.BoUnknown
                        );
 
             ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
@@ -365,7 +365,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (status)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                case CaDeviceStatusCode.WARNING:
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                     // ResponseData.Curve is null when the prepare step did not create a result,
                     // and a later read would then fail.
                     if (responseData.Length < 6 || responseData[0] != sendData[0] || ResponseData.Curve == null)
@@ -519,7 +519,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         private void PBDTReadBlockData_StatusChanged(CaServiceEnvironment jobEnvironment, CaStatus status)
         {
-            if (status == CaStatus.EXCEPTION || (status == CaStatus.Aborting && blockDataTemporaryTransferHandle != null))
+            if (status == CaStatus.Aborting || (status == CaStatus.Aborting && blockDataTemporaryTransferHandle != null))
             {
                 Sequence_PBDTReadBlockDataCancel(null);
             }

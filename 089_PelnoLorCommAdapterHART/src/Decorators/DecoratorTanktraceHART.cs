@@ -41,7 +41,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // An error status skips every remaining step and goes straight to StateCheck, which
             // sets the final result.
-            if (Status == CaStatus.CaStatus_ERROR)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.StateCheck;
             }
@@ -229,7 +229,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 				case SMCurveState.StateCheck:
 					// Checking response
-					if (Status == CaStatus.CaStatus_ERROR || Status == CaStatus.Cancelling)
+					if (Status == CaStatus.Aborting || Status == CaStatus.Cancelling)
 					{
 						this.Result = CaResult.Canceled;
 					}
@@ -397,8 +397,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 string errormessage = string.Empty;
                 switch (this.internalCommData.PrepareStatus_res)
                 {
-                    case CaDevicePrepareCmdStatus.Prepare_finished:
-                    case CaDevicePrepareCmdStatus.Prepare_ready:
+                    case CaDevicePrepareCmdStatus.Success:
+                    case CaDevicePrepareCmdStatus.Ready:
                         {
                             bool isPrepareFinishedResponse = Validate(responseData[0], internalCommData.TransactionID, ref errormessage, string.Format("{0}.Prepare TransactionID were wrong.", base.GetType())) && 
                                 Validate(responseData[1], internalCommData.BlockInstance, ref errormessage, string.Format("{0}.Prepare BlockInstance were wrong.", base.GetType())) && 
@@ -424,7 +424,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             this.Execute(SMCurveStateResult.OK);
                         }
                         return;
-                    case CaDevicePrepareCmdStatus.Prepare_preparing:
+                    case CaDevicePrepareCmdStatus.Busy:
                         {
                             // Aborting makes Execute resend the prepare command.
                             Execute(SMCurveStateResult.Aborting);
@@ -605,7 +605,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				requestData = new byte[20];
 				requestData[0] = this.internalCommData.TransactionID;
 				requestData[1] = base.ParentCaJob.RequestData.RequestData.BlockInstance;
-				requestData[2] = CaArguments.GetTransactionIDValue(this.ResponseData as CaBinaryTransferResultData, this.Arguments, CaTransactionIdTag.CaTransactionIdTag_WriteTransactionId);
+				requestData[2] = CaArguments.GetTransactionIDValue(this.ResponseData as CaBinaryTransferResultData, this.Arguments, CaTransactionIdTag.ReadTankTraces);
 				requestData[3] = this.internalCommData.Version;
 				requestData[4] = this.internalCommData.BitResolution;
 				Array.Copy(base.BigBitConverter.GetBytes(internalCommData.XUnit), 0, requestData, 5, 2);
@@ -638,12 +638,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				prepareStatus = (CaDevicePrepareCmdStatus)responseData[3];
 				switch (prepareStatus)
 				{
-				case CaDevicePrepareCmdStatus.Prepare_finished:
-				case CaDevicePrepareCmdStatus.Prepare_ready:
+				case CaDevicePrepareCmdStatus.Success:
+				case CaDevicePrepareCmdStatus.Ready:
 					this.state = SMCurveState.StateCheck;
 					this.Execute(SMCurveStateResult.OK);
 					break;
-				case CaDevicePrepareCmdStatus.Prepare_preparing:
+				case CaDevicePrepareCmdStatus.Busy:
 					// Device still preparing: the end of transfer command is sent again in a new
 					// sequence.
 					this.Sequence_EndOfTransfer(null);
@@ -743,7 +743,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			{
 			case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 			// FunctionUnknown is accepted like OK, provided the echoed frame fields all match.
-			case CaDeviceStatusCode.FunctionUnknown:
+			case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
 				message = string.Empty;
 				if (!base.Validate(responseData[0], this.internalCommData.TransactionID, ref message, "OpenPort TransactionID were wrong.") || !base.Validate(responseData[1], this.internalCommData.OpenFunctionCodeRequest, ref message, "OpenPort OpenFunctionCodeRequest were wrong.") || !base.Validate(responseData[2], this.internalCommData.FrameSizeTankTrace, ref message, "OpenPort FrameSizeTankTrace were wrong.") || !base.Validate(responseData[3], 0, ref message, "OpenPort MasterOffset1/2 were wrong.") || !base.Validate(responseData[4], 0, ref message, "OpenPort MasterOffset2/2 were wrong.") || !base.Validate(responseData[5], 0, ref message, "OpenPort DeviceOffset1/2 were wrong.") || !base.Validate(responseData[6], 0, ref message, "OpenPort DeviceOffset2/2 were wrong."))
 				{

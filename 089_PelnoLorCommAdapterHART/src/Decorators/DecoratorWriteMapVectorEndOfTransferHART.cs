@@ -23,7 +23,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             CMDStatusIndex = 3;
             // Tagged as a write response so the transaction ID matches the write transfer it
             // closes.
-            currentTransactionId = CaTransactionIdTag.WriteResponse;
+            currentTransactionId = CaTransactionIdTag.WriteMapVector;
         }
     }
 }

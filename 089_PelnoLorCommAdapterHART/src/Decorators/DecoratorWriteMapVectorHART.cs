@@ -113,7 +113,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // continuing the previously exited sequence
             this.ProgressChange((uint)CommAdapterProgressCodes.ClosePortEnd, "ClosePort");
             // After the yield the result is available in context.ExecutionResult and is fetch via the bustask instance
-            status = this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out receivedData);
+            status = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out receivedData);
             switch (status)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
@@ -199,14 +199,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             }
             // continuing the previously exited sequence
             // After the yield the result is available in context.ExecutionResult and is fetch via the bustask instance
-            status = this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out receivedData);
+            status = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "openCloseCommand", out receivedData);
             this.ProgressChange((uint)CommAdapterProgressCodes.OpenPortEnd, "OpenPort");
             switch (status)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 // A command response error is checked like success; the reply is accepted if its
                 // function code is valid.
-                case CaDeviceStatusCode.CmdRspError:
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                     if (receivedData.Length < 6)
                     {
                         Logger.WriteError(this, this.ResponseData, "Sequence_OpenPort response data are inconsistent");
@@ -323,7 +323,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             }
             // continuing the previously exited sequence
             // After the yield the result is available in context.ExecutionResult and is fetch via the bustask instance
-            status = this.busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out receivedData);
+            status = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out receivedData);
             // by splitting the response processing into cases in addition to evaluating the states the progress can be updated robustly
             switch (status)
             {

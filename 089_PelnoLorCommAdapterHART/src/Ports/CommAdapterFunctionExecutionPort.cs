@@ -1,5 +1,4 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Services.Application.Export.ExportService;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;

@@ -3,21 +3,17 @@ using System.IO.Ports;  // for HART
 using System.Threading; // for HART
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicModuleImplementations;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
-using BrinoLin.Services.Application.Export.ExportService;                         // BrinoLin Exportierschnittstelle
 
-using BrinoLin.Services.Application.DataManagement.DataService;                    // BrinoLin Datenverwaltungsschnittstelle - Service 
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Jobs;
 using PelnoLor.CommAdapter.Base.Ports;
 using PelnoLor.DataTypes.Interfaces;
 using PelnoLor.DataTypes.Enumerations;

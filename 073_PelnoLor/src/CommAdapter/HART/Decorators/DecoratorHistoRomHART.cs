@@ -12,6 +12,9 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 using System.Reflection;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 
 namespace PelnoLor.CommAdapter.HART.Decorators
 {
@@ -26,6 +29,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         
         private bool mud = false;
         private readonly byte[] testdata;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DecoratorHistoRomHART"/> class.
+        /// </summary>
+        /// <param name="task">The CA Task Bus interface.</param>
+        public DecoratorHistoRomHART(ICaTaskBus task) : base(task)
+        {
+        }
 
 
         /// <summary>
@@ -46,7 +57,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             // Any error status forces the final state, so that whatever step reported it, the run
             // ends with a result.
-            if (Status == CaStatus.Error) state = SMCurveState.EndState1;
+            if (Status == CaStatus.Aborting) state = SMCurveState.EndState1;
 
             switch (state)
             {
@@ -90,7 +101,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             state = SMCurveState.ErrorState;
                             Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (!internalCommData.AreInputSelectorsAreExpliciteDefined)
+                        else if (!internalCommData.AreInputSelectorsAreExplicitDefined)
                         {
                             ResponseData.Error =
                                 new BrinoLinException("Missing inputselectors at the configuration - reinstall DeviceDTM please.");
@@ -265,7 +276,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.EndState1:    // 12
                     // Cancel or error status always gives Error, whatever result is passed in.
                     // Data is only merged on DialOk and when any stored error counts as success.
-                    if (Status == CaStatus.Cancelling || Status == CaStatus.Error)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Aborting)
                         Result = CaResult.Error;
                     else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         Result = CaResult.Error;
@@ -420,7 +431,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             break;
 
                         case CaDevicePrepareCmdStatus.Success:
-                        case CaDevicePrepareCmdStatus.Warning:
+                        case CaDevicePrepareCmdStatus.Queued:
                         case CaDevicePrepareCmdStatus.Ready:
                             // The version and filter option must match what PrepareCall sent in
                             // testP[0] and testP[3]. Otherwise the data layout cannot be trusted
@@ -504,6 +515,49 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // The diagnostic thread is closed only when the sequence has fully finished. A yielded
             // sequence keeps it for the resume.
             if (context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) CloseDiagnosticThread(context);
+        }
+
+        /// <summary>
+        /// Reads the trend storage time and the operation hours named by the two arguments (an alias
+        /// of the description or a parameter path), keeps them for the result and resumes the state
+        /// machine.
+        /// </summary>
+        [SynchronousExecutionAllowed]
+        private void Sequence_AfterPrepareReadParamTrendStorageParam_Impl_0ac66a2a(SequenceContext context, string prepareHBTrendStorageTimeName, string prepareHBOperationHourName)
+        {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition != 1)
+            {
+                if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+
+                string[] names = { prepareHBTrendStorageTimeName, prepareHBOperationHourName };
+                var dataReferences = new DataReference[names.Length];
+                for (int i = 0; i < names.Length; i++)
+                {
+                    string parameterPath;
+                    if (!GetParameterPathByAlias(out parameterPath, names[i])) parameterPath = names[i];
+                    dataReferences[i] = new DataReference(new DataObjectReferenceValue(parameterPath), i);
+                }
+                ParentCaJob.RequestData.ServiceEnvironment.CmDataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, dataReferences);
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
+            }
+            var response = (DataAccessClientData.ReadDataObjectsResponse)context.ExecutionResult.Result;
+            if (response.IsSuccessful())
+            {
+                internalCommData.trendStorageTimeInSeconds_res = uint.Parse(response.DataObjects[0].Value.ToString());
+                internalCommData.operationHourInSeconds_res = uint.Parse(response.DataObjects[1].Value.ToString());
+                internalCommData.operationHourEqualsDateTime = DateTime.Now;
+                Execute(SMCurveStateResult.SUCCESS);
+            }
+            else
+            {
+                Logger.WriteError(this, ResponseData, "Sequence_AfterPrepareReadParamTrendStorageParam error: " + response.ResponseCode);
+                Execute(SMCurveStateResult.ERROR);
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         protected void Sequence_AfterPrepareReadParamTrendStorageParam(SequenceContext context, string prepareHBTrendStorageTimeName, string prepareHBOperationHourName)
@@ -739,7 +793,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (status)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                case CaDeviceStatusCode.Warning:
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                     // The port only counts as open on a 7-byte reply. That reply must echo the
                     // transaction ID and function code, match the zeroed bytes 3-4 of the request,
                     // and have zero in bytes 5 and 6. Any mismatch leaves handled false and ends

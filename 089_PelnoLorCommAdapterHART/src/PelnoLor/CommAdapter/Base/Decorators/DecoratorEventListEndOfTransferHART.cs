@@ -94,7 +94,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 // Send, if you wish to close the transaction with the set user preambles
                 arrayRequestData_2 = new byte[5];
                 // same transaction id
-                arrayRequestData_2[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TagValue);
+                arrayRequestData_2[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadEventBuffer);
                 // close command speciphy in spec
                 arrayRequestData_2[1] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
                 // Bytes 2 to 4 are sent as zero, giving a fixed five-byte close request of
