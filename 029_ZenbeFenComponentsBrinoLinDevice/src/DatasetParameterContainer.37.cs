@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         _attrs[0] = new CommunicationConfigHARTAttribute(577, false);
         _attrs[1] = new ConstantHelpLinkAttribute("HO_VendorID_1_1.html");
         _attrs[2] = new ConstantU8DefaultAttribute(17);
-        _attrs[3] = new ConstantRangeAttribute(0, 255);
+        _attrs[3] = new ConstantRangeAttribute((byte)0, (byte)255);
         // Edit and display both use "#x", so the value is entered and shown in the same
         // hexadecimal form. 17 appears as 0x11.
         _attrs[4] = new ConstantEDDEditFormatAttribute("#x");
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
         _attrs[1] = new ConstantHelpLinkAttribute("HO_PollingAddress_1_1.html");
         // Limited to 0..63, a narrower range than the full byte that U8MinMaxRule would otherwise
         // allow.
-        _attrs[2] = new ConstantRangeAttribute(0, 63);
+        _attrs[2] = new ConstantRangeAttribute((byte)0, (byte)63);
         _attrs[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
         _attrs[4] = new DependencyAttribute(typeof(HO_PollingAddress_1_GlobalDep), "STD_LockingState_1");
         _attrs[5] = new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter );

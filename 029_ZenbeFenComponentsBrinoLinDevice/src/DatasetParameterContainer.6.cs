@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
             attrs[3] = new ConstantFloatDefaultAttribute(2);
             // A percentage threshold is bounded to 0 to 100, with a default of 2 inside that
             // range.
-            attrs[4] = new ConstantRangeAttribute(0, 100);
+            attrs[4] = new ConstantRangeAttribute(0F, 100F);
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute(@"6.1f");
             attrs[6] = new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "1f815036-2016-0ae6-0439-e90010fe1a1e", "%", "UNIT");
             attrs[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);

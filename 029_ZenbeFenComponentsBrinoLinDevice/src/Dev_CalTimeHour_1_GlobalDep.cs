@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
       public override void DoCalculate(CalcInfo calcInfo)
       {
          DataObjectBase dObj = (DataObjectBase)this.DataObject;
-         EDDBitEnumerated16DataObject argumentHandling = _arguments[0] as EDDBitEnumerated16DataObject;
+         EDDBitEnumerated16DataObject argumentHandling = _arguments[2] as EDDBitEnumerated16DataObject;
 
          calcInfo.CheckArgument(argumentHandling);
          dObj.IsDeviceWritable = calcInfo.IsParameterOnline(dObj) && (argumentHandling.Value & (256 | 512 | 1024)) == 0;

@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
             // by the user density factor and offset, so the limits 0 to 10 and the default 1 are
             // starting values that the dependency class can replace.
             attrs[3] = new DynamicFloatDefaultAttribute(1);
-            attrs[4] = new DynamicRangeAttribute(0, 10);
+            attrs[4] = new DynamicRangeAttribute(0F, 10F);
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f);
             attrs[7] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "ca0b9ebb-b48d-aa94-ad8f-446f155985a2", "unit", "UNIT");

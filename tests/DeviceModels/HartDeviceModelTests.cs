@@ -96,21 +96,44 @@ namespace FieldDevices.Tests.DeviceModels
             }
         }
 
+        private const string FlowType = "HA_11_54_0401_8x2B";
+        private static readonly object FlowRegistration = RegisterFlowType();
+
+        private static object RegisterFlowType()
+        {
+            BrinolinResourceManager.RegisterDeviceType(FlowType, "1");
+            return FlowType;
+        }
+
+        private static Flow8x2B.OfflineDeviceModelDataset InitializedFlowModel()
+        {
+            string flowType = (string)FlowRegistration;
+            Flow8x2B.Dataset dataset = new Flow8x2B.Dataset();
+            ((IModuleDataset)dataset).Initialize(flowType);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(flowType, "1"));
+            return (Flow8x2B.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+        }
+
         [Fact]
         public void ModuleBuilderTakesTheFlowModelItsTotalizerUnitDefaultAndOfflineMenu()
         {
-            const string flowType = "HA_11_54_0401_8x2B";
-            BrinolinResourceManager.RegisterDeviceType(flowType, "1");
             IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
             builder.SetAssembly(typeof(Flow8x2B.Dataset).Assembly, null);
             Assert.NotNull(builder.GetModule());
 
-            Flow8x2B.Dataset dataset = new Flow8x2B.Dataset();
-            ((IModuleDataset)dataset).Initialize(flowType);
-            Flow8x2B.OfflineDeviceModelDataset model = (Flow8x2B.OfflineDeviceModelDataset)dataset.DataObjectContainer;
-            model.Decorate(flowType + "-Dataset");
+            Flow8x2B.OfflineDeviceModelDataset model = InitializedFlowModel();
             Assert.Equal(0x0440, (int)model.Parameters.TIC_TotUnit_3.Value);
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void FlowModelLocksTheTagWhileTheDeviceIsWriteProtected()
+        {
+            Flow8x2B.OfflineDeviceModelDataset model = InitializedFlowModel();
+            Assert.True(model.Parameters.HO_Tag_1.IsDeviceWritable);
+
+            model.Parameters.STD_LockingState_1.Value = 0x0100;
+            Assert.False(model.Parameters.HO_Tag_1.IsDeviceWritable);
         }
     }
 }
