@@ -11,5 +11,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Commands
 		IDtmFunctionInvokeCommand CreateDtmFunctionInvokeCommand(string functionId);
 
 		IDtmFunctionCancelCommand CreateDtmFunctionCancelCommand(GuiCommandFinishedEventArgs functionHandle);
+
+		/// <summary>Shows the help of the given origin; the argument names the page or the help link.</summary>
+		IDtmShowHelpCommand CreateDtmShowHelpCommand(HelpOrigin helpOrigin, string argument);
+
+		IDtmShowErrorMessageCommand CreateDtmShowErrorMessageCommand(string message);
+
+		IDtmCloseUserInterfaceCommand CreateDtmCloseUserInterfaceCommand();
 	}
 }

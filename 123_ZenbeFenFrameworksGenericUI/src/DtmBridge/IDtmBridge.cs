@@ -28,7 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 		Presentation.IDtmUserInterface DtmUserInterface { get; }
 
 		/// <summary>The device function of the given id, or null.</summary>
-		DtmDataTypes.IDtmFunction DtmFunction(string functionId);
+		GenericInterfaces.Common.IDtmFunction DtmFunction(string functionId);
 		/// <summary>Whether the user interface may open dialogs of its own.</summary>
 		bool PrivateDialogsAllowed { get; }
 

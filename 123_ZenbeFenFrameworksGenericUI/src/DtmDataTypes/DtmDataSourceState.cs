@@ -13,5 +13,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		NoDataset,
 		DatasetLocked,
 		DeviceLocked,
+		Treated,
 	}
 }

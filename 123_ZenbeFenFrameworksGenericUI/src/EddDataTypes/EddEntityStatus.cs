@@ -18,5 +18,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Insecure,
 		Warning,
 		Alarm,
+		Dynamic1,
+		Dynamic2,
 	}
 }

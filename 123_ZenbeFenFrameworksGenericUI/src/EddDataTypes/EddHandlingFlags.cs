@@ -16,5 +16,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Invalid = 8,
 		PromptAndInput = 16,
 		AllowUserChoises = 32,
+		EnablePluginEvents = 64,
 	}
 }

@@ -13,5 +13,8 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Readonly = 1,
 		Hidden = 2,
 		CONTINUATION = 4,
+		NoLevelMenu = 8,
+		Name = 16,
+		Table = 32,
 	}
 }

@@ -35,6 +35,9 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		public float ScalingFactor
 		{ get { return (_ScalingFactor); } }
 
+		/// <summary>The range the type itself allows (for strings, their length); null when it allows any value.</summary>
+		public IEddRangeInterval TypeRange { get; set; }
+
 		public override string ToString()
 		{ return (_TypeCode.ToString()); }
 	}

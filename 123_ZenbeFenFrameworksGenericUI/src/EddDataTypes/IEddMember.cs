@@ -8,7 +8,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 	/// <summary>
 	/// The member of the EDD, as the user interface reads it.
 	/// </summary>
-	public interface IEddMember
+	public interface IEddMember : IEddEntityRef
 	{
 		string Label { get; }
 

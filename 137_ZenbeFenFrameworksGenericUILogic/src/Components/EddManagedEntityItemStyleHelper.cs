@@ -68,7 +68,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 {
                     // Hidden when the NoLevelMenu bit is set among the qualifiers, whatever other
                     // bits are present.
-                    itemVisible = !(((int)(Item.MenuItem.MenuQualifiers) & (int)EddMenuQualifiers.NoLevelMenu) == (int)EddMenuQualifiers.NoLevelMenu);
+                    itemVisible = !(((int)(Item.MenuItem.MenuQualifiers) & (int)EddMenuItemQualifiers.NoLevelMenu) == (int)EddMenuItemQualifiers.NoLevelMenu);
                     if (entity is IEddValidityProperty)
                     {
                         // Validity can only hide an item that the qualifiers left visible. It

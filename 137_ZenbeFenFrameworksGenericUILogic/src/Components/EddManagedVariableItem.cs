@@ -89,7 +89,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
       // Table-qualified variables are drawn without a border.
       if (this.MenuItem != null
-        && ((this.MenuItem.MenuQualifiers & EddMenuQualifier.Table) > 0))
+        && ((this.MenuItem.MenuQualifiers & EddMenuItemQualifiers.Table) > 0))
       {
         presentationComponent.NoBorder = true;
       }

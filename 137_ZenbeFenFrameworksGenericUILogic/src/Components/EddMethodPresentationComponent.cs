@@ -213,14 +213,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			// without EnablePluginEvents.
 			bool disable = Entity.StateMachine.ParallelStates.Readonly;
 			// disable for any non-treated data source
-			disable = disable || DtmBridge.DtmInfo.DataSource.DataSourceState != DataSourceState.Treated;
+			disable = disable || DtmBridge.DtmInfo.DataSource.DataSourceState != DtmDataSourceState.Treated;
 			// disable for ASME mode
 			disable = disable || DtmBridge.DtmInfo.User.UserRole == DtmUserRole.UserASME;
 			// disable while opening variable function result
 			if( _OpenModule != null )
 				disable = disable || !_OpenModule.IsEnabled;
 			// disable if handling configuration makes it so
-			disable = disable || ( Entity.Handling & Handling.EnablePluginEvents ) == 0;
+			disable = disable || ( Entity.Handling & EddHandlingFlags.EnablePluginEvents ) == 0;
 
 			// This holds the old enabled value; the return value is true only when the enabled
 			// state actually changed.
@@ -368,7 +368,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		}
 		#region Data Members
 		IEddMethodButton _Button;
-		private	ZenbeFen.Frameworks.GenericUI.DtmDataTypes.IDtmFunction _OpenModule;
+		private	ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common.IDtmFunction _OpenModule;
 
 		// for dispose purposes only
 		EddMethod _EntitiyForDispose;

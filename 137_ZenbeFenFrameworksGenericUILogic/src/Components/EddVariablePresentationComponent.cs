@@ -887,7 +887,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
             if (Entity != null)
             {
-                isVisible &= (((Entity.MenuQualifiers & MenuQualifiers.Name) & MenuQualifiers.Name) != MenuQualifiers.Name);
+                isVisible &= (((Entity.MenuQualifiers & EddMenuItemQualifiers.Name) & EddMenuItemQualifiers.Name) != EddMenuItemQualifiers.Name);
             }
             return isVisible;
         }

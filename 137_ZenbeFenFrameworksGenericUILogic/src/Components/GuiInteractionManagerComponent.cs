@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
@@ -11,7 +12,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 	/// Delivers each message to every registered client, in the order of registration; a client
 	/// that registers or unregisters meanwhile takes part from the next message on.
 	/// </summary>
-	public abstract class GuiInteractionManagerComponent : IGuiInteractionManager, IDisposable, IDisposedProperty
+	public abstract class GuiInteractionManagerComponent : Component, IGuiInteractionManager, IDisposedProperty
 	{
 		private readonly List<IGuiInteractionClient> _Clients = new List<IGuiInteractionClient>();
 		private bool _IsDisposed;
@@ -49,19 +50,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 		#endregion
 
-		public void Dispose()
-		{
-			Dispose(true);
-			GC.SuppressFinalize(this);
-		}
-
-		protected virtual void Dispose(bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
 				_Clients.Clear();
 			}
 			_IsDisposed = true;
+			base.Dispose(disposing);
 		}
 	}
 }

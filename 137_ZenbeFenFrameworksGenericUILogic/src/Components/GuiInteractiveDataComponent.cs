@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
@@ -11,9 +12,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 	/// <summary>
 	/// A client of the GUI interaction manager that works on the data of a DTM bridge. It is
 	/// initialized with the bridge directly, or by the initialize-data-control message that the user
-	/// interface sends to all its clients; <see cref="OnInitialized"/> follows once.
+	/// interface sends to all its clients; <see cref="OnInitialized"/> and <see cref="Initialized"/> follow once.
+	/// As a component it may be sited in a container, which disposes it.
 	/// </summary>
-	public abstract class GuiInteractiveDataComponent : IGuiInteractionClient, IGuiDataComponent, IDisposedProperty
+	public abstract class GuiInteractiveDataComponent : Component, IGuiInteractionClient, IGuiDataComponent, IDisposedProperty
 	{
 		private IGuiInteractionManager _InteractionManager;
 		private IDtmBridge _DtmBridge;
@@ -50,12 +52,18 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				_DtmBridge = dtmBridge;
 				_IsInitialized = true;
 				OnInitialized();
+				if (Initialized != null)
+				{
+					Initialized(this, EventArgs.Empty);
+				}
 			}
 		}
 
 		protected virtual void OnInitialized()
 		{
 		}
+
+		public event EventHandler Initialized;
 
 		#region IGuiInteractionClient Members
 
@@ -84,15 +92,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 		#endregion
 
-		public event EventHandler Disposed;
-
-		public void Dispose()
-		{
-			Dispose(true);
-			GC.SuppressFinalize(this);
-		}
-
-		protected virtual void Dispose(bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing && _InteractionManager != null)
 			{
@@ -100,10 +100,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				_InteractionManager = null;
 			}
 			_IsDisposed = true;
-			if (disposing && Disposed != null)
-			{
-				Disposed(this, EventArgs.Empty);
-			}
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -9,6 +9,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 
 using IXRORO.Common.Configuration.Framework;
+using IXRORO.Common.Configuration.Presentation;
 
 using ZenbeFen.Frameworks.GenericUI;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
@@ -25,6 +26,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common;
+using IDtmFunction = ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common.IDtmFunction;
 
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 {

@@ -118,7 +118,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
     /// </summary>
     protected bool IsHandlingReadonly
     {
-      get { return (HandlingProperty != null) ? !((HandlingProperty.Handling & EddHandling.Write) == EddHandling.Write) : false; }
+      get { return (HandlingProperty != null) ? !((HandlingProperty.Handling & EddHandlingFlags.Editable) == EddHandlingFlags.Editable) : false; }
     }
     
     protected bool IsHiddenByMenuQualifiers

@@ -48,5 +48,37 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
         public override string ToString()
         { return (Convert.ToString()); }
+
+        public IEddVariableValue Clone()
+        { return (new EddVariableValue(_NativeValue, _VariableType)); }
+
+        public bool CheckRanges(IEddRangeInterval[] ranges)
+        {
+            if ((ranges == null) || (ranges.Length == 0))
+                return (true);
+            foreach (IEddRangeInterval range in ranges)
+            {
+                if (range.IsValueInRange(_NativeValue))
+                    return (true);
+            }
+            return (false);
+        }
+
+        public bool CheckFormat(string editFormat, object value, out string format)
+        {
+            format = editFormat;
+            try
+            {
+                return (Convert.ToNativeValue(value, editFormat) != null);
+            }
+            catch (FormatException)
+            {
+                return (false);
+            }
+            catch (OverflowException)
+            {
+                return (false);
+            }
+        }
     }
 }

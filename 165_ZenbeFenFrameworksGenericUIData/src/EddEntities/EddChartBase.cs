@@ -17,7 +17,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
     /// <summary>
     /// An EDD chart. Its values are held by property objects, each fed by its observer from the DTM bridge.
     /// </summary>
-    public abstract class EddChartBase : EddMenuableEntity, IEddChart
+    public abstract class EddChartBase : EddMenuableEntity, IEddChart, IEddLengthProperty
     {
         #region Fields
 
@@ -28,6 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         private readonly IEddMembersProperty _MembersProperty;
         private readonly IEddCycleTimeProperty _CycleTimeProperty;
         private readonly IEddChartTypeProperty _ChartTypeProperty;
+        private readonly IEddLengthProperty _LengthProperty;
 
         #endregion
 
@@ -45,6 +46,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             _MembersProperty = new EddMembersProperty(this);
             _CycleTimeProperty = new EddCycleTimeProperty(this);
             _ChartTypeProperty = new EddChartTypeProperty(this);
+            _LengthProperty = new EddLengthProperty(this);
         }
 
         #endregion
@@ -69,10 +71,37 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
                     (CycleTimeProperty as IDisposable).Dispose();
                 if (ChartTypeProperty is IDisposable)
                     (ChartTypeProperty as IDisposable).Dispose();
+                if (LengthProperty is IDisposable)
+                    (LengthProperty as IDisposable).Dispose();
             }
 
             base.Dispose(disposing);
         }
+
+        #endregion
+
+        #region IEddLengthProperty
+
+        public int Length
+        {
+            get { return (LengthProperty.Length); }
+            set { LengthProperty.Length = value; }
+        }
+
+        public event EventHandler LengthChanged
+        {
+            add { LengthProperty.LengthChanged += value; }
+            remove { LengthProperty.LengthChanged -= value; }
+        }
+
+        public IEddLengthObserver LengthObserver
+        {
+            get { return (LengthProperty.LengthObserver); }
+            set { LengthProperty.LengthObserver = value; }
+        }
+
+        protected IEddLengthProperty LengthProperty
+        { get { return (_LengthProperty); } }
 
         #endregion
 
@@ -87,6 +116,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             InitializeObservableProperty(MembersProperty);
             InitializeObservableProperty(CycleTimeProperty);
             InitializeObservableProperty(ChartTypeProperty);
+            InitializeObservableProperty(LengthProperty);
         }
 
         protected override void OnDeinitialize()
@@ -98,6 +128,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             DeinitializeObservableProperty(MembersProperty);
             DeinitializeObservableProperty(CycleTimeProperty);
             DeinitializeObservableProperty(ChartTypeProperty);
+            DeinitializeObservableProperty(LengthProperty);
         }
 
         #endregion

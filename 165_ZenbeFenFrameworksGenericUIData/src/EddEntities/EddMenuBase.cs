@@ -17,7 +17,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
     /// <summary>
     /// An EDD menu and its items. Its values are held by property objects, each fed by its observer from the DTM bridge.
     /// </summary>
-    public abstract class EddMenuBase : EddMenuableEntity, IEddMenu
+    public abstract class EddMenuBase : EddMenuableEntity, IEddMenu, IEddAccessProperty
     {
         #region Fields
 
@@ -81,6 +81,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 
             base.Dispose(disposing);
         }
+
+        #endregion
+
+        #region IEddAccessProperty
+
+        /// <summary>
+        /// Whether the entity is used with online or offline data, or both.
+        /// </summary>
+        public EddAccessType Access { get; set; }
 
         #endregion
 

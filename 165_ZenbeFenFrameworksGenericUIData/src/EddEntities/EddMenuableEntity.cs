@@ -11,7 +11,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
     /// </summary>
     public abstract class EddMenuableEntity : EddEntity, IEddMenuQualifiersProperty
     {
-        private readonly EddMenuItemQualifiers _MenuQualifiers;
+        private EddMenuItemQualifiers _MenuQualifiers;
 
         protected EddMenuableEntity(IEddEntityRef entityRef, EddMenuItemQualifiers menuQualifiers, IEddEntity parentEntity)
             : base(entityRef, parentEntity)
@@ -19,7 +19,23 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             _MenuQualifiers = menuQualifiers;
         }
 
+        /// <summary>
+        /// The qualifiers of the menu item the entity stands in; the menu sets them again when its items change.
+        /// </summary>
         public EddMenuItemQualifiers MenuQualifiers
-        { get { return (_MenuQualifiers); } }
+        {
+            get { return (_MenuQualifiers); }
+            set
+            {
+                if (_MenuQualifiers != value)
+                {
+                    _MenuQualifiers = value;
+                    if (MenuQualifiersChanged != null)
+                        MenuQualifiersChanged(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        public event EventHandler MenuQualifiersChanged;
     }
 }

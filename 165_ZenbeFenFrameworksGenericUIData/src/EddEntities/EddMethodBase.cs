@@ -18,7 +18,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
     /// <summary>
     /// An EDD method and the state of its run. Its values are held by property objects, each fed by its observer from the DTM bridge.
     /// </summary>
-    public abstract class EddMethodBase : EddMenuableEntity, IEddMethod, IEddAccessProperty
+    public abstract class EddMethodBase : EddMenuableEntity, IEddMethod, IEddAccessProperty, IEddHandlingProperty
     {
         #region Fields
 
@@ -28,6 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         private readonly IEddMethodValueProperty _MethodValueProperty;
         private readonly IEddMethodResultProperty _MethodResultProperty;
         private readonly IEddParameterImageProperty _ParameterImageProperty;
+        private readonly IEddHandlingProperty _HandlingProperty;
 
         #endregion
 
@@ -44,6 +45,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             _MethodValueProperty = new EddMethodValueProperty(this);
             _MethodResultProperty = new EddMethodResultProperty(this);
             _ParameterImageProperty = new EddParameterImageProperty(this);
+            _HandlingProperty = new EddHandlingProperty(this);
         }
 
         #endregion
@@ -66,6 +68,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
                     (MethodResultProperty as IDisposable).Dispose();
                 if (ParameterImageProperty is IDisposable)
                     (ParameterImageProperty as IDisposable).Dispose();
+                if (HandlingProperty is IDisposable)
+                    (HandlingProperty as IDisposable).Dispose();
             }
 
             base.Dispose(disposing);
@@ -76,12 +80,34 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         #region IEddAccessProperty
 
         /// <summary>
-        /// A method is accessible as the entities it stands in.
+        /// Whether the entity is used with online or offline data, or both.
         /// </summary>
-        public EddAccessType Access
+        public EddAccessType Access { get; set; }
+
+        #endregion
+
+        #region IEddHandlingProperty
+
+        public EddHandlingFlags Handling
         {
-            get { return (ParentEntity is EddEntity) ? ((EddEntity)ParentEntity).GetAccessType() : EddAccessType.Any; }
+            get { return (HandlingProperty.Handling); }
+            set { HandlingProperty.Handling = value; }
         }
+
+        public event EventHandler HandlingChanged
+        {
+            add { HandlingProperty.HandlingChanged += value; }
+            remove { HandlingProperty.HandlingChanged -= value; }
+        }
+
+        public IEddHandlingObserver HandlingObserver
+        {
+            get { return (HandlingProperty.HandlingObserver); }
+            set { HandlingProperty.HandlingObserver = value; }
+        }
+
+        protected IEddHandlingProperty HandlingProperty
+        { get { return (_HandlingProperty); } }
 
         #endregion
 
@@ -105,6 +131,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             InitializeObservableProperty(MethodValueProperty);
             InitializeObservableProperty(MethodResultProperty);
             InitializeObservableProperty(ParameterImageProperty);
+            InitializeObservableProperty(HandlingProperty);
         }
 
         protected override void OnDeinitialize()
@@ -115,6 +142,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             DeinitializeObservableProperty(MethodValueProperty);
             DeinitializeObservableProperty(MethodResultProperty);
             DeinitializeObservableProperty(ParameterImageProperty);
+            DeinitializeObservableProperty(HandlingProperty);
         }
 
         #endregion

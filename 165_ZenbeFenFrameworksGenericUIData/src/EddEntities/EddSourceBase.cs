@@ -17,7 +17,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
     /// <summary>
     /// An EDD source of a chart. Its values are held by property objects, each fed by its observer from the DTM bridge.
     /// </summary>
-    public abstract class EddSourceBase : EddEntity, IEddSource
+    public abstract class EddSourceBase : EddEntity, IEddSource, IEddAxisRefProperty
     {
         #region Fields
 
@@ -28,6 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         private readonly IEddLineTypeProperty _LineTypeProperty;
         private readonly IEddLineColorProperty _LineColorProperty;
         private readonly IEddEmphasisProperty _EmphasisProperty;
+        private readonly IEddAxisRefProperty _AxisRefProperty;
 
         #endregion
 
@@ -45,6 +46,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             _LineTypeProperty = new EddLineTypeProperty(this);
             _LineColorProperty = new EddLineColorProperty(this);
             _EmphasisProperty = new EddEmphasisProperty(this);
+            _AxisRefProperty = new EddAxisRefProperty(this);
         }
 
         #endregion
@@ -69,10 +71,37 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
                     (LineColorProperty as IDisposable).Dispose();
                 if (EmphasisProperty is IDisposable)
                     (EmphasisProperty as IDisposable).Dispose();
+                if (AxisRefProperty is IDisposable)
+                    (AxisRefProperty as IDisposable).Dispose();
             }
 
             base.Dispose(disposing);
         }
+
+        #endregion
+
+        #region IEddAxisRefProperty
+
+        public IEddEntityRef AxisRef
+        {
+            get { return (AxisRefProperty.AxisRef); }
+            set { AxisRefProperty.AxisRef = value; }
+        }
+
+        public event EventHandler AxisRefChanged
+        {
+            add { AxisRefProperty.AxisRefChanged += value; }
+            remove { AxisRefProperty.AxisRefChanged -= value; }
+        }
+
+        public IEddAxisRefObserver AxisRefObserver
+        {
+            get { return (AxisRefProperty.AxisRefObserver); }
+            set { AxisRefProperty.AxisRefObserver = value; }
+        }
+
+        protected IEddAxisRefProperty AxisRefProperty
+        { get { return (_AxisRefProperty); } }
 
         #endregion
 
@@ -97,6 +126,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             InitializeObservableProperty(LineTypeProperty);
             InitializeObservableProperty(LineColorProperty);
             InitializeObservableProperty(EmphasisProperty);
+            InitializeObservableProperty(AxisRefProperty);
         }
 
         protected override void OnDeinitialize()
@@ -108,6 +138,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             DeinitializeObservableProperty(LineTypeProperty);
             DeinitializeObservableProperty(LineColorProperty);
             DeinitializeObservableProperty(EmphasisProperty);
+            DeinitializeObservableProperty(AxisRefProperty);
         }
 
         #endregion

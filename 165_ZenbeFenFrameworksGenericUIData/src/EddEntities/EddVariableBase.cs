@@ -342,6 +342,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         protected IEddHandlingProperty HandlingProperty
         { get { return (_HandlingProperty); } }
 
+        /// <summary>Tells the listeners of VariableValueChanged to read the value again.</summary>
+        protected void PerformVariableValueChanged()
+        { ((EddVariableValueProperty)VariableValueProperty).PerformVariableValueChanged(); }
+
         #endregion
 
         #region IEddDisplayFormatProperty

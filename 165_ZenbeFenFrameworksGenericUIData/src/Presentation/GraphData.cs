@@ -29,9 +29,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.Presentation
 
 		public string Help { get; set; }
 
-		public int Width { get; set; }
+		public EddSizeType Width { get; set; }
 
-		public int Height { get; set; }
+		public EddSizeType Height { get; set; }
 
 		public int CycleTime { get; set; }
 

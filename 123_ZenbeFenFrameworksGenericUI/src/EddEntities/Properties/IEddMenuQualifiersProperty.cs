@@ -7,6 +7,8 @@ namespace ZenbeFen.Frameworks.GenericUI.EddEntities.Properties
 	/// </summary>
 	public interface IEddMenuQualifiersProperty
 	{
-		EddDataTypes.EddMenuItemQualifiers MenuQualifiers { get; }
+		EddDataTypes.EddMenuItemQualifiers MenuQualifiers { get; set; }
+
+		event EventHandler MenuQualifiersChanged;
 	}
 }

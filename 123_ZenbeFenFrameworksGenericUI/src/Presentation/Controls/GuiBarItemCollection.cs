@@ -61,6 +61,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 			}
 		}
 
+		public void AddRange(IGuiBarItem[] items)
+		{
+			foreach (IGuiBarItem item in items)
+			{
+				Add(item);
+			}
+		}
+
 		public void Insert(int index, IGuiBarItem item)
 		{
 			List.Insert(index, item);

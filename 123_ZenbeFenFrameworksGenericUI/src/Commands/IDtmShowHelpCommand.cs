@@ -1,0 +1,9 @@
+namespace ZenbeFen.Frameworks.GenericUI.Commands
+{
+	/// <summary>
+	/// Shows a help page.
+	/// </summary>
+	public interface IDtmShowHelpCommand : IGuiCommand
+	{
+	}
+}
