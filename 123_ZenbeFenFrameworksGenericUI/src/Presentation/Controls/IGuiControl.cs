@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// <summary>
 	/// A control of the generic user interface.
 	/// </summary>
-	public interface IGuiControl : IDisposable
+	public interface IGuiControl : IDisposable, Core.IDisposedProperty
 	{
 		string Name { get; set; }
 
@@ -18,7 +18,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 		event EventHandler EnabledChanged;
 
 		event EventHandler VisibleChanged;
-		bool IsDisposed { get; }
 
 	}
 }

@@ -7,5 +7,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IGuiSplitter : IGuiContainer
 	{
+		/// <summary>The control the splitter resizes.</summary>
+		IGuiControl RelatedControl { get; set; }
+
+		/// <summary>Gives the related control the share of the space (percent) the position names.</summary>
+		void SetPosition(GuiSplitterPosition position);
 	}
 }
