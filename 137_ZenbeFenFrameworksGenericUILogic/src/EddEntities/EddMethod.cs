@@ -206,8 +206,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
         /// <param name="args">The action's arguments. The number and type of arguments depends on the specific action.</param>
         protected void PerformStateTransitionAction(EddEntityAction action, params object[] args)
         {
-            // Running a method takes two steps: ExecuteRequest re-signals PerformMethodRequested,
-            // and the machine then returns PerformMethodRequest, which runs the command.
+            // Running a method takes two steps: PrepareExecute re-signals PerformMethodRequested,
+            // and the machine then returns Execute, which runs the command.
             switch (action)
             {
                 case EddEntityAction.Enter:
@@ -231,7 +231,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
                     break;
 
                 case EddEntityAction.FinishExecute:
-                    // ExecuteCompleted comes back as an action after the command's success signal,
+                    // FinishExecute comes back as an action after the command's success signal,
                     // and is turned into PerformMethodCompleted to finish the cycle.
                     SendSignal(EddEntitySignal.PerformMethodCompleted);
                     break;

@@ -289,6 +289,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
       _ActionMethod(EddEntityAction.FinishExecute, args);
     }
 
+    protected override void NotifyReadError(object[] args)
+    {
+      _ActionMethod(EddEntityAction.NotifyReadError, args);
+    }
+
+    protected override void SucceedLeave(object[] args)
+    {
+      _ActionMethod(EddEntityAction.SucceedLeave, args);
+    }
+
     #endregion
 
     #region Public Methods

@@ -17,7 +17,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
 
     private static readonly EddEntitySignal[] _EnterRequests = { EddEntitySignal.EnterRequest, EddEntitySignal.EnterRequested, EddEntitySignal.EntityEnterRequest };
     private static readonly EddEntitySignal[] _EnterSucceeded = { EddEntitySignal.ReadSucceeded, EddEntitySignal.ActivateCompleted, EddEntitySignal.EnterCommandSucceeded };
-    private static readonly EddEntitySignal[] _EnterFailed = { EddEntitySignal.ReadError, EddEntitySignal.ActivateFailed, EddEntitySignal.EnterCommandFailed };
     private static readonly EddEntitySignal[] _LeaveRequests = { EddEntitySignal.LeaveMe, EddEntitySignal.PageCloseNotification, EddEntitySignal.LeaveRequested, EddEntitySignal.EntityLeaveRequest };
     private static readonly EddEntitySignal[] _LeaveAnswers = { EddEntitySignal.LeaveSucceeded, EddEntitySignal.DeactivateCompleted, EddEntitySignal.LeaveCommandSucceeded, EddEntitySignal.LeaveError, EddEntitySignal.DeactivateFailed, EddEntitySignal.LeaveCommandFailed };
     private static readonly EddEntitySignal[] _EditRequests = { EddEntitySignal.EditBegin, EddEntitySignal.ReadAndGotoEditPageRequest };
@@ -116,6 +115,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
     protected abstract void PrepareExecute(object[] args);
     protected abstract void Execute(object[] args);
     protected abstract void FinishExecute(object[] args);
+    protected abstract void NotifyReadError(object[] args);
+    protected abstract void SucceedLeave(object[] args);
 
     #endregion
 
@@ -155,12 +156,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
       // Left: the requests of the entities become EnterMe, which enters if the entity is enabled and valid.
       Add(left, _EnterRequests, null, null, SendEnterSignal);
       Add(left, EddEntitySignal.EnterMe, EnterSignalGuard, waitingForInit, ExecEnterCommand);
+      // Leaving an edit display that was never entered succeeds at once; the answer ends in Left.
+      Add(left, EddEntitySignal.EntityLeaveRequest, null, null, SucceedLeave);
+      Add(left, new EddEntitySignal[] { EddEntitySignal.LeaveSucceeded, EddEntitySignal.EditReadError }, null, null);
       // An entity that is edited or executed before anyone entered it is entered first; the request waits.
       Add(left, _EditRequests, null, null, SetEditPendingFlag, SendEnterSignal);
       Add(left, _ExecuteRequests, null, null, SetExecutePendingFlag, SendEnterSignal);
 
       Add(waitingForInit, _EnterSucceeded, null, normal);
-      Add(waitingForInit, _EnterFailed, null, left);
+      // Only a variable reads when it is entered; it is told when the read fails.
+      Add(waitingForInit, EddEntitySignal.ReadError, null, left, NotifyReadError);
+      Add(waitingForInit, new EddEntitySignal[] { EddEntitySignal.ActivateFailed, EddEntitySignal.EnterCommandFailed }, null, left);
       Add(waitingForInit, _LeaveRequests, null, null, SetLeavePendingFlag);
       Add(waitingForInit, _EditRequests, null, null, SetEditPendingFlag);
       Add(waitingForInit, _ExecuteRequests, null, null, SetExecutePendingFlag);
