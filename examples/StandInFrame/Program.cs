@@ -50,7 +50,7 @@ namespace StandInFrame
             Session session = new Session(new Dictionary<string, string>
             {
                 { "ProgId", progId }, { "ClassId", classId }, { "Name", "Example DTM" }, { "Vendor", "Example" },
-                { "Version", "1.0" }, { "Date", "2026-01-01" }, { "AssemblyPath", hostPath },
+                { "Version", "1.0" }, { "Date", "01/01/2026" }, { "AssemblyPath", hostPath },
                 { "ProxyClass", factory.FullName }, { "ProxyAssembly", factory.Assembly.FullName }, { "ProxyCodeBase", factory.Assembly.Location },
                 { "FDT12OptionalInterfaces", "IDtmParameter;IDtmActiveXInformation;IDtmChannel;IFdtCommunicationEvents;IDtmDocumentation;IDtmOnlineParameter;IDtmApplication" }
             });

@@ -192,9 +192,10 @@ namespace Sanford.StateMachineToolkit
                 s.Leave();
                 child = s;
             }
-            _CurrentState = common;
-
+            // The actions see the state that the event was taken in; the target is entered after them.
+            _CurrentState = leaf;
             RunActions(transition, args);
+            _CurrentState = common;
 
             EnterDownTo(common, target);
             EnterSubstates(target);

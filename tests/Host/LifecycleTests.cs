@@ -59,7 +59,7 @@ namespace FieldDevices.Tests.Host
             Session session = new Session(new Dictionary<string, string>
             {
                 // The code base, not the shadow copy, lies beside DeviceApplications/.
-                { "ProgId", progId }, { "ClassId", classId }, { "Version", "1.0" }, { "Date", "2026-01-01" },
+                { "ProgId", progId }, { "ClassId", classId }, { "Version", "1.0" }, { "Date", "01/01/2026" },
                 { "AssemblyPath", new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath },
                 { "ProxyClass", factoryType.FullName }, { "ProxyCodeBase", new Uri(factoryType.Assembly.CodeBase).LocalPath },
                 { "FDT12OptionalInterfaces", "IDtmParameter;IDtmChannel;IFdtCommunicationEvents" }

@@ -50,7 +50,7 @@ namespace BrinoLin.Infrastructure.FileSystemUtils
         /// </summary>
         private readonly StringCollection _allExistingFiles;
         /// <summary>
-        /// Maps a lower-cased directory path to its boxed eDirState. A missing key means isUnknown.
+        /// Maps a directory path, compared without case, to its boxed eDirState. A missing key means isUnknown.
         /// </summary>
         private readonly Hashtable _allExistingDirs;
 
@@ -69,7 +69,7 @@ namespace BrinoLin.Infrastructure.FileSystemUtils
         public CachedFiles()
         {
             _allExistingFiles = new StringCollection();
-            _allExistingDirs = new Hashtable();
+            _allExistingDirs = new Hashtable(StringComparer.InvariantCultureIgnoreCase);
         }
 
         #endregion
@@ -95,9 +95,10 @@ namespace BrinoLin.Infrastructure.FileSystemUtils
             DbC.Assert(this, isPathRooted, new LazyString("absolute path required", pathFile));
 
             // Invariant culture lower-casing matches how paths are stored, so Contains compares
-            // like with like.
-            pathFile = pathFile.ToLower(CultureInfo.InvariantCulture);
-            bool isFileContained = _allExistingFiles.Contains(pathFile);
+            // like with like; the directory is read under the path as given, which a file system
+            // that tells cases apart needs.
+            string lowerPathFile = pathFile.ToLower(CultureInfo.InvariantCulture);
+            bool isFileContained = _allExistingFiles.Contains(lowerPathFile);
             if (!isFileContained)
             {
                 string pathDir = GetDirectoryName(pathFile);
@@ -115,7 +116,7 @@ namespace BrinoLin.Infrastructure.FileSystemUtils
 
                     // After one read the directory counts as complete, so a later miss is answered
                     // without disk access.
-                    isFileContained = _allExistingFiles.Contains(pathFile);
+                    isFileContained = _allExistingFiles.Contains(lowerPathFile);
                 }
             }
             return isFileContained;
@@ -284,7 +285,7 @@ namespace BrinoLin.Infrastructure.FileSystemUtils
                 for (int i = 0; i < directories.Length; i++)
                 {
                     //  Sub dirs must contain alway the parent otherwise it would be strange.
-                    string subDir = directories[i].ToLower(CultureInfo.InvariantCulture);
+                    string subDir = directories[i];
                     eDirState dirStateDirect = GetDirState(subDir);
 
                     // Each subdirectory is registered only once, by its parent's single

@@ -221,7 +221,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
         {
           // Push order must be the exact reverse of the pops at the top of the method. The
           // trailing true is pushed last, so it is the first value popped and discarded.
-          context.PushObject(allLoadedModuleNames);
+          context.PushObject((object)allLoadedModuleNames);
           context.PushObject(i);
           context.PushObject(ModuleName);
           context.PushObject(moduleLifetimeClient);

@@ -276,7 +276,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.Persistence
                     context.PushObject(data);
                     context.PushObject(stream);
                     context.PushObject(xmlWriter);
-                    context.PushObject(ModuleNames);
+                    context.PushObject((object)ModuleNames);
                     context.PushObject(ModuleIndex);
                     context.PushObject(ModuleName);
                     context.PushObject(DataVersion);

@@ -1,0 +1,30 @@
+using System.IO;
+using BrinoLin.Infrastructure.AssemblyUtils;
+using Xunit;
+
+namespace FieldDevices.Tests.Infrastructure
+{
+    public class AssemblyResolverTests
+    {
+        [Fact]
+        public void ModuleAssemblyIsFoundInAFolderWhoseNameHasCapitals()
+        {
+            // The device application server resolves module assemblies through the resolver's cached
+            // file list; on a file system that tells cases apart the folder is read under its own name.
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "Bin", "Debug");
+            Directory.CreateDirectory(folder);
+            try
+            {
+                File.WriteAllText(Path.Combine(folder, "Module.dll"), "");
+                using (AssemblyResolver resolver = new AssemblyResolver(folder))
+                {
+                    Assert.Equal(Path.Combine(folder, "Module.dll").ToLowerInvariant(), resolver.ResolveAssemblyPathFile("Module").ToLowerInvariant());
+                }
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(folder)), true);
+            }
+        }
+    }
+}
