@@ -143,7 +143,7 @@ namespace PelnoLor.CommAdapter.CDI
             // SM curve and ref curve both use DecoratorReadSMorRefCurveCDI on the ECT block bus;
             // only the transaction tag differs.
             this.ProcessAddSMorRefCurveTask(
-                toJob, propSet, new DecoratorReadSMorRefCurveCDI(new BusDecoratorCDI_ECTBlock(new CaTask(toJob, propSet)), CaTransactionIdTag.readSMCurve), ref readParameterTaskWasSet);
+                toJob, propSet, new DecoratorReadSMorRefCurveCDI(new BusDecoratorCDI_ECTBlock(new CaTask(toJob, propSet)), CaTransactionIdTag.ReadSMData), ref readParameterTaskWasSet);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace PelnoLor.CommAdapter.CDI
         public override void AddReadRefCurveTask(CaJob toJob, CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
         {
             this.ProcessAddSMorRefCurveTask(
-                toJob, propSet, new DecoratorReadSMorRefCurveCDI(new BusDecoratorCDI_ECTBlock(new CaTask(toJob, propSet)), CaTransactionIdTag.readRefCurve), ref readParameterTaskWasSet);
+                toJob, propSet, new DecoratorReadSMorRefCurveCDI(new BusDecoratorCDI_ECTBlock(new CaTask(toJob, propSet)), CaTransactionIdTag.ReadRefCurve), ref readParameterTaskWasSet);
         }
 
         /// <summary>

@@ -197,6 +197,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             }
         }
 
+        protected PelnoLor.DataTypes.Helper.EndianBitConverter LittleBitConverter
+        {
+            get
+            {
+                return this.ParentCaJob.RequestData.ServiceEnvironment.LittleBitConverter;
+            }
+        }
+
         #endregion Protected Properties
         #region ICaTask Members
 

@@ -65,6 +65,16 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         StateOpenPort,
         StateClosePortOK,
         StateBusTask_ReadData,
-        StateCheck
+        StateCheck,
+        WriteEndOfTransfer,
+        State20_StopRequest,
+        State21_Abort,
+        Finished,
+        State5_DownloadCurveToFile,
+        State1_PrepareCCURecoveryMode,
+        State0_StartGatewayTransfer,
+        State2_GetStatus,
+        CheckStatus,
+        CA_WAIT_WRITE
     }
 }

@@ -32,6 +32,7 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         Aborting,
         OK,
         Exception,
-        Ready
+        Ready,
+        SectionFinished
     }
 }

@@ -161,7 +161,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 string message = string.Format("response of {0}: unexpected system answer: {1}", commandName,
                                                ex.Result.ResponseCode);
                 Logger.WriteError(this, ResponseData, message);
-                return Convert.ToByte(CaDeviceStatusCode.SetObjectClassNotAcceptable);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
 
             // The cast throws if ResponseParameters holds some other array type; the length check
@@ -171,7 +171,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 string message = "response of " + commandName + ": unexpected CDITransactionResponse length";
                 Logger.WriteError(this, ResponseData, message);
-                return Convert.ToByte(CaDeviceStatusCode.SetObjectClassNotAcceptable);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
 
             CDITransactionResponse transaction = t[0];
@@ -192,7 +192,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
 
                 Logger.WriteError(this, ResponseData, message);
-                return Convert.ToByte(CaDeviceStatusCode.SetObjectClassNotAcceptable);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
 
             if (transaction.Status.ErrorCode != 0)
@@ -200,7 +200,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 string message = string.Format("response ErrorCode of {0}: {1}", commandName,
                                                (CAErrorCodesPACDI) transaction.Status.ErrorCode);
                 Logger.WriteError(this, ResponseData, message);
-                return Convert.ToByte(CaDeviceStatusCode.SetObjectClassNotAcceptable);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
 
             responseData = transaction.CommunicationData;
@@ -246,7 +246,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On a resume (position 1), locals come back from the context stack in reverse order
             // of the pushes below; push and pop order must stay mirrored or the casts fail.
@@ -280,7 +280,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
 
             deviceStatus = (CaDeviceStatusCode)GetValidateResponse(context.ExecutionResult, StatusCommand, out responseData);
-            if (deviceStatus == CaDeviceStatusCode.Done)
+            if (deviceStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 // Done with no payload is still reported as Error, because the status reply must
                 // carry at least one byte.
@@ -297,7 +297,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 if (deviceStatus == CaDeviceStatusCode.Busy)
                 {
-                    Result = CaResult.Required;
+                    Result = CaResult.Busy;
 
                     // A busy reply starts a new read as a child of this context and charges no
                     // retry against the busy counter.
@@ -311,7 +311,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.UnsynchronizedAccessAllowed)]
+        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.NotRequired)]
         private void Sequence_GetStatusRead_Proxy_b40f8e0c(SequenceContext context)
         {
             object[] _sequenceParameters = context.SequenceParameters;
@@ -352,7 +352,7 @@ SequenceContext context)
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Popped in the exact reverse of the three pushes below: deviceStatus, then
             // responseData, then communicationData.
@@ -392,7 +392,7 @@ SequenceContext context)
             deviceStatus = (CaDeviceStatusCode)GetValidateResponse(context.ExecutionResult, StatusCommand, out responseData);
             // A successful status write is always followed by a status read in a fresh sequence;
             // only the read reports the outcome to the job.
-            if (deviceStatus == CaDeviceStatusCode.Done)
+            if (deviceStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Sequence_GetStatusRead(null);
             }
@@ -403,7 +403,7 @@ SequenceContext context)
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.UnsynchronizedAccessAllowed)]
+        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.NotRequired)]
         private void Sequence_GetStatusWrite_Proxy_185ce875(SequenceContext context)
         {
             object[] _sequenceParameters = context.SequenceParameters;
@@ -439,7 +439,7 @@ SequenceContext context)
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -472,7 +472,7 @@ SequenceContext context)
 
             switch (deviceStatus)
             {
-                case CaDeviceStatusCode.Done:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     PrepareReadNoCommandErrorHandle(transactionDataWrite, responseData, deviceStatus);
                     break;
 
@@ -486,7 +486,7 @@ SequenceContext context)
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.UnsynchronizedAccessAllowed)]
+        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.NotRequired)]
         private void Sequence_PrepareRead_Proxy_757c0ebb(SequenceContext context)
         {
             object[] _sequenceParameters = context.SequenceParameters;
@@ -534,7 +534,7 @@ SequenceContext context, byte[] transactionDataWrite)
                 responseData[4] == 0x00 &&
                 responseData[5] == 0x00)
             {
-                Result = CaResult.Required;
+                Result = CaResult.Busy;
 
                 if (IsBusyAnError())
                 {
@@ -553,7 +553,7 @@ SequenceContext context, byte[] transactionDataWrite)
 
         private void PrepareReadBusyStatusHandle(byte[] transactionDataWrite, CaDeviceStatusCode deviceStatus)
         {
-            Result = CaResult.Required;
+            Result = CaResult.Busy;
 
             if (IsBusyAnError())
             {
@@ -583,7 +583,7 @@ SequenceContext context, byte[] transactionDataWrite)
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Popped in reverse of the pushes below: the handler, then deviceStatus, then
             // responseData.
@@ -620,7 +620,7 @@ SequenceContext context, byte[] transactionDataWrite)
             bool handled = false;
             switch (deviceStatus)
             {
-                case CaDeviceStatusCode.Done:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A successful prepare write must come back with no data; only then does the
                     // chain go on to the prepare read through the PrepareWriteFinished event. Any
                     // returned data ends the job with Error.
@@ -643,7 +643,7 @@ SequenceContext context, byte[] transactionDataWrite)
                 case CaDeviceStatusCode.Busy:
                     // Busy marks the result as Required before deciding between a retry and the
                     // error path.
-                    Result = CaResult.Required;
+                    Result = CaResult.Busy;
 
                     if (!IsBusyAnError())
                     {
@@ -662,7 +662,7 @@ SequenceContext context, byte[] transactionDataWrite)
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.UnsynchronizedAccessAllowed)]
+        } [SynchronousExecutionAllowed] [SequenceImplementationFound (SequenceSynchronizationType.NotRequired)]
         private void Sequence_PrepareWrite_Proxy_33f63495(SequenceContext context)
         {
             object[] _sequenceParameters = context.SequenceParameters;
@@ -733,12 +733,12 @@ SequenceContext context, byte[] transactionData)
 
         protected CDICommand CreateCDICommandRead(ushort commandValue)
         {
-            return CreateCDICommand(CDICommand.CommandType.CDIDIRECTCOMMANDREAD, commandValue);
+            return CreateCDICommand(CDICommand.CommandType.Read, commandValue);
         }
 
         private CDICommand CreateCDICommandWrite(ushort commandValue)
         {
-            return CreateCDICommand(CDICommand.CommandType.CDIDIRECTCOMMANDWRITE, commandValue);
+            return CreateCDICommand(CDICommand.CommandType.Write, commandValue);
         }
 
         #region Context

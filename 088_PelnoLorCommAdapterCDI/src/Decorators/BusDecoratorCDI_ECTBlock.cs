@@ -51,7 +51,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         private void Sequence_PrepareWrite_Impl(SequenceContext context, byte[] transactionData)
         {
             //Set up all pointers used within this sequence
-            var status = CaDeviceStatusCode.EH_NO_ERRORS;
+            var status = CaDeviceStatusCode.NO_COMMAND_ERRORS;
             byte[] device = null;
             FinishedWriteDelegate delegates = null;
             byte[] value = null;
@@ -62,7 +62,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
 
             //Start sequence
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             //if it is recovered the data is saved in local storage so we use them instead of setting a new address
             if (context.ExecutionPosition != 0)
@@ -108,7 +108,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // On resume at position 1 this is the first code that runs, so it must not depend
                 // on any local other than those restored from the stack.
                 status = (CaDeviceStatusCode)GetValidateResponse(context.ExecutionResult,"ECPrepareCDIRelativeIndex",out device);
-                if (status != CaDeviceStatusCode.EH_NO_ERRORS)
+                if (status != CaDeviceStatusCode.NO_COMMAND_ERRORS)
                 {
                     DefaultDeviceStatusHandle(status);
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -116,7 +116,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
                 if (!WriteResponseDataSuccessful(device))
                 {
-                    PrepareFinishedTrigger(null, CaResult.NotOk);
+                    PrepareFinishedTrigger(null, CaResult.Error);
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 }
@@ -152,7 +152,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // Reuses device for the trigger response; on resume at position 2 the earlier prepare
             // response is overwritten here.
             status = (CaDeviceStatusCode)GetValidateResponse(context.ExecutionResult,"ECTriggerPrepareCDIRelativeIndex",out device);
-            if (status == CaDeviceStatusCode.EH_NO_ERRORS && WriteResponseDataSuccessful(device))
+            if (status == CaDeviceStatusCode.NO_COMMAND_ERRORS && WriteResponseDataSuccessful(device))
             {
                 // Attributes are switched to the reply address before the handler runs, so the
                 // next step writes to the reply block rather than the trigger block.
@@ -227,7 +227,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         private void DefaultDeviceStatusHandle(CaDeviceStatusCode deviceStatus)
         {
             Logger.WriteError(this, ResponseData, "Prepare write - response status: " + deviceStatus);
-            PrepareFinishedTrigger(null, CaResult.NotOk);
+            PrepareFinishedTrigger(null, CaResult.Error);
         }
 
          /// <summary>

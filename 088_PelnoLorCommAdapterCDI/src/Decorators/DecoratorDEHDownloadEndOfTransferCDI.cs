@@ -14,7 +14,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorDEHDownloadEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.Zero;
+            Status = CaStatus.Undefined;
 
             // The handler is attached here and detached only in Dispose, so each instance must be
             // disposed to drop its hold on the bus task.
@@ -30,7 +30,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         protected override void Actions()
         {
-            Result = CaResult.Ok;
+            Result = CaResult.Success;
             Status = CaStatus.Finished;
         }
 
@@ -50,13 +50,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             switch (result)
             {
-                case SMCurveStateResult.Ainit: Result = CaResult.Ok; Status = CaStatus.Finished; return;
+                case SMCurveStateResult.SUCCESS: Result = CaResult.Success; Status = CaStatus.Finished; return;
                 // RetryAfter re-sends the same request with no count or delay, so a device that
                 // keeps answering RetryAfter keeps this loop going.
-                case SMCurveStateResult.RetryAfter: { Prepare(); return; }
+                case SMCurveStateResult.Retry: { Prepare(); return; }
             }
 
-            // Every state other than Ainit and RetryAfter, including Ereject, ends the transaction
+            // Every state other than SUCCESS and Retry, including ERROR, ends the transaction
             // as an error.
             Result = CaResult.Error;
             Status = CaStatus.Finished;
@@ -75,7 +75,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected void PrepareCall()
         {
             // The request carries the download transaction ID and a four-byte zero payload.
-            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.BDTDownloadID), new byte[4]);
+            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.DEHDownload), new byte[4]);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -83,7 +83,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, $"{GetType()}.PrepareEOT result: {commResult}");
-                Execute(SMCurveStateResult.Ereject);
+                Execute(SMCurveStateResult.ERROR);
 
                 return;
             }
@@ -99,21 +99,21 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 switch (resp)
                 {
-                    case CaDevicePrepareCmdStatus.Ok:
+                    case CaDevicePrepareCmdStatus.Success:
                     // NoStatusRepetition counts as success, the same as Ok.
-                    case CaDevicePrepareCmdStatus.NoStatusRepetition:
-                        Execute(SMCurveStateResult.Ainit);
+                    case CaDevicePrepareCmdStatus.Ready:
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
 
-                    case CaDevicePrepareCmdStatus.RetryAfter:
-                        Execute(SMCurveStateResult.RetryAfter);
+                    case CaDevicePrepareCmdStatus.Busy:
+                        Execute(SMCurveStateResult.Retry);
                         return;
 
 
                     default:
                         Logger.WriteError(this, ResponseData, $"BDT_PREPEOT unexpected status: {resp}");
                         Logger.WriteError(this, ResponseData, $"BDT_PREPEOT result: {commResult}");
-                        Execute(SMCurveStateResult.Ereject);
+                        Execute(SMCurveStateResult.ERROR);
                         return;
                 }
             }

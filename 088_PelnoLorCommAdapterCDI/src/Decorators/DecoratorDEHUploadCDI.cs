@@ -4,8 +4,6 @@ using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Contracts.Tasks;
-using BrinoLin.Extension.CommAdapter.Base.Decorators;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
 {
@@ -43,7 +41,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // On a timeout the state jumps straight to Finished, so the switch below reports a
             // communication error and skips the end-of-transfer write.
-            if (base.Status == CaStatus.Timeout)
+            if (base.Status == CaStatus.Aborting)
             {
                 state = SMCurveState.Finished;
             }
@@ -53,7 +51,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (base.ResponseData != null && base.ResponseData.Error != null &&
                 !base.ResponseData.Error.IsSuccess())
             {
-                base.Result = CaResult.Failure_not_completed;
+                base.Result = CaResult.Error;
                 if (state != SMCurveState.WriteEndOfTransfer && state != SMCurveState.Finished && base.ResponseData != null)
                 {
                     state = SMCurveState.WriteEndOfTransfer;
@@ -63,17 +61,17 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             switch (state)
             {
-                case SMCurveState.Prepare:
+                case SMCurveState.PREPARE:
                     // The state changes to Init before the prepare call, so that its callback's
                     // Execute is handled as the Init step.
                     state = SMCurveState.Init;
                     PrepareCall();
                     break;
                 case SMCurveState.Init:
-                    if (base.Status == CaStatus.Aborted)
+                    if (base.Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.Finished;
-                        Execute(SMCurveStateResult.User_abort);
+                        Execute(SMCurveStateResult.Cancel);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Failure)
                     {
@@ -85,8 +83,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // A Retry here goes back to Prepare and passes User_abort, which the
                         // Prepare case ignores. The effect is that the prepare call is issued
                         // again.
-                        state = SMCurveState.Prepare;
-                        Execute(SMCurveStateResult.User_abort);
+                        state = SMCurveState.PREPARE;
+                        Execute(SMCurveStateResult.Cancel);
                     }
                     else
                     {
@@ -95,16 +93,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                     break;
                 case SMCurveState.CheckStatus:
-                    if (base.Status == CaStatus.Aborted)
+                    if (base.Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.Finished;
-                        Execute(SMCurveStateResult.User_abort);
+                        Execute(SMCurveStateResult.Cancel);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.User_abort)
+                    else if (sensorModuleResult == SMCurveStateResult.Cancel)
                     {
                         // This re-runs the prepare call. Prepare is also entered with User_abort,
                         // so that value is not treated as a user abort in this state.
-                        state = SMCurveState.Prepare;
+                        state = SMCurveState.PREPARE;
                         Execute(sensorModuleResult);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Retry)
@@ -112,7 +110,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // A busy status reply (255) re-enters Init. Init then sees User_abort,
                         // which is not Failure or Retry, so it issues GetStatus again.
                         state = SMCurveState.Init;
-                        Execute(SMCurveStateResult.User_abort);
+                        Execute(SMCurveStateResult.Cancel);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Failure)
                     {
@@ -126,15 +124,15 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                     else
                     {
-                        state = SMCurveState.ReadData;
+                        state = SMCurveState.READDATA;
                         Actions();
                     }
                     break;
-                case SMCurveState.ReadData:
-                    if (base.Status == CaStatus.Aborted)
+                case SMCurveState.READDATA:
+                    if (base.Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.WriteEndOfTransfer;
-                        Execute(SMCurveStateResult.User_abort);
+                        Execute(SMCurveStateResult.Cancel);
                     }
                     else
                     {
@@ -142,14 +140,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         {
                             case SMCurveStateResult.Failure:
                                 state = SMCurveState.WriteEndOfTransfer;
-                                this.Result = CaResult.Failure_not_completed;
+                                this.Result = CaResult.Error;
                                 // Passing Retry into WriteEndOfTransfer issues the end-of-transfer
                                 // write. Result is already marked as not completed.
                                 Execute(SMCurveStateResult.Retry);
                                 break;
-                            case SMCurveStateResult.User_abort:
+                            case SMCurveStateResult.Cancel:
                                 state = SMCurveState.WriteEndOfTransfer;
-                                this.Result = CaResult.Failure_not_completed;
+                                this.Result = CaResult.Error;
                                 Execute(SMCurveStateResult.Retry);
                                 break;
                             default:
@@ -157,7 +155,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                 // whole file has been read.
                                 if (base.IsDataReadComplete() == false)
                                 {
-                                    state = SMCurveState.ReadData;
+                                    state = SMCurveState.READDATA;
                                     ReadData();
                                 }
                                 else
@@ -170,10 +168,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                     break;
                 case SMCurveState.WriteEndOfTransfer:
-                    if (base.Status == CaStatus.Aborted)
+                    if (base.Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.Finished;
-                        Execute(SMCurveStateResult.User_abort);
+                        Execute(SMCurveStateResult.Cancel);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Retry)
                     {
@@ -190,24 +188,24 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     else
                     {
                         state = SMCurveState.Finished;
-                        Execute(SMCurveStateResult.Successful);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
                 case SMCurveState.Finished:
                     // The final result is decided in priority order: communication problems first,
                     // then failure or a missing response, and then success only if no earlier step
                     // marked the result as incomplete.
-                    if (Status == CaStatus.Timeout ||
-                        Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting ||
+                        Status == CaStatus.Aborting)
                     {
-                        Result = CaResult.Failure_comm_error;
+                        Result = CaResult.Error;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Failure || ResponseData == null)
                     {
-                        Result = CaResult.Failure_not_completed;
+                        Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Successful &&
-                        Result != CaResult.Failure_not_completed)
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS &&
+                        Result != CaResult.Error)
                     {
                         // The assembled file is published only on full success.
                         ResponseData.BribeVik = bribeVik;
@@ -246,7 +244,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void GetStatusFinished_BusTask(byte[] responseData,
                                                         CaResult commResult)
         {
-            if (commResult == CaResult.Failure_not_completed)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, base.ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
 
@@ -306,7 +304,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         }
                         else
                         {
-                            Execute(SMCurveStateResult.Successful);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                     }
                     break;
@@ -358,7 +356,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void Prepare()
         {
             ProgressChange(5, "Prepare");
-            Execute(SMCurveStateResult.User_abort);
+            Execute(SMCurveStateResult.Cancel);
         }
         /// <summary>
         /// The prepare request carries only the transaction ID and no payload.
@@ -371,7 +369,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData,
                                                           CaResult commResult)
         {
-            if (commResult == CaResult.Failure_not_completed)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
 
@@ -393,7 +391,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 CaDevicePrepareCmdStatus prepareCmdStatus = (CaDevicePrepareCmdStatus)
                     (responseData[0]);
-                if (prepareCmdStatus == CaDevicePrepareCmdStatus.BDTSuccessful)
+                if (prepareCmdStatus == CaDevicePrepareCmdStatus.Success)
                 {
                     // The reply needs the status, the version and four buffer-size bytes: six
                     // bytes in total.
@@ -433,7 +431,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         return;
                     }
 
-                    Execute(SMCurveStateResult.Successful);
+                    Execute(SMCurveStateResult.SUCCESS);
                 }
                 else
                 {
@@ -467,7 +465,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
         // Any position other than the start means the sequence is resuming after a wait. The
         // locals are restored in the reverse of the order they were pushed.
@@ -488,7 +486,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 context.Yield();
                 // If the response is still pending, the locals are saved and the method returns;
                 // it is re-entered later at position 1.
-                if (context.WaitForResponse(jobID: 1))
+                if (context.WaitForResponse(1))
                 {
                     context.PushObject(responseData);
                     context.PushObject(commResult);
@@ -501,7 +499,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // begins; 255 means busy, so the offset is written again and re-checked.
                     commResult = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
 
-                    if (commResult != CaDeviceStatusCode.Successful)
+                    if (commResult != CaDeviceStatusCode.NO_COMMAND_ERRORS)
                     { 
                         Logger.WriteError(this, null, "BDT_CONF Read device status invalid: " + commResult.ToString());
                         Execute(SMCurveStateResult.Failure); 
@@ -540,7 +538,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         } 
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotSynchronized)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         void Sequence_CfgDataRead_Proxy_21b41c54(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             var parameters__ = context.SequenceParameters;
@@ -575,7 +573,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
         if (context.ExecutionPosition != 0)
             {
@@ -596,7 +594,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     requestData = new byte[]{CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag),(byte)readDataDeviceOffset,(byte)(readDataDeviceOffset >> 8),(byte)(readDataDeviceOffset >> 16),(byte)(readDataDeviceOffset >> 24)}; 
                 ExecuteTransactionsRequest(context, requestData, "cfgReadWrite");
                 context.Yield();
-                if (context.WaitForResponse(jobID: 1))
+                if (context.WaitForResponse(1))
                 {
                     context.PushObject(requestData);
                     context.PushObject(responseData);
@@ -608,7 +606,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // The read-back that follows confirms the device accepted the offset before
                     // data is requested.
                     commResult = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
-                    if (commResult != CaDeviceStatusCode.Successful) 
+                    if (commResult != CaDeviceStatusCode.NO_COMMAND_ERRORS) 
                     { 
                         Logger.WriteError(this, null, "BDT_CONF write device status invalid: " + commResult.ToString());
                         Execute(SMCurveStateResult.Failure); 
@@ -620,7 +618,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         } 
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotSynchronized)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         void Sequence_CfgDataWrite_Proxy_373490b0(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             var parameters__ = context.SequenceParameters;
@@ -655,7 +653,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
         if (context.ExecutionPosition != 0)
             {
@@ -671,7 +669,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
                 ExecuteTransactionsReadRequest(context, "dataTransferred");
                 context.Yield();
-                if (context.WaitForResponse(jobID: 1))
+                if (context.WaitForResponse(1))
                 {
                     context.PushObject(responseData);
                     context.PushObject(commResult);
@@ -684,7 +682,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // context until 100 or an error arrives.
                     commResult = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
 
-                    if (commResult != CaDeviceStatusCode.Successful)
+                    if (commResult != CaDeviceStatusCode.NO_COMMAND_ERRORS)
                     { 
                         Logger.WriteError(this, null, "BDT_DONE Read device status invalid: " + commResult.ToString());
                         Execute(SMCurveStateResult.Failure); 
@@ -703,7 +701,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         {
                             case 100: 
                             { 
-                                Execute(SMCurveStateResult.Successful); 
+                                Execute(SMCurveStateResult.SUCCESS); 
                                 break; 
                             } 
                             case 255: 
@@ -724,7 +722,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         } 
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotSynchronized)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         void Sequence_EndOfTransferR_Proxy_e905b355(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             var parameters__ = context.SequenceParameters;
@@ -759,7 +757,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
         if (context.ExecutionPosition != 0)
             {
@@ -780,7 +778,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 
                 ExecuteTransactionsRequest(context, requestData, "dataTransferred");
                 context.Yield();
-                if (context.WaitForResponse(jobID: 1))
+                if (context.WaitForResponse(1))
                 {
                     context.PushObject(requestData);
                     context.PushObject(responseData);
@@ -793,7 +791,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     switch (commResult) 
                     { 
-                    case CaDeviceStatusCode.Successful: 
+                    case CaDeviceStatusCode.NO_COMMAND_ERRORS: 
                     { 
                         // Success is expected to return no payload; any data in the reply counts
                         // as a failure.
@@ -805,9 +803,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         } 
                     } 
                     break; 
-                    // FinishedDataTransfer leads to a Retry, which sends the end-of-transfer write
+                    // The second success code (finished data transfer) leads to a Retry, which sends the end-of-transfer write
                     // again from WriteEndOfTransfer.
-                    case CaDeviceStatusCode.FinishedDataTransfer: 
+                    case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE: 
                     { 
                         Execute(SMCurveStateResult.Retry); 
                     } 
@@ -826,7 +824,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         } 
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotSynchronized)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         void Sequence_EndOfTransferW_Proxy_6265fa57(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             var parameters__ = context.SequenceParameters;
@@ -864,7 +862,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
         if (context.ExecutionPosition != 0)
             {
@@ -887,7 +885,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 ExecuteTransactionsReadRequest(context, "transferCommandRead");
                 context.Yield();
-                if (context.WaitForResponse(jobID: 1))
+                if (context.WaitForResponse(1))
                 {
                     context.PushObject(responseData);
                     context.PushObject(commResult);
@@ -901,7 +899,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
                     commResult = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
 
-                    if (commResult != CaDeviceStatusCode.Successful)
+                    if (commResult != CaDeviceStatusCode.NO_COMMAND_ERRORS)
                     { 
                         Logger.WriteError(this, null, "BDT_READ Read device status invalid: " + commResult.ToString());
                         Execute(SMCurveStateResult.Failure); 
@@ -950,7 +948,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                 // low value, so a change here must keep this in step with
                                 // IsDataReadComplete.
                                 readDataDeviceOffset = (UInt16)(readDataDeviceOffset + dataLength); 
-                                Execute(SMCurveStateResult.Successful); 
+                                Execute(SMCurveStateResult.SUCCESS); 
                                 break; 
                             } 
                             case 255: 
@@ -975,7 +973,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         } 
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotSynchronized)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         void Sequence_ReadDataRead_Proxy_303b3758(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             var parameters__ = context.SequenceParameters;
@@ -1010,7 +1008,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
         if (context.ExecutionPosition != 0)
             {
@@ -1030,7 +1028,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                
                 ExecuteTransactionsRequest(context, requestData, "transferCommandRead");
                 context.Yield();
-                if (context.WaitForResponse(jobID: 1))
+                if (context.WaitForResponse(1))
                 {
                     context.PushObject(requestData);
                     context.PushObject(responseData);
@@ -1041,7 +1039,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
                     commResult = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
 
-                    if (commResult == CaDeviceStatusCode.Successful) 
+                    if (commResult == CaDeviceStatusCode.NO_COMMAND_ERRORS) 
                     { 
                         this.Sequence_ReadDataRead(context.NewChild()); 
                     } 
@@ -1056,7 +1054,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         } 
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotSynchronized)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         void Sequence_ReadDataWrite_Proxy_b2eb3950(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             var parameters__ = context.SequenceParameters;

@@ -13,7 +13,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorDEHUploadEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.Zero;
+            Status = CaStatus.Undefined;
 
             // Attached here and detached in Dispose; a decorator that is never disposed stays
             // subscribed to the bus task.
@@ -29,7 +29,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         protected override void Actions()
         {
-            Result = CaResult.Ok;
+            Result = CaResult.Success;
             Status = CaStatus.Finished;
         }
 
@@ -49,9 +49,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             switch (result)
             {
-                case SMCurveStateResult.Ainit: Result = CaResult.Ok; Status = CaStatus.Finished; return;
+                case SMCurveStateResult.SUCCESS: Result = CaResult.Success; Status = CaStatus.Finished; return;
                 // Retries by sending the prepare request again, with no limit on attempts.
-                case SMCurveStateResult.RetryAfter: { Prepare(); return; }
+                case SMCurveStateResult.Retry: { Prepare(); return; }
             }
 
             // Ereject and any other state finish the transaction with an error result.
@@ -73,7 +73,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // This upload decorator passes the download transaction ID tag, together with a
             // four-byte zero payload.
-            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.BDTDownloadID), new byte[4]);
+            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.DEHDownload), new byte[4]);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -81,7 +81,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, $"{GetType()}.PrepareEOT result: {commResult}");
-                Execute(SMCurveStateResult.Ereject);
+                Execute(SMCurveStateResult.ERROR);
 
                 return;
             }
@@ -98,20 +98,20 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 switch (resp)
                 {
-                    case CaDevicePrepareCmdStatus.Ok:
-                    case CaDevicePrepareCmdStatus.NoStatusRepetition:
-                        Execute(SMCurveStateResult.Ainit);
+                    case CaDevicePrepareCmdStatus.Success:
+                    case CaDevicePrepareCmdStatus.Ready:
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
 
-                    case CaDevicePrepareCmdStatus.RetryAfter:
-                        Execute(SMCurveStateResult.RetryAfter);
+                    case CaDevicePrepareCmdStatus.Busy:
+                        Execute(SMCurveStateResult.Retry);
                         return;
 
 
                     default:
                         Logger.WriteError(this, ResponseData, $"BDT_PREPEOT unexpected status: {resp}");
                         Logger.WriteError(this, ResponseData, $"BDT_PREPEOT result: {commResult}");
-                        Execute(SMCurveStateResult.Ereject);
+                        Execute(SMCurveStateResult.ERROR);
                         return;
                 }
             }

@@ -12,15 +12,15 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorEventListEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.open;
+            Status = CaStatus.Running;
         }
 
         protected override void Actions()
         {
-            Result = CaResult.OK;
+            Result = CaResult.Success;
             // Result is set before Status turns closed, so whatever sees the closed status also
             // finds the OK result.
-            Status = CaStatus.closed;
+            Status = CaStatus.Finished;
         }
 
         /// <summary>

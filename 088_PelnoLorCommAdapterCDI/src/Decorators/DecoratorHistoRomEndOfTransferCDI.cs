@@ -12,14 +12,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorHistoRomEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.open;
+            Status = CaStatus.Running;
         }
 
         protected override void Actions()
         {
-            Result = CaResult.OK;
+            Result = CaResult.Success;
             // Result is set first, so a closed status always comes with the OK result.
-            Status = CaStatus.closed;
+            Status = CaStatus.Finished;
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Enumerations;
+using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
 using PelnoLor.CommAdapter.Base.Helper;
 
 using PelnoLor.DataTypes;
@@ -67,37 +68,37 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
             CaDevicePrepareCmdStatus cmdStatus = (CaDevicePrepareCmdStatus)responseData[0];
             switch (cmdStatus)
             {
-                case CaDevicePrepareCmdStatus.ResCmdExecuted:
-                case CaDevicePrepareCmdStatus.ResDataTransferPending:
+                case CaDevicePrepareCmdStatus.Success:
+                case CaDevicePrepareCmdStatus.Ready:
                     // Both of these statuses count as prepared. The result curve is built here, so
                     // later stages that cast ResponseData to a read result depend on this branch
                     // having run first.
                     ResponseData = new CaBinaryTransferResultDataReadMapVector(new CaCurveXY());
-                    ((ICaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XUnit = LittleBitConverter.ToUInt16(responseData, 1);
-                    ((ICaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YUnit = LittleBitConverter.ToUInt16(responseData, 3);
-                    ((ICaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-                    ((ICaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
-                    ((ICaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YFactor = 1;
-                    ((ICaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YOffset = 0;
+                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XUnit = LittleBitConverter.ToUInt16(responseData, 1);
+                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YUnit = LittleBitConverter.ToUInt16(responseData, 3);
+                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
+                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
+                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YFactor = 1;
+                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YOffset = 0;
 
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 // The device is still exchanging the block, so the preparation step is repeated
                 // through the bus decorator with the same response. The state machine is not
                 // advanced here.
-                case CaDevicePrepareCmdStatus.ResBlockExchangePending:
+                case CaDevicePrepareCmdStatus.Busy:
                     ((BusDecoratorCDI)busTask).Sequence_PrepareRead(null, responseData);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "Prepare ReadMapVector RMV3 response: unexpected CmdStatus: " + cmdStatus.ToString());
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -117,7 +118,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -135,7 +136,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             switch (dataStatus)
             {
                 case 0x01:
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case 0x64:
@@ -143,7 +144,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     break;
 
                 case 0xFF:
-                    Execute(SMCurveStateResult.BreakLoopRetry);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
@@ -158,7 +159,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // progress, and polling is retried.
             if ((dataStatus >= 0x02) && (dataStatus < 0x64))
             {
-                Execute(SMCurveStateResult.BreakLoopRetry);
+                Execute(SMCurveStateResult.NOTREADY);
             }
             else
             {
@@ -179,7 +180,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
 
                 ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException(errDescr);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -191,21 +192,21 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             ushort pointNumDevice = LittleBitConverter.ToUInt16(responseData, 1);
             byte compressionType = responseData[5];
             ((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetPoints(pointNumDevice >> 3);
-            ((CaCurve)((ICaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve)).SetCompressionType(compressionType);
+            ((CaCurve)((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve)).SetCompressionType(compressionType);
 
             // The decision uses the unshifted count, so a device value of 1 to 7 still continues
             // even though SetPoints received 0.
             if (pointNumDevice > 0)
             {
-                Execute(SMCurveStateResult.Success);
+                Execute(SMCurveStateResult.SUCCESS);
             }
             else
             {
                 // With zero points the transfer ends as Completed and the curve is marked
-                // NotValid, so no data frames are requested.
-                Result = CaResult.Completed;
-                ((CaBinaryTransferResultDataRead)ResponseData).Curve.Quality = CaCurveQuality.NotValid;
-                Execute(SMCurveStateResult.Completed);
+                // Error, so no data frames are requested.
+                Result = CaResult.Success;
+                ((CaBinaryTransferResultDataRead)ResponseData).Curve.Quality = CaCurveQuality.Error;
+                Execute(SMCurveStateResult.NONE);
             }
         }
 
@@ -214,7 +215,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void OpenPort()
         {
-            Execute(SMCurveStateResult.Success);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void ReadData(ushort readDataDeviceOffset)
@@ -241,7 +242,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // Positive value indicates function runs after asynchronous wait
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore local variables from the previous execution
@@ -295,13 +296,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 {
                     if (ResponseData != null)
                         ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("Incorrect ECPackageOffsetResponseData length");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
             }
             else
             {
                 Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ConfigReadData status: " + resultValue.ToString());
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             // Indicate that the function execution finished
@@ -309,7 +310,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.CoRoutine)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_CfgReadData_Proxy_34398326(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             var parameters = context.SequenceParameters;
@@ -360,7 +361,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // Positive value indicates function runs after asynchronous wait
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore local variables from the previous execution
@@ -411,7 +412,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 if ((commandData == null) || (commandData.Length < 1))
                 {
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     ProgressChange(77, "ReadData");
                 }
                 else
@@ -437,21 +438,21 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // is limited to 64 KiB.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + bytesNeeded);
                     
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                 }
             }
             else
             {
                 ProgressChange(77, "ReadData");
                 Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ReadData status: " + resultValue.ToString());
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             // Indicate that the function execution finished
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.CoRoutine)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_ReadData_Proxy_e27f7c04(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
@@ -499,7 +500,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // Positive value indicates function runs after asynchronous wait
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore local variables from the previous execution
@@ -537,18 +538,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 // A successful end-of-transfer must come back with no payload. Returned data
                 // counts as an error.
-                Execute(IsNullOrEmpty(commandData) ? SMCurveStateResult.Success : SMCurveStateResult.Error);
+                Execute(IsNullOrEmpty(commandData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
             }
             else
             {
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             // Indicate that the function execution finished
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.CoRoutine)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_EndOfTransfer_Proxy_c48b5361(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {

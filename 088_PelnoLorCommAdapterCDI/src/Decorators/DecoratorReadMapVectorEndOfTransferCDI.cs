@@ -28,13 +28,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // A decorator that is still InProcess is only marked Completed. The end-of-transfer
             // request is sent only when the status is something else.
-            if (Status != CaStatus.InProcess)
+            if (Status != CaStatus.Running)
             {
                 Sequence_EndOfTransfer(null);
             }
             else
             {
-                Status = CaStatus.Completed;
+                Status = CaStatus.Finished;
             }
         }
 
@@ -58,7 +58,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // Positive value indicates function runs after asynchronous wait
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore local variables from the previous execution
@@ -83,7 +83,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 requestData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "ECTransactionIDCDIFrameByteSize")];
                 requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, 
                     Arguments, 
-                    CaTransactionIdTag.HD_Capability_ConfigureDataTransmission);
+                    CaTransactionIdTag.EndOfTransfer);
 
                 ExecuteTransactionsRequest(context, requestData, "ECTransactionIDCDIRelativeIndex");
                 // Asynchronous call, pause execution
@@ -115,18 +115,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 Logger.WriteError(this, (CaBinaryTransferResultData)null, "EndOfTransferDecoratorReadVectorMapCDI DataTransferred status: " + resultValue.ToString());
                 // A failed release is logged but reported as Completed rather than Error, so the
                 // curve that was already read is still delivered.
-                Result = CaResult.Completed;
+                Result = CaResult.Success;
             }
             ProgressChange(90, "EndOfTransfer RMV4");
             // The status is always set to Completed here, whether the release succeeded or failed.
-            base.Status = CaStatus.Completed;
+            base.Status = CaStatus.Finished;
             ProgressChange(99, "EndOfTransfer RMV5");
 
             // Indicate that the function execution finished
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.CoRoutine)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_EndOfTransfer_Proxy_df6be1f9(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {

@@ -5,6 +5,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     using global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
     using PelnoLor.CommAdapter.Base.Decorators;
     using PelnoLor.CommAdapter.Base.Enumerations;
+    using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
     using PelnoLor.CommAdapter.Base.Environment;
     using PelnoLor.CommAdapter.Base.Helper;
     using PelnoLor.CommAdapter.CDI.Decorators;
@@ -32,7 +33,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void Actions()
         {
             // No device action is needed in this step, so it reports success directly.
-            this.Execute(SMCurveStateResult.Success);
+            this.Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void ClosePort()
@@ -57,10 +58,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             // A send error or an empty answer ends the read. There is no status byte to evaluate.
-            if ((CaResult.SendError == commResult) || (responseData == null) || (responseData.Length < 1))
+            if ((CaResult.Error == commResult) || (responseData == null) || (responseData.Length < 1))
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Failure);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -75,13 +76,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             switch (dataStatus)
             {
                 case 1:
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case 0x64:
                     this.DeviceReadyHandle(responseData);
                     break;
                 case 0xff:
-                    this.Execute(SMCurveStateResult.Pending);
+                    this.Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     this.DefaultStateHandle(dataStatus);
@@ -94,7 +95,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // Values from 2 to 99 are treated as still in progress, so polling continues.
             if (dataStatus >= 2 && dataStatus < 100)
             {
-                this.Execute(SMCurveStateResult.Pending);
+                this.Execute(SMCurveStateResult.NOTREADY);
                 return;
             }
             string message = string.Empty;
@@ -118,7 +119,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // The error is attached to ResponseData before the failure transition so it travels
             // with the result.
             this.ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(message);
-            this.Execute(SMCurveStateResult.Failure);
+            this.Execute(SMCurveStateResult.ERROR);
         }
 
         private void DeviceReadyHandle(byte[] responseData)
@@ -133,7 +134,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if (responseData.Length < 20)
                 {
                     this.ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException("BDT GetStatus response length " + responseData.Length + " isn't valid.");
-                    this.Execute(SMCurveStateResult.Failure);
+                    this.Execute(SMCurveStateResult.ERROR);
                     return;
                 }
 
@@ -152,7 +153,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if (device_BitResolution == 0 || device_BitResolution > 16)
                 {
                     this.ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException("BDT GetStatus BitResolution responded value = " + device_BitResolution + " isn't valid.");
-                    this.Execute(SMCurveStateResult.Failure);
+                    this.Execute(SMCurveStateResult.ERROR);
                     return;
                 }
 
@@ -164,7 +165,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 ((CaCurve)this.ResponseData.Curve).SetPoints(numberOfPoints, samples);
                 ((CaCurve)this.ResponseData.Curve).SetCompressionType(device_XY_CompressionType);
             }
-            this.Execute(SMCurveStateResult.Success);
+            this.Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void PrepareCall()
@@ -213,10 +214,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             this.ProgressChange(3, "Prepare response received");
-            if ((CaResult.SendError == commResult) || (responseData == null) || (responseData.Length < 1))
+            if ((CaResult.Error == commResult) || (responseData == null) || (responseData.Length < 1))
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Failure);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
             // The first byte of the response is the prepare status. The remaining layout depends
@@ -226,13 +227,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             switch(prepareResponseStatus)
             {
                 case CaDevicePrepareCmdStatus.Success:
-                case CaDevicePrepareCmdStatus.PasswordMissing:
+                case CaDevicePrepareCmdStatus.Ready:
                     // Bytes 1 to 5 are read below, so the response needs at least 6 bytes.
                     // PasswordMissing is handled like Success.
                     if (responseData.Length < 6)
                     {
                         Logger.WriteError(this, this.ResponseData, string.Format("unexpected Prepare response length: {0}, status: {1}", responseData.Length, prepareResponseStatus));
-                        this.Execute(SMCurveStateResult.Failure);
+                        this.Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     CaCurveDataType curveType = (CaCurveDataType)responseData[5];
@@ -247,9 +248,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     this.ResponseData.Curve.XMin = this.RequestData.XMin;
                     this.ResponseData.Curve.XMax = this.RequestData.XMax;
 
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
-                case CaDevicePrepareCmdStatus.DeviceBusy:
+                case CaDevicePrepareCmdStatus.Busy:
                     if (this.busyPrepareReadResponseFirstTime == DateTime.MinValue)
                     {
                         this.busyPrepareReadResponseFirstTime = DateTime.Now;
@@ -260,12 +261,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         ((BusDecoratorCDI)this.busTask).Sequence_PrepareRead(null, responseData);
                     } else {
                         Logger.WriteError(this, this.ResponseData, "Prepare Response timeout. Device were to busy.");
-                        this.Execute(SMCurveStateResult.Failure);
+                        this.Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 default:
                     Logger.WriteError(this, this.ResponseData, string.Format("unexpected Prepare response comresult: {0}, status: {1}", commResult, prepareResponseStatus));
-                    this.Execute(SMCurveStateResult.Failure);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -300,7 +301,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Resuming after the response arrives: the locals come back in the reverse of the
@@ -355,13 +356,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     {
                         this.ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException("Incorrect ECPackageOffsetResponseData length");
                     }
-                    this.Execute(SMCurveStateResult.Failure);
+                    this.Execute(SMCurveStateResult.ERROR);
                 }
             }
             else
             {
                 Logger.WriteError(this, this.ResponseData, "DecoratorReadSMorRefCurveCDI ConfigReadData status: " + requestStatus);
-                this.Execute(SMCurveStateResult.Failure);
+                this.Execute(SMCurveStateResult.ERROR);
             }
             // Marks the coroutine finished so the context is not resumed again.
             context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
@@ -393,7 +394,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 dim = (byte[])context.PopObject();
@@ -422,11 +423,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (status == 0)
             {
                 // End of transfer counts as acknowledged only with status 0 and an empty payload.
-                Execute(IsNullOrEmpty(dim) ? SMCurveStateResult.Success : SMCurveStateResult.Failure);
+                Execute(IsNullOrEmpty(dim) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
             }
             else
             {
-                Execute(SMCurveStateResult.Failure);
+                Execute(SMCurveStateResult.ERROR);
             }
             context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
@@ -463,7 +464,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Pop order is the exact reverse of the seven pushes further down. One mismatch
@@ -511,7 +512,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // end of the read range.
                 if (responseData == null || responseData.Length < 1)
                 {
-                    Execute(SMCurveStateResult.Failure);
+                    Execute(SMCurveStateResult.ERROR);
                     ProgressChange(77, "ReadData");
                 }
                 else
@@ -529,7 +530,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     if (responseData.Length < dataSizeLength)
                     {
                         global::BrinoLin.Infrastructure.Logging.Log.Error(this, "Sequence_ReadData: responseData length (" + responseData.Length + ") lower than dataSizeLength (" + dataSizeLength + ")");
-                        Execute(SMCurveStateResult.Failure);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -545,7 +546,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // The next package starts where this one ended. The sum is cast to ushort,
                         // so offsets above 65535 wrap.
                         InternalReadDataOffset = (ushort)(readDataDeviceOffset + responseLen);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                 }
             }
@@ -554,7 +555,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // Progress is completed for the read phase before the failure is reported.
                 ProgressChange(77, "ReadData");
                 Logger.WriteError(this, this.ResponseData, "DecoratorReadSMorRefCurveCDI ReadData status: " + responseStatus);
-                Execute(SMCurveStateResult.Failure);
+                Execute(SMCurveStateResult.ERROR);
             }
             context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }

@@ -38,14 +38,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // A cancelled task skips the closing transaction and is still marked success; any
             // other status runs the end-of-transfer sequence.
-            if (this.Status != CaStatus.cancel)
+            if (this.Status != CaStatus.Cancelling)
             {
                 // A null context makes Sequence_EndOfTransfer create a new SequenceContext, so the
                 // sequence always begins at position 0.
                 this.Sequence_EndOfTransfer(null);
                 return;
             }
-            this.Status = CaStatus.success;
+            this.Status = CaStatus.Finished;
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // Resume holds while the body runs; Running is set only at the end once the result has
             // been stored.
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Resume;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             byte[] data = null;
             if (context.ExecutionPosition != 0)
             {
@@ -109,7 +109,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // The readRefCurve transaction id is sent here whichever curve kind was read,
                 // since this one end task also serves SM curve, tank trace and error doc
                 // transfers.
-                data[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.readRefCurve);
+                data[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadRefCurve);
                 this.ExecuteTransactionsRequest(context, data, "ECTransactionIDCDIRelativeIndex");
                 context.Yield();
 
@@ -131,31 +131,31 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // Validates against the same relative index argument used for the request.
             result = this.busTask.GetValidateResponse(context.ExecutionResult, "ECTransactionIDCDIRelativeIndex", out receivedData);
-            if ((result == base.busTask.SuccessCode))
+            if ((result == (byte)CaDeviceStatusCode.NO_COMMAND_ERRORS))
             {
                 // With a success code, Result becomes received only when the reply has no payload;
                 // otherwise it is left unchanged.
                 if (this.IsNullOrEmpty(receivedData))
                 {
-                    this.Result = CaResult.received;
+                    this.Result = CaResult.Success;
                 }
             }
             else
             {
                 // A failure code is logged with its value and sets hasErrors.
                 Logger.WriteError(this, null, "EndOfTransferDecoratorReadSMCurveCDI DataTransferred status: " + result);
-                this.Result = CaResult.hasErrors;
+                this.Result = CaResult.Error;
             }
 
             // 2th step
             this.ProgressChange(90, "EndOfTransferCDI SMC2");
             // Status is success on either branch; errors are carried only in Result.
-            this.Status = CaStatus.success;
+            this.Status = CaStatus.Finished;
 
             // 3th step
             this.ProgressChange(99, "EndOfTransferCDI SMC3");
             // Running signals to the coroutine runner that the sequence has completed.
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
         }
 
         /// <summary>

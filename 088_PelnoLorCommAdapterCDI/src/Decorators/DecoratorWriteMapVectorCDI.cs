@@ -8,7 +8,6 @@ using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.AsynchronousExecution.Extensions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
@@ -37,7 +36,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // This starts the curve state machine with an OK result. Every later step is driven by
             // the Execute calls that the bus callbacks and sequences make.
-            this.Execute(SMCurveStateResult.OK);
+            this.Execute(SMCurveStateResult.SUCCESS);
         }
         protected override void ClosePortCall()
         {
@@ -53,10 +52,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // A null response counts as a failure here even when the transaction itself succeeded,
             // because CheckDataStatus reads the first byte without any further check.
-            if (commResult == CaResult.TransactionFailed || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -75,38 +74,38 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             switch (responseData[0])
             {
                 case 0x01:
-                    this.Execute(SMCurveStateResult.OK);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case 0x04:
-                    this.Execute(SMCurveStateResult.OK);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case 0x64:
-                    this.Execute(SMCurveStateResult.OK);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case 0xB7:
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
                 case 0xCD:
                     //communication error
                     Logger.WriteError(this, ResponseData, "get status: CommunicationError");
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
                 default:
                     // Both bounds are exclusive, so 0x02 and 0x64 are not in this range. 0x64 has
                     // its own OK case above.
                     if (0x02 < responseData[0] && responseData[0] < 0x64)
                     {
-                        this.Execute(SMCurveStateResult.Wait);
+                        this.Execute(SMCurveStateResult.NOTREADY);
                         //retry
                     }
                     else if(responseData[0]== 0xFF)
                     {
-                        Execute(SMCurveStateResult.Wait);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
                         Logger.WriteError(this, ResponseData, "get status: " + responseData[0]);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -144,7 +143,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             // The state is marked Running before the position checks, so a resumed call is seen as
             // active even if it then throws.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Locals survive a yield only through the context stack. They are popped here in the
             // reverse of the push order used below, and the two orders must stay mirrored.
@@ -184,7 +183,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // A failed child sequence stops the transfer with Error instead of sending the prepare
             // frame.
             if (!context.ExecutionResult.IsSuccessful())
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             else
             {
                 // The prepare buffer is one byte shorter than the configured frame size. The
@@ -214,7 +213,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_PrepareCall_Proxy_6d4e5d20(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -256,7 +255,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // SEQUENCE BODY
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 2)
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
@@ -293,7 +292,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_SendAdditionalCommands_Proxy_5c29fe64(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -341,7 +340,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             
             // SEQUENCE BODY
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -379,7 +378,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_WriteDataPointsCommand_Proxy_2dad5ecd(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -427,7 +426,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             
             // SEQUENCE BODY
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -463,7 +462,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_WriteDataLengthCommand_Proxy_e1be7f25(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -511,7 +510,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             
             // SEQUENCE BODY
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -544,7 +543,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // The write counts as successful only when validation reports Convert and the returned
             // data is non-null and empty. Any payload at all is treated as an error.
-            if ((CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, commandRelativeIndex, out validatedData) == CaDeviceStatusCode.Convert
+            if ((CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, commandRelativeIndex, out validatedData) == CaDeviceStatusCode.NO_COMMAND_ERRORS
                 && validatedData != null && validatedData.Length == 0)
                 context.SetSequenceResult(BrinoLinException.Success);
             else
@@ -560,7 +559,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_WriteParameter_Proxy_0c51c160(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -598,10 +597,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare WMV2 finished");
-            if (commResult == CaResult.TransactionFailed)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
             // A fresh result object is created for every prepare answer, replacing any earlier
@@ -621,7 +620,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // WriteData turns the curve into raw bytes.
                 if (RequestData.Curve.XUnit != xUnit)
                 {
-                    bool converted = DecoratorWriteMapVector.ConvertXValuesFromMeter(xUnit, RequestData.Curve);
+                    bool converted = DecoratorWriteMapVector.ConvertXValuesFromMeter(xUnit, (PelnoLor.DataTypes.EC.Implementations.CaCurveXY)RequestData.Curve);
                     if (!converted)
                     {
                         Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorCDI convert error");
@@ -629,14 +628,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                 }
 
-                this.Execute(SMCurveStateResult.OK);
+                this.Execute(SMCurveStateResult.SUCCESS);
             }
 
             else
             {
                 Logger.WriteError(this, ResponseData, String.Format(
                     "unexpected Prepare response comresult: {0}, status: {1}", commResult, status));
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
             }
         }
         #endregion
@@ -661,7 +660,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             
             // SEQUENCE BODY
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -704,7 +703,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 status = (CaDeviceStatusCode) busTask.GetValidateResponse(context.ExecutionResult, "ECPackageOffsetCDIRelativeIndex", out validatedData);
                 switch (status)
                 {
-                    case CaDeviceStatusCode.Convert:
+                    case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                         // The offset was accepted only if the validated reply is empty. Any
                         // returned bytes cause Error, and no data is written.
                         if (IsNullOrEmpty(validatedData))
@@ -723,16 +722,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             context.BreakAfterYield = true;
                         }
                         else
-                            this.Execute(SMCurveStateResult.Error);
+                            this.Execute(SMCurveStateResult.ERROR);
                         break;
                     // ResultPending hands control back to the state machine as Wait, so the device
                     // gets polled instead of the step failing.
-                    case CaDeviceStatusCode.ResultPending:
-                        Execute(SMCurveStateResult.Wait);
+                    case CaDeviceStatusCode.Busy:
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     default:
                         Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorCDI ConfigReadData status: " + status);
-                        this.Execute(SMCurveStateResult.Error);
+                        this.Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -741,7 +740,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_CfgWriteData_Proxy_90e77add(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -795,7 +794,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             
             // SEQUENCE BODY
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -870,26 +869,26 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             status = (CaDeviceStatusCode) busTask.GetValidateResponse(context.ExecutionResult, "ECDataStreamCDIRelativeIndex", out validatedData);
             switch (status)
             {
-                case CaDeviceStatusCode.Convert:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     if (IsNullOrEmpty(validatedData))
                     {
                         // The offset advances only after the device has accepted the chunk, so a
                         // Wait or Error result resends from the same offset.
                         _writeDataDeviceOffset += dataCount;
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     break;
-                case CaDeviceStatusCode.ResultPending:
-                    Execute(SMCurveStateResult.Wait);
+                case CaDeviceStatusCode.Busy:
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     // Progress is pinned to the end of the write range before the error is
                     // reported.
                     ProgressChange(0x4d, "WriteData");
                     Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorCDI WriteData status: " + status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -897,7 +896,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_WriteData_Proxy_7ea221f4(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -944,7 +943,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             
             // SEQUENCE BODY
             if(context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -975,16 +974,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             ProgressChange(79, "ClosePort");
             // The trigger succeeds only with Convert and an empty or null reply. Returned data or
             // any other status gives Error.
-            if ((CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "ECTriggerDataTransferredCDIRelativeIndex", out validatedData) == CaDeviceStatusCode.Convert)
-                Execute(IsNullOrEmpty(validatedData) ? SMCurveStateResult.OK : SMCurveStateResult.Error);
+            if ((CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "ECTriggerDataTransferredCDIRelativeIndex", out validatedData) == CaDeviceStatusCode.NO_COMMAND_ERRORS)
+                Execute(IsNullOrEmpty(validatedData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
             else
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.CoRoutine)]
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         private void Sequence_EndOfTransfer_Proxy_6f4229eb(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;

@@ -38,14 +38,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // A cancelled task skips the closing transaction and is still marked success; any
             // other status runs the end-of-transfer sequence.
-            if (this.Status != CaStatus.cancel)
+            if (this.Status != CaStatus.Cancelling)
             {
                 // A null context makes Sequence_EndOfTransfer create a fresh SequenceContext, so
                 // each call starts the sequence from position 0.
                 this.Sequence_EndOfTransfer(null);
                 return;
             }
-            this.Status = CaStatus.success;
+            this.Status = CaStatus.Finished;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // Marked Resume while the body runs; only the last line sets Running again, after the
             // result is known.
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Resume;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             byte[] data = null;
             if (context.ExecutionPosition != 0)
             {
@@ -112,7 +112,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 data = new byte[CaArguments.GetCommand(this.ResponseData, this.Arguments, "ECTransactionIDCDIFrameByteSize")];
                 // Byte 0 carries the transaction id for writeMapVector, which tells the device
                 // which transfer is being closed.
-                data[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.writeMapVector);
+                data[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.WriteMapVector);
                 // The request is issued on this context so its answer arrives later as
                 // context.ExecutionResult.
                 this.ExecuteTransactionsRequest(context, data, "ECTransactionIDCDIRelativeIndex");
@@ -137,13 +137,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // The response is checked against the same relative index argument used to send the
             // request.
             result = this.busTask.GetValidateResponse(context.ExecutionResult, "ECTransactionIDCDIRelativeIndex", out receivedData);
-            if ((result == base.busTask.SuccessCode))
+            if ((result == (byte)CaDeviceStatusCode.NO_COMMAND_ERRORS))
             {
                 // On success the result is only set to received when no payload came back; a
                 // non-empty payload leaves Result as it was.
                 if (this.IsNullOrEmpty(receivedData))
                 {
-                    this.Result = CaResult.received;
+                    this.Result = CaResult.Success;
                 }
             }
             else
@@ -151,7 +151,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // Any code other than the bus success code is logged with its numeric value and
                 // marks the job as having errors.
                 Logger.WriteError(this, null, "EndOfTransferDecoratorWriteMapVectorCDI DataTransferred status: " + result);
-                this.Result = CaResult.hasErrors;
+                this.Result = CaResult.Error;
             }
 
             // 2nd step
@@ -159,12 +159,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // Status is success even when Result is hasErrors; the outcome of the transfer is
             // reported through Result alone.
-            this.Status = CaStatus.success;
+            this.Status = CaStatus.Finished;
 
             // 3rd step
             this.ProgressChange(99, "EndOfTransferCDI WriteMapVector3");
             // Back to Running marks the sequence as completed for the coroutine runner.
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // An external abort overrides the current state. The error check below may still route
             // it to the stop request first.
-            if (Status == CaStatus.Aborted)
+            if (Status == CaStatus.Aborting)
             {
                 state = SMCurveState.State21_Abort;
             }
@@ -59,7 +59,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 // Marking the result invalid here makes the end-of-transfer request report failure
                 // to the device, and it keeps State21 from reporting success.
-                Result = CaResult.InvalidResult;
+                Result = CaResult.Error;
                 if (state != SMCurveState.State20_StopRequest
                     && state != SMCurveState.State21_Abort
                     && ResponseData != null)
@@ -79,10 +79,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     PrepareCall();
                     break;
                 case SMCurveState.State1_PrepareCCURecoveryMode:
-                    if (Status == CaStatus.Failed)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.State21_Abort;
-                        Execute(SMCurveStateResult.Abort);
+                        Execute(SMCurveStateResult.Aborting);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Failed)
                     {
@@ -92,7 +92,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     else if (sensorModuleResult == SMCurveStateResult.SectionFinished)
                     {
                         state = SMCurveState.State0_StartGatewayTransfer;
-                        Execute(SMCurveStateResult.Abort);
+                        Execute(SMCurveStateResult.Aborting);
                     }
                     else
                     {
@@ -101,12 +101,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                     break;
                 case SMCurveState.State2_GetStatus:
-                    if (Status == CaStatus.Failed)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.State21_Abort;
-                        Execute(SMCurveStateResult.Abort);
+                        Execute(SMCurveStateResult.Aborting);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Abort)
+                    else if (sensorModuleResult == SMCurveStateResult.Aborting)
                     {
                         state = SMCurveState.State0_StartGatewayTransfer;
                         Execute(sensorModuleResult);
@@ -114,7 +114,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     else if (sensorModuleResult == SMCurveStateResult.SectionFinished)
                     {
                         state = SMCurveState.State1_PrepareCCURecoveryMode;
-                        Execute(SMCurveStateResult.Abort);
+                        Execute(SMCurveStateResult.Aborting);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Failed)
                     {
@@ -136,10 +136,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                     break;
                 case SMCurveState.State5_DownloadCurveToFile:
-                    if (Status == CaStatus.Failed)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.State20_StopRequest;
-                        Execute(SMCurveStateResult.Abort);
+                        Execute(SMCurveStateResult.Aborting);
                     }
                     else
                     {
@@ -147,12 +147,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         {
                             case SMCurveStateResult.Failed:
                                 state = SMCurveState.State20_StopRequest;
-                                Result = CaResult.InvalidResult;
+                                Result = CaResult.Error;
                                 Execute(SMCurveStateResult.SectionFinished);
                                 break;
-                            case SMCurveStateResult.Abort:
+                            case SMCurveStateResult.Aborting:
                                 state = SMCurveState.State20_StopRequest;
-                                Result = CaResult.InvalidResult;
+                                Result = CaResult.Error;
                                 Execute(SMCurveStateResult.SectionFinished);
                                 break;
                             default:
@@ -174,10 +174,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                     break;
                 case SMCurveState.State20_StopRequest:
-                    if (Status == CaStatus.Failed)
+                    if (Status == CaStatus.Aborting)
                     {
                         state = SMCurveState.State21_Abort;
-                        Execute(SMCurveStateResult.Abort);
+                        Execute(SMCurveStateResult.Aborting);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.SectionFinished)
                     {
@@ -192,27 +192,27 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     else
                     {
                         state = SMCurveState.State21_Abort;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
                 // Result priority: a failed or aborted status gives Failed, a failed step gives
                 // InvalidResult, and Succeeded is set only when no earlier step marked the result
                 // invalid. Completed is always set last.
                 case SMCurveState.State21_Abort:
-                    if (Status == CaStatus.Aborted || Status == CaStatus.Failed)
+                    if (Status == CaStatus.Aborting || Status == CaStatus.Aborting)
                     {
-                        Result = CaResult.Failed;
+                        Result = CaResult.Error;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Failed)
                     {
-                        Result = CaResult.InvalidResult;
+                        Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Success
-                             && Result != CaResult.InvalidResult)
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS
+                             && Result != CaResult.Error)
                     {
-                        Result = CaResult.Succeeded;
+                        Result = CaResult.Success;
                     }
-                    Status = CaStatus.Completed;
+                    Status = CaStatus.Finished;
                     break;
                 default:
                     // Reaching here means the state variable holds a value this class does not
@@ -245,7 +245,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.InvalidResult)
+            if (commResult == CaResult.Error)
             {
 				Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Failed);
@@ -258,7 +258,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 case (byte)CaDeviceTransferStatus.Prepared:
                     ProgressChange(13, "get Status finished");
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case (byte)CaDeviceTransferStatus.Idle:
                     // This handling of this case is needed because of the IDLE timeout of the device if not a valid transfer file has been started. (BDT_PREP followed by BDT_STAT within the device IDLE timeout) 
@@ -292,7 +292,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             ProgressChange(5, "Prepare");
             // Execute is called with Abort to enter the state machine. In State0 the result value
             // is not inspected, and the next step is PrepareCall.
-            Execute(SMCurveStateResult.Abort);
+            Execute(SMCurveStateResult.Aborting);
         }
 
         protected void PrepareCall()
@@ -311,7 +311,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.InvalidResult)
+            if (commResult == CaResult.Error)
             {
 				Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Failed);
@@ -322,7 +322,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (responseData != null)
             {
                 var preparefailed = (CaDevicePrepareCmdStatus)responseData[0];
-                if (preparefailed == CaDevicePrepareCmdStatus.Successful)
+                if (preparefailed == CaDevicePrepareCmdStatus.Success)
                 {
                     var deviceUDLVersion = responseData[1];
                     // The device version must match the version in the request exactly. Any other
@@ -344,7 +344,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         return;
                     }
 
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                 }
                 else
                 {
@@ -368,7 +368,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             byte transferState = 0;
 
             if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InSynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 transferState = (byte)context.PopObject();
@@ -398,7 +398,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // Accepted means it is still busy and the config is written again, and any other byte
             // fails.
             commResultStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
-            if (commResultStatus != CaDeviceStatusCode.SuccessfulFinishedCmd)
+            if (commResultStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
 				Logger.WriteError(this, null, "BDT_CONF Read device status invalid: " + commResultStatus.ToString());
                 Execute(SMCurveStateResult.Failed);
@@ -428,10 +428,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         break;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InAsynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.NoSynchronization)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed()]
         private void Sequence_CfgDataRead_Proxy_5160b735(SequenceContext context)
         {
@@ -466,7 +466,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             CaDeviceStatusCode commResultStatus = default(CaDeviceStatusCode);
 
             if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InSynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 commResultStatus = (CaDeviceStatusCode)context.PopObject();
@@ -498,7 +498,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
 
             commResultStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
-            if (commResultStatus != CaDeviceStatusCode.SuccessfulFinishedCmd)
+            if (commResultStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
 				Logger.WriteError(this, null, "BDT_CONF write device status invalid: " + commResultStatus.ToString());
                 Execute(SMCurveStateResult.Failed);
@@ -509,10 +509,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // finished write.
                 Sequence_CfgDataRead(null);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InAsynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.NoSynchronization)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed()]
         private void Sequence_CfgDataWrite_Proxy_f92e1628(SequenceContext context)
         {
@@ -543,7 +543,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             byte transferState = 0;
 
             if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InSynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 transferState = (byte)context.PopObject();
@@ -572,7 +572,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // The response is validated under the name "transferCommand", although the request was
             // sent as "dataTransferred".
             commResultStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
-            if (commResultStatus != CaDeviceStatusCode.SuccessfulFinishedCmd)
+            if (commResultStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
 				Logger.WriteError(this, null, "BDT_DONE Read device status invalid: " + commResultStatus.ToString());
                 Execute(SMCurveStateResult.Failed);
@@ -589,7 +589,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 switch (transferState)
                 {
                     case (byte)CaDeviceTransferStatus.Prepared:
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     case (byte)CaDeviceTransferStatus.Accepted:
                         Sequence_EndOfTransferR(context.NewChild());
@@ -600,10 +600,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         break;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InAsynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.NoSynchronization)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed()]
         private void Sequence_EndOfTransferR_Proxy_1e6d637b(SequenceContext context)
         {
@@ -634,7 +634,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             CaDeviceStatusCode commResultStatus = default(CaDeviceStatusCode);
 
             if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InSynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 commResultStatus = (CaDeviceStatusCode)context.PopObject();
@@ -646,7 +646,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 case 0:
                     setupCommand = new byte[2];
                     setupCommand[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
-                    setupCommand[1] = (byte)(Result == CaResult.Succeeded ? 0x01 : 0x00);
+                    setupCommand[1] = (byte)(Result == CaResult.Success ? 0x01 : 0x00);
 
                     ExecuteTransactionsRequest(context, setupCommand, "dataTransferred");
                     context.Yield();
@@ -670,7 +670,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // state, which sends end-of-transfer again.
             switch (commResultStatus)
             {
-                case CaDeviceStatusCode.SuccessfulFinishedCmd:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     if (IsNullOrEmpty(responseData))
                     {
                         Sequence_EndOfTransferR(null);
@@ -680,7 +680,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         Execute(SMCurveStateResult.Failed);
                     }
                     break;
-                case CaDeviceStatusCode.FinishedWithError:
+                case CaDeviceStatusCode.ERROR:
                     Execute(SMCurveStateResult.SectionFinished);
                     break;
                 default:
@@ -688,10 +688,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Execute(SMCurveStateResult.Failed);
                     break;
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InAsynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.NoSynchronization)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed()]
         private void Sequence_EndOfTransferW_Proxy_6a832528(SequenceContext context)
         {
@@ -722,7 +722,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             byte transferState = 0;
 
             if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InSynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 transferState = (byte)context.PopObject();
@@ -752,7 +752,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
 
             commResultStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
-            if (commResultStatus != CaDeviceStatusCode.SuccessfulFinishedCmd)
+            if (commResultStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
 				Logger.WriteError(this, null, "BDT_WRITE Read device status invalid: " + commResultStatus.ToString());
                 Execute(SMCurveStateResult.Failed);
@@ -771,7 +771,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     case (byte)CaDeviceTransferStatus.Prepared:
                         // The sent CaCommand(s) were accepted, return Success and continue to send next transaction.
                         writeDataDeviceOffset += GetPossibleTransferDataLength(writeDataDeviceOffset);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     case (byte)CaDeviceTransferStatus.Accepted:
                         Sequence_WriteDataRead(context.NewChild());
@@ -782,10 +782,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         break;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InAsynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.NoSynchronization)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed()]
         private void Sequence_WriteDataRead_Proxy_f436a9e0(SequenceContext context)
         {
@@ -817,7 +817,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             CaDeviceStatusCode commResultStatus = default(CaDeviceStatusCode);
 
             if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InSynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 commResultStatus = (CaDeviceStatusCode)context.PopObject();
@@ -852,7 +852,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
 
             commResultStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
-            if (commResultStatus == CaDeviceStatusCode.SuccessfulFinishedCmd)
+            if (commResultStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 // if device status is success going on with sequence read
                 Sequence_WriteDataRead(context.NewChild());
@@ -862,10 +862,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 				Logger.WriteError(this, null, "BDT_WRITE write unexpected devicestatus: " + commResultStatus.ToString());
                 Execute(SMCurveStateResult.Failed);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InAsynchronousExecution;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.NoSynchronization)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed()]
         private void Sequence_WriteDataWrite_Proxy_7e33f006(SequenceContext context)
         {

@@ -11,7 +11,7 @@ namespace PelnoLor.CommAdapter.CDI.Ports
         /// <summary>
         /// Not an ESPLOADer port; jobs are built by the CDI job factory.
         /// </summary>
-        public CommAdapterFunctionExecutionPort() : base(bIsESPLOADerPort: false)
+        public CommAdapterFunctionExecutionPort() : base(false)
         {
             jobFactory = new CaJobFactoryCDI();
         }

@@ -11,7 +11,7 @@ namespace PelnoLor.CommAdapter.CDI.Ports
         /// <summary>
         /// Not an ESPLOADer port; binary transactions use jobs from the CDI job factory.
         /// </summary>
-        public CommAdapterPort() : base(bIsESPLOADerPort: false)
+        public CommAdapterPort() : base(false)
         {
             jobFactory = new CaJobFactoryCDI();
         }
