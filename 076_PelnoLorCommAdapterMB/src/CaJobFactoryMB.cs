@@ -8,7 +8,7 @@ using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 
-using PelnoLor.DataTypes.Abstractions;
+using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 
 namespace PelnoLor.CommAdapter.MB
@@ -25,7 +25,7 @@ namespace PelnoLor.CommAdapter.MB
         /// </summary>
         /// <param name="toJob">Add task to this job</param>
         /// <param name="propSet">PropertySet for task detail to exchange data from communication adapter to task</param>
-        public override void AddEventListTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+        public void AddEventListTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
 
@@ -115,7 +115,7 @@ namespace PelnoLor.CommAdapter.MB
         /// </summary>
         /// <param name="endOfTransferType">Type of propSet for end task (method with different actions)</param>
         /// <param name="job">Job object to get and set task in</param>
-        public override void SetReleatedEndOfTransferTask(Type endOfTransferType, ref CaJob job)
+        public override void SetReleatedEndOfTransferTask(Type endOfTransferType, ref CaJob job, CaTransactionIdTag transactionType)
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
 
@@ -126,7 +126,7 @@ namespace PelnoLor.CommAdapter.MB
 
             // A fresh bus decorator around a task with no property set is built for each call, so
             // end tasks never share a bus with the read tasks.
-            SetReleatedEndOfTransferTask(busDecorator, endOfTransferType, ref job);
+            SetReleatedEndOfTransferTask(busDecorator, endOfTransferType, ref job, transactionType);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace PelnoLor.CommAdapter.MB
         /// <param name="busDecorator">Bus decorator is transfer to task</param>
         /// <param name="endOfTransferType">Type of propSet for end task (method with different actions)</param>
         /// <param name="job">Job object to get and set task in</param>
-        protected override void SetReleatedEndOfTransferTask(Base.Decorators.ICaTaskBus busDecorator, Type endOfTransferType, ref CaJob job)
+        protected override void SetReleatedEndOfTransferTask(Base.Decorators.ICaTaskBus busDecorator, Type endOfTransferType, ref CaJob job, CaTransactionIdTag transactionType)
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
 

@@ -251,7 +251,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             {
                 string str = string.Format("response of {0}: unexpected system answer: {1}", (object)commandName, (object)ex.Result.ResponseCode);
                 PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str);
-                return Convert.ToByte((object)CaDeviceStatusCode.CODE_NOK);
+                return Convert.ToByte((object)CaDeviceStatusCode.ERROR);
             }
             // Only the first transaction is checked, because every request built in this class
             // holds exactly one.
@@ -261,7 +261,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             {
                 string str = string.Format("response of {0}: TransactionResponse is null", (object)commandName);
                 PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str);
-                return Convert.ToByte((object)CaDeviceStatusCode.CODE_NOK);
+                return Convert.ToByte((object)CaDeviceStatusCode.ERROR);
             }
             ReadInputRegistersResponse readInputRegistersResponse = transactionResponseBaseArray[0] as ReadInputRegistersResponse;
 
@@ -305,14 +305,14 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                         return byte.MaxValue;
                     }
                 }
-                return Convert.ToByte(CaDeviceStatusCode.CODE_OK);
+                return Convert.ToByte(CaDeviceStatusCode.NO_COMMAND_ERRORS);
             }
             // A write acknowledgment carries no payload, so it counts as success with responseData
             // left null.
             WriteMultipleRegistersResponse multipleRegistersResponse = transactionResponseBaseArray[0] as WriteMultipleRegistersResponse;
 
             if (multipleRegistersResponse != null)
-                return Convert.ToByte((object)CaDeviceStatusCode.CODE_OK);
+                return Convert.ToByte((object)CaDeviceStatusCode.NO_COMMAND_ERRORS);
 
             // Any other response type, such as a Modbus exception response, is logged with the
             // code parsed from its text. The caller always gets NOK.
@@ -321,7 +321,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
             string str1 = string.Format("response of {0}: {1} - {2}", (object)commandName, (object)transactionResponseBaseArray[0], (object)errorCode);
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str1);
-            return Convert.ToByte((object)CaDeviceStatusCode.CODE_NOK);
+            return Convert.ToByte((object)CaDeviceStatusCode.ERROR);
         }       
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         /// finishes, but only when not running on that diagnostic thread itself, since that thread
         /// is closed by its owner.
         /// </summary>
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.SuspendableNotIdempotent), SynchronousExecutionAllowed()]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired), SynchronousExecutionAllowed()]
         private void Sequence_GetStatusRead_Proxy_c5a1f144(SequenceContext context)
         {
             object[] seqParms = context.SequenceParameters;
@@ -434,7 +434,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 if (context.ContextInformation.DiagnosticThread == null || (context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Pop local variables from stack.
@@ -528,10 +528,10 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             responseStatus = getStatusReadResult;
             switch (responseStatus)
             {
-                case CaDeviceStatusCode.CODE_OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     if (readData == null || readData.Length < 1)
                     {
-                        this.GetStatusFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                        this.GetStatusFinishedTrigger((byte[])null, CaResult.Error);
                         break;
                     }
 
@@ -541,7 +541,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                     // A busy device triggers a new read sequence with a fresh context. This path
                     // is not counted by IsBusyAnError.
-                    if (prepareCmdStatus == CaDevicePrepareCmdStatus.ST_PRMA_BUSY)
+                    if (prepareCmdStatus == CaDevicePrepareCmdStatus.Busy)
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "BDT_STATUS status: Busy");
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "GetStatus repeat");
@@ -549,13 +549,13 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                         break;
                     }
 
-                    this.GetStatusFinishedTrigger(readData, CaResult.RESULT_SUCCESS);
+                    this.GetStatusFinishedTrigger(readData, CaResult.Success);
                     break;
-                case CaDeviceStatusCode.CODE_WARNING :
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE :
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + (object)getStatusReadResult);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "GetStatus repeat");
                     
-                    this.Result = CaResult.RESULT_IMMEDIATE_FEEDBACK;
+                    this.Result = CaResult.Busy;
                     // Warning retries run in a child of the current context, and this context is
                     // still marked finished below.
                     this.Sequence_GetStatusRead(context.NewChild());
@@ -563,7 +563,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 default:
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "get Status - response status: " + (object)getStatusReadResult);
-                    this.GetStatusFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                    this.GetStatusFinishedTrigger((byte[])null, CaResult.Error);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -589,7 +589,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             CoRoutine.ExecuteSequence(context, parms);
         }
 
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.SuspendableNotIdempotent), SynchronousExecutionAllowed()]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired), SynchronousExecutionAllowed()]
         private void Sequence_GetStatusWrite_Proxy_589a439e(SequenceContext context)
         {
             object[] seqParms = context.SequenceParameters;
@@ -641,7 +641,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 if (context.ContextInformation.DiagnosticThread == null || (context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Pop local variables from stack.
@@ -734,14 +734,14 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
             // The write reply carries no data, so only the status code matters here. The status
             // itself is read in a separate sequence.
-            if (getStatusReadResult == CaDeviceStatusCode.CODE_OK)
+            if (getStatusReadResult == CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 this.Sequence_GetStatusRead((SequenceContext)null);
             }
             else
             {
                 PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "get Status write- response status: " + (object)getStatusReadResult);
-                this.GetStatusFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                this.GetStatusFinishedTrigger((byte[])null, CaResult.Error);
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -766,7 +766,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             CoRoutine.ExecuteSequence(context, parms);
         }
 
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.SuspendableNotIdempotent), SynchronousExecutionAllowed()]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired), SynchronousExecutionAllowed()]
         private void Sequence_PrepareRead_Proxy_2abaa041(SequenceContext context)
         {
             object[] seqParms = context.SequenceParameters;
@@ -819,7 +819,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 if (context.ContextInformation.DiagnosticThread == null || (context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Pop local variables from stack.
@@ -906,29 +906,29 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             responseStatus = prepareReadResult;
             switch (responseStatus)
             {
-                case CaDeviceStatusCode.CODE_OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A valid prepare reply must hold at least five bytes. Shorter data is
                     // reported as failure, not as a warning.
                     if (readData == null || readData.Length < 5)
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get PrepareReadResponseData error.");
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
                         break;
                     }
-                    this.PrepareFinishedTrigger(readData, CaResult.RESULT_SUCCESS);
+                    this.PrepareFinishedTrigger(readData, CaResult.Success);
                     break;
-                case CaDeviceStatusCode.CODE_WARNING :
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE :
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + (object)prepareReadResult);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "Prepare read repeat");
                     
-                    this.Result = CaResult.RESULT_IMMEDIATE_FEEDBACK;
+                    this.Result = CaResult.Busy;
                     
                     // Fails once BusyCounterMax retries have been used. Otherwise the read is
                     // repeated with a fresh context.
                     if (this.IsBusyAnError())
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare read - response status: " + (object)prepareReadResult);
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
                         break;
                     }
 
@@ -937,7 +937,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 default:
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare read - response status: " + (object)prepareReadResult);
-                    this.PrepareFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                    this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -962,7 +962,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             CoRoutine.ExecuteSequence(context, parms);
         }
 
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.SuspendableNotIdempotent), SynchronousExecutionAllowed()]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired), SynchronousExecutionAllowed()]
         private void Sequence_PrepareWrite_Proxy_e805901b(SequenceContext context)
         {
             object[] seqParms = context.SequenceParameters;
@@ -1016,7 +1016,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 if (context.ContextInformation.DiagnosticThread == null || (context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Pop local variables from stack.
@@ -1107,13 +1107,13 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             responseStatus = caDeviceStatusCode;
             switch (responseStatus)
             {
-                case CaDeviceStatusCode.CODE_OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A write acknowledgment must come with no data. Any returned bytes mean the
                     // reply was of the wrong kind and are treated as failure.
                     if (array != null && array.Length != 0)
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get PrepareWriteResponseData error.");
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
                         break;
                     }
                     // The event is copied into a local before the null check and the call, so a
@@ -1122,22 +1122,22 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     if (finishedWriteDelegate == null)
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + (object)caDeviceStatusCode);
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
                         break;
                     }
                     finishedWriteDelegate(transactionData);
                     break;
-                case CaDeviceStatusCode.CODE_WARNING :
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE :
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + (object)caDeviceStatusCode);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "Prepare write repeat");
                     
-                    this.Result = CaResult.RESULT_IMMEDIATE_FEEDBACK;
+                    this.Result = CaResult.Busy;
                     
                     // Shares busyCounter with the prepare read retries.
                     if (this.IsBusyAnError())
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + (object)caDeviceStatusCode);
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
                         break;
                     }
 
@@ -1146,7 +1146,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 default:
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + (object)caDeviceStatusCode);
-                    this.PrepareFinishedTrigger((byte[])null, CaResult.RESULT_FAILURE);
+                    this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -19,8 +19,8 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         public DecoratorHistoRomEndOfTransferMB(ICaTaskBus task)
             : base(task)
         {
-            // Starts as Runned and becomes Ready only when Actions runs.
-            Status = CaStatus.Runned;
+            // Starts as Running and becomes Finished only when Actions runs.
+            Status = CaStatus.Running;
         }
 
         #endregion
@@ -28,7 +28,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         protected override void Actions()
         {
             Result = CaResult.Success;
-            Status = CaStatus.Ready;
+            Status = CaStatus.Finished;
         }
 
         /// <summary>

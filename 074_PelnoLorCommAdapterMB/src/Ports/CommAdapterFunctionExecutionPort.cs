@@ -5,7 +5,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.Base.Ports;
-using PelnoLor.CommAdapter.MB.Jobs;
 
 #endregion
 

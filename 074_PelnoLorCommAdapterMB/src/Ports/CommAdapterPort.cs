@@ -4,8 +4,6 @@ using System.Reflection;
 using PelnoLor.CommAdapter.Base.Helper;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using PelnoLor.CommAdapter.Base.Ports;
-using PelnoLor.CommAdapter.Base.Jobs;
-using PelnoLor.CommAdapter.MB.Jobs;
 using PelnoLor.Services.Interfaces;
 
 #endregion
