@@ -582,7 +582,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.SwitchToWorkerThread)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void CfgReadData_SequenceProxy(SequenceContext context)
         {
@@ -690,7 +690,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.SwitchToWorkerThread)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void EndOfTransfer_SequenceProxy(SequenceContext context)
         {
@@ -813,7 +813,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         }
 
         [SynchronousExecutionAllowed]
-        [SequenceImplementationFound(SequenceSynchronizationType.SwitchToWorkerThread)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void ReadData_SequenceProxy(SequenceContext context)
         {
             object[] parameters = context.SequenceParameters;

@@ -4,12 +4,8 @@ using PelnoLor.CommAdapter.PB.Ports;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Implementations.RadioSession;
-using PelnoLor.CommAdapter.Base.Interfaces;
 using PelnoLor.CommAdapter.Base.Helper;
-using DataTypesExceptions = PelnoLor.DataTypes.Exceptions;
 using BrinoLinServicesTransactionService = BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService;
-using CaTransactionManager = PelnoLor.CommAdapter.Base.Decorators.TransactionManager;
 
 
 

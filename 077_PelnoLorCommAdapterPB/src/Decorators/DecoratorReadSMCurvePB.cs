@@ -2,7 +2,7 @@ using System;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using PelnoLor.DataTypes.Implementations;
-using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
+using static BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.Helper;
@@ -313,7 +313,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
       }
       
-      [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Method_Function_SyncExecute)]
+      [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
       [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
       private void Sequence_CfgReadData_Proxy_072e69e6(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
       {
@@ -398,7 +398,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       }
       
       [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-      [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Method_Function_SyncExecute)]
+      [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
       private void Sequence_EndOfTransfer_Proxy_11a903ec(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
       {
          System.Object[] parameters = context.SequenceParameters;
@@ -512,7 +512,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
       }
       
-      [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Method_Function_SyncExecute)]
+      [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
       [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
       private void Sequence_ReadData_Proxy_deebdead(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
       {

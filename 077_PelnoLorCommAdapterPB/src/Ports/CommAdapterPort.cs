@@ -1,21 +1,14 @@
 using System.Runtime;
 
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Interfaces;
-using PelnoLor.CommAdapter.Base.Implementations;
 using PelnoLor.CommAdapter.Base.Ports;
 
 using PelnoLor.Services.Interfaces;
 using PelnoLor.DataTypes.Interfaces;
-using PelnoLor.DataTypes.Exceptions.Communication;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using BrinoLin.Services.Application.Environment.ConfigurationProviderService;
-using BrinoLin.Infrastructure.OperationControl;
 
 using BrinoLinServicesTransaction = BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService;
-using BrinoLinDataTypes = BrinoLin.DataTypes;
-using PelnoLor.DataTypes.Enumerations.MemoryManagement;
 
 
 namespace PelnoLor.CommAdapter.PB.Ports
