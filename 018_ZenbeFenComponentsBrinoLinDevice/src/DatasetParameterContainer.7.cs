@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantFloatDefaultAttribute(0f),
                     new ConstantEDDEditDisplayFormatAttribute(".2f"),
                     new ConstantUnitAttribute("DeviceModelResources", "Ohm_ConstantUnit", "4f686d5f-436f-6e73-7461-6e74556e6974", "Ohm", "UNIT"),
-                    new ConstantRangeAttribute(0, 30),
+                    new ConstantRangeAttribute(0f, 30f),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(0.00001f))),
                     new DependencyAttribute(typeof(ST1_WireCompensation_1_GlobalDep), "ST1_SensorConnection_1", "ST1_SensorType_1", "STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "ST1_WireCompensation_1_Label", "c7bda0cd-b69a-d1b1-a4d1-d2dc656e7361", "2-wire compensation 1", "no description available"),

@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DynamicFloatDefaultAttribute(850f),
                 new ConstantEDDEditDisplayFormatAttribute(".3f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
-                new ConstantRangeAttribute(min:-5000, max:5000),
+                new ConstantRangeAttribute(min:-5000f, max:5000f),
                 new ConstraintAttribute(typeof(FloatMinMaxRule),
                              0.00001f
                 ),
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DynamicFloatDefaultAttribute(-200f),
                 new ConstantEDDEditDisplayFormatAttribute(".3f"),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "756c981e-033f-e509-fb16-24120fec2834", "unit", "UNIT"),
-                new ConstantRangeAttribute(min:-5000, max:5000),
+                new ConstantRangeAttribute(min:-5000f, max:5000f),
                 new ConstraintAttribute(typeof(FloatMinMaxRule),
                              0.00001f
                 ),

@@ -51,12 +51,28 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
         }
 
-        [Fact]
-        public void UnitConversionGoesThroughCelsiusAndDropsTheOffsetForDifferences()
+        /// <summary>The dataset as its module initializes it: decorated, its rules expanded and calculated.</summary>
+        private static TMT.OfflineDeviceModelDataset InitializedModel()
         {
-            Assert.Equal(212f, TMT.calcUnit.unitValueCalculation(TMT.calcUnit.Celsius, TMT.calcUnit.Fahrenheit, 100f, true), 3);
-            Assert.Equal(18f, TMT.calcUnit.unitValueCalculation(TMT.calcUnit.Celsius, TMT.calcUnit.Fahrenheit, 10f, false), 3);
-            Assert.Equal(671.67f, TMT.calcUnit.unitValueCalculation(TMT.calcUnit.Kelvin, TMT.calcUnit.Rankine, 373.15f, true), 2);
+            TMT.Dataset dataset = new TMT.Dataset();
+            ((IModuleDataset)dataset).Initialize((string)Registration);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(DeviceType, "1"));
+            return (TMT.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+        }
+
+        [Fact]
+        public void OfflineUnitChangeConvertsTemperaturesAndDifferencesAndRemembersTheUnit()
+        {
+            TMT.OfflineDeviceModelDataset model = InitializedModel();
+            model.Parameters.ST1_SensorOffset_1.Value = 10f;
+
+            model.Parameters.MS_Unit_1.Value = 33;
+            Assert.Equal(1562f, model.Parameters.ST1_SensorUpperLimit_1.Value, 2);
+            Assert.Equal(18f, model.Parameters.ST1_SensorOffset_1.Value, 2);
+            Assert.Equal(33, (int)model.Parameters.MS_Unit_1_Local.Value);
+
+            model.Parameters.MS_Unit_1.Value = 35;
+            Assert.Equal(1123.15f, model.Parameters.ST1_SensorUpperLimit_1.Value, 2);
         }
     }
 }

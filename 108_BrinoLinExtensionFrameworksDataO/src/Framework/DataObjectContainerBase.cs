@@ -265,9 +265,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 DataObjectBase dataObjectBase = dataObject as DataObjectBase;
                 if (dataObjectBase != null)
                 {
-                    ApplyAttributes(dataObjectBase, dataObjectBase.GetDefaultCSAttributes());
-                    ApplyAttributes(dataObjectBase, dataObjectBase.GetCSAttributes());
-                    ApplyAttributes(dataObjectBase, fieldAttributes);
+                    // The type's default attributes, the member's own and the field's go in one instantiation
+                    // order, so an attribute finds the work of those it comes after done (the EDD variable's
+                    // device filters need the communication address); of equal order, defaults come first.
+                    ApplyAttributes(dataObjectBase, dataObjectBase.GetDefaultCSAttributes(), dataObjectBase.GetCSAttributes(), fieldAttributes);
                 }
                 if (record != null)
                 {
@@ -294,13 +295,29 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             }
         }
 
-        private static void ApplyAttributes(IDataObjectBase dataObject, IDataObjectDecoratorAttribute[] attributes)
+        private static void ApplyAttributes(IDataObjectBase dataObject, params IDataObjectDecoratorAttribute[][] attributeLists)
         {
-            if (attributes == null)
+            ArrayList attributes = new ArrayList();
+            foreach (IDataObjectDecoratorAttribute[] list in attributeLists)
             {
-                return;
+                if (list != null)
+                {
+                    attributes.AddRange(list);
+                }
             }
-            System.Array.Sort(attributes);
+            // A stable insertion by instantiation order: an attribute goes after all before it that do
+            // not come later.
+            for (int i = 1; i < attributes.Count; i++)
+            {
+                object attribute = attributes[i];
+                int j = i;
+                while (j > 0 && ((IComparable)attributes[j - 1]).CompareTo(attribute) > 0)
+                {
+                    attributes[j] = attributes[j - 1];
+                    j--;
+                }
+                attributes[j] = attribute;
+            }
             foreach (IDataObjectDecoratorAttribute attribute in attributes)
             {
                 attribute.ApplyToDataObject(dataObject);
