@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		/// </summary>
 		public override EventBase[] ExecuteMethod()
 		{
-			DataObjectBase me = this.DataObject;
+			DataObjectBase me = this.DataObject as DataObjectBase;
 			EDDEnumerated16DataObject ButtonCalculateNMT = _arguments[0] as EDDEnumerated16DataObject;
 			EDDFloatDataObject InputLimit = _arguments[1] as EDDFloatDataObject;
 			EDDFloatDataObject CalibrationValue = _arguments[2] as EDDFloatDataObject;

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// Value dependency for the reset button. It performs no calculation.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo) {
-			DataObjectBase Button_ResetConfigurationChangedFlag = this.DataObject;
+			DataObjectBase Button_ResetConfigurationChangedFlag = this.DataObject as DataObjectBase;
 		}
 	}
 	

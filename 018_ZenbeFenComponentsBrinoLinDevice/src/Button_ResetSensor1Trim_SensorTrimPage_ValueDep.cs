@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// Value dependency for the sensor 1 trim reset button. It performs no calculation.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo) {
-			DataObjectBase Button_ResetSensor1Trim = this.DataObject;
+			DataObjectBase Button_ResetSensor1Trim = this.DataObject as DataObjectBase;
 		}
 	}
 	

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// object.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo) {
-			DataObjectBase Button_RestartDevice = this.DataObject;
+			DataObjectBase Button_RestartDevice = this.DataObject as DataObjectBase;
 		}
 	}
 	

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel{
 /// </summary>
 public class Offline_OfflinePreselection_903325595_0_1_MenuItemsList_GlobalDep: AttributeDependency {
 public override void DoCalculate(CalcInfo calcInfo) {
-	IDataObjectBase currentDataObject = this.DataObject;
+	IDataObjectBase currentDataObject = this.DataObject as IDataObjectBase;
 		EDDMenuDataObject calculatedDataObject = currentDataObject as EDDMenuDataObject;
 		EDDEnumerated16DataObject Argument0;
 		Argument0 = _arguments[0] as EDDEnumerated16DataObject;

@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       // The owning data object is fetched, but this dependency writes no argument.
-      IDataObjectBase Local_FuncParam_ResetLevel = this.DataObject;
+      IDataObjectBase Local_FuncParam_ResetLevel = this.DataObject as IDataObjectBase;
     }
   }
   #endregion

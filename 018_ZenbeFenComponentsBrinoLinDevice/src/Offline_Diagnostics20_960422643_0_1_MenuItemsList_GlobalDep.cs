@@ -21,7 +21,7 @@ public class Offline_Diagnostics20_960422643_0_1_MenuItemsList_GlobalDep: Attrib
 /// on that bit here.
 /// </summary>
 public override void DoCalculate(CalcInfo calcInfo) {
-	IDataObjectBase currentDataObject = this.DataObject;
+	IDataObjectBase currentDataObject = this.DataObject as IDataObjectBase;
 		EDDBitEnumerated32DataObject Argument0;
 		Argument0 = _arguments[0] as EDDBitEnumerated32DataObject;
 		// Checked although unread, so the argument stays registered as an input of this

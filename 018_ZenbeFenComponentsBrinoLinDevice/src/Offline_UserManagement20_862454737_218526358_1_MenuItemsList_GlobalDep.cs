@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// </summary>
 	public override void DoCalculate(CalcInfo calcInfo)
 	{
-		DataObjectBase me = this.DataObject;
+		DataObjectBase me = this.DataObject as DataObjectBase;
 		EDDEnumerated16DataObject Module1Online_PasswordStatus = _arguments[0] as EDDEnumerated16DataObject;
 		EDDEnumerated16DataObject UserManagement20_1_ChangePasswordRequest = _arguments[1] as EDDEnumerated16DataObject;
 		// The checks register the two arguments even though their values are not used.

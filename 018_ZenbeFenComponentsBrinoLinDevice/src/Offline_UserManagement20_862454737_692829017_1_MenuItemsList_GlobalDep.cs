@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel{
 /// </summary>
 public class Offline_UserManagement20_862454737_692829017_1_MenuItemsList_GlobalDep: AttributeDependency {
 public override void DoCalculate(CalcInfo calcInfo) {
-	IDataObjectBase currentDataObject = this.DataObject;
+	IDataObjectBase currentDataObject = this.DataObject as IDataObjectBase;
 		EDDEnumerated16DataObject Argument0;
 		Argument0 = _arguments[0] as EDDEnumerated16DataObject;
 		EDDEnumerated16DataObject Argument1;

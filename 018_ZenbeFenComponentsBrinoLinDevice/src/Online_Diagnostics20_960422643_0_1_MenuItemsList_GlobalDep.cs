@@ -22,7 +22,7 @@ public class Online_Diagnostics20_960422643_0_1_MenuItemsList_GlobalDep: Attribu
 /// argument, whatever the other bits hold.
 /// </summary>
 public override void DoCalculate(CalcInfo calcInfo) {
-	IDataObjectBase currentDataObject = this.DataObject;
+	IDataObjectBase currentDataObject = this.DataObject as IDataObjectBase;
 		EDDMenuDataObject calculatedDataObject = currentDataObject as EDDMenuDataObject;
 		EDDBitEnumerated32DataObject Argument0;
 		Argument0 = _arguments[0] as EDDBitEnumerated32DataObject;

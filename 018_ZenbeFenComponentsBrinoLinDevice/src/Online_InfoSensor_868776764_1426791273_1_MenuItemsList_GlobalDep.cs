@@ -22,7 +22,7 @@ public class Online_InfoSensor_868776764_1426791273_1_MenuItemsList_GlobalDep: A
 /// value, including 0, hides it.
 /// </summary>
 public override void DoCalculate(CalcInfo calcInfo) {
-	IDataObjectBase currentDataObject = this.DataObject;
+	IDataObjectBase currentDataObject = this.DataObject as IDataObjectBase;
 		EDDMenuDataObject calculatedDataObject = currentDataObject as EDDMenuDataObject;
 		EDDU8DataObject Argument0;
 		Argument0 = _arguments[0] as EDDU8DataObject;

@@ -22,7 +22,7 @@ public class Online_PSHeartbeatVerification_964245935_137501818_1_MenuItemsList_
 /// 33138; every other value hides it.
 /// </summary>
 public override void DoCalculate(CalcInfo calcInfo) {
-	IDataObjectBase currentDataObject = this.DataObject;
+	IDataObjectBase currentDataObject = this.DataObject as IDataObjectBase;
 		EDDMenuDataObject calculatedDataObject = currentDataObject as EDDMenuDataObject;
 		EDDEnumerated16DataObject Argument0;
 		Argument0 = _arguments[0] as EDDEnumerated16DataObject;
