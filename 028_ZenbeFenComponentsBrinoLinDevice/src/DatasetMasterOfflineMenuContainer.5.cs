@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Section),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new ConstantEDDMenuValueListAttribute(typeof(Offline_StatusOutPageExpert_1028647134_1292735780_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_StatusOutPageExpert_1028647134_1292735780_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchOutput", "fb273d2d-2038-8c9d-7a09-bccfe3d9b4d3", "Switch output", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Section),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new ConstantEDDMenuValueListAttribute(typeof(Offline_PulseOutputPageExpert_1038290239_1292735780_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_PulseOutputPageExpert_1038290239_1292735780_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "PulseOutput", "1b1f3d2f-3f4e-e596-a3ce-6ec7c9d6cf12", "Pulse output", "Page containing the parameters used in pulse mode"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Section),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "2b6c0534-1424-fe0f-f12f-9b81c5c79c18", "Low flow cut off", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };

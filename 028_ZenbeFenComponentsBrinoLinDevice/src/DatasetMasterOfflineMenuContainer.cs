@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new NoConstraintsAttribute();
             // This helper sets no style attribute, unlike the three identification-area helpers
             // that follow it.
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.OfflineIdentificationAreaMenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(OfflineIdentificationAreaMenuItemsList));
 
             return new DataObjectDecoratorAttributeBase[]
             {
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] OfflineIdentificationAreaParameters_Attrs() {
             var Constraint = new NoConstraintsAttribute();
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.OfflineIdentificationAreaParameterItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(OfflineIdentificationAreaParameterItemsList));
             // The style is given as a string key rather than an EnumMenuStyle value. The left and
             // right image helpers use their own keys, so each key must match exactly what the
             // rendering side looks for.
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] IdentificationAreaMenuImageLeft_Attrs() {
             var Constraint = new NoConstraintsAttribute();
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.IdentificationAreaMenuImageLeftItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageLeftItemsList));
             var Style = new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_LEFT_IMAGE");
 
             return new DataObjectDecoratorAttributeBase[]
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 
         private static DataObjectDecoratorAttributeBase[] IdentificationAreaMenuImageRight_Attrs() {
             var Constraint = new NoConstraintsAttribute();
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.IdentificationAreaMenuImageRightItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageRightItemsList));
             var Style = new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_RIGHT_IMAGE");
 
             return new DataObjectDecoratorAttributeBase[]
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Root_PageWithImage_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Root_PageWithImage_MenuItemsList));
             // This label shares its resource key, fallback text and help text with the offline
             // menu root below, so both show the same caption. Only the identifier differs, so they
             // stay two separate label entries.
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         private static DataObjectDecoratorAttributeBase[] OfflineDeviceMenu_Attrs() {
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.RootOfflineMenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(RootOfflineMenuItemsList));
             // If this attribute is removed, no shown menu is marked as the entry root.
             var MenuEntryRoot = new ConstantEDDMenuEntryRootAttribute();
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_MainElectronicTempPage_19910118_1377815273_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_MainElectronicTempPage_19910118_1377815273_1_MenuItemsList));
             // The label arguments are: resource set, resource key, unique identifier, fallback
             // label, and help text. The identifier must stay distinct per entry even when the key
             // repeats.
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ArbitraryUnitsPage_23068010_358753815_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnitsPage_23068010_358753815_1_MenuItemsList));
             // The resource key differs from the fallback wording. Lookup uses the key, so renaming
             // the fallback text alone does not change what is resolved from resources.
             var Label = new ConstantLabelAttribute(
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TerminalVoltagePage_29130343_1682547259_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_TerminalVoltagePage_29130343_1682547259_1_MenuItemsList));
             // The fallback label keeps its trailing space as written. The resource key carries an
             // X suffix, while the fallback text does not.
             var Label = new ConstantLabelAttribute(
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_DisplayPage_35783678_1153713834_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayPage_35783678_1153713834_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "DisplayX",
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_DisplayInfoPage_45940657_1923762140_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayInfoPage_45940657_1923762140_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "ModuleDisplay",
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_HARTDeviceInfoPage2_63136101_1961183064_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTDeviceInfoPage2_63136101_1961183064_1_MenuItemsList));
             // The help text holds extra markers beyond plain wording. It is passed through
             // unchanged as a string, like every other label field.
             var Label = new ConstantLabelAttribute(
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ModuleIO_75943638_2062307054_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_ModuleIO_75943638_2062307054_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "IOModule",
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalizersExpert_82923521_470353988_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalizersExpert_82923521_470353988_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "TotalizerX",
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AmpSettings_96644608_1594876506_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_AmpSettings_96644608_1594876506_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "Settings",
@@ -396,7 +396,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_DiagnosticListExpertPage_98247210_694848148_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticListExpertPage_98247210_694848148_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "DiagnosticsList",
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_HARTInfoPage_112462337_257645326_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTInfoPage_112462337_257645326_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "HARTInfo",
@@ -448,7 +448,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalizersExpertPage_113843373_82923521_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalizersExpertPage_113843373_82923521_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "TotalizerX",
@@ -472,7 +472,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CalibrationPage_122689261_588563044_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_CalibrationPage_122689261_588563044_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "Calibration",
@@ -500,7 +500,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             var Constraint = new EDDMenuConstraintAttribute();
             var Style = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page);
             var Access = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_MainBoardInfoPage_149054433_984944385_1_MenuItemsList));
+            var ValueList = new ConstantEDDMenuValueListAttribute(typeof(Offline_MainBoardInfoPage_149054433_984944385_1_MenuItemsList));
             var Label = new ConstantLabelAttribute(
                 "DeviceModelResources",
                 "ModuleMainboard",

@@ -32,7 +32,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_SensSupervisionPage_1148890285_1100769797_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_SensSupervisionPage_1148890285_1100769797_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "Supervision", "0d2c2cd2-d7d2-96d1-9ff2-dbcfd278a5e1", "Supervision", "no description available"),
 
@@ -53,7 +53,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage3_1150010538_1119281749_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage3_1150010538_1119281749_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "1d1d2816-3631-bfaa-a9cb-bcd4d592c2d4", "Simulation 3", "Tooling Page #103.1"),
 
@@ -119,7 +119,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_SystemPage_1163301023_1354255253_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_SystemPage_1163301023_1354255253_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "System", "e8edeaf4-cb63-2538-2e51-4d3c37166271", "System ", "no description available"),
 
@@ -139,7 +139,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "ProcessVariables", "2919252c-284f-cf0e-0521-1a4d91b6df0a", "Process variables", "no description available"),
 
@@ -160,7 +160,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput2_Page1_1192023389_1443181729_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput2_Page1_1192023389_1443181729_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2_1", "e0312b49-4950-acf5-0be2-5012a3a7a3ea", "Current output 2-1", "Tooling Page #16 (CO1) or #17 (CO2)"),
 
@@ -180,7 +180,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_Output1Page_1192274389_359665482_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_Output1Page_1192274389_359665482_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "OutputX_1", "d3e8e80b-01bb-846e-324e-493f3625694e", "Output 1", "no description available"),
 
@@ -268,7 +268,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_HARTOutputPage2_1281823159_1490216632_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTOutputPage2_1281823159_1490216632_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "HARTOutputX_2", "e6bbb7df-d6d8-a78a-aab7-8892877394d7", "HART output 2", "Tooling Page #81.2"),
 
@@ -288,7 +288,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalPFSPageExpert_1289188113_1292735780_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_AdditionalPFSPageExpert_1289188113_1292735780_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "AdditionalSettings", "500f1f28-0727-c600-0f1c-e141102fd51b", "Additional settings", "no description available"),
 
@@ -334,7 +334,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigurationBackupDispExpertPage_1294030661_1843251440_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_ConfigurationBackupDispExpertPage_1294030661_1843251440_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "648d9875-a0d5-31ab-a587-b581566366d3", "Configuration backup display", "Tooling Page #51"),
 
@@ -354,7 +354,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
 
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuAccessRead),
 
-new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerPage_1307359205_1656662337_1_MenuItemsList)),
+new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalizerPage_1307359205_1656662337_1_MenuItemsList)),
 
 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "aae4b501-09f6-bb9e-acb7-b699251c327b", "Totalizer ", "no description available"),
 

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SensSupervisionPage_1148890285_1100769797_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SensSupervisionPage_1148890285_1100769797_1_MenuItemsList));
             // The label arguments are the resource set, the resource key, a GUID, the fallback
             // text and the description. The GUID differs on every page even where the key repeats,
             // so copying a builder needs a new one.
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage3_1150010538_1119281749_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage3_1150010538_1119281749_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "1d1d2816-3631-bfaa-a9cb-bcd4d592c2d4", "Simulation 3", "Tooling Page #103.1");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SystemPage_1163301023_1354255253_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SystemPage_1163301023_1354255253_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "System", "e8edeaf4-cb63-2538-2e51-4d3c37166271", "System ", "no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "ProcessVariables", "2919252c-284f-cf0e-0521-1a4d91b6df0a", "Process variables", "no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput2_Page1_1192023389_1443181729_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput2_Page1_1192023389_1443181729_1_MenuItemsList));
             // The description refers to two pages for CO1 and CO2, but this builder is bound to
             // the CurrentOutput2 item list.
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2_1", "e0312b49-4950-acf5-0be2-5012a3a7a3ea", "Current output 2-1", "Tooling Page #16 (CO1) or #17 (CO2)");
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Output1Page_1192274389_359665482_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Output1Page_1192274389_359665482_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "OutputX_1", "d3e8e80b-01bb-846e-324e-493f3625694e", "Output 1", "no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HARTOutputPage2_1281823159_1490216632_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTOutputPage2_1281823159_1490216632_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "HARTOutputX_2", "e6bbb7df-d6d8-a78a-aab7-8892877394d7", "HART output 2", "Tooling Page #81.2");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalPFSPageExpert_1289188113_1292735780_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdditionalPFSPageExpert_1289188113_1292735780_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "AdditionalSettings", "500f1f28-0727-c600-0f1c-e141102fd51b", "Additional settings", "no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigurationBackupDispExpertPage_1294030661_1843251440_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ConfigurationBackupDispExpertPage_1294030661_1843251440_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "648d9875-a0d5-31ab-a587-b581566366d3", "Configuration backup display", "Tooling Page #51");
             // The level of 2 hides this backup page from sessions at level 1 that can still see
             // most other pages here.
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container);
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Normal);
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizerPage_1307359205_1656662337_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_TotalizerPage_1307359205_1656662337_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "aae4b501-09f6-bb9e-acb7-b699251c327b", "Totalizer ", "no description available");
             attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;

@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             _Result_[0] = new EDDMenuConstraintAttribute();
             _Result_[1] = new ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Page);
             _Result_[2] = new ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.Online_AmpSettingsPage_1366316138_96644608_1_MenuItemsList));
+            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AmpSettingsPage_1366316138_96644608_1_MenuItemsList));
             _Result_[4] = new ConstantLabelAttribute("DeviceModelResources", "Settings", "afe0cb09-f106-c0d7-c2b6-423d15174072", "Settings", "no description available");
             // Level 4 here, against 1 everywhere else in this class, so this page's visibility
             // depends on a different user level than its siblings. Changing the number changes who
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             _Result_[0] = new EDDMenuConstraintAttribute();
             _Result_[1] = new ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Page);
             _Result_[2] = new ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.Online_OutputValuesExpertPage1_1456564543_1330342154_1_MenuItemsList));
+            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_OutputValuesExpertPage1_1456564543_1330342154_1_MenuItemsList));
             // The fallback text "Output " ends with one space. The HART output entry uses the same
             // key, OutputX, with two trailing spaces, so the two texts are not identical even
             // though the key is shared.
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             _Result_[0] = new EDDMenuConstraintAttribute();
             _Result_[1] = new ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Page);
             _Result_[2] = new ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.Online_EventClassConfigurationPage_1460675987_1767103922_1_MenuItemsList));
+            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EventClassConfigurationPage_1460675987_1767103922_1_MenuItemsList));
             _Result_[4] = new ConstantLabelAttribute("DeviceModelResources", "EventLevel", "055e5147-701c-f21a-0021-b790a98d7a08", "Diagnostic behavior", "no description available");
             _Result_[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             _Result_[0] = new EDDMenuConstraintAttribute();
             _Result_[1] = new ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.Page);
             _Result_[2] = new ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
-            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.Online_DisplayPage1_1461476723_203433788_1_MenuItemsList));
+            _Result_[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayPage1_1461476723_203433788_1_MenuItemsList));
             _Result_[4] = new ConstantLabelAttribute("DeviceModelResources", "DisplayX_1", "a2ddeb06-caf0-9b8c-8e72-3b3d35222fa6", "Display 1", "Tooling Page #50.1");
             _Result_[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 

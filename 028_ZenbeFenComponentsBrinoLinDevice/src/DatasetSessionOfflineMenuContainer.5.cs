@@ -38,7 +38,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 						// The item list is given as a type, not as an instance, so the menu
 						// entries come from the nested list class of the same name suffix.
 						// Renaming that class means updating this typeof reference too.
-						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ReferenceValuesPage_907215964_1103497829_1_MenuItemsList));
+						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ReferenceValuesPage_907215964_1103497829_1_MenuItemsList));
 						
 							// The label arguments are, in order, the resource set, the resource
 							// key, an identifier GUID, the fallback text and the description. The
@@ -261,7 +261,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 		    			attributes[0] = new EDDMenuConstraintAttribute();
 						attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.OpAppMenu);
 						attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Execute);
-						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList));
+						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "baae6080-3840-f410-0f35-081933451f69", "Process variable adjustment", "no description available");
 						attributes[5] = new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
@@ -312,7 +312,7 @@ using global::BrinoLin.Extension.EDDDataTypes;
 		    			attributes[0] = new EDDMenuConstraintAttribute();
 						attributes[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.OpAppMenu);
 						attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Execute);
-						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CalibrationSelection_948685660_211971652_1_MenuItemsList));
+						attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CalibrationSelection_948685660_211971652_1_MenuItemsList));
 						
 							attributes[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Recalibration", "0e2e2828-373c-e59a-a3f5-aebcc1ccc1ef", "Recalibration", "no description available");
 						// Recalibration uses the Authorized level like the sensor and mainboard

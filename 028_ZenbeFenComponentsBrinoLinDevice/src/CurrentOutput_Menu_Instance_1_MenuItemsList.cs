@@ -1,0 +1,33 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// The menu's items: the parameters of the same page in model 024 (CurrentOutput_Menu_Instance_1).
+    /// </summary>
+    internal class CurrentOutput_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("CO_TauDamping_1"),
+                new ParameterMenuListItem("CO_FailsafeMode_1"),
+                new ParameterMenuListItem("CO_FailsafeValue_1"),
+                new ParameterMenuListItem("CO_FixedValue_1"),
+                new ParameterMenuListItem("CO_InputSelector_1"),
+                new ParameterMenuListItem("CO_MeasuringMode_1"),
+                new ParameterMenuListItem("CO_OperatingMode_1"),
+                new ParameterMenuListItem("CO_SimulationMode_1"),
+                new ParameterMenuListItem("CO_ZoomMode_1"),
+                new ParameterMenuListItem("CO_CorrGain_1"),
+                new ParameterMenuListItem("CO_CorrOffset_1"),
+                new ParameterMenuListItem("CO_Input04mA_1"),
+                new ParameterMenuListItem("CO_Input20mA_1"),
+                new ParameterMenuListItem("CO_PowerOnMode_1"),
+                new ParameterMenuListItem("CO_PowerOnValue_1")
+            };
+        }
+    }
+}

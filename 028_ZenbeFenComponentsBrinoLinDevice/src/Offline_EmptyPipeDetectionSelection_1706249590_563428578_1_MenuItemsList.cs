@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// The menu's items: the parameters of the same page in model 018 (Offline_EmptyPipeDetectionSelection_95378819_2091908534_1).
+    /// </summary>
+    internal class Offline_EmptyPipeDetectionSelection_1706249590_563428578_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("FLOW_MeasVarMonitoringSelector_1"),
+                new ParameterMenuListItem("MID_EPDThreshold_1"),
+                new ParameterMenuListItem("FLOW_MeasVarMonitoringDelay_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// The menu's items: its child menus, the menus whose names carry its number 1828870972 as their parent.
+    /// </summary>
+    internal class Offline_Sensors_1828870972_2144664700_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_CalculatedValues_298270347_1828870972_1"),
+                new MenuMenuListItem("Offline_MeasuredValuesExpert_470353988_1828870972_1"),
+                new MenuMenuListItem("Offline_Calibration_588563044_1828870972_1"),
+                new MenuMenuListItem("Offline_SensorAdjustmentExpert_732696324_1828870972_1"),
+                new MenuMenuListItem("Offline_SystemUnitsExpert_1012299316_1828870972_1"),
+                new MenuMenuListItem("Offline_ProcessParameters_1142674156_1828870972_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// The menu's items: the parameters of the same page in model 018 (Offline_TotalInventoryCounterPage_1715122020_1334730990_3).
+    /// </summary>
+    internal class Offline_TotalInventoryCounterPage_697036366_902103066_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("TIC_Channel_3"),
+                new ParameterMenuListItem("TIC_TotUnit_3"),
+                new ParameterMenuListItem("TIC_SumMode_3"),
+                new ParameterMenuListItem("TIC_FailsafeMode_3")
+            };
+        }
+    }
+}

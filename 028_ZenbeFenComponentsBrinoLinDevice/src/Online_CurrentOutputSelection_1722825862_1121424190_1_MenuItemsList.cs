@@ -1,0 +1,20 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// The menu's items: its child menus, the menus whose names carry its number 1722825862 as their parent.
+    /// </summary>
+    internal class Online_CurrentOutputSelection_1722825862_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_CurrentOutputXSelection_399067624_1722825862_1"),
+                new MenuMenuListItem("Online_CurrentOutputXSelection_399067624_1722825862_2")
+            };
+        }
+    }
+}

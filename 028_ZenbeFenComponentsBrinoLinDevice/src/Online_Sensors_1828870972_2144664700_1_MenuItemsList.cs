@@ -1,0 +1,28 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// The menu's items: its child menus, the menus whose names carry its number 1828870972 as their parent.
+    /// </summary>
+    internal class Online_Sensors_1828870972_2144664700_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_SensSettings_138479464_1828870972_1"),
+                new MenuMenuListItem("Online_TestPoints_235662438_1828870972_1"),
+                new MenuMenuListItem("Online_CalculatedValues_298270347_1828870972_1"),
+                new MenuMenuListItem("Online_MeasuredValuesExpert_470353988_1828870972_1"),
+                new MenuMenuListItem("Online_Calibration_588563044_1828870972_1"),
+                new MenuMenuListItem("Online_SensorAdjustmentExpert_732696324_1828870972_1"),
+                new MenuMenuListItem("Online_SystemUnitsExpert_1012299316_1828870972_1"),
+                new MenuMenuListItem("Online_SensSupervision_1100769797_1828870972_1"),
+                new MenuMenuListItem("Online_ProcessParameters_1142674156_1828870972_1"),
+                new MenuMenuListItem("Online_SensProperties_1635201968_1828870972_1")
+            };
+        }
+    }
+}
