@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpert_1744647730_962678328_1_MenuItemsList)),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_1744647730_962678328_1_MenuItemsList)),
                 new DependencyAttribute(typeof(Online_DiagnosticsExpert_1744647730_962678328_1_MenuItemsList_GlobalDep), "Parameters.MDI_ModuleAvailable_4", "Parameters.STD_SWOptionActiveOverview_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "Diagnostics", string.Empty, "Diagnostics", "no description available"),
                 new UserLevelValidityAttribute(1, "$.Parameters.LocalUserLevel")
@@ -220,6 +220,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 
     public partial class DatasetMasterOnlineMenuContainer
     {
+        // The wizard containers (buttons, page pointers) the SIL sequences' menus run on, beside
+        // the menus as their sequence dependencies look for them.
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILSequence_1987159740_1939043483_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILDeactivationSequence_2109913504_1939043483_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
         private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs() { return MenuContainerAttrs.Upload_Root_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs() { return MenuContainerAttrs.Root_DiagnosticPage_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Online_Setup_1852772994_0_1_Attrs() { return MenuContainerAttrs.Online_Setup_1852772994_0_1_Attrs(); }
@@ -237,6 +241,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 
     public partial class DatasetOnlineMenuContainer
     {
+        // The wizard containers (buttons, page pointers) the SIL sequences' menus run on, beside
+        // the menus as their sequence dependencies look for them.
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILSequence_1987159740_1939043483_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILDeactivationSequence_2109913504_1939043483_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
         private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs() { return MenuContainerAttrs.Upload_Root_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs() { return MenuContainerAttrs.Root_DiagnosticPage_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Online_Setup_1852772994_0_1_Attrs() { return MenuContainerAttrs.Online_Setup_1852772994_0_1_Attrs(); }

@@ -224,10 +224,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 			{
 			}
 
-			public static readonly string None = EButtonType.None.ToString();
-			public static readonly string Previous = EButtonType.Previous.ToString();
-			public static readonly string Next = EButtonType.Next.ToString();
-			public static readonly string Abort = EButtonType.Abort.ToString();
+			public static readonly string None = nameof(EButtonType.None);
+			public static readonly string Previous = nameof(EButtonType.Previous);
+			public static readonly string Next = nameof(EButtonType.Next);
+			public static readonly string Abort = nameof(EButtonType.Abort);
 		}
 
 		#endregion Type names
