@@ -69,5 +69,13 @@ namespace FieldDevices.Tests.DeviceModels
             lockingState.Value = 0;
             Assert.True(eventCategory.IsDeviceWritable);
         }
+
+        [Fact]
+        public void ProwirlOnlineDatasetRunsItsSilSequencesOnTheirWizardButtons()
+        {
+            var online = new Prowirl.OnlineDeviceModelDataset();
+            online.InitializeFull(ProwirlType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager((string)Registration, "1"));
+            Assert.NotNull(online.ToplevelTreenode.FindDataObject("Sequence_SILSequence_1987159740_1939043483_1_Container.Next"));
+        }
     }
 }
