@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new DependencyAttribute(typeof(Offline_DisplaySetup_705800689_1023245531_1_MenuItemsList_GlobalDep),new[]{ "Parameters.MDI_ModuleAvailable_4"}),
                     new ConstantLabelAttribute("DeviceModelResources","DisplayX",
                     "95c3c8af-aebf-e188-7dd3-0ecccc95ab83","Display","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_DisplaySetup_705800689_1023245531_1 
         #region Offline_OscAmplitude2Page_710157064_1300112278_1 
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithoutHeader),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_OscAmplitude2Page_710157064_1300112278_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","TorsionOscillationAmplitude",
                     "b3d49156-6eb4-9c3f-e60a-22fdfb174114","Torsion oscillation amplitude ","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_OscAmplitude2Page_710157064_1300112278_1 
         #region Offline_Sensors_717085600_1154666680_1 
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithHeaderOrientation),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View),
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_Sensors_717085600_1154666680_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Sensor",
                     "a9bdeed0-e10c-1ea4-7727-5a203739382f","Sensor","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_Sensors_717085600_1154666680_1 
         #region Offline_HeartbeatVerificationExpert_746529259_2010042811_1 
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithoutHeader),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_HeartbeatVerificationExpert_746529259_2010042811_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","HeartbeatVerification",
                     "4e9b908d-876d-d751-8789-e0a0fefefd01","Heartbeat Verification","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_MAINTENANCE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)2,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_HeartbeatVerificationExpert_746529259_2010042811_1 
         #region Offline_TotalInventoryCounterExpert_775296938_1969218652_1 
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithHeaderOrientation),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_TotalInventoryCounterExpert_775296938_1969218652_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","TotalizerX_1",
                     "72967307-21eb-7d11-0e4b-6f270e30e014","Totalizer 1","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_TotalInventoryCounterExpert_775296938_1969218652_1 
         #region Offline_TotalInventoryCounterExpert_775296938_1969218652_2 
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithHeaderOrientation),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_TotalInventoryCounterExpert_775296938_1969218652_2_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","TotalizerX_2",
                     "72967407-21eb-7d11-0e4b-6f270e30e014","Totalizer 2","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_TotalInventoryCounterExpert_775296938_1969218652_2 
         #region Offline_TotalInventoryCounterExpert_775296938_1969218652_3 
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithHeaderOrientation),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_TotalInventoryCounterExpert_775296938_1969218652_3_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","TotalizerX_3",
                     "72967507-21eb-7d11-0e4b-6f270e30e014","Totalizer 3","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_TotalInventoryCounterExpert_775296938_1969218652_3 
         #region Offline_DiagnosticsPage_776212204_145686474_1 
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithoutHeader),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_DiagnosticsPage_776212204_145686474_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX",
                     "073a210b-2729-de81-71b8-dca5c3d1d5c7","Diagnostics","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_DiagnosticsPage_776212204_145686474_1 
         #region Offline_SpecialFormulas_779515235_1011189841_1 
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View),new ConstantEDDMenuValueListAttribute (typeof(Offline_SpecialFormulas_779515235_1011189841_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources","Predefined",
                     "09322604-0cc4-dc54-7799-f1b1dfc9d9bd","Predefined","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_MAPPING,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)5,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_SpecialFormulas_779515235_1011189841_1 
         #region Offline_PressureCompensation_786854672_1789046265_1 
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_PressureCompensation_786854672_1789046265_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources","PressureCompensation",
                     "a7dfcacd-5347-53d8-9305-3403fd161e1b","Pressure compensation","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_PressureCompensation_786854672_1789046265_1 
         #region Offline_OscFrequency2Page_820621864_72828649_1 
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithoutHeader),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_OscFrequency2Page_820621864_72828649_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","OscillationFrequency2",
                     "3f5c30eb-2731-27f3-d20f-5d1a151a46fe","Torsion oscillation frequency ","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_OscFrequency2Page_820621864_72828649_1 
         #region Offline_CommunicationSetup_826867852_1764911074_1 
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithHeaderOrientation),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_CommunicationSetup_826867852_1764911074_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","Communication",
                     "44756317-2333-36e6-cf0b-2d92a3b5aadc","Communication","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_CommunicationSetup_826867852_1764911074_1 
         #region Offline_OutputSamplingRates_829962124_1993691617_1 
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View),new ConstantEDDMenuValueListAttribute (typeof(Offline_OutputSamplingRates_829962124_1993691617_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources","SamplingRates",
                     "43707946-1d47-2bbc-d814-28fea0a1b3ad","Sampling rates","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_MAPPING,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)5,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_OutputSamplingRates_829962124_1993691617_1 
         #region Offline_DynamicViscosityExpert_832606707_1915683051_1 
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithHeaderOrientation),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_DynamicViscosityExpert_832606707_1915683051_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","DynamicViscosity",
                     "4df2444a-5b6a-67c6-d9f0-2705100f1a11","Dynamic viscosity","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_AUTHORIZEDEXPERT,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)4,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_DynamicViscosityExpert_832606707_1915683051_1 
         #region Offline_InventoryCounterPage_867598569_1383435211_1 
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithoutHeader),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_InventoryCounterPage_867598569_1383435211_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","InventoryCounter",
                     "0166753a-4945-49f2-f9b0-370c101dfd3d","Inventory counter","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_MAINTENANCE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)2,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_InventoryCounterPage_867598569_1383435211_1 
         #region Offline_EmptyPipeDetPage_875436940_176744455_1 
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithoutHeader),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_EmptyPipeDetPage_875436940_176744455_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","PartiallyFilledPipeDetection",
                     "989898a2-6d88-afe6-d3d3-3a1a233c222d","Partially filled pipe detection","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_EmptyPipeDetPage_875436940_176744455_1 
         #region Offline_ProcessParametersPage_879590776_223552939_1 
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDMenuConstraintAttribute(),new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuWithoutHeader),new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.View), 
                     new ConstantEDDMenuValueListAttribute (typeof(Offline_ProcessParametersPage_879590776_223552939_1_MenuItemsList)),new ConstantLabelAttribute("DeviceModelResources","ProcessParameters",
                     "a55d6138-3d71-50a8-c910-1df8051f063d","Process parameters","no description available"),
-                    new UserLevelValidityAttribute((int)UserLevelEnum.HART_USERLEVEL_OPERATOR,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute((int)1,_String_Parameters_LocalUserLevel)};
         }
         #endregion Offline_ProcessParametersPage_879590776_223552939_1 
     }

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_ISMInfoPage_1798707964_128307883_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "0c2516f9-1854-47fa-0846-662377a19f8f", "Sensor electronic module", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_MAINTENANCE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 2, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_DisplayOperationPage_1802047690_140488843_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OperationX", "23586e41-4d27-54c3-d093-cf85a99fd0b6", "Operation", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_SignalAsymmetryPage_1802281394_97306499_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SignalAsymmetry", "415a5a19-1b48-19e6-e80c-3e04d4c8e4b0", "Signal asymmetry", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_AmpSupervision_1813326963_2008152965_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Supervision", "f83933fd-26cd-d57e-7fbe-ebcae0d6d3a1", "Supervision", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_NONE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 0, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_SimulationPage1_1813937377_182763133_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessValueSimulation", "16202223-2525-30db-e339-32214c35083a", "Process value simulation ", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_CSI_1853815839_1094496211_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "CSI", "b4c46a69-3e5b-700a-082f-5b1e3234613c", "CSI", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_NONE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 0, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_EventHandling_1863636878_1290074706_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticHandling", "11381af7-1719-2de6-0115-5fbbcfd0a29e", "Diagnostic handling", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_SensSettingsPage_1872677679_1094496211_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Settings", "3a2d272a-94c4-e480-6f95-bdbea4c9ddd2", "Settings", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_NONE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 0, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_OscAmplitudePage_1886907005_1781251741_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OscillationAmplitude", "39391df7-153d-47b1-ec10-271a154d312d", "Oscillation amplitude", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_ViscosityExpert_1915683051_1969218652_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Viscosity", "19343f20-aecf-d880-826d-fcb2cfe8d9c7", "Viscosity", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_MAINTENANCE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 2, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_Management_1919391172_1290074706_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Administration", "1727360a-aaef-e59f-afd3-f286a6b0a48a", "Administration", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_HeartbeatMonitoringExpert_1938042421_478766851_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "HeartbeatMonitoring", "71a58a93-abd1-ca1c-3105-2ef217fb1710", "Heartbeat Monitoring", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_MAINTENANCE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 2, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_HeartbeatBaseSettings_1940179103_324040878_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "97c5c0bd-dc4f-35ca-f0aa-1c0304e00541", "Heartbeat base settings", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_MAINTENANCE_SPECIALIST, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 3, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_Others_1949195807_640669447_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Others", "ccebfdd7-e411-0a0c-0826-5b223a373630", "Others", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_NONE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 0, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new DynamicEDDMenuValueListAttribute(typeof (Offline_Application_1969218652_1154666680_1_MenuItemsList), new Boolean[]{true, true, false, false}, new Boolean[]{true, true, false, false}),
                 new DependencyAttribute(typeof (Offline_Application_1969218652_1154666680_1_MenuItemsList_GlobalDep), new String[]{"Parameters.STD_SWOptionActiveOverview_1"}),
                 new ConstantLabelAttribute("DeviceModelResources", "Application", "053dc7ac-aebe-f78b-add5-00b49595ab96", "Application", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_TotalizerPage_1989351204_456246060_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "1b22c9a1-a9ca-e19a-9ab5-fab4d2cbb093", "Totalizer", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_OPERATOR, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }
@@ -345,7 +345,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EDD.EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuValueListAttribute(typeof (Offline_OutputSignals_1993691617_2008152965_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutputSignals", "073d3511-214c-c074-9ab3-fbcce4d7a87c", "Output signals", "no description available"),
-                new UserLevelValidityAttribute((UInt32) AccessLevelEnum.L_NONE, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((UInt32) 0, _String_Parameters_LocalUserLevel)
             };
             return decoratorAttributeBaseArray;
         }

@@ -1,5 +1,5 @@
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.ValueObject;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 //DataType Imports
 using CDT = BrinoLin.Extension.DataTypes;

@@ -36,13 +36,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// RefreshParametersAttribute lists further down. Renaming a field means updating those
         /// strings too, because the compiler will not catch a stale name.
         /// </summary>
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-        public EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1;
-        public EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1;
+        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1 = new EDDEnumerated16DataObject(C4W_MeasCarrTubeTemp_1_Attrs);
+        public EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1 = new EDDEnumerated16DataObject(C4W_ZeroPointAdjustState_1_Attrs);
+        public EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1 = new EDDEnumerated16DataObject(C4W_ZeroPointAdjustControl_1_Attrs);
         /// <summary>
         /// Dev_Progress_1 is refreshed together with the zero-point adjust state and control.
         /// </summary>
-        public EDDU8DataObject Dev_Progress_1;
+        public EDDU8DataObject Dev_Progress_1 = new EDDU8DataObject(Dev_Progress_1_Attrs);
         /// <summary>
         /// STD_LockingState_1 is a bit-enumerated value. It is listed as a dependency of the
         /// density setpoint and of the demo-mode and MaxZPCompStdDev entries.
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // in every float entry in this part.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xBA, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xBA, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantFloatDefaultAttribute( 1 ),
                         new ConstantRangeAttribute( -3E+38f, 3E+38f ),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // does not match a newline, a string containing a line break also fails.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x9F, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x9F, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantStringValidationRegexAttribute( "^.{0,126}$" ),
                         new ConstraintAttribute( typeof( StringRegexValidationMatchRule ) ),
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
                         new DeviceReadableWritableAttribute( true, false ),
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x54, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x54, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantU16DefaultAttribute(231),
                         new DynamicEDDEnumeratedListAttribute(typeof(ZeroPointAdjustState_ENUM16)),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // density factor and offset. Those inputs are what the dynamic values are recomputed
             // from, so removing one from the list stops recomputation when it changes.
             return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x11, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x11, (byte)0),
                         new ConstantHelpLinkAttribute(@"C4W_DensityAdjustSetValue1_1_1.html"),
                         new DynamicFloatDefaultAttribute( 1 ),
                         new DynamicRangeAttribute( 0, 10 ),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // _String_UpDownloadDatasetParameter. Removing it excludes this value from that
             // dataset grouping.
             return new DataObjectDecoratorAttributeBase[] {
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xCC, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xCC, (byte)0),
                         new ConstantHelpLinkAttribute(@"C4W_DensityAdjustFactor_1_1.html"),
                         new ConstantFloatDefaultAttribute( 1 ),
                         new ConstantRangeAttribute( -3E+38f, 3E+38f ),
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // regex and the 126 in EDDStringSizeAttribute have to be changed together.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x106, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x106, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantStringValidationRegexAttribute( "^.{0,126}$" ),
                         new ConstraintAttribute( typeof( StringRegexValidationMatchRule ) ),
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // range alone bounds the value.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xEF, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xEF, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantRangeAttribute( -3E+38f, 3E+38f ),
                         new ConstantEDDEditDisplayFormatAttribute( "6.6f" ),
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // highest level used in this part. None of them sets a default.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xDD, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xDD, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantRangeAttribute( -3E+38f, 3E+38f ),
                         new ConstantEDDEditDisplayFormatAttribute( "6.4f" ),
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // range. A negative default would fall outside it.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x2D, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x2D, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantFloatDefaultAttribute( 1.666f ),
                         new ConstantRangeAttribute( 0, 3.4E+38f ),
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // entries. Keep the three consistent when changing access rules.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xDC, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xDC, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantRangeAttribute( -3E+38f, 3E+38f ),
                         new ConstantEDDEditDisplayFormatAttribute( "6.4f" ),
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // eight decimals, more than the 6.4f used by the other demo-mode values.
             return new DataObjectDecoratorAttributeBase[] {
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x68, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x68, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantRangeAttribute( -3E+38f, 3E+38f ),
                         new ConstantEDDEditDisplayFormatAttribute( "6.8f" ),
@@ -386,7 +386,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
                         new DeviceReadableWritableAttribute( true, false ),
                         new NotPrintableAttribute(),
-                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x95, 0),
+                        new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x95, (byte)0),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantEDDEditDisplayFormatAttribute( "6.2f" ),
                         new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "edf21690-7358-a245-6a64-67234d793441", "Hz", "UNIT"),

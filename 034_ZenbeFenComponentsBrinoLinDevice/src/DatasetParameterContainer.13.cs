@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // this container uses the same first number, and the second number must not be reused,
             // because two parameters sharing an address would read and write the same device
             // value.
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 252, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 252, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("");
             // This pattern accepts from 0 to 126 characters of any kind except line breaks, so an
             // empty string is valid. The limit must stay equal to the EDDStringSizeAttribute value
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] C4W_ConcentrationCoefficientA4_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[9];
-            attibutes[0] = new CommunicationConfigCDIReadWriteAttribute(26, 232, 0);
+            attibutes[0] = new CommunicationConfigCDIReadWriteAttribute(26, 232, (byte)0);
             attibutes[1] = new ConstantHelpLinkAttribute("C4W_ConcentrationCoefficientA4_1_1.html");
             // The range is slightly inside the single-precision limit of about 3.4e38, so negative
             // coefficients are allowed. Compare kADC and nr, whose ranges start at 0 and therefore
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // The flags (true, false) mark this value as one the device can read but not write.
             // The same pattern appears on the other min/max records and the raw flow value.
             attibutes[0] = new DeviceReadableWritableAttribute(true, false);
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 207, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 207, (byte)0);
             attibutes[2] = new NotVisibleAttribute();
             attibutes[3] = new ConstantHelpLinkAttribute("C4W_Frequency2Min_1_1.html");
             // A default of 100000 Hz sits far above any real frequency. A minimum record starting
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[11];
             attibutes[0] = new DeviceReadableWritableAttribute(true, false);
             attibutes[1] = new NotPrintableAttribute();
-            attibutes[2] = new CommunicationConfigCDIReadWriteAttribute(26, 197, 0);
+            attibutes[2] = new CommunicationConfigCDIReadWriteAttribute(26, 197, (byte)0);
             attibutes[3] = new ConstantHelpLinkAttribute("");
             // The default is dynamic rather than constant, and the unit below is dynamic too. Both
             // are resolved at run time from the dependency list, which holds the per-second,
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // This is a command rather than a setting, so it is not persisted and is not written
             // back from a saved configuration.
             attibutes[0] = new NotPersistentAttribute();
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 212, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 212, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("C4W_ResetMinMaxRecords_1_1.html");
             // The default is a value of the enum named below, and EDDEnumValidationRule rejects
             // anything outside that list. If the enum changes, this default must still be one of
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[10];
             attibutes[0] = new NotPrintableAttribute();
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 32, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 32, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("");
             // Default converter constant. The range from 0 upward rejects negative values.
             attibutes[3] = new ConstantFloatDefaultAttribute(5.938838e+06f);
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[10];
             attibutes[0] = new NotPrintableAttribute();
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 52, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 52, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("");
             attibutes[3] = new ConstantFloatDefaultAttribute(1.0f);
             attibutes[4] = new ConstantRangeAttribute(0.0f, 3.4e+38f);
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[10];
             attibutes[0] = new NotPrintableAttribute();
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 135, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 135, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("");
             // 1.4305115e-07 needs many decimals to display, which is why the format is "6.15f". A
             // shorter format would show 0.
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[10];
             attibutes[0] = new NotPrintableAttribute();
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 19, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 19, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("");
             attibutes[3] = new ConstantRangeAttribute(0f, 3.4e+38f);
             attibutes[4] = new ConstantEDDEditDisplayFormatAttribute("6.6f");
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[8];
             attibutes[0] = new DeviceReadableWritableAttribute(true, false);
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 90, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 90, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("C4W_FrequencyMax_1_1.html");
             attibutes[3] = new ConstantEDDEditDisplayFormatAttribute("6.1f");
             attibutes[4] = new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7aa89c94-7575-a92d-5a67-61e549485210", "Hz", "UNIT");
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[9];
             attibutes[0] = new NotPrintableAttribute();
-            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 196, 0);
+            attibutes[1] = new CommunicationConfigCDIReadWriteAttribute(26, 196, (byte)0);
             attibutes[2] = new ConstantHelpLinkAttribute("");
             attibutes[3] = new ConstantStringValidationRegexAttribute("^.{0,126}$");
             attibutes[4] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule));
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] C4W_GasType_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attibutes = new DataObjectDecoratorAttributeBase[11];
-            attibutes[0] = new CommunicationConfigCDIReadWriteAttribute(26, 29, 0);
+            attibutes[0] = new CommunicationConfigCDIReadWriteAttribute(26, 29, (byte)0);
             attibutes[1] = new NotVisibleAttribute();
             attibutes[2] = new ConstantHelpLinkAttribute("C4W_GasType_1_1.html");
             // The default must be a member of GasType_ENUM16, or enum validation fails on it.

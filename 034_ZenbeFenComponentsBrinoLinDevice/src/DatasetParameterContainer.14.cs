@@ -25,28 +25,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// means changing every list that names it.
 		/// </summary>
 
-		public EDDFloatDataObject C4W_DensityAdjustFactor_1;
+		public EDDFloatDataObject C4W_DensityAdjustFactor_1 = new EDDFloatDataObject(C4W_DensityAdjustFactor_1_Attrs);
 
-		public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
+		public EDDEnumerated16DataObject C4W_DensityAdjustControl_1 = new EDDEnumerated16DataObject(C4W_DensityAdjustControl_1_Attrs);
 
-		public EDDEnumerated16DataObject C4W_DensityAdjustState_1;
+		public EDDEnumerated16DataObject C4W_DensityAdjustState_1 = new EDDEnumerated16DataObject(C4W_DensityAdjustState_1_Attrs);
 
-		public EDDFloatDataObject C4W_DensityAdjustOffset_1;
+		public EDDFloatDataObject C4W_DensityAdjustOffset_1 = new EDDFloatDataObject(C4W_DensityAdjustOffset_1_Attrs);
 
-		public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
-
-
+		public EDDEnumerated16DataObject C4W_DensityAdjustMode_1 = new EDDEnumerated16DataObject(C4W_DensityAdjustMode_1_Attrs);
 
 
 
 
 
 
-		/// <summary>
-		/// This is the shared note for every DatasetAffinityAttribute(3, ...) in this file, so
-		/// changing the text changes it for all of those parameters.
-		/// </summary>
-		readonly static string _String_UpDownloadDatasetParameter = "UpDownloadDataset parameter, must be in 'UpDownloadDataset' dataset!!";
+
+
 
 		/// <summary>
 		/// The range of ±3e+38 stays just below the float limit. The empty help link together with
@@ -58,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 242, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 242, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 
@@ -83,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(26, 15, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 15, (byte)0),
 
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("C4W_DampingMax_1_1.html"),
@@ -110,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 101, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 101, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 
@@ -133,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(26, 228, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 228, (byte)0),
 
 				new ConstantHelpLinkAttribute("C4W_ConcentrationCoefficientA2_1_1.html"),
 
@@ -159,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 253, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 253, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 
@@ -184,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 172, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 172, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 
@@ -210,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(26, 82, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 82, (byte)0),
 
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("C4W_DensityAdjustSetValue2_1_1.html"),
@@ -239,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 182, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 182, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 
@@ -266,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 167, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 167, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 
@@ -298,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 80, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 80, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 
@@ -322,7 +317,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(26, 47, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 47, (byte)0),
 
 				new ConstantHelpLinkAttribute("C4W_MeasTempMin_1_1.html"),
 
@@ -349,7 +344,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new NotPrintableAttribute(),
 
-				new CommunicationConfigCDIReadWriteAttribute(26, 200, 0),
+				new CommunicationConfigCDIReadWriteAttribute(26, 200, (byte)0),
 
 				new ConstantHelpLinkAttribute(""),
 

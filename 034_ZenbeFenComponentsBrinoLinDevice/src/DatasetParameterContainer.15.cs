@@ -14,9 +14,6 @@ using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Extension.Interfaces;
-using C4W_MaxAsymmetry_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.C4W_MaxAsymmetry_1.C4W_MaxAsymmetry_1_GlobalDep;
-using C4W_OscDamping2Min_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.C4W_OscDamping2Min_1.C4W_OscDamping2Min_1_GlobalDep;
-using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B.C4W_RigidityCorrectionCoefficient2_1.C4W_RigidityCorrectionCoefficient2_1_GlobalDep;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
@@ -27,7 +24,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
          /// as "  25.0", in a field six characters wide with one decimal. The dependency string
          /// must match the STD_LockingState_1 field declared below.
          /// </summary>
-         private static DataObjectDecoratorAttributeBase[] C4W_MaxAsymmetry_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 40, 0), new ConstantHelpLinkAttribute(@""), 
+         private static DataObjectDecoratorAttributeBase[] C4W_MaxAsymmetry_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 40, (byte)0), new ConstantHelpLinkAttribute(@""), 
                     new ConstantFloatDefaultAttribute(25f), 
                     new ConstantRangeAttribute(0f, 200f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.1f"), 
@@ -42,7 +39,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// DeviceReadableWritableAttribute is given (true, false). The "6.4f" format shows four
         /// decimals.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_RawRigidity_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false), new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 245, 0), new ConstantHelpLinkAttribute(@""), 
+        private static DataObjectDecoratorAttributeBase[] C4W_RawRigidity_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false), new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 245, (byte)0), new ConstantHelpLinkAttribute(@""), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.4f"), 
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05F), 
                     new ConstantLabelAttribute(@"DeviceModelResources", @"UniversalFiller_RawRigidity", @"3f7d5375-3448-4225-cae1-e267859fc0d0", @"RawRigidity", @"Uncompensated CSI output value"), 
@@ -51,7 +48,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// The range -3e+38 to 3e+38 stays just inside the float limits of about ±3.4e+38. The
         /// dependency type is given without any dependency name string.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_RigidityCorrectionCoefficient2_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 240, 0), new ConstantHelpLinkAttribute(@""), 
+        private static DataObjectDecoratorAttributeBase[] C4W_RigidityCorrectionCoefficient2_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 240, (byte)0), new ConstantHelpLinkAttribute(@""), 
                     new ConstantRangeAttribute(-3e+38f, 3e+38f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.6f"), 
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05F), 
@@ -64,7 +61,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// other parameters. This parameter is hidden, and its dependency is on
         /// C4W_Mode2OscillationControl_1, which is declared below as a U8 object.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_OscDamping2Min_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false), new CommunicationConfigCDIReadWriteAttribute(26, 209, 0), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(@"C4W_OscDamping2Min_1_1.html"), 
+        private static DataObjectDecoratorAttributeBase[] C4W_OscDamping2Min_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false), new CommunicationConfigCDIReadWriteAttribute(26, 209, (byte)0), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(@"C4W_OscDamping2Min_1_1.html"), 
                     new ConstantFloatDefaultAttribute(3.4e+38f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.1f"), 
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05F), 
@@ -76,7 +73,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// coefficient to the dataset up/download group that it shares with the other parameters
         /// tagged the same way. Two user levels are given, 1 and 2.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_ConcentrationCoefficientA0_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 226, 0), new ConstantHelpLinkAttribute(@"C4W_ConcentrationCoefficientA0_1_1.html"), 
+        private static DataObjectDecoratorAttributeBase[] C4W_ConcentrationCoefficientA0_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 226, (byte)0), new ConstantHelpLinkAttribute(@"C4W_ConcentrationCoefficientA0_1_1.html"), 
                     new ConstantRangeAttribute(-3e+38f, 3e+38f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.6f"), 
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05F), 
@@ -90,7 +87,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// than constant, and SU_Temperature_1 is one of the dependencies, so they are given in the
         /// same Celsius basis that the dynamic unit starts from.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_MaxElectronicsTemp_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 42, 0), new ConstantHelpLinkAttribute(@""), 
+        private static DataObjectDecoratorAttributeBase[] C4W_MaxElectronicsTemp_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 42, (byte)0), new ConstantHelpLinkAttribute(@""), 
                     new DynamicFloatDefaultAttribute(105f), 
                     new DynamicRangeAttribute(-273.15f, 99726.85f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.1f"), 
@@ -104,7 +101,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// limits are rejected. The "6.4f" format shows 1000000.0000, which is wider than the
         /// minimum width of 6.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_MeasTubeDampingUpperLimit_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 244, 0), new ConstantHelpLinkAttribute(@"C4W_MeasTubeDampingUpperLimit_1_1.html"), 
+        private static DataObjectDecoratorAttributeBase[] C4W_MeasTubeDampingUpperLimit_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 244, (byte)0), new ConstantHelpLinkAttribute(@"C4W_MeasTubeDampingUpperLimit_1_1.html"), 
                     new ConstantFloatDefaultAttribute(1e+06f), 
                     new ConstantRangeAttribute(0f, 3e+38f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.4f"), 
@@ -118,7 +115,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// The value has no unit and is a relative factor: 0.01 gives 1 % noise on the simulated
         /// demo values. It needs user level 5, which is higher than any other parameter here.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_DemoModeNoiseLevel_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 102, 0), new ConstantHelpLinkAttribute(@""), 
+        private static DataObjectDecoratorAttributeBase[] C4W_DemoModeNoiseLevel_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 102, (byte)0), new ConstantHelpLinkAttribute(@""), 
                     new ConstantRangeAttribute(-3e+38f, 3e+38f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.4f"), 
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05F), 
@@ -131,7 +128,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// The default of 0 sits on the lower edge of the dynamic range 0 to 1.4e+16, so an
         /// untouched value is still valid.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_FixPressure_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 24, 0), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(@"C4W_FixPressure_1_1.html"), 
+        private static DataObjectDecoratorAttributeBase[] C4W_FixPressure_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 24, (byte)0), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(@"C4W_FixPressure_1_1.html"), 
                     new DynamicFloatDefaultAttribute(0f), 
                     new DynamicRangeAttribute(0f, 1.4e+16f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.5f"), 
@@ -147,7 +144,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// bit-enumerated field. The parameter is hidden and belongs to the up/download dataset
         /// group.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_X2_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 235, 0), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(@"C4W_X2_1_1.html"), 
+        private static DataObjectDecoratorAttributeBase[] C4W_X2_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(26, 235, (byte)0), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(@"C4W_X2_1_1.html"), 
                     new ConstantRangeAttribute(-3e+38f, 3e+38f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.4f"), 
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1.0E-05F), 
@@ -161,7 +158,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// together. An empty string matches. Because "." does not match a newline in .NET regex,
         /// any text that contains a line break fails validation.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_ConcentrationAssignable_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 238, 0), new ConstantHelpLinkAttribute(@""), 
+        private static DataObjectDecoratorAttributeBase[] C4W_ConcentrationAssignable_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 238, (byte)0), new ConstantHelpLinkAttribute(@""), 
                     new ConstantStringValidationRegexAttribute(@"^.{0,126}$"), 
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), 
                     new EDDStringSizeAttribute(126), 
@@ -172,7 +169,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
         /// The default of 1.175 displays with four decimals as "1.1750", which fills the full width
         /// of 6.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] C4W_RigidityFrequencyRatio_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 202, 0), new ConstantHelpLinkAttribute(@""), 
+        private static DataObjectDecoratorAttributeBase[] C4W_RigidityFrequencyRatio_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new NotPrintableAttribute(), new CommunicationConfigCDIReadWriteAttribute(26, 202, (byte)0), new ConstantHelpLinkAttribute(@""), 
                     new ConstantFloatDefaultAttribute(1.175f), 
                     new ConstantRangeAttribute(-3e+38f, 3e+38f), 
                     new ConstantEDDEditDisplayFormatAttribute(@"6.4f"), 
@@ -190,7 +187,7 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
     /// field is renamed here, update every matching string above, or the dependency no longer
     /// resolves to it.
     /// </summary>
-    public EDDEnumerated16DataObject C4W_PressureMode_1;
+    public EDDEnumerated16DataObject C4W_PressureMode_1 = new EDDEnumerated16DataObject(C4W_PressureMode_1_Attrs);
         
         
         
@@ -198,9 +195,9 @@ using C4W_RigidityCorrectionCoefficient2_1_GlobalDep = ZenbeFen.Components.Brino
     
     public EDDFloatDataObject SU_UserPressureOffset_1;
     
-    public EDDFloatDataObject SU_UserPressureFactor_1;
+    public EDDFloatDataObject SU_UserPressureFactor_1 = new EDDFloatDataObject(SU_UserPressureFactor_1_Attrs);
         
-    public EDDEnumerated16DataObject SU_Pressure_1;
+    public EDDEnumerated16DataObject SU_Pressure_1 = new EDDEnumerated16DataObject(SU_Pressure_1_Attrs);
   #endregion -------------------------------------------------------------------------------- Variables 
 
 }}

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject FLOW_RefDensityForcing_1;
+		public EDDEnumerated16DataObject FLOW_RefDensityForcing_1 = new EDDEnumerated16DataObject(FLOW_RefDensityForcing_1_Attrs);
 		
 		/// <summary>
 		/// Range starts at 0, but FloatMinMaxRule applies a tolerance of 1E-05 at the bounds.

@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// dynamic units depend on it.
         /// </summary>
 
-        /// <summary>
-        /// This is the shared key passed to every DatasetAffinityAttribute in this container. It is
-        /// static readonly, so it must hold its value before the attribute factories below are
-        /// first called.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter;
 
         /// <summary>
         /// Every factory here passes the same first and last arguments to
@@ -50,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0x30, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0x30, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(-55f),
                 new DynamicRangeAttribute(-273.15f, 99726.85f),
@@ -76,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, 94, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, 94, (byte)0x00),
                 new ConstantHelpLinkAttribute("C4W_AsymmetryMax_1_1.html"),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "8ea49494-7b84-a92d-5a67-61e54925d211", "%", "UNIT"),
@@ -94,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0x56, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0x56, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(-3e+38f, 3e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
@@ -116,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x25, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x25, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(0.7f),
                 new ConstantRangeAttribute(0f, 3.4e+38f),
@@ -139,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0xE9, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0xE9, (byte)0x00),
                 new ConstantHelpLinkAttribute("C4W_ConcentrationCoefficientB3_1_1.html"),
                 new ConstantRangeAttribute(-3e+38f, 3e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.6f"),
@@ -161,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xB2, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xB2, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringValidationRegexAttribute("^.{0,126}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -182,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xD3, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xD3, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "8b787b94-7a86-8345-6762-33141b5f3b0e", "V", "UNIT"),
@@ -200,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0xB3, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0xB3, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringValidationRegexAttribute("^.{0,126}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -219,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x0E, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x0E, (byte)0x00),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("C4W_CarrTempMin_1_1.html"),
                 new DynamicFloatDefaultAttribute(1000f),
@@ -245,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0x100, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, (ushort)0x100, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(0.001f),
                 new ConstantRangeAttribute(-3e+38f, 3e+38f),
@@ -266,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x23, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x23, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.7f"),
@@ -290,7 +284,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new NotPersistentAttribute(),
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x37, 0x2A, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x37, 0x2A, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute((byte)1),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -306,7 +300,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x37, 0x62, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x37, 0x62, (byte)0x00),
                 new ConstantHelpLinkAttribute("Dev_CustomerName_1_1.html"),
                 new ConstantStringDefaultAttribute("--------------------------------"),
                 new ConstantStringValidationRegexAttribute("^.{0,32}$"),

@@ -17,34 +17,34 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Renaming a field without updating those strings breaks the link, and the compiler will
         /// not catch it.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem4EventCategory_1_Attrs);
         /// <summary>
         /// This is a 32-bit enumerated entry. Each category variant for item 4 (failure,
         /// maintenance, check, out of specification, not categorized) has its own attribute set
         /// below. Every variant reads it against either DeviceStates_ENUM32 or
         /// RemedyInformation_ENUM32.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem4Union_1_Attrs);
         /// <summary>
         /// This is an 8-bit enumerated value. It is listed as a dependency of every item 3
         /// attribute set, so a change here re-evaluates those sets.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem3EventCategory_1_Attrs);
         /// <summary>
         /// The item 3 timestamp is held as an ASCII string. It is the first name in every item 3
         /// dependency list.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem3Timestamp_1_Attrs);
         /// <summary>
         /// This is the item 3 counterpart of SPV_DiagListItem4Union_1. Only the
         /// out-of-specification and not-categorized variants are built for item 3 in this file.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem3Union_1_Attrs);
         /// <summary>
         /// This is the item 4 timestamp. Every item 4 dependency list names it together with the
         /// item 4 event category and union.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem4Timestamp_1_Attrs);
 
         /// <summary>
         /// Builds the decorators for item 3 shown as a device state in the out-of-specification

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new NotPersistentAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x000E, 0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x000E, (byte)0x00),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0x0101),
 				new ConstantEDDEnumeratedListAttribute(typeof(FluctuationLevel_ENUM16)),
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new NotPersistentAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x0035, 0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x0035, (byte)0x00),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantRangeAttribute(-3.4e+38f, +3.4e+38f),
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[9]
 			{
 				new NotPersistentAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x000C, 0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x000C, (byte)0x00),
 				new ConstantHelpLinkAttribute("Dev_CalTimeMinute_1_1.html"),
 				new ConstantRangeAttribute((byte)0x00, (byte)0x3B),
 				new ConstantUnitAttribute("DeviceModelResources", "Minute_min", "ef8b909c-6c5f-994e-6e63-68453a5f4268", "min", "UNIT"),
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			// The length must match the 9 initializers below.
 			return new DataObjectDecoratorAttributeBase[9]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x002D, 0x00),
+				new CommunicationConfigCDIReadWriteAttribute(0x0037, 0x002D, (byte)0x00),
 				new ConstantHelpLinkAttribute("Dev_NominalDiameter_1_1.html"),
 				new ConstantStringDefaultAttribute("--------------"),
 				new ConstantStringValidationRegexAttribute("^.{0,20}$"),
@@ -142,8 +142,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[10]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable:true,writable:false),
-				new CommunicationConfigCDIReadWriteAttribute(isReadable:true, 0x0037, 0x002F, 0x00),
+				new DeviceReadableWritableAttribute(true,false),
+				new CommunicationConfigCDIReadWriteAttribute(true, 0x0037, 0x002F, 0x00),
 				new ConstantHelpLinkAttribute("Dev_Progress_1_1.html"),
 				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "849e9994-7a85-8f11-5814-03e50900e110", "%", "UNIT"),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -208,8 +208,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[7]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable:true,writable:false),
-				new CommunicationConfigCDIReadWriteAttribute(isReadable:true, 0x0037, 0x003B, 0x00),
+				new DeviceReadableWritableAttribute(true,false),
+				new CommunicationConfigCDIReadWriteAttribute(true, 0x0037, 0x003B, 0x00),
 				new ConstantHelpLinkAttribute("Dev_ConfigChangedCounter_1_1.html"),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "ConfigurationCounter", "627a6e3b-0f21-3d1e-2c3c-ec90b0f8c7c3", "Configuration counter", "The Configuration Changed Counter will be incremented on every Parameter Changed Event."),

@@ -19,17 +19,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// "STD_LockingState_1" and "Dev_SelectedLogValue_1". A rename must update every matching
         /// string by hand, because the compiler will not catch a mismatch.
         /// </summary>
-        public EDDU8DataObject Dev_CalLoLimitHours_1;
-        public EDDU32DataObject Dev_SelectedLogTimestamp_1;
-        public EDDEnumerated16DataObject Dev_FluctuationLevel_1;
-        public EDDU8DataObject Dev_CalTimeHour_1;
-        public EDDU32DataObject Dev_SelectedLogValue_1;
-        public EDDU8DataObject Dev_CalHiLimitHours_1;
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
-        public EDDFloatDataObject DISP_Value03_0Percent_1;
-        public EDDFloatDataObject DISP_Value03_100Percent_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDEnumerated16DataObject SU_Concentration_1;
+        public EDDU8DataObject Dev_CalLoLimitHours_1 = new EDDU8DataObject(Dev_CalLoLimitHours_1_Attrs);
+        public EDDU32DataObject Dev_SelectedLogTimestamp_1 = new EDDU32DataObject(Dev_SelectedLogTimestamp_1_Attrs);
+        public EDDEnumerated16DataObject Dev_FluctuationLevel_1 = new EDDEnumerated16DataObject(Dev_FluctuationLevel_1_Attrs);
+        public EDDU8DataObject Dev_CalTimeHour_1 = new EDDU8DataObject(Dev_CalTimeHour_1_Attrs);
+        public EDDU32DataObject Dev_SelectedLogValue_1 = new EDDU32DataObject(Dev_SelectedLogValue_1_Attrs);
+        public EDDU8DataObject Dev_CalHiLimitHours_1 = new EDDU8DataObject(Dev_CalHiLimitHours_1_Attrs);
+        public EDDEnumerated16DataObject DISP_InputSelector03_1 = new EDDEnumerated16DataObject(DISP_InputSelector03_1_Attrs);
+        public EDDFloatDataObject DISP_Value03_0Percent_1 = new EDDFloatDataObject(DISP_Value03_0Percent_1_Attrs);
+        public EDDFloatDataObject DISP_Value03_100Percent_1 = new EDDFloatDataObject(DISP_Value03_100Percent_1_Attrs);
+        public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject(MDI_ModuleAvailable_4_Attrs);
+        public EDDEnumerated16DataObject SU_Concentration_1 = new EDDEnumerated16DataObject(SU_Concentration_1_Attrs);
         /// <summary>
         /// The default "0-3 s " is exactly six characters, trailing space included, so it fits both
         /// EDDStringSize 6 and the regex ^.{0,6}$. If the size changes, change the regex with it,
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             new NotPersistentAttribute(),
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x0F, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x0F, (byte)0x00),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute(""),
             new ConstantStringDefaultAttribute("0-3 s "),
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Dev_PlantSection_1_Attrs() => new DataObjectDecoratorAttributeBase[]
         {
-            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x63, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x63, (byte)0x00),
             new ConstantHelpLinkAttribute("Dev_PlantSection_1_1.html"),
             new ConstantStringDefaultAttribute("--------------------------------"),
             new ConstantStringValidationRegexAttribute("^.{0,32}$"),
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] Dev_CalTimeHour_1_Attrs() => new DataObjectDecoratorAttributeBase[]
         {
             new NotPersistentAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x0B, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x0B, (byte)0x00),
             new ConstantHelpLinkAttribute("Dev_CalTimeHour_1_1.html"),
             new ConstantU8DefaultAttribute(12),
             new DynamicRangeAttribute((byte)0, (byte)0xFF),
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] Dev_LogEntryIndex_1_Attrs() => new DataObjectDecoratorAttributeBase[]
         {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x28, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x28, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantRangeAttribute((ushort)0, (ushort)0xFFFF),
             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             new NotPersistentAttribute(),
             new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x27, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x27, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
             new ConstantLabelAttribute("DeviceModelResources", "SelectedLogValue", "2168dff7-e7d3-ea99-bec7-c095cbe2b7bc", "Selected log value", "no description available"),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Dev_DateTimeFormat_1_Attrs() => new DataObjectDecoratorAttributeBase[]
         {
-            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x07, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x07, (byte)0x00),
             new ConstantHelpLinkAttribute("Dev_DateTimeFormat_1_1.html"),
             new ConstantU16DefaultAttribute(0xE1),
             new ConstantEDDEnumeratedListAttribute(typeof(DateTimeFormat_ENUM16)),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             new NotPersistentAttribute(),
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x2C, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x37, 0x2C, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantU8DefaultAttribute(23),
             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_InputSelector03_1_Attrs() => new DataObjectDecoratorAttributeBase[]
         {
-            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x16, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x16, (byte)0x00),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("DISP_InputSelector03_1_1.html"),
             new ConstantU16DefaultAttribute(0x80dd),
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             new NotPersistentAttribute(),
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x23, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x23, (byte)0x00),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("DISP_UserLevel_1_1.html"),
             new ConstantU16DefaultAttribute(0x80f6),
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_Language_1_Attrs() => new DataObjectDecoratorAttributeBase[]
         {
-            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x18, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x18, (byte)0x00),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("DISP_Language_1_1.html"),
             new ConstantU16DefaultAttribute(0x8078),
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_DecimalPlaces03_1_Attrs() => new DataObjectDecoratorAttributeBase[]
         {
-            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x25, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x10, 0x25, (byte)0x00),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("DISP_DecimalPlaces03_1_1.html"),
             new ConstantU16DefaultAttribute(0x816e),

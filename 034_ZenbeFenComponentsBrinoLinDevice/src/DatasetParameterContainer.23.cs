@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
         // counts as inside the range. A change to MDI_ModuleAvailable_4 or STD_LockingState_1
         // re-runs DISP_Contrast_1_GlobalDep.
         return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute(16,15,0),    
+        new CommunicationConfigCDIReadWriteAttribute(16,15,(byte)0),    
     new NotVisibleAttribute(),  
     new ConstantHelpLinkAttribute(@"DISP_Contrast_1_1.html"),    
     new ConstantFloatDefaultAttribute((float) 50),  
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
 /// </summary>
 private static DataObjectDecoratorAttributeBase[] DISP_AccessCode_1_Attrs() {
         return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute(16,33,0),    
+        new CommunicationConfigCDIReadWriteAttribute(16,33,(byte)0),    
     new ConstantHelpLinkAttribute(@""),    
     new ConstantRangeAttribute((UInt16) 0,(UInt16) 9999),  
     new ConstraintAttribute(typeof(U16MinMaxRule)),    
@@ -75,7 +75,7 @@ private static DataObjectDecoratorAttributeBase[] DISP_AccessCode_1_Attrs() {
 private static DataObjectDecoratorAttributeBase[] DISP_BackupAction_1_Attrs() {
         return new DataObjectDecoratorAttributeBase[]{
         new NotPersistentAttribute(),    
-    new CommunicationConfigCDIReadWriteAttribute(16,49,0),    
+    new CommunicationConfigCDIReadWriteAttribute(16,49,(byte)0),    
     new NotVisibleAttribute(),  
     new ConstantHelpLinkAttribute(@""),    
     new ConstantU16DefaultAttribute((UInt16) 32982),    
@@ -94,7 +94,7 @@ private static DataObjectDecoratorAttributeBase[] DISP_BackupAction_1_Attrs() {
 /// </summary>
 private static DataObjectDecoratorAttributeBase[] DISP_VisuFormat_1_Attrs() {
         return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute(16,32,0),    
+        new CommunicationConfigCDIReadWriteAttribute(16,32,(byte)0),    
     new NotVisibleAttribute(),  
     new ConstantHelpLinkAttribute(@""),    
     new ConstantU16DefaultAttribute((UInt16) 32844),    
@@ -114,7 +114,7 @@ private static DataObjectDecoratorAttributeBase[] DISP_VisuFormat_1_Attrs() {
 /// </summary>
 private static DataObjectDecoratorAttributeBase[] DISP_Value01_100Percent_1_Attrs() {
         return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute(16,66,0),    
+        new CommunicationConfigCDIReadWriteAttribute(16,66,(byte)0),    
     new NotVisibleAttribute(),  
     new ConstantHelpLinkAttribute(@"DISP_Value01_100Percent_1_1.html"),    
     new DynamicFloatDefaultAttribute((float) 2.5),  
@@ -135,7 +135,7 @@ private static DataObjectDecoratorAttributeBase[] DISP_Value01_100Percent_1_Attr
 /// </summary>
 private static DataObjectDecoratorAttributeBase[] DISP_BackLight_1_Attrs() {
         return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute(16,10,0),    
+        new CommunicationConfigCDIReadWriteAttribute(16,10,(byte)0),    
     new NotVisibleAttribute(),  
     new ConstantHelpLinkAttribute(@"DISP_BackLight_1_1.html"),    
     new ConstantU16DefaultAttribute((UInt16) 32887),    
@@ -153,7 +153,7 @@ private static DataObjectDecoratorAttributeBase[] DISP_BackLight_1_Attrs() {
 /// </summary>
 private static DataObjectDecoratorAttributeBase[] DISP_SeparationCharacter_1_Attrs() {
         return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute(16,31,0),    
+        new CommunicationConfigCDIReadWriteAttribute(16,31,(byte)0),    
     new NotVisibleAttribute(),  
     new ConstantHelpLinkAttribute(@"DISP_SeparationCharacter_1_1.html"),    
     new ConstantU16DefaultAttribute((UInt16) 33025),    

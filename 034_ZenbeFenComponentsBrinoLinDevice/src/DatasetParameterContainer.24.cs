@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // the range.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 64, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 64, (byte)0),
                                new NotVisibleAttribute(),
                                new ConstantHelpLinkAttribute(@"DISP_Value01_0Percent_1_1.html"),
                                new DynamicFloatDefaultAttribute(0.0f),
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                new ConstantLabelAttribute(@"DeviceModelResources","0PercentBargraphValueX_1",@"2c3a5b2b-1e0b-3c01-d71a-2979a0cbb7e3",@"0% bargraph value 1",@"no description available"),
                                new ConstantHelpAttribute(@"DeviceModelResources","0PercentBargraphValue_TT",@"186b2346-091e-4fd7-081d-b78ebdc6d7b4",@"Enter 0% value for bar graph display",@"no description available"),
-                               new UserLevelAttribute(UserLevels.Operator,UserLevels.Maintenance),
+                               new UserLevelAttribute(1,2),
                            };
 
             // A new array is built on every call, so callers never share one attribute instance
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // given.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 34, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 34, (byte)0),
                                new ConstantHelpLinkAttribute(@"DISP_PrivateCode_1_1.html"),
                                new ConstantRangeAttribute((ushort)0, (ushort)9999),
                                new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                new ConstantLabelAttribute(@"DeviceModelResources","DefineAccessCode",@"cb13fe0b-a9e0-eb81-ccd3-c69371b82662",@"Define access code",@"Kundenspezifischer Verriegelungscode für die Vorortanzeige"),
                                new ConstantHelpAttribute(@"DeviceModelResources","DefineAccessCode_TT",@"f00f03d1-decd-cfc5-cc97-d15faa94aaa8",@"Define release code for write access to parameters",@"Kundenspezifischer Verriegelungscode für die Vorortanzeige"),
-                               new UserLevelAttribute(UserLevels.Operator,UserLevels.Maintenance),
+                               new UserLevelAttribute(1,2),
                            };
 
             // The array is returned as built; the entries appear in the order they are listed.
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // which enumeration entries are offered.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 20, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 20, (byte)0),
                                new NotVisibleAttribute(),
                                new ConstantHelpLinkAttribute(@"DISP_InputSelector01_1_1.html"),
                                new ConstantU16DefaultAttribute(32961),
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                new ConstantLabelAttribute(@"DeviceModelResources","ValueXDisplay_1",@"c005ed06-e7d1-ed9d-93c8-06a4ba858cbb",@"Value 1 display",@"Selects the block sending data to the display block"),
                                new ConstantHelpAttribute(@"DeviceModelResources","ValueDisplay_TT",@"e2fdfd10-cfcf-d7b1-cbd3-de9d8f81a46c",@"Select the measured value that is shown on the local display",@"Selects the block sending data to the display block"),
-                               new UserLevelAttribute(UserLevels.Operator,UserLevels.Maintenance),
+                               new UserLevelAttribute(1,2),
                            };
 
             // A fresh array is returned on each call.
@@ -122,14 +122,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // and the 8-bit enumeration.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 14, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 14, (byte)0),
                                new ConstantHelpLinkAttribute(@""),
                                new ConstantU8DefaultAttribute((byte)0x00),
                                new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM8)),
                                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                                new DependencyAttribute(typeof(DISP_Keylock_1_GlobalDep),new string[]{@"STD_LockingState_1"}),
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                               new UserLevelAttribute(UserLevels.Operator),
+                               new UserLevelAttribute(1),
                            };
 
             // A fresh array is returned on each call.
@@ -146,14 +146,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // No label or help text is attached here, only an empty help link.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 18, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 18, (byte)0),
                                new ConstantHelpLinkAttribute(@""),
                                new ConstantU16DefaultAttribute((ushort)32989),
                                new ConstantEDDEnumeratedListAttribute(typeof(DisplayedFixInputSelector_ENUM16)),
                                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                                new DependencyAttribute(typeof(DISP_FixDisplayedInput_1_GlobalDep),new string[]{@"STD_LockingState_1"}),
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
-                               new UserLevelAttribute(UserLevels.Operator,UserLevels.Maintenance),                              
+                               new UserLevelAttribute(1,2),                              
                            };
 
             // A fresh array is returned on each call.
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // through DatasetAffinityAttribute.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 17, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 17, (byte)0),
                                new NotVisibleAttribute(),
                                new ConstantHelpLinkAttribute(@"DISP_DecimalPlaces01_1_1.html"),
                                new ConstantU16DefaultAttribute((ushort)33134),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                new ConstantLabelAttribute(@"DeviceModelResources","DecimalPlacesX_1",@"e92dcefd-d7d3-fc8a-c2ad-ed8bb28986b4",@"Decimal places 1",@"Free settable number of decimal after separator for each input on the main measured value page."),
                                new ConstantHelpAttribute(@"DeviceModelResources","DecimalPlaces_TT",@"2edef500-d1de-d8bb-a6be-c9a07b95af67",@"Select the number of decimal places for the display value",@"Free settable number of decimal after separator for each input on the main measured value page."),
-                               new UserLevelAttribute(UserLevels.Operator,UserLevels.Maintenance),
+                               new UserLevelAttribute(1,2),
                            };
 
             // A fresh array is returned on each call.
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // carries no unit dependencies.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 9, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 9, (byte)0),
                                new NotVisibleAttribute(),
                                new ConstantHelpLinkAttribute(@"DISP_AlternatingTime_1_1.html"),
                                new ConstantFloatDefaultAttribute(5.0f),
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                new ConstantLabelAttribute(@"DeviceModelResources","DisplayInterval",@"f303dffd-ece7-f0ae-ccb3-f38daad3bdbd",@"Display interval",@"Time interval value in seconds for alternating the display of different measured values."),
                                new ConstantHelpAttribute(@"DeviceModelResources","DisplayIntervall_TT",@"4d4f4a69-e5d2-fcc5-acc4-cb98c5ccb17c",@"Set time measured values are shown on display if display alternates between values",@"Time interval value in seconds for alternating the display of different measured values."),
-                               new UserLevelAttribute(UserLevels.Operator),
+                               new UserLevelAttribute(1),
                            };
 
             // A fresh array is returned on each call.
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // here.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 26, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 26, (byte)0),
                                new NotVisibleAttribute(),
                                new ConstantHelpLinkAttribute(@"DISP_MainMeasFormat_1_1.html"),
                                new ConstantU16DefaultAttribute((ushort)32771),
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                new ConstantLabelAttribute(@"DeviceModelResources","FormatDisplay",@"c1de0010-c1cf-f890-99de-019e9ee1412e",@"Format display",@"Selection of page Layout for main measured value."),
                                new ConstantHelpAttribute(@"DeviceModelResources","FormatDisplay_TT",@"bc1008e9-cdda-de92-d7d1-dc8cd3af769e",@"Select how measured values are shown on the display",@"Selection of page Layout for main measured value."),
-                               new UserLevelAttribute(UserLevels.Operator),  
+                               new UserLevelAttribute(1),  
                            };
 
             // A fresh array is returned on each call.
@@ -254,13 +254,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // U8MinMaxRule enforces the 0..1 range, so any other byte value fails the constraint.
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
-                               new CommunicationConfigCDIReadWriteAttribute(16, 54, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 54, (byte)0),
                                new ConstantHelpLinkAttribute(@""),
                                new ConstantRangeAttribute((byte)0, (byte)1),
                                new ConstraintAttribute(typeof(U8MinMaxRule)),
                                new DependencyAttribute(typeof(DISP_IsCloneAvailable_1_GlobalDep),new string[]{@"STD_LockingState_1"}), 
                                new ConstantLabelAttribute(@"DeviceModelResources","IsCloneAvailable",@"20482fe4-e9ba-f489-cec2-c8a79ebfbac3",@"Is clone available",@"no description available"),
-                               new UserLevelAttribute(UserLevels.Operator,UserLevels.Maintenance),
+                               new UserLevelAttribute(1,2),
                            };
 
             // A fresh array is returned on each call.
@@ -279,14 +279,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             var attr = new DataObjectDecoratorAttributeBase[]
                            {
                                new DeviceReadableWritableAttribute(true,false),
-                               new CommunicationConfigCDIReadWriteAttribute(16, 68, 0),
+                               new CommunicationConfigCDIReadWriteAttribute(16, 68, (byte)0),
                                new ConstantHelpLinkAttribute(@""),
                                new ConstantU16DefaultAttribute((ushort)32989),
                                new ConstantEDDEnumeratedListAttribute(typeof(SDILockingStates_ENUM16)),
                                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                                new ConstantLabelAttribute(@"DeviceModelResources", "LockingStatus", @"d00af504-dede-dda0-bfd1-089d3b254149", @"Locking status", @"no description available"),
                                new ConstantHelpAttribute(@"DeviceModelResources", "LockingStatus_TT", @"e706fb07-dcbf-eeb8-cad8-db886ba43d59", @"Indicates the write protection with the highest priority that is currently active", @"no description available"),
-                               new UserLevelValidityAttribute(UserLevels.Operator),
+                               new UserLevelValidityAttribute(1),
                            };
 
             // A fresh array is returned on each call.

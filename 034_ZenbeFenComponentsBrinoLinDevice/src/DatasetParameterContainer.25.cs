@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(16, 21, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(16, 21, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new NotVisibleAttribute(),
                     // @CDDL Generator: Attribute (must not been changed)
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(16, 25, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(16, 25, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new NotVisibleAttribute(),
                     // @CDDL Generator: Attribute (must not been changed)
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(16, 36, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(16, 36, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new NotVisibleAttribute(),
                     // @CDDL Generator: Attribute (must not been changed)
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(16, 52, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(16, 52, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new ConstantHelpLinkAttribute(@""),
                     // @CDDL Generator: Attribute (must not been changed)
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(16, 16, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(16, 16, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new NotVisibleAttribute(),
                     // @CDDL Generator: Attribute (must not been changed)
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(18, 59, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(18, 59, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new NotVisibleAttribute(),
                     // @CDDL Generator: Attribute (must not been changed)
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(18, 36, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(18, 36, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new NotVisibleAttribute(),
                     // @CDDL Generator: Attribute (must not been changed)
@@ -393,7 +393,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
                 {
                     // @CDDL Generator: Attribute (must not been changed)
-                    new CommunicationConfigCDIReadWriteAttribute(18, 42, 0),
+                    new CommunicationConfigCDIReadWriteAttribute(18, 42, (byte)0),
                     // @CDDL Generator: Attribute (must not been changed)
                     new NotVisibleAttribute(),
                     // @CDDL Generator: Attribute (must not been changed)

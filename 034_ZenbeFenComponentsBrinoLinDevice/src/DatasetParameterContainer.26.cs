@@ -20,188 +20,44 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 	{
 
 		//*********************************************************************************
-		[EDDEnumeratedAccessor(32, @"ca667e55-ac0e-d4c2-d9c1-de7215f9e355", EDDDataObjectType.EDDDataObjectEnumerated16)]
-		[EDDEnumerated16DataObjectAttributes(typeof(FLOW_FlowMonitoringSelector_1_ENUM16))]
-		[ParameterMemberIdentificationAttribute(1996.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 50, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"FLOW_FlowMonitoringSelector_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"FLOW_FlowMonitoringSelector_1_1_ENUM16", @"DeviceModelResources", @"3c4c9d73-8e0f-c34f-533c-59af14863b57", @"Select flow measured value", @"The measured value that was selected for this output is mapped to the display variable and set behavior of the output as well as limit monitoring will be performed on it")]
-		[UserLevelValidityAttribute(1)]
-		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
+		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1 = new EDDEnumerated16DataObject(FLOW_FlowMonitoringSelector_1_Attrs);
 
 		//*********************************************************************************
-		[EDDEnumeratedAccessor(33, @"c71b2640-a6c5-7f63-e784-b714f1e9d975", EDDDataObjectType.EDDDataObjectEnumerated16)]
-		[EDDEnumerated16DataObjectAttributes(typeof(FLOW_MeasVarMonitoringSelector_1_ENUM16))]
-		[ParameterMemberIdentificationAttribute(1901.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 24, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"FLOW_MeasVarMonitoringSelector_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"FLOW_MeasVarMonitoringSelector_1_1_ENUM16", @"DeviceModelResources", @"97056024-1e49-22f1-2330-6ba2eb16ec71", @"Select flow measured value", @"Select a flow measured variable; its unit will define the concentration unit")]
-		[UserLevelValidityAttribute(1)]
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
+		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1 = new EDDEnumerated16DataObject(FLOW_MeasVarMonitoringSelector_1_Attrs);
 
 		//*********************************************************************************
 
 		//*********************************************************************************
 
 		//*********************************************************************************
-		[EDDEnumeratedAccessor(36, @"7c8f57e2-c54e-f534-1febbc480aebfd1a", EDDDataObjectType.EDDDataObjectEnumerated16)]
-		[EDDEnumerated16DataObjectAttributes(typeof(SU_KinematicViscosity_1_ENUM16))]
-		[ParameterMemberIdentificationAttribute(2002.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 138, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_KinematicViscosity_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"SU_KinematicViscosity_1_1_ENUM16", @"DeviceModelResources", @"d513e283-399d-23f2-e82b-43b0d538b117", @"Select unit", @"Select a unit for displaying kinematic viscosity")]
-		[UserLevelValidityAttribute(1)]
-		public EDDEnumerated16DataObject SU_KinematicViscosity_1;
+		public EDDEnumerated16DataObject SU_KinematicViscosity_1 = new EDDEnumerated16DataObject(SU_KinematicViscosity_1_Attrs);
 
 		//*********************************************************************************
-		[UserLevelValiditySignedFloatAccessor(112)]
-		[SignedFloatDataObjectAttributes()]
-		[ParameterMemberIdentificationAttribute(2008.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 136, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_UserDynamicViscosityOffset_1_1.html")]
-		[ConstantFloatDefaultAttribute(0f)]
-		[ConstantUnitAttribute(@"DeviceModelResources", @"Unitless", @"e7e3c8cf-78ca-7e94-4c58-43701f686f1e", @"1", @"UNIT")]
-		[ConstantEDDEditDisplayFormatAttribute(@"5.6f")]
-		[ConstantRangeAttribute(-1f, 1f)]
-		[ConstraintAttribute(typeof(FloatMinMaxRule), 1E-44f)]
-		[DependencyAttribute(typeof(SU_UserDynamicViscosityOffset_1GlobalDep), @"SU_DynamicViscosity_1", @"SU_UserDynamicViscosityFactor_1", @"STD_SWOptionActiveOverview_1")]
-		[ConstantLabelAttribute(@"DeviceModelResources", @"UserDynamicViscosityOffset", @"277e34fc-1a25-f48a-11f7-4ad7553cb2c5", @"User dynamic viscosity offset", @"Enter a user-defined dynamic viscosity offset")]
-		[UserLevelValidityAttribute(1)]
-		public EDDFloatDataObject SU_UserDynamicViscosityOffset_1;
+		public EDDFloatDataObject SU_UserDynamicViscosityOffset_1 = new EDDFloatDataObject(SU_UserDynamicViscosityOffset_1_Attrs);
 
 		//*********************************************************************************
-		[EDDEnumeratedAccessor(74, @"625fb471-de5d-d7e1-2212-a8e3e52908b7", EDDDataObjectType.EDDDataObjectEnumerated16)]
-		[EDDEnumerated16DataObjectAttributes(typeof(SU_RefDensity_1_ENUM16))]
-		[ParameterMemberIdentificationAttribute(2017.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 125, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_RefDensity_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"SU_RefDensity_1_1_ENUM16", @"DeviceModelResources", @"42338233-c5bc-68c1-3356-95dcec5f5cdf", @"Select reference density", @"Select a reference density unit. The selection depends on whether a custom density unit was defined")]
-		[UserLevelValidityAttribute(1)]
-		public EDDEnumerated16DataObject SU_RefDensity_1;
+		public EDDEnumerated16DataObject SU_RefDensity_1 = new EDDEnumerated16DataObject(SU_RefDensity_1_Attrs);
 
 		//*********************************************************************************
-		[UserLevelValiditySignedFloatAccessor(128)]
-		[SignedFloatDataObjectAttributes()]
-		[ParameterMemberIdentificationAttribute(2023.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 131, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_UserDensityFactor_1_1.html")]
-		[ConstantFloatDefaultAttribute(1f)]
-		[ConstantUnitAttribute(@"DeviceModelResources", @"Unitless", @"e7e3c8cf-78ca-7e94-4c58-43701f686f1e", @"1", @"UNIT")]
-		[ConstantEDDEditDisplayFormatAttribute(@"5.6f")]
-		[ConstantRangeAttribute(-1f, 1f)]
-		[ConstraintAttribute(typeof(FloatMinMaxRule), 1E-44f)]
-		[DependencyAttribute(typeof(SU_UserDensityFactor_1GlobalDep), @"SU_Density_1", @"SU_UserDensityFactor_1", @"STD_SWOptionActiveOverview_1")]
-		[ConstantLabelAttribute(@"DeviceModelResources", @"UserDensityFactor", @"09b7afb6-c07e-de0d-729a-329445b1618d", @"User density factor", @"Enter a user-density factor")]
-		[UserLevelValidityAttribute(1)]
-		public EDDFloatDataObject SU_UserDensityFactor_1;
+		public EDDFloatDataObject SU_UserDensityFactor_1 = new EDDFloatDataObject(SU_UserDensityFactor_1_Attrs);
 
 		//*********************************************************************************
-		[UserLevelValiditySignedFloatAccessor(116)]
-		[SignedFloatDataObjectAttributes()]
-		[ParameterMemberIdentificationAttribute(2073.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 137, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_UserDynamicViscosityFactor_1_1.html")]
-		[ConstantFloatDefaultAttribute(1f)]
-		[ConstantUnitAttribute(@"DeviceModelResources", @"Unitless", @"e7e3c8cf-78ca-7e94-4c58-43701f686f1e", @"1", @"UNIT")]
-		[ConstantEDDEditDisplayFormatAttribute(@"5.6f")]
-		[ConstantRangeAttribute(-1f, 1f)]
-		[ConstraintAttribute(typeof(FloatMinMaxRule), 1E-44f)]
-		[DependencyAttribute(typeof(SU_UserDynamicViscosityFactor_1GlobalDep), @"SU_DynamicViscosity_1", @"SU_UserDynamicViscosityFactor_1", @"STD_SWOptionActiveOverview_1")]
-		[ConstantLabelAttribute(@"DeviceModelResources", @"UserDynamicViscosityFactor", @"21f33a3f-949d-7ef8-9e7a-a8a9c5a69d1d", @"User dynamic viscosity factor", @"Enter a user-defined dynamic viscosity factor")]
-		[UserLevelValidityAttribute(1)]
-		public EDDFloatDataObject SU_UserDynamicViscosityFactor_1;
+		public EDDFloatDataObject SU_UserDynamicViscosityFactor_1 = new EDDFloatDataObject(SU_UserDynamicViscosityFactor_1_Attrs);
 
 		//*********************************************************************************
-		[EDDEnumeratedAccessor(127, @"227d8f35-61a9-f4dd-b0e0-9bac67a4756e", EDDDataObjectType.EDDDataObjectEnumerated16)]
-		[EDDEnumerated16DataObjectAttributes(typeof(SU_DynamicViscosity_1_ENUM16))]
-		[ParameterMemberIdentificationAttribute(2039.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 139, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_DynamicViscosity_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"SU_DynamicViscosity_1_1_ENUM16", @"DeviceModelResources", @"c5c93024-bbbd-3d87-3d0e-fcc3fa5b49b1", @"Select unit", @"Select a unit for displaying dynamic viscosity")]
-		[UserLevelValidityAttribute(1)]
-		public EDDEnumerated16DataObject SU_DynamicViscosity_1;
+		public EDDEnumerated16DataObject SU_DynamicViscosity_1 = new EDDEnumerated16DataObject(SU_DynamicViscosity_1_Attrs);
 
 		//*********************************************************************************
-		[UserLevelValiditySignedFloatAccessor(120)]
-		[SignedFloatDataObjectAttributes()]
-		[ParameterMemberIdentificationAttribute(2006.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 140, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_UserKinematicViscosityOffset_1_1.html")]
-		[ConstantFloatDefaultAttribute(0f)]
-		[ConstantUnitAttribute(@"DeviceModelResources", @"Unitless", @"e7e3c8cf-78ca-7e94-4c58-43701f686f1e", @"1", @"UNIT")]
-		[ConstantEDDEditDisplayFormatAttribute(@"5.6f")]
-		[ConstantRangeAttribute(-1f, 1f)]
-		[ConstraintAttribute(typeof(FloatMinMaxRule), 1E-44f)]
-		[DependencyAttribute(typeof(SU_UserKinematicViscosityOffset_1GlobalDep), @"SU_KinematicViscosity_1", @"SU_UserKinematicViscosityFactor_1", @"STD_SWOptionActiveOverview_1")]
-		[ConstantLabelAttribute(@"DeviceModelResources", @"UserKinematicViscosityOffset", @"08d336dc-d312-ffb8-ce54-b84bd01428e6", @"User kinematic viscosity offset", @"Enter a user-defined kinematic viscosity offset")]
-		[UserLevelValidityAttribute(1)]
-		public EDDFloatDataObject SU_UserKinematicViscosityOffset_1;
+		public EDDFloatDataObject SU_UserKinematicViscosityOffset_1 = new EDDFloatDataObject(SU_UserKinematicViscosityOffset_1_Attrs);
 
 		//*********************************************************************************
-		[UserLevelValiditySignedFloatAccessor(124)]
-		[SignedFloatDataObjectAttributes()]
-		[ParameterMemberIdentificationAttribute(2007.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 141, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_UserKinematicViscosityFactor_1_1.html")]
-		[ConstantFloatDefaultAttribute(1f)]
-		[ConstantUnitAttribute(@"DeviceModelResources", @"Unitless", @"e7e3c8cf-78ca-7e94-4c58-43701f686f1e", @"1", @"UNIT")]
-		[ConstantEDDEditDisplayFormatAttribute(@"5.6f")]
-		[ConstantRangeAttribute(-1f, 1f)]
-		[ConstraintAttribute(typeof(FloatMinMaxRule), 1E-44f)]
-		[DependencyAttribute(typeof(SU_UserKinematicViscosityFactor_1GlobalDep), @"SU_KinematicViscosity_1", @"SU_UserKinematicViscosityFactor_1", @"STD_SWOptionActiveOverview_1")]
-		[ConstantLabelAttribute(@"DeviceModelResources", @"UserKinematicViscosityFactor", @"729a4612-3da8-8a7c-8430-873ef4e646af", @"User kinematic viscosity factor", @"Enter a user-defined kinematic viscosity factor")]
-		[UserLevelValidityAttribute(1)]
 		public EDDFloatDataObject SU_UserKinematicViscosityFactor_1;
 
 		//*********************************************************************************
-		[EDDEnumeratedAccessor(37, @"e7ef3e42-3464-78d7-5f2f-e592ff33a884", EDDDataObjectType.EDDDataObjectEnumerated16)]
-		[EDDEnumerated16DataObjectAttributes(typeof(SU_Density_1_ENUM16))]
-		[ParameterMemberIdentificationAttribute(2037.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 128, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_Density_1_1.html")]
-		[ConstantEDDEnumeratedAttribute(@"SU_Density_1_1_ENUM16", @"DeviceModelResources", @"3a8583a4-8c28-3ac7-6000-4c1126d00353", @"Select unit", @"Select a density unit for displaying density")]
-		[UserLevelValidityAttribute(1)]
-		public EDDEnumerated16DataObject SU_Density_1;
+		public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject(SU_Density_1_Attrs);
 
 		//*********************************************************************************
-		[UserLevelValiditySignedFloatAccessor(104)]
-		[SignedFloatDataObjectAttributes()]
-		[ParameterMemberIdentificationAttribute(2022.0)]
-		[DeviceReadableWritableAttribute(true, false)]
-		[CommunicationConfigCDIReadWriteAttribute(true, 18, 130, 0)]
-		[NotVisibleAttribute]
-		[ConstantHelpLinkAttribute(@"SU_UserDensityOffset_1_1.html")]
-		[ConstantFloatDefaultAttribute(0f)]
-		[ConstantUnitAttribute(@"DeviceModelResources", @"Unitless", @"e7e3c8cf-78ca-7e94-4c58-43701f686f1e", @"1", @"UNIT")]
-		[ConstantEDDEditDisplayFormatAttribute(@"5.6f")]
-		[ConstantRangeAttribute(-1f, 1f)]
-		[ConstraintAttribute(typeof(FloatMinMaxRule), 1E-44f)]
-		[DependencyAttribute(typeof(SU_UserDensityOffset_1GlobalDep), @"SU_Density_1", @"SU_UserDensityFactor_1", @"STD_SWOptionActiveOverview_1")]
-		[ConstantLabelAttribute(@"DeviceModelResources", @"UserDensityOffset", @"2491decb-d09b-2a23-4f53-86ed0248d889", @"User density offset", @"Enter a user-defined density offset")]
-		[UserLevelValidityAttribute(1)]
-		public EDDFloatDataObject SU_UserDensityOffset_1;
+		public EDDFloatDataObject SU_UserDensityOffset_1 = new EDDFloatDataObject(SU_UserDensityOffset_1_Attrs);
 
 		private static DataObjectDecoratorAttributeBase[] FLOW_Out8Value_1_Attrs()
 		{
@@ -244,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
 			// The CDI configuration has three arguments and no leading flag. Offsets and scales
 			// are also left visible, since there is no NotVisibleAttribute.
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 91, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 91, (byte)0);
 			attrs[1] = new ConstantHelpLinkAttribute(@"FLOW_Out2Offset_1_1.html");
 			// The range is about ±3.4E+38, close to float's full span, so in practice only the
 			// FloatMinMaxRule check limits an offset.
@@ -272,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
 			// The installation direction is a 16-bit enumeration in the same CDI block (18) as the
 			// other members.
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 25, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 25, (byte)0);
 			attrs[1] = new ConstantHelpLinkAttribute(@"FLOW_InstallationDirection_1_1.html");
 			// The U16 default must be one of the values in InstallationDirection_ENUM16. Otherwise
 			// EDDEnumValidationRule rejects the member's own default.
@@ -315,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_Out4Scale_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 85, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 85, (byte)0);
 			attrs[1] = new ConstantHelpLinkAttribute(@"FLOW_Out4Scale_1_1.html");
 			attrs[2] = new ConstantFloatDefaultAttribute(1f);
 			// Scales have a lower bound of 0 and a default of 1, so the default leaves the
@@ -334,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_Out1Offset_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 90, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 90, (byte)0);
 			attrs[1] = new ConstantHelpLinkAttribute(@"FLOW_Out1Offset_1_1.html");
 			attrs[2] = new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f);
 			attrs[3] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
@@ -373,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_MaxMeasVarValue_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[13];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 28, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 28, (byte)0);
 			attrs[1] = new NotVisibleAttribute();
 			attrs[2] = new ConstantHelpLinkAttribute(@"FLOW_MaxMeasVarValue_1_1.html");
 			// The default of 6000 is dynamic, so it is restated in whatever unit the selected
@@ -403,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_Out3Scale_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 84, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 84, (byte)0);
 			attrs[1] = new ConstantHelpLinkAttribute(@"FLOW_Out3Scale_1_1.html");
 			attrs[2] = new ConstantFloatDefaultAttribute(1f);
 			attrs[3] = new ConstantRangeAttribute(0f, 3.4E+38f);
@@ -419,7 +275,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_LowFlowHysteresis_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[13];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 27, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(18, 27, (byte)0);
 			attrs[1] = new NotVisibleAttribute();
 			attrs[2] = new ConstantHelpLinkAttribute(@"FLOW_LowFlowHysteresis_1_1.html");
 			// The default of 50 lies in the middle of the 0 to 100 percent range.

@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     {
 
 
-        public EDDFloatDataObject FLOW_LowFlowLimit_1;
+        public EDDFloatDataObject FLOW_LowFlowLimit_1 = new EDDFloatDataObject(FLOW_LowFlowLimit_1_Attrs);
 
-        public EDDFloatDataObject FLOW_SimulationValue_1;
+        public EDDFloatDataObject FLOW_SimulationValue_1 = new EDDFloatDataObject(FLOW_SimulationValue_1_Attrs);
 
         /// <summary>
         /// DataObject for CDI:
@@ -31,30 +31,30 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// Subindex: 41	
         /// Packed: 0
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
+        public EDDEnumerated16DataObject FLOW_SimulationSelector_1 = new EDDEnumerated16DataObject(FLOW_SimulationSelector_1_Attrs);
 
 
 
 
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteOff_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerMinuteOff_1_Attrs);
 
-        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
+        public EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = new EDDEnumerated16DataObject(SU_CorrVolumeFlow_1_Attrs);
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondFact_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerSecondFact_1_Attrs);
 
         public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayFact_1;
 
         public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondOff_1;
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteFact_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerMinuteFact_1_Attrs);
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayOff_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerDayOff_1_Attrs);
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourOff_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerHourOff_1_Attrs);
 
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourFact_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerHourFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerHourFact_1_Attrs);
 
         private static DataObjectDecoratorAttributeBase[] FLOW_In7DampingTime_1_Attrs()
         {
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // The three numbers follow the same HW-address, subindex and packed layout as the CDI
             // comment on FLOW_SimulationSelector_1, so this value is read and written at address
             // 18, subindex 104, unpacked.
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,104,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,104,(byte)0);
             result[1] = new NotVisibleAttribute();
             result[2] = new ConstantHelpLinkAttribute("FLOW_In7DampingTime_1_1.html");
             result[3] = new ConstantRangeAttribute(0f,999.9f);
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_DensityForcing_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[8];
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,9,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,9,(byte)0);
             // An empty help link is passed, so this parameter has no help page of its own.
             result[1] = new ConstantHelpLinkAttribute("");
             // The default is a raw 16-bit enum code and must be one of the values listed by
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_SimulationSelector_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,41,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,41,(byte)0);
             result[1] = new ConstantHelpLinkAttribute("FLOW_SimulationSelector_1_1.html");
             result[2] = new ConstantU16DefaultAttribute(33004);
             result[3] = new DynamicEDDEnumeratedListAttribute(typeof(SimulationSelector_ENUM16));
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_Out2Scale_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,83,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,83,(byte)0);
             result[1] = new ConstantHelpLinkAttribute("FLOW_Out2Scale_1_1.html");
             result[2] = new ConstantFloatDefaultAttribute(1f);
             // The upper bound 3.4e+38f sits near float.MaxValue, so the scale is limited only to
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_PositivZeroReturn_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[8];
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,35,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,35,(byte)0);
             result[1] = new ConstantHelpLinkAttribute("FLOW_PositivZeroReturn_1_1.html");
             // 33004 is also the default of FLOW_SimulationSelector_1, yet here it has to be valid
             // within OffOn_ENUM16, which is a different list.
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_FlowMonitoringSelector_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[11];
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,15,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,15,(byte)0);
             result[1] = new ConstantHelpLinkAttribute("FLOW_FlowMonitoringSelector_1_1.html");
             result[2] = new ConstantU16DefaultAttribute(32961);
             result[3] = new ConstantEDDEnumeratedListAttribute(typeof(FlowMonitoringSelector_ENUM16));
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_Out1Scale_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,82,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,82,(byte)0);
             result[1] = new ConstantHelpLinkAttribute("FLOW_Out1Scale_1_1.html");
             result[2] = new ConstantFloatDefaultAttribute(1f);
             result[3] = new ConstantRangeAttribute(0f,3.4e+38f);
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_DampingViscosity_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[11];
-            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,131,0);
+            result[0] = new CommunicationConfigCDIReadWriteAttribute(18,131,(byte)0);
             // This parameter is hidden yet still belongs to dataset 3, so it is transferred
             // without being shown to the user.
             result[1] = new NotVisibleAttribute();

@@ -22,27 +22,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		//
 		// Fields
 		//
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MaxMeasVarValue_1;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MaxMeasVarValue_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(FLOW_MaxMeasVarValue_1_Attrs);
 		/// <summary>
 		/// These fields are referenced by name from string arrays in the dependency and refresh
 		/// attributes below. Renaming a field without updating those strings leaves the attributes
 		/// pointing at nothing.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MinMeasVarValue_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_MinMeasVarValue_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(FLOW_MinMeasVarValue_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerDayFactor_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassFlowPerDayFactor_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerHourFactor_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassFlowPerHourFactor_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassFlowPerSecondOffset_1_Attrs);
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
-		/// <summary>
-		/// This is the single dataset name shared by every DatasetAffinityAttribute here.
-		/// Parameters differ only in the dataset number, 1 or 3.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter  = "UpDownloadDatasetParameter";
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(SU_MassFlow_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerDayOffset_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassFlowPerDayOffset_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassFlowPerMinuteFactor_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFlowPerHourOffset_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassFlowPerHourOffset_1_Attrs);
 		/// <summary>
 		/// Offsets accept -3.4E+38 to 3.4E+38, which is just inside the float limits of about
 		/// ±3.4028235E+38, so any finite float value is allowed. The CDI address 18,94 follows
@@ -54,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			// Every editable parameter carries the same STD_LockingState_1 dependency and
 			// UserLevelAttribute(1,2), so the device lock state is re-evaluated for each of them.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(18,94,0),
+				new CommunicationConfigCDIReadWriteAttribute(18,94,(byte)0),
 				new ConstantHelpLinkAttribute("FLOW_Out5Offset_1_1.html"),
 				new ConstantRangeAttribute(-3.4E+38f,3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -73,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_In1DampingTime_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(18,98,0),
+				new CommunicationConfigCDIReadWriteAttribute(18,98,(byte)0),
 				new ConstantHelpLinkAttribute("FLOW_In1DampingTime_1_1.html"),
 				new ConstantRangeAttribute(0f,100f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -92,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_In6DampingTime_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(18,103,0),
+				new CommunicationConfigCDIReadWriteAttribute(18,103,(byte)0),
 				new ConstantHelpLinkAttribute("FLOW_In6DampingTime_1_1.html"),
 				new ConstantRangeAttribute(0f,999.9f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -136,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			// The label key and unit here differ from those of FLOW_Out5Offset_1 even though the
 			// attribute layout is identical.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(18,93,0),
+				new CommunicationConfigCDIReadWriteAttribute(18,93,(byte)0),
 				new ConstantHelpLinkAttribute("FLOW_Out4Offset_1_1.html"),
 				new ConstantRangeAttribute(-3.4E+38f,3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -178,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			// The CDI address 18,87 sits apart from the offset addresses 93 and 94.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(18,87,0),
+				new CommunicationConfigCDIReadWriteAttribute(18,87,(byte)0),
 				new ConstantHelpLinkAttribute("FLOW_Out6Scale_1_1.html"),
 				new ConstantFloatDefaultAttribute(1f),
 				new ConstantRangeAttribute(0f,3.4E+38f),
@@ -200,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_MeasVarMonitoringSelector_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(18,39,0),
+				new CommunicationConfigCDIReadWriteAttribute(18,39,(byte)0),
 				new ConstantHelpLinkAttribute("FLOW_MeasVarMonitoringSelector_1_1.html"),
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(MeasVarMonitoringSelector_ENUM16)),
@@ -242,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] FLOW_ReferenceTemperature_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(18,37,0),
+				new CommunicationConfigCDIReadWriteAttribute(18,37,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("FLOW_ReferenceTemperature_1_1.html"),
 				new DynamicFloatDefaultAttribute(20f),

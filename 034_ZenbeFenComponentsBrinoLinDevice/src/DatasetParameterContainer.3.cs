@@ -18,9 +18,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// renaming a field also means updating every string that names it. The compiler will not
 		/// catch a mismatch.
 		/// </summary>
-		public EDDStringASCIIDataObject Tag;
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
+		public EDDStringASCIIDataObject Tag = new EDDStringASCIIDataObject(Tag_Attrs);
+		public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(UpDownloadDatasetParameter_Attrs);
+		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem5Timestamp_1_Attrs);
 
 		/// <summary>
 		/// Each diagnostic item has a pair of attribute sets: "_Attrs" and "_MI_Attrs". Both pairs

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// compiler does not check them.
         /// </summary>
 
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
+        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = new EDDEnumerated16DataObject(HBT_VerificationOverallResult_1_Attrs);
 
 
 

@@ -26,11 +26,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// further down. Renaming one without changing those strings leaves the reference pointing
 		/// at nothing.
 		/// </summary>
-		public EDDEnumerated16DataObject HBT_RecordFactoryWater_1;
-		public EDDU32DataObject HBT_ApplicationOperationHours_1;
-		public EDDU32DataObject HBT_FactoryAirOperationHours_1;
-		public EDDEnumerated16DataObject HBT_ReferenceDataStatus_1;
-		public EDDU32DataObject HBT_FactoryWaterOperationHours_1;
+		public EDDEnumerated16DataObject HBT_RecordFactoryWater_1 = new EDDEnumerated16DataObject(HBT_RecordFactoryWater_1_Attrs);
+		public EDDU32DataObject HBT_ApplicationOperationHours_1 = new EDDU32DataObject(HBT_ApplicationOperationHours_1_Attrs);
+		public EDDU32DataObject HBT_FactoryAirOperationHours_1 = new EDDU32DataObject(HBT_FactoryAirOperationHours_1_Attrs);
+		public EDDEnumerated16DataObject HBT_ReferenceDataStatus_1 = new EDDEnumerated16DataObject(HBT_ReferenceDataStatus_1_Attrs);
+		public EDDU32DataObject HBT_FactoryWaterOperationHours_1 = new EDDU32DataObject(HBT_FactoryWaterOperationHours_1_Attrs);
 
 		#endregion
 
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false),
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 13, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 13, (byte)0),
 						new NotVisibleAttribute(),
 						new ConstantHelpLinkAttribute("HBT_VerificationSensorResult_1_1.html"),
 						new ConstantU16DefaultAttribute(0x8189),
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						new NotPrintableAttribute(),
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 19, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 19, (byte)0),
 						new ConstantHelpLinkAttribute(""),
 						new ConstantRangeAttribute(0f, 100f),
 						new ConstantEDDEditDisplayFormatAttribute("6.0f"),
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] HBT_SelectReferenceData_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 22, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 22, (byte)0),
 						new NotVisibleAttribute(),
 						new ConstantHelpLinkAttribute(""),
 						new ConstantU16DefaultAttribute(0x50B),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						new NotPrintableAttribute(),
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 24, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 24, (byte)0),
 						new ConstantHelpLinkAttribute(""),
 						new ConstantU16DefaultAttribute(0x8037),
 						new ConstantEDDEnumeratedListAttribute(typeof(CancelStart_ENUM16)),
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] HBT_MonitoringMode_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 21, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 21, (byte)0),
 						new NotVisibleAttribute(),
 						new ConstantHelpLinkAttribute("HBT_MonitoringMode_1_1.html"),
 						new ConstantU16DefaultAttribute(0x80EC),
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false),
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 11, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 11, (byte)0),
 						new NotVisibleAttribute(),
 						new ConstantHelpLinkAttribute("HBT_OperationHours_1_1.html"),
 						new ConstantStringDefaultAttribute("              "),
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false),
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 56, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 56, (byte)0),
 						new ConstantHelpLinkAttribute(""),
 						new ConstraintAttribute(typeof(U32MinMaxRule)),
 						new ConstantLabelAttribute("DeviceModelResources", "OperatingTime", "63807048-2e49-771b-b89b-cc88aaccc4b4", "Operating time", "no description available"),
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 						new NotPersistentAttribute(),
 						new DeviceReadableWritableAttribute(true, false),
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 10, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 10, (byte)0),
 						new NotVisibleAttribute(),
 						new ConstantHelpLinkAttribute("HBT_VerificationDateTime_1_1.html"),
 						new ConstantStringDefaultAttribute("0"),
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false),
-						new CommunicationConfigCDIReadWriteAttribute(0x8E, 9, 0),
+						new CommunicationConfigCDIReadWriteAttribute(0x8E, 9, (byte)0),
 						new NotVisibleAttribute(),
 						new ConstantHelpLinkAttribute("HBT_VerificationCounter_1_1.html"),
 						new ConstraintAttribute(typeof(U16MinMaxRule)),

@@ -14,9 +14,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
       #region Data Members
-      public EDDEnumerated16DataObject IC_TotUnit_1;
-      public EDDU8DataObject MDI_ModuleAvailable_1;
-      public EDDU8DataObject MDI_ModuleAvailable_2;
+      public EDDEnumerated16DataObject IC_TotUnit_1 = new EDDEnumerated16DataObject(IC_TotUnit_1_Attrs);
+      public EDDU8DataObject MDI_ModuleAvailable_1 = new EDDU8DataObject(MDI_ModuleAvailable_1_Attrs);
+      public EDDU8DataObject MDI_ModuleAvailable_2 = new EDDU8DataObject(MDI_ModuleAvailable_2_Attrs);
       
       #endregion// Data Members
       
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
          attributes[0] = new NotPrintableAttribute();
            // CDI address (43, 8, 0). Changing any of the three numbers points the read/write at a
            // different device parameter.
-           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 43, 8, 0 );
+           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 43, 8, (byte)0 );
            attributes[2] = new ConstantHelpLinkAttribute( "" );
            // The default 141 must be one of the values in InputSelectorFlow_ENUM16, or
            // EDDEnumValidationRule rejects the default itself.
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
       private static DataObjectDecoratorAttributeBase [] MDI_ModuleHardwareRevision_1_Attrs()
    	{
          DataObjectDecoratorAttributeBase [] attributes = new DataObjectDecoratorAttributeBase [ 10 ];
-         attributes[0] = new CommunicationConfigCDIReadWriteAttribute( 1, 20, 0 );
+         attributes[0] = new CommunicationConfigCDIReadWriteAttribute( 1, 20, (byte)0 );
            attributes[1] = new NotVisibleAttribute();
            attributes[2] = new ConstantHelpLinkAttribute( "" );
            attributes[3] = new ConstantStringDefaultAttribute( "- none -" );
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
       private static DataObjectDecoratorAttributeBase [] MDI_ModuleSerialNumber_1_Attrs()
    	{
          DataObjectDecoratorAttributeBase [] attributes = new DataObjectDecoratorAttributeBase [ 10 ];
-         attributes[0] = new CommunicationConfigCDIReadWriteAttribute( 1, 24, 0 );
+         attributes[0] = new CommunicationConfigCDIReadWriteAttribute( 1, 24, (byte)0 );
            attributes[1] = new NotVisibleAttribute();
            attributes[2] = new ConstantHelpLinkAttribute( "" );
            // The serial default is 11 characters, within the 16-character limit that the regex and
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
          // Readable but not writable from the device side, so there is no default value. The value
          // always comes from the device.
          attributes[0] = new DeviceReadableWritableAttribute(true, false);
-           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 19, 0 );
+           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 19, (byte)0 );
            attributes[2] = new NotVisibleAttribute();
            attributes[3] = new ConstantHelpLinkAttribute( "" );
            attributes[4] = new ConstraintAttribute( typeof( U32MinMaxRule ) );
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
    	{
          DataObjectDecoratorAttributeBase [] attributes = new DataObjectDecoratorAttributeBase [ 7 ];
          attributes[0] = new DeviceReadableWritableAttribute(true, false);
-           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 34, 0 );
+           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 34, (byte)0 );
            attributes[2] = new ConstantHelpLinkAttribute( "" );
            attributes[3] = new ConstantU8DefaultAttribute( 1 );
            attributes[4] = new ConstraintAttribute( typeof( U8MinMaxRule ) );
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
    	{
          DataObjectDecoratorAttributeBase [] attributes = new DataObjectDecoratorAttributeBase [ 8 ];
          attributes[0] = new DeviceReadableWritableAttribute(true, false);
-           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 18, 0 );
+           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 18, (byte)0 );
            attributes[2] = new NotVisibleAttribute();
            attributes[3] = new ConstantHelpLinkAttribute( "MDI_ModuleFirmwareRevision_1_1.html" );
            attributes[4] = new ConstraintAttribute( typeof( U32MinMaxRule ) );
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
       private static DataObjectDecoratorAttributeBase [] MDI_ModuleName_1_Attrs()
    	{
          DataObjectDecoratorAttributeBase [] attributes = new DataObjectDecoratorAttributeBase [ 10 ];
-         attributes[0] = new CommunicationConfigCDIReadWriteAttribute( 1, 23, 0 );
+         attributes[0] = new CommunicationConfigCDIReadWriteAttribute( 1, 23, (byte)0 );
            attributes[1] = new NotVisibleAttribute();
            attributes[2] = new ConstantHelpLinkAttribute( "" );
            attributes[3] = new ConstantStringDefaultAttribute( "- none -" );
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
    	{
          DataObjectDecoratorAttributeBase [] attributes = new DataObjectDecoratorAttributeBase [ 8 ];
          attributes[0] = new DeviceReadableWritableAttribute(true, false);
-           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 35, 0 );
+           attributes[1] = new CommunicationConfigCDIReadWriteAttribute( 1, 35, (byte)0 );
            attributes[2] = new NotVisibleAttribute();
            attributes[3] = new ConstantHelpLinkAttribute( "" );
            attributes[4] = new ConstraintAttribute( typeof( U16MinMaxRule ) );

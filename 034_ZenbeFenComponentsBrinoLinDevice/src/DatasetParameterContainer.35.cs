@@ -41,15 +41,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 54,
-					BitOffset: 0
-				),
+					188,
+					54,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_FailSafeTypeExtTemperature_1_1.html"
+					"PNIO_FailSafeTypeExtTemperature_1_1.html"
 				),
 				new ConstantU8DefaultAttribute(
-					Default: 2
+					2
 				),
 				new ConstantEDDEnumeratedListAttribute(
 					typeof( FailSafeMode_ENUM8 )
@@ -58,17 +57,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 					typeof( global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule )
 				),
 				new DependencyAttribute(
-					actionType: typeof( PNIO_FailSafeTypeExtTemperature_1_GlobalDep )
+					typeof( PNIO_FailSafeTypeExtTemperature_1_GlobalDep )
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "FailSafeTypeOfExternalTemperature",
-					uuid: "9bbacebb-978d-e789-888b-c82270821c2d",
-					labelText: "Fail safe type of external temperature",
-					toolTip: "no description available"
+					"DeviceModelResources",
+					"FailSafeTypeOfExternalTemperature",
+					"9bbacebb-978d-e789-888b-c82270821c2d",
+					"Fail safe type of external temperature",
+					"no description available"
 				),
 				new UserLevelAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -89,51 +88,50 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 53,
-					BitOffset: 0
-				),
+					188,
+					53,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_FailSafeValueExtPressure_1_1.html"
+					"PNIO_FailSafeValueExtPressure_1_1.html"
 				),
 				new DynamicFloatDefaultAttribute(
-					Default: 0f
+					0f
 				),
 				new DynamicRangeAttribute(
-					Min: -3E+33f,
-					Max: 3E+33f
+					-3E+33f,
+					3E+33f
 				),
 				new ConstantEDDEditDisplayFormatAttribute(
-					edit_display_format: "6.4f"
+					"6.4f"
 				),
 				new ConstraintAttribute(
 					typeof( FloatMinMaxRule ),
-					Precision: 1E-05f
+					1E-05f
 				),
 				new DynamicUnitAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "_unit",
-					uuid: "ed02dcc1-d2fc-048e-e583-757481a07894",
-					labelText: "unit",
-					varName: "UNIT"
+					"DeviceModelResources",
+					"_unit",
+					"ed02dcc1-d2fc-048e-e583-757481a07894",
+					"unit",
+					"UNIT"
 				),
 				new DependencyAttribute(
-					actionType: typeof( PNIO_FailSafeValueExtPressure_1_GlobalDep ),
+					typeof( PNIO_FailSafeValueExtPressure_1_GlobalDep ),
 					"SU_Pressure_1",
 					"STD_LockingState_1",
 					"SU_UserPressureFactor_1",
 					"SU_UserPressureOffset_1"
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "FailSafeValueExternalPressure",
-					uuid: "5de3c0d8-a2c1-e36e-e407-5ef11a072731",
-					labelText: "Fail safe value of external pressure",
-					toolTip: "no description available"
+					"DeviceModelResources",
+					"FailSafeValueExternalPressure",
+					"5de3c0d8-a2c1-e36e-e407-5ef11a072731",
+					"Fail safe value of external pressure",
+					"no description available"
 				),
 				new UserLevelAttribute(
-					userLevel: 1,
-					breakLevel: 2
+					1,
+					2
 				)
 			};
 		}
@@ -149,38 +147,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(
-					readOnly: true,
-					writeOnly: false
+					true,
+					false
 				),
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 10,
-					BitOffset: 0
-				),
+					188,
+					10,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_DeviceType_1_1.html"
+					"PNIO_DeviceType_1_1.html"
 				),
 				new ConstantStringDefaultAttribute(
-					Default: "Promass 100"
+					"Promass 100"
 				),
 				new ConstantStringValidationRegexAttribute(
-					pattern: "^.{0,25}$"
+					"^.{0,25}$"
 				),
 				new ConstraintAttribute(
 					typeof( StringRegexValidationMatchRule )
 				),
 				new EDDStringSizeAttribute(
-					stringsize: 25
+					25
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "DevTypeLabel",
-					uuid: "ad160efd-b6cf-d9b7-c661-7d02402e4673",
-					labelText: "Device type",
-					toolTip: "PNIO device type of the PNIO device. This parameter is used for device driver assignment."
+					"DeviceModelResources",
+					"DevTypeLabel",
+					"ad160efd-b6cf-d9b7-c661-7d02402e4673",
+					"Device type",
+					"PNIO device type of the PNIO device. This parameter is used for device driver assignment."
 				),
 				new UserLevelValidityAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -198,49 +195,48 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 55,
-					BitOffset: 0
-				),
+					188,
+					55,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_FailSafeValueExtTemperature_1_1.html"
+					"PNIO_FailSafeValueExtTemperature_1_1.html"
 				),
 				new DynamicFloatDefaultAttribute(
-					Default: 0f
+					0f
 				),
 				new DynamicRangeAttribute(
-					Min: -3E+38f,
-					Max: 3E+38f
+					-3E+38f,
+					3E+38f
 				),
 				new ConstantEDDEditDisplayFormatAttribute(
-					edit_display_format: "6.4f"
+					"6.4f"
 				),
 				new ConstraintAttribute(
 					typeof( FloatMinMaxRule ),
-					Precision: 1E-05f
+					1E-05f
 				),
 				new DynamicUnitAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "_unit",
-					uuid: "fc311303-d8e6-c684-e6d1-c2bb899d6a91",
-					labelText: "unit",
-					varName: "UNIT"
+					"DeviceModelResources",
+					"_unit",
+					"fc311303-d8e6-c684-e6d1-c2bb899d6a91",
+					"unit",
+					"UNIT"
 				),
 				new DependencyAttribute(
-					actionType: typeof( PNIO_FailSafeValueExtTemperature_1_GlobalDep ),
+					typeof( PNIO_FailSafeValueExtTemperature_1_GlobalDep ),
 					"STD_LockingState_1",
 					"SU_Temperature_1"
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "FailSafeValueOfExternalTemperature",
-					uuid: "7edcbfce-9296-a681-92aa-c75652498aac",
-					labelText: "Fail safe value of external temperature",
-					toolTip: "no description available"
+					"DeviceModelResources",
+					"FailSafeValueOfExternalTemperature",
+					"7edcbfce-9296-a681-92aa-c75652498aac",
+					"Fail safe value of external temperature",
+					"no description available"
 				),
 				new UserLevelAttribute(
-					userLevel: 1,
-					breakLevel: 2
+					1,
+					2
 				)
 			};
 		}
@@ -254,32 +250,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new DeviceReadableWritableAttribute(
-					readOnly: true,
-					writeOnly: false
+					true,
+					false
 				),
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 23,
-					BitOffset: 0
-				),
+					188,
+					23,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: ""
+					""
 				),
 				new ConstantU8DefaultAttribute(
-					Default: 1
+					1
 				),
 				new ConstraintAttribute(
 					typeof( U8MinMaxRule )
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "UniversalFiller_SR_Revision",
-					uuid: "3152516a-4954-6202-2bd7-f89584a889bd",
-					labelText: "SR_Revision",
-					toolTip: "no description available"
+					"DeviceModelResources",
+					"UniversalFiller_SR_Revision",
+					"3152516a-4954-6202-2bd7-f89584a889bd",
+					"SR_Revision",
+					"no description available"
 				),
 				new UserLevelValidityAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -295,39 +290,38 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new DeviceReadableWritableAttribute(
-					readOnly: true,
-					writeOnly: false
+					true,
+					false
 				),
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 9,
-					BitOffset: 0
-				),
+					188,
+					9,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_NameOfStationShort_1_1.html"
+					"PNIO_NameOfStationShort_1_1.html"
 				),
 				new ConstantStringValidationRegexAttribute(
-					pattern: "^.{0,32}$"
+					"^.{0,32}$"
 				),
 				new ConstraintAttribute(
 					typeof( StringRegexValidationMatchRule )
 				),
 				new EDDStringSizeAttribute(
-					stringsize: 32
+					32
 				),
 				new DatasetAffinityAttribute(
-					affinity: 1,
+					1,
 					_String_UpDownloadDatasetParameter
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "NameOfStation",
-					uuid: "457bf3c5-b5bd-d7ba-b0bf-ed93c39ebdd5",
-					labelText: "Name of station",
-					toolTip: "Should be visible in FieldCare and WebServer, but not in local Display. The parameter length is – according the PROFINET specification – 240 byte. For system integration the initial displayable part is used. Comment: The parameter Tag name of other fieldbus devices (for example: PROFIBUS, HART) is not used/displayed."
+					"DeviceModelResources",
+					"NameOfStation",
+					"457bf3c5-b5bd-d7ba-b0bf-ed93c39ebdd5",
+					"Name of station",
+					"Should be visible in FieldCare and WebServer, but not in local Display. The parameter length is – according the PROFINET specification – 240 byte. For system integration the initial displayable part is used. Comment: The parameter Tag name of other fieldbus devices (for example: PROFIBUS, HART) is not used/displayed."
 				),
 				new UserLevelValidityAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -343,38 +337,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(
-					readOnly: true,
-					writeOnly: false
+					true,
+					false
 				),
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 16,
-					BitOffset: 0
-				),
+					188,
+					16,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_IdentNumber_1_1.html"
+					"PNIO_IdentNumber_1_1.html"
 				),
 				new ConstantU16DefaultAttribute(
-					Default: 33866
+					33866
 				),
 				new ConstantEDDEditFormatAttribute(
-					edit_display_format: "#x"
+					"#x"
 				),
 				new ConstantEDDDisplayFormatAttribute(
-					edit_display_format: "#x"
+					"#x"
 				),
 				new ConstraintAttribute(
 					typeof( U16MinMaxRule )
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "PROFINETDeviceID",
-					uuid: "ade1d5eb-c0ab-dcab-c2ca-f3955b8d314f",
-					labelText: "Device ID",
-					toolTip: "PNIO ident number of the PNIO device. This parameter is used for device driver assignment."
+					"DeviceModelResources",
+					"PROFINETDeviceID",
+					"ade1d5eb-c0ab-dcab-c2ca-f3955b8d314f",
+					"Device ID",
+					"PNIO ident number of the PNIO device. This parameter is used for device driver assignment."
 				),
 				new UserLevelValidityAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -388,19 +381,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new DeviceReadableWritableAttribute(
-					readOnly: true,
-					writeOnly: false
+					true,
+					false
 				),
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 14,
-					BitOffset: 0
-				),
+					188,
+					14,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: ""
+					""
 				),
 				new ConstantU16DefaultAttribute(
-					Default: 33004
+					33004
 				),
 				new ConstantEDDEnumeratedListAttribute(
 					typeof( OffOn_ENUM16 )
@@ -409,14 +401,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 					typeof( global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule )
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "UniversalFiller_PNIO_ControllerConfig",
-					uuid: "82bc97b8-a491-be71-0551-31210829233d",
-					labelText: "PNIO_ControllerConfig",
-					toolTip: "no description available"
+					"DeviceModelResources",
+					"UniversalFiller_PNIO_ControllerConfig",
+					"82bc97b8-a491-be71-0551-31210829233d",
+					"PNIO_ControllerConfig",
+					"no description available"
 				),
 				new UserLevelValidityAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -431,15 +423,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 56,
-					BitOffset: 0
-				),
+					188,
+					56,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_FailSafeTypeExtRefDensity_1_1.html"
+					"PNIO_FailSafeTypeExtRefDensity_1_1.html"
 				),
 				new ConstantU8DefaultAttribute(
-					Default: 2
+					2
 				),
 				new ConstantEDDEnumeratedListAttribute(
 					typeof( FailSafeMode_ENUM8 )
@@ -448,17 +439,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 					typeof( global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule )
 				),
 				new DependencyAttribute(
-					actionType: typeof( PNIO_FailSafeTypeExtRefDensity_1_GlobalDep )
+					typeof( PNIO_FailSafeTypeExtRefDensity_1_GlobalDep )
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "FailSafeTypeOfExternalReferenceDensity",
-					uuid: "e9468dcb-83bc-d57d-759e-6a524697a493",
-					labelText: "Fail safe type of external ref. density",
-					toolTip: "no description available"
+					"DeviceModelResources",
+					"FailSafeTypeOfExternalReferenceDensity",
+					"e9468dcb-83bc-d57d-759e-6a524697a493",
+					"Fail safe type of external ref. density",
+					"no description available"
 				),
 				new UserLevelAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -476,39 +467,38 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 8,
-					BitOffset: 0
-				),
+					188,
+					8,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_NameOfStation_1_1.html"
+					"PNIO_NameOfStation_1_1.html"
 				),
 				new ConstantStringValidationRegexAttribute(
-					pattern: "^.{0,240}$"
+					"^.{0,240}$"
 				),
 				new ConstraintAttribute(
 					typeof( StringRegexValidationMatchRule )
 				),
 				new EDDStringSizeAttribute(
-					stringsize: 240
+					240
 				),
 				new DependencyAttribute(
-					actionType: typeof( PNIO_NameOfStation_1_GlobalDep )
+					typeof( PNIO_NameOfStation_1_GlobalDep )
 				),
 				new DatasetAffinityAttribute(
-					affinity: 1,
+					1,
 					_String_UpDownloadDatasetParameter
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "NameOfStation",
-					uuid: "b1f902f9-a5d5-c9c1-ace4-f0afbd49125c",
-					labelText: "Name of station",
-					toolTip: "Should be visible in FieldCare and WebServer, but not in local Display. The parameter length is – according the PROFINET specification – 240 byte. For system integration the initial displayable part is used. Comment: The parameter Tag name of other fieldbus devices (for example: PROFIBUS, HART) is not used/displayed."
+					"DeviceModelResources",
+					"NameOfStation",
+					"b1f902f9-a5d5-c9c1-ace4-f0afbd49125c",
+					"Name of station",
+					"Should be visible in FieldCare and WebServer, but not in local Display. The parameter length is – according the PROFINET specification – 240 byte. For system integration the initial displayable part is used. Comment: The parameter Tag name of other fieldbus devices (for example: PROFIBUS, HART) is not used/displayed."
 				),
 				new UserLevelAttribute(
-					userLevel: 2,
-					breakLevel: 4
+					2,
+					4
 				)
 			};
 		}
@@ -523,15 +513,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 11,
-					BitOffset: 0
-				),
+					188,
+					11,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_ManufacturerSpecificDiagnostics_1_1.html"
+					"PNIO_ManufacturerSpecificDiagnostics_1_1.html"
 				),
 				new ConstantU8DefaultAttribute(
-					Default: 2
+					2
 				),
 				new ConstantEDDEnumeratedListAttribute(
 					typeof( NotActiveActive_ENUM8 )
@@ -540,25 +529,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 					typeof( global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule )
 				),
 				new DependencyAttribute(
-					actionType: typeof( PNIO_ManufacturerSpecificDiagnostics_1_GlobalDep ),
+					typeof( PNIO_ManufacturerSpecificDiagnostics_1_GlobalDep ),
 					"STD_LockingState_1"
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "ManufacturerSpecificDiagnostics",
-					uuid: "d5c1b5cf-89ac-927f-92b9-da9976a47693",
-					labelText: "Manufacturer-specific diagnostics",
-					toolTip: "Bei einem anliegenden herstellerspez. Diagnoseevent wird dies der SPS mitgeteilt. Diese meldet eine Störung. Es wird die Diagnosenummer und der Fehlertext angezeigt. Dies aber nur wenn die Funktion aktiviert wurde. Bei deaktivierten Schalter werden nur die Std. Alarme übertragen."
+					"DeviceModelResources",
+					"ManufacturerSpecificDiagnostics",
+					"d5c1b5cf-89ac-927f-92b9-da9976a47693",
+					"Manufacturer-specific diagnostics",
+					"Bei einem anliegenden herstellerspez. Diagnoseevent wird dies der SPS mitgeteilt. Diese meldet eine Störung. Es wird die Diagnosenummer und der Fehlertext angezeigt. Dies aber nur wenn die Funktion aktiviert wurde. Bei deaktivierten Schalter werden nur die Std. Alarme übertragen."
 				),
 				new ConstantHelpAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "ManufacturerSpecificDiagnostics_TT",
-					uuid: "fe1a1cb1-aa74-cd8b-b2ab-d7649685875e",
-					description: "Select if manufacturer-specific diagnostic events are transferd in addition to PROFINET IO standard alarms",
-					fullContent: "Bei einem anliegenden herstellerspez. Diagnoseevent wird dies der SPS mitgeteilt. Diese meldet eine Störung. Es wird die Diagnosenummer und der Fehlertext angezeigt. Dies aber nur wenn die Funktion aktiviert wurde. Bei deaktivierten Schalter werden nur die Std. Alarme übertragen."
+					"DeviceModelResources",
+					"ManufacturerSpecificDiagnostics_TT",
+					"fe1a1cb1-aa74-cd8b-b2ab-d7649685875e",
+					"Select if manufacturer-specific diagnostic events are transferd in addition to PROFINET IO standard alarms",
+					"Bei einem anliegenden herstellerspez. Diagnoseevent wird dies der SPS mitgeteilt. Diese meldet eine Störung. Es wird die Diagnosenummer und der Fehlertext angezeigt. Dies aber nur wenn die Funktion aktiviert wurde. Bei deaktivierten Schalter werden nur die Std. Alarme übertragen."
 				),
 				new UserLevelAttribute(
-					userLevel: 2
+					2
 				)
 			};
 		}
@@ -573,32 +562,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(
-					readOnly: true,
-					writeOnly: false
+					true,
+					false
 				),
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 188,
-					Offset: 13,
-					BitOffset: 0
-				),
+					188,
+					13,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "PNIO_DeviceRevision_1_1.html"
+					"PNIO_DeviceRevision_1_1.html"
 				),
 				new ConstantU16DefaultAttribute(
-					Default: 1
+					1
 				),
 				new ConstraintAttribute(
 					typeof( global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule )
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "DeviceRevision",
-					uuid: "b8e0030f-d3d1-da90-c5db-faadb9c7ae2e",
-					labelText: "Device revision",
-					toolTip: "Device Revision of the PNIO device. This parameter is used for device driver assignment. The device revision for the initial firmware is “1”. The parameter DEVICE_REVISION is specified in IEC 61804-3 (DEVICE_REVISION) and IEC 62453-2."
+					"DeviceModelResources",
+					"DeviceRevision",
+					"b8e0030f-d3d1-da90-c5db-faadb9c7ae2e",
+					"Device revision",
+					"Device Revision of the PNIO device. This parameter is used for device driver assignment. The device revision for the initial firmware is “1”. The parameter DEVICE_REVISION is specified in IEC 61804-3 (DEVICE_REVISION) and IEC 62453-2."
 				),
 				new UserLevelValidityAttribute(
-					userLevel: 1
+					1
 				)
 			};
 		}
@@ -616,46 +604,45 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[] {
 
 				new CommunicationConfigCDIReadWriteAttribute(
-					Location: 0,
-					Offset: 51,
-					BitOffset: 0
-				),
+					0,
+					51,
+					(byte)0),
 				new ConstantHelpLinkAttribute(
-					helpLink: "STD_ENPDeviceOrderCodeAPS2_1_1.html"
+					"STD_ENPDeviceOrderCodeAPS2_1_1.html"
 				),
 				new ConstantStringDefaultAttribute(
-					Default: "--------------------"
+					"--------------------"
 				),
 				new ConstantStringValidationRegexAttribute(
-					pattern: "^.{0,20}$"
+					"^.{0,20}$"
 				),
 				new ConstraintAttribute(
 					typeof( StringRegexValidationMatchRule )
 				),
 				new EDDStringSizeAttribute(
-					stringsize: 20
+					20
 				),
 				new DependencyAttribute(
-					actionType: typeof( STD_ENPDeviceOrderCodeAPS2_1_GlobalDep ),
+					typeof( STD_ENPDeviceOrderCodeAPS2_1_GlobalDep ),
 					"STD_LockingState_1"
 				),
 				new ConstantLabelAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "ExtendedOrderCodeX_2",
-					uuid: "183b204d-2215-2702-e33f-56d0c78cc5ab",
-					labelText: "Extended order code 2",
-					toolTip: "no description available"
+					"DeviceModelResources",
+					"ExtendedOrderCodeX_2",
+					"183b204d-2215-2702-e33f-56d0c78cc5ab",
+					"Extended order code 2",
+					"no description available"
 				),
 				new ConstantHelpAttribute(
-					resourceAssembly: "DeviceModelResources",
-					resource_id: "ExtendedOrderCode2_TT",
-					uuid: "1930454a-1309-50dc-1227-310a7ed49fa0",
-					description: "Shows the 2nd part of the extended order code",
-					fullContent: "no description available"
+					"DeviceModelResources",
+					"ExtendedOrderCode2_TT",
+					"1930454a-1309-50dc-1227-310a7ed49fa0",
+					"Shows the 2nd part of the extended order code",
+					"no description available"
 				),
 				new UserLevelAttribute(
-					userLevel: 1,
-					breakLevel: 3
+					1,
+					3
 				)
 			};
 		}

@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        public EDDU32DataObject STD_LicenseCode_1;
+        public EDDU32DataObject STD_LicenseCode_1 = new EDDU32DataObject(STD_LicenseCode_1_Attrs);
 
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
+        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1 = new EDDBitEnumerated32DataObject(STD_SWOptionEnabledOverview_1_Attrs);
 
-        public EDDU8DataObject STD_CustomizedData_1;
+        public EDDU8DataObject STD_CustomizedData_1 = new EDDU8DataObject(STD_CustomizedData_1_Attrs);
 
         /// <summary>
         /// Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an.
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // attribute without enlarging the array throws IndexOutOfRangeException when the
             // attributes are built.
             var Attrs = new DataObjectDecoratorAttributeBase[10];
-            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 27, 0);
+            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 27, (byte)0);
             Attrs[1] = new ConstantHelpLinkAttribute("STD_ENPDeviceSerialNumber_1_1.html");
             // The default serial number has exactly 11 characters, the maximum the regex and
             // string size allow.
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] STD_ManufacturerID_1_Attrs()
         {
             var Attrs = new DataObjectDecoratorAttributeBase[8];
-            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 22, 0);
+            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 22, (byte)0);
             Attrs[1] = new ConstantHelpLinkAttribute("");
             Attrs[2] = new ConstantU16DefaultAttribute(17);
             // The range covers the full unsigned 16-bit span, so U16MinMaxRule accepts every value
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] STD_LicenseCode_1_Attrs()
         {
             var Attrs = new DataObjectDecoratorAttributeBase[8];
-            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 57, 0);
+            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 57, (byte)0);
             Attrs[1] = new ConstantHelpLinkAttribute("STD_LicenseCode_1_1.html");
             // The range covers the full unsigned 32-bit span, so any 32-bit license code passes
             // U32MinMaxRule.
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // The first flag is readable, the second writable; this parameter is read from the
             // device only.
             Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 25, 0);
+            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 25, (byte)0);
             Attrs[2] = new ConstantHelpLinkAttribute("");
             // There is no ConstantRangeAttribute here, so U32MinMaxRule has no explicit limits
             // from this container.
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             var Attrs = new DataObjectDecoratorAttributeBase[9];
             Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 64, 0);
+            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 64, (byte)0);
             Attrs[2] = new ConstantHelpLinkAttribute("");
             Attrs[3] = new ConstantU32DefaultAttribute(0);
             // The bit list comes from a dynamic attribute here, whereas the other bit enumerations
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] STD_DeleteCustomizedData_1_Attrs()
         {
             var Attrs = new DataObjectDecoratorAttributeBase[10];
-            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 46, 0);
+            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 46, (byte)0);
             // The reset trigger is hidden from the normal parameter views and requires the Expert
             // level to change.
             Attrs[1] = new NotVisibleAttribute();
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             var Attrs = new DataObjectDecoratorAttributeBase[10];
             Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 32, 0);
+            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 32, (byte)0);
             Attrs[2] = new ConstantHelpLinkAttribute("STD_ENPVersion_1_1.html");
             // The default is padded with trailing spaces to the full 16 characters of the field;
             // values of up to 16 characters are accepted.
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             var Attrs = new DataObjectDecoratorAttributeBase[10];
             Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 24, 0);
+            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 24, (byte)0);
             Attrs[2] = new ConstantHelpLinkAttribute("STD_ENPDeviceFirmwareRevision_1_1.html");
             // The default is padded with trailing spaces to the full 8 characters allowed by the
             // regex and string size.
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             var Attrs = new DataObjectDecoratorAttributeBase[6];
             Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 45, 0);
+            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 45, (byte)0);
             Attrs[2] = new ConstantHelpLinkAttribute("");
             // No default or range is set, so U8MinMaxRule checks only against whatever limits the
             // data object itself provides.
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // the device rather than from stored data.
             Attrs[0] = new NotPersistentAttribute();
             Attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            Attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0, 36, 0);
+            Attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0, 36, (byte)0);
             Attrs[3] = new ConstantHelpLinkAttribute("");
             // The default sets several bits at once; each set bit must map to an entry of
             // LanguagesSupported_BIT_ENUM32 to pass the bit enumeration validation.
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceOrderIdent_1_Attrs()
         {
             var Attrs = new DataObjectDecoratorAttributeBase[10];
-            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 30, 0);
+            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 30, (byte)0);
             Attrs[1] = new ConstantHelpLinkAttribute("STD_ENPDeviceOrderIdent_1_1.html");
             // The default order code is padded with spaces to the full 20 characters that the
             // regex and string size permit.
@@ -359,7 +359,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             var Attrs = new DataObjectDecoratorAttributeBase[6];
             Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 9, 0);
+            Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 9, (byte)0);
             Attrs[2] = new ConstantHelpLinkAttribute("");
             // As with STD_CustomizedData_1, the rule runs without a ConstantRangeAttribute or
             // default in this container.
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] STD_UDLOperationCode_1_Attrs()
         {
             var Attrs = new DataObjectDecoratorAttributeBase[8];
-            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 54, 0);
+            Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 54, (byte)0);
             Attrs[1] = new ConstantHelpLinkAttribute("");
             // The default is a value from UDLOperationCode_ENUM16 and must stay a member of that
             // enumeration to pass EDDEnumValidationRule.

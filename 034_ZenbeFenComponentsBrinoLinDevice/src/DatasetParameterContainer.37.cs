@@ -50,7 +50,7 @@
 			// StringRegexValidationMatchRule.
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 31, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 31, (byte)0), 
 						new ConstantHelpLinkAttribute("STD_ENPDeviceTag_1_1.html"), 
 						new ConstantStringDefaultAttribute("Promass 100 PNIO                "), 
 						new ConstantStringValidationRegexAttribute("^.{0,32}$"), 
@@ -67,7 +67,7 @@
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
 						new NotPrintableAttribute(), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 66, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 66, (byte)0), 
 						new ConstantHelpLinkAttribute(""), 
 						new ConstantU32DefaultAttribute(69u), 
 						new ConstraintAttribute(typeof(U32MinMaxRule)), 
@@ -82,7 +82,7 @@
 			// user-level pair (1, 3) differs from the device name's pair (1, 4), so the two are
 			// gated differently.
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0, 52, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 52, (byte)0), 
 						new ConstantHelpLinkAttribute("STD_ENPDeviceOrderCodeAPS3_1_1.html"), 
 						new ConstantStringDefaultAttribute("--------------------"), 
 						new ConstantStringValidationRegexAttribute("^.{0,20}$"), 
@@ -100,7 +100,7 @@
 			// of 20 dashes and a dependency on STD_LockingState_1. It differs only in its CDI
 			// address (50 instead of 52) and its resource keys.
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0, 50, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 50, (byte)0), 
 						new ConstantHelpLinkAttribute("STD_ENPDeviceOrderCodeAPS1_1_1.html"), 
 						new ConstantStringDefaultAttribute("--------------------"), 
 						new ConstantStringValidationRegexAttribute("^.{0,20}$"), 
@@ -118,7 +118,7 @@
 			// value defined in UDLStatus_ENUM16 for EDDEnumValidationRule to accept it.
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 55, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 55, (byte)0), 
 						new ConstantHelpLinkAttribute(""), 
 						new ConstantU16DefaultAttribute(33111), 
 						new ConstantEDDEnumeratedListAttribute(typeof(UDLStatus_ENUM16)), 
@@ -131,7 +131,7 @@
 			// UDL revision is a read-only ushort with a default of 1 and no label.
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 83, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 83, (byte)0), 
 						new ConstantHelpLinkAttribute(""), 
 						new ConstantU16DefaultAttribute(1), 
 						new ConstraintAttribute(typeof(U16MinMaxRule)), 
@@ -143,7 +143,7 @@
 			// an 8-bit value, valid from user level 3.
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 73, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 73, (byte)0), 
 						new ConstantHelpLinkAttribute(""), 
 						new ConstraintAttribute(typeof(U8MinMaxRule)), 
 						new UserLevelValidityAttribute(3)};
@@ -156,7 +156,7 @@
 			// and not writable.
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 38, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 38, (byte)0), 
 						new ConstantHelpLinkAttribute("STD_UserLevel_1_1.html"), 
 						new ConstantU16DefaultAttribute(32959), 
 						new ConstantEDDEnumeratedListAttribute(typeof(UserLevel_ENUM16)), 
@@ -171,7 +171,7 @@
 			// EDDBitEnumValidationRule checks each set bit against UDLFeature_BIT_ENUM16.
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 53, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 53, (byte)0), 
 						new ConstantHelpLinkAttribute(""), 
 						new ConstantU16DefaultAttribute(1), 
 						new ConstantEDDBitEnumeratedListAttribute(typeof(UDLFeature_BIT_ENUM16)), 
@@ -187,7 +187,7 @@
 			// values. Any ushort is accepted (0 to 65535); the device decides whether the code is
 			// correct.
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0, 43, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 43, (byte)0), 
 						new ConstantHelpLinkAttribute("STD_ResetWriteProtection_1_1.html"), 
 						new ConstantRangeAttribute((ushort)0, (ushort)65535), 
 						new ConstraintAttribute(typeof(U16MinMaxRule)), 
@@ -208,7 +208,7 @@
 			// stay equal; if the regex allowed more than 16 characters, validation would pass
 			// values the field cannot hold.
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0, 20, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 20, (byte)0), 
 						new ConstantHelpLinkAttribute("STD_ENPDeviceName_1_1.html"), 
 						new ConstantStringDefaultAttribute("Promass 100 PNIO"), 
 						new ConstantStringValidationRegexAttribute("^.{0,16}$"), 
@@ -226,7 +226,7 @@
 			// dependency and the same refresh list. Unlike the reset parameter, it has no help
 			// text and no help page.
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0, 42, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 42, (byte)0), 
 						new ConstantHelpLinkAttribute(""), 
 						new ConstantRangeAttribute((ushort)0, (ushort)65535), 
 						new ConstraintAttribute(typeof(U16MinMaxRule)), 
@@ -246,7 +246,7 @@
 			// refreshed together with the code itself. The dependency is evaluated against those
 			// same two parameters.
 			return new DataObjectDecoratorAttributeBase[] {
-						new CommunicationConfigCDIReadWriteAttribute(0, 37, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 37, (byte)0), 
 						new ConstantHelpLinkAttribute("STD_AccessCode_1_1.html"), 
 						new ConstantRangeAttribute((ushort)0, (ushort)9999), 
 						new ConstraintAttribute(typeof(U16MinMaxRule)), 
@@ -267,7 +267,7 @@
 			// no explicit range here, so any ushort is accepted.
 			return new DataObjectDecoratorAttributeBase[] {
 						new DeviceReadableWritableAttribute(true, false), 
-						new CommunicationConfigCDIReadWriteAttribute(0, 56, 0), 
+						new CommunicationConfigCDIReadWriteAttribute(0, 56, (byte)0), 
 						new ConstantHelpLinkAttribute(""), 
 						new ConstantU16DefaultAttribute(120), 
 						new ConstantUnitAttribute("DeviceModelResources", "Second_s", "c207ebd2-cfeb-9943-5a63-7b4445444c4e", "s", "UNIT"), 

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
             // label, then user level.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false), 
-                new CommunicationConfigCDIReadWriteAttribute(0, 10, 0), 
+                new CommunicationConfigCDIReadWriteAttribute(0, 10, (byte)0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantU8DefaultAttribute(0), 
                 new ConstantEDDEnumeratedListAttribute(typeof(FieldbusType_ENUM8)), 
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
             // construction.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false), 
-                new CommunicationConfigCDIReadWriteAttribute(0, 70, 0), 
+                new CommunicationConfigCDIReadWriteAttribute(0, 70, (byte)0), 
                 new ConstantHelpLinkAttribute("STD_SWOptionActiveOverview_1_1.html"), 
                 new ConstantU32DefaultAttribute(0), 
                 new DynamicEDDBitEnumeratedListAttribute(typeof(SWOptionEnabledOverview_BIT_ENUM32)), 
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
             // decorator instances.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0, 44, 0), 
+                new CommunicationConfigCDIReadWriteAttribute(0, 44, (byte)0), 
                 new ConstantHelpLinkAttribute("STD_ResetLevel_1_1.html"), 
                 new ConstantU16DefaultAttribute(32823), 
                 new DynamicEDDEnumeratedListAttribute(typeof(ResetLevel_ENUM16)), 
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
             // and a _Local_MI form. A category added to one form also needs its partner here.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false), 
-                new CommunicationConfigCDIReadWriteAttribute(35, 77, 0), 
+                new CommunicationConfigCDIReadWriteAttribute(35, 77, (byte)0), 
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"), 
                 new ConstantU32DefaultAttribute(0), 
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)), 
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
             // The range 0 to 255 covers every byte value, so U8MinMaxRule cannot reject any U8
             // this parameter holds. The dependency is given a type but no named source parameters.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(35, 7, 0), 
+                new CommunicationConfigCDIReadWriteAttribute(35, 7, (byte)0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantRangeAttribute(((byte)(0)), ((byte)(255))), 
                 new ConstraintAttribute(typeof(U8MinMaxRule)), 
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
             // FloatMinMaxRule receives the extra argument 1E-05 alongside it. The edit and display
             // format is "6.1f", so one decimal place is shown.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(35, 69, 0), 
+                new CommunicationConfigCDIReadWriteAttribute(35, 69, (byte)0), 
                 new ConstantHelpLinkAttribute(""), 
                 new DynamicFloatDefaultAttribute(((float)(0))), 
                 new DynamicRangeAttribute(((float)(-3.4E+38)), ((float)(3.4E+38))), 
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
             // _String_UpDownloadDatasetParameter. Of the parameters here, only this one carries
             // it.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(35, 43, 0), 
+                new CommunicationConfigCDIReadWriteAttribute(35, 43, (byte)0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantU16DefaultAttribute(33299), 
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)), 

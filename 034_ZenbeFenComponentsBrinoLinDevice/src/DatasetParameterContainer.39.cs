@@ -25,38 +25,38 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new DeviceReadableWritableAttribute(
-                    readable : true,
-                    writable : false),
+                    true,
+                    false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 34,
-                    indexOffset : 0),
+                    35,
+                    34,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_DiagItem5Timestamp_1_1.html"),
+                    @"SPV_DiagItem5Timestamp_1_1.html"),
 
                 new ConstantStringDefaultAttribute(
-                    defaultValue : @"              "),
+                    @"              "),
 
                 new ConstantStringValidationRegexAttribute(
-                    regexRestriction : @"^.{0,14}$"),
+                    @"^.{0,14}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 
                 new EDDStringSizeAttribute(
-                    sizeInBytes : 14),
+                    14),
 
                 new RefreshParametersAttribute(
-                    globalDependencies : new string[]{ @"SPV_DiagItem5EventCategory_1", @"SPV_DiagListItem5Union_1" }),
+                    new string[]{ @"SPV_DiagItem5EventCategory_1", @"SPV_DiagListItem5Union_1" }),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"TimestampX",
-                    globalId : @"eef7bfd7-cfd7-fd73-b1d9-eca6c6c3524f",
-                    defaultValue : @"Timestamp",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"TimestampX",
+                    @"eef7bfd7-cfd7-fd73-b1d9-eca6c6c3524f",
+                    @"Timestamp",
+                    @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    isValid : true)
+                    true)
             };
         }
         
@@ -66,31 +66,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new DeviceReadableWritableAttribute(
-                    readable : true,
-                    writable : false),
+                    true,
+                    false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 16,
-                    indexOffset : 0),
+                    35,
+                    16,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @""),
+                    @""),
 
                 new ConstantU8DefaultAttribute(
-                    defaultValue : 16),
+                    16),
 
                 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute.FromEnumType(enumType : typeof(EventCategory_ENUM8)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"EventCategoryX_1",
-                    globalId : @"49676d5d-6e26-219a-74e8-e8b0cb7db3ca",
-                    defaultValue : @"Event category 1",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"EventCategoryX_1",
+                    @"49676d5d-6e26-219a-74e8-e8b0cb7db3ca",
+                    @"Event category 1",
+                    @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    isValid : true)
+                    true)
             };
         }
         /// <summary>
@@ -104,43 +104,43 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new DeviceReadableWritableAttribute(
-                    readable : true,
-                    writable : false),
+                    true,
+                    false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    reserved_And_Checksum_Present_In_Legacy_Record: true,
-                    index : 35,
-                    offset : 18,
-                    indexOffset : 0),
+                    true,
+                    35,
+                    18,
+                    0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_OperationHours_1_1.html"),
+                    @"SPV_OperationHours_1_1.html"),
 
                 new ConstantStringDefaultAttribute(
-                    defaultValue : @"              "),
+                    @"              "),
 
                 new ConstantStringValidationRegexAttribute(
-                    regexRestriction : @"^.{0,14}$"),
+                    @"^.{0,14}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 
                 new EDDStringSizeAttribute(
-                    sizeInBytes : 14),
+                    14),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"OperatingTime",
-                    globalId : @"d40dfe03-dce6-fbb5-99bf-fcb3bb56224c",
-                    defaultValue : @"Operating time",
-                    description : @"Betriebsstundenzähler"),
+                    @"DeviceModelResources",
+                    @"OperatingTime",
+                    @"d40dfe03-dce6-fbb5-99bf-fcb3bb56224c",
+                    @"Operating time",
+                    @"Betriebsstundenzähler"),
 
                 new ConstantHelpAttribute(
-                    resourceName : @"DeviceModelResources",
-                    tooltipId : @"OperatingTime_TT",
-                    globalid : @"ea0ffa05-e4dd-0492-b8cd-f1a9a785945d",
-                    defaultValue : @"Indicates how long the device has been in operation",
-                    description : @"Betriebsstundenzähler"),
+                    @"DeviceModelResources",
+                    @"OperatingTime_TT",
+                    @"ea0ffa05-e4dd-0492-b8cd-f1a9a785945d",
+                    @"Indicates how long the device has been in operation",
+                    @"Betriebsstundenzähler"),
 
                 new UserLevelValidityAttribute(
-                    isValid : true)
+                    true)
             };
         }
         
@@ -155,39 +155,39 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] 
             { 
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 72,
-                    indexOffset : 0),
+                    35,
+                    72,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @""),
+                    @""),
 
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(1000f),
                 new DynamicRangeAttribute(-3.4e+38f,3.4e+38f),
 
                 new ConstantEDDEditDisplayFormatAttribute(
-                    displayFormat : @"6.1f"),
+                    @"6.1f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
 
                 new DynamicUnitAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"_unit",
-                    globalId : @"a70b1210-d5d6-bf69-8783-98786d7a656f",
-                    defaultValue : @"unit",
-                    description : @"UNIT"),
+                    @"DeviceModelResources",
+                    @"_unit",
+                    @"a70b1210-d5d6-bf69-8783-98786d7a656f",
+                    @"unit",
+                    @"UNIT"),
                 new DependencyAttribute(typeof(SPV_TemperaturePointerMin_1_GlobalDep),
                     new string[]{ @"SU_Temperature_1" }),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"MinimumValueX",
-                    globalId : @"5967665b-d89b-f69b-c5cf-d7b0c1d2bbb8",
-                    defaultValue : @"Minimum value",
-                    description : @"Schleppzeiger Temperatur (IO-Module)"),
+                    @"DeviceModelResources",
+                    @"MinimumValueX",
+                    @"5967665b-d89b-f69b-c5cf-d7b0c1d2bbb8",
+                    @"Minimum value",
+                    @"Schleppzeiger Temperatur (IO-Module)"),
 
                 new UserLevelAttribute(
-                    startLevel : 1, 
-                    defaultLevel : 5)
+                    1, 
+                    5)
             };
         }
         
@@ -197,31 +197,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new DeviceReadableWritableAttribute(
-                    readable : true,
-                    writable : false),
+                    true,
+                    false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 92,
-                    indexOffset : 0),
+                    35,
+                    92,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @""),
+                    @""),
 
                 new ConstantU8DefaultAttribute(
-                    defaultValue : 16),
+                    16),
 
                 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute.FromEnumType(enumType : typeof(EventCategory_ENUM8)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"EventCategoryX_4",
-                    globalId : @"49676d5d-6e26-21a0-74e8-e8b0cb7db3ca",
-                    defaultValue : @"Event category 4",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"EventCategoryX_4",
+                    @"49676d5d-6e26-21a0-74e8-e8b0cb7db3ca",
+                    @"Event category 4",
+                    @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    isValid : true)
+                    true)
             };
         }
         
@@ -236,34 +236,34 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 97,
-                    indexOffset : 0),
+                    35,
+                    97,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_Diag913_SevStatusClass_1_1.html"),
+                    @"SPV_Diag913_SevStatusClass_1_1.html"),
 
                 new ConstantU8DefaultAttribute(
-                    defaultValue : 2),
+                    2),
 
                 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute.FromEnumType(enumType : typeof(EventClass_ENUM8)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SPV_Diag913_SevStatusClass_1_GlobalDep),
                     new string[]{ @"STD_LockingState_1" }),
 
-                new DatasetAffinityAttribute(index : 3,
-                    globalId : _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3,
+                    _String_UpDownloadDatasetParameter),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"AssignLevelOfEventNoX_913",
-                    globalId : @"6b6a5c2b-12e0-2af0-fe5a-33210439ebeb",
-                    defaultValue : @"Assign behavior of diagnostic no. 913",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"AssignLevelOfEventNoX_913",
+                    @"6b6a5c2b-12e0-2af0-fe5a-33210439ebeb",
+                    @"Assign behavior of diagnostic no. 913",
+                    @"no description available"),
 
                 new UserLevelAttribute(
-                    startLevel : 1, 
-                    defaultLevel : 2)
+                    1, 
+                    2)
             };
         }
         
@@ -277,18 +277,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new DeviceReadableWritableAttribute(
-                    readable : true,
-                    writable : false),
+                    true,
+                    false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 80,
-                    indexOffset : 0),
+                    35,
+                    80,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_DiagListItem5Union_1_1.html"),
+                    @"SPV_DiagListItem5Union_1_1.html"),
 
                 new ConstantU32DefaultAttribute(
-                    defaultValue : 0),
+                    0),
 
                 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute.FromEnumType(enumType : typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -296,14 +296,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new string[]{ @"Failure_DiagListItem5Union_Local", @"Check_DiagListItem5Union_Local", @"Maintenance_DiagListItem5Union_Local", @"Out_Of_Specification_DiagListItem5Union_Local", @"Failure_DiagListItem5Union_Local_MI", @"Check_DiagListItem5Union_Local_MI", @"Maintenance_DiagListItem5Union_Local_MI", @"Out_Of_Specification_DiagListItem5Union_Local_MI", @"NotCategorized_DiagListItem5Union_Local", @"NotCategorized_DiagListItem5Union_Local_MI" }),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"DiagnosticsX_5",
-                    globalId : @"4c2dbfda-b4e5-f889-ccd0-fe7da1c8cda9",
-                    defaultValue : @"Diagnostics 5",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"DiagnosticsX_5",
+                    @"4c2dbfda-b4e5-f889-ccd0-fe7da1c8cda9",
+                    @"Diagnostics 5",
+                    @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    isValid : true)
+                    true)
             };
         }
         
@@ -318,15 +318,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 143,
-                    indexOffset : 0),
+                    35,
+                    143,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_SimulateDiagCode_1_1.html"),
+                    @"SPV_SimulateDiagCode_1_1.html"),
 
                 new ConstantU32DefaultAttribute(
-                    defaultValue : 33004),
+                    33004),
 
                 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute.FromEnumType(enumType : typeof(DiagCodeSimulation_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -335,22 +335,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new DependencyAttribute(typeof(SimulationDiagnosisListDependency)),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"SimulationDiagnosticEvent",
-                    globalId : @"1e736379-3f56-3af4-2d35-698596c4b7b7",
-                    defaultValue : @"Diagnostic event simulation",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"SimulationDiagnosticEvent",
+                    @"1e736379-3f56-3af4-2d35-698596c4b7b7",
+                    @"Diagnostic event simulation",
+                    @"no description available"),
 
                 new ConstantHelpAttribute(
-                    resourceName : @"DeviceModelResources",
-                    tooltipId : @"SimulationDiagnosticEventOperator_TT",
-                    globalid : @"c0e5d0bb-a81c-4326-2e3a-13f41c390d1b",
-                    defaultValue : @"Select a diagnostic event to simulate this event",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"SimulationDiagnosticEventOperator_TT",
+                    @"c0e5d0bb-a81c-4326-2e3a-13f41c390d1b",
+                    @"Select a diagnostic event to simulate this event",
+                    @"no description available"),
 
                 new UserLevelAttribute(
-                    startLevel : 1, 
-                    defaultLevel : 2)
+                    1, 
+                    2)
             };
         }
         
@@ -364,38 +364,38 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new DeviceReadableWritableAttribute(
-                    readable : true,
-                    writable : false),
+                    true,
+                    false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 49,
-                    indexOffset : 0),
+                    35,
+                    49,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_DiagItem2Timestamp_1_1.html"),
+                    @"SPV_DiagItem2Timestamp_1_1.html"),
 
                 new ConstantStringDefaultAttribute(
-                    defaultValue : @"              "),
+                    @"              "),
 
                 new ConstantStringValidationRegexAttribute(
-                    regexRestriction : @"^.{0,14}$"),
+                    @"^.{0,14}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 
                 new EDDStringSizeAttribute(
-                    sizeInBytes : 14),
+                    14),
 
                 new RefreshParametersAttribute(
-                    globalDependencies : new string[]{ @"SPV_DiagItem2EventCategory_1", @"SPV_DiagListItem2Union_1" }),
+                    new string[]{ @"SPV_DiagItem2EventCategory_1", @"SPV_DiagListItem2Union_1" }),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"TimestampX",
-                    globalId : @"eef7bfd7-cfd7-fd70-b1d9-eca6c6c3524f",
-                    defaultValue : @"Timestamp",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"TimestampX",
+                    @"eef7bfd7-cfd7-fd70-b1d9-eca6c6c3524f",
+                    @"Timestamp",
+                    @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    isValid : true)
+                    true)
             };
         }
         
@@ -409,15 +409,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 9,
-                    indexOffset : 0),
+                    35,
+                    9,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @""),
+                    @""),
 
                 new ConstantU16DefaultAttribute(
-                    defaultValue : 32823),
+                    32823),
 
                 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute.FromEnumType(enumType : typeof(DeleteData_ENUM16)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -427,11 +427,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new string[]{ @"SPV_ClearEventList_1" }),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"ClearEventList",
-                    globalId : @"c409ed03-bec4-feac-ccbc-d3b0caca2240",
-                    defaultValue : @"Clear event list",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"ClearEventList",
+                    @"c409ed03-bec4-feac-ccbc-d3b0caca2240",
+                    @"Clear event list",
+                    @"no description available"),
 
                 new UserLevelAttribute(3)
             };
@@ -448,41 +448,41 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 71,
-                    indexOffset : 0),
+                    35,
+                    71,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_AlarmDelay_1_1.html"),
+                    @"SPV_AlarmDelay_1_1.html"),
 
                 new ConstantRangeAttribute(0f , 60f),
 
                 new ConstantEDDEditDisplayFormatAttribute(
-                    displayFormat : @"6.0f"),
+                    @"6.0f"),
 
                 new ConstantUnitAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"Second_s",
-                    globalId : @"76a99473-6c7e-9159-5820-7144e800d20a",
-                    defaultValue : @"s",
-                    description : @"UNIT"),
+                    @"DeviceModelResources",
+                    @"Second_s",
+                    @"76a99473-6c7e-9159-5820-7144e800d20a",
+                    @"s",
+                    @"UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                 new DependencyAttribute(typeof(SPV_AlarmDelay_1_GlobalDep),
                     new string[]{ @"STD_LockingState_1" }),
 
-                new DatasetAffinityAttribute(index : 3,
-                    globalId : _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3,
+                    _String_UpDownloadDatasetParameter),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"AlarmDelayX",
-                    globalId : @"eedcfe09-ace7-e73a-635b-4f3324635251",
-                    defaultValue : @"Alarm delay",
-                    description : @"Alarmverzögerung"),
+                    @"DeviceModelResources",
+                    @"AlarmDelayX",
+                    @"eedcfe09-ace7-e73a-635b-4f3324635251",
+                    @"Alarm delay",
+                    @"Alarmverzögerung"),
 
                 new UserLevelAttribute(
-                    startLevel : 1, 
-                    defaultLevel : 2)
+                    1, 
+                    2)
             };
         }
         
@@ -496,34 +496,34 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             { 
 
                 new CommunicationConfigCDIReadWriteAttribute(
-                    index : 35,
-                    offset : 113,
-                    indexOffset : 0),
+                    35,
+                    113,
+                    (byte)0),
 
                 new ConstantHelpLinkAttribute(
-                    helpLink : @"SPV_Diag835_SevStatusClass_1_1.html"),
+                    @"SPV_Diag835_SevStatusClass_1_1.html"),
 
                 new ConstantU8DefaultAttribute(
-                    defaultValue : 2),
+                    2),
 
                 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute.FromEnumType(enumType : typeof(EventClass_ENUM8)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SPV_Diag835_SevStatusClass_1_GlobalDep),
                     new string[]{ @"STD_LockingState_1" }),
 
-                new DatasetAffinityAttribute(index : 3,
-                    globalId : _String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(3,
+                    _String_UpDownloadDatasetParameter),
  
                 new ConstantLabelAttribute(
-                    resourceName : @"DeviceModelResources",
-                    name : @"AssignLevelOfEventNoX_835",
-                    globalId : @"6d6a5c2a-14e2-2af0-fe5a-33210439eaed",
-                    defaultValue : @"Assign behavior of diagnostic no. 835",
-                    description : @"no description available"),
+                    @"DeviceModelResources",
+                    @"AssignLevelOfEventNoX_835",
+                    @"6d6a5c2a-14e2-2af0-fe5a-33210439eaed",
+                    @"Assign behavior of diagnostic no. 835",
+                    @"no description available"),
 
                 new UserLevelAttribute(
-                    startLevel : 1, 
-                    defaultLevel : 2)
+                    1, 
+                    2)
             };
         }
         
@@ -532,21 +532,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// looked up as strings by the dependency and refresh attributes above, so renaming a field
         /// breaks those references without a compile error.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Failure_DiagListItem5Union_Local = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local_MI = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Check_DiagListItem5Union_Local = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local_MI = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SPV_ClearEventList_1 = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = null;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1 = null;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Failure_DiagListItem5Union_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Failure_DiagListItem5Union_Local_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Failure_DiagListItem5Union_Local_MI_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Maintenance_DiagListItem5Union_Local_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local_MI = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Maintenance_DiagListItem5Union_Local_MI_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Check_DiagListItem5Union_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Check_DiagListItem5Union_Local_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Check_DiagListItem5Union_Local_MI_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem5Union_Local_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem5Union_Local_MI_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(NotCategorized_DiagListItem5Union_Local_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local_MI = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(NotCategorized_DiagListItem5Union_Local_MI_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(SPV_DiagListItem2Union_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(SPV_DiagListItem5Union_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SPV_ClearEventList_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(SPV_ClearEventList_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(SPV_DiagItem2EventCategory_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(SPV_DiagItem5EventCategory_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(SU_Temperature_1_Attrs);
     }
 }

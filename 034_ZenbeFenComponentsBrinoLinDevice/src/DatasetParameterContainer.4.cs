@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		        DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
 		        attrs[0] = new NotPersistentAttribute();
 		        attrs[1] = new DeviceReadableWritableAttribute(true, false);
-		        attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x005E, 0x0008, 0x00);
+		        attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x005E, 0x0008, (byte)0x00);
 		        attrs[3] = new ConstantHelpLinkAttribute("");
 		        // The default is 25 bytes, each zero as in any new byte array, and its length
 		        // matches EDDStringSizeAttribute(25). Change both together so the default fits the

@@ -21,15 +21,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // only noticed at run time.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new DeviceReadableWritableAttribute(canBeRead: true, canBeWritten: false),
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 76, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_DiagListItem1Union_1_1.html"),
-                    new ConstantU32DefaultAttribute(defaultValue: 0),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(DeviceStates_ENUM32)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(dependency: typeof(SPV_DiagListItem1Union_1_DiagnosisDep), dependencyParameters: new[] { "Failure_DiagListItem1Union_Local", "Check_DiagListItem1Union_Local", "Maintenance_DiagListItem1Union_Local", "Out_Of_Specification_DiagListItem1Union_Local", "Failure_DiagListItem1Union_Local_MI", "Check_DiagListItem1Union_Local_MI", "Maintenance_DiagListItem1Union_Local_MI", "Out_Of_Specification_DiagListItem1Union_Local_MI", "NotCategorized_DiagListItem1Union_Local", "NotCategorized_DiagListItem1Union_Local_MI" }),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "DiagnosticsX_1", UID: "4c29bfda-b4e5-f889-ccd0-fe79a1c8cda9", defaultText: "Diagnostics 1", defaultDescription: "no description available"),
-                    new UserLevelValidityAttribute(userLevelNumber: 1L)
+                    new DeviceReadableWritableAttribute(true, false),
+                    new CommunicationConfigCDIReadWriteAttribute(35, 76, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html"),
+                    new ConstantU32DefaultAttribute(0),
+                    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(SPV_DiagListItem1Union_1_DiagnosisDep), new[] { "Failure_DiagListItem1Union_Local", "Check_DiagListItem1Union_Local", "Maintenance_DiagListItem1Union_Local", "Out_Of_Specification_DiagListItem1Union_Local", "Failure_DiagListItem1Union_Local_MI", "Check_DiagListItem1Union_Local_MI", "Maintenance_DiagListItem1Union_Local_MI", "Out_Of_Specification_DiagListItem1Union_Local_MI", "NotCategorized_DiagListItem1Union_Local", "NotCategorized_DiagListItem1Union_Local_MI" }),
+                    new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "4c29bfda-b4e5-f889-ccd0-fe79a1c8cda9", "Diagnostics 1", "no description available"),
+                    new UserLevelValidityAttribute(1L)
             };
         }
 
@@ -43,16 +43,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // renaming either of those entries breaks the link without a compile error.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new DeviceReadableWritableAttribute(canBeRead: true, canBeWritten: false),
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 59, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_CurrentTimestamp_1_1.html"),
-                    new ConstantStringDefaultAttribute(defaultValue: "              "),
-                    new ConstantStringValidationRegexAttribute(regularExpressionValue: "^.{0,14}$"),
-                    new ConstraintAttribute(constraint: typeof(StringRegexValidationMatchRule)),
-                    new EDDStringSizeAttribute(eddLengthInBytes: 14),
-                    new RefreshParametersAttribute(parameterDataObjectNames: new[] { "SPV_CurrentEventCategory_1", "SPV_CurrentSysConditionUnion_1" }),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "TimestampX", UID: "bb09edfd-e2e2-eab6-b8ce-02a044646140", defaultText: "Timestamp", defaultDescription: "no description available"),
-                    new UserLevelValidityAttribute(userLevelNumber: 1L)
+                    new DeviceReadableWritableAttribute(true, false),
+                    new CommunicationConfigCDIReadWriteAttribute(35, 59, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_CurrentTimestamp_1_1.html"),
+                    new ConstantStringDefaultAttribute("              "),
+                    new ConstantStringValidationRegexAttribute("^.{0,14}$"),
+                    new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
+                    new EDDStringSizeAttribute(14),
+                    new RefreshParametersAttribute(new[] { "SPV_CurrentEventCategory_1", "SPV_CurrentSysConditionUnion_1" }),
+                    new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "bb09edfd-e2e2-eab6-b8ce-02a044646140", "Timestamp", "no description available"),
+                    new UserLevelValidityAttribute(1L)
             };
         }
 
@@ -66,15 +66,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // by _String_UpDownloadDatasetParameter.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 136, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_Diag144_SevStatusClass_1_1.html"),
-                    new ConstantU8DefaultAttribute(defaultValue: 3),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(EventClass_ENUM8)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(dependency: typeof(SPV_Diag144_SevStatusClass_1_GlobalDep), dependencyParameters: new[] { "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(affinityMask: 3, uploadDownloadDatasetName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "AssignLevelOfEventNoX_144", UID: "6c6a5c23-15e1-2af0-fe5a-33210439e3ee", defaultText: "Assign behavior of diagnostic no. 144", defaultDescription: "no description available"),
-                    new UserLevelAttribute(userLevelReadAuthorization: 1L, userLevelWriteAuthorization: 2L)
+                    new CommunicationConfigCDIReadWriteAttribute(35, 136, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_Diag144_SevStatusClass_1_1.html"),
+                    new ConstantU8DefaultAttribute(3),
+                    new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(SPV_Diag144_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_144", "6c6a5c23-15e1-2af0-fe5a-33210439e3ee", "Assign behavior of diagnostic no. 144", "no description available"),
+                    new UserLevelAttribute(1L, 2L)
             };
         }
 
@@ -87,15 +87,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // and write level 2.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 112, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_Diag832_SevStatusClass_1_1.html"),
-                    new ConstantU8DefaultAttribute(defaultValue: 2),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(EventClass_ENUM8)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(dependency: typeof(SPV_Diag832_SevStatusClass_1_GlobalDep), dependencyParameters: new[] { "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(affinityMask: 3, uploadDownloadDatasetName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "AssignLevelOfEventNoX_832", UID: "6a6a5c2a-14df-2af0-fe5a-33210439eaed", defaultText: "Assign behavior of diagnostic no. 832", defaultDescription: "no description available"),
-                    new UserLevelAttribute(userLevelReadAuthorization: 1L, userLevelWriteAuthorization: 2L)
+                    new CommunicationConfigCDIReadWriteAttribute(35, 112, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_Diag832_SevStatusClass_1_1.html"),
+                    new ConstantU8DefaultAttribute(2),
+                    new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(SPV_Diag832_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_832", "6a6a5c2a-14df-2af0-fe5a-33210439eaed", "Assign behavior of diagnostic no. 832", "no description available"),
+                    new UserLevelAttribute(1L, 2L)
             };
         }
 
@@ -107,14 +107,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // timestamp entry refreshes this value by name.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new DeviceReadableWritableAttribute(canBeRead: true, canBeWritten: false),
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 28, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: ""),
-                    new ConstantU8DefaultAttribute(defaultValue: 0),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(EventCategory_ENUM8)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "StatusSignal", UID: "5b8813f3-a6dc-bbc3-b0de-088a97d4bdb6", defaultText: "Status signal", defaultDescription: "no description available"),
-                    new UserLevelValidityAttribute(userLevelNumber: 1L)
+                    new DeviceReadableWritableAttribute(true, false),
+                    new CommunicationConfigCDIReadWriteAttribute(35, 28, (byte)0),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantU8DefaultAttribute(0),
+                    new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "5b8813f3-a6dc-bbc3-b0de-088a97d4bdb6", "Status signal", "no description available"),
+                    new UserLevelValidityAttribute(1L)
             };
         }
 
@@ -129,15 +129,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // out of the upload/download dataset.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 10, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_SimulationFailsafeMode_1_1.html"),
-                    new ConstantU16DefaultAttribute(defaultValue: 33004),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(OffOn_ENUM16)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(dependency: typeof(SPV_SimulationFailsafeMode_1_GlobalDep), dependencyParameters: new[] { "STD_LockingState_1" }),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "SimulationDeviceAlarm", UID: "53605065-4446-210d-ec18-4e2529cbc6c0", defaultText: "Simulation device alarm", defaultDescription: "no description available"),
-                    new ConstantHelpAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "SimulationDeviceAlarm_TT", UID: "3e605d6c-4403-5be5-111f-63171d2a09db", defaultText: "Switch the device alarm on and off", defaultDescription: "no description available"),
-                    new UserLevelAttribute(userLevelReadAuthorization: 1L, userLevelWriteAuthorization: 2L)
+                    new CommunicationConfigCDIReadWriteAttribute(35, 10, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_SimulationFailsafeMode_1_1.html"),
+                    new ConstantU16DefaultAttribute(33004),
+                    new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(SPV_SimulationFailsafeMode_1_GlobalDep), new[] { "STD_LockingState_1" }),
+                    new ConstantLabelAttribute("DeviceModelResources", "SimulationDeviceAlarm", "53605065-4446-210d-ec18-4e2529cbc6c0", "Simulation device alarm", "no description available"),
+                    new ConstantHelpAttribute("DeviceModelResources", "SimulationDeviceAlarm_TT", "3e605d6c-4403-5be5-111f-63171d2a09db", "Switch the device alarm on and off", "no description available"),
+                    new UserLevelAttribute(1L, 2L)
             };
         }
 
@@ -148,15 +148,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // belongs to the label ID and help-link names and must be kept as written.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 100, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_Diag046_SevStatusClass_1_1.html"),
-                    new ConstantU8DefaultAttribute(defaultValue: 2),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(EventClass_ENUM8)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(dependency: typeof(SPV_Diag046_SevStatusClass_1_GlobalDep), dependencyParameters: new[] { "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(affinityMask: 3, uploadDownloadDatasetName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "AssignLevelOfEventNoX_046", UID: "6e6a5c22-15e3-2af0-fe5a-33210439e2ee", defaultText: "Assign behavior of diagnostic no. 046", defaultDescription: "no description available"),
-                    new UserLevelAttribute(userLevelReadAuthorization: 1L, userLevelWriteAuthorization: 2L)
+                    new CommunicationConfigCDIReadWriteAttribute(35, 100, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_Diag046_SevStatusClass_1_1.html"),
+                    new ConstantU8DefaultAttribute(2),
+                    new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(SPV_Diag046_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_046", "6e6a5c22-15e3-2af0-fe5a-33210439e2ee", "Assign behavior of diagnostic no. 046", "no description available"),
+                    new UserLevelAttribute(1L, 2L)
             };
         }
 
@@ -169,15 +169,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // 79 here against 76 for item 1.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new DeviceReadableWritableAttribute(canBeRead: true, canBeWritten: false),
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 79, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_DiagListItem4Union_1_1.html"),
-                    new ConstantU32DefaultAttribute(defaultValue: 0),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(DeviceStates_ENUM32)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(dependency: typeof(SPV_DiagListItem4Union_1_DiagnosisDep), dependencyParameters: new[] { "Failure_DiagListItem4Union_Local", "Check_DiagListItem4Union_Local", "Maintenance_DiagListItem4Union_Local", "Out_Of_Specification_DiagListItem4Union_Local", "Failure_DiagListItem4Union_Local_MI", "Check_DiagListItem4Union_Local_MI", "Maintenance_DiagListItem4Union_Local_MI", "Out_Of_Specification_DiagListItem4Union_Local_MI", "NotCategorized_DiagListItem4Union_Local", "NotCategorized_DiagListItem4Union_Local_MI" }),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "DiagnosticsX_4", UID: "4c2cbfda-b4e5-f889-ccd0-fe7ca1c8cda9", defaultText: "Diagnostics 4", defaultDescription: "no description available"),
-                    new UserLevelValidityAttribute(userLevelNumber: 1L)
+                    new DeviceReadableWritableAttribute(true, false),
+                    new CommunicationConfigCDIReadWriteAttribute(35, 79, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+                    new ConstantU32DefaultAttribute(0),
+                    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(SPV_DiagListItem4Union_1_DiagnosisDep), new[] { "Failure_DiagListItem4Union_Local", "Check_DiagListItem4Union_Local", "Maintenance_DiagListItem4Union_Local", "Out_Of_Specification_DiagListItem4Union_Local", "Failure_DiagListItem4Union_Local_MI", "Check_DiagListItem4Union_Local_MI", "Maintenance_DiagListItem4Union_Local_MI", "Out_Of_Specification_DiagListItem4Union_Local_MI", "NotCategorized_DiagListItem4Union_Local", "NotCategorized_DiagListItem4Union_Local_MI" }),
+                    new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "4c2cbfda-b4e5-f889-ccd0-fe7ca1c8cda9", "Diagnostics 4", "no description available"),
+                    new UserLevelValidityAttribute(1L)
             };
         }
 
@@ -192,16 +192,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // placeholder.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new DeviceReadableWritableAttribute(canBeRead: true, canBeWritten: false),
-                    new CommunicationConfigCDIReadWriteAttribute(enableAcyclic: true, sourceServiceCount: 35, destinationServiceCount: 17, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_OperationHoursSinceReset_1_1.html"),
-                    new ConstantStringDefaultAttribute(defaultValue: "              "),
-                    new ConstantStringValidationRegexAttribute(regularExpressionValue: "^.{0,14}$"),
-                    new ConstraintAttribute(constraint: typeof(StringRegexValidationMatchRule)),
-                    new EDDStringSizeAttribute(eddLengthInBytes: 14),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "OperatingTimeFromRestart", UID: "c4e4534a-5845-6cec-d53a-500921303031", defaultText: "Operating time from restart", defaultDescription: "Betriebsstundenzähler seit dem letzten Aufstarten"),
-                    new ConstantHelpAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "OperatingTimeFromRestart_TT", UID: "c2c296d4-434e-3bce-3321-470f223f254d", defaultText: "Shows the time the device has been in operation since the last device restart", defaultDescription: "Betriebsstundenzähler seit dem letzten Aufstarten"),
-                    new UserLevelValidityAttribute(userLevelNumber: 1L)
+                    new DeviceReadableWritableAttribute(true, false),
+                    new CommunicationConfigCDIReadWriteAttribute(true, 35, 17, 0),
+                    new ConstantHelpLinkAttribute("SPV_OperationHoursSinceReset_1_1.html"),
+                    new ConstantStringDefaultAttribute("              "),
+                    new ConstantStringValidationRegexAttribute("^.{0,14}$"),
+                    new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
+                    new EDDStringSizeAttribute(14),
+                    new ConstantLabelAttribute("DeviceModelResources", "OperatingTimeFromRestart", "c4e4534a-5845-6cec-d53a-500921303031", "Operating time from restart", "Betriebsstundenzähler seit dem letzten Aufstarten"),
+                    new ConstantHelpAttribute("DeviceModelResources", "OperatingTimeFromRestart_TT", "c2c296d4-434e-3bce-3321-470f223f254d", "Shows the time the device has been in operation since the last device restart", "Betriebsstundenzähler seit dem letzten Aufstarten"),
+                    new UserLevelValidityAttribute(1L)
             };
         }
 
@@ -213,14 +213,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // category, the help link is empty and the item-3 timestamp refreshes this entry.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new DeviceReadableWritableAttribute(canBeRead: true, canBeWritten: false),
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 86, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: ""),
-                    new ConstantU8DefaultAttribute(defaultValue: 16),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(EventCategory_ENUM8)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "EventCategoryX_3", UID: "49676d5d-6e26-219e-74e8-e8b0cb7db3ca", defaultText: "Event category 3", defaultDescription: "no description available"),
-                    new UserLevelValidityAttribute(userLevelNumber: 1L)
+                    new DeviceReadableWritableAttribute(true, false),
+                    new CommunicationConfigCDIReadWriteAttribute(35, 86, (byte)0),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantU8DefaultAttribute(16),
+                    new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_3", "49676d5d-6e26-219e-74e8-e8b0cb7db3ca", "Event category 3", "no description available"),
+                    new UserLevelValidityAttribute(1L)
             };
         }
 
@@ -231,15 +231,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // the other SevStatusClass entries.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 142, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_Diag944_SevStatusClass_1_1.html"),
-                    new ConstantU8DefaultAttribute(defaultValue: 2),
-                    new ConstantEDDEnumeratedListAttribute(enumerationType: typeof(EventClass_ENUM8)),
-                    new ConstraintAttribute(constraint: typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(dependency: typeof(SPV_Diag944_SevStatusClass_1_GlobalDep), dependencyParameters: new[] { "STD_LockingState_1" }),
-                    new DatasetAffinityAttribute(affinityMask: 3, uploadDownloadDatasetName: _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "AssignLevelOfEventNoX_944", UID: "6c6a5c2b-15e1-2af0-fe5a-33210439ebee", defaultText: "Assign behavior of diagnostic no. 944", defaultDescription: "no description available"),
-                    new UserLevelAttribute(userLevelReadAuthorization: 1L, userLevelWriteAuthorization: 2L)
+                    new CommunicationConfigCDIReadWriteAttribute(35, 142, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_Diag944_SevStatusClass_1_1.html"),
+                    new ConstantU8DefaultAttribute(2),
+                    new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
+                    new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                    new DependencyAttribute(typeof(SPV_Diag944_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                    new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_944", "6c6a5c2b-15e1-2af0-fe5a-33210439ebee", "Assign behavior of diagnostic no. 944", "no description available"),
+                    new UserLevelAttribute(1L, 2L)
             };
         }
 
@@ -252,16 +252,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // not the current-event ones.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                    new DeviceReadableWritableAttribute(canBeRead: true, canBeWritten: false),
-                    new CommunicationConfigCDIReadWriteAttribute(sourceServiceCount: 35, destinationServiceCount: 44, selector: 0),
-                    new ConstantHelpLinkAttribute(helpLink: "SPV_DiagItem3Timestamp_1_1.html"),
-                    new ConstantStringDefaultAttribute(defaultValue: "              "),
-                    new ConstantStringValidationRegexAttribute(regularExpressionValue: "^.{0,14}$"),
-                    new ConstraintAttribute(constraint: typeof(StringRegexValidationMatchRule)),
-                    new EDDStringSizeAttribute(eddLengthInBytes: 14),
-                    new RefreshParametersAttribute(parameterDataObjectNames: new[] { "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1" }),
-                    new ConstantLabelAttribute(resourceManagerReferenceName: "DeviceModelResources", labelId: "TimestampX", UID: "eef7bfd7-cfd7-fd71-b1d9-eca6c6c3524f", defaultText: "Timestamp", defaultDescription: "no description available"),
-                    new UserLevelValidityAttribute(userLevelNumber: 1L)
+                    new DeviceReadableWritableAttribute(true, false),
+                    new CommunicationConfigCDIReadWriteAttribute(35, 44, (byte)0),
+                    new ConstantHelpLinkAttribute("SPV_DiagItem3Timestamp_1_1.html"),
+                    new ConstantStringDefaultAttribute("              "),
+                    new ConstantStringValidationRegexAttribute("^.{0,14}$"),
+                    new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
+                    new EDDStringSizeAttribute(14),
+                    new RefreshParametersAttribute(new[] { "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1" }),
+                    new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "eef7bfd7-cfd7-fd71-b1d9-eca6c6c3524f", "Timestamp", "no description available"),
+                    new UserLevelValidityAttribute(1L)
             };
         }
     }

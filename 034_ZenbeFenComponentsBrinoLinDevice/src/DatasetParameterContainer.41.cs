@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 74, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 74, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_CurrentSysConditionUnion_1_1.html"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] SPV_ResetTrackingPointer_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigCDIReadWriteAttribute(35, 85, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 85, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x80EC),
                 new ConstantEDDEnumeratedListAttribute(typeof(ResetTrackingPointer_ENUM16)),
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 66, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 66, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 11, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 11, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_PreviousTimestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 75, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 75, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_PreviousSysConditionUnion_1_1.html"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] SPV_Diag833_SevStatusClass_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigCDIReadWriteAttribute(35, 115, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 115, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag833_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] SPV_Diag948_SevStatusClass_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigCDIReadWriteAttribute(35, 165, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 165, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag948_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(35, 83, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 83, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(0u, 4294967295),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 19, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 19, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "NumEntriesList", "678c40ce-dac9-02ab-a2af-09abbad0b0a1", "Entries list", "Anzahl der gefilterten Einträgein in der Ereignisliste"),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] SPV_ClampingVoltagePointerMax_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigCDIReadWriteAttribute(35, 67, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 67, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(0f),
                 new ConstantRangeAttribute(0f, 50f),
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 78, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 78, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] SPV_Diag132_SevStatusClass_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigCDIReadWriteAttribute(35, 124, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 124, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag132_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 64, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 64, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(16),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),

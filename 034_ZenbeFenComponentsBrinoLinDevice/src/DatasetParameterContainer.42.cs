@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 73, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 73, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(50f),
                 new ConstantRangeAttribute(0f, 50f),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 125, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 125, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag332_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 39, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 39, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_DiagItem4Timestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 93, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 93, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU32DefaultAttribute(65533u),
                 new ConstantRangeAttribute(0u, System.UInt32.MaxValue),
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 126, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 126, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag532_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(35, 20, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 20, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_FilterOptions_1_1.html"),
                 new ConstantU8DefaultAttribute(255),
                 new ConstantEDDEnumeratedListAttribute(typeof(FilterOptions_ENUM8)),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 94, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 94, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(16),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 22, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 22, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "PrepareState", "eaec0809-c3d3-09b2-90e4-e0bcbd6a5014", "Prepare state", "Mit Hilfe des Parameters kann der aktuelle Status der Übertragung gelesen werden."),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 110, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 110, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag044_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 111, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 111, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag912_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 8, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 8, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(255),
                 new ConstantEDDEnumeratedListAttribute(typeof(FilterOptions_ENUM8)),
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 123, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 123, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag932_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 81, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 81, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(-273.15f),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),

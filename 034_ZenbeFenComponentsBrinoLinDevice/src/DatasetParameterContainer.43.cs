@@ -32,20 +32,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 
 
-        public EDDFloatDataObject DISP_Value01_100Percent_1;
+        public EDDFloatDataObject DISP_Value01_100Percent_1 = new EDDFloatDataObject(DISP_Value01_100Percent_1_Attrs);
 
-        public EDDFloatDataObject DISP_Value01_0Percent_1;
+        public EDDFloatDataObject DISP_Value01_0Percent_1 = new EDDFloatDataObject(DISP_Value01_0Percent_1_Attrs);
 
-        public EDDEnumerated16DataObject DISP_InputSelector01_1;
+        public EDDEnumerated16DataObject DISP_InputSelector01_1 = new EDDEnumerated16DataObject(DISP_InputSelector01_1_Attrs);
 
         /// <summary>
         /// Flow simulation and output values that are recalculated when the kinematic viscosity
         /// unit changes.
         /// </summary>
 
-        public EDDFloatDataObject FLOW_Out8Value_1;
+        public EDDFloatDataObject FLOW_Out8Value_1 = new EDDFloatDataObject(FLOW_Out8Value_1_Attrs);
 
-        public EDDFloatDataObject FLOW_Out10Value_1;
+        public EDDFloatDataObject FLOW_Out10Value_1 = new EDDFloatDataObject(FLOW_Out10Value_1_Attrs);
 
 
         /// <summary>
@@ -63,27 +63,27 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// an update.
         /// </summary>
 
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem1EventCategory_1_Attrs);
 
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem2Timestamp_1_Attrs);
 
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem1Union_1_Attrs);
 
-        public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
-
-
-        public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
+        public EDDStringASCIIDataObject SPV_CurrentTimestamp_1 = new EDDStringASCIIDataObject(SPV_CurrentTimestamp_1_Attrs);
 
 
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
+        public EDDStringASCIIDataObject SPV_PreviousTimestamp_1 = new EDDStringASCIIDataObject(SPV_PreviousTimestamp_1_Attrs);
+
+
+        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem1Timestamp_1_Attrs);
 
         /// <summary>
         /// Local copy of the kinematic viscosity unit with no device address, used as input by the
         /// offline unit dependency.
         /// </summary>
-        public EDDEnumerated16DataObject SU_KinematicViscosity_1_Local;
+        public EDDEnumerated16DataObject SU_KinematicViscosity_1_Local = new EDDEnumerated16DataObject(SU_KinematicViscosity_1_Local_Attrs);
 
-        public EDDStringASCIIDataObject SU_UserKinematicViscosityText_1;
+        public EDDStringASCIIDataObject SU_UserKinematicViscosityText_1 = new EDDStringASCIIDataObject(SU_UserKinematicViscosityText_1_Attrs);
 
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 54, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 54, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_DiagItem1Timestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 99, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 99, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag274_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(35, 114, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 114, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag834_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(35, 82, 0),
+                new CommunicationConfigCDIReadWriteAttribute(35, 82, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "e419fc0b-b6ef-ebc1-c6ca-d8977faf9a73", "V", "UNIT"),
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29, 30, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 30, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29, 53, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 53, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 85, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 85, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_KinematicViscosity_1_1.html"),
                 new ConstantU16DefaultAttribute(1164),
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 101, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 101, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_UserDynamicViscosityOffset_1_1.html"),
                 new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29, 20, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 20, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("User mass/s"),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),

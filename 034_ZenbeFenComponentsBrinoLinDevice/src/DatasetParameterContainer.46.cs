@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 			   
-                new CommunicationConfigCDIReadWriteAttribute(29,32,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,32,(byte)0x00),
                 new ConstantHelpLinkAttribute("SU_VolumeFlow_1_1.html"),
                 new ConstantU16DefaultAttribute(1353),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(VolumeFlow_ENUM16) ),
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			   
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29,21,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,21,(byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1.0f),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 			   
-                new CommunicationConfigCDIReadWriteAttribute(29,84,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,84,(byte)0x00),
                 new ConstantHelpLinkAttribute("SU_UserPressureOffset_1_1.html"),
                 new ConstantRangeAttribute((float)-3.4e38,(float)3.4e38),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 			   
-                new CommunicationConfigCDIReadWriteAttribute(29,91,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,91,(byte)0x00),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_UserConcentrationFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1.0f),
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 			   
-                new CommunicationConfigCDIReadWriteAttribute(29,34,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,34,(byte)0x00),
                 new ConstantHelpLinkAttribute("SU_Mass_1_1.html"),
                 new ConstantU16DefaultAttribute(1088),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16) ),
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			   
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29,25,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,25,(byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule),1.0e-5f),
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			   
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29,112,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,112,(byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1.0f),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 			   
-                new CommunicationConfigCDIReadWriteAttribute(29,97,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,97,(byte)0x00),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_UserKinematicViscosityFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1.0f),
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 			   
-                new CommunicationConfigCDIReadWriteAttribute(29,58,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,58,(byte)0x00),
                 new ConstantHelpLinkAttribute("SU_CorrVolume_1_1.html"),
                 new ConstantU16DefaultAttribute(1573),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(StdVolume_ENUM16) ),
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			   
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29,51,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,51,(byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule),1.0e-5f),
@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			   
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29,104,0x00),
+                new CommunicationConfigCDIReadWriteAttribute(29,104,(byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule),1.0e-5f),

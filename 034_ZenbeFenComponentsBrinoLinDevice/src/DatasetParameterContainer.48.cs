@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(29,40,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,40,(byte)0),
 				new ConstantHelpLinkAttribute("SU_UserVolumeText_1_1.html"),
 				new ConstantStringDefaultAttribute("User vol."),
 				new ConstantStringValidationRegexAttribute(@"^.{0,10}$"),
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(29,83,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,83,(byte)0),
 				new ConstantHelpLinkAttribute("SU_UserPressureFactor_1_1.html"),
 				new ConstantFloatDefaultAttribute((float)1),
 				new ConstantRangeAttribute((float)-3.4E+038,(float)3.4E+038),
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(29,89,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,89,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SU_Concentration_1_1.html"),
 				new ConstantU16DefaultAttribute(1650),
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(29,24,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,24,(byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute((float)1),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(29,50,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,50,(byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute((float)1),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(29,49,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,49,(byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantStringDefaultAttribute("User vol./h"),
 				new ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(29,18,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,18,(byte)0),
 				new ConstantHelpLinkAttribute("SU_UserMassFactor_1_1.html"),
 				new ConstantFloatDefaultAttribute((float)1),
 				new ConstantRangeAttribute((float)-3.4E+038,(float)3.4E+038),
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(29,109,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,109,(byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute((float)1),
 				new ConstantEDDEditDisplayFormatAttribute("6.7f"),
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(29,28,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,28,(byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),(float)1E-5),
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs =
 			{
-				new CommunicationConfigCDIReadWriteAttribute(29,35,0),
+				new CommunicationConfigCDIReadWriteAttribute(29,35,(byte)0),
 				new ConstantHelpLinkAttribute("SU_Pressure_1_1.html"),
 				new ConstantU16DefaultAttribute(1137),
 				new DynamicEDDEnumeratedListAttribute(typeof(Pressure_ENUM16)),

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // below.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[0]; 
             attrs = new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(29, 55, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 55, (byte)0),
                 new ConstantHelpLinkAttribute(@"SU_UserDensityText_1_1.html"),
                 new ConstantStringDefaultAttribute("User dens."),
                 new ConstantStringValidationRegexAttribute(@"^.{0,10}$"),
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // are listed here; a new derived parameter must be added to this list or it will show
             // a stale value.
             attrs = new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(29, 94, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 94, (byte)0),
                 new ConstantHelpLinkAttribute(@"SU_UserCorrVolumeFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1.0F), 
                 new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F), 
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attrs = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false), 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(29, 46, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 46, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantStringDefaultAttribute("User vol./min"),
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // density value or selector added elsewhere must join this list to follow unit
             // changes.
             attrs = new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(29, 8, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 8, (byte)0),
                 new ConstantHelpLinkAttribute(@"SU_Density_1_1.html"),
                 new ConstantU16DefaultAttribute(1103), 
                 new DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // Editing the offset refreshes SU_Density_1, so the density unit picks up the new user
             // unit definition.
             attrs = new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(29, 57, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 57, (byte)0),
                 new ConstantHelpLinkAttribute(@"SU_UserDensityOffset_1_1.html"),
                 new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F), 
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attrs = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false), 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(29, 102, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 102, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantStringDefaultAttribute("UserCrVol./s"),
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attrs = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false), 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(29, 45, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 45, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F), 
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // itself or a volume offset, so the two lists are not interchangeable when extending
             // either one.
             attrs = new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(29, 41, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 41, (byte)0),
                 new ConstantHelpLinkAttribute(@"SU_UserVolumeFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1.0F), 
                 new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F), 

@@ -20,14 +20,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
         // References to objects
 
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassOffset_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeOffset_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassOffset_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassOffset_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserCorrVolumeOffset_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserCorrVolumeOffset_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeOffset_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserVolumeOffset_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserMassFactor_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserCorrVolumeFactor_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserCorrVolumeFactor_1_Attrs);
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(SU_UserVolumeFactor_1_Attrs);
         public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_TotUnit_1;
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Channel_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Channel_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_Channel_1_Attrs);
 
 
         #endregion
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
             // Automatically written by Cree attribute file writer
 
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 9, 0);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 9, (byte)0);
             attrs[1] = new ConstantHelpLinkAttribute("");
             // The high limits default to +1.4e+21, and TIC_LoLoLimit_1 defaults to the mirrored
             // -1.4e+21.
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
             // Automatically written by Cree attribute file writer
 
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 13, 0);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 13, (byte)0);
             attrs[1] = new ConstantHelpLinkAttribute("");
             attrs[2] = new DynamicFloatDefaultAttribute(0f);
             // This range is ±3e+38, narrower than the ±3.4e+38 used by the limits and the preset
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
             // Automatically written by Cree attribute file writer
 
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 10, 0);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 10, (byte)0);
             attrs[1] = new ConstantHelpLinkAttribute("");
             attrs[2] = new DynamicFloatDefaultAttribute(1.4e+21f);
             attrs[3] = new DynamicRangeAttribute(-3.4e+38f, 3.4e+38f);
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
             // Automatically written by Cree attribute file writer
 
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 18, 0);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 18, (byte)0);
             attrs[1] = new NotVisibleAttribute();
             attrs[2] = new ConstantHelpLinkAttribute("TIC_PresetQuantity_1_1.html");
             attrs[3] = new DynamicFloatDefaultAttribute(0f);
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
             // Automatically written by Cree attribute file writer
 
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 23, 0);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 23, (byte)0);
             attrs[1] = new ConstantHelpLinkAttribute("TIC_Channel_1_1.html");
             // The default is a fixed U16 code. It must be a member of TICInputSelector_ENUM16, or
             // EDDEnumValidationRule rejects it.
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // Automatically written by Cree attribute file writer
 
             attrs[0] = new NotPrintableAttribute();
-            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(30, 21, 0);
+            attrs[1] = new CommunicationConfigCDIReadWriteAttribute(30, 21, (byte)0);
             attrs[2] = new ConstantHelpLinkAttribute("");
             // The default is a fixed U16 code. It must be a member of TotalizerControlMode_ENUM16
             // to pass EDDEnumValidationRule.
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
             // Automatically written by Cree attribute file writer
 
-            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 15, 0);
+            attrs[0] = new CommunicationConfigCDIReadWriteAttribute(30, 15, (byte)0);
             attrs[1] = new ConstantHelpLinkAttribute("");
             // The default is the negative counterpart of the +1.4e+21 used by the high limits.
             attrs[2] = new DynamicFloatDefaultAttribute(-1.4e+21f);

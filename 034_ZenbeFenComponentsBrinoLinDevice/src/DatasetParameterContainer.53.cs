@@ -11,8 +11,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        public EDDEnumerated16DataObject TIC_Channel_2;
+        public EDDEnumerated16DataObject TIC_TotUnit_2 = new EDDEnumerated16DataObject(TIC_TotUnit_2_Attrs);
+        public EDDEnumerated16DataObject TIC_Channel_2 = new EDDEnumerated16DataObject(TIC_Channel_2_Attrs);
 
         /// <summary>
         /// Builds the decorator set for the Hi Hi limit of the second totalizer. Its default equals

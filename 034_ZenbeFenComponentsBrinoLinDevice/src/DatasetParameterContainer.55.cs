@@ -39,9 +39,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
         /// Read as a dependency by the limits and preset, and refreshed whenever TIC_Channel_3
         /// changes.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
+        public EDDEnumerated16DataObject TIC_TotUnit_3 = new EDDEnumerated16DataObject(TIC_TotUnit_3_Attrs);
 
-        public EDDEnumerated16DataObject TIC_Channel_3;
+        public EDDEnumerated16DataObject TIC_Channel_3 = new EDDEnumerated16DataObject(TIC_Channel_3_Attrs);
 
         /// <summary>
         /// The names in this dependency list are plain strings, so renaming any of the fields above

@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f),
                     new DependencyAttribute(typeof(C4W_fMin_1_GlobalDep),"$.Parameters.STD_LockingState_1"),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_fMin_Array", "3b7b615a-f729-501b-fc29-5f0519c7d0b3", "fMin {0}", "Supervision threshold for sensor oscillation frequency.", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_RawDamping_Array", "aefcabbf-959b-d783-9613-23f1c93c301b", "RawDamping {0}", "Raw Damping", Placeholder.XSelf),
-                    new UserLevelValidityAttribute(LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute(2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f),
                     new DependencyAttribute(typeof(C4W_DemoModeSensor1Amplitude_1_GlobalDep),"$.Parameters.STD_LockingState_1"),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_DemoModeSensor1Amplitude_Array", "6ac1c571-b0dd-faa2-c8fa-29d7efaccbe1", "DemoModeSensor1Amplitude {0}", "Sensorsignal voltage of sensor 1 which is simulated in demo mode.", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Operator,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(1,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDStringSizeAttribute(126),
                     new DependencyAttribute(typeof(C4W_SensorFormula_1_GlobalDep)),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_SensorFormula_Array", "cce99bdc-cb95-d797-68a9-a66351628f23", "SensorFormula {0}", "no description available", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f),
                     new DependencyAttribute(typeof(C4W_D0_1_GlobalDep)),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_D0_Array", "1140fa45-075e-67f4-32db-f693a6a7c9bc", "D0 {0}", "Damping Corresponding to Q0", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f),
                     new DependencyAttribute(typeof(C4W_DampingFilterMaxQ_1_GlobalDep)),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_DampingFilterMaxQ_Array", "d009fc3a-3412-0557-9fb5-c77b367fa577", "DampingFilterMaxQ {0}", "Maximum allowed qualityfactor for damping Filter (to limit the time constant)", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
                     new DependencyAttribute(typeof(C4W_FreqSweepDisable_1_GlobalDep)),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_FreqSweepDisable_Array", "de2b3b1a-418e-bc99-4b9e-e43664ab874e", "FreqSweepDisable {0}", "Frequency sweep disable (0:enable, 1:disable)", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f),
                     new DependencyAttribute(typeof(C4W_DampFilterEstConst_1_GlobalDep)),
                     new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_DampFilterEstConst_Array", "252111f8-e011-45c6-1986-dc4d5d8b7b9f", "DampFilterEstConst {0}", "no description available", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(FloatMinMaxRule),1e-05f),
                     new DependencyAttribute(typeof(C4W_A_1_GlobalDep),"$.Parameters.STD_LockingState_1"),
                     new DynamicLabelAttribute("DeviceModelResources", "AX_Array", "74688670-5f68-644b-5c5d-97c3c6f7f0de", "A{0}", "Viscosity calibration factors.", Placeholder.XSelf),
-                    new UserLevelAttribute(LT.STD_ParameterAccessUserLevels.Service, LT.STD_ParameterAccessUserLevels.Supervisor,DatasetParameterContainer._String_Parameters_LocalUserLevel),
+                    new UserLevelAttribute(5, 2,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
             }
             #endregion

@@ -38,12 +38,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 1. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)112, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)112, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //2. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 
                         // 5. Visualization Format
-                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editFormat: "6.2f"),
+                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
 
                         // 6. Rules
                         new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
@@ -114,12 +114,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 1. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)141, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)141, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //2. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
@@ -176,31 +176,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 0. DeviceReadableWritableAttribute
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                            readable: true, 
-                            writeable: false),
+                            true, 
+                            false),
 
                         // 1. NotPrintableAttribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 
                         // 2. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)150, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)150, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //3. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 
 
                         // 4. Visualization Format
-                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editFormat: "6.4f"),
+                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(WorkspaceID:"DeviceModelResources"                        ,ObjectName: "Hertz_Hz", 
-                            ObjectIdentifier: "8b7d9994-7887-954e-5c68-61e549485f0e"                ,Unit: "Hz",
-                            UnitType:"UNIT"),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources"                        ,"Hertz_Hz", 
+                            "8b7d9994-7887-954e-5c68-61e549485f0e"                ,"Hz",
+                            "UNIT"),
 
                         // 5. Rules
                         new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
@@ -252,12 +252,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 1. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)138, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)138, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //2. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
@@ -316,12 +316,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 1. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)8, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)8, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //2. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
@@ -331,11 +331,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 
                         // 4. Visualization Format
-                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editFormat: "6.2f"),
+                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
 
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(WorkspaceID:"DeviceModelResources"                        ,ObjectName: "microMeter_µm", 
-                            ObjectIdentifier: "7aab8660-6632-9ddf-f8ee-02b4e9000af0"                ,Unit: "µm",
-                            UnitType:"UNIT"),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources"                        ,"microMeter_µm", 
+                            "7aab8660-6632-9ddf-f8ee-02b4e9000af0"                ,"µm",
+                            "UNIT"),
 
                         // 5. Rules
                         new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
@@ -386,31 +386,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 0. DeviceReadableWritableAttribute
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                            readable: true, 
-                            writeable: false),
+                            true, 
+                            false),
 
                         // 1. NotPrintableAttribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 
                         // 2. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)148, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)148, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //3. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 
 
                         // 4. Visualization Format
-                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editFormat: "6.4f"),
+                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(WorkspaceID:"DeviceModelResources"                        ,ObjectName: "Volt_V", 
-                            ObjectIdentifier: "8c787a94-7585-623f-2a4e-58b4e900e3fe"                ,Unit: "V",
-                            UnitType:"UNIT"),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources"                        ,"Volt_V", 
+                            "8c787a94-7585-623f-2a4e-58b4e900e3fe"                ,"V",
+                            "UNIT"),
 
                         // 5. Rules
                         new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
@@ -460,12 +460,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 1. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)127, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)127, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //2. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
@@ -475,11 +475,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 
                         // 4. Visualization Format
-                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editFormat: "6.2f"),
+                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
 
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(WorkspaceID:"DeviceModelResources"                        ,ObjectName: "Hertz_Hz", 
-                            ObjectIdentifier: "ec14eea6-cfc6-1f45-6b35-741a5b75457b"                ,Unit: "Hz",
-                            UnitType:"UNIT"),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources"                        ,"Hertz_Hz", 
+                            "ec14eea6-cfc6-1f45-6b35-741a5b75457b"                ,"Hz",
+                            "UNIT"),
 
                         // 5. Rules
                         new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
@@ -528,31 +528,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 0. DeviceReadableWritableAttribute
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                            readable: true, 
-                            writeable: false),
+                            true, 
+                            false),
 
                         // 1. NotPrintableAttribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 
                         // 2. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)164, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)164, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //3. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 
 
                         // 4. Visualization Format
-                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editFormat: "6.4f"),
+                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
 
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(WorkspaceID:"DeviceModelResources"                        ,ObjectName: "Volt_V", 
-                            ObjectIdentifier: "8b8c7398-747b-a43f-2a4e-58b4e900e40e"                ,Unit: "V",
-                            UnitType:"UNIT"),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources"                        ,"Volt_V", 
+                            "8b8c7398-747b-a43f-2a4e-58b4e900e40e"                ,"V",
+                            "UNIT"),
 
                         // 5. Rules
                         new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
@@ -602,12 +602,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 1. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)210, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)210, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //2. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
@@ -617,7 +617,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
 
                         // 4. Visualization Format
-                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(editFormat: "6.12f"),
+                        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.12f"),
 
                         // 5. Rules
                         new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
@@ -668,12 +668,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
                         // 1. Communication Configuration CDI Read/Write
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(
-                                CONDENSED: false, 
-                                classNr: (ushort)26, 
-                                slotNr: (ushort)128, 
-                                index: (byte)0,
-												   insertPlaceholder: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
-												   placeholderMeaning: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
+                                false, 
+                                (ushort)26, 
+                                (ushort)128, 
+                                (byte)0,
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.NoPlaceholder, 
+												   global::BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.PlaceholderIsUnknowns
                         ),
                         //2. No Help Link Attribute
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),

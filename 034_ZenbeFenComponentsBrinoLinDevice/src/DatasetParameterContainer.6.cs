@@ -22,9 +22,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         /// LocalUserLevel, STD_LockingState_1, STD_LanguagesSupported_1 and CDIIP_WebserverAccess_1
         /// are looked up by those exact names.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel = null;
-        public EDDU8DataObject CDIIP_WebserverAccess_1 = null;
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = null;
+        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(LocalUserLevel_Attrs);
+        public EDDU8DataObject CDIIP_WebserverAccess_1 = new EDDU8DataObject(CDIIP_WebserverAccess_1_Attrs);
+        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = new EDDBitEnumerated32DataObject(STD_LanguagesSupported_1_Attrs);
 
         /// <summary>
         /// The default 0 must be a value present in IPMode_ENUM8, or enum validation fails on the
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false)
                ,new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x12, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x12, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstantU8DefaultAttribute(0)
                ,new DynamicEDDEnumeratedListAttribute(typeof(IPMode_ENUM8))
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         static DataObjectDecoratorAttributeBase[] CDIIP_WebserverOnOff_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x24, 0)
+                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x24, (byte)0)
                ,new ConstantHelpLinkAttribute("CDIIP_WebserverOnOff_1_1.html")
                ,new ConstantU8DefaultAttribute(1)
                ,new ConstantEDDEnumeratedListAttribute(typeof(WebserverOperatingMode_ENUM8))
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0xF, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0xF, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstantRangeAttribute(0u, uint.MaxValue)
                ,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false)
                ,new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x2A, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x2A, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstraintAttribute(typeof(U8MinMaxRule))
                ,new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_WebserverAccess", "aca54b3e-4e3a-7f1a-3458-2606c11c1e33", "WebserverAccess", "no description available")
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false)
                ,new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x13, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x13, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstraintAttribute(typeof(U32MinMaxRule))
                ,new ConstantLabelAttribute("DeviceModelResources", "ActualStandardGateway", "4a4e5e7f-3f56-53a4-1f13-55140f37ab88", "Act. St. Gateway", "no description available")
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         static DataObjectDecoratorAttributeBase[] CDIIP_WebserverLanguage_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x23, 0)
+                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x23, (byte)0)
                ,new NotVisibleAttribute()
                ,new ConstantHelpLinkAttribute("CDIIP_WebserverLanguage_1_1.html")
                ,new ConstantU16DefaultAttribute(0x8078)
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false)
                ,new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x11, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x11, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstraintAttribute(typeof(U32MinMaxRule))
                ,new ConstantLabelAttribute("DeviceModelResources", "ActualSubnetMask", "2d392f6e-bdcd-04a1-c0ca-df9eada5a1d5", "Act. SubnetMask", "no description available")
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         static DataObjectDecoratorAttributeBase[] CDIIP_ScndNameServer_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x1D, 0)
+                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x1D, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstantRangeAttribute(0u, uint.MaxValue)
                ,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false)
                ,new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x10, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x10, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstraintAttribute(typeof(U32MinMaxRule))
                ,new ConstantLabelAttribute("DeviceModelResources", "ActualIPAddress", "471de9e4-dfde-0583-a686-d269adb3c0c6", "Actual IP Address", "no description available")
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x9, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x9, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstantU8DefaultAttribute(0)
                ,new DynamicEDDEnumeratedListAttribute(typeof(StopStart_ENUM8))
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x21, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x21, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstantStringDefaultAttribute(new byte[6])
                ,new EDDStringSizeAttribute(6)
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         static DataObjectDecoratorAttributeBase[] CDIIP_DeviceSubnetMask_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x0B, 0)
+                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x0B, (byte)0)
                ,new ConstantHelpLinkAttribute("CDIIP_DeviceSubnetMask_1_1.html")
                ,new ConstantStringDefaultAttribute("0.0.0.0")
                ,new ConstantStringValidationRegexAttribute("^.{0,15}$")
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute()
-               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x28, 0)
+               ,new CommunicationConfigCDIReadWriteAttribute(0x11, 0x28, (byte)0)
                ,new ConstantHelpLinkAttribute("")
                ,new ConstantStringDefaultAttribute("Debugfile.txt")
                ,new ConstantStringValidationRegexAttribute("^.{0,32}$")

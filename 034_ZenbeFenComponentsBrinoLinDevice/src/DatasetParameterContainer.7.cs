@@ -19,8 +19,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject C4W_GasType_1;
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
+        public EDDEnumerated16DataObject C4W_GasType_1 = new EDDEnumerated16DataObject(C4W_GasType_1_Attrs);
+        public EDDEnumerated16DataObject C4W_FluidSelection_1 = new EDDEnumerated16DataObject(C4W_FluidSelection_1_Attrs);
         /// <summary>
         /// These three fields are named as dependency sources in the attribute lists below, by
         /// their names as strings. Renaming a field means updating every DependencyAttribute that
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(17, 37, 0),
+                new CommunicationConfigCDIReadWriteAttribute(17, 37, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("ParameterUpload.xml"),
                 new ConstantStringValidationRegexAttribute("^.{0,32}$"),
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(17, 8, 0),
+                new CommunicationConfigCDIReadWriteAttribute(17, 8, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(0, 65535),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(17, 43, 0),
+                new CommunicationConfigCDIReadWriteAttribute(17, 43, (byte)0),
                 new ConstantHelpLinkAttribute("CDIIP_WebserverLoginPage_1_1.html"),
                 new ConstantU16DefaultAttribute(2278),
                 new ConstantEDDEnumeratedListAttribute(typeof(WebserverLoginPage_ENUM16)),
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(17, 27, 0),
+                new CommunicationConfigCDIReadWriteAttribute(17, 27, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(0, 4294967295),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(17, 13, 0),
+                new CommunicationConfigCDIReadWriteAttribute(17, 13, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("192.168.1.212"),
                 new ConstantStringValidationRegexAttribute("^.{0,15}$"),
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(17, 26, 0),
+                new CommunicationConfigCDIReadWriteAttribute(17, 26, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(0, 4294967295),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(17, 7, 0),
+                new CommunicationConfigCDIReadWriteAttribute(17, 7, (byte)0),
                 new ConstantHelpLinkAttribute("CDIIP_DeviceIPAddress_1_1.html"),
                 new ConstantStringDefaultAttribute("0.0.0.0"),
                 new ConstantStringValidationRegexAttribute("^.{0,15}$"),
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // the three re-evaluates C4W_TempCoeffSVel_1_GlobalDep.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(26, 58, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 58, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("C4W_TempCoeffSVel_1_1.html"),
                 new ConstantFloatDefaultAttribute(0.87F),

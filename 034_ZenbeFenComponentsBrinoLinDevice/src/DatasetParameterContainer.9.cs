@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // The three numbers are the CDI address used to read and write this value; each
             // parameter in this container uses the leading 26 with a distinct second number, so
             // two parameters must never share the same pair.
-            c4w_temperatureassignable_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 168, 0);
+            c4w_temperatureassignable_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 168, (byte)0);
             c4w_temperatureassignable_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             // The regex accepts any string of 0 to 126 characters, matching the
             // EDDStringSizeAttribute(126) below; if one limit is changed the other must change
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] C4W_ConcentrationCoefficientA3_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] c4w_concentrationcoefficienta3_1_Attrs = new DataObjectDecoratorAttributeBase[9];
-            c4w_concentrationcoefficienta3_1_Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(26, 230, 0);
+            c4w_concentrationcoefficienta3_1_Attrs[0] = new CommunicationConfigCDIReadWriteAttribute(26, 230, (byte)0);
             c4w_concentrationcoefficienta3_1_Attrs[1] = new ConstantHelpLinkAttribute("C4W_ConcentrationCoefficientA3_1_1.html");
             c4w_concentrationcoefficienta3_1_Attrs[2] = new ConstantRangeAttribute(-3E+38f, 3E+38f);
             c4w_concentrationcoefficienta3_1_Attrs[3] = new ConstantEDDEditDisplayFormatAttribute("6.6f");
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_rigiditycontrol_1_Attrs = new DataObjectDecoratorAttributeBase[9];
             c4w_rigiditycontrol_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_rigiditycontrol_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 123, 0);
+            c4w_rigiditycontrol_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 123, (byte)0);
             c4w_rigiditycontrol_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             c4w_rigiditycontrol_1_Attrs[3] = new ConstantU8DefaultAttribute(0);
             c4w_rigiditycontrol_1_Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(RigidityControl_ENUM8));
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // Readable but not writable on the device, so this value is only displayed; the
             // default of 100000f applies until a device value is read.
             c4w_frequencymin_1_Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            c4w_frequencymin_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 78, 0);
+            c4w_frequencymin_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 78, (byte)0);
             c4w_frequencymin_1_Attrs[2] = new ConstantHelpLinkAttribute("C4W_FrequencyMin_1_1.html");
             // With the "6.1f" format a value of 100000 displays as 100000.0.
             c4w_frequencymin_1_Attrs[3] = new ConstantFloatDefaultAttribute(100000f);
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_maxrelamplitude_1_Attrs = new DataObjectDecoratorAttributeBase[10];
             c4w_maxrelamplitude_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_maxrelamplitude_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 136, 0);
+            c4w_maxrelamplitude_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 136, (byte)0);
             c4w_maxrelamplitude_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             // The label text describes the limit as a fraction in [0..1[ of the ADC range; 0.95
             // therefore corresponds to 95 percent of full scale, roughly 0.95 × (2^23−1) ≈ 7969176
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_rawmassflow_1_Attrs = new DataObjectDecoratorAttributeBase[10];
             c4w_rawmassflow_1_Attrs[0] = new DeviceReadableWritableAttribute(true, false);
-            c4w_rawmassflow_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 79, 0);
+            c4w_rawmassflow_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 79, (byte)0);
             c4w_rawmassflow_1_Attrs[2] = new ConstantHelpLinkAttribute("C4W_RawMassFlow_1_1.html");
             // A dynamic default, unlike the constant defaults elsewhere, can be replaced at
             // runtime by the dependency; 0f is only the starting value.
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_calibrationfactorformula_1_Attrs = new DataObjectDecoratorAttributeBase[9];
             c4w_calibrationfactorformula_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_calibrationfactorformula_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 180, 0);
+            c4w_calibrationfactorformula_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 180, (byte)0);
             c4w_calibrationfactorformula_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             // Same 126-character pairing of regex and string size as TemperatureAssignable; keep
             // both numbers equal.
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_maxampstddev_1_Attrs = new DataObjectDecoratorAttributeBase[11];
             c4w_maxampstddev_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_maxampstddev_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 39, 0);
+            c4w_maxampstddev_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 39, (byte)0);
             c4w_maxampstddev_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             c4w_maxampstddev_1_Attrs[3] = new ConstantFloatDefaultAttribute(10f);
             // The range starts at 0, unlike the symmetric ±3E+38 ranges on the other floats, so a
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             DataObjectDecoratorAttributeBase[] c4w_correctingzeropointstddev_1_Attrs = new DataObjectDecoratorAttributeBase[8];
             c4w_correctingzeropointstddev_1_Attrs[0] = new DeviceReadableWritableAttribute(true, false);
             c4w_correctingzeropointstddev_1_Attrs[1] = new NotPrintableAttribute();
-            c4w_correctingzeropointstddev_1_Attrs[2] = new CommunicationConfigCDIReadWriteAttribute(26, 162, 0);
+            c4w_correctingzeropointstddev_1_Attrs[2] = new CommunicationConfigCDIReadWriteAttribute(26, 162, (byte)0);
             c4w_correctingzeropointstddev_1_Attrs[3] = new ConstantHelpLinkAttribute("");
             c4w_correctingzeropointstddev_1_Attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             c4w_correctingzeropointstddev_1_Attrs[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f);
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_absolutenoisereference_1_Attrs = new DataObjectDecoratorAttributeBase[9];
             c4w_absolutenoisereference_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_absolutenoisereference_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 190, 0);
+            c4w_absolutenoisereference_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 190, (byte)0);
             c4w_absolutenoisereference_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             c4w_absolutenoisereference_1_Attrs[3] = new ConstantRangeAttribute(-3E+38f, 3E+38f);
             c4w_absolutenoisereference_1_Attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.2f");
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_k1_1_Attrs = new DataObjectDecoratorAttributeBase[9];
             c4w_k1_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_k1_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 31, 0);
+            c4w_k1_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 31, (byte)0);
             c4w_k1_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             // This range uses ±3.4E+38, close to the single-precision limit, where most other
             // floats here use ±3E+38.
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_kvi_1_Attrs = new DataObjectDecoratorAttributeBase[10];
             c4w_kvi_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_kvi_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 137, 0);
+            c4w_kvi_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 137, (byte)0);
             c4w_kvi_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             // With the "6.5f" format the default 0.05893 displays with all five of its decimals.
             c4w_kvi_1_Attrs[3] = new ConstantFloatDefaultAttribute(0.05893f);
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             DataObjectDecoratorAttributeBase[] c4w_rigiditycorrectioncoefficient3_1_Attrs = new DataObjectDecoratorAttributeBase[9];
             c4w_rigiditycorrectioncoefficient3_1_Attrs[0] = new NotPrintableAttribute();
-            c4w_rigiditycorrectioncoefficient3_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 241, 0);
+            c4w_rigiditycorrectioncoefficient3_1_Attrs[1] = new CommunicationConfigCDIReadWriteAttribute(26, 241, (byte)0);
             c4w_rigiditycorrectioncoefficient3_1_Attrs[2] = new ConstantHelpLinkAttribute("");
             c4w_rigiditycorrectioncoefficient3_1_Attrs[3] = new ConstantRangeAttribute(-3E+38f, 3E+38f);
             c4w_rigiditycorrectioncoefficient3_1_Attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.6f");

@@ -29,11 +29,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 				// leaves null slots at the end, and a smaller one throws IndexOutOfRangeException
 				// when the method runs.
 				var attrs = new DataObjectDecoratorAttributeBase[9];
-				attrs[0] = new DeviceReadableWritableAttribute(isParent: true, isChild: false);
+				attrs[0] = new DeviceReadableWritableAttribute(true, false);
 				attrs[1] = new NotPrintableAttribute();
 				// All parameters in this container use inspection object 26 and differ only in
 				// index. Two parameters given the same index would address the same device value.
-				attrs[2] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)147, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[2] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)147, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[3] = new ConstantHelpLinkAttribute("");
 				attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
 				attrs[5] = new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "8c787a94-7585-613f-2a4e-58b4e900e3fe", "V", "UNIT");
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[10];
 				attrs[0] = new NotPrintableAttribute();
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)118, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)118, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[2] = new ConstantHelpLinkAttribute("");
 				// ±3E+38 stays just inside the float limits of about ±3.4E+38. The range is
 				// therefore effectively unbounded while still being finite.
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[11];
 				attrs[0] = new NotPrintableAttribute();
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)144, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)144, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[2] = new ConstantHelpLinkAttribute("");
 				// The default of 6 s lies inside the declared range. The label notes that this
 				// value should exceed the supervision period, but no rule here enforces that.
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[9];
 				attrs[0] = new NotPrintableAttribute();
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)122, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)122, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[2] = new ConstantHelpLinkAttribute("");
 				// The default 32 lies within 0..65535, which is the full ushort span.
 				// U16MinMaxRule therefore accepts any value the type can hold.
@@ -125,8 +125,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			private static DataObjectDecoratorAttributeBase[] C4W_SpvFrequencyStdDev_1_Attrs()
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[7];
-				attrs[0] = new DeviceReadableWritableAttribute(isParent: true, isChild: false);
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)151, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[0] = new DeviceReadableWritableAttribute(true, false);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)151, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				// This is the only parameter here with a non-empty help link. The file name must
 				// exist in the help content or the link leads nowhere.
 				attrs[2] = new ConstantHelpLinkAttribute("C4W_SpvFrequencyStdDev_1_1.html");
@@ -146,9 +146,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			private static DataObjectDecoratorAttributeBase[] C4W_Testpoint_1_Attrs()
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[9];
-				attrs[0] = new DeviceReadableWritableAttribute(isParent: true, isChild: false);
+				attrs[0] = new DeviceReadableWritableAttribute(true, false);
 				attrs[1] = new NotPrintableAttribute();
-				attrs[2] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)60, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[2] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)60, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[3] = new ConstantHelpLinkAttribute("");
 				// The default 1 is shown with the format 6.0f, so fractional values are displayed
 				// without decimals.
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 				attrs[0] = new NotPrintableAttribute();
 				// Read-only access (CDIDataSetAccessMode.Read) with configurable set to false
 				// applies to every parameter here, including the editable ones.
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)132, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)132, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[2] = new ConstantHelpLinkAttribute("");
 				attrs[3] = new ConstantRangeAttribute(-3E+38f, 3E+38f);
 				attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.3f");
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[9];
 				attrs[0] = new NotPrintableAttribute();
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)142, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)142, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[2] = new ConstantHelpLinkAttribute("");
 				// The default 2 must be a value listed in FilterStageStopbandSelection_ENUM8, or
 				// EDDEnumValidationRule rejects the parameter's own default. The label text gives
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[10];
 				attrs[0] = new NotPrintableAttribute();
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)61, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)61, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[2] = new ConstantHelpLinkAttribute("");
 				// The default 0.1 lies inside the declared range of 0 to 3.4E+38.
 				attrs[3] = new ConstantFloatDefaultAttribute(0.1f);
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			{
 				var attrs = new DataObjectDecoratorAttributeBase[9];
 				attrs[0] = new NotPrintableAttribute();
-				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(configurable: false, inspectionObjectId: (ushort)26, index: (ushort)108, subaddr: 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
+				attrs[1] = new CommunicationConfigCDIReadWriteAttribute(false, (ushort)26, (ushort)108, 0, CDIDataSetAccessType.Single_Access, CDIDataSetAccessMode.Read);
 				attrs[2] = new ConstantHelpLinkAttribute("");
 				attrs[3] = new ConstantRangeAttribute(-3E+38f, 3E+38f);
 				attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 56, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 56, (byte)0),
                 new ConstantHelpLinkAttribute("SU_UserDensityFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1),
                 new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 90, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 90, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_UserConcentrationText_1_1.html"),
                 new ConstantStringDefaultAttribute("User conc."),
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29, 44, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 44, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29, 52, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 52, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("User vol./d"),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 99, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 99, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_UserDynamicViscosityText_1_1.html"),
                 new ConstantStringDefaultAttribute("UserDynVis"),
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 100, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 100, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_UserDynamicViscosityFactor_1_1.html"),
                 new ConstantFloatDefaultAttribute(1),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 17, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 17, (byte)0),
                 new ConstantHelpLinkAttribute("SU_UserMassText_1_1.html"),
                 new ConstantStringDefaultAttribute("User mass"),
                 new ConstantStringValidationRegexAttribute("^.{0,10}$"),
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29, 48, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 48, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(29, 22, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 22, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(29, 86, 0),
+                new CommunicationConfigCDIReadWriteAttribute(29, 86, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SU_DynamicViscosity_1_1.html"),
                 new ConstantU16DefaultAttribute(1162),

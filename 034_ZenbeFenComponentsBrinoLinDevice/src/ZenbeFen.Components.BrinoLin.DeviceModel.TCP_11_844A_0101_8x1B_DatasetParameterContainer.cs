@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		/// visible at operator level, because other objects' visibility conditions read it. Its own
 		/// attributes therefore leave out NotVisibleAttribute and use validity level 1.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_5;
+		public EDDU8DataObject MDI_ModuleAvailable_5 = new EDDU8DataObject(MDI_ModuleAvailable_5_Attrs);
 
 		/// <summary>
 		/// The editable identity strings and the network settings list this in their dependencies.
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigCDIReadWriteAttribute(1, 18, 3),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("MDI_ModuleFirmwareRevision_4_1.html"),
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigCDIReadWriteAttribute(1, 35, 3),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigCDIReadWriteAttribute(1, 19, 4),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigCDIReadWriteAttribute(1, 34, 4),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU8DefaultAttribute(1),
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigCDIReadWriteAttribute(1, 18, 4),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("MDI_ModuleFirmwareRevision_5_1.html"),
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigCDIReadWriteAttribute(1, 35, 4),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[9]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(188, 15, 0),
+				new CommunicationConfigCDIReadWriteAttribute(188, 15, (byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU8DefaultAttribute(0),
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM8)),
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(188, 52, 0),
+				new CommunicationConfigCDIReadWriteAttribute(188, 52, (byte)0),
 				new ConstantHelpLinkAttribute("PNIO_FailSafeTypeExtPressure_1_1.html"),
 				new ConstantU8DefaultAttribute(2),
 				new ConstantEDDEnumeratedListAttribute(typeof(FailSafeMode_ENUM8)),
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(188, 57, 0),
+				new CommunicationConfigCDIReadWriteAttribute(188, 57, (byte)0),
 				new ConstantHelpLinkAttribute("PNIO_FailSafeValueExtRefDensity_1_1.html"),
 				new DynamicFloatDefaultAttribute(0f),
 				new DynamicRangeAttribute(-3E+35f, 3E+35f),

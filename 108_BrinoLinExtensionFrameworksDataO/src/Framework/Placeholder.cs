@@ -105,6 +105,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 	{
 		InstanceId,
 		ArrayId,
-		NaturalNumber_OneBased
+		NaturalNumber_OneBased,
+		AddToAddress,
+		ByteOffset,
+		DataSetNumber,
+		DeviceBitOffset,
+		DimensionCount,
+		Index,
+		PlaceholderIsUnknowns,
+		Section
 	}
 }

@@ -1,0 +1,36 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds.
+    /// </summary>
+    internal class Flow_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("FLOW_FlowMonitoringSelector_1"),
+                new ParameterMenuListItem("FLOW_InstallationDirection_1"),
+                new ParameterMenuListItem("FLOW_LowFlowHysteresis_1"),
+                new ParameterMenuListItem("FLOW_PressureShockSuppression_1"),
+                new ParameterMenuListItem("FLOW_MeasVarMonitoringSelector_1"),
+                new ParameterMenuListItem("FLOW_MeasVarMonitoringDelay_1"),
+                new ParameterMenuListItem("FLOW_LowFlowLimit_1"),
+                new ParameterMenuListItem("FLOW_Out1Scale_1"),
+                new ParameterMenuListItem("FLOW_Out2Scale_1"),
+                new ParameterMenuListItem("FLOW_Out3Scale_1"),
+                new ParameterMenuListItem("FLOW_Out4Scale_1"),
+                new ParameterMenuListItem("FLOW_Out5Scale_1"),
+                new ParameterMenuListItem("FLOW_Out1Offset_1"),
+                new ParameterMenuListItem("FLOW_Out2Offset_1"),
+                new ParameterMenuListItem("FLOW_Out3Offset_1"),
+                new ParameterMenuListItem("FLOW_Out4Offset_1"),
+                new ParameterMenuListItem("FLOW_Out5Offset_1"),
+                new ParameterMenuListItem("FLOW_In3DampingTime_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,179 @@
+using BrinoLin.Extension.EDDDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using BrinoLin.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The attribute factories of the menus that the containers declare and no file holds: each
+    /// lists its menu items list, laid out as its siblings (the hidden up/download roots as
+    /// vertical menus, the diagnostic root page in two areas, the other pages as menus of the
+    /// offline or online tree they stand in).
+    /// </summary>
+    internal static class MenuContainerAttrs
+    {
+        internal static DataObjectDecoratorAttributeBase[] Download_Root_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VerticalMenu),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Full),
+                new ConstantEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "Download", string.Empty, "Download", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_1023245531_1764911074_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedSetup_1023245531_1764911074_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", string.Empty, "AdvancedSetup", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Offline_System_1290074706_1154666680_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_System_1290074706_1154666680_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "System", string.Empty, "System", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1023245531_1764911074_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ONLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedSetup_1023245531_1764911074_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", string.Empty, "AdvancedSetup", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Online_Application_1969218652_1154666680_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ONLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_Application_1969218652_1154666680_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "Application", string.Empty, "Application", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Online_DiagnosticsExpert_474721937_1154666680_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ONLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_474721937_1154666680_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsExpert", string.Empty, "DiagnosticsExpert", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Online_Diagnostics_145686474_0_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ONLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_145686474_0_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "Diagnostics", string.Empty, "Diagnostics", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Online_MinMaxValues_1257793122_474721937_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ONLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValues_1257793122_474721937_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "MinMaxValues", string.Empty, "MinMaxValues", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Online_System_1290074706_1154666680_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ONLINE),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_System_1290074706_1154666680_1_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "System", string.Empty, "System", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EDD_MENU_STYLE_TWOAREASVERTICAL),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EDD_MM_REMOTE_CONTROL),
+                new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "Root", string.Empty, "Root", "no description available")
+            };
+        }
+
+        internal static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]{
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VerticalMenu),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Full),
+                new ConstantEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList)),
+                new ConstantLabelAttribute("DeviceModelResources", "Upload", string.Empty, "Upload", "no description available")
+            };
+        }
+    }
+
+    public partial class DatasetMasterOfflineMenuContainer
+    {
+        private static DataObjectDecoratorAttributeBase[] Download_Root_Attrs() { return MenuContainerAttrs.Download_Root_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_1023245531_1764911074_1_Attrs() { return MenuContainerAttrs.Offline_AdvancedSetup_1023245531_1764911074_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Offline_System_1290074706_1154666680_1_Attrs() { return MenuContainerAttrs.Offline_System_1290074706_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs() { return MenuContainerAttrs.Upload_Root_Attrs(); }
+    }
+
+    public partial class DatasetMasterOnlineMenuContainer
+    {
+        private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1023245531_1764911074_1_Attrs() { return MenuContainerAttrs.Online_AdvancedSetup_1023245531_1764911074_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_Application_1969218652_1154666680_1_Attrs() { return MenuContainerAttrs.Online_Application_1969218652_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_DiagnosticsExpert_474721937_1154666680_1_Attrs() { return MenuContainerAttrs.Online_DiagnosticsExpert_474721937_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_Diagnostics_145686474_0_1_Attrs() { return MenuContainerAttrs.Online_Diagnostics_145686474_0_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_MinMaxValues_1257793122_474721937_1_Attrs() { return MenuContainerAttrs.Online_MinMaxValues_1257793122_474721937_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_System_1290074706_1154666680_1_Attrs() { return MenuContainerAttrs.Online_System_1290074706_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs() { return MenuContainerAttrs.Root_DiagnosticPage_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs() { return MenuContainerAttrs.Upload_Root_Attrs(); }
+    }
+
+    public partial class DatasetOnlineMenuContainer
+    {
+        private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1023245531_1764911074_1_Attrs() { return MenuContainerAttrs.Online_AdvancedSetup_1023245531_1764911074_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_Application_1969218652_1154666680_1_Attrs() { return MenuContainerAttrs.Online_Application_1969218652_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_DiagnosticsExpert_474721937_1154666680_1_Attrs() { return MenuContainerAttrs.Online_DiagnosticsExpert_474721937_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_Diagnostics_145686474_0_1_Attrs() { return MenuContainerAttrs.Online_Diagnostics_145686474_0_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_MinMaxValues_1257793122_474721937_1_Attrs() { return MenuContainerAttrs.Online_MinMaxValues_1257793122_474721937_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Online_System_1290074706_1154666680_1_Attrs() { return MenuContainerAttrs.Online_System_1290074706_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs() { return MenuContainerAttrs.Root_DiagnosticPage_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs() { return MenuContainerAttrs.Upload_Root_Attrs(); }
+    }
+
+    public partial class DatasetSessionOfflineMenuContainer
+    {
+        private static DataObjectDecoratorAttributeBase[] Download_Root_Attrs() { return MenuContainerAttrs.Download_Root_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_1023245531_1764911074_1_Attrs() { return MenuContainerAttrs.Offline_AdvancedSetup_1023245531_1764911074_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Offline_System_1290074706_1154666680_1_Attrs() { return MenuContainerAttrs.Offline_System_1290074706_1154666680_1_Attrs(); }
+        private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs() { return MenuContainerAttrs.Upload_Root_Attrs(); }
+    }
+}

@@ -1,0 +1,18 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The menus that name this one (1126305804) as their parent.
+    /// </summary>
+    internal class Offline_CalibrationHistoryPage_1126305804_469114815_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+            };
+        }
+    }
+}

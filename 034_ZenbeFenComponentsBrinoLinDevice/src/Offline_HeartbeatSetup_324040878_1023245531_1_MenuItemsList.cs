@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Offline_HeartbeatSetup_324040878_1023245531_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_HeartbeatBaseSettings_1940179103_324040878_1"),
+                new MenuMenuListItem("Offline_HeartbeatMonitoring_423926229_324040878_1"),
+                new MenuMenuListItem("Offline_HeartbeatVerification_1475313884_324040878_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The menus that name this one (1062959964) as their parent.
+    /// </summary>
+    internal class Offline_OscillationDamping_1062959964_1257793122_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_OscDampingPage_1042201276_1062959964_1")
+            };
+        }
+    }
+}

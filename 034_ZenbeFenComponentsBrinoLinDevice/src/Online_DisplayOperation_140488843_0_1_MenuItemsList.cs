@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_DisplayOperation_140488843_0_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_DisplayOperationPage_1802047690_140488843_1"),
+                new MenuMenuListItem("Online_Display_518804501_140488843_1"),
+                new MenuMenuListItem("Online_Operation_913075955_140488843_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_ProcessParameters_223552939_717085600_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_EmptyPipeDetection_176744455_223552939_1"),
+                new MenuMenuListItem("Online_LowFlowCutoff_164414924_223552939_1"),
+                new MenuMenuListItem("Online_ProcessParametersPage_879590776_223552939_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_ProcessValuesPage_617269_337123076_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("FLOW_Out1Value_1"),
+                new ParameterMenuListItem("FLOW_Out3Value_1"),
+                new ParameterMenuListItem("FLOW_Out2Value_1"),
+                new ParameterMenuListItem("FLOW_Out12Value_1"),
+                new ParameterMenuListItem("FLOW_Out4Value_1"),
+                new ParameterMenuListItem("FLOW_Out5Value_1"),
+                new ParameterMenuListItem("FLOW_Out6Value_1"),
+                new ParameterMenuListItem("FLOW_Out7Value_1"),
+                new ParameterMenuListItem("FLOW_Out8Value_1"),
+                new ParameterMenuListItem("FLOW_Out9Value_1"),
+                new ParameterMenuListItem("FLOW_Out10Value_1"),
+                new ParameterMenuListItem("FLOW_Out11Value_1")
+            };
+        }
+    }
+}

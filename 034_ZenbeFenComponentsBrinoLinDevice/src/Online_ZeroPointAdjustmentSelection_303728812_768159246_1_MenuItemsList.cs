@@ -1,0 +1,18 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_ZeroPointAdjustmentSelection_303728812_768159246_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+            };
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds.
+    /// </summary>
+    internal class TotalInventoryCounter_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("TIC_FailsafeMode_1"),
+                new ParameterMenuListItem("TIC_HiHiLimit_1"),
+                new ParameterMenuListItem("TIC_HiLimit_1"),
+                new ParameterMenuListItem("TIC_SumMode_1"),
+                new ParameterMenuListItem("TIC_LimitHysteresis_1"),
+                new ParameterMenuListItem("TIC_LoLimit_1"),
+                new ParameterMenuListItem("TIC_LoLoLimit_1"),
+                new ParameterMenuListItem("TIC_PresetQuantity_1"),
+                new ParameterMenuListItem("TIC_Control_1"),
+                new ParameterMenuListItem("TIC_InternalControl_1"),
+                new ParameterMenuListItem("TIC_Channel_1"),
+                new ParameterMenuListItem("TIC_TotUnit_1")
+            };
+        }
+    }
+}

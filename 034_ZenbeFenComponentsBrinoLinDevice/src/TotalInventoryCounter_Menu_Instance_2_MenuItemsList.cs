@@ -1,0 +1,30 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds.
+    /// </summary>
+    internal class TotalInventoryCounter_Menu_Instance_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("TIC_FailsafeMode_2"),
+                new ParameterMenuListItem("TIC_HiHiLimit_2"),
+                new ParameterMenuListItem("TIC_HiLimit_2"),
+                new ParameterMenuListItem("TIC_SumMode_2"),
+                new ParameterMenuListItem("TIC_LimitHysteresis_2"),
+                new ParameterMenuListItem("TIC_LoLimit_2"),
+                new ParameterMenuListItem("TIC_LoLoLimit_2"),
+                new ParameterMenuListItem("TIC_PresetQuantity_2"),
+                new ParameterMenuListItem("TIC_Control_2"),
+                new ParameterMenuListItem("TIC_InternalControl_2"),
+                new ParameterMenuListItem("TIC_Channel_2"),
+                new ParameterMenuListItem("TIC_TotUnit_2")
+            };
+        }
+    }
+}
