@@ -1,7 +1,6 @@
 using System;
 using IXRORO.Interface.Data.Presentation;
 using IXRORO.ComponentLayer;
-using IXRORO.ComponentLayer.Delegates;
 using IXRORO.Interface.WinFormBase;
 
 namespace LANLAVAN.CommDTM.SELNOTIX.Common.Interfaces

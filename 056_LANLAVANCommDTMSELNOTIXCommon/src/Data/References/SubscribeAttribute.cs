@@ -1,4 +1,3 @@
-using IXRORO.ComponentLayer.Delegates;
 
 namespace LANLAVAN.CommDTM.SELNOTIX.Common.Data.References
 {
