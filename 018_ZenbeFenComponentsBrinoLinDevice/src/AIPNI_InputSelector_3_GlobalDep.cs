@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 			// Tells the framework that the Handling attribute may have changed, so the new
 			// writability is picked up.
-			calcInfo.CheckAttribute(DataObject,"Handling");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Handling");
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				result.IsDeviceWritable=false;
 			}
 			// Tells the framework that the Handling attribute may have changed.
-			calcInfo.CheckAttribute(DataObject,"Handling");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Handling");
 		}
 	}
 }

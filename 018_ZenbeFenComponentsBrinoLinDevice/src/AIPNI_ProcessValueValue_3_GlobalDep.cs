@@ -118,8 +118,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 			// Unit and Default are both reported as changed after a possible update of the unit
 			// and the range.
-			calcInfo.CheckAttribute(DataObject,"Unit");
-			calcInfo.CheckAttribute(DataObject,"Default");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Unit");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Default");
 		}
 	}
 }

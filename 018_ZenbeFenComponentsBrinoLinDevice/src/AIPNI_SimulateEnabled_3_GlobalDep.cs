@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				result.IsDeviceWritable=false;
 			}
 			// Marks Handling as changed so that the new write state takes effect.
-			calcInfo.CheckAttribute(DataObject,"Handling");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Handling");
 		}
 	}
 }

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				result.IsDeviceWritable=false;
 			}
-			calcInfo.CheckAttribute(DataObject,"Handling");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Handling");
 			// Codes 0, 1 and 3 take the unit text from the first checker, code 2 from the second
 			// and code 4 from the third. Any other code leaves Unit, Min and Max as they were.
 			switch(unitCode.Value)
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 			// Both Unit and Default are reported as changed, because the unit text and the range
 			// may both have been updated.
-			calcInfo.CheckAttribute(DataObject,"Unit");
-			calcInfo.CheckAttribute(DataObject,"Default");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Unit");
+			calcInfo.CheckAttribute(DataObject as IDataObjectBase,"Default");
 		}
 	}
 }
