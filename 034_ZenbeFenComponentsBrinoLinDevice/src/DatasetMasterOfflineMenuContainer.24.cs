@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // The menu is shown only at EXPERT level or above. The level is checked against the
             // local user level parameter named by _String_Parameters_LocalUserLevel, which all
             // menus in this file share.
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.EXPERT, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror1
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[4] = new Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_OscillationAmplitude2_1300112278_1257793122_1_MenuItemsList_GlobalDep), new string[] { "Parameters.C4W_Mode2OscillationControl_1" });
             attr[5] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TorsionOscillationAmplitude", "aad4c68c-8cd0-a554-3685-92350e110209", @"Torsion oscillation amplitude ", "no description available");
             // This menu is visible only from SERVICE level.
-            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror2
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[5] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalculatedValues", "f92c200d-1f43-33fe-78c3-07b4e9ce9c9d", @"Calculated values", "no description available");
             // The ADMINISTRATION level applies to the calculated values, message formulas and
             // "Others" menus. All three are also not printable.
-            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.ADMINISTRATION, _String_Parameters_LocalUserLevel); 
+            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror3
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[3] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Open);
             attr[4] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_MessageFormulas_1327927866_1011189841_1_MenuItemsList));
             attr[5] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MessageFormulas", "04230c1e-1238-4bc0-d80d-f1aed2d7e8b9", @"Message formulas", "no description available");
-            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.ADMINISTRATION, _String_Parameters_LocalUserLevel); 
+            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror4
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[3] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Open);
             attr[4] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Temperatures_1338315338_1813326963_1_MenuItemsList));
             attr[5] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Others", "a5c0c0b0-abd3-cba9-98dc-f2c4d2a73a2a", @"Others", "no description available");
-            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.ADMINISTRATION, _String_Parameters_LocalUserLevel); 
+            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror5
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // be the one paired with this menu's list type.
             attr[4] = new Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_CarrierTemperature_1354571839_1257793122_1_MenuItemsList_GlobalDep), new string[] { "Parameters.C4W_MeasCarrTubeTemp_1" });
             attr[5] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CarrierPipeTemperature", "bad6ce78-1b16-4ad1-d7ea-2cf016292c31", @"Carrier pipe temperature", "no description available");
-            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[6] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror6
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // This is one of the few menus with a real description string. It is visible from
             // MAINTENANCE level.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "353c4018-2e15-47f5-f1e2-2c33b8e5ddd0", @"Inventory counter", "Menu for the inventory counter");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.MAINTENANCE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror7
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // The description text here differs from the "no description available" placeholder
             // used elsewhere. It is passed through unchanged as the label's description.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Administration", "182f3b00-222b-45e0-74c9-b6b1d5d1cf93", @"Administration", "Tooling Page #52");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror8
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Concentration", "023e31a4-a8f8-eeb7-a3cd-f3c9e3d495a1", @"Concentration", "no description available");
             // Concentration is one of the EXPERT-level menus. Lowering the level here exposes it
             // to more users.
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.EXPERT, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror9
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // This is the Form-style Heartbeat Verification menu. Its id must stay distinct from
             // the Cycle-style menu that shares its label.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", "8aabc5b6-d1cf-30d0-e0f5-14f4100b0af9", @"Heartbeat Verification", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.MAINTENANCE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror10
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // Both "Heartbeat Verification" menus share this key and text but have distinct ids.
             // This one uses the Cycle style, and the other uses Form.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", "71dbb6cd-d24f-35ca-f0d2-24010c070d1f", @"Heartbeat Verification", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.MAINTENANCE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror11
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // menu, but its own label id. The two menus are told apart by their ids and item
             // lists, not by their labels.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TemperatureCompensation", "cf443a11-0167-3ccd-bb5e-a8638348836b", @"Temperature compensation", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.EXPERT, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror12
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[3] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CorrectedVolFlowCalc_1503205964_1001440886_1_MenuItemsList));
             // The corrected volume flow calculation menu is limited to SERVICE level.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CorrectedVolumeFlowCalc", "54d7e995-988f-b3d0-cdd6-38f4f4150d16", @"Corrected volume flow calculation", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror13
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[3] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SensorAdjustment_1553289705_1023245531_1_MenuItemsList));
             // The sensor adjustment menu is limited to SERVICE level.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "40310114-1a45-20e3-e004-3834c1cddee0", @"Sensor adjustment", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror14
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[3] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Calibration_1559688803_717085600_1_MenuItemsList));
             // The calibration menu is limited to SERVICE level.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Calibration", "08bec3a3-9ffc-dbab-a9ce-f5bd99a8a298", @"Calibration", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror15
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             attr[3] = new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutOffSelection_1570317615_1764911074_1_MenuItemsList));
             // The low flow cut off menu is limited to SERVICE level.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "045a5929-604f-7ab9-f7e3-1e0008edfd9c", @"Low flow cut off", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror16
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
             // from the low flow cut off list, even though both method names end with the same
             // number.
             attr[4] = new Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "1f46c5ae-a9cc-eb97-b6dd-0db09f8fa696", @"System units", "no description available");
-            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.BasicDataTypes.UserMenuAccessLevel.SERVICE, _String_Parameters_LocalUserLevel); 
+            attr[5] = new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel); 
             return attr;
         }
         #endregion /Mirror17

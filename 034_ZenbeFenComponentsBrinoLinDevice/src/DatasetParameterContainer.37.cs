@@ -22,20 +22,19 @@
 
 		/// <summary>
 		/// These fields are the parameters referenced by name in the dependency and refresh lists
-		/// below. Each is constructed with its hex device address, and the enumerated ones are
-		/// bound to their enum type.
+		/// below. Each is the data object its attribute factory describes.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1	= new EDDBitEnumerated16DataObject(0x1854, false, false, typeof(LockingState_BIT_ENUM16));
+		public EDDBitEnumerated16DataObject STD_LockingState_1	= new EDDBitEnumerated16DataObject(STD_LockingState_1_Attrs);
 
-		public EDDEnumerated16DataObject STD_UserLevel_1	= new EDDEnumerated16DataObject(0x2026, false, false, typeof(UserLevel_ENUM16));
+		public EDDEnumerated16DataObject STD_UserLevel_1	= new EDDEnumerated16DataObject(STD_UserLevel_1_Attrs);
 
-		public EDDU16DataObject STD_ResetWriteProtection_1	= new EDDU16DataObject(0x13a7, false, false);
+		public EDDU16DataObject STD_ResetWriteProtection_1	= new EDDU16DataObject(STD_ResetWriteProtection_1_Attrs);
 
-		public EDDU16DataObject STD_SetWriteProtection_1	= new EDDU16DataObject(0x13a6, false, false);
+		public EDDU16DataObject STD_SetWriteProtection_1	= new EDDU16DataObject(STD_SetWriteProtection_1_Attrs);
 
-		public EDDU16DataObject STD_AccessCode_1	= new EDDU16DataObject(0x13a5, false, false);
+		public EDDU16DataObject STD_AccessCode_1	= new EDDU16DataObject(STD_AccessCode_1_Attrs);
 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1	= new EDDBitEnumerated32DataObject(0x2aeb, false, false, typeof(SWOptionActiveOverview_ENUM32));
+		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1	= new EDDBitEnumerated32DataObject(STD_SWOptionActiveOverview_1_Attrs);
 
 		#endregion
 

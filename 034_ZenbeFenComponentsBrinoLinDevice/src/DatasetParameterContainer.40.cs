@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(SPV_DiagListItem1Union_1_DiagnosisDep), new[] { "Failure_DiagListItem1Union_Local", "Check_DiagListItem1Union_Local", "Maintenance_DiagListItem1Union_Local", "Out_Of_Specification_DiagListItem1Union_Local", "Failure_DiagListItem1Union_Local_MI", "Check_DiagListItem1Union_Local_MI", "Maintenance_DiagListItem1Union_Local_MI", "Out_Of_Specification_DiagListItem1Union_Local_MI", "NotCategorized_DiagListItem1Union_Local", "NotCategorized_DiagListItem1Union_Local_MI" }),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "4c29bfda-b4e5-f889-ccd0-fe79a1c8cda9", "Diagnostics 1", "no description available"),
-                    new UserLevelValidityAttribute(1L)
+                    new UserLevelValidityAttribute(1)
             };
         }
 
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDStringSizeAttribute(14),
                     new RefreshParametersAttribute(new[] { "SPV_CurrentEventCategory_1", "SPV_CurrentSysConditionUnion_1" }),
                     new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "bb09edfd-e2e2-eab6-b8ce-02a044646140", "Timestamp", "no description available"),
-                    new UserLevelValidityAttribute(1L)
+                    new UserLevelValidityAttribute(1)
             };
         }
 
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new DependencyAttribute(typeof(SPV_Diag144_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_144", "6c6a5c23-15e1-2af0-fe5a-33210439e3ee", "Assign behavior of diagnostic no. 144", "no description available"),
-                    new UserLevelAttribute(1L, 2L)
+                    new UserLevelAttribute(1, 2)
             };
         }
 
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new DependencyAttribute(typeof(SPV_Diag832_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_832", "6a6a5c2a-14df-2af0-fe5a-33210439eaed", "Assign behavior of diagnostic no. 832", "no description available"),
-                    new UserLevelAttribute(1L, 2L)
+                    new UserLevelAttribute(1, 2)
             };
         }
 
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "5b8813f3-a6dc-bbc3-b0de-088a97d4bdb6", "Status signal", "no description available"),
-                    new UserLevelValidityAttribute(1L)
+                    new UserLevelValidityAttribute(1)
             };
         }
 
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new DependencyAttribute(typeof(SPV_SimulationFailsafeMode_1_GlobalDep), new[] { "STD_LockingState_1" }),
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationDeviceAlarm", "53605065-4446-210d-ec18-4e2529cbc6c0", "Simulation device alarm", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "SimulationDeviceAlarm_TT", "3e605d6c-4403-5be5-111f-63171d2a09db", "Switch the device alarm on and off", "no description available"),
-                    new UserLevelAttribute(1L, 2L)
+                    new UserLevelAttribute(1, 2)
             };
         }
 
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new DependencyAttribute(typeof(SPV_Diag046_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_046", "6e6a5c22-15e3-2af0-fe5a-33210439e2ee", "Assign behavior of diagnostic no. 046", "no description available"),
-                    new UserLevelAttribute(1L, 2L)
+                    new UserLevelAttribute(1, 2)
             };
         }
 
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(SPV_DiagListItem4Union_1_DiagnosisDep), new[] { "Failure_DiagListItem4Union_Local", "Check_DiagListItem4Union_Local", "Maintenance_DiagListItem4Union_Local", "Out_Of_Specification_DiagListItem4Union_Local", "Failure_DiagListItem4Union_Local_MI", "Check_DiagListItem4Union_Local_MI", "Maintenance_DiagListItem4Union_Local_MI", "Out_Of_Specification_DiagListItem4Union_Local_MI", "NotCategorized_DiagListItem4Union_Local", "NotCategorized_DiagListItem4Union_Local_MI" }),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "4c2cbfda-b4e5-f889-ccd0-fe7ca1c8cda9", "Diagnostics 4", "no description available"),
-                    new UserLevelValidityAttribute(1L)
+                    new UserLevelValidityAttribute(1)
             };
         }
 
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDStringSizeAttribute(14),
                     new ConstantLabelAttribute("DeviceModelResources", "OperatingTimeFromRestart", "c4e4534a-5845-6cec-d53a-500921303031", "Operating time from restart", "Betriebsstundenzähler seit dem letzten Aufstarten"),
                     new ConstantHelpAttribute("DeviceModelResources", "OperatingTimeFromRestart_TT", "c2c296d4-434e-3bce-3321-470f223f254d", "Shows the time the device has been in operation since the last device restart", "Betriebsstundenzähler seit dem letzten Aufstarten"),
-                    new UserLevelValidityAttribute(1L)
+                    new UserLevelValidityAttribute(1)
             };
         }
 
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_3", "49676d5d-6e26-219e-74e8-e8b0cb7db3ca", "Event category 3", "no description available"),
-                    new UserLevelValidityAttribute(1L)
+                    new UserLevelValidityAttribute(1)
             };
         }
 
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new DependencyAttribute(typeof(SPV_Diag944_SevStatusClass_1_GlobalDep), new[] { "STD_LockingState_1" }),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_944", "6c6a5c2b-15e1-2af0-fe5a-33210439ebee", "Assign behavior of diagnostic no. 944", "no description available"),
-                    new UserLevelAttribute(1L, 2L)
+                    new UserLevelAttribute(1, 2)
             };
         }
 
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     new EDDStringSizeAttribute(14),
                     new RefreshParametersAttribute(new[] { "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1" }),
                     new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "eef7bfd7-cfd7-fd71-b1d9-eca6c6c3524f", "Timestamp", "no description available"),
-                    new UserLevelValidityAttribute(1L)
+                    new UserLevelValidityAttribute(1)
             };
         }
     }

@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 ,new DatasetAffinityAttribute((ushort)3,_String_UpDownloadDatasetParameter)
                 ,new ConstantLabelAttribute(@"DeviceModelResources",@"UnitTotalizer",@"e518e518-d5ef-820b-4951-8c3e50386066",@"Unit totalizer",@"Summenzählereinheit")
                 ,new ConstantHelpAttribute(@"DeviceModelResources",@"TotalizerUnit_TT",@"fbe10402-efc3-ad96-495e-872b42696072",@"Select process variable totalizer unit",@"Summenzählereinheit")
-                ,new UserLevelAttribute((ushort)(1),new[]{ (ushort)(2) })
+                ,new UserLevelAttribute(1, 2)
             };
         }
         /// <summary>
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 ,new DatasetAffinityAttribute((ushort)3,_String_UpDownloadDatasetParameter)
                 ,new ConstantLabelAttribute(@"DeviceModelResources",@"TotalizerOperationMode",@"ef17c30f-d0e0-e37f-b2bf-fb96acb4bf6b",@"Totalizer operation mode",@"Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert.")
                 ,new ConstantHelpAttribute(@"DeviceModelResources",@"TotalizerOperatingMode_TT",@"49d307f8-dec5-cdab-b7c5-d49aa6cebecc",@"Select totalizer calculation mode",@"Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert.")
-                ,new UserLevelAttribute((ushort)(1),new[]{ (ushort)(2) })
+                ,new UserLevelAttribute(1, 2)
             };
         }
         /// <summary>
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 )
                 ,new ConstantLabelAttribute(@"DeviceModelResources",@"TotalizerValueX_2",@"cc05090a-cb93-e15f-5970-7f41455e5666",@"Totalizer value 2",@"Previous: SummenZaehlerWert, Aufsummierter Wert")
                 ,new ConstantHelpAttribute(@"DeviceModelResources",@"TotalizerValueX_TT",@"e21902f3-91c3-cfa6-6950-7f3350655a55",@"Shows the current totalizer counter value",@"Previous: SummenZaehlerWert, Aufsummierter Wert")
-                ,new UserLevelAttribute((ushort)(1),new[]{ (ushort)(3) })
+                ,new UserLevelAttribute(1, 3)
             };
         }
         /// <summary>
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 )
                 ,new DatasetAffinityAttribute((ushort)3,_String_UpDownloadDatasetParameter)
                 ,new ConstantLabelAttribute(@"DeviceModelResources",@"LoAlarm",@"8483909c-707d-820b-4948-8d1648456357",@"Lo alarm",@"Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar.")
-                ,new UserLevelAttribute((ushort)(1),new[]{ (ushort)(2) })
+                ,new UserLevelAttribute(1, 2)
             };
         }
         /// <summary>
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                  @"TIC_SumMode_2")
                 ,new ConstantLabelAttribute(@"DeviceModelResources",@"OperatingModeTotalizerX_2",@"3d8e3c72-0ea3-02a1-b4af-bfa88cc0bfd7",@"Operating mode totalizer 2",@"Mapping of totalizer sum mode. Previously DEV_MapSumModeTIC1")
                 ,new ConstantHelpAttribute(@"DeviceModelResources",@"TotalizerOperatingMode_TT",@"54645663-a3e4-f0ba-b595-db8cacc1afcf",@"Select totalizer calculation mode",@"Mapping of totalizer sum mode. Previously DEV_MapSumModeTIC1")
-                ,new UserLevelAttribute((ushort)(1),new[]{ (ushort)(2) })
+                ,new UserLevelAttribute(1, 2)
             };
         }
         /// <summary>
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 ,new DatasetAffinityAttribute((ushort)3,_String_UpDownloadDatasetParameter)
                 ,new ConstantLabelAttribute(@"DeviceModelResources",@"FailureMode",@"df0d0915-cdbc-f78a-be60-83340e433745",@"Failure mode",@"Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt.")
                 ,new ConstantHelpAttribute(@"DeviceModelResources",@"FailureModeTotalizer_TT",@"5d78614a-bad9-d8b7-adc3-e65da1afb3cd",@"Define totalizer behavior in alarm condition",@"Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt.")
-                ,new UserLevelAttribute((ushort)(1),new[]{ (ushort)(2) })
+                ,new UserLevelAttribute(1, 2)
             };
         }
     }

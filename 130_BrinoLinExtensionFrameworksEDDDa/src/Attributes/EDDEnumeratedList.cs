@@ -256,6 +256,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 
         public ConstantEDDEnumeratedListAttribute(IEnumListItem[] items)
             : base("EDDEnumerationlist", new EnumItemsList(items)) { }
+
+        /// <summary>
+        /// The list of an enumeration list provider, as some models create it.
+        /// </summary>
+        public static ConstantEDDEnumeratedListAttribute FromEnumType(Type enumType)
+        {
+            return new ConstantEDDEnumeratedListAttribute(enumType);
+        }
     }
 
 
@@ -280,6 +288,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 
         public DynamicEDDEnumeratedListAttribute(IEnumListItem[] items, bool[] validities)
             : base("EDDEnumerationlist", new EnumItemsList(items,validities)) { }
+
+        /// <summary>
+        /// The list of an enumeration list provider, as some models create it.
+        /// </summary>
+        public static DynamicEDDEnumeratedListAttribute FromEnumType(Type enumType)
+        {
+            return new DynamicEDDEnumeratedListAttribute(enumType);
+        }
     }
 
     /// <summary>
