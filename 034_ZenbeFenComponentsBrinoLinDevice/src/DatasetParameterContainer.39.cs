@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    true)
+                    1)
             };
         }
         
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    true)
+                    1)
             };
         }
         /// <summary>
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     @"Betriebsstundenzähler"),
 
                 new UserLevelValidityAttribute(
-                    true)
+                    1)
             };
         }
         
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    true)
+                    1)
             };
         }
         
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    true)
+                    1)
             };
         }
         
@@ -395,7 +395,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     @"no description available"),
 
                 new UserLevelValidityAttribute(
-                    true)
+                    1)
             };
         }
         

@@ -1,5 +1,6 @@
 extern alias Model022;
 extern alias Model032;
+extern alias Model034;
 using System;
 using System.Collections;
 using System.Reflection;
@@ -22,6 +23,7 @@ using BeldeVik = ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
 using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 using RID1x = Model022::ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_RID1x;
 using TCP103A = Model032::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B;
+using TCP844A = Model034::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -73,6 +75,14 @@ namespace FieldDevices.Tests.DeviceModels
         {
             TCP103A.OfflineDeviceModelDataset model = (TCP103A.OfflineDeviceModelDataset)BuildModel(typeof(TCP103A.Dataset), "TCP_11_103A_0201_5x1B");
             Assert.Equal(50f, model.Parameters.DISP_Contrast_1.Value);
+            Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void CdiModelTcp844AHoldsItsDensityFactorDefaultAndUploadMenu()
+        {
+            TCP844A.OfflineDeviceModelDataset model = (TCP844A.OfflineDeviceModelDataset)BuildModel(typeof(TCP844A.Dataset), "TCP_11_844A_0101_8x1B");
+            Assert.Equal(1f, model.Parameters.SU_UserDensityFactor_1.Value);
             Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
         }
 
