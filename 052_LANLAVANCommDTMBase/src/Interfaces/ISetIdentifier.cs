@@ -1,7 +1,6 @@
 namespace LANLAVAN.CommDTM.Base.Interfaces
 {
     using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-    using BrinoLin.Services.Application.UserInteraction.UserDataService;
 
     /// <summary>
     /// The FunctionIdentifier is an identifier for an open function execution request.

@@ -1,6 +1,4 @@
-using PelnoLor.Base.Enumerations;
 using LANLAVAN.CommDTM.Base.Enumerations;
-using PelnoLor.Base.Common.Enumerations;
 
 namespace LANLAVAN.CommDTM.Base.ModuleMetaData
 {

@@ -6,7 +6,7 @@ namespace LANLAVAN.CommDTM.Base.Parameters
     /// Represents a container for request parameter which need to be communicated to the Device Type Manager (DTM)
     /// </summary>
     [System.Serializable]
-    public class CommDtmRequestParameters : BrinoLin.Base.Common.UserInteraction.Parameters.RequestParameters
+    public class CommDtmRequestParameters : PelnoLor.Base.Common.UserInteraction.Parameters.RequestParameters
     {
         #region members
         private ArrayList updateRequests;

@@ -11,8 +11,6 @@ using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using LANLAVAN.CommDTM.Base.Services.Manager.Communication;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Frameworks.DeviceApplicationModules.AbstractDeviceApplicationModule;
-using LANLAVAN.CommDTM.Base.Communication.ServiceConverters;
 using PelnoLor.Base.BO.Ports;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
@@ -201,7 +199,7 @@ namespace LANLAVAN.CommDTM.Base.Ports
             ActivateServiceObject activateSO = new ActivateServiceObject(requestIdentifier,
                                                                 new FunctionIdentifier("SetPortASetPortAndModulNameFunctionalityManagerndModulName"),
                                                                 new BoRefRequestParameters(PortInstanceName, requestIdentifier),
-                                                                new LifeCycleState(LifeCycleStates.Infrastructure),
+                                                                new LifeCycleState(LifeCycleStates.ActivateRequest),
                                                                 "ChildCommunicationPort", PortInstanceName);
             session.ToFM(activateSO);
 

@@ -3,9 +3,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.Base.BO.LifeTimeManagement;
 using PelnoLor.Base.BO.SessionHandling;
-using PelnoLor.Base.BO.ServiceObjects.Conversion;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
@@ -14,14 +12,12 @@ using PelnoLor.Base.BO.Services.Manager;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Base.BO.Ports;
 using LANLAVAN.CommDTM.Base.Services.Manager;
-using LANLAVAN.CommDTM.Base.Fm.Manager;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyManagementService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyEventsService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PelnoLor.Base.Services.Client;
 using BrinoLin.Services.AbstractService;
 
 namespace LANLAVAN.CommDTM.Base.Ports
@@ -136,7 +132,7 @@ namespace LANLAVAN.CommDTM.Base.Ports
                 67269,
                 new FunctionIdentifier("SetPortASetPortAndModulNameFunctionalityManagerndModulName"),
                 new BoRefRequestParameters(PortInstanceName, 67269),
-                new LifeCycleState(LifeCycleStates.ACTIVE),
+                new LifeCycleState(LifeCycleStates.ActivateRequest),
                 "TopologyEventsPort", PortInstanceName);
 
             session.ToFM(serviceObject);

@@ -68,7 +68,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects {
         /// </summary>
         /// <param name="serviceObject">The service object to copy.</param>
         /// <param name="newState">The new state.</param>
-        public TopologyEventsServiceObject(TopologyEventsServiceObject serviceObject, BrinoLin.Base.BO.ServiceObjects.States.State newState) 
+        public TopologyEventsServiceObject(TopologyEventsServiceObject serviceObject, PelnoLor.Base.BO.ServiceObjects.States.State newState) 
             : base(serviceObject, newState) {
             // The base copy constructor takes the copied object's content with the new state;
             // childSpecifics is copied so the description keeps the original state text.

@@ -2,7 +2,6 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects {
     using LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration;
     using PelnoLor.Base.BO.ServiceObjects;
     using PelnoLor.Base.BO.ServiceObjects.States;
-    using PelnoLor.Base.Common.Enumeration;
     using LANLAVAN.CommDTM.Base.ServiceObjects.States;
 
 	using global::BrinoLin.BasicDataTypes;
@@ -33,7 +32,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects {
         /// <param name="RequestId">The request id.</param>
         /// <param name="serviceParameter">The service parameter.</param>
         /// <param name="nameComponent">The name component.</param>
-        public TopologyManagementServiceObject(int RequestId, ServiceParameter[] serviceParameter, BrinoLin.Base.BO.ServiceObjects.States.State State, string nameComponent, string sessionId) 
+        public TopologyManagementServiceObject(int RequestId, ServiceParameter[] serviceParameter, PelnoLor.Base.BO.ServiceObjects.States.State State, string nameComponent, string sessionId) 
             : base(RequestId, State, nameComponent, sessionId) {
 
             Log.Notice(this, "MethodEnter: TopologyManagementServiceObject");
@@ -92,7 +91,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects {
         /// <param name="serviceParameter">The service parameter.</param>
         /// <param name="nameComponent">The name component.</param>
         /// <param name="result">The result.</param>
-        public TopologyManagementServiceObject(int RequestId, ServiceParameter[] serviceParameter, BrinoLin.Base.BO.ServiceObjects.States.State State, string nameComponent,
+        public TopologyManagementServiceObject(int RequestId, ServiceParameter[] serviceParameter, PelnoLor.Base.BO.ServiceObjects.States.State State, string nameComponent,
                                                      string sessionId, BrinoLinException result) : base(RequestId, State, nameComponent, sessionId) {
 
             Log.Notice(this, "MethodEnter: TopologyManagementServiceObject");
@@ -109,7 +108,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects {
         /// </summary>
         /// <param name="serviceObject">The service object to copy.</param>
         /// <param name="newState">The new state.</param>
-        public TopologyManagementServiceObject(TopologyManagementServiceObject serviceObject, BrinoLin.Base.BO.ServiceObjects.States.State newState) 
+        public TopologyManagementServiceObject(TopologyManagementServiceObject serviceObject, PelnoLor.Base.BO.ServiceObjects.States.State newState) 
             : base(serviceObject, newState) {
 
             Log.Notice(this, "MethodEnter: Copy TopologyManagementServiceObject");

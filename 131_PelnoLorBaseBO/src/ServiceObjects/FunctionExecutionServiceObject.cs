@@ -131,6 +131,20 @@ namespace PelnoLor.Base.BO.ServiceObjects
         /// <summary>
         /// Destroys an instance of the <see cref="FunctionExecutionServiceObject"/> class.
         /// </summary>
+        /// <summary>
+        /// A response or notification from the frame's function execution: the service parameters
+        /// it carries (the function's handle first) and its result.
+        /// </summary>
+        public FunctionExecutionServiceObject(int requestId, ServiceParameter[] data, State state, string nameComponent,
+            string sessionId, BrinoLinException result)
+            : base(requestId, state, nameComponent, sessionId)
+        {
+            this.data = data;
+            this.whatAmI = "FunctionExecutionServiceObject";
+            this.handle = data[0] as FunctionInstanceHandle;
+            this.SetResult(result);
+        }
+
         ~FunctionExecutionServiceObject()
         {
             this.Dispose(false);

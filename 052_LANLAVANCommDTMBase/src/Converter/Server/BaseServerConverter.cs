@@ -168,7 +168,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server
 		public void UnsubscribeRequest(int requestId, int subscriptionId)
 		{
 			Log.Notice(this, "MethodEnter: UnsubscribeRequest");
-			serviceManager.ToFM(new BaseSubscriptionServiceObject(requestId, subscriptionId, new BaseSubscriptionState(BaseSubscriptionStates.UnsubscribeRequest), componentName, sessionID));
+			serviceManager.ToFM(new BaseSubscriptionServiceObject(requestId, subscriptionId, new BaseSubscriptionState(BaseSubscriptionStates.UnSubscribeRequest), componentName, sessionID));
 		}
 	}
 }

@@ -71,7 +71,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server
 			DbC.RequireParameterNotNull(this, dataReferences);
 			// The reference array itself is the payload and is not wrapped in another array,
 			// unlike SetAccessModeRequest.
-			this.serviceManager.ToFM(new DataAccessServiceObject(requestId, dataReferences, new DataAccessState(DataAccessStates.ReadDataObjectsRequest), this.componentName, this.sessionID));
+			this.serviceManager.ToFM(new DataAccessServiceObject(requestId, dataReferences, new DataAccessState(DataAccessStates.ReadRequest), this.componentName, this.sessionID));
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server
 			// Sends the state AccessModeRequest, whose name differs from this method's name. The
 			// mode is wrapped as the only element of the payload.
 			DbC.RequireParameterNotNull(this, accessMode);
-			this.serviceManager.ToFM(new DataAccessServiceObject(requestId, new object[] { accessMode }, new DataAccessState(DataAccessStates.AccessModeRequest), this.componentName, this.sessionID));
+			this.serviceManager.ToFM(new DataAccessServiceObject(requestId, new object[] { accessMode }, new DataAccessState(DataAccessStates.SetAccesModeRequest), this.componentName, this.sessionID));
 		}
 
 		/// <summary>
@@ -134,7 +134,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server
 			// Null is rejected, but an empty array is forwarded. The array itself is the payload
 			// and is not wrapped.
 			DbC.RequireParameterNotNull(this, writeRequestDatas);
-			this.serviceManager.ToFM(new DataAccessServiceObject(requestId, writeRequestDatas, new DataAccessState(DataAccessStates.WriteDataObjectsRequest), this.componentName, this.sessionID));
+			this.serviceManager.ToFM(new DataAccessServiceObject(requestId, writeRequestDatas, new DataAccessState(DataAccessStates.WriteRequest), this.componentName, this.sessionID));
 		}
 		#endregion
 	}

@@ -2,7 +2,6 @@ using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Extension.Fdt.Topology.AbstractServiceModifications.DtmAccessClientService;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 
 namespace LANLAVAN.CommDTM.Base.Converter.Server

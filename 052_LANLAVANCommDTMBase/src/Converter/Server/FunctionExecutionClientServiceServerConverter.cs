@@ -1,4 +1,6 @@
+using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Services.AbstractService;
 namespace LANLAVAN.CommDTM.Base.Converter.Server
 {
 	using global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
@@ -19,5 +21,14 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server
 			Log.Notice(this, "MethodEnter: constructor FunctionExecutionServerServiceServerConverter");
 		}
 #endregion
+
+		public override void SetServer(IAbstractServer abstractServer)
+		{
+			Log.Notice(this, "MethodEnter: SetServer");
+			DbC.RequireParameterNotNull(this, abstractServer);
+			DbC.Require(this, abstractServer is IFunctionExecutionServer, "Wrong Server Type");
+
+			this.server = abstractServer as IFunctionExecutionServer;
+		}
 	}
 }

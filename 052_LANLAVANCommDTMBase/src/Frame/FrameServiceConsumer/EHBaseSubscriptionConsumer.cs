@@ -11,7 +11,6 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
     using PelnoLor.Base.BO.ServiceObjects;
     using PelnoLor.Base.BO.ServiceObjects.Enumeration;
     using PelnoLor.Base.BO.ServiceObjects.States;
-    using global::BrinoLin.Services.Application.Installation.DeviceCommunicationService;
 
     using LANLAVAN.CommDTM.Base.Services;
 
@@ -87,7 +86,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             // SubscribeRequest.
             this.serviceManager.ToFM(new BaseSubscriptionServiceObject(subscriptionId,
                                                              data,
-                                                             new BaseSubscriptionState(BaseSubscriptionStates.PublishNotification),
+                                                             new BaseSubscriptionState(BaseSubscriptionStates.PublishNotify),
                                                              this.componentName,
                                                              this.sessionID));
         }
@@ -244,7 +243,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             // subscription being cancelled.
             this.serviceManager.ToFM(new BaseSubscriptionServiceObject(requestId,
                                                              subscriptionId,
-                                                             new BaseSubscriptionState(BaseSubscriptionStates.UnsubscribeRequest),
+                                                             new BaseSubscriptionState(BaseSubscriptionStates.UnSubscribeRequest),
                                                              this.componentName,
                                                              this.sessionID));
         }
@@ -267,7 +266,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             // reading this field must not treat it as a real ID.
             BaseSubscriptionServiceObject serviceObject = new BaseSubscriptionServiceObject(requestId,
                                                                                             -1,
-                                                                                            new BaseSubscriptionState(BaseSubscriptionStates.UnsubscribeResponse),
+                                                                                            new BaseSubscriptionState(BaseSubscriptionStates.UnSubscribeResponse),
                                                                                             this.componentName,
                                                                                             this.sessionID);
             serviceObject.SetResult(result);

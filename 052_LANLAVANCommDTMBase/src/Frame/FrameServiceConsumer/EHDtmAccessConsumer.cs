@@ -8,10 +8,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
     using global::BrinoLin.Services.AbstractService;
     using global::BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
     using global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-    using global::BrinoLin.Infrastructure.FileSystem;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.Application.UserHandling;
-    using global::BrinoLin.Services.Common;
     using global::BrinoLin.Services.Extension.Fdt.Topology;
     using LANLAVAN.CommDTM.Base.Interfaces;
     using LANLAVAN.CommDTM.Base.ServiceObjects;

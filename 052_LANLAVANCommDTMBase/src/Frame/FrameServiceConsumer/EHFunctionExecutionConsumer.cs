@@ -6,10 +6,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
     using global::BrinoLin.Services.AbstractService;
     using global::BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
     using global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-    using global::BrinoLin.Infrastructure.FileSystem;
     using global::BrinoLin.Services;
-    using global::BrinoLin.Services.Application.UserHandling;
-    using global::BrinoLin.Services.Common;
     using global::BrinoLin.Services.Extension.Fdt.Topology;
     using LANLAVAN.CommDTM.Base.ServiceObjects;
     using LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration;
@@ -53,10 +50,8 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
         {
             Log.Notice(this, "MethodEnter: InvokeFunctionResponse");
 
-            // Invoke, cancel and finished all share the InvokeNotification state. The driver tells
-            // them apart by request id and parameter count, not by state.
             this.serviceManager.ToFM(new FunctionExecutionServiceObject(requestId, new ServiceParameter[] { functionHandle }
-                , new FunctionExecutionState(FunctionExecutionStates.InvokeNotification), this.componentName, this.sessionID, result));
+                , new FunctionExecutionState(FunctionExecutionStates.InvokeFunctionResponse), this.componentName, this.sessionID, result));
         }
 
         public void FunctionFinishedNotification(BrinoLinException error, FunctionInstanceHandle functionHandle, FunctionResult functionResult)
@@ -66,7 +61,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             // This is a notice, not an answer to a request, so -1 stands in for the request id.
             // Both the handle and the function result are passed on.
             this.serviceManager.ToFM(new FunctionExecutionServiceObject(-1, new ServiceParameter[] { functionHandle, functionResult }
-                , new FunctionExecutionState(FunctionExecutionStates.InvokeNotification), this.componentName, this.sessionID, error));
+                , new FunctionExecutionState(FunctionExecutionStates.FinishNotification), this.componentName, this.sessionID, error));
         }
 
         public void CancelResponse(int requestId, BrinoLinException result, FunctionInstanceHandle functionHandle)
@@ -74,7 +69,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             Log.Notice(this, "MethodEnter: InvokeFunctionResponse");
 
             this.serviceManager.ToFM(new FunctionExecutionServiceObject(requestId, new ServiceParameter[] { functionHandle },
-                new FunctionExecutionState(FunctionExecutionStates.InvokeNotification), this.componentName, this.sessionID, result));
+                new FunctionExecutionState(FunctionExecutionStates.CancelResponse), this.componentName, this.sessionID, result));
         }
 
         /// <summary>

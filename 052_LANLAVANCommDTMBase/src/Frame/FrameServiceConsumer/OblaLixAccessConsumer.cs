@@ -102,7 +102,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             // This overload places the data objects between the state and the identity fields, and
             // forwards them unchanged even when null.
             this.serviceManager.ToFM(new DataAccessServiceObject(requestId,
-                                                       new DataAccessState(DataAccessStates.ReadDataObjectsResponse),
+                                                       new DataAccessState(DataAccessStates.ReadResponse),
                                                        dataObjects,
                                                        this.componentName,
                                                        this.sessionID,
@@ -139,7 +139,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             // The state is SetModeResponse, though the method is named SetAccessModeResponse.
             // Receivers match on the state value.
             this.serviceManager.ToFM(new DataAccessServiceObject(requestId,
-                                                       new DataAccessState(DataAccessStates.SetModeResponse),
+                                                       new DataAccessState(DataAccessStates.SetAccesModeResponse),
                                                        this.componentName,
                                                        this.sessionID,
                                                        result));
@@ -160,7 +160,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
 
             // The client references are forwarded as given, and may be empty.
             this.serviceManager.ToFM(new DataAccessServiceObject(requestId,
-                                                       new DataAccessState(DataAccessStates.WriteDataObjectsResponse),
+                                                       new DataAccessState(DataAccessStates.WriteResponse),
                                                        this.componentName,
                                                        this.sessionID,
                                                        clientReferences,

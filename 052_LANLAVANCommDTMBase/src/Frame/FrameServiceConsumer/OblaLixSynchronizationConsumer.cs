@@ -82,7 +82,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
 
             // A lock response always reports Locked, whatever the result says. A receiver has to
             // check the result to learn whether the lock actually took effect.
-            this.serviceManager.ToFM(new DataSynchronizationServiceObject(requestId, DatasetLockState.DSLS_Locked, 
+            this.serviceManager.ToFM(new DataSynchronizationServiceObject(requestId, DatasetLockState.Locked, 
                                                                            new DataSynchronizationState(DataSynchronizationStates.Lock),
                                                                            this.componentName,
                                                                            this.sessionID,
@@ -111,7 +111,7 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
             Log.Notice(this, "MethodEnter: UnlockDatasetResponse");
 
             // An unlock response always reports Unlocked, even when the result carries an error.
-            this.serviceManager.ToFM(new DataSynchronizationServiceObject(requestId, DatasetLockState.DSLS_Unlocked, 
+            this.serviceManager.ToFM(new DataSynchronizationServiceObject(requestId, DatasetLockState.Unlocked, 
                                                                            new DataSynchronizationState(DataSynchronizationStates.Unlock),
                                                                            this.componentName ,
                                                                            this.sessionID,

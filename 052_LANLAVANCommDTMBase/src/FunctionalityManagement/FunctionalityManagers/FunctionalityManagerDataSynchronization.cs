@@ -75,8 +75,8 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             // The result is set to success on the original object before the reply is built, so
             // the reply, which is constructed from that object, carries it.
             serviceObject.SetResult(BrinoLinException.Success);
-            sink.FromFM(new DataSynchronizationServiceObject(serviceObject as DataSynchronizationServiceObject, new DataSynchronizationState(newState)));
-            currentSO = null;
+            Sink.FromFM(new DataSynchronizationServiceObject(serviceObject as DataSynchronizationServiceObject, new DataSynchronizationState(newState)));
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -90,9 +90,9 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             DbC.RequireParameterNotNull(this, serviceObject);
             DbC.Require(this, serviceObject is DataSynchronizationServiceObject, "Wrong Type of ServiceObject");
 
-            if (!serviceObjects.Contains(serviceObject))
+            if (!ServiceObjects.Contains(serviceObject))
             {
-                serviceObjects.Enqueue(serviceObject);
+                ServiceObjects.Enqueue(serviceObject);
             }
             else
             {

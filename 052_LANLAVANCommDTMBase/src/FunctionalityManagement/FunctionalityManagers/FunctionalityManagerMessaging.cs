@@ -116,7 +116,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
 
             // Clearing currentSO releases this manager for the next queued object. If it were
             // skipped, NextExecute would not advance.
-            currentSO = null;
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -132,9 +132,9 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
 
             // A reference already in the queue is refused and fails the contract, so one request
             // cannot be answered twice.
-            if (!this.serviceObjects.Contains(serviceObject)) // ServiceObject noch ned vorhanden
+            if (!this.ServiceObjects.Contains(serviceObject)) // ServiceObject noch ned vorhanden
             {
-                this.serviceObjects.Enqueue(serviceObject);
+                this.ServiceObjects.Enqueue(serviceObject);
             }
             else
             {
@@ -158,12 +158,12 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
                 // CannotReadDataObjectException, so the sender still gets a reply. Valid data is
                 // passed on unchanged.
                 serviceObject.SetResult(new CannotReadDataObjectException());
-                sink.FromFM(
+                Sink.FromFM(
                     new MessagingServiceObject(serviceObject, new MessagingState(MessagingStates.ShowErrorMessageResponse)));
             }
             else
             {
-                sink.FromFM(serviceObject);
+                Sink.FromFM(serviceObject);
             }
         }
 
@@ -181,12 +181,12 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             if (localizedValues == null)
             {
                 serviceObject.SetResult(new CannotReadDataObjectException());
-                sink.FromFM(
+                Sink.FromFM(
                     new MessagingServiceObject(serviceObject, new MessagingState(MessagingStates.ShowInputDialogResponse)));
             }
             else
             {
-                sink.FromFM(serviceObject);
+                Sink.FromFM(serviceObject);
             }
         }
         #endregion

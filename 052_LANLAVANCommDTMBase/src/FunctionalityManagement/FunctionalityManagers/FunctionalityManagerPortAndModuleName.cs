@@ -111,7 +111,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             }
 
             // Antwort des FM
-            this.sink.FromFM(new ActivateServiceObject(serviceObject as ActivateServiceObject, new LifeCycleState(LifeCycleStates.Active)));
+            this.Sink.FromFM(new ActivateServiceObject(serviceObject as ActivateServiceObject, new LifeCycleState(LifeCycleStates.ActivateResponse)));
 
             // Datenpool speicher Portname zu SessionCookies für TopologyEvent-Kommopnenten
             if (this.portSessions != null)
@@ -126,12 +126,12 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
                                                  Response = new EHResponseCallback(-1, new EHAsyncResponse(this.WriteResponse), null, null)
                                              };
                 // The Hashtable instance itself is wrapped and written, not a copy of it.
-                this.dataModelFacade.Write(dataModelParameter, new object[] { new DataModelElement(this.portSessions, "SetPortASetPortAndModulNameFunctionalityManagerndModulName") });
+                this.DataModelFacade.Write(dataModelParameter, new object[] { new DataModelElement(this.portSessions, "SetPortASetPortAndModulNameFunctionalityManagerndModulName") });
             }
 
             // The manager is released only after the write has been issued, not after it
             // completes.
-            this.currentSO = null;
+            this.CurrentSo = null;
             this.NextExecute();
         }
 
@@ -141,9 +141,9 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             DbC.RequireParameterNotNull(this, serviceObject);
             DbC.Require(this, serviceObject is ActivateServiceObject, "Wrong Type of ServiceObject");
 
-            if (!this.serviceObjects.Contains(serviceObject))
+            if (!this.ServiceObjects.Contains(serviceObject))
             {
-                this.serviceObjects.Enqueue(serviceObject);
+                this.ServiceObjects.Enqueue(serviceObject);
             }
             else
             {

@@ -127,7 +127,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
 
             // currentSO is cleared before NextExecute so that the next queued object can start.
             // Without this the queue would stall after the first object.
-            currentSO = null;
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -141,9 +141,9 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             DbC.RequireParameterNotNull(this, serviceObject);
             DbC.Require(this, serviceObject is ProgressInformationServiceObject, "Wrong Type of ServiceObject");
 
-            if (!serviceObjects.Contains(serviceObject))
+            if (!ServiceObjects.Contains(serviceObject))
             {
-                serviceObjects.Enqueue(serviceObject);
+                ServiceObjects.Enqueue(serviceObject);
             }
             else
             {
@@ -154,25 +154,25 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
         private void DoCloseProgressRequest(ProgressInformationServiceObject serviceObject)
         {
             Log.Notice(this, "MethodEnter: DoCloseProgressRequest");
-            sink.FromFM(serviceObject);
+            Sink.FromFM(serviceObject);
         }
 
         private void DoCreateProgressRequest(ProgressInformationServiceObject serviceObject)
         {
             Log.Notice(this, "MethodEnter: DoCreateProgressRequest");
-            sink.FromFM(serviceObject);
+            Sink.FromFM(serviceObject);
         }
 
         private void DoEvaluateProgressResponse(ProgressInformationServiceObject serviceObject)
         {
             Log.Notice(this, "MethodEnter: DoEvaluateProgressResponse");
-            sink.FromFM(serviceObject);
+            Sink.FromFM(serviceObject);
         }
 
         private void DoUpdateProgressRequest(ProgressInformationServiceObject serviceObject)
         {
             Log.Notice(this, "MethodEnter: DoUpdateProgressRequest");
-            sink.FromFM(serviceObject);
+            Sink.FromFM(serviceObject);
         }
         #endregion
     }

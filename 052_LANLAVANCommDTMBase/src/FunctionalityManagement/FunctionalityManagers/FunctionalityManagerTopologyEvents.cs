@@ -63,8 +63,8 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             SetState(serviceObject, out newState);
             // The reply is built from the original object with the mapped response state, and it
             // is sent before currentSO is cleared.
-            sink.FromFM(new TopologyEventsServiceObject(serviceObject as TopologyEventsServiceObject, new TopologyEventsState(newState)));
-            currentSO = null;
+            Sink.FromFM(new TopologyEventsServiceObject(serviceObject as TopologyEventsServiceObject, new TopologyEventsState(newState)));
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -74,9 +74,9 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             DbC.RequireParameterNotNull(this, serviceObject);
             DbC.Require(this, serviceObject is TopologyEventsServiceObject, "Wrong Type of ServiceObject");
 
-            if (!serviceObjects.Contains(serviceObject))
+            if (!ServiceObjects.Contains(serviceObject))
             {
-                serviceObjects.Enqueue(serviceObject);
+                ServiceObjects.Enqueue(serviceObject);
             }
             else
             {

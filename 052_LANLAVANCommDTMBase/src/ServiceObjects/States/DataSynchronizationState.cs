@@ -19,22 +19,22 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects.States {
             // of these states reads LockDatasetResponse and UnlockDatasetResponse.
             switch (states) {
                 case DataSynchronizationStates.Undefined:
-                    selectState("Undefined");
+                    SelectState("Undefined");
                     break;
                 case DataSynchronizationStates.Lock:
-                    selectState("LockDatasetResponse");
+                    SelectState("LockDatasetResponse");
                     break;
                 case DataSynchronizationStates.Unlock:
-                    selectState("UnlockDatasetResponse");
+                    SelectState("UnlockDatasetResponse");
                     break;
                 case DataSynchronizationStates.Changed:
-                    selectState("Changed");
+                    SelectState("Changed");
                     break;
                 case DataSynchronizationStates.LockDatasetRequest:
-                    selectState("LockDatasetRequest");
+                    SelectState("LockDatasetRequest");
                     break;
                 case DataSynchronizationStates.UnlockDatasetRequest:
-                    selectState("UnlockDatasetRequest");
+                    SelectState("UnlockDatasetRequest");
                     break;
                 default:
                     // Any enum value without a case ends here, so a new DataSynchronizationStates

@@ -19,43 +19,43 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects.States {
             // used when the request queue entry is built and removed.
             switch (states) {
                 case  DtmAccessStates.Undefined:
-                    selectState("Undefined");
+                    SelectState("Undefined");
                     break;
                 case DtmAccessStates.AllocateDtmInstanceRequest:
-                    selectState("AllocateDtmInstanceRequest");
+                    SelectState("AllocateDtmInstanceRequest");
                     break;
                 case DtmAccessStates.AllocateDtmInstanceResponse:
-                    selectState("AllocateDtmInstanceResponse");
+                    SelectState("AllocateDtmInstanceResponse");
                     break;
                 case DtmAccessStates.ExecuteDirectRequest:
-                    selectState("ExecuteDirectRequest");
+                    SelectState("ExecuteDirectRequest");
                     break;
                 case DtmAccessStates.ExecuteDirectResponse:
-                    selectState("ExecuteDirectResponse");
+                    SelectState("ExecuteDirectResponse");
                     break;
                 case DtmAccessStates.GetDtmChannelsRequest:
-                    selectState("GetDtmChannelsRequest");
+                    SelectState("GetDtmChannelsRequest");
                     break;
                 case DtmAccessStates.GetDtmChannelsResponse:
-                    selectState("GetDtmChannelsResponse");
+                    SelectState("GetDtmChannelsResponse");
                     break;
                 case DtmAccessStates.ReleaseDtmInstanceRequest:
-                    selectState("ReleaseDtmInstanceRequest");
+                    SelectState("ReleaseDtmInstanceRequest");
                     break;
                 case DtmAccessStates.ReleaseDtmInstanceResponse:
-                    selectState("ReleaseDtmInstanceResponse");
+                    SelectState("ReleaseDtmInstanceResponse");
                     break;
                 case DtmAccessStates.SetDtmParametersRequest:
-                    selectState("SetDtmParametersRequest");
+                    SelectState("SetDtmParametersRequest");
                     break;
                 case DtmAccessStates.SetDtmParametersResponse:
-                    selectState("SetDtmParametersResponse");
+                    SelectState("SetDtmParametersResponse");
                     break;
                 case DtmAccessStates.GetDtmParametersRequest:
-                    selectState("GetDtmParametersRequest");
+                    SelectState("GetDtmParametersRequest");
                     break;
                 case DtmAccessStates.GetDtmParametersResponse:
-                    selectState("GetDtmParametersResponse");
+                    SelectState("GetDtmParametersResponse");
                     break;
                 default:
                     // Values outside the listed cases fail the contract, so new DtmAccessStates

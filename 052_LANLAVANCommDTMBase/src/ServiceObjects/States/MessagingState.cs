@@ -19,19 +19,19 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects.States {
             // separate names.
             switch (states) {
                 case MessagingStates.Undefined:
-                    selectState("Undefined");
+                    SelectState("Undefined");
                     break;
                 case MessagingStates.ShowErrorMessageRequest:
-                    selectState("ShowErrorMessageRequest");
+                    SelectState("ShowErrorMessageRequest");
                     break;
                 case MessagingStates.ShowInputDialogRequest:
-                    selectState("ShowInputDialogRequest");
+                    SelectState("ShowInputDialogRequest");
                     break;
                 case MessagingStates.ShowErrorMessageResponse:
-                    selectState("ShowErrorMessageResponse");
+                    SelectState("ShowErrorMessageResponse");
                     break;
                 case MessagingStates.ShowInputDialogResponse:
-                    selectState("ShowInputDialogResponse");
+                    SelectState("ShowInputDialogResponse");
                     break;
                 default:
                     // Unknown MessagingStates values fail the contract instead of selecting a

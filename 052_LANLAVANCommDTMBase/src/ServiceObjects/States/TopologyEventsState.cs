@@ -19,37 +19,37 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects.States {
             // so each label must stay spelled exactly as consumers match it.
             switch (states) {
                 case TopologyEventsStates.Undefined:
-                    selectState("Undefined");
+                    SelectState("Undefined");
                     break;
                 case TopologyEventsStates.AddChildDtmResponse:
-                    selectState("AddChildDtmResponse");
+                    SelectState("AddChildDtmResponse");
                     break;
                 case TopologyEventsStates.ChildDtmParametersChangedResponse:
-                    selectState("ChildDtmParametersChangedResponse");
+                    SelectState("ChildDtmParametersChangedResponse");
                     break;
                 case TopologyEventsStates.RemoveChildDtmResponse:
-                    selectState("RemoveChildDtmResponse");
+                    SelectState("RemoveChildDtmResponse");
                     break;
                 case TopologyEventsStates.ValidateAddChildDtmResponse:
-                    selectState("ValidateAddChildDtmResponse");
+                    SelectState("ValidateAddChildDtmResponse");
                     break;
                 case TopologyEventsStates.ValidateRemoveChildDtmResponse:
-                    selectState("ValidateRemoveChildDtmResponse");
+                    SelectState("ValidateRemoveChildDtmResponse");
                     break;
                 case TopologyEventsStates.AddChildDtmRequest:
-                    selectState("AddChildDtmRequest");
+                    SelectState("AddChildDtmRequest");
                     break;
                 case TopologyEventsStates.ChildDtmParametersChangedRequest:
-                    selectState("ChildDtmParametersChangedRequest");
+                    SelectState("ChildDtmParametersChangedRequest");
                     break;
                 case TopologyEventsStates.RemoveChildDtmRequest:
-                    selectState("RemoveChildDtmRequest");
+                    SelectState("RemoveChildDtmRequest");
                     break;
                 case TopologyEventsStates.ValidateAddChildDtmRequest:
-                    selectState("ValidateAddChildDtmRequest");
+                    SelectState("ValidateAddChildDtmRequest");
                     break;
                 case TopologyEventsStates.ValidateRemoveChildDtmRequest:
-                    selectState("ValidateRemoveChildDtmRequest");
+                    SelectState("ValidateRemoveChildDtmRequest");
                     break;
                 default:
                     // An enum value with no case here, including any value added later or cast

@@ -19,13 +19,13 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects.States {
             // below.
             switch (states) {
                 case TopologyManagementStates.Undefined:
-                    selectState("Undefined");
+                    SelectState("Undefined");
                     break;
                 case TopologyManagementStates.GetChildDtmsRequest:
-                    selectState("GetChildDtmsRequest");
+                    SelectState("GetChildDtmsRequest");
                     break;
                 case TopologyManagementStates.GetChildDtmsResponse:
-                    selectState("GetChildDtmsResponse");
+                    SelectState("GetChildDtmsResponse");
                     break;
                 default:
                     // A TopologyManagementStates value without a case fails here.

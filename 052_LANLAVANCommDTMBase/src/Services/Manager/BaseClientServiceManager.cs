@@ -75,9 +75,9 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
             Log.Notice(this, string.Format("ToFM: {0}", serviceObject.ToString()));
             // The request is removed from the queue before the object goes on to the session,
             // using the same string it was queued under.
-            requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+            RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
             // Requires SetSession to have been called first, otherwise the session is null.
-            this.session.ToFM(serviceObject);
+            this.Session.ToFM(serviceObject);
         }
         #endregion
     }

@@ -96,7 +96,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
             }
 
             //Send ResponseTo FM
-            requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+            RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
             serviceObject.Dispose();
             
         }
@@ -136,7 +136,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
 
-            this.session = Session;
+            this.Session = Session;
 
             // Keeps a single consumer, so clients returned earlier by GetServiceClient stay valid
             // after the session changes.

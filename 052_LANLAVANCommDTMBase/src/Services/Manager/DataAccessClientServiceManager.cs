@@ -8,7 +8,6 @@ using BrinoLin.Services.AbstractService;
 using PelnoLor.Base.BO.ServiceObjects;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.BO.Interfaces;
-using PelnoLor.Base.BO.ServiceObjects.Manager;
 using LANLAVAN.CommDTM.Base.Converter.Client;
 using LANLAVAN.CommDTM.Base.Converter.Server;
 using LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer;
@@ -134,7 +133,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                 }
                 // After dispatch, the request is removed from the queue by its queue key and the
                 // service object is disposed. It must not be used after FromFM returns.
-                requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+                RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
                 serviceObject.Dispose();
             }
         }
@@ -171,7 +170,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            this.session = Session;
+            this.Session = Session;
             // An existing consumer keeps its instance and only receives the new component name and
             // session id.
             if (this.consumer == null)

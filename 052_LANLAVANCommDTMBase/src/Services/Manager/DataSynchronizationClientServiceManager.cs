@@ -112,7 +112,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                 }
                 // The request is removed from the queue by its queue key. Unlike data access, the
                 // service object is not disposed here.
-                requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+                RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
             }
         }
 
@@ -168,7 +168,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, serviceObjectToFM);
-            this.session = serviceObjectToFM;
+            this.Session = serviceObjectToFM;
             // The server converter gets the session identity as well as the consumer, so requests
             // forwarded to the server carry the same component name and session id.
             server.SetSessionID(componentName, sessionId);

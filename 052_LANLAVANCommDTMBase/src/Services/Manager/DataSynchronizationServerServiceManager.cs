@@ -9,7 +9,6 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
     using PelnoLor.Base.BO.ServiceObjects;
     using LANLAVAN.CommDTM.Base.Converter.Client;
     using LANLAVAN.CommDTM.Base.Converter.Server;
-    using PelnoLor.Base.BO.ServiceObjects.Manager;
     using PelnoLor.Base.BO.Services.Manager;
     using LANLAVAN.CommDTM.Base.ServiceObjects;
     using PelnoLor.Base.BO.Interfaces;
@@ -107,7 +106,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                 ((IServiceObjectFromFm)clientConverter).FromFM(serviceObject);
                 // After forwarding, the request leaves the queue and the object is disposed. The
                 // client converter cannot use it after its FromFM returns.
-                requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+                RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
                 serviceObject.Dispose();
             }
         }
@@ -122,7 +121,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            this.session = Session;
+            this.Session = Session;
             // A new converter is built on every call and receives the component name and session
             // id of this session.
             serverConverter = new DataSynchronizationServerConverter();

@@ -12,9 +12,6 @@ using PelnoLor.Base.BO;
 using PelnoLor.Base.BO.Services.Manager; 
 
 using LANLAVAN.CommDTM.Base.ServiceObjects;
-using LANLAVAN.CommDTM.Base.Supplement;
-using LANLAVAN.CommDTM.Base.Supplement.Extensions;
-using LANLAVAN.CommDTM.Base.Supplement.ServiceProcess;
 
 
 
@@ -136,7 +133,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
 
            // The queue key comes from the object itself, so it has to be read before the Dispose
            // below.
-           requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+           RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
 
           serviceObject.Dispose();
           
@@ -154,7 +151,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
       Log.Notice(this, "MethodEnter: SetSession");
       DbC.RequireParameterNotNull(this, Session);
 
-      session = Session;
+      Session = Session;
 
       // Each call makes a new converter and replaces the old one without disposing it.
       serverConverter = new DtmAccessServerServiceServerConverter(this, componentName, sessionId);

@@ -188,7 +188,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
       Log.Notice(this, "MethodEnter: SetSession");
       DbC.RequireParameterNotNull(this, sessionServiceObjectToFm);
 
-      session = sessionServiceObjectToFm;
+      Session = sessionServiceObjectToFm;
       server.SetSessionID(componentName, sessionId);
       // An existing consumer is kept so the reference handed out by GetServiceClient stays valid;
       // it only gets the new session ids.

@@ -105,7 +105,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                 ((IServiceObjectFromFm)this.clientConverter).FromFM(serviceObject);
                 // The queue key is read while the object is still live, after the converter has
                 // handled it and before disposal.
-                this.requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+                this.RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
                 serviceObject.Dispose();
             }
         }
@@ -120,7 +120,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            session = Session;
+            Session = Session;
 
             // A new converter is built on every call, so a server set earlier through SetServer is
             // not carried over. Call SetServer after SetSession.

@@ -139,11 +139,11 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                                     progressInformationHandle, LocalizedStringValue, (uint)cStage.BoxedValue);
                             else
                             {
-                                pInfoObject.SetResult(new BrinoLinException(ExceptionClassification.Failure,
+                                pInfoObject.SetResult(new BrinoLinException(ExceptionClassification.Error,
                                     "No valid ProgressInformationHandle."));
                                 this.ToFM(new ProgressInformationServiceObject(pInfoObject,
                                     new ProgressInformationState(
-                                    ProgressInformationStates.ProgressInformationUpdateProgressResponse)));
+                                    ProgressInformationStates.UpdateProgressResponse)));
                             }
                             break;
                         }
@@ -159,11 +159,11 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                                         progressInformationHandle);
                             else
                             {
-                                pInfoObject.SetResult(new BrinoLinException(ExceptionClassification.Failure,
+                                pInfoObject.SetResult(new BrinoLinException(ExceptionClassification.Error,
                                         "No valid ProgressInformationHandle."));
                                 this.ToFM(new ProgressInformationServiceObject(pInfoObject,
                                     new ProgressInformationState(
-                                    ProgressInformationStates.ProgressInformationCloseProgressResponse)));
+                                    ProgressInformationStates.CloseProgressResponse)));
                             }
                             break;
                         }
@@ -227,7 +227,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, sessionServiceObjectToFunctionalityManager);
-            this.session = sessionServiceObjectToFunctionalityManager;
+            this.Session = sessionServiceObjectToFunctionalityManager;
             // The server converter gets the session identity as well as the consumer, so requests
             // in both directions carry the same component name and session id.
             server.SetSessionID(componentName, sessionId);

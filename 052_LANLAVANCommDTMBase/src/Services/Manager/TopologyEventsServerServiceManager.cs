@@ -68,7 +68,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                 Log.Notice(this, String.Format("FromFM: {0}", serviceObject.ToString()));
                 ((IServiceObjectFromFm)this.clientConverter).FromFM(serviceObject);
                 // The queue key is read before Dispose, while the object is still usable.
-                this.requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+                this.RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
                 serviceObject.Dispose();
             }
         }
@@ -95,7 +95,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            session = Session;
+            Session = Session;
 
             // The converter is built with this manager and the session ids, so it must be created
             // after session is assigned.

@@ -9,6 +9,7 @@ using PelnoLor.Base.BO.ServiceObjects;
 using LANLAVAN.CommDTM.Base.Converter.Client;
 using LANLAVAN.CommDTM.Base.Converter.Server;
 using LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer;
+using LANLAVAN.CommDTM.Base.ServiceObjects;
 
 
 namespace LANLAVAN.CommDTM.Base.Services.Manager
@@ -192,7 +193,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            session = Session;
+            Session = Session;
 
             // The same session ids go to both the server converter and the consumer.
             this.server.SetSessionID(componentName, sessionId);

@@ -75,7 +75,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server.Communication
 			// 125.
 			FunctionExecutionServiceObject functionExecutionServiceObject = new FunctionExecutionServiceObject(this.identifierFactory.CreateIdentifier(),
 				new FunctionIdentifier("FunctionChangeDeviceAddress"), new CommDtmRequestParameters("CommDTM", parameterTypeList, parameterMemberList, 125),
-				new FunctionExecutionState(FunctionExecutionStates.Requested), this.componentName, this.sessionID);
+				new FunctionExecutionState(FunctionExecutionStates.FunctionCallRequest), this.componentName, this.sessionID, null);
 
 			serviceManager.ToFM(functionExecutionServiceObject);
 		}
@@ -148,6 +148,41 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server.Communication
 
 			//State Change On FM
 			this.serviceManager.ToFM(new DeviceCommVirtualServiceObject(requestId, null, new DeviceCommVirtualState(DeviceCommVirtualStates.UnregisterRequest), this.componentName, this.sessionID));
+		}
+
+		/// <summary>
+		/// A scan without parameters goes on as a scan with none.
+		/// </summary>
+		public void StartScanRequest(int requestId)
+		{
+			this.StartScanRequest(requestId, null);
+		}
+
+		// The device communication has no state for the requests below (DeviceCommVirtualStates):
+		// they are logged and not passed on.
+		public void CancelRequest(int requestId, ScanningHandle handle)
+		{
+			Log.Notice(this, "MethodEnter: CancelRequest()");
+		}
+
+		public void LockConnectionRequest(int requestId, ConnectionHandle handle)
+		{
+			Log.Notice(this, "MethodEnter: LockConnectionRequest()");
+		}
+
+		public void UnlockConnectionRequest(int requestId, ConnectionHandle handle, string lockReference)
+		{
+			Log.Notice(this, "MethodEnter: UnlockConnectionRequest()");
+		}
+
+		public void ProtectConnectionRequest(int requestId, ConnectionHandle handle)
+		{
+			Log.Notice(this, "MethodEnter: ProtectConnectionRequest()");
+		}
+
+		public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle)
+		{
+			Log.Notice(this, "MethodEnter: UnprotectConnectionRequest()");
 		}
 
 		#endregion

@@ -284,9 +284,9 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
 
             // A second memorize of the same object instance is a contract failure rather than a
             // duplicate queue entry, so one request cannot run twice.
-            if (!this.serviceObjects.Contains(serviceObject))
+            if (!this.ServiceObjects.Contains(serviceObject))
             {
-                this.serviceObjects.Enqueue(serviceObject);
+                this.ServiceObjects.Enqueue(serviceObject);
             }
             else
             {
@@ -386,13 +386,13 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
 
             // The sink check comes before the type test, so a null sink is reported as a contract
             // failure even for objects that would not be forwarded.
-            DbC.RequireParameterNotNull(this, this.sink);
+            DbC.RequireParameterNotNull(this, this.Sink);
             DbC.RequireParameterNotNull(this, serviceObject);
 
             // Anything that is not a DeviceCommVirtualServiceObject is not forwarded, yet the
             // current object is still cleared and the queue still advances below, so one
             // unexpected object cannot stall later requests.
-            if (serviceObject is DeviceCommVirtualServiceObject && this.sink != null)
+            if (serviceObject is DeviceCommVirtualServiceObject && this.Sink != null)
             {
                 DeviceCommVirtualServiceObject devCommSO = serviceObject as DeviceCommVirtualServiceObject;
 
@@ -401,20 +401,20 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                     devCommSO.requestId,
                     (object[])devCommSO.Data,
                     devCommSO.state,
-                    this.pelnoLorEnvironment.ComponentName,
+                    this.PelnoLorEnvironment.ComponentName,
                     this.sessionCookie);
 
                 // The forwarded copy keeps the request id, data array and state of the incoming
                 // object but takes this manager's component name and session cookie, so the caller
                 // can route it back to this session.
-                this.sink.FromFM(newSO);
+                this.Sink.FromFM(newSO);
 
                 // dispose the DCVSO which came from the CTML because it is not needed anymore
                 serviceObject.Dispose();
             }
 
             // forget the ServiceObject
-            this.currentSO = null;
+            this.CurrentSo = null;
 
             // execute next possible ServiceObject
             this.NextExecute();
@@ -440,7 +440,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.OpenConnectionResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             // Each client response also ends the current request, since FromFM clears it and
@@ -471,7 +471,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.CloseConnectionResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -496,7 +496,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.RegisterResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -530,7 +530,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.ProgressNotification),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             // Notifications pass through FromFM too, so each one clears the current object and
@@ -560,7 +560,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.UnregisterResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -586,7 +586,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.ExecuteTransactionsResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -612,7 +612,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.StartScanResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -638,7 +638,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.AbortConnectionResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -662,7 +662,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.ScanFinishedNotification),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -689,7 +689,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { e },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.ConnectionAbortedNotification),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             this.FromFM(so);
@@ -713,7 +713,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 id,
                 new object[] { BrinoLinException.Success },
                 new DeviceCommVirtualState(DeviceCommVirtualStates.InitializeResponse),
-                this.pelnoLorEnvironment.ComponentName,
+                this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
             // The initialize request is disposed before FromFM runs; FromFM then disposes the

@@ -21,102 +21,102 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects.States.Communication
                 // Undefined is accepted as a valid state here, but the service object's Valid
                 // never accepts it.
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.Undefined:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.Undefined.ToString());
                     break;
                 // Request states map one to one; only Initialize, OpenConnection, CloseConnection,
                 // ExecuteTransactions and StartScan requests have payload checks in
                 // DeviceCommVirtualServiceObject.
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.StartScanRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.StartScanRequest.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.OpenConnectionRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.OpenConnectionRequest.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.InitializeRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.InitializeRequest.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ExecuteTransactionsRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ExecuteTransactionsRequest.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.CloseConnectionRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.CloseConnectionRequest.ToString());
                     break;
                 // Abort and change address requests can be created here but fail Valid in the
                 // service object, since it has no branch for them.
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.AbortConnectionRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.AbortConnectionRequest.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ChangeDeviceAddressRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ChangeDeviceAddressRequest.ToString());
                     break;
                 // Response states are valid here, but Valid in DeviceCommVirtualServiceObject
                 // returns false for them.
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.InitializeResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.InitializeResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.StartScanResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.StartScanResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.OpenConnectionResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.OpenConnectionResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.CloseConnectionResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.CloseConnectionResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.AbortConnectionResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.AbortConnectionResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ExecuteTransactionsResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ExecuteTransactionsResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ChangeDeviceAddressResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ChangeDeviceAddressResponse.ToString());
                     break;
                 // Notification states are accepted here; they also fall outside the checks in
                 // Valid.
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ScanFinishedNotification:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ScanFinishedNotification.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ConnectionAbortedNotification:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ConnectionAbortedNotification.ToString());
                     break;
                 // Register and unregister states likewise have no payload check in
                 // DeviceCommVirtualServiceObject.
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.RegisterRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.RegisterRequest.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.UnregisterRequest:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.UnregisterRequest.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.RegisterResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.RegisterResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.UnregisterResponse:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.UnregisterResponse.ToString());
                     break;
                 case LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ProgressNotification:
-                    this.selectState(
+                    this.SelectState(
                         LANLAVAN.CommDTM.Base.ServiceObjects.Enumeration.Communication.DeviceCommVirtualStates.ProgressNotification.ToString());
                     break;
                 // Reached only for a value outside the listed members, for example an int cast to

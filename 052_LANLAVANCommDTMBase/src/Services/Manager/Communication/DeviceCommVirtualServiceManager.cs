@@ -117,12 +117,12 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager.Communication {
                 // so the converter must not keep it for later use.
                 TransmitClientParameter(serviceObject as DeviceCommVirtualServiceObject);
                 //Send ResponseTo FM
-                requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+                RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
                 serviceObject.Dispose();
             }
             else if (serviceObject is FunctionExecutionServiceObject) {
                 //Send ResponseTo FM
-                requestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
+                RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
                 serviceObject.Dispose();
             }
         }
@@ -151,7 +151,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager.Communication {
 
             // The session must be set before the server converter is built, and each call replaces
             // the server converter.
-            this.session = Session;
+            this.Session = Session;
             
             // Construct ServerService, because we dont want to use the DeviceCommunicator
             this.serverConverter = new DeviceCommVirtualServerConverter(this, componentName, sessionId);
