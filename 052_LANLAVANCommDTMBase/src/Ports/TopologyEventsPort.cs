@@ -19,6 +19,7 @@ using BrinoLin.Services.Extension.Fdt.Topology.TopologyEventsService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.AbstractService;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace LANLAVAN.CommDTM.Base.Ports
 {
@@ -94,6 +95,20 @@ namespace LANLAVAN.CommDTM.Base.Ports
         /// Binds the caller's topology events client to the server manager and returns its
         /// converter; a later call replaces the bound client.
         /// </summary>
+        /// <summary>
+        /// Hands each service that the port requires to the manager of its client.
+        /// </summary>
+        public override void InitializingServices(RequiredServices requiredServices)
+        {
+            Log.Notice(this, "MethodEnter: InitializingServices");
+            dtmAccessClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DtmAccessService, typeof(IDtmAccessServer)));
+            topologyManagementClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DtmAccessService, typeof(ITopologyManagementServer)));
+            dataSynchronizationClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DataSynchronizationService, typeof(IDataSynchronizationServer)));
+            functionExecutionClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(FunctionExecutionService, typeof(IFunctionExecutionServer)));
+            dataAccessClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(FunctionExecutionService, typeof(IDataAccessServer)));
+            base.FinalizeState(-1);
+        }
+
         public ITopologyEventsServer GetService(ITopologyEventsClient serviceClient)
         {
             Log.Notice(this, "MethodEnter: GetService");

@@ -26,7 +26,6 @@ using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Application.Communication.TransactionManagementService.HART;
 using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 using BrinoLin.Services.Extension.Fdt;

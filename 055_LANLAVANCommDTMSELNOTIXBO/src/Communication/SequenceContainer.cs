@@ -3,7 +3,6 @@ using System.Globalization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
@@ -853,7 +852,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence OpenConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteOpenConnectionRequest_Proxy(SequenceContext context)
         {
             // The proxy is re-entered on every resume. The arguments are read back from
@@ -1073,7 +1072,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence CloseConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteCloseConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1275,7 +1274,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Abort
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteAbortConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1349,7 +1348,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Register
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_RegisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1422,7 +1421,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Unregister
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_UnregisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1667,7 +1666,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ExecuteTransaction
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteTransactionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1802,7 +1801,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1829,7 +1828,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence StartScan
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_StartScanRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1941,7 +1940,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayCommunicationStateNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_GatewayCommunicationStateNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2058,7 +2057,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ProgressNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ScanProgressNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2170,7 +2169,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_GatewayConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2429,7 +2428,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence SetDevicePollingAddress
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_SetDevicePollingAddress_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;

@@ -1,4 +1,3 @@
-using BrinoLin.Services.Application.DataAccess.DataModelBuilder;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Base.BO.DataModel.Facilities;

@@ -14,7 +14,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
   /// <summary>
   /// Method that build Extended Data Models
   /// </summary>
-  protected override void BuildExtendedDataModel()
+  protected override DataModelElement[] BuildExtendedDataModel()
   {
    DataModelElement element = null;
    // Special Land Parameters Set (Active sets)
@@ -98,6 +98,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    DataElementSetter.SetElement(false, "CultureInfoName", boCultureInfo);
    DataElementSetter.SetElement(false, "OnlineHelpPath", boOnlineHelpPath);
    DataElementSetter.SetElement(false, "Parameter_SELNOTIX_CommunicationState", boState);
+   // Every element is already set through the DataElementSetter.
+   return null;
   }
  }
 }

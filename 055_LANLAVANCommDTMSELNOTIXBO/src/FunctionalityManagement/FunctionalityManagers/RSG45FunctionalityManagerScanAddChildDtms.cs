@@ -239,7 +239,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          if ((serviceObject is DtmAccessServiceObject == false) && (serviceObject is TopologyManagementServiceObject == false) && (serviceObject is TopologyEventsServiceObject == false))
          {
             serviceObject.SetResult(BrinoLinException.Success);
-            sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.CanBeExecuted)));
+            Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.CanBeExecuted)));
          }
 
          NextExecute();
@@ -299,7 +299,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                // ReadPortAndModuleNameResponse requires that state to be a ServiceObject.
                dmfParameters.Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 });
                
-               dataModelFacade.Read(dmfParameters);
+               DataModelFacade.Read(dmfParameters);
             }
          }
          else if (serviceObject is DtmAccessServiceObject)
@@ -328,14 +328,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                   {
                      Object[] data = { dtmInstance, new FunctionIdentifier("FunctionScanAddChildDtms") };
 
-                     sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
+                     Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                        data,
                                                                        new DtmAccessState(DtmAccessStates.GetDtmChannels),
                                                                        topologyEventsPortComponentName,
                                                                        topologyEventsPortSessionId));
                      // Each request clears currentSO and disposes the incoming response before
                      // calling NextExecute, so that the next queued service object can run.
-                     currentSO = null;
+                     CurrentSo = null;
                      serviceObject.Dispose();
                      NextExecute();
                   }
@@ -345,12 +345,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                      // instance and the function identifier.
                      Object[] data = { dtmInstance, "FDT", new FunctionIdentifier("FunctionScanAddChildDtms") };
 
-                     sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
+                     Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                        data,
                                                                        new DtmAccessState(DtmAccessStates.SetTransparentModeFor_ConnectToPc),
                                                                        topologyEventsPortComponentName,
                                                                        topologyEventsPortSessionId));
-                     currentSO = null;
+                     CurrentSo = null;
                      serviceObject.Dispose();
                      NextExecute();
                   }
@@ -379,12 +379,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                   // release response then drives the next step.
                   Object[] data3 = { dtmInstance, new FunctionIdentifier("FunctionScanAddChildDtms") };
 
-                  sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
+                  Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                     data3,
                                                                     new DtmAccessState(DtmAccessStates.ReleaseDtmInstance),
                                                                     topologyEventsPortComponentName,
                                                                     topologyEventsPortSessionId));
-                  currentSO = null;
+                  CurrentSo = null;
                   serviceObject.Dispose();
                   NextExecute();
                   break;
@@ -395,12 +395,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
                   Object[] data2 = { dtmInstance, new FunctionIdentifier("FunctionScanAddChildDtms") };
 
-                  sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
+                  Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                     data2,
                                                                     new DtmAccessState(DtmAccessStates.ReleaseDtmInstance),
                                                                     topologyEventsPortComponentName,
                                                                     topologyEventsPortSessionId));
-                  currentSO = null;
+                  CurrentSo = null;
                   serviceObject.Dispose();
                   NextExecute();
                   break;
@@ -553,12 +553,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          data[1] = dtmReference;
          data[2] = new FunctionIdentifier("FunctionScanAddChildDtms");
 
-         sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
+         Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                            data,
                                                            new DtmAccessState(DtmAccessStates.AllocateDtmInstance),
                                                            topologyEventsPortComponentName,
                                                            topologyEventsPortSessionId));
-         currentSO = null;
+         CurrentSo = null;
 
          NextExecute();
       }
@@ -628,8 +628,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          //set result response in service object
          functionExecutionServiceObjectChangeDtmAddress.SetResult(BrinoLinException.Success);
          //send finish notification to fm above
-         sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.ExecutedSuccessfully)));
-         currentSO = null;
+         Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.ExecutedSuccessfully)));
+         CurrentSo = null;
 
          // Lets the manager continue with any queued work once the finish notification has been
          // sent.
@@ -649,12 +649,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          data[1] = dtmChannel;
          data[2] = new FunctionIdentifier("FunctionScanAddChildDtms");
 
-         sink.FromFM(new TopologyManagementServiceObject(identifierFactory.CreateIdentifier(),
+         Sink.FromFM(new TopologyManagementServiceObject(identifierFactory.CreateIdentifier(),
                                                                     data,
                                                                     new TopologyManagementState(TopologyManagementStates.GetChildDtms),
                                                                     topologyEventsPortComponentName,
                                                                     topologyEventsPortSessionId));
-         currentSO = null;
+         CurrentSo = null;
 
          NextExecute();
       }
@@ -774,12 +774,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          data[1] = DtmReference.CurrentDtmReference;
          data[2] = new FunctionIdentifier("FunctionScanAddChildDtms");
 
-         sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
+         Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                            data,
                                                            new DtmAccessState(DtmAccessStates.AllocateDtmInstance),
                                                            topologyEventsPortComponentName,
                                                            topologyEventsPortSessionId));
-         currentSO = null;
+         CurrentSo = null;
 
          NextExecute();
       }
@@ -802,7 +802,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          // Nothing is passed as callback state for this write.
          dmfParameter.Response = new EHResponseCallback(-1, WriteResponse, null, null);
 
-         dataModelFacade.Write(dmfParameter, dataModelElement);
+         DataModelFacade.Write(dmfParameter, dataModelElement);
       }
 
       #endregion

@@ -166,9 +166,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             funExSo.SetResult(result);
             // The finished state is reported to the sink before the current object is cleared and
             // the next queued object runs.
-            this.sink.FromFM(new FunctionExecutionServiceObject(funExSo,
+            this.Sink.FromFM(new FunctionExecutionServiceObject(funExSo,
                 new FunctionExecutionState(FunctionExecutionStates.FunctionExecutionFinished)));
-            this.currentSO = null;
+            this.CurrentSo = null;
 
             this.NextExecute();
         }
@@ -184,7 +184,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = response
             };
 
-            this.dataModelFacade.Read(dataModelFacadeParameter);
+            this.DataModelFacade.Read(dataModelFacadeParameter);
         }
 
 // ----------------------------------------------------------------------------
@@ -213,7 +213,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = new EHResponseCallback(-1, this.WriteResponse, null, null)
             };
 
-            this.dataModelFacade.Write(dataModelFacadeParameter,
+            this.DataModelFacade.Write(dataModelFacadeParameter,
                 new DataModelElement(new BooleanValue(dataValue), parameterName));
         }
 
@@ -228,7 +228,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = new EHResponseCallback(-1, this.WriteResponse, null, null)
             };
 
-            this.dataModelFacade.Write(dataModelFacadeParameter,
+            this.DataModelFacade.Write(dataModelFacadeParameter,
                 new DataModelElement(comboDataValue, parameterName));
         }
 
@@ -246,7 +246,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     Response = new EHResponseCallback(-1, this.WriteResponse, null, null)
                 };
 
-                this.dataModelFacade.Write(dataModelFacadeParameter,
+                this.DataModelFacade.Write(dataModelFacadeParameter,
                     new DataModelElement(rsg45DataContainer, parameterName));
             }
         }
@@ -274,7 +274,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = new EHResponseCallback(-1, this.WriteResponse, null, null)
             };
 
-            this.dataModelFacade.Write(dataModelFacadeParameter,
+            this.DataModelFacade.Write(dataModelFacadeParameter,
                 new DataModelElement(stringDataValue, parameterName));
         }
         #endregion

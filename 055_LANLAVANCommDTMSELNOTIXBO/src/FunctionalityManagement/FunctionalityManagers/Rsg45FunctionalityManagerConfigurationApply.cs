@@ -221,7 +221,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // This update request is addressed to the main port component with the session id
             // taken from the port/module table; if that table was never read, the session id is
             // still null.
-            sink.FromFM(new FunctionExecutionServiceObject(invokeIdUpdate, serviceParameters,
+            Sink.FromFM(new FunctionExecutionServiceObject(invokeIdUpdate, serviceParameters,
                                                                                   new FunctionExecutionState(
                                                                                       FunctionExecutionStates.Send),
                                                                                   rsg45MainPortComponentName,
@@ -230,13 +230,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // The original function call is completed only after the save request has been queued,
             // then released and the next queued request is started.
             serviceObject.SetResult(BrinoLinException.Success);
-            sink.FromFM(new FunctionExecutionServiceObject(serviceObject,
+            Sink.FromFM(new FunctionExecutionServiceObject(serviceObject,
                                                                                   new FunctionExecutionState(
                                                                                       FunctionExecutionStates.Completed)));
             serviceObject.Dispose();
             // Clearing currentSO before NextExecute lets the next memorized service object become
             // current.
-            currentSO = null;
+            CurrentSo = null;
             NextExecute();
         }
         #endregion
@@ -353,7 +353,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             MemorizeServiceObject(serviceObject);
 
             //Rsg45FunctionalityManager can always execute
-            sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject),
+            Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject),
                                                                                   new FunctionExecutionState(
                                                                                       FunctionExecutionStates.Executing)));
             NextExecute();
@@ -438,11 +438,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             else
             {
                 serviceObject.SetResult(BrinoLinException.Success);
-                sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject),
+                Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject),
                                                                                   new FunctionExecutionState(
                                                                                       FunctionExecutionStates.Completed)));
                 serviceObject.Dispose();
-                currentSO = null;
+                CurrentSo = null;
                 NextExecute();
             }
         }

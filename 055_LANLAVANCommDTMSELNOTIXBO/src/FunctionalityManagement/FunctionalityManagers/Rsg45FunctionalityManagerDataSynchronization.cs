@@ -95,7 +95,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
                 // The current object is cleared before the asynchronous read and write responses
                 // arrive, so those callbacks must not depend on it.
-                this.currentSO = null;
+                this.CurrentSo = null;
                 this.NextExecute();
             }
 
@@ -108,9 +108,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 "Wrong Type of ServiceObject");
 
             // The same instance may be queued only once; a second attempt fails the contract.
-            if (!this.serviceObjects.Contains(serviceObject))
+            if (!this.ServiceObjects.Contains(serviceObject))
             {
-                this.serviceObjects.Enqueue(serviceObject);
+                this.ServiceObjects.Enqueue(serviceObject);
             }
             else
             {
@@ -190,7 +190,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     })
             };
 
-            this.dataModelFacade.Read(dataModelFacadeParameter);
+            this.DataModelFacade.Read(dataModelFacadeParameter);
         }
 
 // ----------------------------------------------------------------------------
@@ -214,7 +214,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = new EHResponseCallback(-1, this.WriteEnableGuiResponse, null, null)
             };
 
-            this.dataModelFacade.Write(dataModelFacadeParameter,
+            this.DataModelFacade.Write(dataModelFacadeParameter,
                 new DataModelElement(enableGuiFlag, "Parameter_SELNOTIX_EnableGui"));
         }
 
@@ -257,7 +257,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = new EHResponseCallback(-1, this.WriteDataSetResponse, dataSet, null)
             };
 
-            this.dataModelFacade.Write(dataModelFacadeParameter,
+            this.DataModelFacade.Write(dataModelFacadeParameter,
                 new DataModelElement(dataSet, "DataSet"));
         }
 

@@ -18,7 +18,7 @@ using BrinoLin.Infrastructure.Logging;
 using IXRORO.ComponentLayer;
 using LANLAVAN.CommDTM.SELNOTIX.Common.Data.Implements;
 using BrinoLin.Infrastructure.Localization;
-using PelnoLor.Common.Data.Types.Implementation;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Interfaces.DataModel;
@@ -120,9 +120,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             if (serviceObject is BaseSubscriptionServiceObject == false) // No FunctionExecutionState is set by the BaseSubscriptionServiceObject
             {
                 serviceObject.SetResult(BrinoLinException.Success);
-                sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject,
+                Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject,
                   new FunctionExecutionState(FunctionExecutionStates.Completed)));
-                currentSO = null;
+                CurrentSo = null;
             }
             NextExecute();
         }
@@ -172,7 +172,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                             WithChildren = false,
                             Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new[] { 42 })
                         };
-                        dataModelFacade.Read(dataModelFacadeParameter);
+                        DataModelFacade.Read(dataModelFacadeParameter);
                     }
                     else if ((int) requestParameters.UpdateValues[0] == 120)
                     {
@@ -193,11 +193,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // Kept for DoUnSubscribeRequest, which must pass the same id to end this
                         // subscription.
                         subscriptionId = baseSubscriptionServiceObject.SubscriptionId;
-                        currentSO = null;
+                        CurrentSo = null;
                         NextExecute();
                         break;
                     case "UnSubscribeResponse":
-                        currentSO = null;
+                        CurrentSo = null;
                         NextExecute();
                         break;
                     case "PublishResponse":
@@ -298,7 +298,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     // Writing the user level starts a chain: WriteResponseUserLevel reads
                     // "DataSet", and ReadDataSetResponse then writes the EnableGui flag from both
                     // values.
-                    dataModelFacade.Write(dptUserLevel, new DataModelElement(userLevelIdentifier, "UserLevelId"));                  
+                    DataModelFacade.Write(dptUserLevel, new DataModelElement(userLevelIdentifier, "UserLevelId"));                  
 
                 }
                 else if (dataObject.ClientReference == 1)//LanguageInformation.LanguageId
@@ -319,7 +319,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                                    WithChildren = false,
                                                    Response = new EHResponseCallback(-1, WriteResponseCultureInfoName, serviceObject, null)
                                                };
-                            dataModelFacade.Write(dptCultureInfoName, new DataModelElement(newCultureInfoName, "CultureInfoName"));                           
+                            DataModelFacade.Write(dptCultureInfoName, new DataModelElement(newCultureInfoName, "CultureInfoName"));                           
                         }
                         // The container is re-read on every language publish so its labels follow
                         // the new culture.
@@ -329,7 +329,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             }
             // The queue is released after every published value, even when a client reference
             // matched neither branch.
-            currentSO = null;
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -350,17 +350,17 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // SubscribeResponse arrives in DoExecute, so an unsubscribe sent before that uses -1.
             subscriptionId = -1;
 
-            sink.FromFM(
+            Sink.FromFM(
               new BaseSubscriptionServiceObject(identifierFactory.CreateIdentifier(), subscriptionItems, new BaseSubscriptionState(BaseSubscriptionStates.Subscribe), portComponentName,
               portSessionId));
-            currentSO = null;
+            CurrentSo = null;
             this.NextExecute();
 
             // The function execution is reported as Running, not Completed, because the
             // subscription keeps delivering values after this call returns.
             functionExecutionServiceObjectGetHostInformation.SetResult(BrinoLinException.Success);
-            sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.Running)));
-            currentSO = null;
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.Running)));
+            CurrentSo = null;
             this.NextExecute();
         }
 
@@ -369,16 +369,16 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             Log.Notice(this, "MethodEnter: DoUnSubscribeRequest");
             // Uses the id stored from the last SubscribeResponse; -1 if none has arrived since
             // DoSubscribeRequest.
-            sink.FromFM(
+            Sink.FromFM(
               new BaseSubscriptionServiceObject(this.identifierFactory.CreateIdentifier(), this.subscriptionId,
                                                 new BaseSubscriptionState(BaseSubscriptionStates.UnSubscribe), this.portComponentName,
                                                 this.portSessionId));
-            currentSO = null;
+            CurrentSo = null;
             this.NextExecute();
 
             this.functionExecutionServiceObjectGetHostInformation.SetResult(BrinoLinException.Success);
-            this.sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.Running)));
-            currentSO = null;
+            this.Sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.Running)));
+            CurrentSo = null;
             this.NextExecute();
         }
 
@@ -436,7 +436,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                                         WithChildren = false,
                                                         Response = new EHResponseCallback(-1, ReadParameterResponse, null, new[] { 42 })
                                                     };
-            dataModelFacade.Read(parameterDataModelElementPath);
+            DataModelFacade.Read(parameterDataModelElementPath);
            
         }
 
@@ -455,7 +455,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                                    Response =
                                                        new EHResponseCallback(-1, ReadDataSetResponse, userLevelIdentifier, new[] { 42 }) 
                                                };
-            dataModelFacade.Read(dataModelFacadeParameter);           
+            DataModelFacade.Read(dataModelFacadeParameter);           
         }
         
         private void ReadDataSetResponse(int invokeId, object[] values, Exception resultCodes, object state)
@@ -479,7 +479,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         new EHResponseCallback(-1, WriteEnableGuiResponse, null,
                                                null)
                 };
-            dataModelFacade.Write(dptEnableGui, new DataModelElement(enableGui, "Parameter_SELNOTIX_EnableGui"));                    
+            DataModelFacade.Write(dptEnableGui, new DataModelElement(enableGui, "Parameter_SELNOTIX_EnableGui"));                    
         }
 
         /// <summary>
@@ -540,10 +540,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             
             // The Require fails when the resource manager is missing; the null check below then
             // skips translation but still marks the container dirty and writes it.
-            DbC.Require(this, pelnoLorEnvironment.ResourceManager != null,
+            DbC.Require(this, PelnoLorEnvironment.ResourceManager != null,
                     @"FunctionalityManager needs the ResourceManager to execute the desired function!");
             // Is used to get Labels from the SELNOTIX Resource file
-            IResourceManager resourceManager = pelnoLorEnvironment.ResourceManager;
+            IResourceManager resourceManager = PelnoLorEnvironment.ResourceManager;
             if (resourceManager != null)
             {
                 foreach (LocalizedString localizedString in RsgBOResources.ControlLabelAndCaptionRefs)

@@ -7,7 +7,6 @@ using LANLAVAN.CommDTM.Base.Communication.EventArguments;
 using LANLAVAN.CommDTM.Base.Communication.Interfaces;
 using LANLAVAN.CommDTM.Base.Parameters;
 using LANLAVAN.CommDTM.SELNOTIX.BO.Data;
-using LANLAVAN.CommDTM.SELNOTIX.BO.Data.Implements;
 using LANLAVAN.CommDTM.SELNOTIX.BO.Resources;
 using LANLAVAN.CommDTM.SELNOTIX.Common;
 using LANLAVAN.CommDTM.SELNOTIX.Common.Data;
@@ -122,9 +121,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         var w = t.ToType() as BoRsg45DataContainer;
         DbC.Require(this, w != null, "This should be the BoRsg45DataContainer object!");
 
-        DbC.Require(this, pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+        DbC.Require(this, PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
 
-        var x = pelnoLorEnvironment.ResourceManager;
+        var x = PelnoLorEnvironment.ResourceManager;
 
         if (x != null)
         {
@@ -173,9 +172,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       var fs = new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuting));
       fs.SetResult(BrinoLinException.Success);
 
-      sink.FromFM(fs);
+      Sink.FromFM(fs);
 
-      currentSO = null;
+      CurrentSo = null;
 
       NextExecute();
     }
@@ -271,7 +270,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         })
       };
 
-      dataModelFacade.Read(dmfp);
+      DataModelFacade.Read(dmfp);
     }
 
     /// <summary>
@@ -280,7 +279,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
     /// </summary>
     private Image GetIncidentIcon(int severity)
     {
-        var rm = pelnoLorEnvironment.ResourceManager;
+        var rm = PelnoLorEnvironment.ResourceManager;
 
         Image im = null;
 
@@ -323,9 +322,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       Log.Notice(this, "MethodEnter: InitializeResponse");
       serviceObject.SetResult(BrinoLinException.Success);
 
-      sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
+      Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
 
-      currentSO = null;
+      CurrentSo = null;
       serviceObject.Dispose();
       NextExecute();
     }
@@ -348,14 +347,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         })
       };
 
-      dataModelFacade.Read(dmfp);
+      DataModelFacade.Read(dmfp);
 
       // The function result is reported right away. It does not wait for the container read to
       // finish, so the notice may be added only after the function has already been reported as
       // executed.
       functionExecutionServiceObjectChangeDeviceAddress.SetResult(e.Result);
-      sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
-      currentSO = null;
+      Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
+      CurrentSo = null;
       functionExecutionServiceObjectChangeDeviceAddress.Dispose();
       NextExecute();
     }
@@ -406,11 +405,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           })
         };
 
-        dataModelFacade.Read(dmfp);
+        DataModelFacade.Read(dmfp);
 
-        DbC.Require(this, pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+        DbC.Require(this, PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
 
-        var x = pelnoLorEnvironment.ResourceManager;
+        var x = PelnoLorEnvironment.ResourceManager;
         // If there is no resource manager, the error result carries an empty message.
         var message = string.Empty;
 
@@ -418,8 +417,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           message = x.GetString(RsgBOResources.DeviceAddressChangeFailure);
 
         functionExecutionServiceObjectChangeDeviceAddress.SetResult(new BrinoLinException(ExceptionClassification.Error, message));
-        sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
-        currentSO = null;
+        Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
+        CurrentSo = null;
         
         NextExecute();
       }

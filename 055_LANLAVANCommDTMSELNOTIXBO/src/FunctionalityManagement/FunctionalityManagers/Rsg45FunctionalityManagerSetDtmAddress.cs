@@ -15,7 +15,6 @@ using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using PelnoLor.Base.Common.Presentation.Resources;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Base.Common.Exceptions;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
@@ -26,7 +25,7 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
-using PelnoLor.Common.Data.Types.Implementation;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Interface.Data.Types.Implementation;
 using LANLAVAN.CommDTM.Base.ServiceObjects;
 using LANLAVAN.CommDTM.Base.ServiceObjects.States;
@@ -38,7 +37,6 @@ using LANLAVAN.CommDTM.SELNOTIX.Common.Data;
 using LANLAVAN.CommDTM.SELNOTIX.Common.Data.Implements;
 using LANLAVAN.CommDTM.SELNOTIX.BO.Resources;
 using LANLAVAN.CommDTM.SELNOTIX.BO.Data;
-using LANLAVAN.CommDTM.SELNOTIX.BO.Data.Implement;
 #endregion
 
 namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityManagers
@@ -167,7 +165,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             if( !(serviceObject is DtmAccessServiceObject))
             {
                 serviceObject.SetResult(BrinoLinException.Success);
-                this.sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.Started)));
+                this.Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.Started)));
             }
             
             NextExecute();
@@ -225,7 +223,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     // This read starts the asynchronous chain. ReadPortAndModuleNameResponse
                     // stores the session id, then ReadDtmList, then ReadParameterResponse fills
                     // Dtms, then SetChildSlaveAddress allocates the DTM instance.
-                    dataModelFacade.Read(dataModelParameter);
+                    DataModelFacade.Read(dataModelParameter);
                 }
 
             }
@@ -247,11 +245,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // the same instance.
                         dtmInstance = ((object[])dtmAccessServiceObject.Data)[0] as DtmInstance;                       
                         object[] dataObjects4 = new object[] { dtmInstance, "FDT", new FunctionIdentifier("FunctionChangeDtmAddress")};
-                        sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects4, new DtmAccessState(DtmAccessStates.GetDtmParameters), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects4, new DtmAccessState(DtmAccessStates.GetDtmParameters), topologyEventsPortComponentName, topologyEventsPortSessionId));
                         // The response has been fully consumed and a new request has been sent for
                         // the next step. The current service object is therefore cleared and
                         // disposed before NextExecute runs.
-                        currentSO = null;
+                        CurrentSo = null;
                         serviceObject.Dispose();
                         NextExecute();
                         return;
@@ -261,8 +259,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // rest of the document read from the DTM is written back as received.
                         string fdtDtmParametersDocumentChangedDocument = DtmParameterHandler.SetChildSlaveAddress(fdtDtmParametersDocumentChildParameters, slaveAddress);
                         object[] dataObjects1 = new object[] { dtmInstance, fdtDtmParametersDocumentChangedDocument, new FunctionIdentifier("FunctionChangeDtmAddress") };
-                        sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects1, new DtmAccessState(DtmAccessStates.SetDtmParameters), topologyEventsPortComponentName, topologyEventsPortSessionId));
-                        currentSO = null;
+                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects1, new DtmAccessState(DtmAccessStates.SetDtmParameters), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                        CurrentSo = null;
                         serviceObject.Dispose();
                         NextExecute();
                         return;
@@ -270,8 +268,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     // reported. Success is reported only after ReleaseDtmInstanceResponse arrives.
                     case "SetDtmParametersResponse":
                         object[] dataObjects2 = new object[] { dtmInstance, new FunctionIdentifier("FunctionChangeDtmAddress") };
-                        sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects2, new DtmAccessState(DtmAccessStates.ReleaseDtmInstance), topologyEventsPortComponentName, topologyEventsPortSessionId));
-                        currentSO = null;
+                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects2, new DtmAccessState(DtmAccessStates.ReleaseDtmInstance), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                        CurrentSo = null;
                         serviceObject.Dispose();
                         NextExecute();
                         return;
@@ -284,12 +282,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // ReadRsg45MegaContainerResponse uses it to choose between the success and
                         // failure incidents.
                         parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionSuccess, 42); 
-                        dataModelFacade.Read(parameter);                        
+                        DataModelFacade.Read(parameter);                        
                         // The Done result is sent right after the container read is issued,
                         // without waiting for the incident to be written.
                         functionExecutionServiceObjectChangeDtmAddress.SetResult(BrinoLinException.Success);
-                        this.sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.Done)));
-                        currentSO = null;
+                        this.Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.Done)));
+                        CurrentSo = null;
                         serviceObject.Dispose();
                         NextExecute();
                         return;
@@ -366,7 +364,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             parameter.ElementPaths = new string[] { "Parameter_SELNOTIX_DtmList" };
             parameter.WithChildren = false;            
             parameter.Response = new EHResponseCallback(-1, ReadParameterResponse, null, 42);            
-            dataModelFacade.Read(parameter);            
+            DataModelFacade.Read(parameter);            
         }
         
         /// <summary>
@@ -409,7 +407,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // If no resource manager exists, null is returned. The callers require a non-null
             // icon, so the incident would fail there.
-            IResourceManager imageResource = pelnoLorEnvironment.ResourceManager;
+            IResourceManager imageResource = PelnoLorEnvironment.ResourceManager;
             Image severityIcon = null;
 
             if (imageResource != null)
@@ -553,8 +551,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 BoRsg45DataContainer rsg45DataContainer = dataModelElement.ToType(null, null) as BoRsg45DataContainer;
                 DbC.Require(this, rsg45DataContainer != null, "This should be the BoRsg45DataContainer object!");
 
-                DbC.Require(this, this.pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
-                IResourceManager resourceManager = this.pelnoLorEnvironment.ResourceManager;
+                DbC.Require(this, this.PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+                IResourceManager resourceManager = this.PelnoLorEnvironment.ResourceManager;
 
                 // The else branch belongs to the inner isSuccess check. With no resource manager,
                 // neither incident is added, but the container is still written.
@@ -609,10 +607,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 parameter.ElementPaths = new string[] { "Rsg45MegaContainer" };
                 parameter.WithChildren = false;
                 parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionResult, 42);
-                dataModelFacade.Read(parameter);
+                DataModelFacade.Read(parameter);
 
-                DbC.Require(this, this.pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
-                IResourceManager resourceManager = this.pelnoLorEnvironment.ResourceManager;
+                DbC.Require(this, this.PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+                IResourceManager resourceManager = this.PelnoLorEnvironment.ResourceManager;
                 // When no resource manager exists, the failure result carries an empty message.
                 string errString = string.Empty;
                 if(resourceManager != null)
@@ -621,8 +619,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 // The request is finished here with an error. No DTM access request is sent in
                 // this branch.
                 this.functionExecutionServiceObjectChangeDtmAddress.SetResult(new BrinoLinException(ExceptionClassification.Error, errString));
-                this.sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.Done)));
-                currentSO = null;
+                this.Sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.Done)));
+                CurrentSo = null;
                 NextExecute();
             }
             else
@@ -635,8 +633,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 // The DTM reference from the list identifies which DTM instance to allocate. The
                 // AllocateDtmInstanceResponse case continues from there.
                 ServiceParameter[] dataObjects = new ServiceParameter[] { nestedCallHandle, dtm.DtmReference, new FunctionIdentifier("FunctionChangeDtmAddress") };
-                sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects, new DtmAccessState(DtmAccessStates.AllocateDtmInstance), topologyEventsPortComponentName, topologyEventsPortSessionId));
-                currentSO = null;
+                Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects, new DtmAccessState(DtmAccessStates.AllocateDtmInstance), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                CurrentSo = null;
                 NextExecute();
             }
         }

@@ -61,7 +61,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
     private DtmChannel dtmChannel;
 
-    private DtmAccessService.DtmInstance dtmInstance;
+    private DtmInstance dtmInstance;
 
     private DtmReference dtmReference;
 
@@ -193,9 +193,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       // Every path that does not return above ends the read by asking the host to allocate the
       // child DTM instance, the first of three requests (allocate, get parameters, release) whose
       // responses arrive back through DoExecute.
-      sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new ServiceParameter[] {nestedCallHandle, dtmReference, new FunctionIdentifier("FunctionAddRemoveDevice")},
+      Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new ServiceParameter[] {nestedCallHandle, dtmReference, new FunctionIdentifier("FunctionAddRemoveDevice")},
                                              new DtmAccessState(DtmAccessStates.AllocateDtmInstanceRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
-      currentSO = null;
+      CurrentSo = null;
       NextExecute();
     }
 
@@ -284,7 +284,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         if (sequenceTopologyEventsActive)
         {
           MemorizeTopologyEventsServiceObject(serviceObject);
-          currentSO = null;
+          CurrentSo = null;
           NextExecute();
         }
         else
@@ -304,7 +304,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                                WithChildren = false,
                                                Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, 42)
                                              };
-              dataModelFacade.Read(dataModelFacadeParameter);
+              DataModelFacade.Read(dataModelFacadeParameter);
 
               // Set after the read is issued; any topology request arriving before
               // FinishTopologyEventsRequest clears it goes to the pending queue.
@@ -352,10 +352,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // is disposed here because it is not stored as the current topology request.
             case "ValidateRemoveChildDtmRequest":
               serviceObject.SetResult(BrinoLinException.Success);
-              sink.FromFM(new TopologyEventsServiceObject(serviceObject as TopologyEventsServiceObject, new TopologyEventsState(TopologyEventsStates.ValidateRemoveChildDtmResponse)));
+              Sink.FromFM(new TopologyEventsServiceObject(serviceObject as TopologyEventsServiceObject, new TopologyEventsState(TopologyEventsStates.ValidateRemoveChildDtmResponse)));
               currentState = "ValidateRemoveChildDtmRequest";
 
-              currentSO = null;
+              CurrentSo = null;
               serviceObject.Dispose();
               NextExecute();
               break;
@@ -377,13 +377,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           // release request below must name the same instance.
           case "AllocateDtmInstanceResponse":
             dtmInstance = ((Array)dtmAccessServiceObject.Data).GetValue(0) as DtmInstance;
-            sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new object[]
+            Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new object[]
                                                                                          {
                                                                                            dtmInstance, "FDT", new FunctionIdentifier("FunctionAddRemoveDevice")
                                                                                          },
                                                    new DtmAccessState(DtmAccessStates.GetDtmParametersRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
 
-            currentSO = null;
+            CurrentSo = null;
             serviceObject.Dispose();
             NextExecute();
             break;
@@ -391,10 +391,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           // it is evaluated, so the final decision is made only on ReleaseDtmInstanceResponse.
           case "GetDtmParametersResponse":
             fdtDtmParametersDocumentChildParameters = (((Array)dtmAccessServiceObject.Data).GetValue(0) as string);
-            sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new ServiceParameter[] {dtmInstance, new FunctionIdentifier("FunctionAddRemoveDevice")},
+            Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new ServiceParameter[] {dtmInstance, new FunctionIdentifier("FunctionAddRemoveDevice")},
                                                    new DtmAccessState(DtmAccessStates.ReleaseDtmInstanceRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
 
-            currentSO = null;
+            CurrentSo = null;
             serviceObject.Dispose();
             NextExecute();
             break;
@@ -517,7 +517,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                        WithChildren = false,
                                        Response = new EHResponseCallback(-1, ReadParameterResponse, null, 42)
                                      };
-      dataModelFacade.Read(dataModelFacadeParameter);
+      DataModelFacade.Read(dataModelFacadeParameter);
     }
 
     /// <summary>
@@ -650,14 +650,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
     private void FinishTopologyEventsRequest(TopologyEventsState topologyEventsState)
     {
       // SO send
-      sink.FromFM(new TopologyEventsServiceObject(topologyEventsServiceObject as TopologyEventsServiceObject, topologyEventsState));
+      Sink.FromFM(new TopologyEventsServiceObject(topologyEventsServiceObject as TopologyEventsServiceObject, topologyEventsState));
 
       // Cleared before the queued request starts, so that request runs at once instead of being
       // queued again.
       sequenceTopologyEventsActive = false;
       StartPendingTopologyEventsRequest(topologyEventsState);
 
-      currentSO = null;
+      CurrentSo = null;
       // Disposed after StartPendingTopologyEventsRequest, which may already have replaced
       // topologyEventsServiceObject with the next request; in that case the new one is the object
       // disposed here.
@@ -678,7 +678,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                        WithChildren = false,
                                        Response = new EHResponseCallback(-1, ReadConfigurationDataResponse, null, 0)
                                      };
-      dataModelFacade.Read(dataModelFacadeParameter);
+      DataModelFacade.Read(dataModelFacadeParameter);
     }
 
     /// <summary>
@@ -719,7 +719,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         localizableString[1] = new LocalizedStringValue(new UnlocalizedString(" Configuration Address is 0.0.0.0"));
 
         var question = new MessagingServiceObject(identifierFactory.CreateIdentifier(), localizableString, new MessagingState(MessagingStates.MessageIndication), mainPortComponentName, mainPortSessionId);
-        sink.FromFM(question);
+        Sink.FromFM(question);
       }
     }
 
@@ -784,7 +784,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                             };
       // The whole in-memory list is written each time, replacing the stored list rather than
       // changing one entry.
-      dataModelFacade.Write(facadeParameter, deviceElementListObject);
+      DataModelFacade.Write(facadeParameter, deviceElementListObject);
     }
 
     #endregion

@@ -85,8 +85,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             MemorizeServiceObject(functionExecutionServiceObject);
             // The can-execute check always answers Success and Finished. The next queued request
             // is started only after the current one is cleared.
-            sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
-            currentSO = null;
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -152,7 +152,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 WithChildren = false,
                 Response = new Callback.EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 })
             };
-            dataModelFacade.Read(dataModelFacadeParameter);
+            DataModelFacade.Read(dataModelFacadeParameter);
         }
 
         protected void SendFinishedNotification(FunctionExecutionServiceObject functionExecutionServiceObject)
@@ -161,8 +161,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             functionExecutionServiceObject.SetResult(BrinoLinException.Success);
             // Both this path and the one after the data set response report CancelSucceeded rather
             // than Finished, with a Success result.
-            sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.CancelSucceeded)));
-            currentSO = null;
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.CancelSucceeded)));
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -235,7 +235,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = new Callback.EHResponseCallback(-1, ReadDataSetResponse, functionExecutionServiceObject, new int[] { 42 })
             };
 
-            dataModelFacade.Read(dataModelFacadeParameter);
+            DataModelFacade.Read(dataModelFacadeParameter);
         }
 
         private void ReadDataSetResponse(int invokeId, object[] values, Exception resultCodes, object state)
@@ -266,9 +266,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // unlock only once no view remains and it reads 1. In every other case nothing is
             // sent, but the request is still finished below.
             if (guiCounter > 0 && dataSetValue == 2 && serviceState == DataSynchronizationStates.Lock)
-                sink.FromFM(CreateDataSynchronizationServiceObject(serviceState));
+                Sink.FromFM(CreateDataSynchronizationServiceObject(serviceState));
             else if (guiCounter == 0 && dataSetValue == 1 && serviceState == DataSynchronizationStates.Unlock)
-                sink.FromFM(CreateDataSynchronizationServiceObject(serviceState));
+                Sink.FromFM(CreateDataSynchronizationServiceObject(serviceState));
 
             // Every path through the data set response ends here, so the current request is
             // released and the next queued one can start.

@@ -9,7 +9,7 @@ using BrinoLin.Services;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.BasicDataTypes;
 
-using PelnoLor.Common.Data.Types;
+using PelnoLor.Base.Common.Data.Types;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
@@ -18,18 +18,15 @@ using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 
-using PelnoLor.Base.Common.Globalisation;
 using PelnoLor.Base.Common.Helper;
 
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.UserInteraction.Responses;
 using UserInteractionRequestParameters = PelnoLor.Base.Common.UserInteraction.Parameters;
 using DataModelFacilities = PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.DataModel;using IXRORO.ComponentLayer;
 using PelnoLor.Base.BO.DataModel.Callback;
-using PelnoLor.Base.BO.Interfaces.DataModel.Transactions;
 #endregion
 namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityManagers
 {
@@ -116,7 +113,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // The current service object must still be set; this callback reads it before clearing
             // it.
-            ServiceParameter[] functionExecutionServiceParameters = (this.currentSO.Data as ServiceParameter[]);
+            ServiceParameter[] functionExecutionServiceParameters = (this.CurrentSo.Data as ServiceParameter[]);
 
             FunctionIdentifier functionIdentifier = null;
             string serviceParameterOnlineHelpFileName = String.Empty;
@@ -141,7 +138,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             BrinoLinException result = BrinoLinException.Success;
 
-            object[] serviceObjectData = this.currentSO.Data;
+            object[] serviceObjectData = this.CurrentSo.Data;
             if (functionResult != null)
             {
                 // The original parameters are copied and the FunctionResultNextGen is appended as
@@ -155,17 +152,17 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 }
                 combindedData[serviceObjectData.Length] = functionResult;
 
-                this.currentSO.SetResult(combindedData, result);
+                this.CurrentSo.SetResult(combindedData, result);
             }
             // The result is set a second time without the data, after the combined data has been
             // stored.
-            this.currentSO.SetResult(result);
+            this.CurrentSo.SetResult(result);
 
-            sink.FromFM(new FunctionExecutionServiceObject(this.currentSO as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
+            Sink.FromFM(new FunctionExecutionServiceObject(this.CurrentSo as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
 
             // The current object is cleared only after Finished has been sent, so the next request
             // does not overwrite it while it is still in use.
-            this.currentSO = null;
+            this.CurrentSo = null;
 
             this.NextExecute();
         }
@@ -201,13 +198,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             {
                 // The cancel removes the waiting request from the queue; that request is then
                 // disposed and its order cancelled too before Canceled is reported.
-                ServiceObject waitingRequestSO = serviceObjects.CancelOrder(functionExecutionSO);
+                ServiceObject waitingRequestSO = ServiceObjects.CancelOrder(functionExecutionSO);
 
                 waitingRequestSO.Dispose();
-                serviceObjects.CancelOrder(waitingRequestSO as BrinoLinServiceObject);
+                ServiceObjects.CancelOrder(waitingRequestSO as BrinoLinServiceObject);
 
                 functionExecutionSO.SetResult((Exception)BrinoLinException.Success);
-                sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.Canceled)));
+                Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.Canceled)));
 
             }
             else
@@ -217,12 +214,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 // The object is kept so the later execution step can pick it up; the host is told
                 // it is Running before DoExecute is run.
                 this.MemorizeServiceObject(functionExecutionSO);
-                sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.Running)));
+                Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.Running)));
             }
 
             // Clearing the current object and pulling the next request keeps the queue processing
             // one object at a time.
-            this.currentSO = null;
+            this.CurrentSo = null;
             this.NextExecute();
         }
 
@@ -389,7 +386,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             facadeParameter.ElementPaths = elementPaths;
             facadeParameter.WithChildren = false;
             facadeParameter.Response = new EHResponseCallback(serviceObject.requestId, ReadParameterResponse, serviceObject, elementIds);
-            dataModelFacade.Read(facadeParameter);
+            DataModelFacade.Read(facadeParameter);
 
 
         }
@@ -407,10 +404,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // Success is always reported, whether or not the help file could be opened.
             functionExecutionServiceObject.SetResult((Exception)BrinoLinException.Success);
-            sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
 
             // Clearing before NextExecute lets the next queued request become current.
-            this.currentSO = null;
+            this.CurrentSo = null;
 
             this.NextExecute();
         }
@@ -442,7 +439,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
                 var onlineHelpPathElement = new DataModelFacilities.DataModelElement(onlineHelpPath, "OnlineHelpPath");
 
-                dataModelFacade.Write(parameter, new object[] { onlineHelpPathElement });
+                DataModelFacade.Write(parameter, new object[] { onlineHelpPathElement });
             }
         }
 

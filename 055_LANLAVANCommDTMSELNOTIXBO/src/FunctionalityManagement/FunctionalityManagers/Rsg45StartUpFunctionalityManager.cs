@@ -76,7 +76,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 {
                     serviceObject.SetResult(BrinoLinException.Success);
 
-                    sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject,
+                    Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject,
                                                                    new FunctionExecutionState(FunctionExecutionStates.ExecuteRequest)));
                 }
             }
@@ -105,29 +105,29 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // Kept in a field because the handlers below reply through it and then reset it to
             // null once they are done.
-            currentSO = serviceObject as BrinoLinServiceObject;
+            CurrentSo = serviceObject as BrinoLinServiceObject;
 
-            DbC.Require(this, currentSO.Data != null, "FunctionExecutionServiceObject has no data!");
+            DbC.Require(this, CurrentSo.Data != null, "FunctionExecutionServiceObject has no data!");
             // Exactly two data entries are expected. Index 1 holds the RequestParameters that are
             // read below.
-            DbC.Require(this, currentSO.Data.Length == 2, "Insufficient number of data in FunctionExecutionServiceObject!");
+            DbC.Require(this, CurrentSo.Data.Length == 2, "Insufficient number of data in FunctionExecutionServiceObject!");
 
             // A deactivate request is answered with the Activated state, and no data is written to
             // the container.
-            if (currentSO is DeactivateServiceObject)
+            if (CurrentSo is DeactivateServiceObject)
             {
-                currentSO.SetResult(BrinoLinException.Success);
+                CurrentSo.SetResult(BrinoLinException.Success);
 
-                sink.FromFM(new DeactivateServiceObject(currentSO as DeactivateServiceObject,
+                Sink.FromFM(new DeactivateServiceObject(CurrentSo as DeactivateServiceObject,
                                                         new LifeCycleState(LifeCycleStates.Activated))); 
 
-                currentSO = null;
+                CurrentSo = null;
 
                 NextExecute();
             }
             else
             {
-                RequestParameters parameters = currentSO.Data[1] as RequestParameters;
+                RequestParameters parameters = CurrentSo.Data[1] as RequestParameters;
                 DbC.Require(this, parameters != null, "Should be of type RequestParameters!");
 
                 // Only "LocalizeLabelsAndCaptions" is handled here. Any other instance fails the
@@ -165,7 +165,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // When the frame is null or cannot be loaded, the default container stays in place and
             // SetData still runs.
-            if (frameSaved != null && saveLoadManager.LoadFramePersistence(ref container, frameSaved, pelnoLorEnvironment))
+            if (frameSaved != null && saveLoadManager.LoadFramePersistence(ref container, frameSaved, PelnoLorEnvironment))
             {
                 // The old container is disposed before it is replaced. The loaded one is cloned
                 // and then disposed as well, so only the clone stays alive.
@@ -177,11 +177,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             SetData();
 
-            currentSO.SetResult(BrinoLinException.Success);
-            sink.FromFM(new ActivateServiceObject(currentSO as ActivateServiceObject,
+            CurrentSo.SetResult(BrinoLinException.Success);
+            Sink.FromFM(new ActivateServiceObject(CurrentSo as ActivateServiceObject,
                                                   new LifeCycleState(LifeCycleStates.Deactivated)));
 
-            currentSO = null;
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -214,9 +214,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         {
             Log.Notice(this, "MethodEnter: SetData");
 
-            DbC.Require(this, pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+            DbC.Require(this, PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
 
-            IResourceManager resMgr = pelnoLorEnvironment.ResourceManager;
+            IResourceManager resMgr = PelnoLorEnvironment.ResourceManager;
 
             // The contract above already requires the ResourceManager. This check only matters if
             // contract checks do not throw.
