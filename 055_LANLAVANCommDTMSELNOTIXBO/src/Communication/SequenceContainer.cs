@@ -632,7 +632,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Locals come back in the reverse of the push order used at the end of
@@ -826,7 +826,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // connection and destroys the communication when no device connection is left.
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -877,7 +877,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             }
             // A suspended sequence keeps its diagnostic thread for the next resume. The thread is
             // closed only once the state is FinishedSuccessful.
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -904,7 +904,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -965,7 +965,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
                         // FinishedSuccessful only marks the sequence as ended. The failure itself
                         // travels in the response args.
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                     else if (!this.ProxyContainer.CommunicationEstablished)
@@ -974,7 +974,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // such even while the gateway communication is down.
                         this.CommunicationClient.OnCloseConnectionResponse(new CloseConnectionResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), new HartCloseResponseParameters()));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -1050,7 +1050,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // ConnectionHandleCollection is empty by the time it runs.
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1089,7 +1089,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1116,7 +1116,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -1171,14 +1171,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // response Abort
                         this.CommunicationClient.OnAbortConnectionResponse(new AbortConnectionResponseEventArgs(requestId, new InvalidConnectionHandleException("ConnectionHandle not found"), new AbortResponseParameters()));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                     else if (!this.ProxyContainer.CommunicationEstablished)
                     {
                         this.CommunicationClient.OnAbortConnectionResponse(new AbortConnectionResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), new AbortResponseParameters()));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -1254,7 +1254,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1291,7 +1291,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1311,7 +1311,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // Register has no wait step, so any position above 0 means the sequence has
@@ -1342,7 +1342,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             // response Register
             this.CommunicationClient.OnRegisterResponse(new RegisterResponseNotificationEventArgs(requestId, BrinoLinException.Success));
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1365,7 +1365,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1385,7 +1385,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // Unregister has no wait step, so any position above 0 means the sequence has
@@ -1415,7 +1415,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             // response Unregister
             this.CommunicationClient.OnUnRegisterResponse(new UnRegisterResponseNotificationEventArgs(requestId, BrinoLinException.Success));
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1438,7 +1438,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1472,7 +1472,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // All ten locals take part in the save and restore. The pops run in the
@@ -1544,7 +1544,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // response TransactionResponse
                         this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new InvalidConnectionHandleException("ConnectionHandle not found"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                     else if (!this.ProxyContainer.CommunicationEstablished)
@@ -1552,7 +1552,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // response TransactionResponse
                         this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -1639,7 +1639,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     DbC.Fail((object)this, "Sequence_ExecuteTransactionRequest: request not found anymore");
 
                 // Transactions leave the connection handles and the parent connection untouched.
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1683,7 +1683,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1706,7 +1706,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -1784,7 +1784,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // when ConnectionHandleCollection is empty by then.
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1818,7 +1818,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1847,7 +1847,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1867,7 +1867,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -1926,7 +1926,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // The state reaches the proxy container only after the synchronize step.
                 this.ProxyContainer.UpdateCommunicationState(new GatewayCommunicationStateNotificationEventArgs(state));
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1957,7 +1957,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1979,7 +1979,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -2040,7 +2040,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // check here.
                 this.UpdateProgressInformation(null, name, new U32Value(percent));
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2074,7 +2074,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2094,7 +2094,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -2155,7 +2155,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // is sent here.
                 this.ProxyContainer.DestroyCommunication(true, this.ConnectionHandleCollection.Count);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2186,7 +2186,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2217,7 +2217,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -2405,7 +2405,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // argument. The gateway-abort and parent-close paths pass true instead.
                 this.ProxyContainer.DestroyCommunication(false, this.ConnectionHandleCollection.Count);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2445,7 +2445,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2466,7 +2466,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -2513,7 +2513,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // contacting the transaction management server.
                     if (this.ConnectionHandleCollection.Count != 0)
                     {
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -2563,7 +2563,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 this.ConnectionHandle = open.Handle;
                 DbC.RequireParameterNotNull((object)this.ConnectionHandle);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2594,7 +2594,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2615,7 +2615,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -2660,7 +2660,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // device connection is left in ConnectionHandleCollection.
                     if (this.ConnectionHandleCollection.Count != 0)
                     {
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -2708,7 +2708,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 close = context.ExecutionResult.Result as CommunicationManagementClientData.CloseConnectionResponse;
                 DbC.RequireParameterNotNull((object)close);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2739,7 +2739,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
