@@ -596,7 +596,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 			parameters.ElementPaths  = elementPaths;
 			parameters.WithChildren  = false;
 			parameters.Response      = responseCallback;
-			dataModelAccess.Read(parameters);
+			dataModelAccess.Read(parameters, false);
 		}
 
 		/// <summary>

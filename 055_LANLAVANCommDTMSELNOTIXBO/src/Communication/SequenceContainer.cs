@@ -805,7 +805,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 {
                     // Success echoes the tag and short address of the request. The failure branch
                     // answers with an empty tag and address 0 instead.
-                    if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    if (transactionData.ResultCode == CommunicationErrorIds.Success)
                         this.CommunicationClient.OnOpenConnectionResponse(new OpenConnectionResponseEventArgs(requestId, BrinoLinException.Success, connectionHandle, new HartOpenResponseParameters(hartOpenRequestParameters.Tag, hartOpenRequestParameters.ShortAddress)));
                     else
                     {
@@ -1030,7 +1030,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 {
                     // An OK result answers with empty HartCloseResponseParameters, and so does a
                     // failure; only the exception differs.
-                    if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    if (transactionData.ResultCode == CommunicationErrorIds.Success)
                         this.CommunicationClient.OnCloseConnectionResponse(new CloseConnectionResponseEventArgs(requestId, BrinoLinException.Success, new HartCloseResponseParameters()));
                     else
                     {
@@ -1237,7 +1237,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 {
                     // Whatever the result, the handle is looked up with true afterwards and the
                     // parent close handler runs, the same as after Close.
-                    if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    if (transactionData.ResultCode == CommunicationErrorIds.Success)
                         this.CommunicationClient.OnAbortConnectionResponse(new AbortConnectionResponseEventArgs(requestId, BrinoLinException.Success, new AbortResponseParameters()));
                     else
                     {
@@ -1617,7 +1617,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         this.ConnectionHandleCollection.RemoveAbortedHandle(handle);
                         this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new TransactionAbortedException(handle.ConnectionName), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
                     }
-                    else if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    else if (transactionData.ResultCode == CommunicationErrorIds.Success)
                     {
                         // A good result must carry a HartResponse. The command number comes from
                         // the first request, and the two status values and the data come from the
@@ -2350,7 +2350,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // Both a found entry and an OK result code are required; if either is missing,
                     // the done branch is taken.
                     if (this.TransactionDataCollection.TryGetValue(handleRequestId, out transactionData, true)
-                        && (transactionData.ResultCode == CommunicationErrorIds.Communication_OK))
+                        && (transactionData.ResultCode == CommunicationErrorIds.Success))
                     {
                         // ResponseData must be a boxed byte. Unboxing with (byte) throws
                         // InvalidCastException for any other boxed type, even an int holding a

@@ -21,7 +21,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    element = new DataModelElement(new Hashtable(), "SetPortASetPortAndModulNameFunctionalityManagerndModulName");
    // The key registered here must stay identical to the name given to the element just above,
    // because the element is later looked up by this key.
-   DataElementSetter.SetElement(false, "SetPortASetPortAndModulNameFunctionalityManagerndModulName", element);
+   DataElementSetter.SetElement(false, false, "SetPortASetPortAndModulNameFunctionalityManagerndModulName", element);
    BoRsg45DataContainer boContainer = new BoRsg45DataContainer();
    //
    // Set initial values for ComboData
@@ -79,25 +79,25 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    DataModelElement boState = new DataModelElement(state, "Parameter_SELNOTIX_CommunicationState");
    //
    // Setting of the data
-   DataElementSetter.SetElement(false, "Rsg45MegaContainer", boSelnotix);
+   DataElementSetter.SetElement(false, false, "Rsg45MegaContainer", boSelnotix);
    // Each element is registered under the same name it was constructed with; if a name is changed
    // in only one place, lookups by that name will miss.
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_Address", boAddress);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_Port", boPort);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_FirstScanAddress", boFirstScanAddress);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_LastScanAddress", boLastScanTime);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_TimeoutValue", boTimeout);
-   DataElementSetter.SetElement(false, "IsDirtyFlag", boDirty);
-   DataElementSetter.SetElement(false, "DataSet", boDataSet);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_DtmList", boDtmList);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_DeviceList", boDataElementList);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_OnlineDeviceList", boOnlineDataElementList);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_EnableGui", boEnableGui);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_Address", boAddress);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_Port", boPort);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_FirstScanAddress", boFirstScanAddress);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_LastScanAddress", boLastScanTime);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_TimeoutValue", boTimeout);
+   DataElementSetter.SetElement(false, false, "IsDirtyFlag", boDirty);
+   DataElementSetter.SetElement(false, false, "DataSet", boDataSet);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_DtmList", boDtmList);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_DeviceList", boDataElementList);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_OnlineDeviceList", boOnlineDataElementList);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_EnableGui", boEnableGui);
    // The following four elements are used by DAVEGUIMANAGER
-   DataElementSetter.SetElement(false, "UserLevelId", boUserLevel);
-   DataElementSetter.SetElement(false, "CultureInfoName", boCultureInfo);
-   DataElementSetter.SetElement(false, "OnlineHelpPath", boOnlineHelpPath);
-   DataElementSetter.SetElement(false, "Parameter_SELNOTIX_CommunicationState", boState);
+   DataElementSetter.SetElement(false, false, "UserLevelId", boUserLevel);
+   DataElementSetter.SetElement(false, false, "CultureInfoName", boCultureInfo);
+   DataElementSetter.SetElement(false, false, "OnlineHelpPath", boOnlineHelpPath);
+   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_CommunicationState", boState);
    // Every element is already set through the DataElementSetter.
    return null;
   }

@@ -299,7 +299,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                // ReadPortAndModuleNameResponse requires that state to be a ServiceObject.
                dmfParameters.Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 });
                
-               DataModelFacade.Read(dmfParameters);
+               DataModelFacade.Read(dmfParameters, false);
             }
          }
          else if (serviceObject is DtmAccessServiceObject)

@@ -184,7 +184,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = response
             };
 
-            this.DataModelFacade.Read(dataModelFacadeParameter);
+            this.DataModelFacade.Read(dataModelFacadeParameter, false);
         }
 
 // ----------------------------------------------------------------------------

@@ -190,7 +190,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     })
             };
 
-            this.DataModelFacade.Read(dataModelFacadeParameter);
+            this.DataModelFacade.Read(dataModelFacadeParameter, false);
         }
 
 // ----------------------------------------------------------------------------

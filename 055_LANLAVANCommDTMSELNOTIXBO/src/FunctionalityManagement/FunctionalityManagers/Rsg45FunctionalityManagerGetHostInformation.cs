@@ -172,7 +172,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                             WithChildren = false,
                             Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new[] { 42 })
                         };
-                        DataModelFacade.Read(dataModelFacadeParameter);
+                        DataModelFacade.Read(dataModelFacadeParameter, false);
                     }
                     else if ((int) requestParameters.UpdateValues[0] == 120)
                     {
@@ -436,7 +436,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                                         WithChildren = false,
                                                         Response = new EHResponseCallback(-1, ReadParameterResponse, null, new[] { 42 })
                                                     };
-            DataModelFacade.Read(parameterDataModelElementPath);
+            DataModelFacade.Read(parameterDataModelElementPath, false);
            
         }
 
@@ -455,7 +455,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                                    Response =
                                                        new EHResponseCallback(-1, ReadDataSetResponse, userLevelIdentifier, new[] { 42 }) 
                                                };
-            DataModelFacade.Read(dataModelFacadeParameter);           
+            DataModelFacade.Read(dataModelFacadeParameter, false);           
         }
         
         private void ReadDataSetResponse(int invokeId, object[] values, Exception resultCodes, object state)

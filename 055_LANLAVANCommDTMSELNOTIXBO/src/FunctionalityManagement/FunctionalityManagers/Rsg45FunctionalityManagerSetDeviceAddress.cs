@@ -118,7 +118,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       // nothing is written.
       if (v.Equals("Rsg45MegaContainer"))
       {
-        var w = t.ToType() as BoRsg45DataContainer;
+        var w = t.ToType(null, null) as BoRsg45DataContainer;
         DbC.Require(this, w != null, "This should be the BoRsg45DataContainer object!");
 
         DbC.Require(this, PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
@@ -270,7 +270,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         })
       };
 
-      DataModelFacade.Read(dmfp);
+      DataModelFacade.Read(dmfp, false);
     }
 
     /// <summary>
@@ -347,7 +347,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         })
       };
 
-      DataModelFacade.Read(dmfp);
+      DataModelFacade.Read(dmfp, false);
 
       // The function result is reported right away. It does not wait for the container read to
       // finish, so the notice may be added only after the function has already been reported as
@@ -376,7 +376,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
       if (t.Equals("Parameter_SELNOTIX_OnlineDeviceList"))
       {
-        var u = s.ToType() as OnlineDeviceElementListValue;
+        var u = s.ToType(null, null) as OnlineDeviceElementListValue;
         DbC.Require(this, u != null, "This should be the OnlineDeviceElementListValue object!");
 
         var v = u.BoxedValue as OnlineDeviceElement[];
@@ -405,7 +405,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           })
         };
 
-        DataModelFacade.Read(dmfp);
+        DataModelFacade.Read(dmfp, false);
 
         DbC.Require(this, PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
 

@@ -223,7 +223,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     // This read starts the asynchronous chain. ReadPortAndModuleNameResponse
                     // stores the session id, then ReadDtmList, then ReadParameterResponse fills
                     // Dtms, then SetChildSlaveAddress allocates the DTM instance.
-                    DataModelFacade.Read(dataModelParameter);
+                    DataModelFacade.Read(dataModelParameter, false);
                 }
 
             }
@@ -282,7 +282,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // ReadRsg45MegaContainerResponse uses it to choose between the success and
                         // failure incidents.
                         parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionSuccess, 42); 
-                        DataModelFacade.Read(parameter);                        
+                        DataModelFacade.Read(parameter, false);                        
                         // The Done result is sent right after the container read is issued,
                         // without waiting for the incident to be written.
                         functionExecutionServiceObjectChangeDtmAddress.SetResult(BrinoLinException.Success);
@@ -364,7 +364,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             parameter.ElementPaths = new string[] { "Parameter_SELNOTIX_DtmList" };
             parameter.WithChildren = false;            
             parameter.Response = new EHResponseCallback(-1, ReadParameterResponse, null, 42);            
-            DataModelFacade.Read(parameter);            
+            DataModelFacade.Read(parameter, false);            
         }
         
         /// <summary>
@@ -607,7 +607,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 parameter.ElementPaths = new string[] { "Rsg45MegaContainer" };
                 parameter.WithChildren = false;
                 parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionResult, 42);
-                DataModelFacade.Read(parameter);
+                DataModelFacade.Read(parameter, false);
 
                 DbC.Require(this, this.PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
                 IResourceManager resourceManager = this.PelnoLorEnvironment.ResourceManager;

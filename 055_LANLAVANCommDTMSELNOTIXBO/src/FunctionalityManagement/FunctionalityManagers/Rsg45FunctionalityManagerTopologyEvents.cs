@@ -165,7 +165,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
       if (path.Equals("Parameter_SELNOTIX_DtmList"))
       {
-        var deviceElementListValue = dataModelElement.ToType() as DeviceElementListValue;
+        var deviceElementListValue = dataModelElement.ToType(null, null) as DeviceElementListValue;
         DbC.Require(this, deviceElementListValue != null, "This should be the deviceElementListValue object!");
         if (deviceElementListValue != null)
         {
@@ -304,7 +304,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                                WithChildren = false,
                                                Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, 42)
                                              };
-              DataModelFacade.Read(dataModelFacadeParameter);
+              DataModelFacade.Read(dataModelFacadeParameter, false);
 
               // Set after the read is issued; any topology request arriving before
               // FinishTopologyEventsRequest clears it goes to the pending queue.
@@ -498,7 +498,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       var containerElement = values[0] as DataModelElement;
       // The element is cast without a null check, so a value that is not a DataModelElement fails
       // before the container contract.
-      var container = containerElement.ToType() as Hashtable;
+      var container = containerElement.ToType(null, null) as Hashtable;
       DbC.Require(this, container != null, "This should be the container object!");
 
       // Both session ids must be present in the container; a missing port fails the contract in
@@ -517,7 +517,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                        WithChildren = false,
                                        Response = new EHResponseCallback(-1, ReadParameterResponse, null, 42)
                                      };
-      DataModelFacade.Read(dataModelFacadeParameter);
+      DataModelFacade.Read(dataModelFacadeParameter, false);
     }
 
     /// <summary>
@@ -678,7 +678,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                        WithChildren = false,
                                        Response = new EHResponseCallback(-1, ReadConfigurationDataResponse, null, 0)
                                      };
-      DataModelFacade.Read(dataModelFacadeParameter);
+      DataModelFacade.Read(dataModelFacadeParameter, false);
     }
 
     /// <summary>
@@ -705,7 +705,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
         if (path.Equals("Parameter_SELNOTIX_Address"))
         {
-          slaveAddress = dataModelElement.ToType() as string;
+          slaveAddress = dataModelElement.ToType(null, null) as string;
           DbC.Require(this, slaveAddress != null, "This should be the address object!");
         }
       }

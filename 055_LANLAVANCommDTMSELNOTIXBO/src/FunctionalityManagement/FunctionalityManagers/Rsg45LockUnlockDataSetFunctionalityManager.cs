@@ -152,7 +152,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 WithChildren = false,
                 Response = new Callback.EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 })
             };
-            DataModelFacade.Read(dataModelFacadeParameter);
+            DataModelFacade.Read(dataModelFacadeParameter, false);
         }
 
         protected void SendFinishedNotification(FunctionExecutionServiceObject functionExecutionServiceObject)
@@ -235,7 +235,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 Response = new Callback.EHResponseCallback(-1, ReadDataSetResponse, functionExecutionServiceObject, new int[] { 42 })
             };
 
-            DataModelFacade.Read(dataModelFacadeParameter);
+            DataModelFacade.Read(dataModelFacadeParameter, false);
         }
 
         private void ReadDataSetResponse(int invokeId, object[] values, Exception resultCodes, object state)

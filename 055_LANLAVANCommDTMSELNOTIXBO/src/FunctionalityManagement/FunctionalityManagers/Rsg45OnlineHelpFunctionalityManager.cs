@@ -386,7 +386,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             facadeParameter.ElementPaths = elementPaths;
             facadeParameter.WithChildren = false;
             facadeParameter.Response = new EHResponseCallback(serviceObject.requestId, ReadParameterResponse, serviceObject, elementIds);
-            DataModelFacade.Read(facadeParameter);
+            DataModelFacade.Read(facadeParameter, false);
 
 
         }
