@@ -3,9 +3,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.Base.BO.LifeTimeManagement;
 using PelnoLor.Base.BO.SessionHandling;
-using PelnoLor.Base.BO.ServiceObjects.Conversion;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
@@ -14,15 +12,14 @@ using PelnoLor.Base.BO.Services.Manager;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Base.BO.Ports;
 using LANLAVAN.CommDTM.Base.Services.Manager;
-using LANLAVAN.CommDTM.Base.Fm.Manager;
 using BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyManagementService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyEventsService;
 using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PelnoLor.Base.Services.Client;
 using BrinoLin.Services.AbstractService;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace LANLAVAN.CommDTM.Base.Ports
 {
@@ -98,6 +95,20 @@ namespace LANLAVAN.CommDTM.Base.Ports
         /// Binds the caller's topology events client to the server manager and returns its
         /// converter; a later call replaces the bound client.
         /// </summary>
+        /// <summary>
+        /// Hands each service that the port requires to the manager of its client.
+        /// </summary>
+        public override void InitializingServices(RequiredServices requiredServices)
+        {
+            Log.Notice(this, "MethodEnter: InitializingServices");
+            dtmAccessClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DtmAccessService, typeof(IDtmAccessServer)));
+            topologyManagementClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DtmAccessService, typeof(ITopologyManagementServer)));
+            dataSynchronizationClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DataSynchronizationService, typeof(IDataSynchronizationServer)));
+            functionExecutionClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(FunctionExecutionService, typeof(IFunctionExecutionServer)));
+            dataAccessClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(FunctionExecutionService, typeof(IDataAccessServer)));
+            base.FinalizeState(-1);
+        }
+
         public ITopologyEventsServer GetService(ITopologyEventsClient serviceClient)
         {
             Log.Notice(this, "MethodEnter: GetService");
@@ -136,7 +147,7 @@ namespace LANLAVAN.CommDTM.Base.Ports
                 67269,
                 new FunctionIdentifier("SetPortASetPortAndModulNameFunctionalityManagerndModulName"),
                 new BoRefRequestParameters(PortInstanceName, 67269),
-                new LifeCycleState(LifeCycleStates.ACTIVE),
+                new LifeCycleState(LifeCycleStates.ActivateRequest),
                 "TopologyEventsPort", PortInstanceName);
 
             session.ToFM(serviceObject);

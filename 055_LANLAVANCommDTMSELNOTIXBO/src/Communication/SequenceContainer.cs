@@ -3,7 +3,6 @@ using System.Globalization;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
@@ -633,7 +632,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Locals come back in the reverse of the push order used at the end of
@@ -806,7 +805,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 {
                     // Success echoes the tag and short address of the request. The failure branch
                     // answers with an empty tag and address 0 instead.
-                    if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    if (transactionData.ResultCode == CommunicationErrorIds.Success)
                         this.CommunicationClient.OnOpenConnectionResponse(new OpenConnectionResponseEventArgs(requestId, BrinoLinException.Success, connectionHandle, new HartOpenResponseParameters(hartOpenRequestParameters.Tag, hartOpenRequestParameters.ShortAddress)));
                     else
                     {
@@ -827,7 +826,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // connection and destroys the communication when no device connection is left.
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -853,7 +852,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence OpenConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteOpenConnectionRequest_Proxy(SequenceContext context)
         {
             // The proxy is re-entered on every resume. The arguments are read back from
@@ -878,7 +877,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             }
             // A suspended sequence keeps its diagnostic thread for the next resume. The thread is
             // closed only once the state is FinishedSuccessful.
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -905,7 +904,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -966,7 +965,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
                         // FinishedSuccessful only marks the sequence as ended. The failure itself
                         // travels in the response args.
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                     else if (!this.ProxyContainer.CommunicationEstablished)
@@ -975,7 +974,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // such even while the gateway communication is down.
                         this.CommunicationClient.OnCloseConnectionResponse(new CloseConnectionResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), new HartCloseResponseParameters()));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -1031,7 +1030,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 {
                     // An OK result answers with empty HartCloseResponseParameters, and so does a
                     // failure; only the exception differs.
-                    if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    if (transactionData.ResultCode == CommunicationErrorIds.Success)
                         this.CommunicationClient.OnCloseConnectionResponse(new CloseConnectionResponseEventArgs(requestId, BrinoLinException.Success, new HartCloseResponseParameters()));
                     else
                     {
@@ -1051,7 +1050,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // ConnectionHandleCollection is empty by the time it runs.
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1073,7 +1072,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence CloseConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteCloseConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1090,7 +1089,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1117,7 +1116,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -1172,14 +1171,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // response Abort
                         this.CommunicationClient.OnAbortConnectionResponse(new AbortConnectionResponseEventArgs(requestId, new InvalidConnectionHandleException("ConnectionHandle not found"), new AbortResponseParameters()));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                     else if (!this.ProxyContainer.CommunicationEstablished)
                     {
                         this.CommunicationClient.OnAbortConnectionResponse(new AbortConnectionResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), new AbortResponseParameters()));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -1238,7 +1237,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 {
                     // Whatever the result, the handle is looked up with true afterwards and the
                     // parent close handler runs, the same as after Close.
-                    if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    if (transactionData.ResultCode == CommunicationErrorIds.Success)
                         this.CommunicationClient.OnAbortConnectionResponse(new AbortConnectionResponseEventArgs(requestId, BrinoLinException.Success, new AbortResponseParameters()));
                     else
                     {
@@ -1255,7 +1254,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1275,7 +1274,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Abort
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteAbortConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1292,7 +1291,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1312,7 +1311,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // Register has no wait step, so any position above 0 means the sequence has
@@ -1343,13 +1342,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             // response Register
             this.CommunicationClient.OnRegisterResponse(new RegisterResponseNotificationEventArgs(requestId, BrinoLinException.Success));
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
         /// Implementation proxy of the sequence Register
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_RegisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1366,7 +1365,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1386,7 +1385,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // Unregister has no wait step, so any position above 0 means the sequence has
@@ -1416,13 +1415,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             // response Unregister
             this.CommunicationClient.OnUnRegisterResponse(new UnRegisterResponseNotificationEventArgs(requestId, BrinoLinException.Success));
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
         /// Implementation proxy of the sequence Unregister
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_UnregisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1439,7 +1438,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1473,7 +1472,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // All ten locals take part in the save and restore. The pops run in the
@@ -1545,7 +1544,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // response TransactionResponse
                         this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new InvalidConnectionHandleException("ConnectionHandle not found"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
                     else if (!this.ProxyContainer.CommunicationEstablished)
@@ -1553,7 +1552,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // response TransactionResponse
                         this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
 
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -1618,7 +1617,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         this.ConnectionHandleCollection.RemoveAbortedHandle(handle);
                         this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new TransactionAbortedException(handle.ConnectionName), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
                     }
-                    else if (transactionData.ResultCode == CommunicationErrorIds.Communication_OK)
+                    else if (transactionData.ResultCode == CommunicationErrorIds.Success)
                     {
                         // A good result must carry a HartResponse. The command number comes from
                         // the first request, and the two status values and the data come from the
@@ -1640,7 +1639,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     DbC.Fail((object)this, "Sequence_ExecuteTransactionRequest: request not found anymore");
 
                 // Transactions leave the connection handles and the parent connection untouched.
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1667,7 +1666,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ExecuteTransaction
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ExecuteTransactionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1684,7 +1683,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1707,7 +1706,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -1785,7 +1784,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // when ConnectionHandleCollection is empty by then.
                 this.Sequence_ParentCommunicationCloseConnectionHandler(null);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1802,7 +1801,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1819,7 +1818,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1829,7 +1828,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence StartScan
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_StartScanRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1848,7 +1847,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1868,7 +1867,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -1927,7 +1926,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // The state reaches the proxy container only after the synchronize step.
                 this.ProxyContainer.UpdateCommunicationState(new GatewayCommunicationStateNotificationEventArgs(state));
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -1941,7 +1940,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayCommunicationStateNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_GatewayCommunicationStateNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1958,7 +1957,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -1980,7 +1979,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -2041,7 +2040,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // check here.
                 this.UpdateProgressInformation(null, name, new U32Value(percent));
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2058,7 +2057,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ProgressNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_ScanProgressNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2075,7 +2074,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2095,7 +2094,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -2156,7 +2155,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // is sent here.
                 this.ProxyContainer.DestroyCommunication(true, this.ConnectionHandleCollection.Count);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2170,7 +2169,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_GatewayConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2187,7 +2186,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2218,7 +2217,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -2351,7 +2350,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // Both a found entry and an OK result code are required; if either is missing,
                     // the done branch is taken.
                     if (this.TransactionDataCollection.TryGetValue(handleRequestId, out transactionData, true)
-                        && (transactionData.ResultCode == CommunicationErrorIds.Communication_OK))
+                        && (transactionData.ResultCode == CommunicationErrorIds.Success))
                     {
                         // ResponseData must be a boxed byte. Unboxing with (byte) throws
                         // InvalidCastException for any other boxed type, even an int holding a
@@ -2406,7 +2405,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // argument. The gateway-abort and parent-close paths pass true instead.
                 this.ProxyContainer.DestroyCommunication(false, this.ConnectionHandleCollection.Count);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2429,7 +2428,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence SetDevicePollingAddress
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Proxy)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
         private void Sequence_SetDevicePollingAddress_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2446,7 +2445,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2467,7 +2466,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -2514,7 +2513,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // contacting the transaction management server.
                     if (this.ConnectionHandleCollection.Count != 0)
                     {
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -2564,7 +2563,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 this.ConnectionHandle = open.Handle;
                 DbC.RequireParameterNotNull((object)this.ConnectionHandle);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2595,7 +2594,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -2616,7 +2615,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Suspended;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -2661,7 +2660,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // device connection is left in ConnectionHandleCollection.
                     if (this.ConnectionHandleCollection.Count != 0)
                     {
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
                     }
 
@@ -2709,7 +2708,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 close = context.ExecutionResult.Result as CommunicationManagementClientData.CloseConnectionResponse;
                 DbC.RequireParameterNotNull((object)close);
 
-                context.ExecutionState = SequenceContext.SequenceExecutionState.FinishedSuccessful;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
             while (false);
@@ -2740,7 +2739,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 }
                 throw;
             }
-            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.FinishedSuccessful) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+            if ((context.ExecutionState == SequenceContext.SequenceExecutionState.Finished) && (context.ContextInformation.DiagnosticThread != null) && (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
