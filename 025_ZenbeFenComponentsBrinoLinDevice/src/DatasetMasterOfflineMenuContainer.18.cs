@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			{
 				new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "4_3_Liq_BlockingDistance[1].gif"),
-				new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.MeasurementAdjustments3b_1581157001_100385301_1_HighBlockDistance_Instance_1_Image_GlobalDep),
+				new DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_HighBlockDistance_Instance_1_Image_GlobalDep),
 					new string[] {"Parameters.SB_MediumType_1", "Parameters.SB_TankType_1" }),
 				new ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.SB_HighBlockDistance_1" })
 			};
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			{
 				new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "4_3_Liq_LevelOffset.gif"),
-				new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.MeasurementAdjustments3b_1581157001_100385301_1_LevCorrOffs_Instance_1_Image_GlobalDep),
+				new DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_LevCorrOffs_Instance_1_Image_GlobalDep),
 					new string[] {"Parameters.SB_MediumType_1", "Parameters.SB_TankType_1" }),
 				new ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.LE_LevCorrOffs_1" })
 			};
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			{
 				new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "4_3_Liq_Level.gif"),
-				new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.MeasurementAdjustments3b_1581157001_100385301_1_PrimLevOut_Val_Instance_1_Image_GlobalDep),
+				new DependencyAttribute(typeof(MeasurementAdjustments3b_1581157001_100385301_1_PrimLevOut_Val_Instance_1_Image_GlobalDep),
 					new string[] {"Parameters.SB_MediumType_1", "Parameters.SB_TankType_1" }),
 				new ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.LE_PrimLevOut_Val_1" })
 			};
@@ -345,7 +345,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			{
 				new NoConstraintsAttribute(),
 				new DynamicEDDImagePathAttribute("ImageResources", "1_3_Liq_DeviceInformation.gif"),
-				new DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.DeviceInformation3_1700060219_100385301_1_Image_GlobalDep),
+				new DependencyAttribute(typeof(DeviceInformation3_1700060219_100385301_1_Image_GlobalDep),
 					new string[] {"Parameters.SB_MediumType_1" }),
 				new ParameterSelectedForVisibilityAttribute(new string[] { "Parameters.HO_DateCode_1", "Parameters.HO_Descriptor_1", "Parameters.STD_ENPDeviceFirmwareRevision_1",
 					"Parameters.STD_ENPDeviceName_1", "Parameters.STD_ENPDeviceSerialNumber_1", "Parameters.HO_LongTag_1", "Parameters.HO_Message_1", "Parameters.HO_Tag_1" })

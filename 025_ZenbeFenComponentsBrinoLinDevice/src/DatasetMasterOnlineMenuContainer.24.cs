@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EDDMenuStyle.PLUGIN("EMBEDDED_PLUGIN", "PrintControl.dll", "Zenbefen.Components.CODIAbased.PrintControl.PrintControl", "SILParameterChangeConfiguration.xml")),
             new ConstantLabelAttribute("DeviceModelResources", "SaveResultAsX_PDF", @"1714bebb-ecd5-cdea-edc4-f0ddd9d6cbeb", @"Save results as @1", "SILParameterChangeConfiguration.xml"),
-            new UserLevelValidityAttribute(EnumUserLevel.SERVICE, _String_Parameters_LocalUserLevel)};
+            new UserLevelValidityAttribute(UserLevel.SERVICE, _String_Parameters_LocalUserLevel)};
         }
         #endregion
         #region Constants

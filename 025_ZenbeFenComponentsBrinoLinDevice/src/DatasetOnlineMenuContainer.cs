@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
@@ -250,7 +249,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PAGE) ,
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ) ,
 new ConstantEDDMenuValueListAttribute(typeof(Online_SensorProperties_12149597_1538731136_1_MenuItemsList)) ,
 new ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX", "5736dedc-2bea-a78a-a694-afb6d3b5aec3", "Sensor properties", "no description available"),
-new UserLevelValidityAttribute(EnumVisibilityMode.LEVEL, _String_Parameters_LocalUserLevel),
+new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 };
 }
 static  DataObjectDecoratorAttributeBase[] Online_Level_22708293_1939043483_1_Attrs()
@@ -262,7 +261,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PAGE) ,
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ) ,
 new ConstantEDDMenuValueListAttribute(typeof(Online_Level_22708293_1939043483_1_MenuItemsList)) ,
 new ConstantLabelAttribute("DeviceModelResources", "LevelX", "46494441-7774-5072-694f-6157f6d3daf2", "Level", "no description available"),
-new UserLevelValidityAttribute(EnumVisibilityMode.LEVEL, _String_Parameters_LocalUserLevel),
+new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 };
 }
 /// <summary>
@@ -278,7 +277,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FRAME) ,
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ) ,
 new ConstantEDDMenuValueListAttribute(typeof(Online_SensorPropertiesPage2_68485814_12149597_1_MenuItemsList)) ,
 new ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX_2", "2e2d1641-6331-06df-d591-b7c1d1b1abd3", "Sensor properties 2", "Tooling Page #74.2"),
-new UserLevelValidityAttribute(EnumVisibilityMode.USER, _String_Parameters_LocalUserLevel),
+new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
 };
 }
 /// <summary>
@@ -294,7 +293,7 @@ new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FRAME) ,
 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ) ,
 new ConstantEDDMenuValueListAttribute(typeof(Online_DistancePage1_72334070_1779676113_1_MenuItemsList)) ,
 new ConstantLabelAttribute("DeviceModelResources", "DistanceX_1", "eabbd0a8-dea9-999f-6a15-356256504793", "Distance 1", "Tooling Page #59.1"),
-new UserLevelValidityAttribute(EnumVisibilityMode.LEVEL, _String_Parameters_LocalUserLevel),
+new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 };
 }
 #endregion

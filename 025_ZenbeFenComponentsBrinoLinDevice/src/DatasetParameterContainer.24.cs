@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 
                 new UserLevelAttribute(
                      1, // Normal
-                     userLevel2: 2 // Service
+                     2 // Service
                 )
              };
             // A new array is built on every call, so callers never share or alter one attribute
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 
                 new UserLevelAttribute(
                      1, // Normal
-                     userLevel2: 5 // User
+                     5 // User
                 )
              };
             // The format "6.1f" shows one decimal place, so 9999999.0 is the widest value and
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 
                 new UserLevelAttribute(
                      1, // Normal
-                     userLevel2: 2 // Service
+                     2 // Service
                 )
             };
             // The label and the help text come from separate message ids, so changing one resource
@@ -465,7 +465,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 
                 new UserLevelAttribute(
                      1, // Normal
-                     userLevel2: 2 // Service
+                     2 // Service
                 )
              };
             // The label and the help entry share the same description text but use different

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new CommunicationConfigHARTAttribute(1253),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33305),
-				new  ConstantEDDEnumeratedListAttribute(typeof(MinMaxTemp_ENUM16)),
+				new  ConstantEDDEnumeratedListAttribute(typeof(ResetDragIndicators_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(SB_ResetDragIndicators_1_GlobalDep), "SB_EchoHoldOn_1", "STD_LockingState_1"  ),
 				new RefreshParametersAttribute(1000, "SB_ResetDragIndicators_1"),

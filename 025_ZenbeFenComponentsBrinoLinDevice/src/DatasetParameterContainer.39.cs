@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 
                 // Attributes referring to the basic parameters of the DataObject
 
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(SB_LineMappingAccuracy_1.HelpLink_0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_LineMappingAccuracy_1_1.html"),
                 // TYPE=FLOAT
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
                 // constant range
@@ -184,7 +184,7 @@ new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Depen
         {
             // The range 0 to 9999 and the unit dB are constant, so they are unaffected by the
             // length unit. The default 60 lies within the range. The help link comes from the
-            // parameter's HelpLink_0 member rather than from a literal file name.
+            // parameter's own help file.
             return new DataObjectDecoratorAttributeBase[]
             {
                 // Attributes referring to the protocol specific settings of the parameter
@@ -193,7 +193,7 @@ new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Depen
 
                 // Attributes referring to the basic parameters of the DataObject
 
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(SB_AmplitudeGateWindowSize_1.HelpLink_0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_AmplitudeGateWindowSize_1_1.html"),
                 // TYPE=FLOAT
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(60f),
                 // constant range
@@ -238,7 +238,7 @@ new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Depen
 
                 // Attributes referring to the basic parameters of the DataObject
 
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(SB_ApplicationParameterChangedFlags_1.HelpLink_0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_ApplicationParameterChangedFlags_1_1.html"),
                         // TYPE=INTEGER
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)65535),
                     // TYPE=INTEGER
@@ -305,7 +305,7 @@ new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Depen
                 // Attributes referring to the basic parameters of the DataObject
 
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(SB_RefineMaximaMaxEchoWidth_1.HelpLink_0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_RefineMaximaMaxEchoWidth_1_1.html"),
                         // TYPE=FLOAT
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(1f),
                     // TYPE=FLOAT
@@ -344,7 +344,7 @@ new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Depen
 
                 // Attributes referring to the basic parameters of the DataObject
 
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(SB_MovingLength_1.HelpLink_0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_MovingLength_1_1.html"),
                         // TYPE=FLOAT
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(0.1f),
                     // TYPE=FLOAT
@@ -383,7 +383,7 @@ new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Depen
 
                 // Attributes referring to the basic parameters of the DataObject
 
-                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(SB_DebugSubIndexCtrl_1.HelpLink_0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_DebugSubIndexCtrl_1_1.html"),
                         // TYPE=INTEGER
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(2),
                     // TYPE=INTEGER

@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "MediumProperty", "c1eadb6d-00d7-dfda-e1e1-c85558598f8b", "Medium property", "upper medium fix dielectric constant range") ,
 				new ConstantHelpAttribute("DeviceModelResources", "DC_TT", "c2782939-9292-7c63-7a42-39823e5f8b5f", "DC: Dielectric constant", "upper medium fix dielectric constant range") ,
-				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Calibration) // userlevel:=STANDARD
+				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, 2) // userlevel:=STANDARD
 		    };
 			return attrs;
 		}
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new DependencyAttribute(typeof(SB_CalibrationThreshold_1_GlobalDep), new string[] {"SB_CalibrationDistanceMode_1", "STD_LockingState_1"}) ,
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "ReferenceEchoThreshold", "453ed6a1-23b1-d1d7-dfab-aef1c0e4f2fc", "Reference echo threshold", "threshold for calibration echo.") ,
-				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Calibration) // userlevel:=STANDARD
+				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, 2) // userlevel:=STANDARD
 			};
 			return attrs;
 		}
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new DependencyAttribute(typeof(SB_SaveHistoryValueOnSelector_1_GlobalDep), new string[] {"STD_FieldbusType_1", "STD_LockingState_1"}) ,
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "HistoryLearningControl", "01101a26-974a-4c3f-e696-d6f6efef0301", "History learning control", "save history value on selector") ,
-				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Calibration) // userlevel:=STANDARD
+				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, 2) // userlevel:=STANDARD
 			};
 			return attrs;
 		}
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new RefreshParametersAttribute(1000, new string[] {"SB_EcAsymDelayDistFarDown_1", "SB_EcAsymDelayDistFarUp_1", "SB_EcAsymDelayDistNearDown_1", "SB_EcAsymDelayDistNearUp_1", "SB_EwcFmcWindowSize_1", "SB_FirstEchoMode_1", "SB_PulseWidthSelector_1", "SB_RefineMaximaEchoBreakDistance_1", "SB_RefineMaximaMaxEchoWidth_1", "SB_RefineMaximaMode_1", "SB_RefineMaximaRatio_1", "SB_TargetingMode_1"}) ,
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter) ,
 				new ConstantLabelAttribute("DeviceModelResources", "AdvancedProcessConditions", "4a5a34fe-8657-4529-ecd7-d6feb7b9c6cd", "Advanced process conditions", "no description available") ,
-				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, (int)ConfigurationOperationType.Setup) // userlevel:=STANDARD
+				new UserLevelAttribute((int)UserLevel.UserLevel_Maintenance, 2) // userlevel:=STANDARD
 			};
 			return attrs;
 		}

@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                 new NotPersistentAttribute(),
                 new CommunicationConfigHARTAttribute((short) HARTCommandNumber.WriteTrimMode),
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute((ushort) CurrentAdjustMode_ENUM16.Floatingup_Floatingdown),
+                new ConstantU16DefaultAttribute((ushort) CurrentAdjustMode_ENUM16.CurrentAdjustMode_ENUM16_List.CurrentAdjustMode_Off),
                 new ConstantEDDEnumeratedListAttribute(typeof(CurrentAdjustMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(CO_AdjustMode_1_GlobalDep), "STD_LockingState_1"), // last
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             {
                 new ConstantHelpLinkAttribute(""),
                 new DeviceReadableWritableAttribute(true, false),
-                new ConstantU16DefaultAttribute((ushort) CurrentAdjustMode_ENUM16.Floatingup_Floatingdown),
+                new ConstantU16DefaultAttribute((ushort) CurrentAdjustMode_ENUM16.CurrentAdjustMode_ENUM16_List.CurrentAdjustMode_Off),
                 new DynamicEDDEnumeratedListAttribute(typeof(CurrentAdjustMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(SILLockAdjustMode_1_Local_GlobalDep),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new ConstantU16DefaultAttribute((ushort) EqualNotEqual_ENUM16.NotEqual),
+                new ConstantU16DefaultAttribute((ushort) EqualNotEqual_ENUM16.EqualNotEqual_ENUM16_List.EqualNotEqual_NotEqual),
                 new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(SILStatusAdjustMode_1_Local_GlobalDep),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
             {
                 new CommunicationConfigHARTAttribute((short) HARTCommandNumber.WriteFOUTOperatingMode),
                 new ConstantHelpLinkAttribute("CO_OperatingMode_1_1.html"),
-                new ConstantU16DefaultAttribute((ushort) CurrentOperatingMode_ENUM16.fourmA_to_twentymA),
+                new ConstantU16DefaultAttribute((ushort) CurrentOperatingMode_ENUM16_WithLegend.CurrentOperatingMode_ENUM16_WithLegend_List.CurrentOperatingMode_4_20_mA),
                 new DynamicEDDEnumeratedListAttribute(typeof(CurrentOperatingMode_ENUM16_WithLegend)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(CO_OperatingMode_1_GlobalDep), "LocalUserLevel",

@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					"SB_MapEndX_1", "LE_CalPointLo_1", "CO_Input04mA_1",
 					"CO_Input04mA_2", "SB_FillingVelocity_1", "SB_DrainingVelocity_1", "PFS_LimitCheckSelector_1", "HO_QVSelector_1", "HO_TVSelector_1", "HO_PVSelector_1",
 					"HO_SVSelector_1", "CO_InputSelector_1", "CO_InputSelector_2"),
-				new DatasetAffinityAttribute(EDDDataType.ModelParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "2_DistanceUnit",
 					"56756960-ab7b-666a-5f78-7492c502e619",
 					"Distance unit (2)", "This list uses the length unit list with base unit mm"),

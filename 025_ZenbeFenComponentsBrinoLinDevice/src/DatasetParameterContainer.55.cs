@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 					new ConstantFloatDefaultAttribute(30),
 					new ConstantRangeAttribute(1f, 3600f),
 					new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-					new ConstantUnitAttribute("DeviceModelResources", "Second_s", "71541655-b233-0305-07de-11330322322a", "s", global::BrinoLin.Extension.Frameworks.DataObjects.UnitSystem.UNIT),
+					new ConstantUnitAttribute("DeviceModelResources", "Second_s", "71541655-b233-0305-07de-11330322322a", "s", "UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 					new DependencyAttribute(typeof(HB_TrendInterval_1_GlobalDep), new string[]{"STD_LockingState_1", "STD_SWOptionActiveOverview_1"}),
 					new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),

@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// as the fixed current, failure mode and measuring mode. The 20 mA and 4 mA values use
 			// group 3.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute( CmdNumber:195, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(195, 1),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("CO_PowerOnValue_2_1.html"),
 				new ConstantFloatDefaultAttribute(3.6f),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigHARTAttribute( CmdNumber:175, DataIndex:1, IsReadOnly:true),
+				new CommunicationConfigHARTAttribute(175, 1),
 				new ConstantHelpLinkAttribute(""),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
 				new DependencyAttribute(typeof(CO_OutStatus_2_GlobalDep), "$.Parameters.CurrentOutput_ActInstance"),
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// the shown value is not refreshed when that setting changes. The format "6.3f" gives
 			// three decimals, one more than the milliampere settings.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute( CmdNumber:193, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(193, 1),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("CO_Input20mA_2_1.html"),
 				new DynamicFloatDefaultAttribute(0),
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// the lower bound. The FloatMinMaxRule tolerance of 1e-05 keeps float rounding at that
 			// bound from being rejected.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute( CmdNumber:180, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(180, 1),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("CO_FixedValue_2_1.html"),
 				new ConstantFloatDefaultAttribute(4.0f),
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// user level 1 makes it visible to the lowest user level.
 			return new DataObjectDecoratorAttributeBase[] {
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigHARTAttribute( CmdNumber:182, DataIndex:1, IsReadOnly:true),
+				new CommunicationConfigHARTAttribute(182, 1),
 				new ConstantHelpLinkAttribute("CO_MeasuredValue_2_1.html"),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6a4f2455-a567-fe0a-1808-0823f311283e", "mA", "UNIT"),
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// entries of CurrentFailSafeMode_ENUM16_WithLegend, or EDDEnumValidationRule rejects
 			// the default.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute( CmdNumber:178, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(178, 1),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("CO_FailsafeMode_2_1.html"),
 				new ConstantU16DefaultAttribute((ushort)32962),
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// shown to the user and left out of the upload and download dataset. Its enable state
 			// depends on CO_AdjustMode_2 rather than the operating mode.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute( CmdNumber:185, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(185, 1),
 				new ConstantHelpLinkAttribute("CO_SimulationMode_2_1.html"),
 				new ConstantU16DefaultAttribute((ushort)33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// The measuring mode default must likewise be an entry of CurrentMeasuringMode_ENUM16
 			// for the enumeration validation to pass.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute( CmdNumber:183, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(183, 1),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("CO_MeasuringMode_2_1.html"),
 				new ConstantU16DefaultAttribute((ushort)33106),
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// settings. The label says the lower end may drive 0 mA on 4-wire devices, so this is
 			// the lower end of the output span, not always 4 mA.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigHARTAttribute( CmdNumber:192, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(192, 1),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("CO_Input04mA_2_1.html"),
 				new DynamicFloatDefaultAttribute(0),
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// level 3 may change it. It depends on both adjustment mode and simulation mode.
 			return new DataObjectDecoratorAttributeBase[] {
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute( CmdNumber:187, DataIndex:1, IsReadOnly:false),
+				new CommunicationConfigHARTAttribute(187, 1),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(20.0f),

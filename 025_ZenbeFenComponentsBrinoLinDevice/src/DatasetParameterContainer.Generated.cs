@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 					new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "716c673a-b97a-7573-8b17-314223133d4b", "unit", "UNIT"),
 					new DependencyAttribute(typeof(SB_ZeroDistanceCable_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
-					new DatasetAffinityAttribute(DataTransferParameterSetType.Upload, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources", "CableZeroDistance", "e9be9ba4-2af4-c3a8-d482-6d9475697d82", "Cable zero distance", "zero distance from cable"),
 					new UserLevelAttribute(3)
 				};

@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ParameterMenuListItem(@"SB_ConstGpcFactor_1"),
 				new ParameterMenuListItem(@"SB_PresentCalibrationFactor_1"),
 				new ColumnbreakMenuListItem(),
-				new ImageMenuListItem(MenuListItemSize.Default, MenuListItemAttribute.Inline, new DataObjectReferenceValue(@"GasPhaseCompensationPage_1906984081_175726485_1_Image"), false)
+				new ImageMenuListItem(ImageVerticalAlignment.None, MenuListItemAttribute.Inline, new DataObjectReferenceValue(@"GasPhaseCompensationPage_1906984081_175726485_1_Image"), false)
 			};
 			return expectedMenuListItems;
 		}

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ParameterMenuListItem(@"LE_CustomUnitText_1"),
 				new ParameterMenuListItem(@"LE_PrimCstOut_Val_1"),
 				new ColumnbreakMenuListItem(),
-				new ImageMenuListItem(MenuListItemSize.Default, MenuListItemAttribute.Inline, new DataObjectReferenceValue(@"LinearizationPage_Base_1962683640_939484704_1_Image"), false)
+				new ImageMenuListItem(ImageVerticalAlignment.None, MenuListItemAttribute.Inline, new DataObjectReferenceValue(@"LinearizationPage_Base_1962683640_939484704_1_Image"), false)
 			};
 			return expectedMenuListItems;
 		}

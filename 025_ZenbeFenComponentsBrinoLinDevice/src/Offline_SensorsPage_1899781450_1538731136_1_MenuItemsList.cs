@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 				new ParameterMenuListItem(@"SB_SpecialProcessCondition_1"),
 				new ParameterMenuListItem(@"SB_ApplicationParameterChanged_1"),
 				new ColumnbreakMenuListItem(),
-				new ImageMenuListItem(MenuListItemSize.Default, MenuListItemAttribute.Inline, new DataObjectReferenceValue(@"SensorsPage_1899781450_1538731136_1_Image"), false),
+				new ImageMenuListItem(ImageVerticalAlignment.None, MenuListItemAttribute.Inline, new DataObjectReferenceValue(@"SensorsPage_1899781450_1538731136_1_Image"), false),
 				new ColumnbreakMenuListItem(),
 				new StringMenuListItem(Column.First, new LocalizedString(@"DeviceModelResources", @"2_DistanceUnit", @"807576c7-4af2-fcda-0c09-172003061a0f", @"Distance unit (2)", @"Wizard help text", new object[] {  }), new Font(true, false, true, (double)100, Color.Black, Color.Empty), true, new string[] {@"Parameters.SU_Length_1"}),
 				new StringMenuListItem(Column.First, new LocalizedString(@"DeviceModelResources", @"DistanceUnit_OH", @"87864c6a-ba96-5251-7178-6982480f0327", @"Used for the basic calibration (Empty / Full).", @"Wizard help text", new object[] {  }), new Font(false, false, false, (double)100, Color.Black, Color.Empty), true, new string[] {@"Parameters.SU_Length_1"}),
